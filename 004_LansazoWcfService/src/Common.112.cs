@@ -1,0 +1,122 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Security.Cryptography;
+using Lansazo.General;
+using Microsoft.SqlServer.Management.Smo;
+using Lansazo.DAL;
+using Microsoft.Synchronization.Data;
+using System.Xml.Serialization;
+using Lansazo.BusinessEntity;
+using System.Data.Entity;
+using System.Data;
+using System.Data.SqlClient;
+using Lansazo.Utilitary;
+using Lansazo.FactElectronica;
+using System.Data.Entity.Infrastructure;
+using Lansazo.Utilidades;
+using System.ServiceProcess;
+using Lansazo.General.ExportacionDocumentos;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public string StartAllLansazoServices()
+        {
+            string result = string.Empty;
+            try
+            {
+                string ServiceName = General.Utilidad.ValoresIniciales.Servicios;
+                // The argument goes to the GetServices overload that takes a machine name, and
+                // only services not Running are kept, so paused and pending ones are included too.
+                ServiceController[] crtlarray = System.ServiceProcess.ServiceController.GetServices(ServiceName).Where(s => s.Status != ServiceControllerStatus.Running).ToArray();
+                // The report is seeded with ServiceName so the check below can tell whether any
+                // entry was appended.
+                result = ServiceName;
+                // With no services to start, a message is appended, so the empty-string result
+                // below does not occur in this case.
+                if (crtlarray.Count() == 0)
+                {
+                    result += " No Existen servicios por inicializar.";
+                }
+
+                for (int i = 0; i < crtlarray.Count(); i++)
+                {
+                    // A failure on one service is logged and appended, and the loop goes on to the
+                    // rest.
+                    try
+                    {
+                        if (crtlarray[i].Status != ServiceControllerStatus.Running)
+                        {
+                            // Start returns once the start is requested, without waiting for
+                            // Running, so "Inicializado" means only that the request was accepted.
+                            crtlarray[i].Start();
+                            result += crtlarray[i].ServiceType + " - " + crtlarray[i].DisplayName + " - Inicializado.";
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        General.Utilidad.Log.RecordLog(General.Utilidad.Log.GenerateFullLog("StartAllLansazoServices", General.Utilidad.Log.GenerateFullLog(ex), "Error: StartAllLansazoServices", General.Utilidad.Log.GenerateInnerException(ex)));
+                        result = result + crtlarray[i].ServiceType + " - " + crtlarray[i].DisplayName + " - Error al Inicializar." + General.Utilidad.Log.GenerateInnerException(ex);
+                        if (ex.InnerException != null)
+                        {
+                            result = result + General.Utilidad.Log.GenerateInnerException(ex.InnerException);
+                        }
+                    }
+                }
+                // Only the seed remains, so nothing is reported and the caller gets an empty
+                // string.
+                if (string.Equals(result, ServiceName))
+                {
+                    result = string.Empty;
+                }
+
+                return result;
+            }
+            catch (Exception ex)
+            {
+                General.Utilidad.Log.RecordLog(General.Utilidad.Log.GenerateFullLog("StartAllLansazoServices", General.Utilidad.Log.GenerateFullLog(ex), "Error: StartAllLansazoServices", General.Utilidad.Log.GenerateInnerException(ex)));
+                // A partial report built before the failure is kept, and the error text is
+                // appended to it.
+                if ((result.Length == 0))
+                {
+                    result = "Error al Inicializar los servicios de Lansazo desde el WcfService.";
+                }
+
+                result = result + General.Utilidad.Log.GenerateInnerException(ex);
+                if (ex.InnerException != null)
+                {
+                    result = result + General.Utilidad.Log.GenerateInnerException(ex.InnerException);
+                }
+
+                return result;
+            }
+        }
+
+        public string SecurityCreateRandomPassword(int passwordLenght)
+        {
+            return MandatoTools.SecurityCreateRandomPassword(passwordLenght);
+        }
+
+        public string SecurityEncodePassword(string clearText, string salt)
+        {
+            return MandatoTools.SecurityEncodePassword(clearText, salt);
+        }
+
+        public string SecurityEncryptAES(string clearText)
+        {
+            // The key comes from GetSecurityCheckSum, the same source SecurityDecryptAES uses, so
+            // text encrypted here can be decrypted there.
+            string xore = MandatoTools.SecurityEncryptAES(MandatoTools.GetSecurityCheckSum(), clearText);
+            return xore;
+        }
+
+        public string SecurityDecryptAES(string encryptText)
+        {
+            string xore = MandatoTools.SecurityDecryptAES(MandatoTools.GetSecurityCheckSum(), encryptText);
+            return xore;
+        }
+    }
+}

@@ -1,0 +1,218 @@
+using System;
+using System.ServiceModel;
+using Lansazo;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Data;
+using System.Linq;
+using System.IO.Compression;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.Utilidades;
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
+
+using System.Data.Entity.Core.Objects;
+using System.ServiceModel.Activation;
+using Lansazo.FacturacionElectronica;
+using Microsoft.SqlServer.Management.Common;
+using Microsoft.SqlServer.Management.Smo;
+using System.Diagnostics;
+
+using System.ServiceProcess;
+using System.Net.Mail;
+using Newtonsoft.Json;
+using System.Web;
+using System.Net.Http;
+using System.Xml.Serialization;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public bool NominaNotasSaveChanges(Nomina_Notas NomNot)
+        {
+            bool result;
+            using (MainEntities db = new MainEntities())
+            {
+                try
+                {
+                    string RIdCliente = NomNot.IdCliente;
+
+                    Nomina_Notas DT_RESP = db.Nomina_Notas.Where(x => x.IdEncab == NomNot.IdEncab && x.IdCliente == NomNot.IdCliente).FirstOrDefault();
+                    if (DT_RESP != null)
+                    {
+                        // When a note already exists for this header and client, the stored row
+                        // replaces the incoming object, so the incoming field values are not
+                        // applied; only IdCliente is reassigned before marking it modified.
+                        NomNot = DT_RESP;
+                        NomNot.IdCliente = RIdCliente;
+
+                        NomNot.MarkAsModified();
+                    }
+
+                    // A second context applies and saves the entity, so the row loaded by db is
+                    // never saved through db itself.
+                    using (MainEntities ctx = new MainEntities())
+                    {
+                        ctx.ApplyChanges(NomNot);
+                        // Returns true only if at least one row was written.
+                        result = ctx.SaveChanges() > 0;
+                    }
+
+                }
+                catch
+                {
+                    throw;
+                }
+            }
+
+            return result;
+        }
+        public IEnumerable<VNomina_NE_Encabezados> EncabezadosNominaElectronicaFind(bool todos, string empresa, string numDocumento, DateTime fechaini, DateTime fechafin)
+        {
+            int idDocumento = 0;
+            string sqlw = "";
+            List<ObjectParameter> parametros = new List<ObjectParameter>();
+            if (!todos)
+            {
+                // numDocumento and empresa must be non-null; a non-numeric value makes
+                // Convert.ToInt32 throw a FormatException.
+                if (numDocumento.Length > 0)
+                {
+                    idDocumento = Convert.ToInt32(numDocumento);
+                    sqlw = sqlw + " AND NumDocumento = @NUMDOCUMENTO";
+                    parametros.Add(new ObjectParameter("NUMDOCUMENTO", idDocumento));
+                }
+                // DateTime.MinValue on either date means that bound is not applied.
+                if (fechaini.Date > DateTime.MinValue.Date)
+                {
+                    sqlw = sqlw + " AND Fec >= @FECINI";
+                    parametros.Add(new ObjectParameter("FECINI", fechaini));
+                }
+                if (fechafin.Date > DateTime.MinValue.Date)
+                {
+                    sqlw = sqlw + " AND Fec <= @FECFIN";
+                    parametros.Add(new ObjectParameter("FECFIN", fechafin));
+                }
+                if (empresa.Length > 0)
+                {
+                    int idEmpresa = Convert.ToInt32(empresa);
+                    sqlw = sqlw + " AND IdEmpresa = @IDEMPRESA";
+                    parametros.Add(new ObjectParameter("IDEMPRESA", idEmpresa));
+
+                }
+            }
+            using (MainEntitiesViews ctxv = new MainEntitiesViews())
+            {
+                ((IObjectContextAdapter)ctxv).ObjectContext.ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED");
+                if (todos || sqlw.Length == 0)
+                {
+                    var res = from vne in ctxv.VNomina_NE_Encabezados.AsNoTracking()
+                              orderby vne.IdNomina ascending
+                              select vne;
+
+
+                    return res.ToList<VNomina_NE_Encabezados>();
+                }
+                else
+                {
+                    // sqlw starts with " AND", and each clause is paired with the parameter added
+                    // beside it, so the names in the string and in parametros must stay in step.
+                    var ctx = CreateNoTrackingSet<VNomina_NE_Encabezados>(ctxv).Where(sqlw, parametros.ToArray());
+
+                    var res = from vne in ctx
+                              orderby vne.IdNomina ascending
+                              select vne;
+
+                    return res.ToList<VNomina_NE_Encabezados>();
+                }
+            }
+
+
+
+
+        }
+        private RespuestaDocumentos ValidateDocument(Nomina_NE_Detalles det, Nomina_NE_Encabezados enc)
+        {
+            // A header whose IdNomina equals the Enviado or Aceptado value is rejected as already
+            // sent, before the detail state is checked.
+            if (new int[] { (int)TipoDocumentoElectronico.Enviado, (int)TipoDocumentoElectronico.Aceptado }.Contains(Convert.ToInt32(enc.IdNomina)))
+            {
+                return new RespuestaDocumentos() { code = false, cantidad = (int)TipoDocumentoElectronico.Opcional, message = "El documento, ya se envio.¡la proxima vez lea el mensaje!" };
+            }
+            int? Estado = det.ClaseErrEstado;
+            // Only a detail whose ClaseErrEstado is Creado passes; a null state also fails here.
+            if (Estado != (int)TipoDocumentoElectronico.Creado)
+            {
+                return new RespuestaDocumentos() { code = false, cantidad = (int)TipoDocumentoElectronico.Enviado, message = "Estado del Documento desconocido, consulte al proveedor." };
+            }
+
+            return new RespuestaDocumentos() { code = true, cantidad = 0, message = String.Empty, url = String.Empty };
+        }
+        public RespuestaDocumentos DescargarNomina(int idDetalle)
+        {
+            // det, enc, tipoEnvio and emp are used without null checks, so a missing row throws a
+            // NullReferenceException.
+            Nomina_NE_Detalles det = context.Nomina_NE_Detalles.Where(x => x.ID == idDetalle).FirstOrDefault();
+            Nomina_NE_Encabezados enc = context.Nomina_NE_Encabezados.Where(x => x.IdNomina == det.IdNomina).FirstOrDefault();
+            RespuestaDocumentos validacion = ValidateDocument(det, enc);
+            if (validacion.code == false) return validacion;
+
+            FacturacionElectronica_TipoEnvio tipoEnvio = SeleccionaUrlDately(false, Convert.ToInt32(enc.IdNomina)).FirstOrDefault();
+            Uri url = new Uri(tipoEnvio.Url);
+
+            string Endpoint = string.Format("{0}://{1}:{2}/", url.Scheme, url.Host, url.Port);
+            string Preview = "api/actions/test/preview";
+            string Publish = "api/actions/test/publish";
+
+
+            Empresas emp = context.Empresas.Where(x => x.IdEmpresa == enc.IdEmpresa).FirstOrDefault();
+
+            RespuestaDocumentos resp = new RespuestaDocumentos();
+            object[] valores = new object[11];
+            valores[0] = Endpoint;
+            valores[1] = emp.Codigo;
+            valores[5] = Preview;
+            valores[4] = enc.NumDocumento;
+            valores[9] = det.TipoDocumento;
+            valores[10] = Publish;
+            // The format indexes must match the filled slots: 0 endpoint, 5 preview path, 4
+            // document number, 1 company code, 9 document type, 10 publish path. Slots 2, 3, 6, 7
+            // and 8 stay null and are not referenced.
+            string url_dir = string.Format("{0}{5}?docID={4}&vendorID={1}&type={9}&next={10}", valores);
+            resp.url = url_dir;
+            resp.code = true;
+
+            return resp;
+        }
+        public DateTime? SelectEncabezadoFecha(int IdEmpresa, int IdDoc, int NumDoc, string Prefijo, DateTime FechaNew)
+        {
+
+            DateTime? Fecha;
+            try
+            {
+                using (MainEntities ctx = new MainEntities())
+                {
+                    // A null prefix on either side is compared as an empty string, so null and ""
+                    // match each other.
+                    Fecha = ctx.Encabezados.AsNoTracking().Where(x => x.IdEmpresa == IdEmpresa && x.IdDocumento == IdDoc && x.NumDocumento == NumDoc && (x.IdPrefijo ?? "") == (Prefijo ?? "")).Select(x => x.Fecha).FirstOrDefault();
+
+                }
+            }
+            catch (Exception ex)
+            {
+                LogTMS.Escribe(string.Concat("Encabezados --- Error ", ex.GetBaseException().Message, " ", ex.StackTrace));
+                Fecha = FechaNew;
+            }
+
+            // When no row matches, or the stored date is null, FechaNew is returned, so the result
+            // is never null.
+            if (!Fecha.HasValue)
+                Fecha = FechaNew;
+
+            return Fecha;
+        }
+    }
+}

@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+using System.Text;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using System.Data.Entity.Validation;
+using Lansazo.FacturacionElectronica;
+using System.Net.Http;
+using Newtonsoft.Json;
+using System.Net.Http.Headers;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public int AuditEmailsSaveChanges(Audit_Emails AuditEmail)
+        {
+            int Result = 0;
+
+            using (MainEntities Contexto = new MainEntities())
+            {
+                // ApplyChanges decides insert or update from the entity's own state, so the caller
+                // must set that state before calling.
+                Contexto.ApplyChanges(AuditEmail);
+
+                // Without a saved row the -1 marks the failure, since a stored id is never passed
+                // back in that case.
+                if (Contexto.SaveChanges() > 0)
+                    Result = AuditEmail.IdEmailAudit;
+                else Result = -1;
+            }
+
+            return Result;
+        }
+        public IEnumerable<Audit_Emails> AuditoriaEmailsGet(int IdCodigo, int IdInterface)
+        {
+            IEnumerable<Audit_Emails> Result;
+
+            using (var db = new MainEntities())
+            {
+                 // ToList runs the query while the context is still open; a deferred query would
+                 // fail once db is disposed.
+                 Result =  db.Audit_Emails.Where(x => x.IdInterface == IdInterface && x.IdCodigo == IdCodigo).ToList();
+            }
+            return Result;
+        }
+
+        /// <summary>
+        /// Any failure in the query is swallowed and null is returned, so callers must check for
+        /// null rather than an empty list.
+        /// </summary>
+        public List<ChatType> GetConversacionPreguntasByFecha(string Fecha, bool Todos)
+        {
+            try
+            {
+                return new IntelisisSql().GetPreguntasByFecha(Fecha.ToString(), Todos);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+        public List<ChatType> GetConversacionesByIdConversacion(string Fecha, int IdChatConversacion)
+        {
+            try
+            {
+                return new IntelisisSql().GetConversacionesByIdConversacion(Fecha, IdChatConversacion);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+        /// <summary>
+        /// On failure an empty string comes back, which cannot be told apart from an empty reply.
+        /// </summary>
+        public string ConversacionSaveChanges(string Mensaje, int IdChatPregunta)
+        {
+            try
+            {
+                return new IntelisisSql().EditPreguntaCompletar(Mensaje, IdChatPregunta);
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+        }
+        public string ValidateUsuario(string Usuario, string serial)
+        {
+            try
+            {
+                return new IntelisisSql().getUserLansazo(Usuario, serial);
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+        }
+        public ErrorMessage sendEmailPasswordReset(string to, string toDescription, string password, string customMessage)
+        {
+            // Expects a reply shaped "code|description"; the code part must parse as an int and a
+            // '|' must be present, or Convert or the index into data throws.
+            string result = new AccountController().sendEmail(to, toDescription, password, customMessage);
+            string[] data = result.Split('|');
+
+            ErrorMessage message = new ErrorMessage();
+            message.Code = System.Convert.ToInt32(data[0]);
+            message.Description = data[1];
+
+            return message;
+        }
+        public ErrorMessage SendEmailPasswordReset_V2(string to, string toDescription, string password, string customMessage)
+        {
+            using (HttpClient client = new HttpClient())
+            {
+                try
+                {
+                    string postUrl = GlobalData.API_ENDPOINT_EMAIL_UTILITIES + "reset-password";
+
+                    var objeto = new ResetPasswordEmailDto();
+                    objeto.APIKey = GlobalData.API_KEY;
+                    objeto.To = to;
+                    objeto.ToDescription = toDescription;
+                    objeto.Password = password;
+                    objeto.CustomMessage = customMessage;
+
+                    var jsonString = JsonConvert.SerializeObject(objeto);
+
+                    var content = new StringContent(jsonString, Encoding.UTF8, "application/json");
+
+                    // Blocks on .Result for both the post and the body read. The reply is parsed
+                    // whatever the HTTP status, so an error body that is not a ResponseAPI lands
+                    // in the catch below.
+                    ResponseAPI response = JsonConvert.DeserializeObject<ResponseAPI>(client.PostAsync(postUrl, content).Result.Content.ReadAsStringAsync().Result);
+
+                    ErrorMessage message = new ErrorMessage();
+                    // Code is 0 on success and 500 on any failure the API reports, the same code
+                    // the catch uses for transport errors.
+                    message.Code = response.IsOK ? 0 : 500;
+                    message.Description = response.Message;
+                    return message;
+                }
+                catch (Exception e)
+                {
+                    // The base exception's message is logged because wrapped HTTP failures surface
+                    // as an AggregateException from .Result.
+                    System.Diagnostics.Trace.TraceError(e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                    ErrorMessage message = new ErrorMessage();
+                    message.Code = 500;
+                    message.Description = "Ha ocurrido un error al momento de realizar la petición" + e.StackTrace;
+                    return message;
+
+                }
+            }
+
+
+        }
+
+
+        public List<Rips_Encabezados> Rips_EncabezadosGet(int[] idRips)
+        {
+            using (var db = new MainEntities())
+            {
+                // Contains is translated to SQL IN. An empty idRips gives an empty list and a null
+                // array throws.
+                return db.Rips_Encabezados.Where(x => idRips.Contains(x.IdRip)).ToList();
+            }
+        }
+        public int Rips_EncabezadosSaveChange(Rips_Encabezados REnc)
+        {
+            int Result = 0;
+
+            using (MainEntities Contexto = new MainEntities())
+            {
+                Contexto.ApplyChanges(REnc);
+
+                // Unlike the audit save, a failed save here returns 0, not -1.
+                if (Contexto.SaveChanges() > 0)
+                    Result = REnc.IdRip;
+                else Result = 0;
+            }
+
+            return Result;
+        }
+        /// <summary>
+        /// Every entry is marked active with VActiva = true, because the table supplies no active
+        /// flag for the drop-down.
+        /// </summary>
+        public List<EntidadBaseUI> Rips_AreasTiposFillCombos()
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                return contexto.Rips_AreasTipos.Select(m => new EntidadBaseUI
+                {
+                    Codigo = m.IdTipoArea,
+                    Descripcion = m.NomTipoArea,
+                    VActiva = true,
+                }).ToList();
+            }
+        }
+        public List<EntidadBaseUI> Rips_HoraTiposFillCombos()
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                return contexto.Rips_HoraTipos.Select(m => new EntidadBaseUI
+                {
+                    Codigo = m.IdTipoHora,
+                    Descripcion = m.NomTipoHora,
+                    VActiva = true,
+                }).ToList();
+            }
+        }
+        public List<EntidadBaseUI> Rips_ServicioClasesFillCombos()
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                return contexto.Rips_ServicioClases.Select(m => new EntidadBaseUI
+                {
+                    Codigo = m.IdClaseServicio,
+                    Descripcion = m.NomClaseServicio,
+                    VActiva = true,
+                }).ToList();
+            }
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.CodeDom;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Security;
+using System.ServiceModel;
+using System.ServiceProcess;
+using System.Web.Security;
+using Lansazo.DataAccess;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Newtonsoft.Json;
+using System.Net.Mail;
+using System.Collections;
+using System.Drawing.Text;
+using Lansazo.Exceptions;
+using Lansazo.Resources;
+using System.Security.Cryptography;
+using System.Drawing.Imaging;
+using System.Data.Entity.Core.Objects;
+using Microsoft.SqlServer.Management.Smo;
+using Lansazo.BusinessEntity.Response.Almacen;
+using Lansazo.BusinessEntity.Request;
+using System.Data.Entity;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public List<CombosUI4> MediosPagoFactElectronicaFillCombos()
+        {
+            using (MainEntities me = new MainEntities())
+            {
+                List<CombosUI4> list = me.FacturacionElectronica_MediosPagoContado.Select(c => new CombosUI4() { IdTipo = c.IdMedPago, Codigo = c.CodMedPago, Descripcion = c.NomMedPago }).ToList();
+
+                return list;
+            }
+        }
+
+        public List<CombosUI4> DescripcionDIANFillCombos()
+        {
+            using (MainEntities me = new MainEntities())
+            {
+                // The description is the code, then this.pnk, then the name, in that order.
+                List<CombosUI4> list = me.FacturacionElectronica_ClasificacionUNSPSC.Select(c => new CombosUI4() { IdTipo = c.IdUNSPSC, IdCodigo = c.CodEstandar, Codigo = c.CodUNSPSC, Descripcion = c.CodUNSPSC + this.pnk + c.NomUNSPSC }).ToList();
+
+                return list;
+            }
+        }
+
+        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs)
+        {
+            List<RespuestaFactElectronicaUI> list = new List<RespuestaFactElectronicaUI>();
+
+            using (MainEntitiesViews ctx = new MainEntitiesViews())
+            {
+                ctx.Database.Log += Helper.GetLog;
+
+                // Ids in idEncabs with no matching header row are dropped silently; an empty array
+                // yields an empty result without calling any provider.
+                List<BusquedaFactElectronicaUI> receipts = ctx
+                    .VEncabezadoFactElectronica
+                    .Where(x => idEncabs.Contains(x.IdEncab))
+                    .Select(x => new BusquedaFactElectronicaUI()
+                    {
+                        IdEncab = x.IdEncab,
+                        IdEmpresa = x.IdEmpresa,
+                        CUFE = x.FeCUFE,
+                        IdVersion = x.DocFeVersion == 0 ? x.EmprFeVersion : x.DocFeVersion,
+                        IdEmprVersion = x.EmprFeVersion ?? 0,
+                        DocFeVersion = x.DocFeVersion,
+                        TokenDian = x.FeTokenDian ?? x.SeTokenDian
+                    })
+                    .ToList();
+
+                if (receipts == null) return list;
+
+                // IdEmprVersion is the company's version with null mapped to 0, so a company
+                // without a version contributes 0 here.
+                short[] idEmprVersions = receipts.Select(f => f.IdEmprVersion).Distinct().ToArray();
+
+                List<FacturacionElectronica_Proveedores_Estados> respuestasProveedoresEstados;
+
+                using (MainEntities me = new MainEntities())
+                {
+                    respuestasProveedoresEstados = me.FacturacionElectronica_Proveedores_Estados.ToList();
+                }
+
+                GetSupportDocumentV1 v1 = new GetSupportDocumentV1();
+
+                foreach (var item in receipts)
+                {
+                    // One provider call per document, in query order; an exception from any call
+                    // propagates and discards the results gathered so far.
+                    RespuestaFactElectronicaUI respuestaFactElectronicaUIOut = v1.ConsultarDocs(item.DocFeVersion, item.IdEmprVersion, item.CUFE, item.TokenDian);
+
+                    list.Add(respuestaFactElectronicaUIOut);
+                }
+            }
+            return list;
+        }
+
+        public string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion)
+        {
+            string res;
+
+            int idcliente = idCliente;
+
+            try
+            {
+                using (MainEntities ctx = new MainEntities())
+                {
+                    string identificacionCliente = string.Empty;
+
+                    identificacionCliente = ctx.Clientes.Where(c => c.IdCliente == idcliente).Select(c => c.Identificacion).FirstOrDefault();
+
+                    // A missing client and a client with an empty identification both produce the
+                    // same message, and no token validation is attempted.
+                    if (string.IsNullOrEmpty(identificacionCliente))
+                    {
+                        res = "El cliente no tiene identificación";
+                    }
+                    else
+                    {
+                        // This handler is appended to a process-wide callback on every call that
+                        // reaches it, so handlers accumulate for all outgoing HTTPS in the
+                        // process; it accepts a certificate only when there are no policy errors.
+                        ServicePointManager.ServerCertificateValidationCallback += (se, cert, chain, sslerror) => { return sslerror == SslPolicyErrors.None; };
+
+                        GetAuthorizationTokenV1 v1 = new GetAuthorizationTokenV1();
+
+                        res = v1.ValidarToken(identificacionCliente, token, esEnvioProduccion);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.LogError(Mensajes.ComponentNameCommon + "ValidateTokenFactElectronica", ex.Message, ex.StackTrace);
+                // Any failure, including database errors, is logged and reported as an empty
+                // string, which callers must tell apart from a validation message.
+                return "";
+            }
+            return res;
+        }
+    }
+}

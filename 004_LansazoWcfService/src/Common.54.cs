@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data.Entity.Core.Objects;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial)
+        {
+            string sNomUsuario = "";
+
+            List<ObjectParameter> parametros = new List<ObjectParameter>();
+            if (!todos)
+            {
+                sNomUsuario = sNomUsuario + "EsActivo = @EsActivo";
+                parametros.Add(new ObjectParameter("EsActivo", (true)));
+            }
+
+            if (!string.IsNullOrEmpty(esEspecial))
+            {
+                if (esEspecial.Length > 0)
+                {
+                    // Special users stay visible only when the caller has the special-access menu
+                    // entry. Without it, they are filtered out.
+                    bool acceso = DataAccess.GetMenuAcceso(esEspecial, "AccesosEspeciales");
+
+                    if (acceso == false)
+                    {
+                        sNomUsuario = sNomUsuario + " AND EsEspecial = @EsEspecial";
+                        parametros.Add(new ObjectParameter("EsEspecial", (false)));
+                    }
+                }
+            }
+
+            MainEntities dc = DataAccess.GetDataContext();
+            try
+            {
+                if (todos == true || sNomUsuario == "")
+                {
+                    var qry1 = dc.Usuarios.Where(usuarios => (usuarios.EsActivo == true) && (usuarios.EsVersion == false))
+                                               .OrderByDescending(usuarios => usuarios.EsRol).ThenBy(usuarios => usuarios.NomUsuario)
+                                               .Select(usuarios => new EntidadBaseUI
+                                               {
+                                                   Codigo = usuarios.IdUsuario,
+                                                   Descripcion = usuarios.NomUsuario,
+                                                   VActiva = usuarios.EsEspecial
+                                               });
+                    return qry1.ToList();
+                }
+                ObjectSet<Usuarios> usuariosSet = this.CreateNoTrackingSet<Usuarios>(dc);
+                // Results are only read and projected, so no change tracking is needed.
+                usuariosSet.MergeOption = MergeOption.NoTracking;
+                // The filter text and the parameter list must stay in step. Each @name in the
+                // string needs an ObjectParameter with the same name, without the @.
+                var usuariosClientes = usuariosSet.Where(sNomUsuario, parametros.ToArray());
+                var usuariosClientes1 = (from f in usuariosClientes.Where(usuarios => (usuarios.EsActivo == true) && (usuarios.EsVersion == false))
+                                         select f).OrderByDescending(usuarios => usuarios.EsRol).ThenBy(usuarios => usuarios.NomUsuario)
+                                         .Select(usuarios => new EntidadBaseUI
+                                         {
+                                             Codigo = usuarios.IdUsuario,
+                                             Descripcion = usuarios.NomUsuario,
+                                             VActiva = usuarios.EsEspecial
+                                         });
+
+                return usuariosClientes1.ToList();
+            }
+            finally
+            {
+                // The context is released even when the query throws.
+                if (dc != null) DataAccess.CleanUp(dc);
+            }
+        }
+
+        public IEnumerable<CombosUI> UsuariosFillsCombosByActivo()
+        {
+            MainEntities dc = DataAccess.GetDataContext();
+            try
+            {
+                // Unlike UsuariosFillsCombos, this keeps users with EsVersion true. It sorts by
+                // IdTipo descending, then by name.
+                var customerCombos = (from usuarios in dc.Usuarios.Where(usuarios => usuarios.EsActivo == true &&
+                                            usuarios.EsVersion == true)
+                                            .OrderByDescending(usuarios => usuarios.IdTipo).ThenBy(usuarios => usuarios.NomUsuario)
+                                      select new CombosUI
+                                      {
+                                          Codigo = usuarios.IdUsuario,
+                                          Descripcion = usuarios.NomUsuario,
+                                          VActiva = usuarios.EsActivo,
+                                          IdTipo = usuarios.IdCliente != null ? (int)usuarios.IdCliente : 0
+                                      });
+                return customerCombos.ToList();
+            }
+            finally
+            {
+                if (dc != null) DataAccess.CleanUp(dc);
+            }
+        }
+
+        public List<UsuariosRolesPerteneceSelect_Result> UsuariosRolesPerteneceSelect(string idUsuarios)
+		{
+            MainEntities dc = DataAccess.GetDataContext();
+			try
+			{
+                ObjectParameter outCodigo = new ObjectParameter("outCodigo", typeof(Int32));
+
+                return dc.UsuariosRolesPerteneceSelect(idUsuarios, outCodigo).ToList();
+
+            }
+            finally
+            {
+                if (dc != null) DataAccess.CleanUp(dc);
+            }
+        }
+
+        public bool UsuariosActualizarFacConIvaIncl(string idUsuario)
+        {
+            bool result = false;
+            MainEntities dc = null;
+            try
+            {
+                ObjectParameter outCodigo = new ObjectParameter("outCodigo", typeof(Int32));
+
+                dc = DataAccess.GetDataContext();
+                dc.UsuariosActualizarFacConIvaIncl(idUsuario, outCodigo);
+                // A missing output value counts as failure, and so does zero. Any nonzero code
+                // counts as success. int.Parse throws if the procedure returns a value that is not
+                // numeric.
+                if (outCodigo != null && outCodigo.Value != null && int.Parse(outCodigo.Value.ToString()) != 0)
+                {
+                    result = true;
+                }
+            }
+            finally
+            {
+                if (dc != null) DataAccess.CleanUp(dc);
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,232 @@
+namespace Lansazo.WcfService
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Infrastructure;
+    using System.Linq;
+    using Lansazo.DataAccess;
+    using Lansazo.General;
+    using Lansazo.FacturacionElectronica;
+    using System.Net.Http;
+    using System.Web.Script.Serialization;
+    using System.Web.SessionState;
+    using System.Security.Authentication;
+    using System.Net.Security;
+
+    public partial class Common
+    {
+        // Control de estados 
+        private ModificacionUI_V2 ValidateEstado(Encabezados_Estados record)
+        {
+            ModificacionUI_V2 newType = new ModificacionUI_V2();
+            newType.Ejecucion = 0;
+            newType.Mensaje = "";
+
+            // The shared system-record check runs first, and any non-zero code it returns is
+            // passed back unchanged, so its result takes priority over codes 102 to 104.
+            ModificacionUI_V2 returnValue = General.ValidateSystemRecord(record, x => x.IdServicio == (int)LansazoServicios.Autoretenedores, x => x.Cerrado != 0,
+                record.ChangeTracker.State);
+            if (returnValue.Ejecucion != 0)
+            {
+                return returnValue;
+            }
+
+            // New records are accepted without the remaining rules. Only changes to existing
+            // states must pass the closed, notes and authorization checks.
+            if (record.ChangeTracker.State == ObjectState.Added)
+            {
+                return newType;
+            }
+
+            // This order matters. A record with Cerrado equal to 0 gets 102 before its notes are
+            // looked at, so it never reaches 103.
+            if (record.Cerrado == 0)
+            {
+                newType.Ejecucion = 102;
+                newType.Mensaje = "No se pueden abrir documentos que estan CERRADOS.";
+                return newType;
+            }
+
+            // Null or empty Observaciones is rejected with code 103 and an empty message.
+            if (string.IsNullOrEmpty(record.Observaciones))
+            {
+                newType.Ejecucion = 103;
+                newType.Mensaje = "";
+                return newType;
+            }
+
+            // The authorization rule applies only to Modified records. Records in Deleted or
+            // Unchanged state fall through with code 0.
+            if (record.ChangeTracker.State == ObjectState.Modified && UsuarioSinAutorizacion(record.Cerrado))
+            {
+                newType.Ejecucion = 104;
+                newType.Mensaje = "Solo pueden abrir documentos CERRADOS los usuarios que sean propietarios de ellos o por los que estan autorizados.";
+            }
+
+            return newType;
+        }
+
+        /// <summary>
+        /// Guarda el estado de un documento, validandolo antes cuando corresponde.
+        /// </summary>
+        /// <param name="estado"></param>
+        /// <returns></returns>
+        public ModificacionUI_V2 EstadosSaveChanges(Encabezados_Estados estado)
+        {
+            ModificacionUI_V2 returnType;
+            try
+            {
+                returnType = new ModificacionUI_V2();
+                returnType.Ejecucion = 0;
+                returnType.Mensaje = "";
+
+                // ValidateEstado runs only when SesionCerrarMasivo returns true. Otherwise the
+                // state goes straight to ApplyChanges without those checks.
+                bool todos = ConfiguracionesFacturaElectronica.SesionCerrarMasivo(this);
+
+                if (todos)
+                {
+                    returnType = ValidateEstado(estado);
+                    if (returnType.Ejecucion != 0)
+                    {
+                        return returnType;
+                    }
+                }
+
+                using (MainEntities context = new MainEntities())
+                {
+                    context.ApplyChanges(estado);
+                    // If no rows are written, the call reports code 105 instead of success.
+                    if (context.SaveChanges() <= 0)
+                    {
+                        return new ModificacionUI_V2 { Ejecucion = 105, Mensaje = "" };
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.ThrowDiosMio(string.Concat("", ex.GetBaseException().Message, " ", ex.StackTrace));
+                string mensaje = ExceptionHelper.ToReturn(this, ex);
+                // Any exception becomes code 106. The message comes from ToReturn, and the stack
+                // trace is used when ToReturn gives nothing.
+                returnType = new ModificacionUI_V2 { Ejecucion = 106, Mensaje = !string.IsNullOrEmpty(mensaje) ? mensaje : ex.StackTrace };
+            }
+            return returnType;
+        }
+
+        public IEnumerable<VEncabezadosCont> VEncabezadosContFind(bool todos, string cuentas,
+            string clientes, string ccostos, string documentos, bool deducible, int rangoini,
+            int rangofin, DateTime fechaini, DateTime fechafin)
+        {
+            IEnumerable<VEncabezadosCont> list = default;
+
+            string where = "";
+            List<ObjectParameter> con = new List<ObjectParameter>();
+            string whereHead = "";
+            List<ObjectParameter> conHead = new List<ObjectParameter>();
+
+            if (todos == false)
+            {
+                if (string.IsNullOrWhiteSpace(cuentas) != true)
+                {
+                    // int.Parse throws FormatException or OverflowException on text that is not a
+                    // valid int. That exception is not caught here and reaches the caller.
+                    int cuenta = int.Parse(cuentas);
+                    where = where + " or it.Cuenta.Auxiliar like @cue ";
+                    con.Add(new ObjectParameter("cue", cuenta));
+                }
+
+                if (string.IsNullOrWhiteSpace(clientes) != true)
+                {
+                    int cliente = int.Parse(clientes);
+                    where = where + " or it.Cliente.CodigoCliente like @tpid ";
+                    con.Add(new ObjectParameter("tpid", cliente));
+                }
+
+                if (string.IsNullOrWhiteSpace(ccostos) != true)
+                {
+                    int ccosto = int.Parse(ccostos);
+                    where = where + " or it.CentroCosto.Nombre like @201 ";
+                    con.Add(new ObjectParameter("201", ccosto));
+                }
+
+                if (deducible)
+                {
+                    where = where + " or it.Cuenta.Tipo = @ded ";
+                    con.Add(new ObjectParameter("ded", true));
+                }
+
+                // The amount filter is added only when rangofin is greater than rangoini. Both
+                // bounds are exclusive, so 100 and 500 match only values strictly between them.
+                if (rangofin > rangoini)
+                {
+                    where = where + " or (it.ValorServicio > @008 and it.ValorServicio < @009) ";
+                    con.Add(new ObjectParameter("008", rangoini));
+                    con.Add(new ObjectParameter("009", rangofin));
+                }
+
+                // Year greater than 100 treats default(DateTime), which is year 1, as "no date
+                // given".
+                if (fechaini.Year > 100)
+                {
+                    whereHead = whereHead + " or it.FechaDocumento > @xfi ";
+                    conHead.Add(new ObjectParameter("xfi", fechaini));
+                }
+
+                if (fechafin.Year > 100)
+                {
+                    whereHead = whereHead + " or it.FechaDocumento < @xff ";
+                    conHead.Add(new ObjectParameter("xff", fechafin));
+                }
+
+                if (string.IsNullOrWhiteSpace(documentos) != true)
+                {
+                    int ids = int.Parse(documentos);
+                    whereHead = whereHead + " and it.IdEncab = @id01 ";
+                    conHead.Add(new ObjectParameter("id01", ids));
+                }
+            }
+
+            using (MainEntitiesViews dbview = new MainEntitiesViews())
+            {
+                ((IObjectContextAdapter)dbview).ObjectContext.ExecuteStoreCommand("");
+
+                ObjectSet<VEncabezadosCont> Cont = CreateNoTrackingSet<VEncabezadosCont>(dbview);
+                ObjectSet<VEncabezados> Head = CreateNoTrackingSet<VEncabezados>(dbview);
+                Head.MergeOption = MergeOption.NoTracking;
+                Cont.MergeOption = MergeOption.NoTracking;
+
+                // Filters on the detail view go in where, and filters on the header view go in
+                // whereHead. These four branches cover each mix of empty and non-empty filters.
+                if (string.IsNullOrEmpty(whereHead) && !string.IsNullOrEmpty(where))
+                {
+                    ObjectQuery<VEncabezadosCont> jcon = Cont.Where(where, con.ToArray());
+                    list = jcon.OrderBy(con_t => con_t.IdEncab).ToList();
+                }
+                else if (string.IsNullOrEmpty(where) && !string.IsNullOrEmpty(whereHead))
+                {
+                    ObjectSet<VEncabezadosCont> jconvec = Cont;
+                    ObjectQuery<VEncabezados> jencres = Head.Where(whereHead, conHead.ToArray());
+                    // The headers that match whereHead are joined on IdEncab, and only the
+                    // VEncabezadosCont rows are kept.
+                    list = jconvec.Join(jencres, con_t => con_t.IdEncab, head_t => head_t.IdEncab, (con_t, head_t) => con_t).ToList();
+                }
+                else if (!string.IsNullOrEmpty(where) && !string.IsNullOrEmpty(whereHead))
+                {
+                    ObjectQuery<VEncabezadosCont> jconvec = Cont.Where(where, con.ToArray());
+                    ObjectQuery<VEncabezados> jencres = Head.Where(whereHead, conHead.ToArray());
+                    list = jconvec.Join(jencres, con_t => con_t.IdEncab, head_t => head_t.IdEncab, (con_t, head_t) => con_t).ToList();
+                }
+                else
+                {
+                    DbQuery<VEncabezadosCont> jvalores = dbview.V_EncabezadosCont.AsNoTracking();
+                    list = jvalores.OrderBy(con_t => con_t.IdEncab).ToList();
+                }
+            }
+
+            return list;
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public IEnumerable<DocumentosUI> CopiarDocFillsCombos(int idDocumento)
+        {
+            IEnumerable<DocumentosUI> result;
+            using (MainEntities context = new MainEntities())
+            {
+                // If no document has this id, copiarDoc is null and the list below comes back
+                // empty.
+                var copiarDoc = (from t in context.Documentos.AsNoTracking()
+                                 where t.IdDocumento == idDocumento
+                                 select t.CopiarDoc).FirstOrDefault();
+                result = (from t in context.Documentos.AsNoTracking()
+                          where ((int?)t.CopiarDoc == copiarDoc)
+                          select new DocumentosUI{
+                              Codigo = t.IdDocumento,
+                              Descripcion = t.NomDocumento,
+                              Abreviatura = t.CodDocumento,
+                              VActiva = true,
+                              Default = t.CopiarDefault,
+                              FactorInventario = t.FactorInventario
+                          }).ToList();
+            }
+            return result;
+        }
+        
+
+        public string DocumentosPorTipoCliente(int[] idtipocliente)
+        {
+            string result;
+            string filterText = string.Empty;
+            string condition = string.Empty;
+            using (MainEntities context = new MainEntities())
+            {
+                foreach (int code in idtipocliente)
+                {
+                    // IsCodeInList runs in memory, so every document row is loaded once per
+                    // customer type.
+                    var docs = (from t in context.Documentos.AsNoTracking()
+                                select t).ToList<Documentos>().Where(d => IsCodeInList(d, code)).ToList<Documentos>();
+                    
+                    docs.ForEach(delegate (Documentos d)
+                    {
+                        // Builds a comma-terminated list such as "3,5,3," with one entry per
+                        // matching document, repeats included.
+                        filterText += d.CopiarDoc + ",";
+                    });
+                }
+                int index = 0;
+                // Duplicates are removed before pairing, and the trailing comma leaves an empty
+                // last entry that the "- 1" keeps out. With an odd number of distinct values the
+                // last real one is never added; for "3,5,7," only 3 and 5 are used.
+                while (index < filterText.Split(',').Distinct().ToList<string>().Count<string>() - 1)
+                {
+                    // Each step appends two "and t.CopiarDoc != value" clauses, so the result
+                    // starts with " and" and is meant to be joined onto an existing condition. An
+                    // empty array gives an empty string.
+                    condition = string.Concat(new string[]
+                    {
+                        condition,
+                        " and t.CopiarDoc != ",
+                        filterText.Split(',').Distinct().ToList<string>()[index],
+                        " and t.CopiarDoc != ",
+                        filterText.Split(',').Distinct().ToList<string>()[index + 1],
+                        ""
+                    });
+                    index += 2;
+                }
+                result = condition;
+            }
+            return result;
+        }
+        
+
+        public IEnumerable<Documentos_Bloqueos> DocumentosBloqueosGet(bool todos, int? idDocumento = 0)
+        {
+            using (MainEntities context = new MainEntities())
+            {
+                // This procedure call is committed before the lock rows are read.
+                context.Database.ExecuteSqlCommand("begin pq_ggs_sis_bloquear.sp_control_bloqueo('BLOQUEAR_DOGU_DOCUMENTO_AGREGALO_AL_USUARIO', 0, 'S'); commit; end;", new object[0]);
+                if (todos)
+                {
+                    return (from t in context.Documentos_Bloqueos.AsNoTracking()
+                            select t).ToList<Documentos_Bloqueos>();
+                }
+                return (from t in context.Documentos_Bloqueos.AsNoTracking()
+                        where (t.IdDocumento ?? -1) == (idDocumento ?? -1) &&
+                        t.EsActivo == true
+                        select t).ToList<Documentos_Bloqueos>();
+            }
+        }
+    }
+}

@@ -1,0 +1,205 @@
+using System.Collections.Generic;
+using System;
+using Lansazo.DataAccess;
+using System.Linq;
+using static Lansazo.DataAccess.General;
+using System.Web;
+using System.Net.Http;
+using Newtonsoft.Json;
+using Lansazo.General;
+using System.Web.Hosting;
+using Lansazo.BusinessEntities;
+using System.Data.SqlClient;
+using System.Data.Entity;
+using static System.Net.Mime.MediaTypeNames;
+using static System.Collections.Specialized.BitVector32;
+using Microsoft.SqlServer.Management.Smo;
+using Lansazo.Synchronization;
+using Lansazo.DataAccess.Encriptacion;
+using EntidadBaseUI = Lansazo.DataAccess.EntidadBaseUI;
+using Microsoft.Win32;
+using System.Diagnostics;
+using MetodosComunesCajaRegistradora = Lansazo.BusinessEntities.MetodosComunesCajaRegistradora;
+using MetodosFacturacionElectronica = Lansazo.BusinessEntities.MetodosFacturacionElectronica;
+using System.Runtime.Caching;
+
+
+//******************************************************
+// Wcf Service Host main methods Server Side
+//******************************************************
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public IEnumerable<CombosUI4> ResponsabilidadFiscalFillsCombos()
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                // AsNoTracking because these rows are only read for display and the context is
+                // disposed on return.
+                var result = contexto.FacturacionElectronica_ResponsabilidadFiscal.AsNoTracking().Select(x => new CombosUI4()
+                {
+                    IdTipo = x.IdResFiscal,
+                    Codigo = x.CodResFiscal,
+                    Descripcion = x.NomResFiscal, 
+                    VActiva = x.EsActivo
+                }).ToList();
+                return result;
+            }
+        }
+
+        public IEnumerable<CombosUI4> TipoTributoFillsCombos()
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                IEnumerable<CombosUI4> res = contexto.Impuestos_Tipos.AsNoTracking().Select(x => new CombosUI4()
+                {
+                    IdTipo = x.IdTipo,
+                    Codigo = x.CodTipo,
+                    Descripcion = x.NomTipo
+                }).ToList();
+                return res;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos()
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                // Codigo carries the numeric IdContab, not CodContab, so selections map back by
+                // id.
+                var result = contexto.Contabilizaciones.AsNoTracking().Select(x => new EntidadBaseUI()
+                {
+                    Codigo = x.IdContab,
+                    Descripcion = string.Concat(x.CodContab + pnk, x.NomContab.Trim())
+                }).ToList();
+                return result;
+            }
+        }
+
+        private ModificacionUI_V2 BuildContabilizacionesModification(Contabilizaciones Con)
+        {
+            ModificacionUI_V2 mUI = new ModificacionUI_V2();
+            // Valido 0 means success; validation failures use -3, save with no changes -5,
+            // exceptions -6.
+            mUI.Valido = 0;
+            mUI.Msg = "";
+            // System-record validation runs first and any non-zero result is returned unchanged,
+            // so it takes precedence over the field checks below.
+            var vrs = General.ValidateSystemRecord(Con, x => x.IdContab == Con.IdContab, x => x.CodContab == Con.CodContab, Con.ChangeTracker.State);
+            if (vrs.Valido != 0)
+            {
+                return vrs;
+            }
+            var vr = Con.ChangeTracker.State;
+            switch (vr)
+            {
+                // A deletion needs no field checks, so it returns success here before the
+                // debit/credit check further down can reject it.
+                case ObjectState.Deleted:
+                    return mUI;
+
+                default:
+                    if (string.IsNullOrEmpty(Con.CodContab))
+                    {
+                        mUI.Valido = -3;
+                        mUI.Msg = "Debe de proporcionar el Código de la Contabilización";
+                        return mUI;
+                    }
+                    break;
+            }
+            if (string.IsNullOrEmpty(Con.OpDebitoCredito))
+            {
+                mUI.Valido = -3;
+                mUI.Msg = "Debe de proporcionar si el Trámite de Contabilización es Débito o Crédito";
+                return mUI;
+            }
+            // The duplicate check applies only to new records; a modified record keeps its own
+            // code and would otherwise match itself.
+            switch (vr)
+            {
+                case ObjectState.Added:
+                    if (ContabilizacionesDuplicada(Con.CodContab))
+                    {
+                        mUI.Valido = -3;
+                        mUI.Msg = $"La Contabilizacion '{Con.CodContab}' ya existe";
+                        return mUI;
+                    }
+                    break;
+            }
+
+            return mUI;
+        }
+
+        public ModificacionUI_V2 ContabilizacionesSaveChanges(Contabilizaciones Con)
+        {
+            ModificacionUI_V2 mUI = new ModificacionUI_V2();
+            mUI.Valido = 0;
+            mUI.Msg = "";
+            ModificacionUI_V2 mV;
+            try
+            {
+                if (IsSynchronizing())
+                {
+                    // Validation only runs while IsSynchronizing() returns true; otherwise the
+                    // entity goes straight to ApplyChanges with no code, debit/credit or duplicate
+                    // checks.
+                    mV = BuildContabilizacionesModification(Con);
+                    if ((mV.Valido != 0))
+                    {
+                        return mV;
+                    }
+                }
+                using (MainEntities contexto = new MainEntities())
+                {
+                    contexto.ApplyChanges(Con);
+                    // A save that affects no rows is reported as error -5 rather than success, and
+                    // no audit entry is added.
+                    if (contexto.SaveChanges() <= 0)
+                    {
+                        return Responde(-5, VerBaseDatos.Response().NoCambios);
+                    }
+                    // The audit is created after SaveChanges so it reflects the stored state; it
+                    // is only reached when at least one row changed.
+                    mUI.Add(Con.CreateAudit());
+                }
+
+                return mUI;
+            }
+            catch (Exception ex)
+            {
+                Utilidad.GrabarError(WhatAmI() + ex.GetBaseException().Message + VerBaseDatos.Response().GrabarError + ex.StackTrace);
+                string msgerr = SQLMensajeError(ex);
+                // When SQLMensajeError yields nothing, the client receives the stack trace as the
+                // message under code -6.
+                return Responde(-6, !string.IsNullOrEmpty(msgerr) ? msgerr : ex.StackTrace);
+            }
+        }
+
+        public bool ContabilizacionesDuplicada(string CodContab)
+        {
+            bool bRes = false;
+            using (MainEntities contexto = new MainEntities())
+            {
+                // An exact match on CodContab; a null code yields a query that has no
+                // EF-translated meaning guaranteed here, so callers pass a non-empty code.
+                if (contexto.Contabilizaciones.AsNoTracking().Where(x => x.CodContab == CodContab).Count() > 0)
+                {
+                    bRes = true;
+                }
+            }
+            return bRes;
+        }
+
+        public IEnumerable<Contabilizaciones> ContabilizacionesGet(int[] ids)
+        {
+            using (MainEntities contexto = new MainEntities())
+            {
+                // An empty ids array gives an empty list; ids.Contains is translated to an IN list
+                // on IdContab.
+                return contexto.Contabilizaciones.AsNoTracking().Where(x => ids.Contains(x.IdContab)).ToList();
+            }
+        }
+    }
+}

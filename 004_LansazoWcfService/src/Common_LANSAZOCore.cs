@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+using System.Xml;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.Utilidades;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        public string GetInstanceNameFromWebConfig(out string messageResult)
+        {
+            string path = null;
+            string instanceName = string.Empty;
+            messageResult = string.Empty;
+
+            path = AppDomain.CurrentDomain.BaseDirectory;
+            path = path + "web.config";
+
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+
+                doc.Load(path);
+
+                string connStr = doc.DocumentElement.SelectSingleNode("//connectionStrings").ChildNodes[1]
+                    .Attributes.GetNamedItem("connectionString").Value;
+
+                var builder = connStr.Split(',').First(x => !string.IsNullOrEmpty(x)).Trim();
+                if (builder.Length > 1)
+                {
+                    builder = builder.Split(new string[] { "=" }, StringSplitOptions.None)[1];
+                }
+                string[] arrStr = builder.Split('\\');
+                instanceName = arrStr.Length > 1 ? arrStr[1] : string.Empty;
+            }
+            catch (Exception ex)
+            {
+                messageResult = "Exception en Common.GetInstanceNameFromWebConfig : " + GetExceptionMessage(ex);
+            }
+            return instanceName;
+        }
+
+
+
+        public bool VerifySqlInstance(out string machineName, out string instanceName, out string messageResult, string esAdmin)
+        {
+            bool result = false;
+            machineName = Environment.MachineName;
+
+            instanceName = zIsExist_InstanceName(out messageResult);
+            if (LansazoScripting.IsExistInstanceName(instanceName, true, false, esAdmin) == 1)
+            {
+                result = true;
+                messageResult = string.Empty;
+            }
+            return result;
+
+        }
+
+        public List<string> ParametrosGrupos()
+        {
+            MainEntities _db = new MainEntities();
+
+            try
+            {
+                return _db.Set<Parametros>().AsNoTracking()
+                .Where(o => o.Grupo != null && o.Grupo != "")
+                .Select(o => o.Grupo)
+                .Distinct()
+                .ToList();
+            }
+            finally
+            {
+                _db.Dispose();
+            }
+        }
+
+        public int ParametrosRecursosMaxima()
+        {
+            MainEntities _db = new MainEntities();
+
+            try
+            {
+                var parametro = _db.Database.SqlQuery<int>("Select Recursos From Parametros where Grupo='Lansazo' and Nombre='CentroEjecucionRecursos';").FirstOrDefault();
+
+                return Convert.ToInt32(parametro);
+            }
+            finally
+            {
+                _db.Dispose();
+            }
+        }
+
+
+    }
+}

@@ -1,0 +1,755 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using System.Data.SqlClient;
+using Microsoft.SqlServer.Management.Smo;
+using System.IO;
+using Microsoft.SqlServer.Management.Common;
+using System.Web;
+using System.IO.Compression;
+using System.Security.Permissions;
+using System.Security;
+using System.Collections;
+using System.Net.Mail;
+using E = Lansazo.DataAccess.E;
+using System.Net.Security;
+using System.Xml.Serialization;
+using Lansazo.FacturacionElectronica;
+using System.Security.Cryptography.X509Certificates;
+using System.Net.NetworkInformation;
+using Lansazo.Utilidades;
+using System.Data.Entity.Validation;
+using System.Data.Entity.Infrastructure;
+using System.Drawing.Imaging;
+using System.Collections.Concurrent;
+using Newtonsoft.Json;
+
+using Newtonsoft.Json.Linq;
+using Lansazo.BusinessEntity;
+using System.Runtime.Caching;
+using System.ServiceModel;
+
+
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService : ILansazoService
+        , IZS_Bodegas
+        , IZS_Unidades
+        , IZS_Empresas
+
+        , IZS_UnidadesTipos
+        , IZS_Lotes
+        , IZS_Clientes
+        , IZS_Productos
+        , IZS_ClientesZona1
+        , IZS_ClientsZona2
+        , IZS_ClientsZona3
+        , IZS_InventariosListas
+        , IZS_ClientesAgrup1
+        , IZS_ClientesAgrup2
+        , IZS_ClientesAgrup3
+        , IZS_Servicios
+        , IZS_InventariosAgrup1
+        , IZS_InventariosAgrup2
+        , IZS_EmpresasActividades
+        , IZS_Sucursales
+        , IZS_CentrosDeCostos
+        , IZS_Ciudades
+        , IZS_Cuentas
+        , IZS_ClientesTiposDirecciones
+        , IZS_Usuarios
+        , IZS_PermisosInterfacesUsuarios
+        , IZS_Parametros
+        , IZS_Prefijos
+        , IZS_Monedas
+        , IZS_FormasDePago
+        , IZS_Encabezados
+        , IZS_Documentos
+        , IZS_ListasDePrecio
+        , IZS_EncabezadosMov
+        , IZS_EncabezadosCont
+        , IZS_InventariosExistencias
+        , IZS_Inventarios
+        , IZS_Generales
+        , IZS_MediosMagneticos
+        , IZS_Paises
+        , IZS_VCrucesTodosDocs
+        , IZS_PlantillasDocumentos
+        , IZS_Automotores
+        , IZS_GestionBaseDeDatos
+        , IZS_Utilidades
+        , IZS_Prospectos
+        , IZS_ParametrosRecursos
+        , IZS_Menu
+        , IZS_Nomina
+        , IZS_Auditorias
+        , IZS_ImportarDatos
+        , IZS_Chat
+        , IZS_Email
+        , IZS_RIPS
+        , IZS_Contabilizaciones
+        , IZS_Correos
+        , IZS_Financiar
+        , IZS_ClasifImpto
+        , IZS_Balanzas
+        , IZS_Inventarios_Balanzas
+        , IZS_PropiedadHorizonta
+        , IZS_EncabezadosMesas
+        , IZS_Impuestos
+        , IZS_ConciliacionBancaria
+        , IZS_Tareas
+        , IZS_Treeview
+        , IZS_InterfacesLlaves
+        , IZS_AlertasPermisosUsuarios
+        , IZS_CalendariosImpuestos
+        , IZS_CalendariosFestivos
+        , IZS_Departamentos
+        , IZS_EmpresasResolucionFacturacion
+        , IZS_HistoriaClinica
+        , IZS_CostoPromedio
+        , IZS_CodigosImpresora
+        , IZS_Tickets
+        , IZS_IFRS
+        , IZS_ActivosFijos
+        , IZS_Produccion
+        , IZS_ProduccionAgrup1
+        , IZS_ProduccionAgrup2
+        , IZS_CierreYAperturaArqueoCaja
+        , IZS_InventarioColoresYTallas
+        , IZS_Synchronization
+        , IZS_InterfazPOS
+        , IZS_FacturacionElectronica
+        , IZS_CodigoDeBarras
+        , IZS_MaximosYMinimos
+        , IZS_ClientesPuntos
+        , IZS_PreciosPersonalizados
+        , IZS_Web
+        , IZS_InteligenciaArtificial
+        , IZS_DocElectronicos
+    {
+        public int SyncTablaMaximo()
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncTablaMaximo(db);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return 0;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> SyncTablasFillsCombos(bool esRango)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncTablasFillCombo(db, esRango);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public bool SyncParametrosSaveChanges(List<SyncParametros> par)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncParametrosSaveChanges(db, par);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return false;
+            }
+        }
+
+        public List<SyncParametros> SyncParametrosFind(bool todos, string codigo, bool esActivo)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncParametrosFind(db, todos, codigo, esActivo);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public string SyncParametrosFindOrDefault(int codigo, string defaultValue)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncParametrosFindOrDefault(db, codigo, defaultValue);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public IEnumerable<SyncServidoresRangos> SyncServidoresRangosGet(int[] ids)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosGet(db, ids);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public IEnumerable<SyncServidoresRangos>  SyncServidoresRangosGetAll()
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosGetAll(db);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public List<SyncServidoresRangos> SyncServidoresRangosFind(bool todos, string IdServidor, string IdTabla)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosFind(db, todos, IdServidor, IdTabla);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public EntidadBaseUI SyncServidoresRangosSaveChanges(SyncServidoresRangos ServidoresRangos)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosSaveChanges(db, ServidoresRangos);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public int SyncServidoresRangosMaximo()
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosMaximo(db);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return 0;
+            }
+        }
+        public bool SyncServidoresRangosDuplicado(int IdServRang)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosDuplicado(db, IdServRang);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return false;
+            }
+        }
+        public bool SyncServidoresRangosActivo(int IdServ, int IdTabla, int idRango)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosActivo(db, IdServ, IdTabla, idRango);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return false;
+            }
+        }
+        public string SyncServidoresRangosGetConnWC()
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosGetConnWC(db);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public string SyncServidoresRangosIdServidorActual()
+        {
+            try
+            {
+                return MSync.GetIdentificadorServidor;
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public EntidadBaseUI SyncServidoresValidarRango(int idRango, int idtabla, int IdentRangoInf, int IdentRangoSup)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresValidarRango(db, idRango, idtabla, IdentRangoInf, IdentRangoSup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public List<EntidadBaseUI> SyncServidoresRangosValidarAplicar(List<SyncServidoresRangos> Rangos)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncServidoresRangosValidarAplicar(db, Rangos);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI SyncServidoresRangosAplicarRango(string connectionString, int ident, string NomTabla, int identSup, string ColKey)
+        {
+            try
+            {
+                return MSync.SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI SyncServidoresRangosGetIdent(string connectionString, string NomTabla, string ColKey, bool EsIdentMax, int identSup = 0)
+        {
+            try
+            {
+                return MSync.SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public EntidadBaseUI SyncServidoresRangosSetIdent(string connectionString, int ident, string NomTabla, int identSup, string ColKey)
+        {
+            try
+            {
+                return MSync.SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public EntidadBaseUI SynParametrosSaveIndividualChange(SyncParametros par)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SynParametrosSaveIndividualChange(db, par);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public EntidadBaseUI LoadConstraintsEsRangos(bool esCheck, string NomTabla)
+        {
+            try
+            {
+                return MSync.LoadConstraintsEsRangos(esCheck, NomTabla);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public EntidadBaseUI UpdateConstraintsRangoTabla(string Valor, string NomTabla, string connectionString, bool esBeforeSync, string primaryKey, int ident, string server)
+        {
+            try
+            {
+                return MSync.UpdateConstraintsRangoTabla(Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI SincronizacionLoad(int idRemoteServer, List<SyncServidor> localServers, List<SyncTablas> tablasSync, int idEncMax)
+        {
+            try
+            {
+                return MSync.SincronizacionLoad(idRemoteServer, localServers, tablasSync, idEncMax);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        #region Syncronizacion de Estados
+        public int SyncEstadosMaximo()
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MSync.SyncEstadosMaximo(db);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return 0;
+            }
+        }
+
+        public bool ParamControlSync(string id, string value)
+        {
+            try
+            {
+                bool success = true;
+                var db = GetLansazoContext();
+                int idParam = MGeneral.ToInteger(id);
+                var obj = db.Parametros.FirstOrDefault(e => e.IdParametro == idParam);
+                if (obj == null)
+                {
+                    obj = new E.Parametros()
+                    {
+                        IdParametro = idParam,
+                        Valor = value,
+                        Detalle = null
+                    };
+                    db.Parametros.Add(obj);
+                }
+                else
+                {
+                    obj.Valor = value;
+                }
+                db.SaveChanges();
+                return success;
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return false;
+            }
+        }
+
+        public byte[] OpenFileSyncLog()
+        {
+            try
+            {
+                if (File.Exists(MGenerales.ruta + "\\SIFERE_SYNC_LOG.txt"))
+                {
+                    return File.ReadAllBytes(MGenerales.ruta + "\\SIFERE_SYNC_LOG.txt");
+                }
+                else
+                {
+                    return null;
+                }
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        #endregion
+
+        public IEnumerable<VItemsPos> InterfazPosItemsGet(int idUsuario, int? tipo, int? idAgrup)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MPos.InterfazPosItemsGet(db, idUsuario, tipo, idAgrup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public IEnumerable<VItemsPosImagen> InterfazPosItemsGetImagen(int idUsuario, int? tipo, int? idAgrup)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MPos.InterfazPosItemsGetImagen(db, idUsuario, tipo, idAgrup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI InterfazPosItemsSaveChanges(VItemsPos item)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MPos.InterfazPosItemsSaveChanges(db, item);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public int InterfazPosItemsOrdenMaxima(int Usu, int Tipo, int? idAgrup)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MPos.InterfazPosItemsOrdenMaxima(db, Usu, Tipo, idAgrup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return 0;
+            }
+        }
+
+        public bool UpdateItemPos(VItemsPos item)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MPos.UpdateItemPos(db, item);
+
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return false;
+            }
+        }
+
+        public bool ItemPosDeleteALL(VItemsPos item)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+
+                return MPos.ItemPosDeleteALL(db, item);
+
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return false;
+            }
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public void UpdateEstadosAllFactElectronica(string diasSincronizacion)
+        {
+            var db = GetLansazoContext();
+            MFactElectronica.UpdateEstadosAllFactElectronica(db, diasSincronizacion);
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public RespuestaFactElectronicaUI SendDocFactElectronica(int idEncab, Tuple<string, string, DateTime, string> datosDocCruce, string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int IdVersion = 2)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocFactElectronica(db, idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public RespuestaFactElectronicaUI SendDocFactElectronica_v3(int idEncab, List<CrucesFE> datosDocCruce, string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int concepNote, int? idProv, int FeVer)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocFactElectronica_v3(db, idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, idProv, FeVer);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public IEnumerable<RespuestaNomElectronicaUI> SendDocNominaElectronica(int idNomina, int[] idDetalles, int idTipo = 1)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocNominaElectronica(db, idNomina, idDetalles, idTipo);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        public RespuestaFactElectronicaUI SendDocSoporteElectronico(int idEncab, int idVersion)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocSoporteElectronico(db, idEncab, idVersion);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        public RespuestaFactElectronicaUI SendDocRadian(int idEncab, int idVersion)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocRadian(db, idEncab, idVersion);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public RespuestaRadianUI SendDocRadian2(int idEncab)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocRadian2(db, idEncab);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public RespuestaRadianUI SendDocRadian3(int idEncab)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.SendDocRadian3(db, idEncab);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.GetXmlByCUFE(db, idEmp, cufe);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        public RespuestaDocSoporteUI ConsultarDocumentoRadian(int idEncab, int idVersion)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.ConsultarDocumentoRadian(db, idEncab, idVersion);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.ConsultarDocumentoRadian2(db, idEncab);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public ModificacionUI NomElectronicaEncabezadosSaveChanges(Nomina_NE_Encabezados encabezado)
+        {
+            try
+            {
+                var db = GetLansazoContext();
+                return MFactElectronica.NomElectronicaEncabezadosSaveChanges(db, encabezado);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+    }
+}

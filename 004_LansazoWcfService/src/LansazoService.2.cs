@@ -1,0 +1,972 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Runtime.ConstrainedExecution;
+using System.ServiceModel;
+using System.ServiceModel.Syndication;
+using System.ServiceModel.Web;
+using Lansazo.BusinessEntity;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using System.Reflection;
+using System.Data.SqlClient;
+using Lansazo.FacturacionElectronica;
+using Lansazo.Backup.Servicios;
+using Lansazo.Sync;
+using Lansazo.Utilidades;
+using Lansazo.Logeo;
+using System.Net.Http;
+using Newtonsoft.Json;
+using System.IO.Compression;
+using Microsoft.Win32;
+using System.Data.Entity;
+using System.Net.Http.Headers;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService :
+        ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos, IZS_Lotes, IZS_Clientes, IZS_Productos, IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3, IZS_InventariosListas, IZS_ClientesAgrup1,
+        IZS_ClientesAgrup2, IZS_ClientesAgrup3, IZS_Servicios, IZS_InventariosAgrup1, IZS_InventariosAgrup2, IZS_EmpresasActividades, IZS_Sucursales, IZS_CentrosDeCostos, IZS_Ciudades, IZS_Cuentas,
+        IZS_ClientesTiposDirecciones, IZS_Usuarios, IZS_PermisosInterfacesUsuarios, IZS_Parametros, IZS_Prefijos, IZS_Monedas, IZS_FormasDePago, IZS_Encabezados, IZS_Documentos, IZS_ListasDePrecio,
+        IZS_EncabezadosMov, IZS_EncabezadosCont, IZS_InventariosExistencias, IZS_Inventarios, IZS_Generales, IZS_MediosMagneticos, IZS_Paises, IZS_VCrucesTodosDocs, IZS_PlantillasDocumentos, IZS_Automotores,
+        IZS_GestionBaseDeDatos, IZS_Utilidades, IZS_Prospectos, IZS_ParametrosRecursos, IZS_Menu, IZS_Nomina, IZS_Auditorias, IZS_ImportarDatos, IZS_Chat, IZS_Email, IZS_RIPS, IZS_Contabilizaciones,
+        IZS_Correos, IZS_Financiar, IZS_ClasifImpto, IZS_Balanzas, IZS_Inventarios_Balanzas, IZS_PropiedadHorizonta, IZS_EncabezadosMesas, IZS_Impuestos, IZS_ConciliacionBancaria, IZS_Tareas,
+        IZS_Treeview, IZS_InterfacesLlaves, IZS_AlertasPermisosUsuarios, IZS_CalendariosImpuestos, IZS_CalendariosFestivos, IZS_Departamentos, IZS_EmpresasResolucionFacturacion, IZS_HistoriaClinica,
+        IZS_CostoPromedio, IZS_CodigosImpresora, IZS_Tickets, IZS_IFRS, IZS_ActivosFijos, IZS_Produccion, IZS_ProduccionAgrup1, IZS_ProduccionAgrup2, IZS_CierreYAperturaArqueoCaja,
+        IZS_InventarioColoresYTallas, IZS_Synchronization, IZS_InterfazPOS, IZS_FacturacionElectronica, IZS_CodigoDeBarras, IZS_MaximosYMinimos, IZS_ClientesPuntos, IZS_PreciosPersonalizados,
+        IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
+    {
+        #region "Inventarios_Balanzas"
+        // Region of service operations for scales. Each operation forwards to the inner service
+        // with the connection from AlmacenarConexion and turns any exception into a log entry plus
+        // a fallback value, so no exception reaches the WCF caller. A filtered search: the flag
+        // and the three filters are passed through unchanged.
+        public IEnumerable<Inventarios_Balanzas> BalanzasFind(bool todos, string nombre, int codigo, string descripcion)
+        {
+            try
+            {
+                // AlmacenarConexion runs inside the try, so a failure to obtain the connection is
+                // logged and answered the same way as a failure in the query itself.
+                return _LansazoService.BalanzasFind(AlmacenarConexion(), todos, nombre, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                // GetCurrentMethod gives this wrapper's own name, so every log entry is tagged
+                // "LansazoService." plus the operation the client called. A copied handler keeps
+                // reporting its new method without edits.
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                // Null is the failure answer for every list-returning operation here. Clients must
+                // test for null before enumerating, since a failed search does not come back as an
+                // empty list.
+                return null;
+            }
+        }
+
+        // Fetches scales by the given ids. The id array goes through untouched, so what an empty
+        // or null array yields is decided by the inner service.
+        public IEnumerable<Inventarios_Balanzas> BalanzasGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.BalanzasGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Saves a scale and returns the inner result. Null means the save threw and was logged.
+        public EntidadBaseUI BalanzasSaveChanges(Inventarios_Balanzas balanza)
+        {
+            try
+            {
+                return _LansazoService.BalanzasSaveChanges(AlmacenarConexion(), balanza);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        // Same save as above, returning ModificacionUI_V2 instead. Both entry points stay because
+        // each is a separate contract operation, and removing one breaks clients bound to it.
+        public ModificacionUI_V2 BalanzasSaveChanges_V2(Inventarios_Balanzas balanza)
+        {
+            try
+            {
+                return _LansazoService.BalanzasSaveChanges_V2(AlmacenarConexion(), balanza);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+
+        // Checks for a duplicate scale by id.
+        public bool BalanzasDuplicada(int IdBal)
+        {
+            try
+            {
+                return _LansazoService.BalanzasDuplicada(AlmacenarConexion(), IdBal);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                // On failure the answer is false, the same value as "not duplicated". Any caller
+                // that gates a save on this check will proceed after an error.
+                return false;
+            }
+        }
+
+
+        // Returns the highest scale number from the inner service.
+        public int BalanzasMaxima()
+        {
+            try
+            {
+                return _LansazoService.BalanzasMaxima(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                // Zero is the failure answer for all integer operations in this file. It cannot be
+                // told apart from a real zero result, such as an empty table.
+                return 0;
+            }
+        }
+
+        // Highest value for scale data formats (tramas). It follows the same zero-on-failure rule
+        // as the other maxima.
+        public int BalanzasTramasMaxima()
+        {
+            try
+            {
+                return _LansazoService.BalanzasTramasMaxima(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return 0;
+            }
+        }
+
+
+        // Fetches scale data formats by id. The array is passed through as given.
+        public IEnumerable<Inventarios_Balanzas_Tramas> BalanzasTramasGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.BalanzasTramasGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Saves a scale data format through the inventory entry point. The inner call's integer
+        // comes back as is, and zero means an exception was logged.
+        public int InventariosBalanzasSaveChanges(Inventarios_Balanzas_Tramas BalTra)
+        {
+            try
+            {
+                return _LansazoService.InventariosBalanzasSaveChanges(AlmacenarConexion(), BalTra);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return 0;
+            }
+        }
+        // Second save entry point for the same Inventarios_Balanzas_Tramas type. Both are kept as
+        // separate operations, and each has its own log tag.
+        public int BalanzasTramasSaveChanges(Inventarios_Balanzas_Tramas BalTra)
+        {
+            try
+            {
+                return _LansazoService.BalanzasTramasSaveChanges(AlmacenarConexion(), BalTra);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return 0;
+            }
+        }
+        #endregion
+        #region "Inventarios_Unidades "
+
+        // Region of measurement units. Fetches units by id, with the same null-on-failure rule.
+        public IEnumerable<Inventarios_Unidades> UnidadesGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.UnidadesGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Saves a unit. Null means the save threw.
+        public EntidadBaseUI UnidadesSaveChanges(Inventarios_Unidades unidad)
+        {
+            try
+            {
+                return _LansazoService.UnidadesSaveChanges(AlmacenarConexion(), unidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Validates a unit without saving it. Null signals a logged failure, not a "no problems
+        // found" result.
+        public ModificacionUI_V2 UnidadesValidate(Inventarios_Unidades unidad)
+        {
+            try
+            {
+                return _LansazoService.UnidadesValidate(AlmacenarConexion(), unidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Validate-and-save variant returning ModificacionUI_V2. Null means an exception was
+        // logged.
+        public ModificacionUI_V2 UnidadesSaveChanges_V2(Inventarios_Unidades unidad)
+        {
+            try
+            {
+                return _LansazoService.UnidadesSaveChanges_V2(AlmacenarConexion(), unidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Highest unit number. Zero on failure.
+        public int UnidadesMaxima()
+        {
+            try
+            {
+                return _LansazoService.UnidadesMaxima(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return 0;
+            }
+        }
+
+        // Duplicate check for a unit id. False on failure, the same as "not duplicated".
+        public bool UnidadesDuplicada(int idUni)
+        {
+            try
+            {
+                return _LansazoService.UnidadesDuplicada(AlmacenarConexion(), idUni);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return false;
+            }
+        }
+
+
+        // Filtered unit search. tipoUnidad defaults to null and is forwarded as null, leaving the
+        // inner service to decide whether a missing type means no type filter.
+        public IEnumerable<Inventarios_Unidades> UnidadesFind(bool todos, string codigo, string descripcion, int? tipoUnidad = null)
+        {
+            try
+            {
+                return _LansazoService.UnidadesFind(AlmacenarConexion(), todos, codigo, descripcion, tipoUnidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Combo entries for production processes, kept in the units region. Null on failure.
+        public IEnumerable<CombosUI> ProdProcesosFillCombos()
+        {
+            try
+            {
+                return _LansazoService.ProdProcesosFillCombos(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+
+
+        // Unit entries for combo boxes. Clients binding the result must handle null.
+        public IEnumerable<UnidadesUI> UnidadesFillsCombos()
+        {
+            try
+            {
+                return _LansazoService.UnidadesFillsCombos(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Unit combo entries for documents. uniTip may be null and is forwarded unchanged.
+        public IEnumerable<UnidadesUI> UnidadesFillsCombosDocs(int? uniTip)
+        {
+            try
+            {
+                return _LansazoService.UnidadesFillsCombosDocs(AlmacenarConexion(), uniTip);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Unit combo entries limited to the given unit ids.
+        public IEnumerable<UnidadesUI> UnidadesFillsCombosDocsById(int[] idUni)
+        {
+            try
+            {
+                return _LansazoService.UnidadesFillsCombosDocsById(AlmacenarConexion(), idUni);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Document movement lines for one inventory item, document set, unit and company, as
+        // computed by the inner service. The return type is a List, not an enumerable, but failure
+        // still yields null.
+        public List<VEncabezadosMov_Det> EncabezadosMovUnidadEquivalente(int idinventario, int[] docs, int idunidad, int idempresa)
+        {
+            try
+            {
+                return _LansazoService.EncabezadosMovUnidadEquivalente(AlmacenarConexion(), idinventario, docs, idunidad, idempresa);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }   
+
+        #endregion
+        #region "Inventarios_Unidades_Tipos"
+
+        // Region of unit types. Fetches types by id, null on failure.
+        public IEnumerable<Inventarios_Unidades_Tipos> UnidadesTiposGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Saves a unit type. Null means the save threw.
+        public EntidadBaseUI UnidadesTiposSaveChanges(
+            Inventarios_Unidades_Tipos Tipounidad)
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposSaveChanges(AlmacenarConexion(), Tipounidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        // Validates a unit type without saving. Null signals failure, not a clean validation.
+        public ModificacionUI_V2 UnidadesTiposValidate(Inventarios_Unidades_Tipos tipounidad)
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposValidate(AlmacenarConexion(), tipounidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Save variant for unit types returning ModificacionUI_V2.
+        public ModificacionUI_V2 UnidadesTiposSaveChanges_V2(Inventarios_Unidades_Tipos Tipounidad)
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposSaveChanges_V2(AlmacenarConexion(), Tipounidad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Highest unit-type number. Zero on failure.
+        public int UnidadesTiposMaxima()
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposMaxima(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return 0;
+            }
+        }
+
+        // Duplicate check for a unit-type id. False on failure.
+        public bool UnidadesTiposDuplicada(int idTipoUni)
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposDuplicada(AlmacenarConexion(), idTipoUni);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return false;
+            }
+        }
+
+
+        // Filtered unit-type search with the flag and filters passed through.
+        public IEnumerable<Inventarios_Unidades_Tipos> UnidadesTiposFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposFind(AlmacenarConexion(), todos, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        // Unit types for combo boxes.
+        public IEnumerable<EntidadBaseUI> UnidadesTiposFillsCombos()
+        {
+            try
+            {
+                return _LansazoService.UnidadesTiposFillsCombos(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Combo entries for DIAN units. Null on failure.
+        public IEnumerable<CombosUI> UnidadesDIANFillsCombos()
+        {
+            try
+            {
+                return _LansazoService.UnidadesDIANFillsCombos(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        #endregion
+        #region "Empresas "
+
+        // Region of companies. Fetches companies by id, null on failure.
+        public IEnumerable<Empresas> EmpresasGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.EmpresasGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+
+        // Saves a company. Null means the save threw.
+        public EntidadBaseUI EmpresasSaveChanges(Empresas empresa)
+        {
+            try
+            {
+                return _LansazoService.EmpresasSaveChanges(AlmacenarConexion(), empresa);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        // Validates a company without saving. Null signals a logged failure.
+        public ModificacionUI_V2 EmpresasValidate(Empresas empresa)
+        {
+            try
+            {
+                return _LansazoService.EmpresasValidate(AlmacenarConexion(), empresa);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        // Save variant for companies returning ModificacionUI_V2.
+        public ModificacionUI_V2 EmpresasSaveChanges_V2(Empresas empresa)
+        {
+            try
+            {
+                return _LansazoService.EmpresasSaveChanges_V2(AlmacenarConexion(), empresa);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Duplicate check for a company id. False on failure, the same as "not duplicated".
+        public bool EmpresaDuplicada(int idEmpresad)
+        {
+            try
+            {
+                return _LansazoService.EmpresaDuplicada(AlmacenarConexion(), idEmpresad);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return false;
+            }
+        }
+
+        // Returns a single string for the company. Null means failure, so clients should not treat
+        // null as an empty field.
+        public string EmpresaRepresentanteContador(int IdEmpresa)
+        {
+            try
+            {
+                return _LansazoService.EmpresaRepresentanteContador(AlmacenarConexion(), IdEmpresa);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+
+        // Company search by nit and description, both passed through unchanged.
+        public IEnumerable<Empresas> EmpresasFind(bool todos, string nit, string descripcion)
+        {
+            try
+            {
+                return _LansazoService.EmpresasFind(AlmacenarConexion(), todos, nit, descripcion);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Highest company number. Zero on failure.
+        public int EmpresasMaxima()
+        {
+            try
+            {
+                return _LansazoService.EmpresasMaxima(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return 0;
+            }
+        }
+
+        // Company combo entries. esOcul defaults to false, so clients omitting it send false to
+        // the inner service.
+        public IEnumerable<EmpresasUI> EmpresasFillsCombos(bool esOcul = false)
+        {
+            try
+            {
+                return _LansazoService.EmpresasFillsCombos(AlmacenarConexion(), esOcul);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Company combo entries for a single company id.
+        public IEnumerable<EmpresasUI> EmpresasFillsCombosById(int idEmpresa)
+        {
+            try
+            {
+                return _LansazoService.EmpresasFillsCombosById(AlmacenarConexion(), idEmpresa);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Combo entries for company special conditions.
+        public IEnumerable<EntidadBaseUI> EmpresaCondEspFillsCombos()
+        {
+            try
+            {
+                return _LansazoService.EmpresaCondEspFillsCombos(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // E-invoicing provider entries for companies.
+        public IEnumerable<EntidadBaseUI> EmpresasFactElectProve()
+        {
+            try
+            {
+                return _LansazoService.EmpresasFactElectProve(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // E-invoicing send options for a provider. idTipoResol is a string defaulting to "0", and
+        // that literal is what reaches the inner service when the client omits it.
+        public IEnumerable<CombosUI> EmpresasFactElectEnvio(int idProveedor, string idTipoResol = "0")
+        {
+            try
+            {
+                return _LansazoService.EmpresasFactElectEnvio(AlmacenarConexion(), idProveedor, idTipoResol);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Search of e-invoicing send types by id string, with the flag passed through.
+        public IEnumerable<FacturacionElectronica_TipoEnvio> FacturacionElectronica_TipoEnvioFind(bool todos, string idTipoEnvio)
+        {
+            try
+            {
+                return _LansazoService.FacturacionElectronica_TipoEnvioFind(AlmacenarConexion(), todos, idTipoEnvio);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Special e-invoicing settings for one company id.
+        public IEnumerable<Empresas_FeEspeciales> Empresas_FeEspecialGet(int id)
+        {
+            try
+            {
+                return _LansazoService.Empresas_FeEspecialGet(AlmacenarConexion(), id);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Saves special e-invoicing settings. False means either the inner service reported false
+        // or an exception was logged; the two cannot be told apart.
+        public bool Empresas_EspecialSaveChanges(Empresas_FeEspeciales espEmp)
+        {
+            try
+            {
+                return _LansazoService.Empresas_EspecialSaveChanges(AlmacenarConexion(), espEmp);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return false;
+            }
+        }
+
+
+        #endregion
+        #region "Lotes"
+        // Region of product lots. Fetches lots by id, null on failure.
+        public IEnumerable<Inventarios_Lotes> LotesGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.LotesGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Saves a lot. Null means the save threw.
+        public EntidadBaseUI LotesSaveChanges(Inventarios_Lotes lote)
+        {
+            try
+            {
+                return _LansazoService.LotesSaveChanges(AlmacenarConexion(), lote);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+        // Validates a lot without saving. Null signals a logged failure.
+        public ModificacionUI_V2 LotesValidate(Inventarios_Lotes lote)
+        {
+            try
+            {
+                return _LansazoService.LotesValidate(AlmacenarConexion(), lote);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Save variant for lots returning ModificacionUI_V2.
+        public ModificacionUI_V2 LotesSaveChanges_V2(Inventarios_Lotes lote)
+        {
+            try
+            {
+                return _LansazoService.LotesSaveChanges_V2(AlmacenarConexion(), lote);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Duplicate check by lot text. False on failure, the same as "not duplicated".
+        public bool LotesDuplicado(string lot)
+        {
+            try
+            {
+                return _LansazoService.LotesDuplicado(AlmacenarConexion(), lot);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return false;
+            }
+        }
+
+        // Second duplicate check by lot text. Only lot is forwarded to the inner call, and IdLote,
+        // which defaults to 0, does not reach it.
+        public bool LotesDuplicado_V2(string lot, int IdLote = 0)
+        {
+            try
+            {
+                return _LansazoService.LotesDuplicado_V2(AlmacenarConexion(), lot);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return false;
+            }
+        }
+        // Lot search by code, description and customer, all passed through as given.
+        public IEnumerable<Inventarios_Lotes> LotesFind(bool todos, string codigo, string descripcion, string cliente)
+        {
+            try
+            {
+                return _LansazoService.LotesFind(AlmacenarConexion(), todos, codigo, descripcion, cliente);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Lot combo entries. act is required; disable defaults to false.
+        public IEnumerable<EntidadBaseUI> LotesFillsCombos(bool act, bool disable = false)
+        {
+            try
+            {
+                return _LansazoService.LotesFillsCombos(AlmacenarConexion(), act, disable);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Lot combo entries limited to the given lot ids.
+        public IEnumerable<EntidadBaseUI> LotesFillsCombosById(int[] idLotes)
+        {
+            try
+            {
+                return _LansazoService.LotesFillsCombosById(AlmacenarConexion(), idLotes);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        #endregion
+        #region "Clientes"
+
+        // Region of customers. Returns existing customer identification entries, null on failure.
+        public IEnumerable<EntidadBaseUI> ClientesIdenExistentesGet()
+        {
+            try
+            {
+                return _LansazoService.ClientesIdenExistentesGet(AlmacenarConexion());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(), "LansazoService",
+                    ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Fetches customers by id, null on failure.
+        public IEnumerable<Clientes> ClientesGet(int[] ids)
+        {
+            try
+            {
+                return _LansazoService.ClientesGet(AlmacenarConexion(), ids);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        // Inventory quota rows for a single customer id. Null means failure, not "no quotas".
+        public IEnumerable<Clientes_Inventarios_Cupos> ClientesInvCuposGet(int id)
+        {
+            try
+            {
+                return _LansazoService.ClientesInvCuposGet(AlmacenarConexion(), id);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error("LansazoService." + MethodInfo.GetCurrentMethod().Name, ex.Message.ToString(),
+                    "LansazoService", ex.StackTrace.ToString());
+                return null;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,997 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.Utilidades;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos,
+        IZS_Lotes, IZS_Clientes, IZS_Productos, IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3,
+        IZS_InventariosListas, IZS_ClientesAgrup1, IZS_ClientesAgrup2, IZS_ClientesAgrup3,
+        IZS_Servicios, IZS_InventariosAgrup1, IZS_InventariosAgrup2,
+        IZS_EmpresasActividades, IZS_Sucursales, IZS_CentrosDeCostos, IZS_Ciudades, IZS_Cuentas,
+        IZS_ClientesTiposDirecciones, IZS_Usuarios, IZS_PermisosInterfacesUsuarios, IZS_Parametros,
+        IZS_Prefijos, IZS_Monedas, IZS_FormasDePago,
+        IZS_Encabezados, IZS_Documentos, IZS_ListasDePrecio,
+        IZS_EncabezadosMov, IZS_EncabezadosCont,
+        IZS_InventariosExistencias,
+        IZS_Inventarios,
+        IZS_Generales,
+        IZS_MediosMagneticos,
+        IZS_Paises,
+        IZS_VCrucesTodosDocs,
+        IZS_PlantillasDocumentos,
+        IZS_Automotores,
+        IZS_GestionBaseDeDatos,
+        IZS_Utilidades,
+        IZS_Prospectos,
+        IZS_ParametrosRecursos,
+        IZS_Menu,
+        IZS_Nomina,
+        IZS_Auditorias,
+        IZS_ImportarDatos,
+        IZS_Chat,
+        IZS_Email,
+        IZS_RIPS, IZS_Contabilizaciones, IZS_Correos,
+        IZS_Financiar,
+        IZS_ClasifImpto,
+        IZS_Balanzas,
+        IZS_Inventarios_Balanzas,
+        IZS_PropiedadHorizonta,
+        IZS_EncabezadosMesas,
+        IZS_Impuestos,
+        IZS_ConciliacionBancaria,
+        IZS_Tareas,
+        IZS_Treeview,
+        IZS_InterfacesLlaves,
+        IZS_AlertasPermisosUsuarios, 
+        IZS_CalendariosImpuestos,
+        IZS_CalendariosFestivos,
+        IZS_Departamentos,
+        IZS_EmpresasResolucionFacturacion,
+        IZS_HistoriaClinica,
+        IZS_CostoPromedio,
+        IZS_CodigosImpresora, 
+        IZS_Tickets,
+        IZS_IFRS,
+        IZS_ActivosFijos,
+        IZS_Produccion,
+        IZS_ProduccionAgrup1,
+        IZS_ProduccionAgrup2,
+        IZS_CierreYAperturaArqueoCaja,
+        IZS_InventarioColoresYTallas,
+        IZS_Synchronization,
+        IZS_InterfazPOS,
+        IZS_FacturacionElectronica,
+        IZS_CodigoDeBarras,
+        IZS_MaximosYMinimos,
+        IZS_ClientesPuntos,
+        IZS_PreciosPersonalizados,
+        IZS_Web,
+        IZS_InteligenciaArtificial,
+        IZS_DocElectronicos
+    {
+
+        //////////////MEDIOS MAGNÉTICOS///////
+        public IEnumerable<MediosMag_ConceptosAgrupacion> MediosMag_ConcenptosAgrupFind(bool todos, int IdVersion)
+        {
+            // Every operation in this class follows the same shape: it forwards its arguments to a
+            // helper along with the session from GlobalData.getInstance(false), and catches every
+            // exception. A failure is logged and turned into a default return value (null, false
+            // or 0) rather than reaching the client. Callers therefore see a failure only as that
+            // default, so any new operation added here should pick a default that callers already
+            // treat as "nothing came back".
+            try
+            {
+                return AppMediosMagnHelper.MediosMag_ConcenptosAgrupFind(GlobalData.getInstance(false), todos, IdVersion);
+            }
+            catch (Exception ex)
+            {
+                // The log text starts with "Error al LansazoService/" followed by the method
+                // name, then the exception message, the "_###_Internal Error_###_ " marker and the
+                // output of RefExpErrors. If the method is renamed, update the name inside this
+                // string as well, or log entries will point to a method that no longer exists.
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MediosMag_ConcenptosAgrupFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // A null here means the lookup failed and was logged. Callers that enumerate the
+                // result must check for null before iterating.
+                return null;
+            }
+        }
+
+
+        // This operation takes no arguments. The helper receives only the session.
+        public IEnumerable<EntidadBaseUI> MediosDistri_ConceptoPagoArt2()
+        {
+            try
+            {
+                return AppMediosMagnHelper.MediosMag_MediosDistri_ConceptoPagoGetArt2(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MediosDistri_ConceptoPagoArt2: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // A failure is returned as null, the same as in the other list operations.
+                return null;
+            }
+        }
+
+
+        /*
+         *              Metodos para interfaz Paises
+         */
+        #region Interfaz Paises
+
+        public IEnumerable<Paises> PaisesGet(int[] ids)
+        {
+            try
+            {
+                // The ids array is passed on unchanged. This layer does no filtering and no check
+                // for an empty array or null.
+                return AppGeneralesHelper.PaisesGet(GlobalData.getInstance(false), ids);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // null means a logged failure, not an empty set of countries.
+                return null;
+            }
+        }
+
+        // This is the older form of the save operation. It returns the same helper call as
+        // PaisesSaveChanges_V2, converted by BusinessEntity.MensajeToEntidadBaseUI. Both entry
+        // points run the same save, so a change to saving countries belongs in the helper and not
+        // in either wrapper.
+        public EntidadBaseUI PaisesSaveChanges(Paises Pais)
+        {
+            try
+            {
+                // The helper result is a ModificacionUI_V2, as PaisesSaveChanges_V2 shows by
+                // returning it directly. Here it is converted into an EntidadBaseUI for clients
+                // that expect the older shape.
+                return BusinessEntity.MensajeToEntidadBaseUI(AppGeneralesHelper.PaisesSaveChanges(GlobalData.getInstance(false), Pais));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // null is returned both when the save throws and when conversion throws. The
+                // caller cannot tell which of the two steps failed.
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Metodo guardar
+        /// </summary>
+        public ModificacionUI_V2 PaisesSaveChanges_V2(Paises Pais)
+        {
+            try
+            {
+                // The helper result is returned without conversion, unlike PaisesSaveChanges.
+                return AppGeneralesHelper.PaisesSaveChanges(GlobalData.getInstance(false), Pais);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesSaveChanges_V2: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                return null;
+            }
+        }
+
+        public bool PaisesDuplicado(int Pais)
+        {
+            try
+            {
+                // On error this returns false, which a caller would read as "not a duplicate". A
+                // check that fails is therefore not distinguishable from a code that is free.
+                return AppGeneralesHelper.PaisesDuplicado(GlobalData.getInstance(false), Pais);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesDuplicado: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // false doubles as the error value. Any caller that uses this before inserting
+                // should keep that in mind.
+                return false;
+            }
+        }
+
+        public int PaisesMaxima()
+        {
+            try
+            {
+                // The result comes straight from the helper.
+                return AppGeneralesHelper.PaisesMaxima(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesMaxima: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // 0 is returned on error. If a caller derives the next code as this value plus
+                // one, it would propose 1 after a failure.
+                return 0;
+            }
+        }
+
+        public IEnumerable<Paises> PaisesFind(bool todos, string idPais, string codPais, string nomPais, string codInt, string codDian, string ISO3)
+        {
+            try
+            {
+                return AppGeneralesHelper.PaisesFind(GlobalData.getInstance(false), todos, idPais, codPais, nomPais, codInt, codDian, ISO3);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> PaisesFillsCombos()
+        {
+            try
+            {
+                // The list used to fill the country selectors comes straight from the helper.
+                return AppGeneralesHelper.PaisesFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PaisesFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                return null;
+            }
+        }
+
+        #endregion
+
+#region CRUCE DE DOCUMENTOS O SALDOS A FAVOR TODO EN UNO
+
+        public IEnumerable<VCruces_TodosDocs> VCruces_TodosDocsFind(bool todos, int idCliente, int[] idDocumento, int excluir, int idEncab, int idCentroC)
+        {
+            try
+            {
+                // The excluir, idEncab and idCentroC values are passed on as plain ints with no
+                // checks in this layer.
+                return AppCrucesDocsHelper.VCruces_TodosDocsFind(GlobalData.getInstance(false), todos, idCliente, idDocumento, excluir, idEncab, idCentroC);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/VCruces_TodosDocsFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public int InsertarCruce(List<CrucesUI> Cruces, string idEncab, int idEncabBasado, int? idDocumento, int? idCliente1, int? idCliente2, DateTime fecha, DateTime fechaVence, int idMoneda, string nota, int? idVende, bool esAgrup, string NotaMov, int? IdBodegaTras)
+        {
+            try
+            {
+                // The whole document match, from header data to the list of CrucesUI lines, is
+                // handed to the helper in one call. This layer does no validation of dates,
+                // currency or the nullable ids.
+                return AppCrucesDocsHelper.InsertarCruce(GlobalData.getInstance(false), Cruces, idEncab, idEncabBasado, idDocumento, idCliente1, idCliente2, fecha, fechaVence, idMoneda, nota, idVende, esAgrup, NotaMov, IdBodegaTras);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/InsertarCruce: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public bool ExcluirCruce(int idEncabMov)
+        {
+            try
+            {
+                // false can mean either that the helper declined or that an exception was logged.
+                return AppCrucesDocsHelper.ExcluirCruce(GlobalData.getInstance(false), idEncabMov);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ExcluirCruce: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public EntidadBaseUI CrucesDocumentosDeleteALL(int idEncabMov)
+        {
+            try
+            {
+                // The delete result comes back as an EntidadBaseUI. A null return means the call
+                // threw, not that nothing was deleted.
+                return AppCrucesDocsHelper.CrucesDocumentosDeleteALL(GlobalData.getInstance(false), idEncabMov);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/CrucesDocumentosDeleteALL: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                return null;
+            }
+        }
+
+        public bool MovCrucesSaveChanges(Encabezados_Mov_Cruces cruc)
+        {
+            try
+            {
+                // This operation belongs to the matching section but delegates to GeneralEncab,
+                // not AppCrucesDocsHelper.
+                return GeneralEncab.MovCrucesSaveChanges(GlobalData.getInstance(false), cruc);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MovCrucesSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public double GetExistenciasPorProducto(string fechaCorte, int idInventario, int? idLote, string serial, int idBodega, int idEncabMov, string tipo)
+        {
+            try
+            {
+                // fechaCorte arrives as a string and is passed on unparsed. Its format is whatever
+                // the helper expects.
+                return AppMovimientosPendientesHelper.GetExistenciasPorProducto(GlobalData.getInstance(false), fechaCorte, idInventario, idLote, serial, idBodega, idEncabMov, tipo);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/GetExistenciasPorProducto: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public IEnumerable<VCruces_Origen> VCrucesOrigenGet(List<int> idMovs)
+        {
+            try
+            {
+                // The list of movement ids is forwarded as given, including when it is null or
+                // empty.
+                return AppCrucesDocsHelper.VCrucesOrigenGet(GlobalData.getInstance(false), idMovs);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/VCrucesOrigenGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+#endregion
+
+#region Plantillas de documentos
+
+        public List<GetDocsSinCruzar_Result> GetDocsSinCruzar(string docs, int? NumDoc, string fechaCorte, bool esCruzado)
+        {
+            try
+            {            
+                // This operation sits in the templates region but delegates to AppTranspasoHelper.
+                // The docs string and the fechaCorte string are passed through unparsed.
+                return AppTranspasoHelper.GetDocsSinCruzar(GlobalData.getInstance(false), docs, NumDoc, fechaCorte, esCruzado);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/GetDocsSinCruzar: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); 
+                
+                // null means a logged failure. A successful call with no pending documents returns
+                // whatever the helper produces for that case.
+                return null;
+            }
+        }
+
+        public IEnumerable<PlantillasUI> PlantillasDocsFillsCombos(int idDocumento, int control)
+        {
+            try
+            {
+                // The control value is passed unchanged to the helper.
+                return AppPlantillasDocsHelper.PlantillasDocsFillsCombos(GlobalData.getInstance(false), idDocumento, control);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDocsFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<PlantillasUI> PlantillasDocsFillsCombosByTipo(int IdTipoPlantilla)
+        {
+            try
+            {
+                return AppPlantillasDocsHelper.PlantillasDocsFillsCombosByTipo(GlobalData.getInstance(false), IdTipoPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDocsFillsCombosByTipo: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<CombosUI> PlantillasFillsCombos()
+        {
+            try
+            {
+                return AppPlantillasDocsHelper.PlantillasFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+        
+        public IEnumerable<CombosUI> PlantillasFillsCombosByIdDocumento(bool traerdelSistema, int[] idDocumentos)
+        {
+            try
+            {
+                // When traerdelSistema is set it is forwarded along with the document ids. The
+                // meaning of both is left to the helper.
+                return AppPlantillasDocsHelper.PlantillasFillsCombosByIdDocumento(GlobalData.getInstance(false), traerdelSistema, idDocumentos);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasFillsCombosByIdDocumento: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        
+        public IEnumerable<CombosUI> PlantillasFillsCombosByTipoPlant(int tipoPlant)
+        {
+            try
+            {
+                return AppPlantillasDocsHelper.PlantillasFillsCombosByTipoPlant(GlobalData.getInstance(false), tipoPlant);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasFillsCombosByTipoPlant: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<VPlantillasDet> VPlantillasGet(int idPlantilla)
+        {
+            try
+            {
+                return AppPlantillasDocsHelper.VPlantillasGet(GlobalData.getInstance(false), idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/VPlantillasGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public bool PlantillaSaveChanges(List<PlantillasImpresionesDocs_Det> controls)
+        {
+            try
+            {
+                // Each wrapper here calls the helper whose name is similar to its own. This one,
+                // PlantillaSaveChanges, calls PlantillasSaveChanges.
+                return AppPlantillasDocsHelper.PlantillasSaveChanges(GlobalData.getInstance(false), controls);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public int PlantillaNombreSaveChanges(PlantillasImpresionesDocs plantilla)
+        {
+            try
+            {
+                // The int returned by the helper is passed through. 0 is reserved here for
+                // failure, so the helper's success values should not be 0.
+                return AppPlantillasDocsHelper.PlantillasNombreSaveChanges(GlobalData.getInstance(false), plantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaNombreSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public int PlantillaOrdenarPorMovSaveChanges(PlantillasImpresionesDocs plantilla)
+        {
+            try
+            {
+                // The same failure value of 0 applies as in PlantillaNombreSaveChanges.
+                return AppPlantillasDocsHelper.PlantillaOrdenarPorMovSaveChanges(GlobalData.getInstance(false), plantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaOrdenarPorMovSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public bool PlantillasDeleteALL(int idPlantilla)
+        {
+            try
+            {
+                return AppPlantillasDocsHelper.PlantillasDeleteALL(GlobalData.getInstance(false), idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDeleteALL: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+
+        public bool PlantillasDetInsertar(int idPlantillaNuevo, int idPlantillaBase)
+        {
+            try
+            {
+                // The detail rows of idPlantillaBase are handled by the helper for
+                // idPlantillaNuevo. The order of the two arguments matters and must not be
+                // swapped.
+                return AppPlantillasDocsHelper.PlantillasDetInsertar(GlobalData.getInstance(false), idPlantillaNuevo, idPlantillaBase);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDetInsertar: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+
+        public List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det> controls)
+        {
+            try
+            {
+                // The helper returns a list of ints, and null stands for failure.
+                return AppPlantillasDocsHelper.PlantillaUpdate(GlobalData.getInstance(false), controls);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaUpdate: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public MemoryStream ExportarPlantilla(int idPlantilla, int idDoc)
+        {
+            try
+            {
+                // The MemoryStream is created by the helper and handed to the caller, who owns it
+                // from this point. Nothing here disposes it or resets its position.
+                return AppPlantillasDocsHelper.ExportarPlantilla(GlobalData.getInstance(false), idPlantilla, idDoc);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ExportarPlantilla: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                return null;
+            }
+        }
+
+        public bool ImportarPlantilla(DataSet ds)
+        {
+            try
+            {
+                // The DataSet is forwarded unchanged. Any check of its tables is left to the
+                // helper.
+                return AppPlantillasDocsHelper.ImportarPlantilla(GlobalData.getInstance(false), ds);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ImportarPlantilla: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
+                // false covers both a rejected import and an import that threw.
+                return false;
+            }
+        }
+
+        public PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla)
+        {
+            try
+            {
+                // null covers both "no such template" and a logged failure, depending on what the
+                // helper returns.
+                return AppPlantillasDocsHelper.PlantillasNombreGet(GlobalData.getInstance(false), idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasNombreGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public List<CombosUI2> PlantillasImpresionesControlesFillCombos(int IdTipoPlantilla)
+        {
+            try
+            {
+                // This returns a List rather than an IEnumerable. null still means failure.
+                return AppPlantillasDocsHelper.PlantillasImpresionesControlesFillCombos(GlobalData.getInstance(false), IdTipoPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasImpresionesControlesFillCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        /// <summary>
+        /// Plantillas tipos
+        /// </summary>
+        /// <returns></returns>
+        public List<EntidadBaseUI> PlantillasTiposFillCombos()
+        {
+            try
+            {
+                return AppPlantillasDocsHelper.PlantillasTiposFillCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasTiposFillCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<PlantillasImpresionesDocs_Tipos> PlantillasImpresionesDocsTiposFind(bool todos, string encargado, string descripcion)
+        {
+            try
+            {
+                // The encargado and descripcion filters go to the helper unchanged.
+                return AppPlantillasDocsHelper.PlantillasImpresionesDocsTiposFind(GlobalData.getInstance(false), todos, encargado, descripcion);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasImpresionesDocsTiposFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public EntidadBaseUI PlantillasDocsTiposSaveChanges(PlantillasImpresionesDocs_Tipos tipo)
+        {
+            try
+            {
+                // This is the older save form, like PaisesSaveChanges. The same helper result is
+                // converted by MensajeToEntidadBaseUI.
+                return BusinessEntity.MensajeToEntidadBaseUI(AppPlantillasDocsHelper.PlantillasDocsTiposSaveChanges(GlobalData.getInstance(false), tipo));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDocsTiposSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        /// <summary>
+        /// Guardar
+        /// </summary>
+        public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_V2(PlantillasImpresionesDocs_Tipos tipo)
+        {
+            try
+            {
+               // The helper's ModificacionUI_V2 is returned directly.
+               return AppPlantillasDocsHelper.PlantillasDocsTiposSaveChanges(GlobalData.getInstance(false), tipo);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDocsTiposSaveChanges_V2: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public int? IdPlantillaPredByTipo(int IdTipo)
+        {
+            try
+            {
+                // The return type is nullable, so null here serves both as "no default template"
+                // (if the helper returns it) and as a logged failure.
+                return AppPlantillasDocsHelper.IdPlantillaPredByTipo(GlobalData.getInstance(false), IdTipo);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/IdPlantillaPredByTipo: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+        #endregion
+
+        public IEnumerable<EntidadBaseUI> MarcasFillsCombos()
+        {
+            try
+            {
+                // This lookup sits outside the AUTOMOTORES region but uses AppAutomotoresHelper.
+                return AppAutomotoresHelper.MarcasFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MarcasFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        #region AUTOMOTORES
+
+        public ModificacionUI AutomotoresSaveChanges(Reparacion_Automotores Automotor)
+        {
+            try
+            {
+                // The older form converts the helper result with MensajeToModificacionUI, where
+                // the other older save operations use MensajeToEntidadBaseUI.
+                return BusinessEntity.MensajeToModificacionUI(AppAutomotoresHelper.AutomotoresSaveChanges(GlobalData.getInstance(false), Automotor));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotoresSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        /// <summary>
+        /// Guardar automotores
+        /// </summary>
+        public ModificacionUI_V2 AutomotoresSaveChanges_V2(Reparacion_Automotores Automotor)
+        {
+            try
+            {
+                // The helper's ModificacionUI_V2 is returned unconverted.
+                return AppAutomotoresHelper.AutomotoresSaveChanges(GlobalData.getInstance(false), Automotor);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotoresSaveChanges_V2: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public bool AutomotorDuplicada(string IdAutomotor)
+        {
+            try
+            {
+                // false is both "not a duplicate" and the error value, as in PaisesDuplicado. The
+                // key here is a string.
+                return AppAutomotoresHelper.AutomotorDuplicada(GlobalData.getInstance(false), IdAutomotor);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotorDuplicada: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores> AutomotoresFind(bool todos, string Placa, string Chasis, string Motor, string CodInventario)
+        {
+            try
+            {
+                // The Placa, Chasis, Motor and CodInventario filters are passed unchanged.
+                return AppAutomotoresHelper.AutomotoresFind(GlobalData.getInstance(false), todos, Placa, Chasis, Motor, CodInventario);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotoresFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores> AutomotoresGet(string[] ids)
+        {
+            try
+            {
+                // The ids are strings here, unlike the int arrays used for countries and brands.
+                return AppAutomotoresHelper.AutomotoresGet(GlobalData.getInstance(false), ids);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotoresGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<CombosUI2> AutomotoresFillsCombos()
+        {
+            try
+            {
+                return AppAutomotoresHelper.AutomotoresFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotoresFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Marcas> ReparacionMarcasGet(int[] ids)
+        {
+            try
+            {
+                return AppAutomotoresHelper.ReparacionMarcasGet(GlobalData.getInstance(false), ids);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionMarcasGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public int ReparacionMarcasMaxima()
+        {
+            try
+            {
+                // On error this returns 0, as PaisesMaxima does.
+                return AppAutomotoresHelper.ReparacionMarcasMaxima(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionMarcasMaxima: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public EntidadBaseUI ReparacionMarcasSaveChanges(Reparacion_Marcas marca)
+        {
+            try
+            {
+                // The older form converts the result with MensajeToEntidadBaseUI. The V2 form
+                // below returns the same helper result directly.
+                return BusinessEntity.MensajeToEntidadBaseUI(AppAutomotoresHelper.ReparacionMarcasSaveChanges(GlobalData.getInstance(false), marca));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionMarcasSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        /// <summary>
+        /// Metodo guardar
+        /// </summary>
+        public ModificacionUI_V2 ReparacionMarcasSaveChanges_V2(Reparacion_Marcas marca)
+        {
+            try
+            {
+                return AppAutomotoresHelper.ReparacionMarcasSaveChanges(GlobalData.getInstance(false), marca);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionMarcasSaveChanges_V2: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public bool ReparacionMarcasDuplicada(int IdMarca)
+        {
+            try
+            {
+                // false is also the failure value.
+                return AppAutomotoresHelper.ReparacionMarcasDuplicada(GlobalData.getInstance(false), IdMarca);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionMarcasDuplicada: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ReparacionTiposFillsCombos()
+        {
+            try
+            {
+                return AppAutomotoresHelper.ReparacionTiposFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionTiposFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ReparacionClasifFillsCombos()
+        {
+            try
+            {
+                // The client-facing name drops the T that appears in the helper's name,
+                // ReparacionTClasifFillsCombos. Keep both names in mind when searching for
+                // callers.
+                return AppAutomotoresHelper.ReparacionTClasifFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionClasifFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Marcas> ReparacionMarcasFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                // The codigo and descripcion filters are forwarded as given.
+                return AppAutomotoresHelper.ReparacionMarcasFind(GlobalData.getInstance(false), todos, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/ReparacionMarcasFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<CombosUI> AutomotoresAgrupFillsCombos()
+        {
+            try
+            {
+                return AppAutomotoresHelper.AutomotoresAgrupFillsCombos(GlobalData.getInstance(false));
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AutomotoresAgrupFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores_Mant_Tipos> MantenimientosTiposGet(int[] ids)
+        {
+            try
+            {
+                // null means a logged failure.
+                return AppAutomotoresHelper.MantenimientosTiposGet(GlobalData.getInstance(false), ids);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MantenimientosTiposGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,878 @@
+using Lansazo.BusinessEntity;
+using Lansazo.DAL;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Newtonsoft.Json;
+using System.Data.Entity;
+using Lansazo.DataAccess;
+using System.Net.Http;
+using System.Data.Common;
+using Settings = Lansazo.Utilidades.Settings;
+
+namespace Lansazo.WcfService {
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas
+        , IZS_UnidadesTipos, IZS_Lotes, IZS_Clientes, IZS_Productos
+        , IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3
+        , IZS_InventariosListas, IZS_ClientesAgrup1, IZS_ClientesAgrup2, IZS_ClientesAgrup3
+        , IZS_Servicios, IZS_InventariosAgrup1, IZS_InventariosAgrup2
+        , IZS_EmpresasActividades, IZS_Sucursales, IZS_CentrosDeCostos
+        , IZS_Ciudades, IZS_Cuentas, IZS_ClientesTiposDirecciones
+        , IZS_Usuarios, IZS_PermisosInterfacesUsuarios, IZS_Parametros, IZS_Prefijos
+        , IZS_Monedas, IZS_FormasDePago, IZS_Encabezados, IZS_Documentos, IZS_ListasDePrecio
+        , IZS_EncabezadosMov, IZS_EncabezadosCont, IZS_InventariosExistencias
+        , IZS_Inventarios, IZS_Generales, IZS_MediosMagneticos, IZS_Paises, IZS_VCrucesTodosDocs
+        , IZS_PlantillasDocumentos, IZS_Automotores, IZS_GestionBaseDeDatos, IZS_Utilidades, IZS_Prospectos, IZS_ParametrosRecursos, IZS_Menu
+        , IZS_Nomina, IZS_Auditorias, IZS_ImportarDatos
+        , IZS_Chat, IZS_Email, IZS_RIPS, IZS_Contabilizaciones, IZS_Correos
+        , IZS_Financiar, IZS_ClasifImpto
+        , IZS_Balanzas, IZS_Inventarios_Balanzas, IZS_PropiedadHorizonta, IZS_EncabezadosMesas
+        , IZS_Impuestos, IZS_ConciliacionBancaria, IZS_Tareas, IZS_Treeview, IZS_InterfacesLlaves
+        , IZS_AlertasPermisosUsuarios, IZS_CalendariosImpuestos, IZS_CalendariosFestivos
+        , IZS_Departamentos, IZS_EmpresasResolucionFacturacion, IZS_HistoriaClinica
+        , IZS_CostoPromedio, IZS_CodigosImpresora, IZS_Tickets, IZS_IFRS, IZS_ActivosFijos
+        , IZS_Produccion, IZS_ProduccionAgrup1, IZS_ProduccionAgrup2, IZS_CierreYAperturaArqueoCaja
+        , IZS_InventarioColoresYTallas, IZS_Synchronization
+        , IZS_InterfazPOS, IZS_FacturacionElectronica, IZS_CodigoDeBarras, IZS_MaximosYMinimos
+        , IZS_ClientesPuntos, IZS_PreciosPersonalizados, IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
+    {
+        // Each call gets its own service instance, so no field survives between requests. Nothing
+        // in this class keeps state, and every method works only on its arguments.
+        public bool EmpresasParametrosRecursosSaveChanges(Empresas_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                // The first argument is always passed as false in this class. The delete flag is
+                // handed on unchanged, so this one endpoint serves both saving and removing the
+                // settings.
+                return para.EmpresasParametrosSaveChanges(false, delete);
+            }
+            catch (Exception e)
+            {
+                // Every failure is logged with the outer and inner exception text and then
+                // answered with a neutral default. The client cannot tell a failure from a genuine
+                // false, null or zero result.
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                // False here means either the save was refused or an exception was logged.
+                return false;
+            }
+        }
+        public bool Reparacion_AutomotoresParametrosRecursosSaveChanges(Reparacion_Automotores_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                // Same contract as the company variant: false is passed as the first argument,
+                // delete passes straight through, and failure becomes false.
+                return para.Reparacion_AutomotoresParametrosSaveChanges(false, delete);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public bool EncabezadosParametrosRecursosSaveChanges(Encabezados_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                // Same contract as the company variant, applied to header document settings.
+                return para.EncabezadosParametrosSaveChanges(false, delete);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public bool ParametrosRecursosDelete(int idRecurso)
+        {
+            try
+            {
+                // The resource is removed by id alone. Any id that the data layer does not accept
+                // comes back as false or as a logged failure, not as an exception to the caller.
+                return CapaPresentacionDAL.ParametrosRecursosDelete(false, idRecurso);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public ModificacionUI_V2 DocElectronicosParametrosRecursosSaveChanges(DocElectronicos_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                // This variant returns the full modification result rather than a bool. Null tells
+                // the caller that an exception was logged, not that nothing changed.
+                return para.DocElectronicosParametrosSaveChanges(false, delete);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                // Null, not an empty result, is the failure signal for this endpoint.
+                return null;
+            }
+        }
+        public List<Lansazo.DataAccess.Menu> MenuObjMenuTable(int Total)
+        {
+            try
+            {
+                // Total is passed through unchanged. Its meaning is decided by the data layer.
+                return MenuDAL.MenuObjMenuTable(false, Total);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                // Null on failure, so callers must treat a null list differently from an empty
+                // menu.
+                return null;
+            }
+        }
+        public List<VMenuUserSelect> MenuObjOrderMenu(int UID, int IdMenuPadre)
+        {
+            try
+            {
+                // Returns the user's ordering of the children of IdMenuPadre. Null means the
+                // lookup failed.
+                return MenuDAL.MenuObjOrderMenu(false, UID, IdMenuPadre);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public List<VMenuUserSelect> MenuFromUserGet(int userId)
+        {
+            try
+            {
+                return MenuDAL.MenuFromUserGet(false, userId);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public List<VMenuUserSelect> MenuFromUserTopTen(int userId, string startStr, bool esTodos)
+        {
+            try
+            {
+                // startStr and esTodos are passed unchanged to the data layer. Null on failure,
+                // not an empty list.
+                return MenuDAL.MenuFromUserTopTen(false, userId, startStr, esTodos);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public bool InterfazMenuFromUserGet(int userId, int IdInter)
+        {
+            try
+            {
+                // False covers both "no access to this interface" and "the check itself failed".
+                // Both outcomes therefore deny access to the interface.
+                return MenuDAL.InterfazMenuFromUserGet(false, userId, IdInter);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public List<VMenuUserSelect> MenuForPermission()
+        {
+            try
+            {
+                // Returns the menu used to assign permissions. It takes no user, so the result is
+                // not filtered by caller.
+                return MenuDAL.MenuForPermission(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+
+        public List<Lansazo.DataAccess.Menu> MenuSelectAllMenu()
+        {
+            try
+            {
+                return MenuDAL.MenuSelectAllMenu(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public List<Lansazo.DataAccess.Menu> MenuObjSelectMenu(int uid)
+        {
+            try
+            {
+                return MenuDAL.MenuObjSelectMenu(false, uid);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public List<Lansazo.DataAccess.MenuPorUsuario> MenuObjCheckMenu(int userId, int IDmenu)
+        {
+            try
+            {
+                return MenuDAL.MenuObjCheckMenu(false, userId, IDmenu);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public List<Lansazo.DataAccess.Usuarios> MenuSelectUser(String userName)
+        {
+            try
+            {
+                // These user lookups go through CapaPresentacionDAL without the leading false
+                // argument used by the MenuDAL calls.
+                return CapaPresentacionDAL.MenuSelectUser(userName);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public List<Lansazo.DataAccess.Usuarios> MenuUInfo()
+        {
+            try
+            {
+                return CapaPresentacionDAL.MenuUInfo();
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public int MenuUIDSelect(String name)
+        {
+            try
+            {
+                // Zero is returned both for a failed lookup and for whatever the data layer
+                // returns when the name is not found. Callers should not rely on zero as a valid
+                // id.
+                return CapaPresentacionDAL.MenuUIDSelect(name);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+        public decimal MenuResetUserOrderMenu(int idMenu, int idUsuario, int Order)
+        {
+            try
+            {
+                // The result is a decimal coming from the data layer. Zero stands for failure here
+                // as well.
+                return CapaPresentacionDAL.MenuResetUserOrderMenu(idMenu, idUsuario, Order);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+
+        }
+
+        public bool MenuUpdateFavourite(int idMenu, int idUsuario, bool active)
+        {
+            try
+            {
+                // active sets the favourite state for this menu and user pair rather than toggling
+                // it.
+                return CapaPresentacionDAL.MenuUpdateFavourite(false, idMenu, idUsuario, active);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+
+        #region Menu Favoritos
+        public decimal MenuAddFavourite(int _IdMenu, int _IdUsuario, String NomMenu, String Imagefile, Boolean Active)
+        {
+            try
+            {
+                // The menu name and image file are stored with the favourite, so the favourite
+                // carries its own display data. Zero is returned on failure.
+                return MenuDAL.MenuAddFavourite(_IdMenu, _IdUsuario, NomMenu, Imagefile, Active);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+        public void MenuRemoveFavourite(int idMenu, int idUsuario)
+        {
+            // Unlike the other endpoints, this call has no try/catch. Any exception from the data
+            // layer reaches the WCF caller as a fault instead of being logged here.
+            MenuDAL.MenuRemoveFavourite(idMenu, idUsuario);
+        }
+        public List<VMenuUserSelect> MenuSelectFavourite(int idUsuario)
+        {
+            try
+            {
+                // Null on failure. An empty list means the user has no favourites.
+                return MenuDAL.MenuSelectFavourite(idUsuario);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        #endregion
+        public int MenuRolesetforUser(int idUsuario, int idMenu)
+        {
+            try
+            {
+                // Zero is the failure default, so it cannot be told apart from a zero role value.
+                return CapaPresentacionDAL.MenuRolesetforUser(idUsuario, idMenu);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+        public String GetIdFormByButtonTag(String Tag)
+        {
+            try
+            {
+                // Looks up a form id from a button tag. Null means either no match or a logged
+                // failure.
+                return CapaPresentacionDAL.GetIdFormByButtonTag(Tag);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public IEnumerable<Nomina_TiposContratos> NominaTiposContratosFind(bool todos, string idtipo, string descripcion)
+        {
+            try
+            {
+                return NominaTiposContratosDAL.NominaTiposContratosFind(false, todos, idtipo, descripcion);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public bool NominaTiposContratosDuplicada(int IdTipo)
+        {
+            try
+            {
+                // On failure this answers false, meaning "not duplicated". A caller that trusts it
+                // may then try to save a duplicate id.
+                return NominaTiposContratosDAL.NominaTiposContratosDuplicada(IdTipo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public EntidadBaseUI NominaTiposContratosSaveChanges(Nomina_TiposContratos tipo)
+        {
+            try
+            {
+                // Only the Tipo part of the save result is returned. The _V2 endpoint below
+                // returns the whole result from the same save.
+                return NominaTiposContratosDAL.NominaTiposContratosSaveChanges(tipo).Tipo;
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public ModificacionUI_V2 NominaTiposContratosSaveChanges_V2(Nomina_TiposContratos tipo)
+        {
+            try
+            {
+                // Same save as the endpoint above, but the caller receives the full modification
+                // result.
+                return NominaTiposContratosDAL.NominaTiposContratosSaveChanges(tipo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public int NominaTiposContratosMaxima()
+        {
+            try
+            {
+                // This is the highest existing id as reported by the data layer. For example, if
+                // it is 12, a client would propose 13. On failure it returns 0, so a client adding
+                // 1 would propose 1.
+                return NominaTiposContratosDAL.NominaTiposContratosMaxima(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+        public IEnumerable<Nomina_TiposContratos> NominaTiposContratosGet(int[] ids)
+        {
+            try
+            {
+                // ids selects which contract types to load. The array is passed as given.
+                return NominaTiposContratosDAL.NominaTiposContratosGet(false, ids);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public bool NominaContratoDuplicada(int IdCont)
+        {
+            try
+            {
+                // A failure answers false, which reads the same as "not duplicated".
+                return NominaContratosDAL.NominaContratoDuplicada(IdCont);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public int NominaContratoMaxima()
+        {
+            try
+            {
+                // This and ContratosMaxima below both call NominaContratosDAL. They are separate
+                // data-layer methods, with separate names.
+                return NominaContratosDAL.NominaContratoMaxima(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+        public IEnumerable<Nomina_Contratos> NominaContratosGet(int[] ids)
+        {
+            try
+            {
+                return NominaContratosDAL.NominaContratosGet(false, ids);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        #region Nómina - BasesItems
+
+        public int Nomina_BasesItemsMaxima()
+        {
+            try
+            {
+                // Zero is the failure default for the maximum id.
+                return Nomina_BasesItemsDAL.Nomina_BasesItemsMaxima(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+
+        public EntidadBaseUI Nomina_BasesItemsSaveChanges(Nomina_BasesItems bitems)
+        {
+            try
+            {
+                // Only Tipo is returned. Use the _V2 endpoint to get the full save result.
+                return Nomina_BasesItemsDAL.Nomina_BasesItemsSaveChanges(bitems).Tipo;
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+
+        public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_V2(Nomina_BasesItems bitems)
+        {
+            try
+            {
+                return Nomina_BasesItemsDAL.Nomina_BasesItemsSaveChanges(bitems);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
+        {
+            try
+            {
+                // A failure answers false, which reads the same as "no duplicate".
+                return Nomina_BasesItemsDAL.Nomina_BasesItemsDuplicada(IdBaseItem);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+
+        public IEnumerable<Nomina_BasesItems> Nomina_BasesItemsFind(bool todos, string idbase)
+        {
+            try
+            {
+                return Nomina_BasesItemsDAL.Nomina_BasesItemsFind(false, todos, idbase);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        #endregion
+
+        #region Nómina - Contratos
+        public IEnumerable<VNominaContratos> NominaContratosFind(bool todos, string empleado, bool activo)
+        {
+            try
+            {
+                return NominaContratosDAL.NominaContratosFind(false, todos, empleado, activo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public int ContratosMaxima()
+        {
+            try
+            {
+                return NominaContratosDAL.ContratosMaxima(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+
+        public bool ContratosDuplicada(int IdCont)
+        {
+            try
+            {
+                // A separate duplicate check from NominaContratoDuplicada, backed by a different
+                // data-layer method.
+                return NominaContratosDAL.ContratosDuplicada(IdCont);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+
+        public EntidadBaseUI NominaContratosSaveChanges(Nomina_Contratos contrato)
+        {
+            try
+            {
+                // Contracts pass false as the first save argument, unlike the other payroll saves
+                // shown here. Only Tipo is returned.
+                return NominaContratosDAL.NominaContratosSaveChanges(false, contrato).Tipo;
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 NominaContratosSaveChanges_V2(Nomina_Contratos contrato)
+        {
+            try
+            {
+                return NominaContratosDAL.NominaContratosSaveChanges(false, contrato);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region Nómina - Sueldos
+        public IEnumerable<Nomina_Sueldos> NominaSueldosGet(int IdContrato)
+        {
+            try
+            {
+                // Returns the salaries of one contract. Null on failure.
+                return NominaSueldosDAL.NominaSueldosGet(false, IdContrato);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public int NominaSueldosSaveChanges(Nomina_Sueldos sueldo)
+        {
+            try
+            {
+                // The int result comes from the data layer. Zero means failure, so zero should not
+                // be read as a saved id.
+                return NominaSueldosDAL.NominaSueldosSaveChanges(sueldo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+        #endregion
+
+        #region Nómina - Combos para sueldos
+        public IEnumerable<EntidadBaseUI> NominaCargosFillsCombos()
+        {
+            try
+            {
+                return NominaCargosDAL.NominaCargosFillsCombos(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaTiposContratosFillsCombos()
+        {
+            try
+            {
+                return NominaTiposContratosDAL.NominaTiposContratosFillsCombos(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaGruposFillCombos()
+        {
+            try
+            {
+                return NominaGruposDAL.NominaGruposFillCombos(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public List<EntidadBaseUI> NominaClientesContratosFillCombos(bool? esActivo)
+        {
+            try
+            {
+                // esActivo is nullable, and null is forwarded as is. The data layer decides
+                // whether null means every contract.
+                return NominaContratosDAL.NominaClientesContratosFillCombos(false, esActivo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public List<Nomina_Bases_PorContrato> NominaBasesPorContratosGetByIdItemIdConfig(int IdItem, int IdConfig)
+        {
+            try
+            {
+                // Both item and configuration ids are needed to select the per-contract bases.
+                return Nomina_BasesDAL.NominaBasesPorContratosGetByIdItemIdConfig(false, IdItem, IdConfig);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        #endregion
+
+        #region Nómina - Cargos
+        public IEnumerable<Nomina_Cargos> NominaCargosGet(int[] ids)
+        {
+            try
+            {
+                return NominaCargosDAL.NominaCargosGet(false, ids);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public int NominaCargosMaxima()
+        {
+            try
+            {
+                // Zero on failure, the same as the other maximum-id endpoints.
+                return NominaCargosDAL.NominaCargosMaxima(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+
+        public EntidadBaseUI NominaCargosSaveChanges(Nomina_Cargos cargo)
+        {
+            try
+            {
+                // Only Tipo is returned. The _V2 endpoint gives the full result.
+                return NominaCargosDAL.NominaCargosSaveChanges(cargo).Tipo;
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 NominaCargosSaveChanges_V2(Nomina_Cargos cargo)
+        {
+            try
+            {
+                return NominaCargosDAL.NominaCargosSaveChanges(cargo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public bool NominaCargosDuplicada(int idCargo)
+        {
+            try
+            {
+                // A failure answers false, the same as "not duplicated".
+                return NominaCargosDAL.NominaCargosDuplicada(false, idCargo);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+        public IEnumerable<Nomina_Cargos> NominaCargosFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return NominaCargosDAL.NominaCargosFind(false, todos, codigo, descripcion);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        #endregion
+
+        #region Nómina - Conceptos
+        public IEnumerable<Nomina_Items> NominaItemsGet(int[] ids)
+        {
+            try
+            {
+                return NominaItemsDAL.NominaItemsGet(false, ids);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        public int NominaItemsMaxima()
+        {
+            try
+            {
+                return NominaItemsDAL.NominaItemsMaxima(false);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return 0;
+            }
+        }
+
+        public bool NominaItemsDuplicada(int idItem)
+        {
+            try
+            {
+                // A failure answers false, the same as "not duplicated".
+                return NominaItemsDAL.NominaItemsDuplicada(false, idItem);
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return false;
+            }
+        }
+
+        public EntidadBaseUI NominaItemsSaveChanges(Nomina_Items item)
+        {
+            try
+            {
+                // Concepts have no _V2 save endpoint here, so only Tipo is available to callers.
+                return NominaItemsDAL.NominaItemsSaveChanges(item).Tipo;
+            }
+            catch (Exception e)
+            {
+                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
+                return null;
+            }
+        }
+        #endregion
+    }
+}

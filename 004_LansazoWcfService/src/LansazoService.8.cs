@@ -1,0 +1,862 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Web;
+using System.Data.SqlClient;
+using lp = Lansazo.DataAccess;
+using LangPress;
+using lp2;
+using Lansazo.DataAccess;
+using System.Data.Entity.Infrastructure;
+using Newtonsoft.Json;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos, IZS_Lotes, IZS_Clientes, IZS_Productos,
+            IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3, IZS_InventariosListas, IZS_ClientesAgrup1, IZS_ClientesAgrup2, IZS_ClientesAgrup3,
+            IZS_Servicios, IZS_InventariosAgrup1, IZS_InventariosAgrup2, IZS_EmpresasActividades, IZS_Sucursales, IZS_CentrosDeCostos, IZS_Ciudades,
+            IZS_Cuentas, IZS_ClientesTiposDirecciones, IZS_Usuarios, IZS_PermisosInterfacesUsuarios, IZS_Parametros, IZS_Prefijos, IZS_Monedas,
+            IZS_FormasDePago, IZS_Encabezados, IZS_Documentos, IZS_ListasDePrecio, IZS_EncabezadosMov, IZS_EncabezadosCont, IZS_InventariosExistencias,
+             IZS_Inventarios, IZS_Generales, IZS_MediosMagneticos, IZS_Paises, IZS_VCrucesTodosDocs, IZS_PlantillasDocumentos, IZS_Automotores, IZS_GestionBaseDeDatos,
+            IZS_Utilidades, IZS_Prospectos, IZS_ParametrosRecursos, IZS_Menu, IZS_Nomina, IZS_Auditorias, IZS_ImportarDatos, IZS_Chat, IZS_Email, IZS_RIPS,
+            IZS_Contabilizaciones, IZS_Correos, IZS_Financiar, IZS_ClasifImpto, IZS_Balanzas, IZS_Inventarios_Balanzas, IZS_PropiedadHorizonta, IZS_EncabezadosMesas,
+            IZS_Impuestos, IZS_ConciliacionBancaria, IZS_Tareas, IZS_Treeview, IZS_InterfacesLlaves, IZS_AlertasPermisosUsuarios, IZS_CalendariosImpuestos,
+            IZS_CalendariosFestivos, IZS_Departamentos, IZS_EmpresasResolucionFacturacion, IZS_HistoriaClinica, IZS_CostoPromedio, IZS_CodigosImpresora,
+            IZS_Tickets, IZS_IFRS, IZS_ActivosFijos, IZS_Produccion, IZS_ProduccionAgrup1, IZS_ProduccionAgrup2, IZS_CierreYAperturaArqueoCaja,
+            IZS_InventarioColoresYTallas, IZS_Synchronization, IZS_InterfazPOS, IZS_FacturacionElectronica, IZS_CodigoDeBarras, IZS_MaximosYMinimos,
+            IZS_ClientesPuntos, IZS_PreciosPersonalizados, IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
+    {
+        #region IZS_Nomina Members
+
+        /// <summary>
+        /// Actualiza las tarifas de Nomina_Items.
+        /// </summary>
+        /// <param name="item">Item de Nómina</param>
+        /// <returns>Resultado de la modificación.</returns>
+        public ModificacionUI_V2 NominaItemsSaveChanges_V2(Nomina_Items item)
+        {
+            try
+            {
+                // The item saves itself through its instance method. The literal true is passed
+                // as-is to NominaItemsSaveChanges_V2, and this wrapper adds no validation before
+                // the save.
+                return item.NominaItemsSaveChanges_V2(true);
+            }
+            catch (Exception ex)
+            {
+                // Only the exception type name and stack trace are logged, not ex.Message, so the
+                // log shows where the failure happened but not its text. The caller gets null
+                // instead of a ModificacionUI_V2 and has to handle a null result.
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaItemsSaveChanges_V2()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Consulta de ítems de nómina.
+        /// </summary>
+        /// <param name="todos">Indica que se desean todos los registros.</param>
+        /// <param name="codigo">Código del ítem.</param>
+        /// <param name="descripcion">Descripción del ítem.</param>
+        /// <returns>Lista IEnumerable de Nomina_Items</returns>
+        public IEnumerable<Nomina_Items> NominaItemsFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return lp.Nomina_Items.NominaItemsFind(todos, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaItemsFind()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Llenar cmbClasif Nomina Tipo de Item
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> NominaClasificacionesFillsCombos(bool esTercero, bool esNe = false)
+        {
+            try
+            {
+                // esNe defaults to false, so existing callers that pass only esTercero get the
+                // same lookup as before.
+                return lp.Nomina_Clasificacion.NominaClasificacionesFillsCombos(esTercero, esNe);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasificacionesFillsCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Llenar cmbClasif TipoAporte
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> NominaTipoAporteFillsCombos()
+        {
+            try
+            {
+                return lp.Nomina_Clasificacion.NominaTipoAporteFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaTipoAporteFillsCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Select * From GetNomina
+        /// </summary>
+        public IEnumerable<GetNomina_Result> NominaGetResult(int IdEncab)
+        {
+            try
+            {
+                return Nomina_Clasificacion.NominaGetResult(IdEncab);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaGetResult()", ex.StackTrace);
+                return null;
+            }
+        }
+        // IdEncab is a string here, while NominaGetResult takes an int; the value is forwarded as
+        // given.
+        public List<GetNominaHorasExtra_Result> NominaHorasExtraGet(string IdEncab, int idcliente)
+        {
+            try
+            {
+                return lp.Nomina_Items.NominaHorasExtraGet(IdEncab, idcliente);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaHorasExtraGet()", ex.StackTrace);
+                return null;
+            }
+        }
+        public List<Nomina_Items> NominaHorasExtraGetTarifas()
+        {
+            try
+            {
+                return lp.Nomina_Items.NominaHorasExtraGetTarifas();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaHorasExtraGetTarifas()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public decimal NominaHorasExtraSaveChanges(Nomina_Movimientos nomMov)
+        {
+            try
+            {
+                return lp.Nomina_Clasificacion.NominaHorasExtraSaveChanges(nomMov);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaHorasExtraSaveChanges()", ex.StackTrace);
+                // A failure returns 0, so the caller cannot tell a failed save from a saved value
+                // of zero.
+                return 0;
+            }
+        }
+
+        // idclasif is a params array of nullable ids. It can be called with no ids or with null
+        // entries, and the array is forwarded unchanged.
+        public List<NominaItemsUI> NominaItemsFillCombos(params int?[] idclasif)
+        {
+            try
+            {
+                return lp.Nomina_Clasificacion.NominaItemsFillCombos(idclasif);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaItemsFillCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        // The static data-layer method does the save; this wrapper only logs and turns a failure
+        // into 0.
+        public int NominaMovimientosSaveChanges(Nomina_Movimientos nMov)
+        {
+            try
+            {
+                return Nomina_Movimientos.NominaMovimientosSaveChanges(nMov);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaMovimientosSaveChanges()", ex.StackTrace);
+                // A failure returns 0, and the caller has to read it as "nothing saved"; a real
+                // result of 0 looks the same.
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Verifica si un Contrato es un proceso de LiquidacionDefinitiva
+        /// </summary>
+        /// <param name="idEncab">String con los IdEncab a verificar.</param>
+        public bool IsPayrollSettlement(string idEncab, int idCliente)
+        {
+            // idEncab is a string holding the IdEncab values to check, and it is forwarded
+            // unchanged together with idCliente.
+            try
+            {
+                return Nomina_Movimientos.IsPayrollSettlement(idEncab, idCliente);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.IsPayrollSettlement()", ex.StackTrace);
+                // False is also the failure result, so a caller gets the same answer for "not a
+                // settlement" and for an exception; only the log entry shows which one happened.
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Metodo para consultar datos Para Nomina_Liquidar.
+        /// </summary>
+        /// <param name="fechaIni">Fecha Inicial.</param>
+        /// <param name="fechaFin">Fecha Final.</param>
+        /// <param name="idContrato">Contratos a consultar.</param>
+        /// <param name="diasNomina">Dias a liquidar.</param>
+        public IEnumerable<GetCalcularDiasLiquidados_Result> GetCalcularDiasLiquidados(DateTime fechaIni, DateTime fechaFin, string idContrato, decimal diasNomina)
+        {
+            try
+            {
+                // idContrato is a string and diasNomina a decimal; both are forwarded unchanged
+                // with the date range. A failure returns null.
+                return TblContratos.GetCalcularDiasLiquidados(fechaIni, fechaFin, idContrato, diasNomina);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.GetCalcularDiasLiquidados()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Llama al procedimiento almacenado GetLiquidarNomina.
+        /// </summary>
+        public int GetLiquidarNomina(int? idEmpresa, int? idCliente1, bool? esAnulado, bool? esBloqueado, bool? esRevisado, bool? esImpreso,
+                DateTime fecha, DateTime fechaIni, DateTime fechFin, int idMoneda, decimal Cantidad, int? IdEncab, string IdEmpleado,
+                decimal? ValorBase, decimal? AuxTransporte, string diasLiquidar, bool esNew, bool esFondoSolid, bool esAuxDed, bool EsHorasExt)
+        {
+            try
+            {
+                // Argument order has to match lp.Nomina_Bases.GetLiquidarNomina exactly. fecha,
+                // fechaIni and fechFin are all DateTime, and the bool flags sit side by side, so a
+                // reordering still compiles.
+                return lp.Nomina_Bases.GetLiquidarNomina(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, fechaIni, fechFin,
+                    idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.GetLiquidarNomina()", ex.StackTrace);
+                // A failure returns 0. Every argument, including the optional flags, is passed
+                // through unchanged, and the data layer's return value is handed back as it is.
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Llama al procedimiento almacenado GetLiquidarNomina y GetLiquidarNomina_Plantilla_Actualiza.
+        /// </summary>
+        public int GetLiquidarNominaAndUpdatePlantilla(int? idEmpresa, int? idCliente1, bool? esAnulado, bool? esBloqueado, bool? esRevisado, bool? esImpreso,
+                DateTime fecha, DateTime fechaIni, DateTime fechFin, int idMoneda, decimal Cantidad, int? IdEncab, string IdEmpleado,
+                decimal? ValorBase, decimal? AuxTransporte, string diasLiquidar, bool esNew, bool esFondoSolid, bool esAuxDed, bool EsHorasExt
+                , string idContratos, bool esIdPlantillaQuincenal)
+        {
+            try
+            {
+                // Argument order has to match lp.Nomina_Bases.GetLiquidarNominaAndUpdatePlantilla
+                // exactly. Many neighbouring parameters share a type (bool, bool?, DateTime), so a
+                // swap would still compile.
+                return lp.Nomina_Bases.GetLiquidarNominaAndUpdatePlantilla(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, 
+                    fechaIni, fechFin,
+                    idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos,
+                    esIdPlantillaQuincenal);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.GetLiquidarNominaAndUpdatePlantilla()", ex.StackTrace);
+                // A failure returns 0. The call forwards the same arguments as GetLiquidarNomina
+                // plus idContratos and esIdPlantillaQuincenal, in that order, so the two
+                // signatures must stay aligned with the data layer.
+                return 0;
+            }
+        }
+
+        public List<Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab)
+        {
+            try
+            {
+                return lp.Nomina_Movimientos.NominaDeduciblesDevengadosGet(idEncab);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaDeduciblesDevengadosGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaPlantillasFillsCombos()
+        {
+            try
+            {
+                return lp.Nomina_Plantillas.NominaPlantillasFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaPlantillasFillsCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaTipoSalarioFillsCombos()
+        {
+            try
+            {
+                return lp.Nomina_Contratos_TipoSalario.NominaTipoSalarioFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaTipoSalarioFillsCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public List<Nomina_Contratos_TipoSalario> NominaTipoSalarioGet(int[] IdTipoSalario)
+        {
+            try
+            {
+                return lp.Nomina_Contratos_TipoSalario.NominaTipoSalarioGet(IdTipoSalario);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaTipoSalarioGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public bool NominaPlantillasInsert(int IdPlantillaNuevo, string NomPlantillaNuevo, int? IdPlantillaBase)
+        {
+            try
+            {
+                // A failure returns false, just as an unsuccessful insert does. IdPlantillaBase
+                // may be null and is forwarded unchanged.
+                return lp.Nomina_Plantillas.NominaPlantillasInsert(IdPlantillaNuevo, NomPlantillaNuevo, IdPlantillaBase);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaPlantillasInsert()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public List<Nomina_Plantillas> NominaPlantillasGet(int[] IdPlantillas)
+        {
+            try
+            {
+                return lp.Nomina_Plantillas.NominaPlantillasGet(IdPlantillas);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaPlantillasGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public bool NominaPlantillasDelete(int idPlantilla)
+        {
+            try
+            {
+                return lp.Nomina_Plantillas.NominaPlantillasDelete(idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaPlantillasDelete()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public int NominaPlantillasMaxima()
+        {
+            try
+            {
+                return lp.Nomina_Plantillas.NominaPlantillasMaxima();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaPlantillasMaxima()", ex.StackTrace);
+                // A failure returns 0, which a caller could take as "no templates yet" when it
+                // computes the next template id from this maximum.
+                return 0;
+            }
+        }
+
+        public bool NominaBasesInsert(int IdNominaBaseNuevo, string NomNominaBaseNuevo, int? IdNominaBase)
+        {
+            try
+            {
+                // A failure returns false. IdNominaBase may be null and is forwarded unchanged.
+                return lp.Nomina_Bases.NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, IdNominaBase);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesInsert()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public bool NominaBasesDelete(int idBase)
+        {
+            try
+            {
+                return lp.Nomina_Bases.NominaBasesDelete(idBase);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesDelete()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public bool NominaBasesSaveChanges(Nomina_Bases nb)
+        {
+            try
+            {
+                return lp.Nomina_Bases.NominaBasesSaveChanges(nb);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesSaveChanges()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public List<Nomina_Bases> NominaBasesGet(int[] IdBases)
+        {
+            try
+            {
+                return Nomina_Bases.NominaBasesGet(IdBases);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public int NominaBasesMaxima()
+        {
+            try
+            {
+                return Nomina_Bases.NominaBasesMaxima();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesMaxima()", ex.StackTrace);
+                // A failure returns 0, the same value a caller could take as an empty table when
+                // it derives a new base id.
+                return 0;
+            }
+        }
+
+        public bool NominaMovimientosItemsSaveChanges(Nomina_Movimientos nomMov, bool esDias)
+        {
+            try
+            {
+                // esDias is forwarded unchanged; a failure returns false.
+                return lp.Nomina_Movimientos.NominaMovimientosItemsSaveChanges(nomMov, esDias);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaMovimientosItemsSaveChanges()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public List<Nomina_Configuracion> NominaConfiguracionFind(bool todos, string idPlantilla, string idBase, string idItem)
+        {
+            try
+            {
+                return lp.Nomina_Configuracion.NominaConfiguracionFind(todos, idPlantilla, idBase, idItem);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaConfiguracionFind()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public ModificacionUI NominaConfiguracionSaveChanges(Nomina_Configuracion nc)
+        {
+            try
+            {
+                // A failure returns null instead of a ModificacionUI.
+                return lp.Nomina_Configuracion.NominaConfiguracionSaveChanges(nc);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaConfiguracionSaveChanges()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public bool NominaConfiguracionesDeleteAll(int IdConfig)
+        {
+            try
+            {
+                // A failure returns false, so the caller cannot tell from the result whether
+                // configuration rows were removed.
+                return lp.Nomina_Configuracion.NominaConfiguracionesDeleteAll(IdConfig);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaConfiguracionesDeleteAll()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public ModificacionUI NominaConfiguracionCuentasSaveChanges(Nomina_Configuracion_Cuentas nc)
+        {
+            try
+            {
+                // A failure returns null instead of a ModificacionUI.
+                return lp.Nomina_Configuracion_Cuentas.NominaConfiguracionCuentasSaveChanges(nc);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaConfiguracionCuentasSaveChanges()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public List<NominaBasesItemsPersonalizadosAndPorContratoUI> NominaBasesItemsPersonalizadaGet(int? IdBase, int IdConfig,
+            int idPlantilla, int? operacion)
+        {
+            try
+            {
+                // IdBase and operacion may be null and are forwarded unchanged; a failure returns
+                // null.
+                return lp.Nomina_Bases_Personalizadas.NominaBasesItemsPersonalizadaGet(IdBase, IdConfig, idPlantilla, operacion);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesItemsPersonalizadaGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public List<Nomina_Bases_PorContrato> NominaBasesPorContratoGet(int idConfig)
+        {
+            try
+            {
+                return lp.Nomina_Bases_PorContrato.NominaBasesPorContratoGet(idConfig);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesPorContratoGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public List<EntidadBaseUI> NominaBasesFillCombos()
+        {
+            try
+            {
+                return lp.Nomina_Bases.NominaBasesFillCombos();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesFillCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Obtiene del motor el máximo de id de bases personalizadas
+        /// </summary>
+        public int NominaBasesPersonalizadasMaximo()
+        {
+            try
+            {
+                return lp.Nomina_Bases_Personalizadas.NominaBasesPersonalizadasMaximo();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesPersonalizadasMaximo()", ex.StackTrace);
+                // A failure returns 0, so a caller deriving the next customised-base id cannot
+                // tell an error from an empty table.
+                return 0;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges(Nomina_Bases_Personalizadas nbp)
+        {
+            try
+            {
+                return lp.Nomina_Bases_Personalizadas.NominaBasesPersonalizadasSaveChanges(nbp);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesPersonalizadasSaveChanges()", ex.StackTrace);
+                return false;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges(Nomina_Bases_PorContrato nbp)
+        {
+            try
+            {
+                return lp.Nomina_Bases_PorContrato.NominaBasesPorContratoSaveChanges(nbp);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaBasesPorContratoSaveChanges()", ex.StackTrace);
+                // A failure returns 0, so a caller cannot tell a failed save from a result of
+                // zero.
+                return 0;
+            }
+        }
+
+        public decimal[] NominaValoresGet()
+        {
+            try
+            {
+                return lp.Nomina_Configuracion.NominaValoresGet();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaValoresGet()", ex.StackTrace);
+                // A failure returns null instead of an array, so callers must check for null
+                // before indexing.
+                return null;
+            }
+        }
+
+        public bool NominaMovimientosDeleteALL(int Cliente, int IdEncab, string IdEncabMovNom)
+        {
+            try
+            {
+                return Nomina_Movimientos.NominaMovimientosDeleteALL(Cliente, IdEncab, IdEncabMovNom);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaMovimientosDeleteALL()", ex.StackTrace);
+                // A failure returns false. The caller cannot tell from the result alone whether
+                // movements were removed before the exception.
+                return false;
+            }
+        }
+
+        public bool contabilizarNom(int idEncab)
+        {
+            try
+            {
+                return lp.Nomina_Bases.contabilizarNom(idEncab); ;
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.contabilizarNom()", ex.StackTrace);
+                // A failure returns false, just as an unsuccessful posting does, so both reach the
+                // caller as one outcome.
+                return false;
+            }
+        }
+
+        public List<EntidadBaseUI> NominaTiposFillCombos()
+        {
+            try
+            {
+                return TblContratos.NominaTiposFillCombos();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaTiposFillCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public bool NominaContratosDeleteALL(int Contrato)
+        {
+            try
+            {
+                return TblContratos.NominaContratosDeleteALL(Contrato);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaContratosDeleteALL()", ex.StackTrace);
+                // A failure returns false. The caller cannot tell from this result whether any
+                // contract rows were removed before the exception.
+                return false;
+            }
+        }
+
+        public bool ContratoClienteDuplicado(int IdClient, int? idEmpresa)
+        {
+            try
+            {
+                return TblContratos.ContratoClienteDuplicado(IdClient, idEmpresa);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.ContratoClienteDuplicado()", ex.StackTrace);
+                // A failure returns false, the same value as "no duplicate contract", so after an
+                // error the caller proceeds as if the client has no contract in this company.
+                return false;
+            }
+        }
+
+        public List<EmpleadoNominaUI> NominaARPTarifasFillCombos()
+        {
+            try
+            {
+                return TblContratos.NominaARPTarifasFillCombos();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaARPTarifasFillCombos()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        // A failure returns null, not an empty sequence.
+        public IEnumerable<Nomina_Movimientos> NominaMovimientosGet(int IdEncab) {
+            try
+            {
+                return Nomina_Movimientos.NominaMovimientosGet(IdEncab);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaMovimientosGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<GetDesprendibleNomina_Result> DesprendibleNominaGet(int IdEncab, string IdContratos, int idEmpresa)
+        {
+            try
+            {
+                // IdContratos is passed as a single string; the data layer decides how it is
+                // split.
+                return TblContratos.DesprendibleNominaGet(IdEncab, IdContratos, idEmpresa);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.DesprendibleNominaGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<GetDesprendibleNomina_Result> IdEncabForDesprendibleNominaGet(DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa, bool esNominaElectronica = false)
+        {
+            try
+            {
+                // esNominaElectronica defaults to false, so callers that leave it out keep the
+                // non-electronic query.
+                return TblContratos.IdEncabForDesprendibleNominaGet(FeIni, FeFin, IdContratos, idEmpresa, esNominaElectronica);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.IdEncabForDesprendibleNominaGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<Nomina_Clasificacion> NominaClasifGet(int[] ids)
+        {
+            try
+            {
+                return Nomina_Clasificacion.NominaClasifGet(ids);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasifGet()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public EntidadBaseUI NominaClasifSaveChanges(Nomina_Clasificacion clasf)
+        {
+            try
+            {
+                // This reuses the V2 save and reduces its ModificacionUI_V2 result to an
+                // EntidadBaseUI, so this method and NominaClasifSaveChanges_V2 run the same save
+                // path. If the save throws, null is returned before any conversion happens.
+                return clasf.NominaClasifSaveChanges_V2().ToEntidadBaseUI();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasifSaveChanges()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 NominaClasifSaveChanges_V2(Nomina_Clasificacion clasf)
+        {
+            try
+            {
+                // This returns the full ModificacionUI_V2 from the save. The older
+                // NominaClasifSaveChanges returns only its EntidadBaseUI conversion.
+                return clasf.NominaClasifSaveChanges_V2();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasifSaveChanges_V2()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        public int NominaClasifMaxima()
+        {
+            try
+            {
+                return Nomina_Clasificacion.NominaClasifMaxima();
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasifMaxima()", ex.StackTrace);
+                // A failure returns 0, so a caller deriving the next classification id sees the
+                // same result as having no classifications.
+                return 0;
+            }
+        }
+
+        public bool NominaClasifDuplicada(int idClasf)
+        {
+            try
+            {
+                return Nomina_Clasificacion.NominaClasifDuplicada(idClasf);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasifDuplicada()", ex.StackTrace);
+                // A failure returns false, the same value as "not duplicated", so after an error a
+                // caller may treat the id as free.
+                return false;
+            }
+        }
+
+        public IEnumerable<Nomina_Clasificacion> NominaClasifFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                // A failure returns null, not an empty sequence, so callers must check for null
+                // before enumerating.
+                return Nomina_Clasificacion.NominaClasifFind(todos, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaClasifFind()", ex.StackTrace);
+                return null;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,833 @@
+using System;
+using System.Reflection;
+using System.Threading.Tasks;
+using Lansazo.BusinessLogic;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.Utilidades;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService
+    {
+        //Monedas
+        public System.Collections.Generic.IEnumerable<Monedas> MonedasGet(int[] ids)
+        {
+            // Every endpoint in this class uses the same shape: forward to the business object
+            // with the shared Context, and on any exception log it and return a default instead of
+            // letting a fault reach the WCF client. A caller therefore cannot tell a failure from
+            // an empty result, except by reading the log.
+            try
+            {
+                return bmMonedas.Get(Context, ids);
+            }
+            catch (Exception ex)
+            {
+                // MethodInfo.GetCurrentMethod() is evaluated inside this method, so the log entry
+                // is tagged with this endpoint's name. Copying the catch block elsewhere keeps the
+                // tag correct without editing it.
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                // A null return here means either that the lookup failed or that the business
+                // object itself returned null. The client must treat null as "no data", not as an
+                // empty list.
+                return null;
+            }
+        }
+
+
+        public EntidadBaseUI MonedasSaveChanges(Monedas moneda)
+        {
+            try
+            {
+                // The member access runs inside the try. If SaveChanges returns null, the
+                // resulting NullReferenceException is caught and logged like any other error, and
+                // the endpoint returns null.
+                return bmMonedas.SaveChanges(Context, moneda).entidad;
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This returns the whole SaveChanges result. MonedasSaveChanges above returns only its
+        /// entidad member, so both endpoints persist the same way and differ only in what the
+        /// client receives.
+        /// </summary>
+        public ModificacionUI_V2 MonedasSaveChanges_V2(Monedas moneda)
+        {
+            try
+            {
+                return bmMonedas.SaveChanges(Context, moneda);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// On failure this returns 0, which a caller cannot distinguish from a genuine maximum of
+        /// 0. Code that derives a next id from it, such as 0 + 1 = 1, could collide with existing
+        /// rows after an error.
+        /// </summary>
+        public int MonedasMaxima()
+        {
+            try
+            {
+                return bmMonedas.Maxima(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// On failure this returns false, so an error reads as "not duplicated". A caller that
+        /// saves when this is false would go ahead after a database error.
+        /// </summary>
+        public bool MonedasDuplicada(int idMon)
+        {
+            try
+            {
+                return bmMonedas.Duplicada(Context, idMon);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<Monedas> MonedasFind(bool todos, string codigo, string descripcion, string abrev)
+        {
+            try
+            {
+                return bmMonedas.FindMonedas(Context, todos, codigo, descripcion, abrev);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Unlike every other endpoint here, this one has no try/catch. Exceptions from the lookup
+        /// propagate through the awaited task to the WCF fault handling instead of being logged and
+        /// swallowed.
+        /// </summary>
+        public async Task<decimal> MonedaTRMActualGet(int idMoneda, DateTime fecha)
+        {
+            // The fixed -1 is forwarded unchanged as the document type argument; this endpoint
+            // gives callers no way to supply one.
+            int idTipoDocumento = -1;
+            // Task.Run executes the synchronous lookup on a thread-pool thread, and the lambda
+            // captures Context. The same context instance is then used from a thread other than
+            // the request's.
+            return await Task.Run(() => bmMonedas.MonedaTRMActualGet(Context, idMoneda, idTipoDocumento, fecha));
+        }
+
+        //FormasPago
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
+        {
+            try
+            {
+                return bmFormasPago.FillsCombos(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> FormasPagoFillsCombosDocs(int[] formasPagos, bool disable)
+        {
+            try
+            {
+                return bmFormasPago.FillsCombosDocs(Context, formasPagos, disable);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        public System.Collections.Generic.List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos()
+        {
+            try
+            {
+                return bmEncabezados_PagoDet.FillCombos(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.List<Encabezados_PagoDet> EncPagoDetByIdEncab(int idencab)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet.BuscarPorIdEncab(Context, idencab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The int result is passed through as returned, and failure yields 0. A caller must treat
+        /// 0 as "nothing saved or error".
+        /// </summary>
+        public int EncPagoSaveChanges(Encabezados_PagoDet encP)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet.SaveChanges(Context, encP);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// This has the same contract as EncPagoSaveChanges, including 0 on failure, but routes to
+        /// SaveChangesFactPos, a separate save path in the business object.
+        /// </summary>
+        public int EncPagoSaveChangesFactPos(Encabezados_PagoDet encP)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet.SaveChangesFactPos(Context, encP);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<Encabezados_PagoDet_FormasPago> Encabezados_PagosDet_FormasPagoGet(int[] ids)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_FormasPago.Get(Context, ids);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public int Encabezados_PagosDet_FormasPagoMaxima()
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_FormasPago.Maxima(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges(Encabezados_PagoDet_FormasPago forPag)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_FormasPago.SaveChanges(Context, forPag);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// As with the other duplicate checks, an exception makes this report false, meaning "not
+        /// duplicated".
+        /// </summary>
+        public bool Encabezados_PagosDet_FormasPagoDuplicada(int IdPag)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_FormasPago.Duplicada(Context, IdPag);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        public System.Collections.Generic.List<EntidadBaseUI> Encabezados_PagoDet_AgrupacionFillCombos()
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.FillCombos(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        /// <summary>
+        /// This fills the card-type combo from the grouping business object, not from the
+        /// payment-method one.
+        /// </summary>
+        public System.Collections.Generic.List<EntidadBaseUI> Encabezados_PagoDet_TiposTarjFillCombos()
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.FillCombosTiposTarj(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        public System.Collections.Generic.IEnumerable<Encabezados_PagoDet_FormasPago> Encabezados_PagosDet_FormasPagoFind(bool todos, string agrupacion, string tipoTarj, string codigo, string descripcion)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_FormasPago.FindFormasPagos(Context, todos, agrupacion, tipoTarj, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        //AGRUPACIONES
+        public int Encabezados_PagosDet_AgrupacionMaxima()
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.Maxima(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges(Encabezados_PagoDet_Agrupacion forPag)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.SaveChanges(Context, forPag);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public bool Encabezados_PagosDet_AgrupacionDuplicada(int IdAgrp)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.Duplicada(Context, IdAgrp);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+        public System.Collections.Generic.IEnumerable<Encabezados_PagoDet_Agrupacion> Encabezados_PagosDet_AgrupacionFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.FindAgrupaciones(Context, todos, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        public System.Collections.Generic.IEnumerable<Encabezados_PagoDet_Agrupacion> Encabezados_PagosDet_AgrupacionGet(int[] ids)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet_Agrupacion.Get(Context, ids);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet.BuscarPorPlantillas(Context, idencab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        /// <summary>
+        /// A failure returns 0, so an error looks the same as a document whose payment methods
+        /// total zero.
+        /// </summary>
+        public decimal EncPagoTotalFormasPago(int idEncab)
+        {
+            try
+            {
+                return bmEncabezados_PagoDet.TotalFormasPago(Context, idEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        //Encabezados
+        public System.Collections.Generic.IEnumerable<VEncabezados> EncabezadosFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal)
+        {
+            try
+            {
+                return bmEncabezados.FindEncabezados(Context, todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        /// <summary>
+        /// The documentos filter is an int array here, while EncabezadosFind takes it as a string.
+        /// Both are passed through unchanged to their business methods.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<VEncabezadosMov_Det> EncabezadosMovFind(bool todos, string inventario, string bodegas, string clientes, string lote, string ccostos, int[] documentos, DateTime fechaini, DateTime fechafin, string empleado, string NumSerial)
+        {
+            try
+            {
+                return bmEncabezados.FindEncabezadosByMovDetBodega(Context, todos, inventario, bodegas, clientes, lote, ccostos, documentos, fechaini, fechafin, empleado, NumSerial);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The rangoini and rangofin values are forwarded as given; this endpoint applies no check
+        /// that rangoini is not greater than rangofin.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<VEncabezadosCont_Det> EncabezadosContFind(bool todos, string cuentas, string clientes, string cbancos, string ccostos, int[] documentos, bool deducible, int rangoini, int rangofin, DateTime fechaini, DateTime fechafin)
+        {
+            try
+            {
+                return bmEncabezados.FindEncabezadosByContDet(Context, todos, cuentas, clientes, cbancos, ccostos, documentos, deducible, rangoini, rangofin, fechaini, fechafin);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+
+        public System.Collections.Generic.IEnumerable<Encabezados> EncabezadosGet(int[] ids)
+        {
+            try
+            {
+                return bmEncabezados.Get(Context, ids);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This returns the raw ModificacionUI_V2 from SaveChanges. EncabezadosSaveChanges below
+        /// wraps the same call through EntidadBaseUI_To_ModificacionUI for clients of the older
+        /// contract.
+        /// </summary>
+        public ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados enc)
+        {
+            try
+            {
+                return bmEncabezados.SaveChanges(Context, enc);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public ModificacionUI EncabezadosSaveChanges(Encabezados Encabezado)
+        {
+            try
+            {
+                // The conversion runs inside the try, so an exception thrown by the converter is
+                // logged and turned into a null result as well.
+                return EntidadBaseUI_To_ModificacionUI(bmEncabezados.SaveChanges(Context, Encabezado));
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Each tuple is returned as produced by SaveChangeConceptos, one per processed entry. On
+        /// failure the whole call returns null rather than a partial list, so a client cannot tell
+        /// which notes were handled.
+        /// </summary>
+        public System.Collections.Generic.List<Tuple<int, bool, string>> EncabezadosSaveChangeConceptos(int[] notasIds, int idConcepto)
+        {
+            try
+            {
+                return bmEncabezados.SaveChangeConceptos(Context, notasIds, idConcepto);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+
+        /// <summary>
+        /// The field name and untyped value are handed straight to the business object. Any problem
+        /// resolving or converting them surfaces as an exception and ends as a logged null here.
+        /// </summary>
+        public ModificacionUI EncabezadosSaveChangesByCampo(int idEncab, string campo, object value)
+        {
+            try
+            {
+                return bmEncabezados.SaveChangesByCampo(Context, idEncab, campo, value);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This overload passes no document id. The _V2 variant below adds IdEncab so that a save
+        /// can exclude its own header from the check.
+        /// </summary>
+        public bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int numDocumento, int tipDocumento)
+        {
+            try
+            {
+                return bmEncabezados.IsNumeracionDuplicada(Context, empresa, prefijo, numDocumento, tipDocumento);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// IdEncab defaults to 0 for C# callers. WCF clients send the parameter explicitly, so the
+        /// default only matters for in-process calls.
+        /// </summary>
+        public bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int numDocumento, int tipDocumento, int IdEncab = 0)
+        {
+            try
+            {
+                // An error reports false, meaning "not duplicated". A save that relies on this
+                // check can therefore proceed with a repeated number after a failure.
+                return bmEncabezados.IsNumeracionDuplicada(Context, empresa, prefijo, numDocumento, tipDocumento, IdEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// A null result means the delete failed or the business object returned nothing. The
+        /// client should not assume the header was removed.
+        /// </summary>
+        public EntidadBaseUI EncabezadosDeleteAll(int idEncab)
+        {
+            try
+            {
+                return bmEncabezados.DeleteAll(Context, idEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// A single id is passed to the int overload of Get. VEncabezadosGetVarios below uses the
+        /// array overload, and both return VEncabezados rows.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<VEncabezados> VEncabezadosGet(int idEncab)
+        {
+            try
+            {
+                return bmEncabezados.Get(Context, idEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        public System.Collections.Generic.IEnumerable<VEncabezados> VEncabezadosGetVarios(int[] idEncab)
+        {
+            try
+            {
+                return bmEncabezados.Get(Context, idEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<VEncabezados> VEncabezadosGetEmails(int[] idEncab)
+        {
+            try
+            {
+                return bmEncabezados.GetEmails(Context, idEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+
+        public System.Collections.Generic.IEnumerable<EncabezadosEspecial> EncabezadosEspecialGet(int idEncab)
+        {
+            try
+            {
+                return bmEncabezados.GetEncabezadosEspecial(Context, idEncab);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// False covers both a refused save and an exception, so the client cannot tell them apart.
+        /// </summary>
+        public bool EncabezadosEspecialSaveChanges(EncabezadosEspecial enc)
+        {
+            try
+            {
+                return bmEncabezados.SaveChangesEncabezadosEspecial(Context, enc);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        //Estados
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> EstadosFillCombos()
+        {
+            try
+            {
+                return bmEncabezados_Estados.FillCombos(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> EstadosFillCombosById(int IdEstado)
+        {
+            try
+            {
+                return bmEncabezados_Estados.FillComboByID(Context, IdEstado);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+        public System.Collections.Generic.IEnumerable<Encabezados_Estados> EstadosFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return bmEncabezados_Estados.FindEstados(Context, todos, codigo, descripcion);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The estados string is forwarded unchanged. A false result may mean the update was
+        /// rejected or that an error was logged.
+        /// </summary>
+        public bool EstadosDocsUpdate(int iddocumento, string estados)
+        {
+            try
+            {
+                return bmEncabezados_Estados.EstadosDocsUpdate(Context, iddocumento, estados);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> EncabezadosEstadosSelect(int idDocumento)
+        {
+            try
+            {
+                return bmEncabezados_Estados.EncabezadosEstadosSelect(Context, idDocumento);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// On failure this returns null rather than an empty string, so callers must check for null
+        /// before using the text.
+        /// </summary>
+        public string EncabezadosEstadosSelectString(int idDocumento)
+        {
+            try
+            {
+                return bmEncabezados_Estados.EncabezadosEstadosSelectString(Context, idDocumento);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<Encabezados_Estados> EstadosGet(int[] ids)
+        {
+            try
+            {
+                return bmEncabezados_Estados.Get(Context, ids);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// A failure returns 0, indistinguishable from a real maximum of 0, just as in
+        /// MonedasMaxima.
+        /// </summary>
+        public int EstadosMaxima()
+        {
+            try
+            {
+                return bmEncabezados_Estados.Maxima(Context);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The result comes from bmEncabezados_Estados.Duplicada, and an error also yields false
+        /// here.
+        /// </summary>
+        public bool EstadoDuplicado(int IdEst)
+        {
+            try
+            {
+                return bmEncabezados_Estados.Duplicada(Context, IdEst);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return false;
+            }
+        }
+
+        public EntidadBaseUI EstadosSaveChanges(Encabezados_Estados estado)
+        {
+            try
+            {
+                // The SaveChanges result is passed through EntidadBaseUI_To_ModificacionUI and
+                // then reduced to its entidad. A null from either step throws inside the try and
+                // ends as a logged null.
+                return EntidadBaseUI_To_ModificacionUI(bmEncabezados_Estados.SaveChanges(Context, estado)).entidad;
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This returns the SaveChanges result directly. EstadosSaveChanges above converts it and
+        /// returns only the entity.
+        /// </summary>
+        public ModificacionUI_V2 EstadosSaveChanges_V2(Encabezados_Estados estado)
+        {
+            try
+            {
+                return bmEncabezados_Estados.SaveChanges(Context, estado);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,443 @@
+using Lansazo.DataAccess;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel.Web;
+using Newtonsoft.Json;
+using System.Linq;
+using Lansazo.Utilities;
+using System.Data.Entity;
+using System.Data;
+using Lansazo.Utilities.Linq;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos,
+        IZSR_Lotes, IZSR_Clientes, IZSR_Productos,IZSR_ClientesZona1,IZSR_ClientsZona2,
+        IZSR_ClientsZona3,IZSR_InventariosListas,IZSR_ClientesAgrup1,IZSR_ClientesAgrup2,
+        IZSR_ClientesAgrup3,IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2,
+        IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos, IZSR_Ciudades,
+        IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, 
+        IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, 
+        IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias, 
+        IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs,
+        IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos,
+        IZSR_ParametrosRecursos, IZSR_Menu,IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos, IZSR_Chat, 
+        IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto,
+        IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos,
+        IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios,
+        IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica,
+        IZSR_CostoPromedio,IZSR_CodigosImpresora,IZSR_Tickets, IZSR_IFRS,IZSR_ActivosFijos, IZSR_Produccion,IZSR_ProduccionAgrup1,
+        IZSR_ProduccionAgrup2,IZSR_CierreYAperturaArqueoCaja, IZSR_InventarioColoresYTallas,IZSR_Synchronization,IZSR_InterfazPOS,
+        IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados,
+        IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        #region Implementación de la interface ILansazoServiceRest
+
+        
+            #region MediosMag_IncluirMovContables y sus métodos
+
+            // Update and delete share ProcessIncluirMovContables and differ only in the change
+            // state the action sets on the entity.
+            public EntidadBaseUI MediosMag_IncluirMovContablesSaveChanges_UPDATE(MediosMag_IncluirMovContables_NoRef movCont)
+            {
+                try
+                {
+                    return ProcessIncluirMovContables(movCont, m => m.MarkAsModified());
+                }
+                catch (Exception ex)
+                {
+                    // The endpoint never throws to the client; it logs the base exception message
+                    // and stack trace and returns null as the failure signal.
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+            public EntidadBaseUI MediosMag_IncluirMovContablesSaveChanges_DELETE(MediosMag_IncluirMovContables_NoRef movCont)
+            {
+                try
+                {
+                    return ProcessIncluirMovContables(movCont, m => m.MarkAsDeleted());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public IEnumerable<MediosMag_IncluirMovContables_NoRef> MediosMag_IncluirMovContablesGet(int idVers)
+            {
+                try
+                {
+                    // This Select is deferred and not materialized, so an error raised while the
+                    // caller enumerates the result escapes this catch block.
+                    return Execute_MediosMag_IncluirMovContablesGet(GetCommon(), idVers).Select(m => m.ToNoRef());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public IEnumerable<EntidadBaseUI> MediosAgrupacionesFillCombos()
+            {
+                try
+                {
+                    return Execute_MediosAgrupacionesFillCombos(GetCommon());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+           
+            #endregion
+            #region MediosMag_ConceptosAgrupacion y sus métodos
+
+            // Shared body for create, update and delete: the entity is built from the transfer
+            // object and then the action sets its change state. The same save call is used for all
+            // three, so the state set by the action is what decides the operation.
+            EntidadBaseUI ProcessConceptoAgrupacion(MediosMag_ConceptosAgrupacion_NoRef medConpAgrup, Action<MediosMag_ConceptosAgrupacion> action)
+        {
+            try
+            {
+                MediosMag_ConceptosAgrupacion medCon = new MediosMag_ConceptosAgrupacion();
+                NoRefToEntity_MediosMag_ConceptosAgrupacion(medConpAgrup, medCon);
+                // Must run after the copy, so the mark applies to a fully populated entity.
+                action(medCon);
+                return Execute_MediosMag_ConceptosAgrupSaveChanges_CREATE(GetCommon(), medCon);
+            }
+            catch (Exception ex)
+            {
+                // Logs the whole formatted exception, unlike the public endpoints, and returns
+                // null to the wrapper, which passes it through unchanged.
+                WriteLog(Format.FormatException(ex));
+                return null;
+            }
+        }
+
+            public EntidadBaseUI MediosMag_ConceptosAgrupSaveChanges_CREATE(MediosMag_ConceptosAgrupacion_NoRef medConpAgrup)
+            {
+                try
+                {
+                    return ProcessConceptoAgrupacion(medConpAgrup, m => m.MarkAsAdded());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public EntidadBaseUI MediosMag_ConceptosAgrupSaveChanges_UPDATE(MediosMag_ConceptosAgrupacion_NoRef medConpAgrup)
+            {
+                try
+                {
+                    return ProcessConceptoAgrupacion(medConpAgrup, m => m.MarkAsModified());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public EntidadBaseUI MediosMag_ConceptosAgrupSaveChanges_DELETE(MediosMag_ConceptosAgrupacion_NoRef medConpAgrup)
+            {
+                try
+                {
+                    return ProcessConceptoAgrupacion(medConpAgrup, m => m.MarkAsDeleted());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public IEnumerable<MediosMag_ConceptosAgrupacion_NoRef> MediosMag_ConcenptosAgrupFind(bool todos, string IdVersion)
+            {
+                try
+                {
+                    // A missing or non-numeric version string is passed on as whatever EsEntero
+                    // leaves in idVersion rather than rejected.
+                    int idVersion;
+                     (IdVersion ?? "").EsEntero(out idVersion);
+
+                    // ToList materializes inside the try, so query errors raised during
+                    // enumeration are caught and logged here instead of surfacing after the method
+                    // returns.
+                    return Execute_MediosMag_ConcenptosAgrupFind(GetCommon(), todos, idVersion).Select(m => m.ToNoRef()).ToList();
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+           
+            #endregion
+
+            #region MediosMag_ConceptosPago y sus métodos
+
+           public IEnumerable<EntidadBaseUI> MediosDistri_ConceptoPagoArt2()
+            {
+                try
+                {
+                    return Execute_MediosDistri_ConceptoPagoArt2(GetCommon());
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+           
+            #endregion
+
+            #region Paises y sus métodos
+
+            public IEnumerable<Paises_NoRef> PaisesGet(string ids)
+            {
+            try
+            {
+                // An empty or null list yields null, which means no id filter; otherwise every
+                // piece split on SeparadoresPrincipales must parse as an int, so a stray
+                // non-numeric piece throws FormatException and the caller gets null instead of a
+                // partial list.
+                int[] idsInt = ids.IsEmpty() ? null : ids.Split(SeparadoresPrincipales).Select(int.Parse).ToArray();
+                // Deferred like the method above; enumeration happens outside the try, so failures
+                // there are not logged here.
+                return Execute_PaisesGet(GetCommon(), idsInt).Select(p => p.ToNoref());
+            }catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return null;
+            }
+            }
+
+            // Same pattern as the concept groupings: copy, mark the state through the action, then
+            // save through one call for all three operations.
+            ModificacionUI_V2 ProcessPais(Paises_NoRef pais, Action<Paises> action)
+                {
+                try
+                {
+                    Paises pais_ = new Paises();
+                    NoRefToEntity_Paises(pais, pais_);
+                    action(pais_);
+                    return Execute_PaisesSaveChanges_CREATE(GetCommon(), pais_);
+                }catch (Exception ex)
+                {
+                    WriteLog(Format.FormatException(ex));
+                    return null;
+                }
+            }
+            public ModificacionUI_V2 PaisesSaveChanges_CREATE(Paises_NoRef pais)
+                {
+                try
+                {
+                    return ProcessPais(pais, p => p.MarkAsAdded());
+                }catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public ModificacionUI_V2 PaisesSaveChanges_UPDATE(Paises_NoRef pais)
+            {
+                try
+                {
+                    return ProcessPais(pais, p => p.MarkAsModified());
+                }catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            public ModificacionUI_V2 PaisesSaveChanges_DELETE(Paises_NoRef pais)
+                {
+                try
+                {
+                    return ProcessPais(pais, p => p.MarkAsDeleted());
+                }catch (Exception ex)
+                {
+                    WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                    return null;
+                }
+            }
+
+            // Returns false both when the country is not duplicated and when the check fails, so a
+            // false result does not prove the code is free.
+            public bool PaisesDuplicado(int Pais)
+            {
+            try
+            {
+                return Execute_PaisesDuplicado(GetCommon(), Pais);
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return false;
+            }
+            }
+
+            // Returns 0 on failure, which callers cannot tell apart from an empty table.
+            public int PaisesMaxima()
+            {
+            try
+            {
+                return Execute_PaisesMaxima(GetCommon());
+            } catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return 0;
+            }
+            }
+
+            public IEnumerable<Paises_NoRef> PaisesFind(bool todos, string idPais, string codPais, string nomPais, string codInt, string codDian, string ISO3)
+            {
+            try
+            {
+                return 
+                    Execute_PaisesFind(GetCommon(), todos, idPais, codPais, nomPais, codInt, codDian, ISO3)
+                    .Select(p => p.ToNoref()).ToList();
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return null;
+            }
+            }
+
+            public IEnumerable<EntidadBaseUI> PaisesFillsCombos()
+            {
+            try
+            {
+                return Execute_PaisesFillsCombos(GetCommon());
+            }catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return null;
+            }
+            }
+
+            #endregion
+
+            #region VCruces_TodosDocs y sus métodos
+
+            public IEnumerable<VCruces_TodosDocs_NoRef> VCruces_TodosDocsFind(bool todos, string idCliente, string idDocumento, string excluir, string idEncab, string idCentroC)
+            {
+            try
+            {
+                // Each text filter goes through EsEntero, and null is turned into an empty string
+                // first so the extension is never called on null; a value that does not parse
+                // leaves the out variable with whatever EsEntero assigns on failure.
+                int idClienteInt, excluirInt, idEncabInt, idCentroCInt;
+                (idCliente ?? "").EsEntero(out idClienteInt);
+                (excluir ?? "").EsEntero(out excluirInt);
+                (idEncab ?? "").EsEntero(out idEncabInt);
+                (idCentroC ?? "").EsEntero(out idCentroCInt);
+                // Starts as an empty array rather than null, so the find call always receives a
+                // non-null id list; an empty idDocumento therefore means no document ids were
+                // given.
+                int[] idDoc = { };
+                if (!idDocumento.IsEmpty())
+                    idDoc = idDocumento.Split(SeparadoresPrincipales).Select(int.Parse).ToArray();
+
+                IEnumerable<VCruces_TodosDocs> lista = Execute_VCruces_TodosDocsFind(GetCommon(),
+                    todos, idClienteInt, idDoc, excluirInt, idEncabInt, idCentroCInt);
+                return lista.Select(p => p.ToNoRef()).ToList();
+
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return null;
+            }
+            }
+
+            public int InsertarCruce(List<CrucesUI> Cruces, string idEncab, int idEncabBasado, string idDocumento,
+                string idCliente1, string idCliente2, DateTime fecha, DateTime fechaVence, int idMoneda, string nota, string idVende,
+                bool esAgrup, string NotaMov, string IdBodegaTras)
+            {
+            try
+            {
+                // Empty ids become null ints so the insert can tell a missing party, document,
+                // seller or warehouse apart from an id of zero; a non-empty value that is not a
+                // whole number throws and the method returns 0.
+                int? idDocumento_ = idDocumento.IsEmpty() ? new int?() : int.Parse(idDocumento);
+                int? idCliente1_ = idCliente1.IsEmpty() ? new int?() : int.Parse(idCliente1);
+                int? idCliente2_ = idCliente2.IsEmpty() ? new int?() : int.Parse(idCliente2);
+                int? idVende_ = idVende.IsEmpty() ? new int?() : int.Parse(idVende);
+                int? idBodega_ = IdBodegaTras.IsEmpty() ? new int?() : int.Parse(IdBodegaTras);
+                return Execute_InsertarCruce(GetCommon(), Cruces, idEncab, idEncabBasado, idDocumento_, idCliente1_,
+                    idCliente2_, fecha, fechaVence, idMoneda, nota, idVende_, esAgrup, NotaMov,idBodega_);
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                // Zero is the failure signal for this endpoint, so callers must treat 0 as an
+                // error and not as a valid new record id.
+                return 0;
+            }
+            }
+
+            // False means either nothing was excluded or an error was logged.
+            public bool ExcluirCruce(int idEncabMov)
+            {
+            try
+            {
+                return Execute_ExcluirCruce(GetCommon(), idEncabMov);
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return false;
+            }
+            }
+
+            public EntidadBaseUI CrucesDocumentosDeleteALL(int idEncabMov)
+            {
+            try
+            {
+                return Execute_CrucesDocumentosDeleteALL(GetCommon(), idEncabMov);
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
+                return null;
+            }
+            }
+
+            #region Encabezados_Mov_Cruces y sus métodos
+
+            // Copies the transfer object into a new entity, lets the action set its change state,
+            // and saves it. Any exception yields false.
+            bool RemoveCruceMov(Encabezados_Mov_Cruces_NoRef cruce, Action<Encabezados_Mov_Cruces> action)
+            {
+            try
+            {
+                Encabezados_Mov_Cruces cruce_ = new Encabezados_Mov_Cruces();
+                NoRefToEntity_Cruces(cruce, cruce_);
+                action(cruce_);
+                return Execute_Cruces_SaveChanges_CREATE(GetCommon(), cruce_);
+            }
+            catch (Exception ex)
+            {
+                WriteLog(Format.FormatException(ex));
+                return false;
+            }
+            }
+
+
+            #endregion
+
+            #endregion
+
+        #endregion
+    }
+}

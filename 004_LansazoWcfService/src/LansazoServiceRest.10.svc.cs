@@ -1,0 +1,404 @@
+using Newtonsoft.Json;
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using Microsoft.Synchronization.Data.SqlServer;
+using Microsoft.SqlServer.Management.Common;
+using Microsoft.SqlServer.Management.Smo;
+using Microsoft.Web.Administration;  // Para IIS 7.x and later
+using OpenPop.Mime;
+using System;
+using System.Data;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Linq.Dynamic;
+using System.Net.Http;
+using System.Runtime.Caching;
+using System.Security.Principal;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Web;
+using System.ServiceProcess;
+using System.Web.Http;
+using System.Web.Script.Serialization;
+using Lansazo.ActividadesEconomicas;
+using Lansazo.DataAccess;
+using Lansazo.DataAccess.ChatGPT;
+using Lansazo.DAL;
+using Lansazo.DAL._Import;
+using Lansazo.DAL.ActivosFijos;
+using Lansazo.DAL.Emails;
+using Lansazo.DAL.IFRS;
+using Lansazo.DAL.Importacion;
+using Lansazo.DAL.Listados;
+using Lansazo.DAL.Mensajes;
+using Lansazo.DAL.Nomina;
+using Lansazo.DAL.Produccion;
+using Lansazo.DAL.Utilidades;
+using Lansazo.Encryption;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Lansazo.General.Dashboards;
+using Lansazo.General.DataAccess.Web.WizardConfig;
+using Lansazo.General.ExcelManagement;
+using Lansazo.General.Listados;
+using Lansazo.General.Validaciones;
+using static Lansazo.General.Listados.Filtros;
+using Lansazo.Interfaces;
+using Lansazo.Reportes;
+using Lansazo.Reportes.Nomina;
+using Lansazo.SoporteTecnico;
+using Lansazo.Utilidades;
+using Lansazo.Web.DataAccess;
+using Lansazo.Web.DataAccess.Models;
+using Lansazo.Web.DataAccess.RIPS;
+using Lansazo.WebAPI;
+using static QRCoder.PayloadGenerator;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest
+
+        #region IZSR_PreciosPersonalizados
+    {
+        /// <summary>
+        /// On failure returns null, the same as the other save endpoints. Callers must treat null
+        /// as "not saved".
+        /// </summary>
+        public ModificacionUI_V2 PreciosPerSaveChanges_CREATE(Inventarios_Precios_Personalizados_NoRef precio)
+        {
+            try
+            {
+                return ApplyCustomPriceChange(precio, c => { c.Login = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        /// <summary>
+        /// Shared by the CREATE, UPDATE and DELETE price endpoints. A new entity is filled from the
+        /// request, and then the caller's audit fields are applied. Any exception is logged here
+        /// and turns into null, so the callers' own catch blocks seldom run.
+        /// </summary>
+        private ModificacionUI_V2 ApplyCustomPriceChange(Inventarios_Precios_Personalizados_NoRef uSave, Action<Inventarios_Precios_Personalizados> extraAssignment)
+        {
+            ModificacionUI_V2 uDtOut;
+            try
+            {
+                Inventarios_Precios_Personalizados uDt = new Inventarios_Precios_Personalizados();
+
+                // This copy must come before extraAssignment. The audit fields set afterwards then
+                // win over any Login, LoginEdita, FechaDel or UsuarioDel values sent by the
+                // client.
+                uSave.EditarEntidad(uDt);
+                extraAssignment(uDt);
+                // Price changes build Common with true. The electronic-document endpoints below
+                // use false, so keep each group consistent when adding endpoints.
+                uDtOut = WEB_UI.PreciosPerSaveChanges_V2(new Common(true), uDt);
+
+            }
+            catch (Exception e)
+            { General.Utils.ExceptionLog(e); uDtOut = null; }
+            return uDtOut;
+        }
+        public ModificacionUI_V2 PreciosPerSaveChanges_UPDATE(Inventarios_Precios_Personalizados_NoRef precio)
+        {
+            try
+            {
+                return ApplyCustomPriceChange(precio, c => { c.LoginEdita = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        public ModificacionUI_V2 PreciosPerSaveChanges_DELETE(Inventarios_Precios_Personalizados_NoRef precio)
+        {
+            try
+            {
+                // A delete goes through the same save path as create and update. It stamps
+                // FechaDel with server local time and UsuarioDel with the current user.
+                return ApplyCustomPriceChange(precio, c => { c.FechaDel = DateTime.Now; c.UsuarioDel = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        #endregion IZSR_PreciosPersonalizados
+
+        #region IZSR_ClientesPuntos
+
+
+        /// <summary>
+        /// Returns 0 on any error, so a failure reads the same as a zero point balance.
+        /// </summary>
+        public decimal SaldoPuntosGet(int idCliente)
+        {
+            try
+            {
+                return EncabezadosCont.SaldoPuntosGet(new Common(true), idCliente);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return 0; }
+        }
+        public List<GetClientesPuntos_Result_NoRef> GetClientesPuntos(string fechaFin, string idCliente)
+        {
+            try
+            {
+                // A null or empty idCliente becomes a null id, which is passed on without a
+                // customer filter value. Any other text is converted with A_Int.
+                int? idCli = (idCliente.EsNuloOVacio() ? null as int? : idCliente.A_Int());
+                // Each result is cast to GetClientesPuntos_Result before mapping. An element of
+                // another type throws, and the method then returns null.
+                return EncabezadosCont.GetClientesPuntos(new Common(true), fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        #endregion IZSR_ClientesPuntos
+
+        #region IZSR_Web
+        #region Recursos
+        public Stream GetResourceById(string idRecurso)
+        {
+            try
+            {
+                return WEB_UI.GetResourceById(new Common(true), idRecurso);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        public Stream GetResourceByIdInventario(string idInventario)
+        {
+            try
+            {
+                return WEB_UI.GetResourceByIdInventario(new Common(true), idInventario);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        public KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> GetExistenciasPorInventariosMasRecursos(string bodega, string idLista, string filter, int page, int pageSize, bool esSinExist)
+        {
+            // This stays the default pair if the call fails: Key 0 and Value null. Callers get
+            // that back instead of an exception.
+            KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> res = new KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>>();
+            try
+            {
+                // An empty bodega or idLista is passed as null rather than 0. Any other text is
+                // converted with A_Int.
+                int? idBod = (bodega.EsNuloOVacio() ? null as int? : bodega.A_Int());
+                int? idLis = (idLista.EsNuloOVacio() ? null as int? : idLista.A_Int());
+                res = WEB_UI.GetExistenciasPorInventariosMasRecursos(new Common(true), idBod, idLis, filter, page, pageSize, esSinExist);
+            }
+            catch (Exception e)
+            { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
+            return res;
+        }
+        #endregion Recursos
+
+        #region Pedidos inventario
+        public string[] VInventariosByExistencias()
+        {
+            try
+            {
+                return WEB_UI.VInventariosByExistencias(new Common(true));
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        #endregion Pedidos inventario
+
+        #region MovsColectivos
+        public KeyValuePair<int, List<VEncabezados>> EncabezadosFindByWeb(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal, int page, int pageSize)
+        {
+            // On failure the default pair is returned, with Key 0 and a null list.
+            KeyValuePair<int, List<VEncabezados>> res = new KeyValuePair<int, List<VEncabezados>>();
+            try
+            {
+                res = WEB_UI.EncabezadosFindByWeb(new Common(true), todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
+            return res;
+        }
+        #endregion MovsColectivos
+
+        #endregion IZSR_Web
+
+        #region IA
+        public ResponseGPTChat GetAnswerFromChatGpt(string prompt)
+        {
+            try
+            {
+                return IA.GetAnswerFromChatGpt(new Common(true), prompt);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+
+        }
+        public ResponseGPTImage GetImageFromChatGpt(string prompt)
+        {
+            try
+            {
+                return IA.GetImageFromChatGpt(new Common(true), prompt);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        public ResponseGPTImage GetImageFromVelvilin(string prompt)
+        {
+            try
+            {
+                return IA.GetImageFromVelvilin(new Common(true), prompt);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        #endregion IA
+
+        /// <summary>
+        /// This method has no body, so an OPTIONS request gets an empty response with no content.
+        /// </summary>
+        public void HandleOptionsRequest()
+        {
+        }
+
+        #region DocElectronicos     
+
+        #region EncabezadosCont
+        public IEnumerable<DocElectronicos_NoRef> DocElectronicosGet(string ids)
+        {
+            try
+            {
+                Common c = new Common(false);
+                // A null or empty ids string passes a null list rather than an empty array. A
+                // value like "3,8,15" becomes {3, 8, 15}. A segment that is empty or not an
+                // integer, as in "3,,8" or "3,a", makes int.Parse throw. The catch then returns
+                // null instead of a partial list.
+                int[] listaId = (ids.EsNuloOVacio() ? null : ids.Split(',').Select(int.Parse).ToArray());
+                // ToList runs the mapping inside the try. Mapping errors are therefore caught and
+                // logged here instead of surfacing during serialization.
+                return DocElectronicos.GetDocElectronicos(c, listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        /// <summary>
+        /// Same pattern as ApplyCustomPriceChange, but saved through DocElectronicos with
+        /// Common(false). Request values are copied first and the audit fields are overwritten
+        /// after. On failure it logs and returns null.
+        /// </summary>
+        private ModificacionUI_V2 ApplyElectronicDocChange(DocElectronicos_NoRef uSave, Action<DocElectronicos> extraAssignment)
+        {
+            ModificacionUI_V2 uDtOut;
+            try
+            {
+                DocElectronicos uDt = new DocElectronicos();
+
+                uSave.EditarEntidad(uDt);
+                // Runs after EditarEntidad so the server-side user and timestamp replace anything
+                // in the payload.
+                extraAssignment(uDt);
+
+                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(false), uDt);
+            }
+            catch (Exception e)
+            { General.Utils.ExceptionLog(e); uDtOut = null; }
+            return uDtOut;
+        }
+        public ModificacionUI_V2 DocElectronicosSaveChanges_CREATE(DocElectronicos_NoRef doc)
+        {
+            try
+            {
+                return ApplyElectronicDocChange(doc, c => { c.Login = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        public ModificacionUI_V2 DocElectronicosSaveChanges_UPDATE(DocElectronicos_NoRef doc)
+        {
+            try
+            {
+                return ApplyElectronicDocChange(doc, c => { c.LoginEdita = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        public ModificacionUI_V2 DocElectronicosSaveChanges_DELETE(DocElectronicos_NoRef doc)
+        {
+            try
+            {
+                return ApplyElectronicDocChange(doc, c => { c.FechaDel = DateTime.Now; c.UsuarioDel = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        /// <summary>
+        /// Takes the raw request stream and deserializes it itself, as the comment inside explains.
+        /// After that it follows the same create path as DocElectronicosSaveChanges_CREATE.
+        /// </summary>
+        public ModificacionUI_V2 DocElectronicosSaveChanges_CREATE_V2(System.IO.Stream body)
+        {
+            try
+            {
+                //Necesario ya que VS solo deserializa los post request que envien el objeto directamente y no la estructura HTTP que se produce
+                DocElectronicos_NoRef uSave = General.DeserializeJsonBodyV2<DocElectronicos_NoRef>(body);
+                return ApplyElectronicDocChange(uSave, c => { c.Login = Common.UsuarioActual; });
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+
+        #region DuplicarYBorrar
+        /// <summary>
+        /// Delegates to DuplicarYBorrar for the given document id. It returns null when that call
+        /// throws.
+        /// </summary>
+        public ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc)
+        {
+            try
+            {
+                return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        /// <summary>
+        /// Returns false both when no duplicate exists and when the check throws. A false answer
+        /// does not confirm absence.
+        /// </summary>
+        public bool DocElectronicosDuplicada(int idDoc)
+        {
+            try
+            {
+                return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return false; }
+        }
+        #endregion
+
+        public IEnumerable<DocElectronicos_NoRef> DocElectronicosFind(bool todos, string fechaIniRecep, string fechafinRecep, string fechaini, string fechafin,
+            string prefijo, string nroDoc, string tipoDoc, string nitEmisor, string tipoDocSincro, string nitReceptor)
+        {
+            try
+            {
+                Common c = new Common(false);
+
+                // Each null or empty text filter becomes an empty string. The query therefore
+                // always receives non-null strings, and blank filters are all sent the same way.
+                if (prefijo.EsNuloOVacio()) { prefijo = ""; }
+                if (nroDoc.EsNuloOVacio()) { nroDoc = ""; }
+                if (tipoDoc.EsNuloOVacio()) { tipoDoc = ""; }
+                if (nitEmisor.EsNuloOVacio()) { nitEmisor = ""; }
+                if (nitReceptor.EsNuloOVacio()) { nitReceptor = ""; }
+                if (tipoDocSincro.EsNuloOVacio()) { tipoDocSincro = ""; }
+
+                // All four dates go through toDate before the query. A failure in any of them is
+                // caught below, and the whole search returns null.
+                DateTime DateIniRecep = toDate(fechaIniRecep);
+                DateTime DateFinRecep = toDate(fechafinRecep);
+                DateTime DateIniEmision = toDate(fechaini);
+                DateTime DateFinEmision = toDate(fechafin);
+
+                return DocElectronicos.GetDocElectronicos(c, todos, DateIniRecep, DateFinRecep, DateIniEmision, DateFinEmision,
+                    prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor).Select(d => d.A_DocElectronicos_NoRef()).ToList();
+            }
+            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+        }
+        #endregion EncabezadosCont
+
+        #region DocElectronicosDetalle
+
+
+
+        #endregion DocElectronicosDetalle
+
+        #region DocElectronicosLog
+
+
+
+        #endregion DocElectronicosLog
+        #endregion DocElectronicos     
+    }
+}

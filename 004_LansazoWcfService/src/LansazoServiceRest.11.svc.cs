@@ -1,0 +1,56 @@
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Web;
+using System.Web;
+using System.Windows.Forms;
+using System.Windows.Media;
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using Microsoft.Synchronization.Data.SqlServer;
+using Microsoft.VisualBasic;
+using Microsoft.Web.Administration;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Telerik.Windows.Documents.FormatProviders.Html;
+using Telerik.Windows.Documents.Model;
+using Lansazo.BusinessEntity;
+using Lansazo.DAL;
+using Lansazo.DAL.Clases.Facturacion;
+using Lansazo.DAL.Clases.FacturacionE;
+using Lansazo.DAL.Clases.Portabilidad;
+using Lansazo.DAL.RecordSets;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Lansazo.Utilidades;
+using Lansazo.Utilidades.DAL;
+using Lansazo.Utilidades.Licencia;
+using Lansazo.Utilidades.Reportes;
+using Lansazo.Web;
+using Lansazo.WebReporteador.DAL;
+using Lansazo.WebReporteador.DAL.Clases;
+using Lansazo.WebReporteador.Respuestas;
+using Lansazo.WebReporteador.WebClasses;
+using Lansazo.WebReporteador.WebClasses.Clases;
+using File = System.IO.File;
+
+using System.Runtime.CompilerServices;
+using Telerik.Windows.Documents.FormatProviders;
+using Telerik.Windows.Documents.Extensibility;
+using Telerik.Documents.Media;
+using Telerik.Windows.Documents.FormatProviders.Pdf;
+using Lansazo.DAL.Clases.Produccion;
+using Lansazo.DAL.FEV3.DAL;
+using Lansazo.DAL.FEV3.Entidades;
+using Lansazo.General.WorkFlow;
+using Image = System.Drawing.Image;
+using Point = System.Windows.Point;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos, IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos, IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja, IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+    }
+}

@@ -1,0 +1,229 @@
+using System;
+using Newtonsoft.Json;
+using System.Linq;
+using System.Web;
+using System.Reflection;
+using Ciudades = Lansazo.DataAccess.Ciudades;
+using Cuentas = Lansazo.DataAccess.Cuentas;
+using System.Threading.Tasks;
+using Microsoft.SqlServer.Management.Smo;
+using Microsoft.SqlServer.Management.Common;
+using System.Collections.Generic;
+using Microsoft.Web.Administration;
+using System.Runtime.Caching;
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using System.Data;
+using Microsoft.Synchronization.Data.SqlServer;
+using EntidadBaseUI = Lansazo.DataAccess.EntidadBaseUI;
+using Monedas_NoRef = Lansazo.DataAccess.Monedas_NoRef;
+using MarkObjectTracker = Lansazo.DataAccess.MarkObjectTracker;
+using Encabezados_PagoDet_NoRef = Lansazo.DataAccess.Encabezados_PagoDet_NoRef;
+using Encabezados_PagoDet = Lansazo.DataAccess.Encabezados_PagoDet;
+using Encabezados_PagoDet_FormasPago_NoRef = Lansazo.DataAccess.Encabezados_PagoDet_FormasPago_NoRef;
+using Encabezados_PagoDet_FormasPago = Lansazo.DataAccess.Encabezados_PagoDet_FormasPago;
+using Encabezados_PagoDet_Agrupacion_NoRef = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion_NoRef;
+using Encabezados_PagoDet_Agrupacion = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion;
+using Encabezados = Lansazo.DataAccess.Encabezados;
+using System.Net.Http;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest
+    {
+        #region Monedas_Imp
+
+        /// <summary>
+        /// Every public operation below follows the same rule: exceptions are logged with
+        /// namespace, type and method name plus the inner message when present, and a neutral value
+        /// (0, false or null) is returned instead of rethrowing.
+        /// </summary>
+        public int MonedasMaxima()
+        { try { return Monedas.MonedasMaxima(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        public bool MonedasDuplicada(int idMon)
+        { try { return Monedas.MonedasDuplicada(GetCommon(true), idMon); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
+        /// <summary>
+        /// ToList runs the query inside the try, so database errors are logged here and not during
+        /// serialization.
+        /// </summary>
+        public IEnumerable<Monedas_NoRef> MonedasFind(bool todos, string codigo, string descripcion, string abrev)
+        { try { return Monedas.MonedasFind(GetCommon(true), todos, codigo, descripcion, abrev).Select(x => x.MonedasNoRef).ToList<Monedas_NoRef>(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        #endregion
+
+        #region Bodegas Eliminado
+
+        /// <summary>
+        /// Always returns 0 without reading idMoneda or fecha, so callers get no exchange rate from
+        /// this method.
+        /// </summary>
+        public async Task<decimal> MonedaTRMActualGet(int idMoneda, string fecha)
+        {
+            return 0;
+        }
+
+        #endregion
+
+        #region Formas De Pagos
+
+        public IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
+        { try { return FormasPagos.FormasPagoFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        /// <summary>
+        /// The disable flag is passed through unchanged to the data layer.
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> FormasPagoFillsCombosDocs(string formasPagos, bool disable)
+        {
+            try 
+            { 
+                var db = GetCommon(true);
+                int[] vFormasPagos;
+                // When the list is empty or not usable as checked by Validar, null is passed on,
+                // leaving the data layer to decide what a missing filter means instead of
+                // receiving an empty array.
+                if (formasPagos.Validar())
+                    vFormasPagos = null;
+                else
+                    vFormasPagos = formasPagos.mySplit(Sp.T).Select(int.Parse).ToArray();
+                return FormasPagos.FormasPagoFillCombosDocs(db, vFormasPagos, disable); 
+            } catch (Exception ex) { 
+                LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); 
+                return null; }
+        }
+        public List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos()
+        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        /// <summary>
+        /// Materialized with ToList so that query errors stay inside this catch.
+        /// </summary>
+        public List<Encabezados_PagoDet_NoRef> EncPagoDetByIdEncab(int idencab)
+        { try { return FormasPagos.EncPagoDetByIdEncab(GetCommon(true), idencab).Select(x => x.Encabezados_PagoDet_NoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        /// <summary>
+        /// Shared body for the three payment detail operations: map the record, let the caller mark
+        /// it as added, modified or deleted, then save once.
+        /// </summary>
+        private int ApplyPagoDetChange(Encabezados_PagoDet_NoRef t, Action<Encabezados_PagoDet> action)
+        {
+            // Stays 0 only if the save itself returns 0; an exception always overwrites it with
+            // -1.
+            var d = 0;
+            try
+            {
+                var e = new Encabezados_PagoDet();
+                // The mapper fills a fresh entity, so every field the entity persists must come
+                // from the incoming record; no existing row is loaded and merged first.
+                EncPagoDetMapToEntidad(t, e);
+                // The tracking state has to be set after mapping and before the save call, because
+                // the save method decides between insert, update and delete from that mark alone.
+                action(e);
+                d = FormasPagos.EncPagoSaveChanges(GetCommon(true), e);
+            }
+            catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); d = -1; }
+            return d;
+        }
+        /// <summary>
+        /// The outer catch rarely fires because ApplyPagoDetChange already catches and returns -1;
+        /// callers should treat both 0 and negative results as failure.
+        /// </summary>
+        public int EncPagoSaveChanges_CREATE(Encabezados_PagoDet_NoRef encP) { try { return ApplyPagoDetChange(encP, t => MarkObjectTracker.MarkAsAdded(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        public int EncPagoSaveChanges_UPDATE(Encabezados_PagoDet_NoRef encP) { try { return ApplyPagoDetChange(encP, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        public int EncPagoSaveChanges_DELETE(Encabezados_PagoDet_NoRef encP) { try { return ApplyPagoDetChange(encP, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        /// <summary>
+        /// Same as the CREATE path, but a failure returns 0 instead of -1, so callers of this
+        /// method cannot tell an error apart from a save that reported 0.
+        /// </summary>
+        public int EncPagoSaveChangesFactPos(Encabezados_PagoDet_NoRef encP)
+        { 
+            int i = 0;
+            try {
+                var e = new Encabezados_PagoDet();
+                EncPagoDetMapToEntidad(encP, e);
+                MarkObjectTracker.MarkAsAdded(e);
+                i = FormasPagos.EncPagoSaveChanges(GetCommon(true), e);
+            } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); i = 0; }
+            return i;
+        }
+
+
+        public IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoGet(string ids)
+        {
+            try {
+                var db = GetCommon(true);
+                int[] vIds;
+                // Same rule as the combo filter: a failed Validar check sends null rather than an
+                // empty array to the data layer.
+                if (ids.Validar())
+                    vIds = null;
+                else
+                    vIds = ids.mySplit(Sp.T).Select(int.Parse).ToArray();
+                // Passes the shared context from GetCommon(true); the returned sequence is
+                // projected lazily from it.
+                var Entidad = FormasPagos.Encabezados_PagosDet_FormasPagoGet(db, vIds);
+                // The projection is deferred and not materialized with ToList, so conversion
+                // errors thrown while the caller enumerates are not caught or logged by this
+                // method.
+                return Entidad.Select(x => x.EntToNorRef()); // loaded from database 
+            } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } 
+        }
+        public int Encabezados_PagosDet_FormasPagoMaxima()
+        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoMaxima(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        /// <summary>
+        /// Shared body for payment method saves. It returns the entity summary produced by the
+        /// save, or null on any failure, and the outer wrappers also use null.
+        /// </summary>
+        private EntidadBaseUI ApplyPagoFormaChange(Encabezados_PagoDet_FormasPago_NoRef t, Action<Encabezados_PagoDet_FormasPago> action)
+        {
+            EntidadBaseUI f = null;
+            try
+            {
+                var e = new Encabezados_PagoDet_FormasPago();
+                PagFormMapToEntidad(t, e);
+                // Marking must happen before the save, since the save reads the tracking state to
+                // pick the operation.
+                action(e);
+                f = FormasPagos.Encabezados_PagosDet_FormasPagoSaveChanges(GetCommon(true), e);
+            }
+            catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); f = null; }
+            return f;
+        }
+        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_CREATE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsAdded(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_UPDATE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_DELETE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        public bool Encabezados_PagosDet_FormasPagoDuplicada(int IdPag)
+        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoDuplicada(GetCommon(true), IdPag); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
+
+        public List<EntidadBaseUI> Encabezados_PagoDet_AgrupacionFillCombos()
+        { try { return FormasPagos.Encabezados_PagoDet_AgrupacionFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        public List<EntidadBaseUI> Encabezados_PagoDet_TiposTarjFillCombos()
+        { try { return FormasPagos.Encabezados_PagoDet_TiposTarjFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        /// <summary>
+        /// The empty-string versus null handling of the filter arguments is left to the data layer.
+        /// </summary>
+        public IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoFind(bool todos, string agrupacion, string tipoTarj, string codigo, string descripcion)
+        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoFind(GetCommon(true), todos, agrupacion, tipoTarj, codigo, descripcion).Select(x => x.PagForToNoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        
+        public int Encabezados_PagosDet_AgrupacionMaxima()
+        { try { return FormasPagos.Encabezados_PagosDet_AgrupacionMaxima(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        /// <summary>
+        /// Shared body for payment method group saves. It follows the same map, mark, save order as
+        /// the other two helpers and returns null on failure.
+        /// </summary>
+        private EntidadBaseUI ApplyPagoAgrupacionChange(Encabezados_PagoDet_Agrupacion_NoRef t, Action<Encabezados_PagoDet_Agrupacion> action)
+        {
+            EntidadBaseUI f = null;
+            try
+            {
+                var e = new Encabezados_PagoDet_Agrupacion();
+                // Group records are mapped with FormPagMapToEntidad, not PagFormMapToEntidad; the
+                // two mappers target different entity types.
+                FormPagMapToEntidad(t, e);
+                action(e);
+                f = FormasPagos.Encabezados_PagosDet_AgrupacionSaveChanges(GetCommon(true), e);
+            }
+            catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); f = null; }
+            return f;
+        }
+        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges_CREATE(Encabezados_PagoDet_Agrupacion_NoRef forPag) { try { return ApplyPagoAgrupacionChange(forPag, t => MarkObjectTracker.MarkAsAdded(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges_UPDATE(Encabezados_PagoDet_Agrupacion_NoRef forPag) { try { return ApplyPagoAgrupacionChange(forPag, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges_DELETE(Encabezados_PagoDet_Agrupacion_NoRef forPag) { try { return ApplyPagoAgrupacionChange(forPag, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+
+        #endregion
+    }
+}

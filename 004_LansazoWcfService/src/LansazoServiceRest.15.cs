@@ -1,0 +1,499 @@
+using Lansazo.BusinessEntity;
+using Lansazo.BusinessLogic;
+using Lansazo.BusinessLogic.Old;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.WcfService.Metodos;
+using Lansazo.Utilidades;
+using Lansazo.Utilidades.Forms;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Web.Configuration;
+using System.Data.SqlClient;
+using EntityFramework.SqlServer;
+using EntityFramework.Caching;
+using EntityFramework.MappingAPI;
+using EntityFramework.MappingAPI.Extensions;
+using System.Data.Objects.DataClasses;
+using System.Runtime.Caching;
+using System.Drawing.Imaging;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes
+        , IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2
+        , IZSR_ClientesAgrup3, IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales
+        , IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros
+        , IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont
+        , IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos
+        , IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos
+        , IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta
+        , IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos
+        , IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS
+        , IZSR_ActivosFijos, IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja, IZSR_InventarioColoresYTallas, IZSR_Synchronization
+        , IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial
+        , IZSR_DocElectronicos
+    {
+        #region VEncabezados
+
+        // Returns header views for the ids in idEncab, written as numbers joined by the letter
+        // 't': "3t7t12" becomes {3, 7, 12}. A null or empty string passes null instead of an empty
+        // array. A token that is not a number makes int.Parse throw; that is logged and the method
+        // returns null.
+        public IEnumerable<VEncabezados_NoRef> VEncabezadosGetVarios(string idEncab)
+        {
+            try
+            {
+                var db = JxcBLL.Db;
+                // The id array is built here, so parse errors are caught, but the Select is not
+                // materialized. Work done while the caller enumerates the result runs outside this
+                // try.
+                return BLLTipo.VEncabezadosGetVarios(db
+                    , string.IsNullOrEmpty(idEncab) ? null
+                    : idEncab.Split('t').Select(int.Parse).ToArray()).Select(VEncabezados_NoRef.Create);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        // Uses the same 't'-separated id format and null-for-empty rule as VEncabezadosGetVarios.
+        public IEnumerable<VEncabezados_NoRef> VEncabezadosGetEmails(string idEncab)
+        {
+            try
+            {
+                var db = JxcBLL.Db;
+                return BLLTipo.VEncabezadosGetEmails(db
+                    , string.IsNullOrEmpty(idEncab) ? null
+                    : idEncab.Split('t').Select(int.Parse).ToArray()).Select(VEncabezados_NoRef.Create);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        #endregion VEncabezados
+
+        #region EncabezadosEspecial
+
+        public IEnumerable<EncabezadosEspecial_NoRef> EncabezadosEspecialGet(int idEncab)
+        {
+            try
+            {
+                return BLLTipo.EncabezadosEspecialGet(JxcBLL.Db, idEncab).Select(EncabezadosEspecial_NoRef.Create);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        // Shared by the three public EncabezadosEspecial save methods. The callers differ only in
+        // the record state they set.
+        private bool SaveEncabezadoEspecial(EncabezadosEspecial_NoRef t, Action<EncabezadosEspecial> applyChanges)
+        {
+            try
+            {
+                var r = new EncabezadosEspecial();
+                // The client object is copied into a new entity before the state is set.
+                // applyChanges runs last, so the state it sets is the one the save sees.
+                t.CopyInSelf(r);
+                applyChanges(r);
+                // Any failure is logged and returns false, so callers cannot tell a thrown error
+                // from a save that returned false.
+                return BLLTipo.EncabezadosEspecialSave(JxcBLL.Db, r);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex);
+                return false;
+            }
+        }
+
+        public bool EncabezadosEspecialSaveChanges_CREATE(EncabezadosEspecial_NoRef enc)
+        {
+            try
+            {
+                // Each public wrapper has its own try, although SaveEncabezadoEspecial already
+                // catches. The outer catch only sees errors thrown outside that helper.
+                return this.SaveEncabezadoEspecial(enc, r => r.EstadoDeRegistro = Status.Added);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return false;
+            }
+        }
+
+        public bool EncabezadosEspecialSaveChanges_UPDATE(EncabezadosEspecial_NoRef enc)
+        {
+            try
+            {
+                return this.SaveEncabezadoEspecial(enc, r => r.EstadoDeRegistro = Status.Modified);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return false;
+            }
+        }
+
+        public bool EncabezadosEspecialSaveChanges_DELETE(EncabezadosEspecial_NoRef enc)
+        {
+            try
+            {
+                return this.SaveEncabezadoEspecial(enc, r => r.EstadoDeRegistro = Status.Deleted);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return false;
+            }
+        }
+
+        #endregion EncabezadosEspecial
+
+        #region Estados
+
+        public IEnumerable<EntidadBaseUI> EstadosFillCombos()
+        {
+            try
+            {
+                return BLLTipo.Estados_Get_ForCombos(JxcBLL.Db);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> EstadosFillCombosById(int IdEstado)
+        {
+            try
+            {
+                // Takes the same combo query as EstadosFillCombos, restricted to the one state
+                // with this Id.
+                return BLLTipo.Estados_Get_ForCombos(JxcBLL.Db, e => e.Id == IdEstado);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        public IEnumerable<Encabezados_Estados_NoRef> EstadosFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                var db = JxcBLL.Db;
+
+                Expression<Func<Encabezados_Estados, bool>> filter = x => false;
+                if (todos) filter = FuncUtils.OrElse(filter, x => true);
+                if (!string.IsNullOrEmpty(codigo)) filter = FuncUtils.OrElse(filter, x => x.Codigo.Contains(codigo));
+                if (!string.IsNullOrEmpty(descripcion)) filter = FuncUtils.OrElse(filter, x => x.Descripcion.Contains(descripcion));
+
+                // ToList runs the query inside the try, so query errors are logged here and return
+                // null.
+                return BLLTipo.Estados_Get(db, filter).Select(Encabezados_Estados_NoRef.Create).ToList();
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        public bool EstadosDocsUpdate(int iddocumento, string estados)
+        {
+            try
+            {
+                return BLLTipo.EncabezadosDocsUpdate(JxcBLL.Db, iddocumento, estados);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return false;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> EncabezadosEstadosSelect(int idDocumento)
+        {
+            try
+            {
+                return BLLTipo.EncabezadosEstadosSelect(JxcBLL.Db, idDocumento);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        public string EncabezadosEstadosSelectString(int idDocumento)
+        {
+            try
+            {
+                return BLLTipo.EncabezadosEstadosSelectString(JxcBLL.Db, idDocumento);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        // ids uses the 't'-separated format: "1t4" becomes {1, 4}. A null or empty string passes
+        // null.
+        public IEnumerable<Encabezados_Estados_NoRef> EstadosGet(string ids)
+        {
+            try
+            {
+                var db = JxcBLL.Db;
+                return BLLTipo.EstadosGet(db,
+                     string.IsNullOrEmpty(ids) ? null
+                     : ids.Split('t').Select(int.Parse).ToArray()).Select(Encabezados_Estados_NoRef.Create);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        // Returns 0 on error, which the caller cannot tell apart from a real result of 0.
+        public int EstadosMaxima()
+        {
+            try
+            {
+                return BLLTipo.EstadosMaxima(JxcBLL.Db);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return 0;
+            }
+        }
+
+        // Returns false on error, so a failed check reads the same as "not duplicated".
+        public bool EstadoDuplicado(int IdEst)
+        {
+            try
+            {
+                return BLLTipo.EstadoDuplicado(JxcBLL.Db, IdEst);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return false;
+            }
+        }
+
+        // Same pattern as SaveEncabezadoEspecial: copy, then set the record state, then save.
+        // Failures return null instead of a ModificacionUI_V2.
+        private ModificacionUI_V2 SaveEstado(Encabezados_Estados_NoRef estado, Action<Encabezados_Estados> applyChanges)
+        {
+            try
+            {
+                var o = new Encabezados_Estados();
+                estado.CopyInSelf(o);
+                applyChanges(o);
+                return BLLTipo.EncabezadosEstadosSave(JxcBLL.Db, o);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex);
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EstadosSaveChanges_CREATE(Encabezados_Estados_NoRef estado)
+        {
+            try
+            {
+                return this.SaveEstado(estado, o => o.EstadoDeRegistro = Status.Added);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EstadosSaveChanges_UPDATE(Encabezados_Estados_NoRef estado)
+        {
+            try
+            {
+                return this.SaveEstado(estado, o => o.EstadoDeRegistro = Status.Modified);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EstadosSaveChanges_DELETE(Encabezados_Estados_NoRef estado)
+        {
+            try
+            {
+                return this.SaveEstado(estado, o => o.EstadoDeRegistro = Status.Deleted);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+        #endregion Estados
+
+        #region VertasVentanas
+        // Filter arguments arrive as strings. The range and deducible values are parsed here, and
+        // the dates go through ParseDate.
+        public IEnumerable<VEncabezadosCont_NoRef> VEncabezadosContFind(bool todos, string cuentas, string clientes,
+            string ccostos, string documentos, string deducible, string rangoini, string rangofin,
+            string fechaini, string fechafin)
+        {
+            try
+            {
+                var JXDB = JxcBLL.Db;
+                bool deduc = false;
+                // A null is replaced with "" so SmartParse always receives a string.
+                deducible = deducible ?? "";
+                BLLBase.SmartParse(deducible, out deduc);
+
+                int rini = 0;
+                rangoini = rangoini ?? "";
+                BLLBase.SmartParse(rangoini, out rini);
+
+                int rfin = 0;
+                rangofin = rangofin ?? "";
+                BLLBase.SmartParse(rangofin, out rfin);
+
+                var fini = this.ParseDate(fechaini);
+                var ffin = this.ParseDate(fechafin);
+
+                return BLLTipo.VEncabezadosContFind(JXDB, todos, cuentas, clientes, ccostos, documentos, deduc, rini, rfin, fini, ffin).Select(VEncabezadosCont_NoRef.Create).ToList();
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+        #endregion
+
+        #region Documentos
+
+        // A null txtObjects is treated as an empty array, so each string is wrapped in a Texto
+        // only when present.
+        public DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects)
+        {
+            try
+            {
+                var db = JxcBLL.Db;
+                return BLLTipo.EncabezadosInitialDoc(db, (txtObjects ?? new string[0]).Select(r => new Texto(r)));
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex);
+                return null;
+            }
+        }
+
+        public List<int> EncabezadosSinMovs(int idElaboro, int IdDocumento)
+        {
+            try
+            {
+                return BLLTipo.EncabezadosSinMovs(JxcBLL.Db, idElaboro, IdDocumento);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex);
+                return null;
+            }
+        }
+
+        #endregion Documentos
+
+        #region EncabezadosTipos
+
+        #endregion EncabezadosTipos
+
+        #region TiposEncabezados
+
+        // idsTipos uses the 't'-separated id format. A null or empty string passes null, and a bad
+        // token is logged and returns null.
+        public IEnumerable<EntidadBaseUI> TiposEncabezadosFillCombos(string idsTipos)
+        {
+            try
+            {
+                return BLLTipo.TiposEncabezadosFillCombos(JxcBLL.Db,
+                     string.IsNullOrEmpty(idsTipos) ? null
+                     : idsTipos.Split('t').Select(int.Parse).ToArray());
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        #endregion TiposEncabezados
+
+        #region EncabezadosLLaves
+
+        public IEnumerable<Encabezados_Llaves_NoRef> EncabezadosLLavesFind(bool todos, string documento, string empresa)
+        {
+            try
+            {
+                return BLLTipo.EncabezadosLLavesFind(JxcBLL.Db, todos, documento, empresa).Select(Encabezados_Llaves_NoRef.Create).ToList();
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+
+        // Same copy, set-state, save sequence as the other Save helpers. Failures are logged and
+        // return null.
+        private ModificacionUI_V2 SaveEncabezadoLlave(Encabezados_Llaves_NoRef llave, Action<Encabezados_Llaves> applyChanges)
+        {
+            try
+            {
+                var o = new Encabezados_Llaves();
+                llave.CopyInSelf(o);
+                applyChanges(o);
+                return BLLTipo.EncabezadosLlavesSave(JxcBLL.Db, o);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex);
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EncabezadosLLavesSaveChanges_CREATE(Encabezados_Llaves_NoRef llave)
+        {
+            try
+            {
+                return this.SaveEncabezadoLlave(llave, o => o.EstadoDeRegistro = Status.Added);
+            }
+            catch (Exception ex)
+            {
+                Depurador.Escribir(ex, "");
+                return null;
+            }
+        }
+        #endregion EncabezadosLLaves
+    }
+}

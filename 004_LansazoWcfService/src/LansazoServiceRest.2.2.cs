@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel.Activation;
+using System.ServiceModel.Web;
+using System.Web;
+using Lansazo.DataAccess;
+using Lansazo.DAL.Manager;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : IZSR_ClientesTiposDirecciones
+    {
+        #region ClientesTiposDirecciones
+
+        public IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesGet(string ids)
+        {
+            try
+            {
+                var ctx = Common.getDAL;
+
+                int[] iDs = null;
+                if (!string.IsNullOrEmpty(ids))
+                {
+                    iDs = ids.Split('|').Select(x => int.Parse(x)).ToArray();
+                }
+
+                return ctx.ClientesTiposDireccionesGet(iDs).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+        }
+        private ModificacionUI_V2 ExecuteClientesTiposDireccionOperation(Clientes_TiposDireccion_NoRef TipoDireccion, Action<Clientes_TiposDireccion> lo_de_siempre)
+        {
+            ModificacionUI_V2 resultado = null;
+            try
+            {
+                var nvo = new Lansazo.DataAccess.Clientes_TiposDireccion();
+                TipoDireccion.YoSoy(nvo);
+
+                lo_de_siempre(nvo);
+
+                resultado = Common.getDAL.ClientesTiposDireccionesSave(nvo);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(ex.CrearDescripcion());
+            }
+            return resultado;
+        }
+        public ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_CREATE(Clientes_TiposDireccion_NoRef TipoDireccion)
+        {
+            try
+            {
+                return this.ExecuteClientesTiposDireccionOperation(TipoDireccion, nvo => { nvo.Resetdiscr_TipoDireccion(); nvo.setStateAdded(); });
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+            }
+            return null;
+        }
+        public ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_UPDATE(Clientes_TiposDireccion_NoRef TipoDireccion)
+        {
+            try
+            {
+                return this.ExecuteClientesTiposDireccionOperation(TipoDireccion, nvo => nvo.setStateModified());
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+            }
+            return null;
+        }
+        public ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_DELETE(Clientes_TiposDireccion_NoRef TipoDireccion)
+        {
+            try
+            {
+                return this.ExecuteClientesTiposDireccionOperation(TipoDireccion, nvo => nvo.setStateDeleted());
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+            }
+            return null;
+        }
+        public int ClientesTiposDireccionesMaxima()
+        {
+            try
+            {
+                return Common.getDAL.ClientesTiposDireccionesMaxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
+        public bool ClientesTiposDireccionesDuplicada(int IdTipDir)
+        {
+            try
+            {
+                return Common.getDAL.ClientesTiposDireccionesDuplicada(IdTipDir);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+        public IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                var ctx = Common.getDAL;
+                return ctx.ClientesTiposDireccionesFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+
+        }
+        public IEnumerable<EntidadBaseUI> TipoDireccionFillsCombos()
+        {
+            try
+            {
+                var ctx = Common.getDAL;
+                return ctx.TipoDireccionFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+
+        }
+        #endregion
+    }
+}

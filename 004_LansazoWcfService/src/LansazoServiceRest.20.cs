@@ -1,0 +1,293 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Linq;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Lansazo.DataAccess;
+using Lansazo.Entities;
+using AndreaLib;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos,
+        IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3,
+        IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales,
+        IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios,
+        IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos,
+        IZSR_ListasDePrecio,
+        IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales,
+        IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades,
+        IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu
+
+        , IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos, IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos,
+        IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos,
+        IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos,
+        IZSR_CalendariosFestivos,
+
+        IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets,
+        IZSR_IFRS, IZSR_ActivosFijos, IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja,
+        IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras,
+        IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+
+
+    {
+        // Builds the comparative income statement and returns it as a text stream. Blank optional
+        // filters become null rather than being parsed, and any parse or data failure is logged
+        // and yields null instead of a fault.
+        public System.IO.Stream GetEstadoResultadosComparative(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, short porMes, string rango, string esNotGAAP, string esIFRS, string esAgrupIFRS, string idCliente)
+        {
+            string GUID = ""; Stream stream = null;
+            try
+            {
+                // Only blank or whitespace counts as "no filter"; a non-numeric value such as
+                // "abc" makes Convert.ToInt32 throw, which lands in the catch and returns null.
+                int? idCCosto = string.IsNullOrWhiteSpace(IdCentroCosto) ? null : (int?)Convert.ToInt32(IdCentroCosto);
+                int? idCli = string.IsNullOrWhiteSpace(idCliente) ? null : (int?)Convert.ToInt32(idCliente);
+                // Convert.ToBoolean accepts only "true" or "false" in any letter case; "1" or
+                // "yes" throw and the whole call returns null. Null passed on means the flag is
+                // not set at all, which differs from false.
+                bool? isnotgaap = string.IsNullOrWhiteSpace(esNotGAAP) ? null : (bool?)Convert.ToBoolean(esNotGAAP);
+                bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : (bool?)Convert.ToBoolean(esIFRS);
+                bool? isAgrupIFRS = string.IsNullOrWhiteSpace(esAgrupIFRS) ? null : (bool?)Convert.ToBoolean(esAgrupIFRS);
+
+                // The user name here is "Rest", while the other endpoints pass "REST"; keep each
+                // as is unless the lookup is known to ignore case.
+                GUID = JsonConvert.SerializeObject(DALT._vEstadoResultados.RepGenPlanCuentasComparative(DALT.Usuario("Rest", out _), fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, porMes, rango, isnotgaap, isIFRS, isAgrupIFRS, idCli), Newtonsoft.Json.Formatting.Indented);
+
+                // The serialized JSON is wrapped by GetComandoWeb with code 1 before it is
+                // written, so clients receive the wrapped form, not the bare JSON.
+                stream = GenerarFichero.GenerarTXT(MFunciones.GetComandoWeb(GUID, 1));
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError(MGeneral.Clase, "Error GetEstadoResultadosComparative: " + ex.Message, "Error GetEstadoResultadosComparative: ", "Error servicio Llamada a GetEstadoResultadosComparative: " + ex.Message), AMsgTypeInOut.Out);
+                // Redundant after a failure inside GenerarTXT, but it makes null the only result
+                // of any error path.
+                stream = null;
+            }
+            return stream;
+        }
+
+        // Returns 0 on any error, so callers cannot tell a failed query from a real zero balance.
+        public decimal SaldoVentasClientesPorProducto(DateTime fechaIni, DateTime fechaFin, string idInv, int idCli, int idMov)
+        {
+            try
+            {
+                return DALT.VRepVentasPorMovimiento.SaldoVentasClientesPorProducto(DALT.Usuario("REST", out _), fechaIni, fechaFin, idInv, idCli, idMov);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD103", "Error en SaldoVentasClientesPorProducto para la clase MovimientosCtr: " + ex.Message, "Error SaldoVentasClientesPorProducto MovimientosCtr:", "Error servicio Llamada a SaldoVentasClientesPorProducto: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
+
+        // Same as the income statement endpoint, but over a list of cut-off dates; blank optional
+        // filters become null and errors return a null stream.
+        public Stream GetBalanceGeneralComparative(List<string> ListfechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, bool esRango, string esNotGAAP, string esIFRS, string esAgrupIFRS)
+        {
+            string productJson = ""; Stream stream = null;
+            try
+            {
+                int? idCCosto = string.IsNullOrWhiteSpace(IdCentroCosto) ? null : (int?)Convert.ToInt32(IdCentroCosto);
+                bool? isnotgaap = string.IsNullOrWhiteSpace(esNotGAAP) ? null : (bool?)Convert.ToBoolean(esNotGAAP);
+                bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : (bool?)Convert.ToBoolean(esIFRS);
+                bool? isAgrupIFRS = string.IsNullOrWhiteSpace(esAgrupIFRS) ? null : (bool?)Convert.ToBoolean(esAgrupIFRS);
+
+                var lstGAAP = DALT.VBalanceGeneral.RepGenBalanceGenComparative(DALT.Usuario("REST", out _), ListfechaFin, detallar, empresas, docsExc, idCCosto, esRango, isnotgaap, isIFRS, isAgrupIFRS);
+
+                // A DataTable is serialized as one dictionary per row, keyed by column name. For
+                // example, columns Cuenta and Saldo with two rows give
+                // [{"Cuenta":..,"Saldo":..},{..}]. Column order follows the table, and DBNull
+                // cells go through the serializer as they are.
+                productJson = Newtonsoft.Json.JsonConvert.SerializeObject(lstGAAP.Rows.Cast<DataRow>().Select(d => lstGAAP.Columns.Cast<DataColumn>().ToDictionary(col => col.ColumnName, col => d[col])).ToList());
+
+                // Unlike the income statement, this JSON is not indented.
+                stream = GenerarFichero.GenerarTXT(MFunciones.GetComandoWeb(productJson, 1));
+
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError(MGeneral.Clase, "Error GetBalanceGeneralComparative: " + ex.Message, "Error GetBalanceGeneralComparative: ", "Error servicio Llamada a GetBalanceGeneralComparative: " + ex.Message), AMsgTypeInOut.Out);
+                stream = null;
+            }
+
+
+            return stream;
+        }
+
+        // Moves documents in idDocs within the date range from one inventory to another. It
+        // returns the count from the data layer, and 0 on error, which looks the same as "nothing
+        // moved".
+        public int TrasladarInventarios(string idDocs, string fechaIni, string fechaFin, int InventarioAnterior, int InventarioNuevo)
+        {
+            try
+            {
+                return DALT.EncabezadosMov.TrasladarInventarios(DALT.Usuario("REST", out _), idDocs, fechaIni, fechaFin, InventarioAnterior, InventarioNuevo);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td62", "Error en TrasladarInventarios encabezado movimiento: " + ex.Message, "Error TrasladarInventarios encabezado movimiento:", "Error servicio Llamada a TrasladarInventarios: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
+
+        // A blank IdIventario means all inventories (null); a non-numeric one throws and returns
+        // null. A null array on error must be checked by callers before they index it.
+        public decimal[] ComisionesPorDoc(int idEncab, string IdIventario)
+        {
+            try
+            {
+                int? idInv = string.IsNullOrWhiteSpace(IdIventario) ? null : (int?)Convert.ToInt32(IdIventario);
+                return DALT.EncabezadosMov.ComisionesPorDoc(DALT.Usuario("REST", out _), idEncab, idInv);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD67", "Error ComisionesPorDoc para la clase EncabezadosMov: " + ex.Message, "Error ComisionesPorDoc EncabezadosMov:", "Error servicio  ComisionesPorDoc EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+
+        public string CodigoImpresoraGet(string Driver, string NomImpresora)
+        {
+            try
+            {
+                return DALT._codigosImpresora.CodigoImpresoraGet(DALT.Usuario("REST", out _), Driver, NomImpresora);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td60", "Error en CodigoImpresoraGet: " + ex.Message, "Error CodigoImpresoraGet: ", "Error servicio Llamada a CodigoImpresoraGet: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+
+        // Returns the data layer's array unchanged; null signals an error.
+        public decimal[] AnticipoYSalodByDoc(int IdEncab)
+        {
+            try
+            {
+                return DALT.EncabezadosMov.AnticipoYSalodByDoc(DALT.Usuario("REST", out _), IdEncab);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TDXX", "Error AnticipoYSalodByDoc para la clase EncabezadosMov: " + ex.Message, "Error AnticipoYSalodByDoc EncabezadosMov:", "Error servicio  AnticipoYSalodByDoc EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+
+        // Returns 0 on error, which is indistinguishable from a document with no fixed advance.
+        public decimal AnticipoFijo(int IdEncab)
+        {
+            try
+            {
+                return DALT.EncabezadosMov.AnticipoFijo(DALT.Usuario("REST", out _), IdEncab);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TDXXX", "Error AnticipoFijo para la clase EncabezadosMov: " + ex.Message, "Error AnticipoFijo EncabezadosMov:", "Error servicio  AnticipoFijo EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
+
+        // A blank IdTerc becomes null so the lookup relies on TipoIdent and Identi; 0 is returned
+        // on error.
+        public decimal SalodByTerc(string TipoIdent, string Identi, string IdTerc)
+        {
+            try
+            {
+                int? idTer = string.IsNullOrWhiteSpace(IdTerc) ? null : (int?)Convert.ToInt32(IdTerc);
+                return DALT.EncabezadosMov.SalodByTerc(DALT.Usuario("REST", out _), TipoIdent, Identi, idTer);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td68", "Error SalodByTerc para la clase EncabezadosMov: " + ex.Message, "Error SalodByTerc EncabezadosMov:", "Error servicio  SalodByTerc EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
+        // Mirrors TrasladarInventarios for third parties; 0 means either nothing changed or a
+        // failure.
+        public int TrasladarTerceros(string idDocs, string fechaIni, string fechaFin, int TerceroAnterior, int TerceroNuevo)
+        {
+            try
+            {
+                return DALT.EncabezadosMov.TrasladarTerceros(DALT.Usuario("REST", out _), idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td69", "Error en TrasladarTerceros encabezado movimiento: " + ex.Message, "Error TrasladarTerceros encabezado movimiento:", "Error servicio Llamada a TrasladarTerceros: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
+
+        // Results are mapped to the NoRef types and materialized with ToList inside the try, so
+        // query errors are caught here rather than during serialization.
+        public List<HistClinControlPaciente_Result_NoRef> HistClinControlPaciente(string fechaIni, string fechaFin, string IdCliente)
+        {
+            try
+            {
+                int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : (int?)Convert.ToInt32(IdCliente);
+                // A blank IdCliente becomes null, giving results for all patients in the date
+                // range.
+                return DALT._historiaClinica.HistClinControlPaciente(DALT.Usuario("REST", out _), fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD138", "Error en HistClinControlPaciente: " + ex.Message, "Error HistClinControlPaciente:", "Error servicio Llamada a HistClinControlPaciente: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+
+        public List<HistClinEvolucion_Result_NoRef> HistClinEvolucion(string fechaIni, string fechaFin, string IdCliente)
+        {
+            try
+            {
+                int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : (int?)Convert.ToInt32(IdCliente);
+                return DALT._historiaClinica.HistClinEvolucion(DALT.Usuario("REST", out _), fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD139", "Error en HistClinEvolucion: " + ex.Message, "Error HistClinEvolucion:", "Error servicio Llamada a HistClinEvolucion: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+
+        public List<GetConsecutivosFaltantes_Result_NoRef> GetConsecutivosFaltantes(string fechaIni, string fechaFin, string idEmpresas)
+        {
+            try
+            {
+                // idEmpresas is passed through as a raw string; its format is whatever the data
+                // layer expects.
+                var faltantes = DALT._encabezados.GetConsecutivosFaltantes(DALT.Usuario("REST", out _), fechaIni, fechaFin, idEmpresas);
+                return faltantes.Select(o => o.ConvertToNoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD142", "Error en GetConsecutivosFaltantes: " + ex.Message, "Error GetConsecutivosFaltantes:", "Error servicio Llamada a GetConsecutivosFaltantes: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+
+        // Returns a lazy sequence: Select runs only when the result is enumerated, outside this
+        // try. A failure in ConvertToNoRef, or in the query if it is deferred, then escapes the
+        // catch and is not logged here. Adding ToList would move that work inside the try.
+        public IEnumerable<GetEstadoResultadosPorCentroCosto_Result_NoRef> GetEstadoResultadosPorCentroCosto(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS)
+        {
+            try
+            {
+                // Only the numeric and boolean parsing below is guarded by the catch for certain.
+                // Invalid text makes this method return null.
+                int? idCCosto = string.IsNullOrWhiteSpace(IdCentroCosto) ? null : (int?)Convert.ToInt32(IdCentroCosto);
+                bool? isnotgaap = string.IsNullOrWhiteSpace(esNotGAAP) ? null : (bool?)Convert.ToBoolean(esNotGAAP);
+                bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : (bool?)Convert.ToBoolean(esIFRS);
+                return DALT._vEstadoResultados.GetEstadoResultadosPorCentroCosto(DALT.Usuario("Rest", out _), fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, isnotgaap, isIFRS)
+                    .Select(o=>o.ConvertToNoRef());
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD143", "Error en GetEstadoResultadosPorCentroCosto: " + ex.Message, "Error GetEstadoResultadosPorCentroCosto:", "Error servicio Llamada a GetEstadoResultadosPorCentroCosto: " + ex.Message), AMsgTypeInOut.Out);
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,346 @@
+using Lansazo.DataAccess;
+using Lansazo.General;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel;
+using System.ServiceModel.Activation;
+using System.ServiceModel.Web;
+using System.Web;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.Xml.Xsl;
+using LansazoContab.General;
+using static Lansazo.Utilidades.Utilidades;
+using AV = Lansazo.DataAccess.AssemblyVersion;
+using System.Data.SqlClient;
+using System.Data.Entity.Core.Objects;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Lansazo.FacturacionElectronica;
+using Lansazo.FacturacionElectronica.ClasesEnvioFactura;
+using Microsoft.Web.Administration;
+using Lansazo.Utilidades;
+using static Lansazo.Utilidades.Chat;
+using System.Ext;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest
+    {
+        #region *Generales
+
+        public List<GetBalanceGeneralPorCentroCosto_Result_NoRef> GetBalanceGeneralPorCentroCosto(string fechaFin, bool detallar, string empresas,
+            string docsExc, string  IdCentroCosto, string esNotGAAP, string esIFRS)
+        {
+            try
+            {
+                // An empty or null parameter becomes null, meaning no filter on that field. Any
+                // other text goes through toInt or toBoolean.
+                int? idCentroCosto = String.IsNullOrEmpty(IdCentroCosto) ? null : IdCentroCosto.toInt();
+                bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
+                bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
+
+                Common oCommon = GlobalVar.GetCommon();
+                // ToList materializes the NoRef copies inside the try, so conversion errors are
+                // caught and logged here rather than during serialization.
+                return oCommon.GetBalanceGeneralPorCentroCosto(fechaFin, detallar, empresas, docsExc, idCentroCosto, esNotGAAPn, esIFRSn)
+                    .Select(x => new GetBalanceGeneralPorCentroCosto_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                // Null signals failure. A successful query with no rows yields an empty list
+                // instead.
+                return null;
+            }
+        }
+
+        public List<GetBalancePruebaPorCentroCosto_Result_NoRef> GetBalancePruebaPorCentroCosto(string fechaIni, string fechaFin, string cuentaIni,
+            string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc,
+            string IdCentroCosto, string esNotGAAP, string esIFRS, string idCliente)
+        {
+            try
+            {
+                // Same convention as the balance sheet: an empty string is sent on as null.
+                // idCliente is converted the same way.
+                int? idCentroCosto = String.IsNullOrEmpty(IdCentroCosto) ? null : IdCentroCosto.toInt();
+                bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
+                bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
+                int? iCliente = String.IsNullOrEmpty(idCliente) ? null : idCliente.toInt();
+
+                Common oCommon = GlobalVar.GetCommon();
+                return oCommon.GetBalancePruebaPorCentroCosto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, idCentroCosto, esNotGAAPn, esIFRSn, iCliente)
+                    .Select(x => new GetBalancePruebaPorCentroCosto_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public List<ContabilizarDoc_Validar_Result_NoRef> GetContabValidar(int IdEncab)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                // IdEncab is passed through unchecked. Each validation row is returned as its
+                // NoRef projection.
+                return oCommon.GetContabValidar(IdEncab)
+                    .Select(x => new ContabilizarDoc_Validar_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public List<GenerarCrucesCont_Result_NoRef> GenerarCruceCont (string IdEncabs, bool esOverride)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                // IdEncabs is passed on as a single string, and any splitting is left to Common.
+                // esOverride is forwarded as given.
+                return oCommon.GenerarCruceCont(IdEncabs, esOverride)
+                    .Select(x => new GenerarCrucesCont_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public DateTime GetFechaNow()
+        {
+            // If the lookup fails, the default DateTime (DateTime.MinValue) is returned rather
+            // than an error, so callers must treat that value as a failure.
+            DateTime oRet = new DateTime();
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                oRet = oCommon.GetFechaNow();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+            }
+            return oRet;
+        }
+
+        public List<GetPresupuesto_Result_NoRef> GetPresupuesto(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar,
+            string IdEmpresas, string IdDocExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string IdTercero, string esAgrupIFRS)
+        {
+            try
+            {
+                // Same empty-to-null rule, applied here to the cost center, the GAAP and IFRS
+                // flags, the third party and the IFRS grouping.
+                int? idCentroCosto = String.IsNullOrEmpty(IdCentroCosto) ? null : IdCentroCosto.toInt();
+                bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
+                bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
+                int? idTercero = String.IsNullOrEmpty(IdTercero) ? null : IdTercero.toInt();
+                bool? esAgrupIFRSn = String.IsNullOrEmpty(esAgrupIFRS) ? null : esAgrupIFRS.toBoolean();
+
+                Common oCommon = GlobalVar.GetCommon();
+                return oCommon.GetPresupuesto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, idCentroCosto, esNotGAAPn, esIFRSn, idTercero, esAgrupIFRSn)
+                    .Select(x => new GetPresupuesto_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+
+        public string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                // Returns null when serialization throws, so a null result means failure rather
+                // than an empty document.
+                return oCommon.SerializeJson(VEnc, esFactura, IdDocElect);
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region Tablas MedMag
+        public IEnumerable<MediosMag_Agrupaciones_NoRef> MediosMag_AgrupacionesGet(string ids)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+
+                // Ids arrive pipe-separated, e.g. "3|7|12" becomes {3, 7, 12}. A null or empty
+                // string passes a null array on. Any piece that is not an integer, including an
+                // empty one as in "3||7", makes int.Parse throw, and the method then returns null.
+                int[] IdAgrup = String.IsNullOrEmpty(ids) ?
+                        null : ids.Split('|').Select(int.Parse).ToArray();
+
+                // Unlike the other methods, this Select is not followed by ToList, so each NoRef
+                // object is built only when the caller enumerates the result. That happens after
+                // this method has returned, outside the try, so an exception raised there is not
+                // logged here.
+                return oCommon.MediosMag_AgrupacionesGet(IdAgrup).Select(x => new MediosMag_Agrupaciones_NoRef(x));
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public IEnumerable<MediosMag_Agrupaciones_NoRef> MediosMag_AgrupacionesFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                var Agrupaciones = oCommon.MediosMag_AgrupacionesFind(todos, codigo, descripcion);
+
+                // Materialized inside the try, so projection errors are caught and logged here.
+                return Agrupaciones.Select(x => new MediosMag_Agrupaciones_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Shared body of the CREATE, UPDATE and DELETE methods. The incoming NoRef values are
+        /// copied into a new entity before AccionTabla sets its state, so the save receives a
+        /// filled entity carrying that state. Any failure is logged and gives null.
+        /// </summary>
+        EntidadBaseUI ExecuteAgrupacionChange(MediosMag_Agrupaciones_NoRef MMAgrup, Action<MediosMag_Agrupaciones> AccionTabla)
+        {
+            EntidadBaseUI oRet = null;
+            try
+            {
+                var oTmp = new MediosMag_Agrupaciones();
+
+                // This copy must come before AccionTabla so the state mark applies to the
+                // populated entity.
+                MMAgrup.NoRef(oTmp);
+                AccionTabla(oTmp);
+
+                Common oCommon = GlobalVar.GetCommon();
+                oRet = oCommon.MediosMag_AgrupacionesSaveChanges(oTmp);
+            }
+            catch (Exception exe)
+            {
+                exe.DepurarException();
+                oRet = null;
+            }
+            return oRet;
+        }
+
+
+        public EntidadBaseUI MediosMag_AgrupacionesSaveChanges_CREATE(MediosMag_Agrupaciones_NoRef MMAgrup)
+        {
+            try
+            {
+                // ExecuteAgrupacionChange already catches its own exceptions, so this outer
+                // handler only sees failures raised outside that call.
+                return ExecuteAgrupacionChange(MMAgrup, x => x.MarkAsAdded());
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public EntidadBaseUI MediosMag_AgrupacionesSaveChanges_UPDATE(MediosMag_Agrupaciones_NoRef MMAgrup)
+        {
+            try
+            {
+                return ExecuteAgrupacionChange(MMAgrup, x => x.MarkAsModified());
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public EntidadBaseUI MediosMag_AgrupacionesSaveChanges_DELETE(MediosMag_Agrupaciones_NoRef MMAgrup)
+        {
+            try
+            {
+                return ExecuteAgrupacionChange(MMAgrup, x => x.MarkAsDeleted());
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public int MediosMag_AgrupacionesMaxima()
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                return oCommon.MediosMag_AgrupacionesMaxima();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                // A failure returns 0, which callers cannot tell apart from a real maximum of 0.
+                return 0;
+            }
+        }
+
+        public bool MediosMag_AgrupacionesDuplicada(int IdAgrup)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                return oCommon.MediosMag_AgrupacionesDuplicada(IdAgrup);
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                // A failure returns false, so an error reads the same as "not duplicated".
+                return false;
+            }
+        }
+
+        public IEnumerable<MediosMag_Conceptos_NoRef> MediosMagConceptosFind(bool todos, string CodConcepto, string NomConcepto, string Formato)
+        {
+            try
+            {
+                Common oCommon = GlobalVar.GetCommon();
+                var Conceptos = oCommon.MediosMagConceptosFind(todos, CodConcepto, NomConcepto, Formato);
+
+                // Materialized inside the try, so projection errors are caught and logged here.
+                return Conceptos.Select(x => new MediosMag_Conceptos_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        #endregion    
+    }
+}

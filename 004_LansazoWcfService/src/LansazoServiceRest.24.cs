@@ -1,0 +1,632 @@
+using Lansazo.BusinessEntity;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.Utilidades;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Net;
+using System.ServiceModel.Web;
+using System.Web;
+using Microsoft.Synchronization.Data;
+using Microsoft.Synchronization.Data.SqlServer;
+using Microsoft.Synchronization;
+using Common = Lansazo.DataAccess.Common;
+using Moneyda = Lansazo.DataAccess.Moneyda;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos, IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos, IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja, IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        // ===========================================================
+        #region "FRM PLANTILLAS IMPRESIONES DOCumentos PLANTILLAS"
+        // ===========================================================
+        /// <summary>
+        /// Almacena en PlantillasImpresionesDocs_Det si un control es customizado, y si NO es customizado lo deja con null
+        /// </summary>
+        public List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det_NoRef> controls)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Each client control is converted to its entity before the batch update. A null
+                // list throws in Select, and the method then logs it and returns null, not an
+                // empty list.
+                return PlantillasImpresionesDocs_Det.PlantillaUpdate(context, controls.Select(x => PlantillasImpresionesDocs_Det.Convertir(x)).ToList());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                // Every method in this region logs the message and stack trace under the declaring
+                // type name. It then returns the empty value for its return type: null, false or
+                // 0.
+                return null;
+            }
+
+        }
+
+        public System.IO.MemoryStream ExportarPlantilla(int idPlantilla, int idDoc)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Returns a stream built from the template and document ids. On failure the caller
+                // gets null, not an empty stream.
+                return PlantillasImpresionesDocs.ExportarPlantilla(context, idPlantilla, idDoc);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public bool ImportarPlantilla(DataSet ds)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Returns false both when the import reports false and when it throws.
+                return PlantillasImpresionesDocs.ImportarPlantilla(context, ds);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return false;
+            }
+
+        }
+
+        public PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // A template that is not found and a failed lookup may both reach the client as
+                // null.
+                return PlantillasImpresionesDocs.PlantillasNombreGet(context, idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+
+        /// <summary>
+        /// Permite traer los campos que NO están customizados y sí son necesarios en la impresión del documento respectivo. Ej. Remision/Despacho o cuenta de cobro
+        /// </summary>
+        /// <param name="IdTipoPlantilla">Puede ser remision/despacho o cuenta de cobro</param>
+        /// <returns>Lista con los nombres de los campos</returns>
+        public List<CombosUI2> PlantillasImpresionesControlesFillCombos(int IdTipoPlantilla)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // The list depends on the template type id passed in. A failed query gives null,
+                // not an empty list.
+                return PlantillasImpresionesDocs_Ctrl.PlantillasImpresionesControlesFillCombos(context, IdTipoPlantilla);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Carga los tipos de plantillas de impresión
+        /// </summary>
+        public List<EntidadBaseUI> PlantillasTiposFillCombos()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return PlantillasImpresionesDocs_Tipos.PlantillasTiposFillCombos(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Buscar plantillas customizadas
+        /// </summary>
+        public IEnumerable<PlantillasImpresionesDocs_Tipos_NoRef> PlantillasImpresionesDocsTiposFind(bool todos, string encargado, string descripcion)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Only Id and Descripcion reach the client. ToList runs the query here so that
+                // failures are caught by this method.
+                return PlantillasImpresionesDocs_Tipos.PlantillasImpresionesDocsTiposFind(context, todos, encargado, descripcion).Select(x => new PlantillasImpresionesDocs_Tipos_NoRef()
+                {
+                    Id = x.Id,
+                    Descripcion = x.Descripcion
+                }).ToList();
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        // Shared save path for template types. It copies the client DTO into a new entity, lets
+        // the caller set its change state, then saves it with a new context. It logs any exception
+        // itself and returns null, so the callers' catch blocks are only reached if something
+        // fails outside this method.
+        private ModificacionUI_V2 SaveDocumentTypeChanges(PlantillasImpresionesDocs_Tipos_NoRef tipo, Action<PlantillasImpresionesDocs_Tipos> action = null)
+        {
+            ModificacionUI_V2 modificacion = default(ModificacionUI_V2);
+            try
+            {
+                PlantillasImpresionesDocs_Tipos _tipo = PlantillasImpresionesDocs_Tipos.Create();
+                // Convert must run before the action. The action then marks the state of an entity
+                // that already holds the client's values, and SaveChanges uses that state to
+                // decide between an insert, an update or a delete.
+                tipo.Convert(_tipo);
+                if (action != null)
+                    action(_tipo);
+                // Each save gets its own context instead of sharing one with other calls.
+                modificacion = PlantillasImpresionesDocs_Tipos.PlantillasDocsTipos_SaveChanges(Common.EntityFrameworkCreate(), _tipo);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(ex);
+                modificacion = null;
+            }
+            return modificacion;
+        }
+
+        public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_CREATE(PlantillasImpresionesDocs_Tipos_NoRef tipo)
+        {
+            try
+            {
+                // The WebFaultException is caught by the catch block below, so it is logged and
+                // the caller receives null, not an HTTP Forbidden response. Print template types
+                // can only be updated through this service.
+                throw new WebFaultException<string>("Los tipos de plantillas de impresiones, se crean en la base de datos creadora de prerrequisitos y se distribuyen en la actualización de modelo de datos", HttpStatusCode.Forbidden);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_UPDATE(PlantillasImpresionesDocs_Tipos_NoRef tipo)
+        {
+            try
+            {
+                // Update is the only change allowed on template types; CREATE and DELETE always
+                // answer null.
+                return SaveDocumentTypeChanges(tipo, x => x.MarkAsModified());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_DELETE(PlantillasImpresionesDocs_Tipos_NoRef tipo)
+        {
+
+            try
+            {
+                // Same as CREATE: the Forbidden fault is caught here, so deleting a template type
+                // logs the exception and returns null.
+                throw new WebFaultException<string>("Los tipos de plantillas de impresiones, se crean en la base de datos creadora de prerrequisitos y se distribuyen en la actualización de modelo de datos", HttpStatusCode.Forbidden);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public int IdPlantillaPredByTipo(int IdTipo)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                int? temp = PlantillasImpresionesDocs.IdPlantillaPredByTipo(context, IdTipo);
+                // A template type with no default template returns 0. A failed lookup also returns
+                // 0, so callers cannot tell the two cases apart.
+                return temp ?? 0;
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return 0;
+            }
+        }
+        #endregion
+
+        #region "FRM AUTOMOTORES CATALOGOS"
+        //=================================================================
+        // SERVICIOS REST 
+        //=================================================================
+        /// <summary>
+        /// Lista las marcas de automotores
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> MarcasFillsCombos()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Every catalog lookup in this region opens its own context and returns null on
+                // error, so callers must handle null as well as an empty list.
+                return Reparacion_Automotores.MarcasFillsCombos(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        // Shared save path for vehicles, following the same Convert, mark, then SaveChanges order
+        // as the other helpers. Failures are logged here and come back as null.
+        private ModificacionUI_V2 SaveRepairCarChanges(Reparacion_Automotores_NoRef automotor, Action<Reparacion_Automotores> action = null)
+        {
+            ModificacionUI_V2 modificacion = default(ModificacionUI_V2);
+            try
+            {
+                Reparacion_Automotores _automotor = Reparacion_Automotores.Create();
+                automotor.Convert(_automotor);
+                if (action != null)
+                    action(_automotor);
+                modificacion = Reparacion_Automotores.ReparacionAutomotores_SaveChanges(Common.EntityFrameworkCreate(), _automotor);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(ex);
+                modificacion = null;
+            }
+
+            return modificacion;
+        }
+
+        public ModificacionUI_V2 AutomotoresSaveChanges_CREATE(Reparacion_Automotores_NoRef automotor)
+        {
+            try
+            {
+                // The entity is marked as added, so SaveChanges inserts it. Duplicate ids can be
+                // checked beforehand with AutomotorDuplicada.
+                return SaveRepairCarChanges(automotor, x => x.MarkAsAdded());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 AutomotoresSaveChanges_UPDATE(Reparacion_Automotores_NoRef automotor)
+        {
+            try
+            {
+                return SaveRepairCarChanges(automotor, x => x.MarkAsModified());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 AutomotoresSaveChanges_DELETE(Reparacion_Automotores_NoRef automotor)
+        {
+
+            try
+            {
+                // The entity is marked as deleted. Only the fields that Convert copies from the
+                // DTO are available to SaveChanges to find the row.
+                return SaveRepairCarChanges(automotor, x => x.MarkAsDeleted());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+
+        }
+
+        /// <summary>
+        /// Se valida la duplicidad del Id de automotar
+        /// </summary>
+        public bool AutomotorDuplicada(string IdAutomotor)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return Reparacion_Automotores.AutomotorDuplicada(context, IdAutomotor);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                // On failure this returns false, the same value as "not duplicated", so a database
+                // error lets the caller treat the id as free.
+                return false;
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores_NoRef> AutomotoresFind(bool todos, string Placa, string Chasis, string Motor, string CodInventario)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // ToList runs the query inside the try block, so database errors are logged and
+                // turned into null. Only the listed fields are copied to the DTO.
+                return Reparacion_Automotores.AutomotoresFind(context, todos, Placa, Chasis, Motor, CodInventario).Select(x => new Reparacion_Automotores_NoRef()
+                {
+                    IdAutomotor = x.IdAutomotor,
+                    IdInventario = x.IdInventario,
+                    InventariosIdInventario = x.InventariosIdInventario,
+                    InventariosNombre = x.InventariosNombre,
+                    PlacaNumero = x.PlacaNumero,
+                    Prefijo = x.Prefijo,
+                    Marco = x.Marco,
+                    MotorNumero = x.MotorNumero,
+                    ModeloAnio = x.ModeloAnio,
+                    Kilometraje = x.Kilometraje,
+                    Descripcion = x.Descripcion,
+                    Politica = x.Politica
+                }).ToList();
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores_NoRef> AutomotoresGet(string ids)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Automotive ids are kept as strings and split on commas with no trimming, so "A1,
+                // B2" searches for " B2" with a leading space. A null ids string throws here, and
+                // the method then logs it and returns null.
+                string[] array = ids.Split(',');
+                IEnumerable<Reparacion_Automotores> automotores = Reparacion_Automotores.Gets(context, array);
+                // The projection is returned without ToList, so the query runs only when the
+                // caller enumerates the result, after this method has returned. An exception
+                // raised at that point is not handled by this catch block.
+                return automotores.Select(x => new Reparacion_Automotores_NoRef()
+                {
+                    IdAutomotor = x.IdAutomotor,
+                    IdInventario = x.IdInventario,
+                    InventariosIdInventario = x.InventariosIdInventario,
+                    InventariosNombre = x.InventariosNombre,
+                    PlacaNumero = x.PlacaNumero,
+                    Prefijo = x.Prefijo,
+                    Marco = x.Marco,
+                    MotorNumero = x.MotorNumero,
+                    ModeloAnio = x.ModeloAnio,
+                    Kilometraje = x.Kilometraje,
+                    Descripcion = x.Descripcion,
+                    Politica = x.Politica
+                });
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<CombosUI2> AutomotoresFillsCombos()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return Reparacion_Automotores.AutomotoresFillsCombos(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasGet(string ids)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // A null or empty ids string passes a null array to Gets, not an empty one. An
+                // entry that is not an integer (for example "3,a") makes int.Parse throw. That
+                // exception is logged and the method returns null.
+                int[] array = string.IsNullOrEmpty(ids) ? null : ids.Split(',').Select(int.Parse).ToArray();
+                IEnumerable<Reparacion_Marcas> automotoresMarcas = Reparacion_Marcas.Gets(context, array);
+                // The Select result is returned unmaterialized, so the brand query runs when the
+                // caller enumerates it, outside this try block.
+                return automotoresMarcas.Select(x => new Reparacion_Marcas_NoRef()
+                {
+                    IdMarca = x.IdMarca,
+                    Descripcion = x.Descripcion
+                });
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+
+        /// <summary>
+        /// Trae la marca con numeracion máxima
+        /// </summary>
+        public int ReparacionMarcasMaxima()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return Reparacion_Marcas.ReparacionMarcasMaxima(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                // Returns 0 when the lookup fails. A caller that builds the next brand number from
+                // this value would start again from 1.
+                return 0;
+            }
+        }
+
+        // Shared save path for repair brands. It uses the same order as the vehicle and template
+        // type helpers and returns null on failure.
+        private ModificacionUI_V2 SaveRepairBrandChanges(Reparacion_Marcas_NoRef marca, Action<Reparacion_Marcas> action = null)
+        {
+            ModificacionUI_V2 modificacion = default(ModificacionUI_V2);
+            try
+            {
+                Reparacion_Marcas _marca = Reparacion_Marcas.Create();
+                marca.Convert(_marca);
+                if (action != null)
+                    action(_marca);
+                modificacion = Reparacion_Marcas.ReparacionMarcas_SaveChanges(Common.EntityFrameworkCreate(), _marca);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(ex);
+                modificacion = null;
+            }
+
+            return modificacion;
+        }
+
+        public ModificacionUI_V2 ReparacionMarcasSaveChanges_CREATE(Reparacion_Marcas_NoRef marca)
+        {
+            try
+            {
+                // New brands are marked as added. The brand number comes from the client, which
+                // can get the current highest number from ReparacionMarcasMaxima and check it with
+                // ReparacionMarcasDuplicada.
+                return SaveRepairBrandChanges(marca, x => x.MarkAsAdded());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ReparacionMarcasSaveChanges_UPDATE(Reparacion_Marcas_NoRef marca)
+        {
+            try
+            {
+                return SaveRepairBrandChanges(marca, x => x.MarkAsModified());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ReparacionMarcasSaveChanges_DELETE(Reparacion_Marcas_NoRef marca)
+        {
+            try
+            {
+                return SaveRepairBrandChanges(marca, x => x.MarkAsDeleted());
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public bool ReparacionMarcasDuplicada(int IdMarca)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return Reparacion_Marcas.ReparacionMarcasDuplicada(context, IdMarca);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                // As with AutomotorDuplicada, an exception returns false, which the caller reads
+                // the same as "not duplicated".
+                return false;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ReparacionTiposFillsCombos()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return Reparacion_Tipos.Reparacion_TiposFillsCombos(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ReparacionClasifFillsCombos()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                return Reparacion_Clasif.Reparacion_ClasifFillsCombos(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // The query runs inside the try block because of ToList, and only IdMarca and
+                // Descripcion are sent back.
+                return Reparacion_Marcas.Reparacion_MarcasFind(context, todos, codigo, descripcion).Select(x => new Reparacion_Marcas_NoRef()
+                {
+                    IdMarca = x.IdMarca,
+                    Descripcion = x.Descripcion
+                }).ToList();
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<CombosUI> AutomotoresAgrupFillsCombos()
+        {
+            try
+            {
+                Common context = Common.EntityFrameworkCreate();
+                // Returns CombosUI, while the other catalog lookups return CombosUI2 or
+                // EntidadBaseUI, so clients bind to a different item type here.
+                return AutomotoresAgrup.AutomotoresAgrupFillsCombos(context);
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,809 @@
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using Lansazo.BusinessEntity;
+using Lansazo.DataAccess;
+using Lansazo.Utilidades;
+using Lansazo.WebService;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Entity;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Runtime.Caching;
+using System.IO;
+using System.Data.SqlTypes;
+using Microsoft.SqlServer.Management.Smo;
+using Lansazo.General;
+using System.ServiceModel.Web;
+using Microsoft.Web.Administration;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest :
+        ILansazoServiceRest,
+        IZSR_Bodegas,
+        IZSR_Unidades,
+        IZSR_Empresas,
+        IZSR_UnidadesTipos,
+        IZSR_Lotes,
+        IZSR_Clientes,
+        IZSR_Productos,
+        IZSR_ClientesZona1,
+        IZSR_ClientsZona2,
+        IZSR_ClientsZona3,
+        IZSR_InventariosListas,
+        IZSR_ClientesAgrup1,
+        IZSR_ClientesAgrup2,
+        IZSR_ClientesAgrup3,
+        IZSR_Servicios,
+        IZSR_InventariosAgrup1,
+        IZSR_InventariosAgrup2,
+        IZSR_EmpresasActividades,
+        IZSR_Sucursales,
+        IZSR_CentrosDeCostos,
+        IZSR_Ciudades,
+        IZSR_Cuentas,
+        IZSR_ClientesTiposDirecciones,
+        IZSR_Usuarios,
+        IZSR_PermisosInterfacesUsuarios,
+        IZSR_Parametros,
+        IZSR_Prefijos,
+        IZSR_Monedas,
+        IZSR_FormasDePago,
+        IZSR_Encabezados,
+        IZSR_Documentos,
+        IZSR_ListasDePrecio,
+        IZSR_EncabezadosMov,
+        IZSR_EncabezadosCont,
+        IZSR_InventariosExistencias,
+        IZSR_Inventarios,
+        IZSR_Generales,
+        IZSR_MediosMagneticos,
+        IZSR_Paises,
+        IZSR_VCrucesTodosDocs,
+        IZSR_PlantillasDocumentos,
+        IZSR_Automotores,
+        IZSR_GestionBaseDeDatos,
+        IZSR_Utilidades,
+        IZSR_Prospectos,
+        IZSR_ParametrosRecursos,
+        IZSR_Menu,
+        IZSR_Nomina,
+        IZSR_Auditorias,
+        IZSR_ImportarDatos,
+        IZSR_Chat,
+        IZSR_Email,
+        IZSR_RIPS,
+        IZSR_Contabilizaciones,
+        IZSR_Correos,
+        IZSR_Financiar,
+        IZSR_ClasifImpto,
+        IZSR_Balanzas,
+        IZSR_Inventarios_Balanzas,
+        IZSR_PropiedadHorizonta,
+        IZSR_EncabezadosMesas,
+        IZSR_Impuestos,
+        IZSR_ConciliacionBancaria,
+        IZSR_Tareas,
+        IZSR_Treeview,
+        IZSR_InterfacesLlaves,
+        IZSR_AlertasPermisosUsuarios,
+        IZSR_CalendariosImpuestos,
+        IZSR_CalendariosFestivos,
+        IZSR_Departamentos,
+        IZSR_EmpresasResolucionFacturacion,
+        IZSR_HistoriaClinica,
+        IZSR_CostoPromedio,
+        IZSR_CodigosImpresora,
+        IZSR_Tickets,
+        IZSR_IFRS,
+        IZSR_ActivosFijos,
+        IZSR_Produccion,
+        IZSR_ProduccionAgrup1,
+        IZSR_ProduccionAgrup2,
+        IZSR_CierreYAperturaArqueoCaja,
+        IZSR_InventarioColoresYTallas,
+        IZSR_Synchronization,
+        IZSR_InterfazPOS,
+        IZSR_FacturacionElectronica,
+        IZSR_CodigoDeBarras,
+        IZSR_MaximosYMinimos,
+        IZSR_ClientesPuntos,
+        IZSR_PreciosPersonalizados,
+        IZSR_Web,
+        IZSR_InteligenciaArtificial,
+        IZSR_DocElectronicos
+    {
+        #region Mantenimientos
+
+
+        /// <summary>
+        /// Configura los datos entregados por el usuario para volverlos compatibles con Entity Framework y los guarda.
+        /// </summary>
+        /// <param name="mantReg_NoRef">Entidad original</param>
+        ModificacionUI_V2 SaveMaintenanceRecord(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg_NoRef, Action<Reparacion_Automotores_Mantenimientos_Registros> setByAction)
+        {
+            try
+            {
+                var mantReg = new Reparacion_Automotores_Mantenimientos_Registros();
+                setByAction(mantReg);
+                mantReg.IdAuto = mantReg_NoRef.IdAuto;
+                mantReg.IdMant = mantReg_NoRef.IdMant;
+                mantReg.Fecha = mantReg_NoRef.Fecha;
+                mantReg.HoraMant = mantReg_NoRef.HoraMant;
+                mantReg.FinTMant = mantReg_NoRef.FinTMant;
+                mantReg.UsuarioImporto = mantReg_NoRef.UsuarioImporto;
+                mantReg.Notas = mantReg_NoRef.Notas;
+                mantReg.Id = mantReg_NoRef.Id;
+                mantReg.IdMant = mantReg_NoRef.IdMant;
+                mantReg.IdMantTipo = mantReg_NoRef.IdMantTipo;
+                mantReg.IdSucursal = mantReg_NoRef.IdSucursal;
+                mantReg.FinPlanificado = mantReg_NoRef.FinPlanificado;
+                mantReg.cantidad = mantReg_NoRef.cantidad;
+                mantReg.idMantProveedor = mantReg_NoRef.idMantProveedor;
+                mantReg.Origen = mantReg_NoRef.Origen;
+                mantReg.Caducidad = mantReg_NoRef.Caducidad;
+                mantReg.Ente = mantReg_NoRef.Ente;
+                mantReg.Aprobado = mantReg_NoRef.Aprobado;
+                mantReg.Compañia = mantReg_NoRef.Compañia;
+                mantReg.campCod = mantReg_NoRef.campCod;
+                mantReg.campAns = mantReg_NoRef.campAns;
+                mantReg.estado = mantReg_NoRef.estado;
+                mantReg.DiasPlazo = mantReg_NoRef.DiasPlazo;
+                mantReg.PluginGuid = mantReg_NoRef.PluginGuid;
+                mantReg.Origen2 = mantReg_NoRef.Origen2;
+                mantReg.Campos3 = mantReg_NoRef.Campos3;
+                mantReg.IdTarea = mantReg_NoRef.IdTarea;
+
+                return ReparacionesAutoDataAccess.MantRegSaveChanges(this, mantReg);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 MantenimientosRegSaveChanges_CREATE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg)
+        {
+            try
+            {
+                return SaveMaintenanceRecord(mantReg, (m) =>
+                {
+                    m.EntityState = EntityState.Added;
+                });
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 MantenimientosRegSaveChanges_UPDATE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg)
+        {
+            try
+            {
+                return SaveMaintenanceRecord(mantReg, (m) =>
+                {
+                    m.EntityState = EntityState.Modified;
+                });
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 MantenimientosRegSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg)
+        {
+            try
+            {
+                return SaveMaintenanceRecord(mantReg, (m) =>
+                {
+                    m.EntityState = EntityState.Deleted;
+                });
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public int GenerarAlertaMantenimientos(int ValorMant, int usuario, string IdAutomotor)
+        {
+            try
+            {
+                return ReparacionesAutoDataAccess.GenerarAlertaMantenimientos(ValorMant, usuario, IdAutomotor);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public decimal EncabezadosMov_CantidadFinMaxima(string IdAuto)
+        {
+            try
+            {
+                return ReparacionesAutoDataAccess.EncabezadosMov_CantidadFinMaxima(IdAuto);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public int ValidateLastRegMaquinaria(int IdEncab)
+        {
+            try
+            {
+                return ReparacionesAutoDataAccess.ValidateLastRegMaquinaria(IdEncab);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public bool ValidateLastRegMantenimiento(string IdAuto, int TipoMant, DateTime fecha, int Idreg)
+        {
+            try
+            {
+                return ReparacionesAutoDataAccess.ValidateLastRegMantenimiento(IdAuto, TipoMant, fecha, Idreg);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+        #endregion
+        #region Actualizaciones       
+
+        public string GetInfoServerOnCloud(string key)
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetInfoServerOnCloud(this, key);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public KeyValuePair<int, int> GetVersionBD2()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetVersionBD2(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+            }
+            return default(KeyValuePair<int, int>);
+        }
+
+        [Obsolete]
+        public int GetVersionBD()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetVersionBD(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        [Obsolete]
+        public int GetVersionBDTemp()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetVersionBDTemp(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public IEnumerable<LansazoVersiones_NoRef> VersionesDBGet()
+        {
+            try
+            {
+                return VersionesBDDataAccess.VersionesDBGet(this)
+                    .Select(rowVersion => rowVersion.GetNoRef());
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public int VersionesMinima()
+        {
+            try
+            {
+                return VersionesBDDataAccess.VersionesMinima(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public List<LansazoVersiones_NoRef> VersionBDValidateError(string[] files, bool EsError, string descripcion, List<LansazoVersiones> tempList)
+        {
+            try
+            {
+                return VersionesBDDataAccess.VersionBDValidateError(this, files, out EsError, descripcion, out tempList)
+                    .Select(rowVersion => rowVersion.GetNoRef())
+                    .ToList();
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public bool EsLoadScriptBD(bool esDelete)
+        {
+            try
+            {
+                return VersionesBDDataAccess.EsLoadScriptBD(this, esDelete);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public bool CanRunScriptBD(string mensaje, int accion = 0)
+        {
+            try
+            {
+                return VersionesBDDataAccess.CanRunScriptBD(this, mensaje, accion);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public string EjecutarScriptBD(string sqlquery)
+        {
+            try
+            {
+                return VersionesBDDataAccess.EjecutarScriptBD(this, sqlquery);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return "";
+            }
+        }
+
+        public string GetVersionWCF()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetVersionWCF(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail(printMethod: System.Diagnostics.Debugger.IsAttached));
+                return null;
+            }
+        }
+
+        public bool ValidateDBName(string DBName)
+        {
+            try
+            {
+                return VersionesBDDataAccess.ValidateDBName(this, DBName);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public void ReceiveTempsBackup(string TempName, byte[] dataFile)
+        {
+            VersionesBDDataAccess.ReceiveTempsBackup(this, TempName, dataFile);
+        }
+
+        public string CreateNewDB(string DBName, string TxtFile, int NumFiles, byte[] dataFile = null, bool EsParticionado = false)
+        {
+            try
+            {
+                return VersionesBDDataAccess.CreateNewDB(this, DBName, TxtFile, NumFiles, dataFile, EsParticionado);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar)
+        {
+            try
+            {
+                return VersionesBDDataAccess.DeleteTablesDB(this, idDocumentos, gruposEliminar);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public string BkFileExists()
+        {
+            try
+            {
+                return VersionesBDDataAccess.BkFileExists(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public string GetSqlVersion()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetSqlVersion(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public void GetFTPandDownloadBackup(
+            FileInfo FileBackUp, string FoldVers, bool esActualizar, string ftpSites, string ftpUsers, string ftpPasswords, string NumVerBackLoc = ""
+            )
+        {
+        }
+
+        public void GetLastBKFileVersion(string ftpSites, string ftpUsers, string ftpPasswords)
+        {
+            VersionesBDDataAccess.GetLastBKFileVersion(this, ftpSites, ftpUsers, ftpPasswords);
+        }
+
+        public ErrorMessage GetLastBKFileVersion_V2(string ftpSites, string ftpUsers, string ftpPasswords)
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetLastBKFileVersion_V2(this, ftpSites, ftpUsers, ftpPasswords);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public List<BDInfo> GetBdApps()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetBdApps(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public string GetCurrentBDName()
+        {
+            try
+            {
+                return VersionesBDDataAccess.GetCurrentBDName(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public string GetLog(int signal)
+        {
+            // Metodo lee la bitacoras de la actualización
+            try
+            {
+                return VersionesBDDataAccess.GetLog(this, signal);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+        #endregion
+
+        #region Licencias
+
+        public string LicenceSelectLastUpdate()
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceSelectLastUpdate(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public string LicenceInsertLastUpdate(string dateTime)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceInsertLastUpdate(this, dateTime);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public LicenceInfoUI LicenceInfoGetActivation(string licence, string PcName, string VersionAPP)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceInfoGetActivation(this, licence, PcName, VersionAPP); ;
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public LicenceInfoUI LicenceInfoGet()
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceInfoGet(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public bool LicenceConnectionUserLogOff(string idConexion)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceConnectionUserLogOff(this, idConexion);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public List<LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceConnectionUserGet(this, todos, esActivo);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public bool? LicenceConnectionUserCheckIfIsAlive(string idConexion)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceConnectionUserCheckIfIsAlive(this, idConexion);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public bool LicenceInfoInsert(string data)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceInfoInsert(this, data);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public bool LicenceVerifyLock(Version appVersion)
+        {
+            try
+            {
+                return LicenciasDataAccess.LicenceVerifyLock(this, appVersion);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public string GetCurrentApp()
+        {
+            try
+            {
+                return LicenciasDataAccess.GetCurrentApp(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public IEnumerable<CursosProgramacion> CursosProgramacionGet()
+        {
+            try
+            {
+                return LicenciasDataAccess.CursosProgramacionGet(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public bool CursosProgramacionInsert(DataSet ds)
+        {
+            try
+            {
+                return LicenciasDataAccess.CursosProgramacionInsert(this, ds);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public int CursosProgramacionMaximaIdSecuencia()
+        {
+            try
+            {
+                return LicenciasDataAccess.CursosProgramacionMaximaIdSecuencia(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public bool HistoricoConexionesInsert()
+        {
+            try
+            {
+                return LicenciasDataAccess.HistoricoConexionesInsert(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public bool HistoricoConexionesGet()
+        {
+            try
+            {
+                return LicenciasDataAccess.HistoricoConexionesGet(this);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+        #endregion
+
+        #region Particionado
+        // PARTICIONADO
+        public string[] ParticionDownloadBackupL(string fileName)
+        {
+            try
+            {
+                return VersionesBDDataAccess.ParticionDownloadBackupL(this, fileName);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public KeyValuePair<string, byte[]> SendFileL(string fileName, int NumFile)
+        {
+            try
+            {
+                return VersionesBDDataAccess.SendFileL(this, fileName, NumFile);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return default(KeyValuePair<string, byte[]>);
+            }
+
+        }
+
+        public IAsyncResult BeginDownloadFileToClient(string[] fileNames, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return VersionesBDDataAccess.BeginDownloadFileToClient(this, fileNames, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public Dictionary<string, byte[]> EndDownloadFileToClient(IAsyncResult result)
+        {
+            try
+            {
+                return VersionesBDDataAccess.EndDownloadFileToClient(this, result);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+
+        }
+        #endregion
+    }
+}

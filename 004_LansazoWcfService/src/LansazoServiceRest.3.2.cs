@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel.Activation;
+using System.ServiceModel.Web;
+using System.Web;
+using Lansazo.DataAccess;
+using Lansazo.DAL.Manager;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : IZSR_Usuarios
+    {
+        #region Usuarios
+
+        public int UsuarioAutenticar(string user, string password)
+        {
+            try
+            {
+                return Common.getDAL.UsuarioAutenticar(user, password);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
+        public IEnumerable<Usuarios_NoRef> UsuariosGet(string ids)
+        {
+            try
+            {
+                var ctx = Common.getDAL;
+
+                int[] iDs = null;
+                if (!string.IsNullOrEmpty(ids))
+                {
+                    iDs = ids.Split('|').Select(x => int.Parse(x)).ToArray();
+                }
+
+                return ctx.UsuariosGet(iDs).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+        }
+        private ModificacionUI_V2 ExecuteUsuariosOperation(Usuarios_NoRef usua, Action<Usuarios> lo_de_siempre)
+        {
+            ModificacionUI_V2 resultado = null;
+            try
+            {
+                var nvo = new Lansazo.DataAccess.Usuarios();
+                usua.YoSoy(nvo);
+
+                lo_de_siempre(nvo);
+
+                resultado = Common.getDAL.UsuariosSave(nvo);                
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(ex.CrearDescripcion());
+            }
+            return resultado;
+        }
+        public ModificacionUI_V2 UsuariosSaveChanges_CREATE(Usuarios_NoRef usua)
+        {
+            try
+            {
+                return this.ExecuteUsuariosOperation(usua, nvo => nvo.setStateAdded());
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+            }
+            return null;
+        }
+        public ModificacionUI_V2 UsuariosSaveChanges_UPDATE(Usuarios_NoRef usua)
+        {
+            try
+            {
+                return this.ExecuteUsuariosOperation(usua, nvo => nvo.setStateModified());
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+            }
+            return null;
+        }
+        public ModificacionUI_V2 UsuariosSaveChanges_DELETE(Usuarios_NoRef usua)
+        {
+            try
+            {
+                return this.ExecuteUsuariosOperation(usua, nvo => nvo.setStateDeleted());
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+            }
+            return null;
+        }
+        public IEnumerable<Usuarios_NoRef> UsuariosFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                var ctx = Common.getDAL;
+                return ctx.UsuariosFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+
+        }
+        public bool UsuarioDuplicado(string usud)
+        {
+            try
+            {
+                return Common.getDAL.UsuarioDuplicado(usud);                
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+        #endregion
+        #region UsuariosMaxima
+        public int UsuariosMaxima()
+        {
+            try
+            {
+                return Common.getDAL.UsuariosMaxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
+
+        #endregion
+        #region UsuariosRolesMaxima
+        public int UsuariosRolesMaxima()
+        {
+            try
+            {
+                return Common.getDAL.UsuariosRolesMaxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
+
+        #endregion  
+        #region UsuariosRoles_Pertenece
+        public bool UsuariosRolesPerteneceDeleteAll(int idUsuario)
+        {
+            try
+            {
+                return Common.getDAL.UsuariosRolesPerteneceDeleteAll(idUsuario);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+        public IEnumerable<Usuarios_NoRef> UsuariosRolesFind(bool todos, string descripcion)
+        {
+            try
+            {
+                return Common.getDAL.UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+        }
+
+        public bool UsuariosRolesPerteneceUpdate(int idUsuario, string roles)
+        {
+            try
+            {
+                return Common.getDAL.UsuariosRolesPerteneceUpdate(idUsuario, roles);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,617 @@
+using Lansazo.DataAccess;
+using Lansazo.General.BL;
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Data;
+using Lansazo.Utilidades.BL.Clases;
+using System.Drawing.Imaging;
+using System.IO;
+using Lansazo.Utilidades.BL.Sistema;
+using Lansazo.BusinessEntity;
+using System.ServiceModel;
+using Lansazo.FacturacionElectronica;
+using System.Web;
+using Microsoft.Synchronization.Data.Client;
+using Newtonsoft.Json;
+using System.Runtime.Caching;
+using Lansazo.Utilidades.BL;
+using Newtonsoft.Json.Linq;
+using System.ServiceModel.Web;
+using System.Net.Http;
+using System.Web.Configuration;
+using Lansazo.Utilidades.BL.Gestion;
+
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest
+    {
+        #region Ciudades
+
+        public ModificacionUI_V2 CiudadesSaveChanges_CREATE(Ciudades_NoRef ciud)
+        {
+            try
+            {
+                // Cities are saved through the generic ctx_SaveChanges, and the lambda only sets
+                // the entity state. Create, update and delete differ only in which Mark call they
+                // make.
+                return this.ctx_SaveChanges(ciud
+                    , ciu =>
+                    {
+                        ciu.MarkAsAdded();
+                    }
+                );
+            }
+            catch (Exception ex)
+            {
+                // Every endpoint in this file logs the message and inner exception and then
+                // returns a neutral value instead of raising a fault. That value is null for
+                // objects and lists, false for checks and 0 for counts. Callers therefore cannot
+                // tell a failure from a real false or 0.
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 CiudadesSaveChanges_UPDATE(Ciudades_NoRef ciud)
+        {
+            try
+            {
+                return this.ctx_SaveChanges(ciud
+                    , ciu =>
+                    {
+                        ciu.MarkAsModified();
+                    }
+                );
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 CiudadesSaveChanges_DELETE(Ciudades_NoRef ciud)
+        {
+            try
+            {
+                return this.ctx_SaveChanges(ciud
+                    , ciu =>
+                    {
+                        ciu.MarkAsDeleted();
+                    }
+                );
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public bool CiudadesDuplicado(int ciud)
+        {
+            try
+            {
+                return Ciudades.Duplicado(this.ctx, ciud);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                // A failed duplicate check reports false, the same as "not a duplicate". A caller
+                // that relies on this check before creating a record would go on after an error.
+                return false;
+            }
+        }
+
+        public int CiudadesMaxima()
+        {
+            try
+            {
+                return Ciudades.Maxima(this.ctx);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                // A failure returns 0, which a caller cannot tell apart from a real maximum of 0.
+                return 0;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CiudadesFillsCombos(bool disable)
+        {
+            try
+            {
+                return Ciudades.FillsCombos(this.ctx, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CiudadesFillsCombosById(bool disable, string IdCiudades)
+        {
+            try
+            {
+                Common rc = this.ctx;
+                // IdCiudades is a list of integer IDs joined by the letter 't', so "3t17t42"
+                // becomes {3, 17, 42}. An empty or null string passes null on as the ID array. Any
+                // piece that is not an integer, including an empty piece from a doubled or
+                // trailing 't', makes int.Parse throw, and the caller gets null instead of a
+                // partial list.
+                int[] cds = !String.IsNullOrEmpty(IdCiudades)
+                   ? IdCiudades.Split('t').Select(int.Parse).ToArray()
+                   : null;
+                return Ciudades.FillsCombosById(rc, disable, cds);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CiudadesFillsCombosByPais(int idPais)
+        {
+            try
+            {
+                return Ciudades.FillsCombosByPais(this.ctx, idPais);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CiudadesFillsCombosdep(bool todos, int id)
+        {
+            try
+            {
+                return Ciudades.FillsCombosByDepartamento(this.ctx, todos, id);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<Ciudades_NoRef> CiudadesFind(bool todos, string idCiudad, string descripcion)
+        {
+            try
+            {
+                // The entities are copied into Ciudades_NoRef and the list is materialized with
+                // ToList inside the try block. Query errors surface here and are logged, and no
+                // deferred query escapes to serialization.
+                return Ciudades.Find(this.ctx, todos, idCiudad, descripcion).Select(x => new Ciudades_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+
+        #endregion
+
+        #region Cuentas
+
+        public IEnumerable<Cuentas_NoRef> CuentasGet(string ids)
+        {
+            try
+            {
+                Common rc = this.ctx;
+                // The same 't'-separated ID format as the city lookup, e.g. "5t9" becomes {5, 9}.
+                // An empty or null ids string passes null as the array. One malformed piece makes
+                // the whole call log and return null.
+                int[] cds = !String.IsNullOrEmpty(ids)
+                   ? ids.Split('t').Select(int.Parse).ToArray()
+                   : null;
+                // ToList runs the query before returning, so database errors are caught by this
+                // try block and do not surface later during response serialization.
+                return Cuentas.Get(rc, cds).Select(x => new Cuentas_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<Cuentas_NoRef> CuentasGetByCodCuenta(string codcuenta, int idtipopuc)
+        {
+            try
+            {
+                Common rc = this.ctx;
+                // Unlike the ID lookups, this split has no empty check and no number parsing, so
+                // the codes stay strings, e.g. "11t1105" becomes {"11", "1105"}. A null codcuenta
+                // throws here, and the call logs and returns null. An empty string yields one
+                // empty code rather than a null array.
+                string[] cds = codcuenta.Split('t');
+                return Cuentas.GetByCodCuenta(rc, cds, idtipopuc).Select(x => new Cuentas_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This is the shared path for account create, update and delete. It builds a fresh
+        /// Cuentas, copies the incoming values onto it, lets the caller set the change state, and
+        /// then saves. The order matters: the state mark is applied after PopularPorPoco, so the
+        /// copy comes before the entity is flagged. Exceptions are logged and become null, so the
+        /// try blocks in the public CRUD wrappers only catch a failure in building the lambda.
+        /// </summary>
+        private ModificacionUI_V2 ApplyCuentasChanges(Cuentas_NoRef cue, Action<Cuentas> accion)
+        {
+            try
+            {
+                Cuentas cb = Cuentas_NoRef.Create();
+
+                cb.PopularPorPoco(cue);
+                // accion sets the entity state (added, modified or deleted) that SaveChanges acts
+                // on.
+                accion(cb);
+                return Cuentas.SaveChanges(this.ctx, cb);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 CuentasSaveChanges_CREATE(Cuentas_NoRef cuen)
+        {
+            try
+            {
+                return this.ApplyCuentasChanges(cuen
+                    , cu =>
+                    {
+                        cu.MarkAsAdded();
+                    }
+                );
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 CuentasSaveChanges_UPDATE(Cuentas_NoRef cuen)
+        {
+            try
+            {
+                return this.ApplyCuentasChanges(cuen
+                    , cu =>
+                    {
+                        cu.MarkAsModified();
+                    }
+                );
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 CuentasSaveChanges_DELETE(Cuentas_NoRef cuen)
+        {
+            try
+            {
+                return this.ApplyCuentasChanges(cuen
+                    , cu =>
+                    {
+                        cu.MarkAsDeleted();
+                    }
+                );
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public bool CuentasDuplicado(string cuen, int idtipopuc)
+        {
+            try
+            {
+                // Duplicates are checked by account code within one idtipopuc. A failure returns
+                // false, which reads as "not a duplicate".
+                return Cuentas.Duplicado(this.ctx, cuen, idtipopuc);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return false;
+            }
+        }
+
+        public IEnumerable<Cuentas_NoRef> CuentasFind(bool todos, string tipoPuc, string grupo, string tipo, string clasificacion)
+        {
+            try
+            {
+                Common rc = this.ctx;
+                // Missing filters are turned into empty strings so Cuentas.Find always gets
+                // non-null strings. How an empty string filters is decided inside Find.
+                tipoPuc = tipoPuc ?? String.Empty;
+                grupo = grupo ?? String.Empty;
+                tipo = tipo ?? String.Empty;
+                clasificacion = clasificacion ?? String.Empty;
+                return Cuentas.Find(rc, todos, tipoPuc, grupo, tipo, clasificacion).Select(x => new Cuentas_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CuentasClasificacionesFillsCombos()
+        {
+            try
+            {
+                return Clasificaciones.FillsCombos(this.ctx);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CuentasTiposFillsCombos()
+        {
+            try
+            {
+                return Tipos.FillsCombos(this.ctx);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CuentasGruposFillsCombos()
+        {
+            try
+            {
+                return Grupos.FillsCombos(this.ctx);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CuentasTiposPucFillsCombos()
+        {
+            try
+            {
+                return TiposPUC.FillsCombos(this.ctx);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> CuentasFillsCombos(int tipoPuc, bool disable)
+        {
+            try
+            {
+                return CuentasUI.FillsCombos(this.ctx, tipoPuc, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> CuentasFillsCombosbyDocs(int tipoPuc, bool disable)
+        {
+            try
+            {
+                return CuentasUI.FillsCombosbyDocs(this.ctx, tipoPuc, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+        public List<CuentasUI> CuentasFillsCombosbyNiif(int tipoPuc, bool disable)
+        {
+            try
+            {
+                // This endpoint declares a List return type rather than IEnumerable, unlike its
+                // sibling lookups.
+                return CuentasUI.FillsCombosbyNiif(this.ctx, tipoPuc, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> GetCuentasMayores(int idtipopuc)
+        {
+            try
+            {
+                return CuentasUI.GetCuentasMayores(this.ctx, idtipopuc);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> CuentasFillsCombosById(string idCuenta, bool disable)
+        {
+            try
+            {
+                Common rc = this.ctx;
+                // The 't'-separated ID format, with null passed on for an empty input. Keep this
+                // parsing the same as CuentasFillsCombosByIdNiif so both lookups accept the same
+                // strings.
+                int[] cds = !String.IsNullOrEmpty(idCuenta)
+                   ? idCuenta.Split('t').Select(int.Parse).ToArray()
+                   : null;
+                return CuentasUI.FillsCombosById(rc, cds, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+        public IEnumerable<CuentasUI> CuentasFillsCombosByIdNiif(string idCuenta, bool disable)
+        {
+            try
+            {
+                Common rc = this.ctx;
+                // The same 't'-separated parsing as CuentasFillsCombosById. A bad piece throws
+                // inside the try, so the result is null, not an empty list.
+                int[] cds = !String.IsNullOrEmpty(idCuenta)
+                   ? idCuenta.Split('t').Select(int.Parse).ToArray()
+                   : null;
+                return CuentasUI.FillsCombosByIdNiif(rc, cds, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> CuentasFillsCombosByAgrup(int tipoPuc, int idAgrup, bool disable)
+        {
+            try
+            {
+                return CuentasUI.FillsCombosByAgrup(this.ctx, tipoPuc, idAgrup, disable);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> CuentasFillsCombosAll(int tipoPuc, string esOcul)
+        {
+            try
+            {
+                Common rc = this.ctx;
+
+                bool ocul;
+
+                // bool.TryParse leaves ocul false when it fails, so a null, empty or non-boolean
+                // esOcul counts as false. The parse is case-insensitive, so "True" and "true" both
+                // give true. The null check runs first so a missing query value is never passed on
+                // as null.
+                esOcul = esOcul ?? "";
+
+                // The return value of TryParse is ignored on purpose, because false is the
+                // intended default for bad input.
+                bool.TryParse(esOcul, out ocul);
+                return CuentasUI.FillsCombosAll(rc, tipoPuc, ocul);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ContabCostos_FillCombos()
+        {
+            try
+            {
+                return Contab_Costos.FillsCombos(this.ctx);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public bool CuentasPadres(string cuen, int idtipopuc)
+        {
+            try
+            {
+                // A failure returns false, the same value as a negative answer.
+                return Cuentas.Padres(this.ctx, cuen, idtipopuc);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return false;
+            }
+        }
+
+        public bool CuentasHijos(string cuen, int idtipopuc)
+        {
+            try
+            {
+                // A failure returns false, so a caller cannot tell an error from an account with
+                // no children here.
+                return Cuentas.Hijos(this.ctx, cuen, idtipopuc);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return false;
+            }
+        }
+
+        public IAsyncResult BeginCuentasFillsCombos_Async(int tipoPuc, bool disable, AsyncCallback callback, object asyncStatus)
+        {
+            try
+            {
+                // This begins an asynchronous load on this.ctx. The matching End method must be
+                // given the IAsyncResult returned here. If Begin fails it returns null, and
+                // passing that null to End makes End log and return null as well.
+                return CuentasUI.BeginFillsCombos_Async(this.ctx, tipoPuc, disable, callback, asyncStatus);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        public IEnumerable<CuentasUI> EndCuentasFillsCombos_Async(IAsyncResult result)
+        {
+            try
+            {
+                // The result is collected on the same ctx that started the operation in
+                // BeginCuentasFillsCombos_Async.
+                return CuentasUI.EndFillsCombos_Async(ctx, result);
+            }
+            catch (Exception ex)
+            {
+                LogSistema.Escribir(String.Format("[{0}] {1} - {2}", "Metodo", ex.Message, ex.InnerException));
+                return null;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,547 @@
+using Carvajal.Biblioteca.LINQtoJSON;
+using Ext.Core;
+using Ext.Core.Json;
+using Lansazo.BusinessEntity.Comunes;
+using Lansazo.BusinessEntity.Comunes.Sincronizacion;
+using Lansazo.BusinessEntity.Comunes.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Contabilidad;
+using Lansazo.BusinessEntity.Contabilidad.IFRS;
+using Lansazo.BusinessEntity.Contabilidad.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.DocumentosElectronicos;
+using Lansazo.BusinessEntity.Empresarial;
+using Lansazo.BusinessEntity.Empresarial.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Facturacion;
+using Lansazo.BusinessEntity.Facturacion.Sincronizacion;
+using Lansazo.BusinessEntity.Facturacion.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.FacturacionElectronica;
+using Lansazo.BusinessEntity.FacturacionElectronica.DTO;
+using Lansazo.BusinessEntity.General;
+using Lansazo.BusinessEntity.General.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Inventarios;
+using Lansazo.BusinessEntity.Inventarios.Modelos;
+using Lansazo.BusinessEntity.Inventarios.Sincronizacion;
+using Lansazo.BusinessEntity.Inventarios.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Nomina;
+using Lansazo.BusinessEntity.Nomina.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Produccion;
+using Lansazo.BusinessEntity.Produccion.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Recursos;
+using Lansazo.BusinessEntity.Relacion_a_Terceros;
+using Lansazo.BusinessEntity.Seguridad;
+using Lansazo.BusinessEntity.Seguridad.Sincronizacion.Clases;
+using Lansazo.BusinessEntity.Web;
+using Lansazo.BusinessEntity.Ws;
+using Lansazo.DataAccess;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Lansazo.ImportarDatos;
+using Lansazo.ImportarDatos.ModeloReferencias;
+using Lansazo.SincronizacionesDA.Sincronizacion;
+using Lansazo.Utilidades.AccesoDatos;
+using Lansazo.Utilidades.AccesoDatos.Nomina_V2;
+using Lansazo.Utilidades.Cadenas;
+using Lansazo.Utilidades.Conectividad;
+using Lansazo.Utilidades.Constantes;
+using Lansazo.Utilidades.Correo;
+using Lansazo.Utilidades.General;
+using Lansazo.Utilidades.Telegram;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Activation;
+using System.ServiceModel.Web;
+using Lansazo.Utilidades.PDFs;
+using Lansazo.Utilidades.AccesoDatos.Nomina_V2.ARL.Models;
+using Lansazo.Comunes.Transversales;
+using Lansazo.BusinessEntity.InteligenciaArtificial;
+using Microsoft.Win32;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos,
+                                                 IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas,
+                                                 IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios, IZSR_InventariosAgrup1,
+                                                 IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos,
+            IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros,
+            IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov,
+            IZSR_EncabezadosCont, IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises,
+            IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos,
+            IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos, IZSR_Chat, IZSR_Email, IZSR_RIPS,
+            IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta,
+            IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios,
+            IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica,
+             IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos, IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja,
+            IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos,
+            IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        #region NOMINA_BASES_PERSONALIZADAS
+
+        // Shared body of the three pay-base save endpoints. It copies the incoming NoRef object
+        // into a fresh Nomina_Bases_Personalizadas, lets the caller adjust it, then hands it to
+        // DAL. Any exception is logged here and turned into false, so the caller's own catch only
+        // sees exceptions thrown outside this method.
+        private bool ExecuteNominaBasesPersonalizadasSave(Nomina_Bases_Personalizadas_NoRef nbp, Action<Nomina_Bases_Personalizadas> accion)
+        {
+            try
+            {
+                var BaseActual = new Nomina_Bases_Personalizadas();
+                nbp.CopyTo(BaseActual);
+                // The callback runs after CopyTo, so anything it sets overrides the copied values.
+                // The CREATE, UPDATE and DELETE endpoints all pass an empty callback, so the three
+                // behave the same and the data itself determines what DAL does.
+                accion(BaseActual);
+                return DAL.NominaBasesPersonalizadasSaveChanges(BaseActual);
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(ex));
+                return false;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges_CREATE(Nomina_Bases_Personalizadas_NoRef nbp)
+        {
+            try
+            {
+                // Returns the DAL result directly; false means either DAL rejected the save or an
+                // exception was logged in the helper.
+                return ExecuteNominaBasesPersonalizadasSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges_UPDATE(Nomina_Bases_Personalizadas_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPersonalizadasSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges_DELETE(Nomina_Bases_Personalizadas_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPersonalizadasSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        #endregion
+
+        #region NOMINA_BASES_POR_CONTRATO
+
+        // Same pattern as the custom-base helper, but it returns an int. A failure inside the
+        // helper yields -1, while a failure in an endpoint's own try yields 0. Callers can
+        // therefore tell the two cases apart, but neither value should be read as a valid DAL
+        // result without checking what DAL returns.
+        private int ExecuteNominaBasesPorContratoSave(Nomina_Bases_PorContrato_NoRef nbp, Action<Nomina_Bases_PorContrato> accion)
+        {
+            try
+            {
+                var BaseActual = new Nomina_Bases_PorContrato();
+                nbp.CopyTo(BaseActual);
+                accion(BaseActual);
+                // The int comes straight from DAL.NominaBasesPorContratoSaveChanges.
+                return DAL.NominaBasesPorContratoSaveChanges(BaseActual);
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(ex));
+                return -1;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges_CREATE(Nomina_Bases_PorContrato_NoRef nbp)
+        {
+            try
+            {
+                // The callback is empty, so CREATE, UPDATE and DELETE differ only in their
+                // endpoint name.
+                return ExecuteNominaBasesPorContratoSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges_UPDATE(Nomina_Bases_PorContrato_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPorContratoSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges_DELETE(Nomina_Bases_PorContrato_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPorContratoSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+        #endregion
+        public decimal[] NominaValoresGet()
+        {
+            try
+            {
+                // Returns null on an exception, so callers must handle a null array as well as an
+                // empty one.
+                return DAL.NominaValoresGet();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+        // Delegates the bulk delete to DAL. A false result covers both a DAL failure and an
+        // exception handled by ErrorHandling.
+        public bool NominaMovimientosDeleteALL(int Cliente, int IdEncab, string IdEncabMovNom)
+        {
+            try
+            {
+                return DAL.NominaMovimientosDeleteALL(Cliente, IdEncab, IdEncabMovNom);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        // Returns false on an exception as well as on whatever DAL reports.
+        public bool contabilizarNom(int idEncab)
+        {
+            try
+            {
+                return DAL.contabilizarNom(idEncab);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public List<EntidadBaseUI> NominaTiposFillCombos()
+        {
+            try
+            {
+                return DAL.NominaTiposFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        // Returns false on an exception, the same value as a DAL refusal, so the two cannot be
+        // told apart.
+        public bool NominaContratosDeleteALL(int Contrato)
+        {
+            try
+            {
+                return DAL.NominaContratosDeleteALL(Contrato);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public bool ContratoClienteDuplicado(int IdClient, string idEmpresa)
+        {
+            try
+            {
+                // An empty idEmpresa is sent as null, letting DAL treat the company filter as
+                // absent. A non-empty value is converted with ToInt2.
+                return DAL.ContratoClienteDuplicado(IdClient, idEmpresa.NoVacio() ? (int?)idEmpresa.ToInt2() : null);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public List<EmpleadoNominaUI> NominaARPTarifasFillCombos()
+        {
+            try
+            {
+                return DAL.NominaARPTarifasFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        public IEnumerable<Nomina_Movimientos_NoRef> NominaMovimientosGet(int IdEncab)
+        {
+            try
+            {
+                // Select is lazy. The cast to NoRef runs when the caller enumerates the result,
+                // after this try block has returned, so exceptions raised during enumeration are
+                // not caught here.
+                return DAL.NominaMovimientosGet(IdEncab).Select(e => (Nomina_Movimientos_NoRef)e);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        public IEnumerable<GetDesprendibleNomina_Result_NoRef> DesprendibleNominaGet(int IdEncab, string IdContratos, int idEmpresa)
+        {
+            try
+            {
+                // Lazy projection, same as NominaMovimientosGet: casting errors surface during
+                // enumeration, outside this catch.
+                return DAL.DesprendibleNominaGet(IdEncab, IdContratos, idEmpresa).Select(e => (GetDesprendibleNomina_Result_NoRef)e);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        public IEnumerable<GetDesprendibleNomina_Result_NoRef> IdEncabForDesprendibleNominaGet(DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa, bool esNominaElectronica = false)
+        {
+            try
+            {
+                // esNominaElectronica defaults to false, so callers that omit it get the
+                // non-electronic query.
+                return DAL.IdEncabForDesprendibleNominaGet(FeIni, FeFin, IdContratos, idEmpresa, esNominaElectronica).Select(e => (GetDesprendibleNomina_Result_NoRef)e);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+
+
+
+        public IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifGet(string ids)
+        {
+            try
+            {
+                // An empty or null ids passes null to DAL.NominaClasifGet rather than an empty
+                // array. The list is split on the letter 't', not a comma, so "3t7t12" gives {3,
+                // 7, 12}. A non-numeric piece makes int.Parse throw, which is caught below and
+                // returns null.
+                var arrIDs = ids.NoVacio() ? ids.Split(new char[] { 't' }).Select(int.Parse).ToArray() : null;
+                return DAL.NominaClasifGet(arrIDs).Select(e => (Nomina_Clasificacion_NoRef)e);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+
+        #region NOMINA_CLASF
+
+        // Shared body of the classification save endpoints. On an exception it logs and returns a
+        // ModificacionUI_V2 built from code 294 and resource text 41043, so the client gets a
+        // result object instead of null. Null comes only from the outer endpoint catch.
+        private ModificacionUI_V2 ExecuteNominaClasifSave(Nomina_Clasificacion_NoRef clasf, Action<Nomina_Clasificacion> accion)
+        {
+            try
+            {
+                var BaseActual = new Nomina_Clasificacion();
+                clasf.CopyTo(BaseActual);
+                accion(BaseActual);
+                return DAL.NominaClasifSaveChanges(BaseActual);
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(ex));
+                return ResultFactory.Create(294, ResourceStrings.Get(41043));
+            }
+        }
+
+        public ModificacionUI_V2 NominaClasifSaveChanges_CREATE(Nomina_Clasificacion_NoRef clasf)
+        {
+            try
+            {
+                // The callback is empty here as well, so the three operations converge on
+                // DAL.NominaClasifSaveChanges.
+                return ExecuteNominaClasifSave(clasf, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 NominaClasifSaveChanges_UPDATE(Nomina_Clasificacion_NoRef clasf)
+        {
+            try
+            {
+                return ExecuteNominaClasifSave(clasf, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 NominaClasifSaveChanges_DELETE(Nomina_Clasificacion_NoRef clasf)
+        {
+            try
+            {
+                return ExecuteNominaClasifSave(clasf, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        #endregion
+        // Returns 0 on an exception, which a caller could mistake for a real maximum.
+        public int NominaClasifMaxima()
+        {
+            try
+            {
+                return DAL.NominaClasifMaxima();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+        // Returns false on an exception, which reads the same as "not duplicated".
+        public bool NominaClasifDuplicada(int idClasf)
+        {
+            try
+            {
+                return DAL.NominaClasifDuplicada(idClasf);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                // ToList forces evaluation inside the try, so errors raised while projecting are
+                // caught and produce null.
+                return DAL.NominaClasifFind(todos, codigo, descripcion).Select(e => (Nomina_Clasificacion_NoRef)e).ToList();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+        public bool NominaGenerarARP(int idContrato, decimal ParteSup, decimal parteInf, string idPlantilla)
+        {
+            try
+            {
+                // An empty idPlantilla becomes null instead of going through ToInt2.
+                return DAL.NominaGenerarARP(idContrato, ParteSup, parteInf, idPlantilla.NoVacio() ? idPlantilla.ToInt2() : (int?)null);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        ///  Consulto Los Aportes Por EncabNomina
+        /// </summary>
+        /// <param name="IdEncab">Id EncabNomina</param>
+        /// <param name="tipoAporte">Tipo de aporte</param>
+        public IEnumerable<VAportesNomina_NoRef> AportesNominaGet(int IdEncab, int tipoAporte)
+        {
+            try
+            {
+                // Lazy projection again; errors raised while enumerating the casts are not handled
+                // by this catch.
+                return DAL.AportesNominaGet(IdEncab, tipoAporte)
+                    .Select(e => (VAportesNomina_NoRef)e);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// CONSULTA SI UN CONTRATO SE ENCUENTRA EN UN ENCABNOMINA LIQUIDADO.
+        /// </summary>
+        [Obsolete]
+        public bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin)
+        {
+            // Date bounds are passed to DAL as strings, unparsed.
+            try
+            {
+                return DAL.ContratoLiquidado(idContrato, fechaIni, fechaFin);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+    }
+}

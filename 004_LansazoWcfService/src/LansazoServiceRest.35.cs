@@ -1,0 +1,497 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.BusinessEntity;
+using Microsoft.SqlServer.Management.Smo;
+using System.Data.SqlClient;
+using Microsoft.Web.Administration;
+using System.Diagnostics;
+using LansazoSqlPackage = Microsoft.SqlServer.Dac;
+using Microsoft.SqlServer.Management.Smo;
+using Microsoft.SqlServer.Management.Common;
+using Microsoft.SqlServer.Management.Smo.Agent;
+using System.Net.Http;
+using Lansazo.DataAccess;
+
+using MoreLinq;
+using Lansazo.FacturacionElectronica;
+using System.ServiceModel.Web;
+using LansazoBK_Email;
+using Newtonsoft.Json;
+using LansazoBK_Auditorias;
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos, IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos, IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja, IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        #region Métodos de Rips_Clientes
+
+        /// <summary>
+        /// Devuelve la llave primaria de un cliente conociendo su codigo
+        /// </summary>
+        /// <param name="codigo"></param>
+        /// <returns></returns>
+        public int Rips_GetIdClienteByCodigoInterno(string codigo)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Clientes.GetIdClienteByCodigoInterno(Password.OpenConnection(true), codigo);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_GetCodigoInternoByIdCliente: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+
+        /// <summary>
+        /// Devuelve el codigo interno de un cliente conociendo su llave primaria
+        /// </summary>
+        /// <param name="idCliente"></param>
+        /// <returns></returns>
+        public string Rips_GetCodigoInternoByIdCliente(int idCliente)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Clientes.GetCodigoInternoByIdCliente(Password.OpenConnection(), idCliente);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_GetCodigoInternoByIdCliente: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region Métodos de Rips_TiposAfiliacion
+
+
+        public List<EntidadBaseUI> Rips_TiposAfiliacionFillCombos()
+        {
+            try
+            {
+                return DataAccess.Rips_TiposAfiliacion.TiposAfiliacionFillCombos(Password.OpenConnection());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionFillCombos: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+
+        private int ExecuteRipsTiposAfiliacionSave(Rips_TiposAfiliacion_NoRef rta, Action<Rips_TiposAfiliacion> actionDoBeforeSaveChanges)
+        {
+            int AffectedResult = default;
+
+            try
+            {
+                Rips_TiposAfiliacion efObject = Rips_TiposAfiliacion.New();
+                DataAccess.Rips_TiposAfiliacion_NoRef.CopyTo(rta, efObject);
+                actionDoBeforeSaveChanges(efObject);
+                AffectedResult = Rips_TiposAfiliacion.SaveChanges(Password.OpenConnection(), efObject);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory(CausasHelper.GetAggregateMessagesInnerExceptions(ex));
+                AffectedResult = -1;
+            }
+
+            return AffectedResult;
+        }
+
+        public int Rips_TiposAfiliacionSaveChanges_CREATE(Rips_TiposAfiliacion_NoRef rta)
+        {
+            try
+            {
+                return ExecuteRipsTiposAfiliacionSave(rta, (Rips_TiposAfiliacion o) => o.MarkAsAdded());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionSaveChanges_CREATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+
+
+        public int Rips_TiposAfiliacionSaveChanges_UPDATE(Rips_TiposAfiliacion_NoRef rta)
+        {
+            try
+            {
+                return ExecuteRipsTiposAfiliacionSave(rta, (Rips_TiposAfiliacion o) => o.MarkAsModified());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionSaveChanges_UPDATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+
+        public int Rips_TiposAfiliacionSaveChanges_DELETE(Rips_TiposAfiliacion_NoRef rta)
+        {
+            try
+            {
+                return ExecuteRipsTiposAfiliacionSave(rta, (Rips_TiposAfiliacion o) => o.MarkAsDeleted());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionSaveChanges_DELETE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+        public int Rips_TiposAfiliacionMaxima()
+        {
+            try
+            {
+                return DataAccess.Rips_TiposAfiliacion.TiposAfiliacionMaxima(Password.OpenConnection());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionMaxima: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+
+        }
+
+                #endregion
+
+        #region Métodos de Rips_Encabezados
+        /// <summary>
+        /// Valida si el numero de ordenamiento ingresado ya existe en la base de datos de RIPS o no.
+        /// </summary>
+        /// <param name="NumOrdenamiento"></param>
+        /// <returns></returns>
+        public Boolean Rips_EncabezadosOrdenamientoValidarRepetidos(string NumOrdenamiento)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.EncabezadosOrdenamientoValidarRepetidos(Password.OpenConnection(), NumOrdenamiento);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_EncabezadosOrdenamientoValidarRepetidos: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return false;
+            }
+        }
+
+
+
+        /// <summary>
+        /// Devuelve el código de una bodega dado su ID
+        /// </summary>
+        /// <param name="idBodega"></param>
+        /// <returns></returns>
+        public string Rips_GetCodigoBodegaByIdBodega(int idBodega)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.GetCodigoBodegaByIdBodega(Password.OpenConnection(), idBodega);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_GetCodigoBodegaByIdBodega: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Devuelve id de una bodega dado su codigo
+        /// </summary>
+        /// <param name="Abrev"></param>
+        /// <returns></returns>
+        public int Rips_GetIdBodegaByCodigoBodega(string Abrev)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.GetIdBodegaByCodigoBodega(Password.OpenConnection(), Abrev);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_GetIdByCodigoBodega: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Devuelve la lista de encabezados de RIPS, opcionalmente filtrada por un encabezado
+        /// y excluyendo los ids indicados.
+        /// </summary>
+        /// <param name="idencab"></param>
+        /// <param name="idsExcluded"></param>
+        /// <returns></returns>
+        public List<VRips_Encabezados_NoRef> Rips_GetVRipsEncabezados(string idencab = null, string idsExcluded = null)
+        {
+            try
+            {
+                Lansazo.DataAccess.Common Common = Password.OpenConnection();
+
+                int? _idencab = string.IsNullOrWhiteSpace(idencab) ? (int?)null : int.Parse(idencab);
+                int[] arrExl = string.IsNullOrWhiteSpace(idsExcluded) ? null : (from o in idsExcluded.Split('~') select int.Parse(o)).ToArray();
+                var listRips_Enc = VRips_Encabezados.GetVRipsEncabezados(Common, _idencab, arrExl);
+
+                return (from o in listRips_Enc select VRips_Encabezados_NoRef.New(o)).ToList();
+
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_GetVRipsEncabezados: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Enlaza el Encabezado de RIPS con el Encabezado de Movimiento.
+        /// </summary>
+        /// <param name="idRip"></param>
+        /// <param name="idEncabMov"></param>
+        /// <returns></returns>
+        public bool Rips_SetRipEncabezado(int idRip, string idEncabMov)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.SetRipEncabezado_Detalles(Password.OpenConnection(), idRip, (idEncabMov is null || idEncabMov == "" ? (int?)null : int.Parse(idEncabMov)));
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_SetRipEncabezado: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return false;
+            }
+        }
+
+        public List<VRips_Encabezados_NoRef> Rips_VRipsEncabezadosFind(bool todos, string idPaciente, string idMedico, string idEnfermero, string idElaboro, string idSolicitante, string idConductor, string idInventario, string idEncabMov)
+        {
+            try
+            {
+                Lansazo.DataAccess.Common Common = Password.OpenConnection();
+
+                int.TryParse(idPaciente ?? "", out int idPaciente_);
+                int.TryParse(idMedico ?? "", out int idMedico_);
+                int.TryParse(idEnfermero ?? "", out int idEnfermero_);
+                int.TryParse(idElaboro ?? "", out int idElaboro_);
+                int.TryParse(idSolicitante ?? "", out int idSolicitante_);
+                int.TryParse(idConductor ?? "", out int idConductor_);
+                int.TryParse(idInventario ?? "", out int idInventario_);
+                int.TryParse(idEncabMov ?? "", out int idEncabMov_);
+
+                var listRips_Enc = VRips_Encabezados.VRipsEncabezadosFind(Common, todos, idPaciente_, idMedico_, idEnfermero_, idElaboro_, idSolicitante_, idConductor_, idInventario_, idEncabMov_);
+
+                return (from o in listRips_Enc select VRips_Encabezados_NoRef.New(o)).ToList();
+
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_VRipsEncabezadosFind: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Valida si el numero de consecutivo ingresado ya existe en la base de datos de RIPS o no.
+        /// </summary>
+        /// <param name="NumConsecutivo"></param>
+        /// <returns></returns>
+        public Boolean Rips_EncabezadosConsecutivoValidarRepetidos(string NumConsecutivo)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.EncabezadosConsecutivoValidarRepetidos(Password.OpenConnection(), NumConsecutivo);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_EncabezadosConsecutivoValidarRepetidos: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return false;
+            }
+        }
+
+        public string Rips_ConsecutivoNuevo()
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.ConsecutivoNuevo(Password.OpenConnection());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_ConsecutivoNuevo: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+        public int Rips_CountByIdEncabMov(int idEncabMov)
+        {
+            try
+            {
+                return Lansazo.DataAccess.Rips_Encabezados.CountByIdEncabMov(Password.OpenConnection(), idEncabMov);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_CountByIdEncabMov: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+        #endregion
+
+        #region Métodos de Usuarios_Correos
+
+        private int ExecuteUsuariosCorreosSave(Usuarios_Correos_NoRef usuCorr, Action<Usuarios_Correos> actionDoBeforeSaveChanges)
+        {
+            int AffectedResult = default;
+
+            try
+            {
+                Usuarios_Correos efObject = Usuarios_Correos.New();
+                DataAccess.Usuarios_Correos_NoRef.CopyTo(usuCorr, efObject);
+                actionDoBeforeSaveChanges(efObject);
+                AffectedResult = Usuarios_Correos.SaveChanges(Password.OpenConnection(), efObject);
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory(CausasHelper.GetAggregateMessagesInnerExceptions(ex));
+                AffectedResult = -1;
+            }
+
+            return AffectedResult;
+        }
+
+        public int UsuariosCorreosSaveChanges_CREATE(Usuarios_Correos_NoRef usuCorr)
+        {
+            try
+            {
+                return ExecuteUsuariosCorreosSave(usuCorr, (Usuarios_Correos o) => o.MarkAsAdded());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosSaveChanges_CREATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+        public int UsuariosCorreosSaveChanges_UPDATE(Usuarios_Correos_NoRef usuCorr)
+        {
+            try
+            {
+                return ExecuteUsuariosCorreosSave(usuCorr, (Usuarios_Correos o) => o.MarkAsModified());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosSaveChanges_UPDATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+        public int UsuariosCorreosSaveChanges_DELETE(Usuarios_Correos_NoRef usuCorr)
+        {
+            try
+            {
+                return ExecuteUsuariosCorreosSave(usuCorr, (Usuarios_Correos o) => o.MarkAsDeleted());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosSaveChanges_DELETE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Devuelve una lista de correos de los usuarios indicados.
+        /// </summary>
+        /// <returns></returns>
+        public List<Usuarios_Correos_NoRef> UsuariosCorreosGetByIdUsuario(string idsUsuario = null)
+        {
+            try
+            {
+                var Common = Password.OpenConnection();
+
+                int[] arrUsuaiio = string.IsNullOrEmpty(idsUsuario) ? null : (from o in idsUsuario.Split('~') select int.Parse(o)).ToArray();
+
+                var listUsu = DataAccess.Usuarios_Correos.GetByIdUsuario(Common, arrUsuaiio);
+
+                return (from o in listUsu select Usuarios_Correos_NoRef.New(o)).ToList();
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosGetByIdUsuario: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+
+                return null;
+            }
+        }
+
+        public List<Usuarios_Correos_NoRef> UsuariosCorreosGet(string idsEmail)
+        {
+            try
+            {
+                var Common = Password.OpenConnection();
+
+                int[] arrEmail = string.IsNullOrEmpty(idsEmail) ? null : (from o in idsEmail.Split('~') select int.Parse(o)).ToArray();
+
+                var listUsu = DataAccess.Usuarios_Correos.Get(Common, arrEmail);
+
+                return (from o in listUsu select Usuarios_Correos_NoRef.New(o)).ToList();
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosGet: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+
+        }
+
+        public List<EmailUI> Usuarios_correosGetEmail(string ids)
+        {
+            try
+            {
+                var Common = Password.OpenConnection();
+
+                int[] arrids = string.IsNullOrEmpty(ids) ? null : (from o in ids.Split('~') select int.Parse(o)).ToArray();
+
+                var lizt = Usuarios_Correos.GetUsuarios_Correos_ByIdsUsuarioContraseña(Common, arrids);
+
+                return lizt;
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Usuarios_correosGetEmail: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+        #endregion
+
+        #region Métodos de Usuarios_CorreosPlantillas
+
+        public List<EntidadBaseUI> UsuariosCorreosPlantillasTipoFillCombos()
+        {
+            try
+            {
+                return DataAccess.Usuarios_CorreosPlantillas.TipoFillCombos(Password.OpenConnection());
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosPlantillasTipoFillCombos: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+
+        public List<Usuarios_CorreosPlantillasTags_NoRef> UsuariosCorreosGetPlantillaTags(string idTipoPlantilla)
+        {
+            try
+            {
+                int? _idTipoPlantilla = string.IsNullOrWhiteSpace(idTipoPlantilla) ? (int?)null : int.Parse(idTipoPlantilla);
+
+                var listUsuT = Usuarios_CorreosPlantillasTags.GetPlantillaTags(Password.OpenConnection(), _idTipoPlantilla);
+
+                return (from o in listUsuT select Usuarios_CorreosPlantillasTags_NoRef.New(o)).ToList();
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosGetPlantillaTags: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,493 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Lansazo.Utilidades;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos,
+        IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3,
+        IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios,
+        IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales,
+        IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios,
+        IZSR_PermisosInterfacesUsuarios, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago,
+        IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont,
+        IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises,
+        IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades,
+        IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos,
+        IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto,
+        IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos,
+        IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios,
+        IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion,
+        IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos,
+        IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja,
+        IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica,
+        IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web,
+        IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        public List<EmailUI> TercerosGetEmail(string ids)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                // ids is a list of numeric codes separated by the letter 't', e.g. "12t40t7" gives
+                // [12, 40, 7]. A null or empty string passes null on instead of an empty array.
+                // Any segment that is not an integer makes int.Parse throw, so the method logs and
+                // returns null.
+                var codigosCliente = string.IsNullOrEmpty(ids) ? null :
+                    ids.Split('t').Select(int.Parse).ToArray();
+                return cmm.TercerosGetEmail(codigosCliente);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public List<EmailUI> Historia_clinicaGetEmail(string ids)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                // Same 't'-separated format as in TercerosGetEmail: "5t9" gives [5, 9], and null
+                // or empty gives null. A non-numeric segment ends in the catch below and a null
+                // result.
+                var codigosCliente = string.IsNullOrEmpty(ids) ? null :
+                    ids.Split('t').Select(int.Parse).ToArray();
+                return cmm.Historia_clinicaGetEmail(codigosCliente);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+
+        public List<EmailUI> ProspectosGetEmail(string ids)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                // Same 't'-separated format as in the other GetEmail lookups. A stray character or
+                // a trailing 't' leaves a segment int.Parse cannot read, and the call returns
+                // null.
+                var codigosCliente = string.IsNullOrEmpty(ids) ? null :
+                    ids.Split('t').Select(int.Parse).ToArray();
+                return cmm.ProspectosGetEmail(codigosCliente);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Shared save path for prospect attachments. The caller passes the state change (added,
+        // modified or deleted), so one method serves create, update and delete. Any failure inside
+        // is logged in full and reported as -1.
+        private int ExecuteProspectosRecursosSave(Clientes_Prospectos_DocRecursos_NoRef prDoc,
+            Action<Clientes_Prospectos_DocRecursos> action)
+        {
+            try
+            {
+                Clientes_Prospectos_DocRecursos createEntity = new Clientes_Prospectos_DocRecursos();
+                // Fields are copied first and the state change is applied after, so the mark lands
+                // on a fully populated entity.
+                prDoc.CopyTo(createEntity);
+                action(createEntity);
+
+                // Uses a Common instance created with noTracking set to true, like the read
+                // methods above.
+                return Common.Instance(true).ProspectosRecursosSaveChanges(createEntity);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(e));
+                return -1;
+            }
+        }
+
+        public int ProspectosRecursosSaveChanges_CREATE(Clientes_Prospectos_DocRecursos_NoRef prDoc)
+        {
+            try
+            {
+                // A result of -1 comes from a failure inside the shared save. The 0 below only
+                // appears if this wrapper itself throws, so callers can tell the two apart.
+                return ExecuteProspectosRecursosSave(prDoc, entity => entity.MarkAsAdded());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int ProspectosRecursosSaveChanges_UPDATE(Clientes_Prospectos_DocRecursos_NoRef prDoc)
+        {
+            try
+            {
+                return ExecuteProspectosRecursosSave(prDoc, entity => entity.MarkAsModified());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int ProspectosRecursosSaveChanges_DELETE(Clientes_Prospectos_DocRecursos_NoRef prDoc)
+        {
+            try
+            {
+                return ExecuteProspectosRecursosSave(prDoc, entity => entity.MarkAsDeleted());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        // Shared save path for e-mail attachments. It has the same shape and the same -1 failure
+        // value as ExecuteProspectosRecursosSave.
+        private int ExecuteEmailsRecursosSave(Emails_DocRecursos_NoRef prEmail,
+            Action<Emails_DocRecursos> action)
+        {
+            try
+            {
+                Emails_DocRecursos createEntity = new Emails_DocRecursos();
+                // The copy must come before the state change so the mark applies to the copied
+                // values.
+                prEmail.CopyTo(createEntity);
+                action(createEntity);
+
+                return Common.Instance(true).EmailsRecursosSaveChanges(createEntity);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(e));
+                return -1;
+            }
+        }
+
+        public int EmailsRecursosSaveChanges_CREATE(Emails_DocRecursos_NoRef prEmail)
+        {
+            try
+            {
+                // A result of -1 comes from the shared helper; 0 comes from this method's own
+                // catch.
+                return ExecuteEmailsRecursosSave(prEmail, entity => entity.MarkAsAdded());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int EmailsRecursosSaveChanges_UPDATE(Emails_DocRecursos_NoRef prEmail)
+        {
+            try
+            {
+                return ExecuteEmailsRecursosSave(prEmail, entity => entity.MarkAsModified());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int EmailsRecursosSaveChanges_DELETE(Emails_DocRecursos_NoRef prEmail)
+        {
+            try
+            {
+                return ExecuteEmailsRecursosSave(prEmail, entity => entity.MarkAsDeleted());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        // Returns false when the call throws, so callers see that result both when the data layer
+        // returns false and after a logged exception.
+        public bool EmailDeleteAll()
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.EmailDeleteAll();
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return false;
+            }
+        }
+
+        public Dictionary<int, string> replacePdfName(string[] IdEncabs)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.replacePdfName(IdEncabs);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // fechaIni is passed on as a string, and CuotaAct as given, with no parsing or checks in
+        // this layer.
+        public bool FinanciarMov(List<FinanciarUI> list, string fechaIni, int CuotaAct)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.FinanciarMov(list, fechaIni, CuotaAct);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return false;
+            }
+        }
+
+        public 
+            List<GetTablaAmortizacion_Result_NoRef> GetTablaAmortizacion(int IdEncab)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                // Each row is converted with an explicit cast to the _NoRef type. The list is
+                // built here, inside the try, so a failure while reading rows is logged and turns
+                // into a null result.
+                return 
+                    cmm.GetTablaAmortizacion(IdEncab)
+                        .Select(row => (GetTablaAmortizacion_Result_NoRef) row)
+                        .ToList();
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Returns 0 when the call throws, so a 0 result cannot by itself tell a failure apart from
+        // a value of 0 returned by the data layer.
+        public int DocCuotaPaga(int IdEncabMov)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.DocCuotaPaga(IdEncabMov);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+        
+        public IEnumerable<Encabezados_Aportes_Fijos_NoRef> EncabezadosAportesFijosGet(int idEncab)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                // Each entity is cast to its _NoRef counterpart before it is returned.
+                return cmm.EncabezadosAportesFijosGet(idEncab)
+                    .Select(ea => (Encabezados_Aportes_Fijos_NoRef)ea);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Shared save path for fixed contributions. Unlike the other save helpers it returns an
+        // EntidadBaseUI, and it reports failure as null rather than -1.
+        private EntidadBaseUI ExecuteAportesFijosSave(Encabezados_Aportes_Fijos_NoRef aporte,
+            Action<Encabezados_Aportes_Fijos> action)
+        {
+            try
+            {
+                Encabezados_Aportes_Fijos createEntity = new Encabezados_Aportes_Fijos();
+                // The copy must come before the state change so the mark applies to the copied
+                // values.
+                aporte.CopyTo(createEntity);
+                action(createEntity);
+
+                return Common.Instance(true).EncabezadosAportesFijosSaveChanges(createEntity);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(e));
+                return null;
+            }
+        }
+
+
+        public EntidadBaseUI EncabezadosAportesFijosSaveChanges_CREATE(Encabezados_Aportes_Fijos_NoRef aporte)
+        {
+            try
+            {
+                // A null result means either the helper or this method caught an exception. Both
+                // cases are logged.
+                return ExecuteAportesFijosSave(aporte, entity => entity.MarkAsAdded());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public EntidadBaseUI EncabezadosAportesFijosSaveChanges_UPDATE(Encabezados_Aportes_Fijos_NoRef aporte)
+        {
+            try
+            {
+                return ExecuteAportesFijosSave(aporte, entity => entity.MarkAsModified());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public EntidadBaseUI EncabezadosAportesFijosSaveChanges_DELETE(Encabezados_Aportes_Fijos_NoRef aporte)
+        {
+            try
+            {
+                return ExecuteAportesFijosSave(aporte, entity => entity.MarkAsDeleted());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Looks up scale configuration by workstation name and MAC address, exactly as given, and
+        // casts each row to Inventarios_Balanzas_NoRef. The list is built inside the try.
+        public List<Inventarios_Balanzas_NoRef> BalanzaGetDatosConfiguracion(string nomEquipo, string macAdress)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.BalanzaGetDatosConfiguracion(nomEquipo, macAdress)
+                    .Select(inv => (Inventarios_Balanzas_NoRef) inv).ToList();
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // The result from the data layer is returned as is, without conversion.
+        public IEnumerable<EntidadBaseUI> BalanzasFillsCombos()
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.BalanzasFillsCombos();
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<Inventarios_Balanzas_PorEquipo_NoRef> BalanzasPorEquipoGet()
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                // Each row is cast to Inventarios_Balanzas_PorEquipo_NoRef.
+                return cmm.BalanzasPorEquipoGet().Select(inBalE => (Inventarios_Balanzas_PorEquipo_NoRef) inBalE);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Shared save path for per-workstation scale records. It follows the same copy-then-mark
+        // order as the other helpers and returns -1 on any caught failure.
+        private int ExecuteBalanzasPorEquipoSave(Inventarios_Balanzas_PorEquipo_NoRef balanzaPorEquipo,
+            Action<Inventarios_Balanzas_PorEquipo> action)
+        {
+            try
+            {
+                Inventarios_Balanzas_PorEquipo createEntity = new Inventarios_Balanzas_PorEquipo();
+                // The copy must come before the state change so the mark applies to the copied
+                // values.
+                balanzaPorEquipo.CopyTo(createEntity);
+                action(createEntity);
+
+                return Common.Instance(true).BalanzasPorEquipoSaveChanges(createEntity);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(e));
+                return -1;
+            }
+        }
+
+
+        public int BalanzasPorEquipoSaveChanges_CREATE(Inventarios_Balanzas_PorEquipo_NoRef balEq)
+        {
+            try
+            {
+                // A result of -1 comes from the shared helper; 0 comes from this method's own
+                // catch.
+                return ExecuteBalanzasPorEquipoSave(balEq, entity => entity.MarkAsAdded());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int BalanzasPorEquipoSaveChanges_UPDATE(Inventarios_Balanzas_PorEquipo_NoRef balEq)
+        {
+            try
+            {
+                // Same return values as the create path: -1 from the helper, 0 from this catch.
+                return ExecuteBalanzasPorEquipoSave(balEq, entity => entity.MarkAsModified());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,531 @@
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using Microsoft.Synchronization.Data.SqlServer;
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Entity;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.ServiceModel.Activation;
+using System.Transactions;
+using Lansazo.BusinessEntity;
+using Lansazo.DataAccess;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Lansazo.Sync;
+using Lansazo.Utilidades;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos,
+        IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3,
+        IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios, IZSR_InventariosAgrup1,
+        IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas,
+        IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas,
+        IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias,
+        IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores,
+        IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias,
+        IZSR_ImportarDatos, IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_Balanzas,
+        IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta, IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas,
+        IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos,
+        IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica, IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos,
+        IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2, IZSR_CierreYAperturaArqueoCaja, IZSR_InventarioColoresYTallas, IZSR_Synchronization,
+        IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados,
+        IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        public IEnumerable<VEncabezadosCont_NoRef> VExtractoCuentaGet(int idInmueble, DateTime periodIni)
+        {
+            try
+            {
+                // Select is lazy. The conversion to VEncabezadosCont_NoRef runs only when the
+                // caller enumerates the result, after this method has returned, so an error thrown
+                // during that conversion is not caught by this try.
+                return VE_EstadoCuenta.VExtractoCuentaGet(ConfigurationSurvey.Default.Common, idInmueble, periodIni)
+                    .Select(cc => cc.VEncabezadosCont_NoRefGet());
+            }
+            catch (Exception e)
+            {
+                // All public endpoints log through Mensajes and return a default value (null,
+                // false or 0) instead of letting the exception reach WCF. The client must treat
+                // that default as a failure.
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        // Counts the headers, optionally filtered by one id given as text. Returns 0 on any error.
+        public int EncabezadosContCantidad(string idEncabe)
+        {
+            try
+            {
+                // A blank or whitespace id becomes null and is passed on as such. Text that is not
+                // a number makes Convert.ToInt32 throw, and the method returns 0. A caller cannot
+                // tell that failure apart from a real count of zero.
+                int? id = !idEncabe.IsNullOrEmpty_IsNullOrWhiteSpace() ?
+                            (int?)Convert.ToInt32(idEncabe)
+                            : null;
+
+                return EncabezadosContDao.EncabezadosContCantidad(ConfigurationSurvey.Default.Common, id);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return 0;
+            }
+        }
+
+        // Shared by the create, update and delete endpoints. They differ only in the action
+        // applied to the converted entity. Any exception is logged here and turned into null, so
+        // the outer catch in the public methods sees only errors raised before this call.
+        private ModificacionUI_V2 SaveEncabezadosCont(Encabezados_Cont_NoRef encCont, Action<DataAccess.Encabezados_Cont> action)
+        {
+            try
+            {
+                Encabezados_Cont encabezados_Cont = encCont.Encabezados_ContGet();
+
+                // The action runs after the NoRef conversion and before the save, so whatever it
+                // sets overrides the value copied from the client.
+                action(encabezados_Cont);
+
+                return EncabezadosContDao.EncabezadosContSaveChanges(ConfigurationSurvey.Default.Common, encabezados_Cont);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion(e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EncabezadosContSaveChanges_CREATE(Encabezados_Cont_NoRef encCont)
+        {
+            try
+            {
+                return SaveEncabezadosCont(encCont, (encabezados_Cont) =>
+                {
+                    // The id is forced to 0 so that any id the client sent is discarded before the
+                    // create is saved.
+                    encabezados_Cont.Id = default;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EncabezadosContSaveChanges_UPDATE(Encabezados_Cont_NoRef encCont)
+        {
+            try
+            {
+                return SaveEncabezadosCont(encCont, (encabezados_Cont) =>
+                {
+                    // Only the record state is changed. Every other field goes to the save exactly
+                    // as the client sent it.
+                    encabezados_Cont.State = EstadosRegistros.No_ModificadoModificado;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 EncabezadosContSaveChanges_DELETE(Encabezados_Cont_NoRef encCont)
+        {
+            try
+            {
+                return SaveEncabezadosCont(encCont, (encabezados_Cont) =>
+                {
+                    // Deletion is requested through the state flag on the converted entity. The
+                    // same EncabezadosContSaveChanges call as create and update does the work.
+                    encabezados_Cont.State = EstadosRegistros.EliminadoEliminado;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+
+        // Returns the headers for the 't'-separated ids, or null when parsing or the lookup fails
+        // before enumeration.
+        public IEnumerable<Encabezados_Cont_NoRef> EncabezadosContGet(string ids)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+
+                // Ids arrive as one string with the letter 't' as the separator, so "4t17t9"
+                // becomes [4, 17, 9]. A blank or whitespace string sends null instead of an array.
+                // A piece that is not a number, or an empty piece such as the one in "4tt9", makes
+                // int.Parse throw. That lands in the catch below, and the caller gets null.
+                int[] selectedIds = (ids.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? ids.Split('t').Select(int.Parse).ToArray() : null;
+
+                // This projection is also deferred until enumeration. An exception from
+                // Encabezados_ContGet_NoRef surfaces outside this try.
+                return com.Encabezados_ContGet(selectedIds)
+                    .Select(c => c.Encabezados_ContGet_NoRef());
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+        #region metodos abonos
+        /// <summary>
+        /// Le llenan los combos a abonos doc
+        /// </summary>
+        /// <param name="idAbonaDoc"></param>
+        public IEnumerable<AbonaDocUI> AbonaDocFillsCombos(string idAbonaDoc)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+
+                // The same 't'-separated format applies here. A blank string passes null to
+                // AbonaDocFillsCombos.
+                int[] selectedIds = (idAbonaDoc.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? idAbonaDoc.Split('t').Select(int.Parse).ToArray() : null;
+                return AbonaDocDAO.AbonaDocFillsCombos(com, selectedIds);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+
+        }
+
+        public IEnumerable<AbonaDocUI> AbonaDocFillsCombosById(int idCliente)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                return AbonaDocDAO.AbonaDocFillsCombosById(com, idCliente);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Trae la consulta de tabla Abona_Doc donde los Id sean iguales a los enviados
+        /// </summary>
+        /// <param name="idencabcont">ID del encabezado</param>
+        public List<AbonaDocUI> AbonaDocGetPagos(int idencabcont)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                return AbonaDocDAO.AbonaDocGetPagos(com, idencabcont);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        public List<VIdAbonaDoc_02_NoRef> AbonaDocEstaPago(int idencab)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                // ToList forces the query and the conversion inside the try, so errors here are
+                // logged and give null, unlike the lazy Select results above.
+                return AbonaDocDAO.AbonaDocEstaPago(com, idencab).Select(cc => cc.VIdAbonaDoc_02_NoRefGet()).ToList();
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Le llenan los combos a abonos cheque
+        /// </summary>
+        /// <param name="idAbonaCheque"></param>
+        public IEnumerable<EntidadBaseUI> AbonaChequeFillsCombos(string idAbonaCheque)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+
+                // Unlike the other id parsers in this class, a blank or whitespace string here
+                // gives an empty array rather than null. AbonaChequeDAO always receives a non-null
+                // array.
+                int[] selectedIds = (idAbonaCheque.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? idAbonaCheque.Split('t').Select(int.Parse).ToArray() : new int[0];
+                return AbonaChequeDAO.AbonaChequeFillsCombos(com, selectedIds);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+
+        }
+
+        public IEnumerable<EntidadBaseUI> AbonaChequeFillsCombosById(int idCliente)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                return AbonaChequeDAO.AbonaChequeFillsCombosById(com, idCliente);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        // Returns whatever Encabezados_ContDAO reports for the full delete of the header, or null
+        // if it throws.
+        public EntidadBaseUI Encabezados_ContDeleteALL(int idEncab)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                return Encabezados_ContDAO.Encabezados_ContDeleteALL(com, idEncab);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+        #endregion
+
+        public IEnumerable<Encabezados_ContEspecial_NoRef> Encabezados_ContEspecialGet(string ids)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+
+                int[] selectedIds = (ids.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? ids.Split('t').Select(int.Parse).ToArray() : null;
+                // The projection is deferred here too, so conversion errors are raised by the
+                // caller's enumeration and not logged here.
+                return com.Encabezados_ContEspecialGet(selectedIds)
+                    .Select(c => c.Encabezados_ContEspecial_NoRefGet());
+
+
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        // Same pattern as SaveEncabezadosCont, but the save reports a bool. Any exception is
+        // logged and becomes false.
+        private bool SaveEncabezadosContEspecial(Encabezados_ContEspecial_NoRef encContEspecial, Action<DataAccess.Encabezados_ContEspecial> action)
+        {
+            try
+            {
+                Encabezados_ContEspecial encabezados_ContEspecial = encContEspecial.Encabezados_ContEspecialGet();
+                action(encabezados_ContEspecial);
+                return Encabezados_ContEspecialDAO.Encabezados_ContEspecialSaveChanges(ConfigurationSurvey.Default.Common, encabezados_ContEspecial);
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion(e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public bool Encabezados_ContEspecialSaveChanges_CREATE(Encabezados_ContEspecial_NoRef encContEsp)
+        {
+            try
+            {
+                return SaveEncabezadosContEspecial(encContEsp, (encabezados_ContEspecial) =>
+                {
+                    // The id is reset to 0 so that a create never reuses an id supplied by the
+                    // client.
+                    encabezados_ContEspecial.Id = default;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public bool Encabezados_ContEspecialSaveChanges_UPDATE(Encabezados_ContEspecial_NoRef encContEsp)
+        {
+            try
+            {
+                return SaveEncabezadosContEspecial(encContEsp, ce =>
+                {
+                    ce.State = EstadosRegistros.No_ModificadoModificado;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public bool Encabezados_ContEspecialSaveChanges_DELETE(Encabezados_ContEspecial_NoRef encContEsp)
+        {
+            try
+            {
+                return SaveEncabezadosContEspecial(encContEsp, ce =>
+                {
+                    ce.State = EstadosRegistros.EliminadoEliminado;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public List<DataAccess.GenerarRetenciones_Result_NoRef> GenerarRetenciones(int idEncab)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                // The list is materialised inside the try, so any failure while generating or
+                // converting the withholdings is logged and returns null.
+                return com.GenerarRetenciones(idEncab).Select(cc => cc.GenerarRetenciones_ResultGet_NoRef()).ToList();
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+
+        // Converts every item, applies the action to each, then saves the whole list with a single
+        // DAO call. An empty list is passed through to that call unchanged. A null list makes the
+        // foreach throw, and the method returns false.
+        private bool SaveEncabezadosContBatch(List<Encabezados_Cont_NoRef> encCont, Action<DataAccess.Encabezados_Cont> action)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                List<Encabezados_Cont> encabezados_Cont = new List<Encabezados_Cont>();
+
+                foreach (Encabezados_Cont_NoRef ec in encCont)
+                {
+                    // A fresh entity is built for each item, and the NoRef values are copied onto
+                    // it with Encabezados_ContSet. Each element of the list is therefore a
+                    // separate object.
+                    Encabezados_Cont enc = new Encabezados_Cont();
+                    ec.Encabezados_ContSet(enc);
+                    encabezados_Cont.Add(enc);
+                    // The action is applied after the values are copied, so the id reset or state
+                    // set by the caller wins over the copied value.
+                    action(enc);
+                }
+
+                // The result is simply the DAO's bool. Nothing in this method decides which items
+                // were saved.
+                if (EncabezadosContDao.EncabezadosContVariosSaveChanges(com, encabezados_Cont))
+                {
+                    return true;
+                }
+                else
+                {
+                    return false;
+                }
+
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion(e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public bool Encabezados_ContVariosSaveChanges_CREATE(List<Encabezados_Cont_NoRef> enc)
+        {
+            try
+            {
+                return SaveEncabezadosContBatch(enc, (encabezados_Cont) =>
+                {
+                    // Every item in the batch gets id 0 before the save, whatever ids the client
+                    // sent.
+                    encabezados_Cont.Id = default;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public bool Encabezados_ContVariosSaveChanges_UPDATE(List<Encabezados_Cont_NoRef> enc)
+        {
+            try
+            {
+                return SaveEncabezadosContBatch(enc, (encabezados_Cont) =>
+                {
+                    encabezados_Cont.State = EstadosRegistros.No_ModificadoModificado;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        public bool Encabezados_ContVariosSaveChanges_DELETE(List<Encabezados_Cont_NoRef> enc)
+        {
+            try
+            {
+                return SaveEncabezadosContBatch(enc, (encabezados_Cont) =>
+                {
+                    // All items in the batch are marked for deletion. They are saved together with
+                    // the same call used for create and update.
+                    encabezados_Cont.State = EstadosRegistros.EliminadoEliminado;
+                });
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Copiar el extracto que se cruzó con idEncab a las tablas contables  Encabezados_cont
+        /// </summary>
+        /// <param name="idencab">Encabezado para sacar el extracto.</param>
+        public List<GetEstadoCuenta_Result_NoRef> EncabezadosCont_CopiarEstadoCuenta(int idencab)
+        {
+            try
+            {
+                Common com = ConfigurationSurvey.Default.Common;
+                // Materialised inside the try, like GenerarRetenciones. A failure returns null
+                // rather than a partial list.
+                return com.EncabezadosCont_CopiarEstadoCuenta(idencab).Select(cc => cc.GetEstadoCuenta_ResultGet_NoRef()).ToList();
+            }
+            catch (Exception e)
+            {
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                return null;
+            }
+        }
+    }
+}

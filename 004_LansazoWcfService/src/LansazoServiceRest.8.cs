@@ -1,0 +1,333 @@
+#pragma warning disable CS1591
+
+namespace Lansazo.WcfService
+{
+    using Lansazo.BusinessEntity;
+    using Lansazo.DataAccess;
+    using Lansazo.General;
+    using Lansazo.Utilidades;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public partial class LansazoServiceRest : ILansazoServiceRest
+        , IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos
+        , IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3
+        , IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3
+        , IZSR_Servicios, IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades, IZSR_Sucursales, IZSR_CentrosDeCostos
+        , IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago
+        , IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio, IZSR_EncabezadosMov, IZSR_EncabezadosCont
+        , IZSR_InventariosExistencias
+        , IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises, IZSR_VCrucesTodosDocs
+        , IZSR_PlantillasDocumentos, IZSR_Automotores, IZSR_GestionBaseDeDatos, IZSR_Utilidades
+        , IZSR_Prospectos, IZSR_ParametrosRecursos, IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_ImportarDatos
+        , IZSR_Chat, IZSR_Email, IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar
+        , IZSR_ClasifImpto, IZSR_Balanzas, IZSR_Inventarios_Balanzas, IZSR_PropiedadHorizonta
+        , IZSR_EncabezadosMesas, IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas
+        , IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios, IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos
+        , IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion, IZSR_HistoriaClinica
+        , IZSR_CostoPromedio, IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos
+        , IZSR_Produccion
+        , IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2
+        , IZSR_CierreYAperturaArqueoCaja
+        , IZSR_InventarioColoresYTallas, IZSR_Synchronization
+        , IZSR_InterfazPOS, IZSR_FacturacionElectronica
+        , IZSR_CodigoDeBarras, IZSR_MaximosYMinimos
+        , IZSR_ClientesPuntos, IZSR_PreciosPersonalizados
+        , IZSR_Web, IZSR_InteligenciaArtificial
+        , IZSR_DocElectronicos
+    {
+        #region ClientesZona2
+
+        public ModificacionUI_V2 ClientesZona2SaveChanges_UPDATE(Clientes_Zona2_NoRef ClienteZona2)
+        {
+            // Each public save method wraps the shared helper, logs anything that escapes it and
+            // returns null, so callers must treat null as failure.
+            try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public ModificacionUI_V2 ClientesZona2SaveChanges_DELETE(Clientes_Zona2_NoRef ClienteZona2)
+        {
+            try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public bool ClientesZona2Duplicada(int IdZon2)
+        {
+            // On error this returns false, which a caller cannot tell apart from "code not in
+            // use".
+            try { return Clientes_Zona2_Op.Duplicada(Db.New(Connect: true), IdZon2); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
+        }
+
+        public int ClientesZona2Maxima()
+        {
+            // On error this returns 0, so a caller cannot tell a failure from a real result of 0.
+            try { return Clientes_Zona2_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+        }
+
+        public IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Find(bool todos, string codigo, string descripcion)
+        {
+            // ToList runs the query here, inside the try, so database errors are logged and turned
+            // into null instead of surfacing later during serialization.
+            try { return Clientes_Zona2_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Clientes_Zona2_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesZona2FillsCombos()
+        {
+            try { return Clientes_Zona2_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        #endregion
+
+        #region ClientesZona3
+
+        public IEnumerable<Clientes_Zona3_NoRef> ClientesZona3Get(string ids)
+        {
+            // A null or empty ids passes null to the data layer rather than an empty array. Each
+            // '|'-separated piece must parse as an int: "3|7|12" gives {3, 7, 12}, but "3||7" or a
+            // trailing '|' makes int.Parse throw, and the caller then gets null, not a partial
+            // list.
+            try { return Clientes_Zona3_Op.Get(Db.New(Connect: true), !string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        // Shared path for create, update and delete: the incoming NoRef object is copied into a
+        // fresh Clientes_Zona3, op sets its tracking state, and only then is it saved. The state
+        // must be set after CopyTo, since the copy runs on the new object first.
+        ModificacionUI_V2 ApplyClientesZona3Change(Clientes_Zona3_NoRef entity, Action<Clientes_Zona3> op)
+        {
+            ModificacionUI_V2 resp = null;
+            try
+            {
+                Clientes_Zona3 r = new Clientes_Zona3();
+                entity.CopyTo(r);
+                // op decides whether SaveChanges inserts, updates or deletes; a record saved with
+                // no mark applied would carry only the state set in its constructor.
+                op(r);
+
+                resp = Clientes_Zona3_Op.SaveChanges(Db.New(Connect: true), r);
+            }
+            catch (Exception e)
+            {
+                // Failures are caught here, so the try/catch in the public SaveChanges methods
+                // only sees what escapes this one. A null result therefore means the save failed
+                // and the details went to the log.
+                Logger.LogError(e.LogError());
+                resp = null;
+            }
+            return resp;
+        }
+
+        public ModificacionUI_V2 ClientesZona3SaveChanges_CREATE(Clientes_Zona3_NoRef ClienteZona3)
+        {
+            // MarkAsAdded makes the save an insert.
+            try { return this.ApplyClientesZona3Change(ClienteZona3, r => r.MarkAsAdded()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public ModificacionUI_V2 ClientesZona3SaveChanges_UPDATE(Clientes_Zona3_NoRef ClienteZona3)
+        {
+            // MarkAsModified makes the save an update of an existing record.
+            try { return this.ApplyClientesZona3Change(ClienteZona3, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public ModificacionUI_V2 ClientesZona3SaveChanges_DELETE(Clientes_Zona3_NoRef ClienteZona3)
+        {
+            // MarkAsDeleted makes the save a delete.
+            try { return this.ApplyClientesZona3Change(ClienteZona3, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public bool ClientesZona3Duplicada(int IdZon3)
+        {
+            // On error this returns false, the same as "not duplicated".
+            try { return Clientes_Zona3_Op.Duplicada(Db.New(Connect: true), IdZon3); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
+        }
+
+        public int ClientesZona3Maxima()
+        {
+            // On error this returns 0, so a caller cannot tell a failure from a real result of 0.
+            try { return Clientes_Zona3_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+        }
+
+        public IEnumerable<Clientes_Zona3_NoRef> ClientesZona3Find(bool todos, string codigo, string descripcion)
+        {
+            // ToList runs the query here, so query errors are caught and turned into null.
+            try { return Clientes_Zona3_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesZona3FillsCombos()
+        {
+            try { return Clientes_Zona3_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        #endregion
+
+        #region Inventarios Listas
+
+        /// <summary>
+        /// Retorna los Inventarios_Listas apartir de una lista de ids separados con un |
+        /// </summary>
+        /// <param name="ids">Lista de ID separados con un |</param>
+        public IEnumerable<Inventarios_Listas_NoRef> InventariosListasGet(string ids)
+        {
+            // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
+            // piece, including an empty one from "1|", throws and makes the method return null.
+            try { return Inventarios_Listas_Op.Get(Db.New(Connect: true), !string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        // Shared path for create, update and delete of price lists: copy the NoRef object into a
+        // new Inventarios_Listas, mark its state with op, then save. The mark comes after CopyTo.
+        ModificacionUI_V2 ApplyInventariosListasChange(Inventarios_Listas_NoRef entity, Action<Inventarios_Listas> op)
+        {
+            ModificacionUI_V2 resp = null;
+            try
+            {
+                Inventarios_Listas r = new Inventarios_Listas();
+                entity.CopyTo(r);
+                op(r);
+
+                resp = Inventarios_Listas_Op.SaveChanges(Db.New(Connect: true), r);
+            }
+            catch (Exception e)
+            {
+                // A failed save is logged and reported to the caller as null, not as an exception.
+                Logger.LogError(e.LogError());
+                resp = null;
+            }
+            return resp;
+        }
+
+        /// <summary>
+        /// Guarda un Inventarios_Listas (INSERT)
+        /// </summary>
+        /// <param name="InventarioLista">Inventarios_Listas con sus cambios</param>
+        /// <returns>Retorna ModificacionUI con la respuesta</returns>
+        public ModificacionUI_V2 InventariosListasSaveChanges_CREATE(Inventarios_Listas_NoRef InventarioLista)
+        {
+            // MarkAsAdded makes the save an insert.
+            try { return this.ApplyInventariosListasChange(InventarioLista, r => r.MarkAsAdded()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        /// <summary>
+        /// Guarda un Inventarios_Listas (UPDATE)
+        /// </summary>
+        /// <param name="InventarioLista">Inventarios_Listas con sus cambios</param>
+        /// <returns>Retorna ModificacionUI con la respuesta</returns>
+        public ModificacionUI_V2 InventariosListasSaveChanges_UPDATE(Inventarios_Listas_NoRef InventarioLista)
+        {
+            // MarkAsModified makes the save an update.
+            try { return this.ApplyInventariosListasChange(InventarioLista, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        /// <summary>
+        /// Guarda un Inventarios_Listas (DELETE)
+        /// </summary>
+        /// <param name="InventarioLista">Inventarios_Listas con sus cambios</param>
+        /// <returns>Retorna ModificacionUI con la respuesta</returns>
+        public ModificacionUI_V2 InventariosListasSaveChanges_DELETE(Inventarios_Listas_NoRef InventarioLista)
+        {
+            // MarkAsDeleted makes the save a delete.
+            try { return this.ApplyInventariosListasChange(InventarioLista, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        /// <summary>
+        /// Verifica que el código de un Inventarios_Listas sea repetido
+        /// </summary>
+        /// <param name="InvList">Código a evaluar</param>
+        /// <returns>Retorna true si está repetido</returns>
+        public bool InventariosListasDuplicada(int InvList)
+        {
+            // On error this returns false, the same as "not duplicated".
+            try { return Inventarios_Listas_Op.Duplicada(Db.New(Connect: true), InvList); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
+        }
+
+        /// <summary>
+        /// Máximo valor de Inventarios_Listas + 1
+        /// </summary>
+        public int InventariosListaMaxima()
+        {
+            // On error this returns 0 instead of a next code.
+            try { return Inventarios_Listas_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+        }
+
+        /// <summary>
+        /// Buscar Inventarios_Listas por id o descripcion
+        /// </summary>
+        /// <param name="todos">Si true retorna todos si esta vacio busca en le where this.id.tostring().contains(id)</param>
+        /// <param name="codigo">Cadena para buscar por id</param>
+        /// <param name="descripcion">Cadena para buscar por descripcion</param>
+        /// <returns>Retorna una lista de Inventarios_Listas_NoRef</returns>
+        public IEnumerable<Inventarios_Listas_NoRef> InventariosListaFind(bool todos, string codigo, string descripcion)
+        {
+            // ToList runs the query inside the try, so errors become null.
+            try { return Inventarios_Listas_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        /// <summary>
+        /// Obtener los registros para cargar los comboBoxes de la interfaz
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> InventariosListaFillsCombos()
+        {
+            try { return Inventarios_Listas_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        /// <summary>
+        /// Obtener los valores que soporta la lista de precio
+        /// </summary>
+        public bool[] GetListasPropiedades(int idLista)
+        {
+            // Returns null on error, which is distinct from an empty array.
+            try { return Inventarios_Listas_Op.GetListasPropiedades(Db.New(Connect: true), idLista); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, string idSucursal, int idCliente)
+        {
+            // idSucursal arrives as a string so that empty means no branch: null or "" becomes a
+            // null int?, while "5" becomes 5. A non-numeric value throws and the method returns
+            // null.
+            try { return Inventarios_Listas_Op.GetListasPropiedadesAll(Db.New(Connect: true), idInventario, idLista, !string.IsNullOrEmpty(idSucursal) ? int.Parse(idSucursal) : (int?)null, idCliente); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        public IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos()
+        {
+            // Uses Inventarios_Op rather than Inventarios_Listas_Op, although it sits in the price
+            // list region.
+            try { return Inventarios_Op.Tipos_FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        #endregion
+
+        #region Clientes Agrup1
+
+        /// <summary>
+        /// Retorna los Clientes_Agrup1 apartir de una lista de ids separados con un |
+        /// </summary>
+        /// <param name="ids">Lista de ID separados con un |</param>
+        public IEnumerable<Clientes_Agrup1_NoRef> ClientesAgrup1Get(string ids)
+        {
+            // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
+            // piece, including an empty one from "1|", throws and makes the method return null.
+            try { return Clientes_Agrup1_Op.Get(Db.New(Connect: true), !string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
+
+        // Shared path for create, update and delete of Clientes_Agrup1: copy into a new entity,
+        // mark its state with op, then save. Errors become a null result after logging.
+        ModificacionUI_V2 ApplyClientesAgrup1Change(Clientes_Agrup1_NoRef entity, Action<Clientes_Agrup1> op)
+        {
+            ModificacionUI_V2 resp = null;
+            try
+            {
+                Clientes_Agrup1 r = new Clientes_Agrup1();
+                entity.CopyTo(r);
+                op(r);
+
+                resp = Clientes_Agrup1_Op.SaveChanges(Db.New(Connect: true), r);
+            }
+            catch (Exception e)
+            {
+                Logger.LogError(e.LogError());
+                resp = null;
+            }
+            return resp;
+        }
+        #endregion
+    }
+}

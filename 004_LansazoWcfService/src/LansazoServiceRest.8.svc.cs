@@ -1,0 +1,519 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Diagnostics;
+using Lansazo.BusinessLogic;
+using Lansazo.DataAccess;
+using Lansazo.Utilidades;
+using System.Security.Permissions;
+using System.Data.Entity.Validation;
+using Lansazo.General;
+using Lansazo.CarvajalWebServiceDian;
+using System.Net.Http;
+using Newtonsoft.Json;
+using System.Diagnostics.Eventing.Reader;
+using Lansazo.Utilidades.Comun;
+using System.Net.Http.Headers;
+using Lansazo.WcfService.BG;
+using System.ServiceModel.Channels;
+using System.ServiceModel;
+using Lansazo.FacturacionElectronica.FigoFacturador.Utilidades;
+using Lansazo.BusinessEntity.Entidades;
+using Newtonsoft.Json.Linq;
+using MiVentasWcfService;
+using System.Data.SqlClient;
+using Lansazo.Interfaces;
+using System.ServiceModel.Activation;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest,
+                                        IZSR_Bodegas,
+                                        IZSR_Unidades,
+                                        IZSR_Empresas,
+                                        IZSR_UnidadesTipos,
+                                        IZSR_Lotes,
+                                        IZSR_Clientes,
+                                        IZSR_Productos,
+                                        IZSR_ClientesZona1,
+                                        IZSR_ClientsZona2,
+                                        IZSR_ClientsZona3,
+                                        IZSR_InventariosListas,
+                                        IZSR_ClientesAgrup1,
+                                        IZSR_ClientesAgrup2,
+                                        IZSR_ClientesAgrup3,
+                                        IZSR_Servicios,
+                                        IZSR_InventariosAgrup1,
+                                        IZSR_InventariosAgrup2,
+                                        IZSR_EmpresasActividades,
+                                        IZSR_Sucursales,
+                                        IZSR_CentrosDeCostos,
+                                        IZSR_Ciudades,
+                                        IZSR_Cuentas,
+                                        IZSR_ClientesTiposDirecciones,
+                                        IZSR_Usuarios,
+                                        IZSR_PermisosInterfacesUsuarios,
+                                        IZSR_Parametros,
+                                        IZSR_Prefijos,
+                                        IZSR_Monedas,
+                                        IZSR_FormasDePago,
+                                        IZSR_Encabezados,
+                                        IZSR_Documentos,
+                                        IZSR_ListasDePrecio,
+                                        IZSR_EncabezadosMov,
+                                        IZSR_EncabezadosCont,
+                                        IZSR_InventariosExistencias,
+                                        IZSR_Inventarios,
+                                        IZSR_Generales,
+                                        IZSR_MediosMagneticos,
+                                        IZSR_Paises,
+                                        IZSR_VCrucesTodosDocs,
+                                        IZSR_PlantillasDocumentos,
+                                        IZSR_Automotores,
+                                        IZSR_GestionBaseDeDatos,
+                                        IZSR_Utilidades,
+                                        IZSR_Prospectos,
+                                        IZSR_ParametrosRecursos,
+                                        IZSR_Menu,
+                                        IZSR_Nomina,
+                                        IZSR_Auditorias,
+                                        IZSR_ImportarDatos,
+                                        IZSR_Chat,
+                                        IZSR_Email,
+                                        IZSR_RIPS,
+                                        IZSR_Contabilizaciones,
+                                        IZSR_Correos,
+                                        IZSR_Financiar,
+                                        IZSR_ClasifImpto,
+                                        IZSR_Balanzas,
+                                        IZSR_Inventarios_Balanzas,
+                                        IZSR_PropiedadHorizonta,
+                                        IZSR_EncabezadosMesas,
+                                        IZSR_Impuestos,
+                                        IZSR_ConciliacionBancaria,
+                                        IZSR_Tareas,
+                                        IZSR_Treeview,
+                                        IZSR_InterfacesLlaves,
+                                        IZSR_AlertasPermisosUsuarios,
+                                        IZSR_CalendariosImpuestos,
+                                        IZSR_CalendariosFestivos,
+                                        IZSR_Departamentos,
+                                        IZSR_EmpresasResolucionFacturacion,
+                                        IZSR_HistoriaClinica,
+                                        IZSR_CostoPromedio,
+                                        IZSR_CodigosImpresora,
+                                        IZSR_Tickets,
+                                        IZSR_IFRS,
+                                        IZSR_ActivosFijos,
+                                        IZSR_Produccion,
+                                        IZSR_ProduccionAgrup1,
+                                        IZSR_ProduccionAgrup2,
+                                        IZSR_CierreYAperturaArqueoCaja,
+                                        IZSR_InventarioColoresYTallas,
+                                        IZSR_Synchronization,
+                                        IZSR_InterfazPOS,
+                                        IZSR_FacturacionElectronica,
+                                        IZSR_CodigoDeBarras,
+                                        IZSR_MaximosYMinimos,
+                                        IZSR_ClientesPuntos,
+                                        IZSR_PreciosPersonalizados,
+                                        IZSR_Web,
+                                        IZSR_InteligenciaArtificial,
+                                        IZSR_DocElectronicos
+    {
+        // An empty idInventario is sent as null rather than 0, so BL_CostoPromedio receives no
+        // specific item. Any other text goes through Funciones.ValInt. FechaFin is passed on as
+        // the caller's string, unparsed.
+        public void CalcularCostoPromedioGeneral(string FechaFin, string idInventario, bool esTodos, bool esRecal) => BL_CostoPromedio.LlamarDeForm(TemporalParaActualizarConexion(), FechaFin,
+            !Funciones.EstaVacia(idInventario) ? Funciones.ValInt(idInventario) : (int?)null, esTodos, esRecal);
+
+        // The inventory id is handled as in CalcularCostoPromedioGeneral: empty text becomes null,
+        // and anything else goes through ValInt. No exception is caught here, so a failure reaches
+        // the service caller.
+        public void CalcularCostoVentaPromedio(string FechaFin, string IdInventario, bool esTodos) =>
+            BL_CostoPromedio.LlamarCostoDeVenta(TemporalParaActualizarConexion(), FechaFin, !Funciones.EstaVacia(IdInventario) ? Funciones.ValInt(IdInventario) : (int?)null, esTodos);
+
+        // Removes the cost records for the given end date. There is no try/catch, so errors are
+        // not logged here.
+        public void CostoPromDeleteALL(string FechaFin) => BL_CostoPromedio.CostoProm_DELETEALL(TemporalParaActualizarConexion(), FechaFin);
+
+        // Returns false both when no cost exists for the cutoff date and when the check throws.
+        // The two cases differ only in the logged message.
+        public bool ValidarCostoByFecha(DateTime fechaCorte)
+        {
+            try
+            {
+                return BL_CostoPromedio.ValidarCostoByFecha(TemporalParaActualizarConexion(), fechaCorte);
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return false;
+            }
+        }
+
+        // ToList runs the query inside the try, so errors while reading rows are logged and
+        // answered with null.
+        public IEnumerable<Codigos_Impresoras_NoRef> CodigosImpresorasFind(bool todos, string NomDriver, string NomImpresora)
+        {
+            try
+            {
+                return BL_CodigosImpresoras.Find(TemporalParaActualizarConexion(), todos, NomDriver, NomImpresora).Select(c => new Codigos_Impresoras_NoRef(c)).ToList();
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<Codigos_Impresoras_NoRef> CodigosImpresorasGet(string ids)
+        {
+            try
+            {
+                Common cnn = TemporalParaActualizarConexion();
+                // The ids arrive as one string with the letter 't' between values, e.g. "3t17t42"
+                // becomes [3, 17, 42]. An empty or blank string becomes null rather than an empty
+                // array. A piece that is not a whole number makes int.Parse throw, which is logged
+                // below and answered with null.
+                int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
+                return BL_CodigosImpresoras.Get(cnn, arrayIds).Select(c => new Codigos_Impresoras_NoRef(c));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Shared path for create, update and delete of a printer code. The DTO is turned into an
+        // entity, the supplied action marks it for the wanted operation, and SaveChanges_CREATE
+        // then saves it whatever the operation. A failure here is logged through e.Format() and
+        // returns null, so the caller's own catch does not see it.
+        private EntidadBaseUI ApplyPrinterCodeChange(Codigos_Impresoras_NoRef cod, Action<Codigos_Impresoras> accion)
+        {
+            EntidadBaseUI ent = null;
+
+            try
+            {
+                Codigos_Impresoras codigo = cod.ToEntity();
+
+                // The action must run before the save, because the save only persists what the
+                // action has set on the entity.
+                accion(codigo);
+                ent = BL_CodigosImpresoras.SaveChanges_CREATE(TemporalParaActualizarConexion(), codigo);
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido(e.Format());
+                ent = null;
+            }
+
+            return ent;
+        }
+
+        // The action marks the entity for creation. The result is null on any failure.
+        public EntidadBaseUI CodigosImpresorasSaveChanges_CREATE(Codigos_Impresoras_NoRef cod)
+        {
+            try
+            {
+                return ApplyPrinterCodeChange(cod, (c) => BL_CodigosImpresoras.Act_CREATE(c));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // The action marks the entity for update. The save itself is still SaveChanges_CREATE
+        // inside the helper.
+        public EntidadBaseUI CodigosImpresorasSaveChanges_UPDATE(Codigos_Impresoras_NoRef cod)
+        {
+            try
+            {
+                return ApplyPrinterCodeChange(cod, (c) => BL_CodigosImpresoras.Act_UPDATE(c));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // The action marks the entity for deletion. The result is null on any failure.
+        public EntidadBaseUI CodigosImpresorasSaveChanges_DELETE(Codigos_Impresoras_NoRef cod)
+        {
+            try
+            {
+                return ApplyPrinterCodeChange(cod, (c) => BL_CodigosImpresoras.Act_DELETE(c));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Returns false when the lookup fails, which is the same answer as "not duplicated".
+        public bool CodigosImpresorasDuplicada(int IdDriv)
+        {
+            try
+            {
+                return BL_CodigosImpresoras.Duplicada(TemporalParaActualizarConexion(), IdDriv);
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return false;
+            }
+        }
+
+        // Returns 0 when the lookup fails, so 0 can mean either an error or an empty result.
+        public int CodigosImpresorasMaxima()
+        {
+            try
+            {
+                return BL_CodigosImpresoras.Maxima(TemporalParaActualizarConexion());
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public IEnumerable<Tickets_NoRef> TicketsGet(string ids)
+        {
+            try
+            {
+                Common cnn = TemporalParaActualizarConexion();
+                // Same id format as the printer codes: 't' separates the values, e.g. "5t9"
+                // becomes [5, 9]. An empty string gives null. A non-numeric piece throws and the
+                // caller receives null.
+                int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
+                return BL_Tickets.Get(cnn, arrayIds).Select(t => new Tickets_NoRef(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Same pattern for tickets: convert, let the action mark the operation, then save with
+        // SaveChanges_CREATE. A failure is logged here and the result is null.
+        private ModificacionUI_V2 ApplyTicketChange(Tickets_NoRef tk, Action<Tickets> accion)
+        {
+            ModificacionUI_V2 mod = null;
+            try
+            {
+                Tickets ticket = tk.ToEntity();
+
+                accion(ticket);
+                mod = BL_Tickets.SaveChanges_CREATE(TemporalParaActualizarConexion(), ticket);
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido(e.Format());
+                mod = null;
+            }
+            return mod;
+        }
+
+        // The action marks the ticket for creation. The result is null on failure.
+        public ModificacionUI_V2 TicketsSaveChanges_CREATE(Tickets_NoRef ticket)
+        {
+            try
+            {
+                return ApplyTicketChange(ticket, (t) => BL_Tickets.Act_CREATE(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // The action marks the ticket for update. The result is null on failure.
+        public ModificacionUI_V2 TicketsSaveChanges_UPDATE(Tickets_NoRef ticket)
+        {
+            try
+            {
+                return ApplyTicketChange(ticket, (t) => BL_Tickets.Act_UPDATE(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // The action marks the ticket for deletion. The result is null on failure.
+        public ModificacionUI_V2 TicketsSaveChanges_DELETE(Tickets_NoRef ticket)
+        {
+            try
+            {
+                return ApplyTicketChange(ticket, (t) => BL_Tickets.Act_DELETE(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Returns null, not an empty list, when loading fails.
+        public IEnumerable<EntidadBaseUI> TicketsAgrup1FillsCombos()
+        {
+            try
+            {
+                return BL_Tickets.Agrup1_FillsCombos(TemporalParaActualizarConexion());
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Returns null, not an empty list, when loading fails.
+        public IEnumerable<EntidadBaseUI> TicketsAgrup2FillsCombos()
+        {
+            try
+            {
+                return BL_Tickets.Agrup2_FillsCombos(TemporalParaActualizarConexion());
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Same pattern for ticket follow-up notes, but the result is an int. A failure caught in
+        // this helper returns -1, while the public wrappers return 0 only when their own catch
+        // fires. Callers can therefore receive either value on failure.
+        private int ApplyTicketTrackingChange(Tickets_Seguim_NoRef st, Action<Tickets_Seguim> accion)
+        {
+            try
+            {
+                Tickets_Seguim segTick = st.ToEntity();
+
+                accion(segTick);
+                return BL_Tickets_Seguim.SaveChanges_CREATE(TemporalParaActualizarConexion(), segTick);
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido(e.Format());
+            }
+            // Reached only after the catch has logged the failure. The success path returns inside
+            // the try.
+            return -1;
+        }
+
+        // Returns the int result of BL_Tickets_Seguim.SaveChanges_CREATE, -1 when the helper
+        // fails, or 0 when this wrapper catches.
+        public int Tickets_SeguimSaveChanges_CREATE(Tickets_Seguim_NoRef SegTick)
+        {
+            try
+            {
+                return ApplyTicketTrackingChange(SegTick, (t) => BL_Tickets_Seguim.Act_CREATE(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int Tickets_SeguimSaveChanges_UPDATE(Tickets_Seguim_NoRef SegTick)
+        {
+            try
+            {
+                return ApplyTicketTrackingChange(SegTick, (t) => BL_Tickets_Seguim.Act_UPDATE(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public int Tickets_SeguimSaveChanges_DELETE(Tickets_Seguim_NoRef SegTick)
+        {
+            try
+            {
+                return ApplyTicketTrackingChange(SegTick, (t) => BL_Tickets_Seguim.Act_DELETE(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+
+        public IEnumerable<Tickets_Seguim_NoRef> TicketsSeguimGet(string ids)
+        {
+            try
+            { 
+                Common cnn = TemporalParaActualizarConexion();
+                // The follow-up ids use the same 't'-separated format, e.g. "12t13" becomes [12,
+                // 13]. An empty string passes null on to BL_Tickets_Seguim.Get.
+                int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
+                return BL_Tickets_Seguim.Get(cnn, arrayIds).Select(t => new Tickets_Seguim_NoRef(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // Returns false on error, which is the same answer as "code not in use".
+        public bool TicketCodigoDuplicado(int CodTick)
+        {
+            try
+            {
+                return BL_Tickets.TicketCodigoDuplicado(TemporalParaActualizarConexion(),CodTick);
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return false;
+            }
+        }
+
+        // The filters are passed through as strings, dates included. ToList runs the query inside
+        // the try, so query errors are logged and answered with null.
+        public IEnumerable<Tickets_NoRef> TicketsFind(bool todos, string codigo, string cliente, string idEstado, string responsable, string FechaIniTick, string FechaFinTick)
+        {
+            try
+            {
+                return BL_Tickets.Find(TemporalParaActualizarConexion(), todos, codigo, cliente, idEstado, responsable, FechaIniTick, FechaFinTick).Select(t => new Tickets_NoRef(t)).ToList();
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public IEnumerable<Tickets_Agrup1_NoRef> TicketsAgrup1Get(string ids)
+        {
+            try
+            {
+                Common cnn = TemporalParaActualizarConexion();
+                // The grouping ids use the same 't'-separated format as the other Get methods. An
+                // empty string passes null on to Agrup1_Get.
+                int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
+                return BL_Tickets.Agrup1_Get(cnn, arrayIds).Select(t => new Tickets_Agrup1_NoRef(t));
+            }
+            catch (Exception e)
+            {
+                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+    }
+}

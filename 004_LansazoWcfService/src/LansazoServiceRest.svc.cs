@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Web;
+using System.Text;
+using System.Xml.Linq;
+using Lansazo.BusinessEntity;
+using Lansazo.BusinessLogic;
+using Lansazo.Cryptography;
+using Lansazo.DataAccess;
+using Lansazo.FacturacionElectronica;
+using Lansazo.General;
+using Lansazo.Utilidades;
+using Lansazo.Utilidades.VirtualList;
+using Newtonsoft.Json;
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using System.Net.Http;
+using System.Dynamic;
+using System.Runtime.Caching;
+using System.Globalization;
+using LansazoServiceFE;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos,
+        IZSR_Prefijos, IZSR_Monedas, IZSR_FormasDePago, IZSR_Encabezados, IZSR_Documentos, IZSR_ListasDePrecio,
+        IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas, IZSR_ClientesAgrup1, IZSR_ClientesAgrup2, IZSR_ClientesAgrup3, IZSR_Servicios,
+        IZSR_InventariosAgrup1, IZSR_InventariosAgrup2, IZSR_EmpresasActividades,
+        IZSR_Sucursales, IZSR_CentrosDeCostos, IZSR_Ciudades, IZSR_Cuentas, IZSR_ClientesTiposDirecciones, IZSR_Usuarios, IZSR_PermisosInterfacesUsuarios, IZSR_Parametros,
+        IZSR_EncabezadosMov, IZSR_EncabezadosCont, IZSR_InventariosExistencias, IZSR_Inventarios, IZSR_Generales, IZSR_MediosMagneticos, IZSR_Paises,
+        IZSR_VCrucesTodosDocs, IZSR_PlantillasDocumentos, IZSR_Automotores,
+        IZSR_GestionBaseDeDatos, IZSR_Utilidades, IZSR_ImportarDatos, IZSR_Prospectos, IZSR_ParametrosRecursos,
+        IZSR_Menu, IZSR_Nomina, IZSR_Auditorias, IZSR_Chat, IZSR_Email,
+        IZSR_RIPS, IZSR_Contabilizaciones, IZSR_Correos, IZSR_Financiar, IZSR_ClasifImpto, IZSR_PropiedadHorizonta,
+        IZSR_Balanzas, IZSR_Inventarios_Balanzas,
+        IZSR_EncabezadosMesas,
+        IZSR_Impuestos, IZSR_ConciliacionBancaria, IZSR_Tareas, IZSR_Treeview, IZSR_InterfacesLlaves, IZSR_AlertasPermisosUsuarios,
+        IZSR_CalendariosImpuestos, IZSR_CalendariosFestivos, IZSR_Departamentos, IZSR_EmpresasResolucionFacturacion,
+        IZSR_HistoriaClinica, IZSR_CostoPromedio,
+        IZSR_CodigosImpresora, IZSR_Tickets, IZSR_IFRS, IZSR_ActivosFijos,
+        IZSR_Produccion, IZSR_ProduccionAgrup1, IZSR_ProduccionAgrup2,
+        IZSR_CierreYAperturaArqueoCaja,
+        IZSR_InventarioColoresYTallas,
+        IZSR_Synchronization, IZSR_InterfazPOS,
+        IZSR_FacturacionElectronica,
+        IZSR_CodigoDeBarras,
+        IZSR_MaximosYMinimos,
+        IZSR_ClientesPuntos,
+        IZSR_PreciosPersonalizados, IZSR_Web,
+        IZSR_InteligenciaArtificial, IZSR_DocElectronicos
+    {
+        private MemoryStream SerializeToStream<T>(T res)
+        {
+            string response = JsonConvert.SerializeObject(res, Formatting.Indented);
+            WebOperationContext.Current.OutgoingResponse.ContentType = "application/json";
+            return new MemoryStream(Encoding.UTF8.GetBytes(response));
+        }
+
+        private DateTime ParseDate(string json_date)
+        {
+            if (json_date == null) json_date = string.Empty;
+            if (!DateTime.TryParseExact(json_date, "yyyy-MM-ddTHH:mm:ssZ", CI_EN, DateTimeStyles.None, out DateTime result))
+                return DateTime.MinValue;
+            return result;
+        }
+
+        static List<KeyValuePair<string, byte[]>> BuildFileEntries(List<PayloadHolder> imagenes)
+        {
+            var documentosAdjuntos = imagenes?.Where(c => !string.IsNullOrEmpty(c.Nombre)).Select(c => new KeyValuePair<string, byte[]>(c.Nombre + ".png", Convert.FromBase64String(c.Img.Replace("data:image/png;base64,", "")))).Where(c => c.Value != null).ToList();
+            if (documentosAdjuntos == null)
+            {
+                documentosAdjuntos = new List<KeyValuePair<string, byte[]>>();
+            }
+            return documentosAdjuntos;
+        }
+
+        #region Login
+
+        private LansazoServiceRest()
+        {
+            try
+            {
+                WebOperationContext context = WebOperationContext.Current;
+                context.OutgoingResponse.Headers.Add("X-Custom-Header-1", "value-1");
+                if (context.IncomingRequest.Method == "REQUEST_METHOD")
+                {
+                    context.OutgoingResponse.Headers.Add("X-Custom-Header-2", "value-2");
+                    context.OutgoingResponse.Headers.Add("X-Custom-Header-3", "value-3");
+                    context.OutgoingResponse.StatusCode = HttpStatusCode.OK;
+                    return;
+                }
+
+                // Verifica que el token esté enviado en el header
+                Message requestMessage = OperationContext.Current.RequestContext.RequestMessage;
+                HttpRequestMessageProperty httpRequest = (HttpRequestMessageProperty)requestMessage.Properties[HttpRequestMessageProperty.Name];
+
+                var endPointTrim = requestMessage.Headers.To.ToString().Split('/')[4];
+                if (Common.EndPointsByPass.Contains(endPointTrim))
+                    return;
+
+                string token = httpRequest.Headers.Get(HttpRequestHeader.Authorization.ToString());
+                if (string.IsNullOrWhiteSpace(token))
+                {
+                    throw new WebFaultException(HttpStatusCode.BadRequest);
+                }
+
+                var headarUserAgent = token.Split(':');
+                if (headarUserAgent.Length != 5)
+                {
+                    throw new WebFaultException(HttpStatusCode.BadRequest);
+                }
+
+                string connectionName = headarUserAgent[1];
+
+                // Almacena en caché los tokens
+                ObjectCache memoryCache = MemoryCache.Default;
+                string cacheKey = "TOKENS";
+                if (!memoryCache.Contains(cacheKey))
+                {
+                    List<LicenciasConexiones> fpagosCache = GestionBaseDeDatos.ObtenerConexiones(GetEntity(), false, true);
+                    CacheItemPolicy cacheItemPolicy = new CacheItemPolicy();
+                    cacheItemPolicy.AbsoluteExpiration = DateTime.Now.AddMinutes(10);
+                    memoryCache.Set(cacheKey, fpagosCache, cacheItemPolicy);
+                }
+
+                List<LicenciasConexiones> tokens = (List<LicenciasConexiones>)memoryCache.Get(cacheKey);
+
+                bool tokenHeader = tokens.Where(ti => ti.CadenaConexion == connectionName).Count() > 0;
+                if (!tokenHeader)
+                {
+                    throw new WebFaultException(HttpStatusCode.BadRequest);
+                }
+            }
+            catch (WebFaultException ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(ex.ToString());
+                throw;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        #endregion
+
+        #region Prospectos
+
+        public IEnumerable<EntidadBaseUI> ProspectosFillsCombos(string idUsuario)
+        {
+            try
+            {
+                Common entity = GetEntity();
+                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
+                return ProspectosBL.Instance.FillCombo(entity, ID_Usuario);
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ProspectosEstadosFillCombos()
+        {
+            try
+            {
+                return ProspectosBL.Instance.FillComboEstado(GetEntity());
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+
+        private ModificacionUI SaveProspect(Clientes_Prospectos_NoRef prospecto, Action<Clientes_Prospectos> action)
+        {
+            try
+            {
+                Clientes_Prospectos objPros = Clientes_Prospectos.CreateClientes(0);
+                prospecto.MigrarA(objPros);
+                action.Invoke(objPros);
+                return ProspectosBL.Instance.SaveChanges(GetEntity(), objPros);
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(ex.ToString());
+                return null;
+            }
+        }
+
+        public ModificacionUI ProspectosSaveChanges_CREATE(Clientes_Prospectos_NoRef prospecto)
+        {
+            try
+            {
+                return SaveProspect(prospecto, (a) => a.ObjectState = System.Data.Entity.EntityState.Added);
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+        public ModificacionUI ProspectosSaveChanges_UPDATE(Clientes_Prospectos_NoRef prospecto)
+        {
+            try
+            {
+                return SaveProspect(prospecto, (a) => a.ObjectState = System.Data.Entity.EntityState.Modified);
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+
+        public ModificacionUI ProspectosSaveChanges_DELETE(Clientes_Prospectos_NoRef prospecto)
+        {
+            try
+            {
+                return SaveProspect(prospecto, (a) => a.ObjectState = System.Data.Entity.EntityState.Deleted);
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+
+        public List<Tuple<Clientes_Prospectos_NoRef, DateTime?>> ProspectosFind(bool todos, string nombre, string ciudad, string idEstado, string idVendedor, string idUsuario, string fechaini, string fechafin, string EsSinseg, string fechaIniSeg, string fechaFinSeg)
+        {
+            bool SinSeg = false;
+            DateTime fechainicio = default(DateTime);
+            DateTime fechatermino = default(DateTime);
+            DateTime? diaSinseguimiento1 = null;
+            DateTime? diaSinseguimiento2 = null;
+
+            try
+            {
+                Common entity = GetEntity();
+                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
+                List<int> estados = String.IsNullOrEmpty(idEstado) ? new List<int>() : idEstado.Split(',').Select(int.Parse).ToList();
+
+                string dia = EsSinseg;
+                if (dia == null)
+                {
+                    dia = "";
+                }
+                bool.TryParse(dia, out SinSeg);
+
+                if (fechaini != null)
+                {
+                    fechainicio = ParseDate(fechaini);
+                }
+                if (fechafin != null)
+                {
+                    fechatermino = ParseDate(fechafin);
+                }
+
+                if (!String.IsNullOrEmpty(fechaIniSeg))
+                {
+                    diaSinseguimiento1 = ParseDate(fechaIniSeg);
+                }
+                if (!String.IsNullOrEmpty(fechaFinSeg))
+                {
+                    diaSinseguimiento2 = ParseDate(fechaFinSeg);
+                }
+                var result = ProspectosBL.Instance.Find(entity, todos, nombre, ciudad, estados, idVendedor, ID_Usuario, fechainicio, fechatermino, SinSeg, diaSinseguimiento1, diaSinseguimiento2);
+                return result.Select(r => new Tuple<Clientes_Prospectos_NoRef, DateTime?>(r.Item1.MigrarA<Clientes_Prospectos_NoRef>(), r.Item2)).ToList();
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Clientes_Prospectos_NoRef> ProspectosGet(string ids, string idUsuario)
+        {
+            try
+            {
+                Common entity = GetEntity();
+                int[] idss = !string.IsNullOrEmpty(ids) ? ids.Split(',').Select(int.Parse).ToArray() : null;
+                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
+                return ProspectosBL.Instance.FindByIds(entity, idss, ID_Usuario).Select(r => r.MigrarA<Clientes_Prospectos_NoRef>()).ToList();
+            }
+            catch (Exception ex)
+            {
+                SoporteClientes.Soporte.ControlExcepciones(new Mensaje("Error", ex.GetBaseException().Message, "ERROR", ex.StackTrace));
+                return null;
+            }
+        }
+
+        #endregion
+    }
+}

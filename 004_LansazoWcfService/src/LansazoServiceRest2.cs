@@ -1,0 +1,610 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        public IAsyncResult BeginGetBDNames(AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginGetBDNames(siigo, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetBDNames"));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndGetBDNames(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetBDNames"));
+                return null;
+            }
+
+        }
+        public IAsyncResult BeginGetLocalBackUps(string[] bdNames, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginGetLocalBackUps(siigo, bdNames, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetLocalBackUps"));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetLocalBackUps(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndGetLocalBackUps(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetLocalBackUps"));
+                return null;
+            }
+        }
+        public IAsyncResult BeginBackUpLocal(string[] dbNames, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginBackUpLocal(siigo, dbNames, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error BackUpLocal"));
+                return null;
+            }
+        }
+        public Boolean EndBackUpLocal(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndBackUpLocal(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error BackUpLocal"));
+                return false;
+            }
+        }
+        public IAsyncResult BeginGetDBsOnCloud(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginGetDBsOnCloud(siigo, Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetDBsOnCloud"));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetDBsOnCloud(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndGetDBsOnCloud(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetDBsOnCloud"));
+                return null;
+            }
+        }
+        public IAsyncResult BeginBackUpNube(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginBackUpNube(siigo, Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error BackUpNube"));
+                return null;
+            }
+        }
+        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndBackUpNube(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error BackUpNube"));
+                return null;
+            }
+        }
+        public IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginDownloadNube(siigo, Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error DownloadNube"));
+                return null;
+            }
+        }
+        public Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndDownloadNube(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error DownloadNube"));
+                return null;
+            }
+        }
+        public IAsyncResult BeginCreateNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginCreateNewDB(siigo, DBName, TxtFile, NumFile, data, EsParticionado, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error CreateNewDB"));
+                return null;
+            }
+        }
+        public String EndCreateNewDB(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndCreateNewDB(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error CreateNewDB"));
+                return null;
+            }
+        }
+        public void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest)
+        {
+            S_BD.BeginPruebaNewDB(siigo, DBName, TxtFile, NumFile, data, EsParticionado, valParMsg, valRest);
+        }
+        public IAsyncResult BeginDeleteDB(string[] DBNames, bool CreateBackUp, string Lic, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return S_BD.BeginDeleteDB(siigo, DBNames, CreateBackUp, Lic, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error DeleteDB"));
+                return null;
+            }
+        }
+        public bool? EndDeleteDB(IAsyncResult result)
+        {
+            try
+            {
+                return S_BD.EndDeleteDB(siigo, result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "CreateNewDB"));
+                return null;
+            }
+        }
+        public string fillInfoVersion()
+        {
+            try
+            {
+                return S_BD.FillInfoVersion(siigo);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error fillInfoVersion"));
+                return null;
+            }
+        }
+        public List<FileVersion> GetModifiedFilesToUpdate(List<FileVersion> ld)
+        {
+            try
+            {
+                return S_BD.GetModifiedFilesToUpdate(siigo, ld);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "GetModifiedFilesToUpdate"));
+                return null;
+            }
+        }
+        public List<FileVersion> GetFileDlls()
+        {
+            try
+            {
+                return S_BD.GetFileDlls(siigo);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "GetFileDlls"));
+                return null;
+            }
+        }
+
+        public Tuple<string, bool> UploadFile(string path, byte[] data)
+        {
+            try
+            {
+                return S_BD.UploadFile(siigo, path, data);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UploadFile"));
+                return null;
+            }
+        }
+        public bool UploadFileList(List<KeyValuePair<string, byte[]>> fileList)
+        {
+            try
+            {
+                return S_BD.UploadFileList(siigo, fileList);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UploadFileList"));
+                return false;
+            }
+        }
+        public ErrorMessage UploadFileList_V2(System.IO.Stream body)
+        {
+            try
+            {
+                var list = General.DeserializeJsonBodyV2<List<KeyValuePair<string, byte[]>>>(body);
+
+                bool success = S_BD.UploadFileList(siigo, list);
+
+                ErrorMessage em = new ErrorMessage();
+                em.Estado = success ? 0 : -1;
+                em.Descripcion = (success) ? string.Empty : "Ocurrio un error al subir los archivos";
+
+                return em;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UploadFileList"));
+                ErrorMessage em = new ErrorMessage();
+                em.Estado = -1;
+                em.Descripcion = Log.GetMessage(ex);
+                return em;
+            }
+        }
+        public Tuple<string, bool> ReplaceTempFiles(string tempfilename, string filename)
+        {
+            try
+            {
+                return S_BD.ReplaceTempFiles(siigo, tempfilename, filename);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error ReplaceTempFiles"));
+                return null;
+            }
+        }
+        public string updateWebConfigBindings()
+        {
+            try
+            {
+                return S_BD.updateWebConfigBindings(siigo);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error updateWebConfigBindings"));
+                return null;
+            }
+        }
+        public string StartAllLansazoServices()
+        {
+            try
+            {
+                return S_BD.StartAllLansazoServices(siigo);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error StartAllLansazoServices"));
+                return null;
+            }
+        }
+        public string SecurityCreateRandomPassword(int passwordLenght)
+        {
+            try
+            {
+                return S_BD.SecurityCreateRandomPassword(siigo, passwordLenght);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityCreateRandomPassword"));
+                return null;
+            }
+        }
+        public string SecurityEncodePassword(string clearText, string salt)
+        {
+            try
+            {
+                return S_BD.SecurityEncodePassword(siigo, clearText, salt);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityEncodePassword"));
+                return null;
+            }
+        }
+        public string SecurityEncryptAES(string clearText)
+        {
+            try
+            {
+                return S_BD.SecurityEncryptAES(siigo, clearText);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityEncryptAES"));
+                return null;
+            }
+        }
+        public string SecurityDecryptAES(string encryptText)
+        {
+            try
+            {
+                return S_BD.SecurityDecryptAES(siigo, encryptText);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityDecryptAES"));
+                return null;
+            }
+        }
+
+        public LoginResponse2_NoRef SecurityLogin3(string user, string password, string nomEquipo, string idProcess)
+        {
+            try
+            {
+                Common cm = this.siigo;
+                int id = 0;
+                if (idProcess.Length > 0)
+                {
+                    Lansazo.General.Crypt.Decrypt(idProcess, ref id);
+                }
+                var res = S_Seg.SecurityLogin(cm, user, password, nomEquipo, id);
+
+                var nr = new Lansazo.DataAccess.LoginResponse2_NoRef(); ;
+                Lansazo.DataAccess.LoginResponse2_NoRef.FillFromEntity(res, nr);
+                return nr;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityLogin3"));
+                return null;
+            }
+        }
+        public LoginResponse_NoRef SecurityLogin2(string user, string password, string nomEquipo, string token, int idProcess)
+        {
+            try
+            {
+                var res = S_Seg.SecurityLogin(siigo, user, password, nomEquipo, token, idProcess);
+
+                var nr = new Lansazo.DataAccess.LoginResponse_NoRef();
+                LoginResponse_NoRef.FillFromEntity(res, nr);
+                return nr;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityLogin2"));
+                return null;
+            }
+        }
+        public bool SecurityChangePassword(string user, string oldPassword, string newPassword, string nomEquipo, int idProcess)
+        {
+            try
+            {
+                return S_Seg.SecurityChangePassword(siigo, user, oldPassword, newPassword, nomEquipo, idProcess);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error SecurityChangePassword"));
+                return false;
+            }
+        }
+        public List<FileVersion> GetModifiedWinService(List<FileVersion> ld)
+        {
+            try
+            {
+                return S_BD.GetModifiedWinService(siigo, ld);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "GetModifiedFilesToUpdate"));
+                return null;
+            }
+        }
+        public bool StartOrStopLansazoService(string user, string password, bool EsStart)
+        {
+            try
+            {
+                return S_BD.StartOrStopLansazoService(siigo, user, password, EsStart);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error StartOrStopLansazoService"));
+                return false;
+            }
+        }
+        public EntidadBaseUI UpdateFileLansazoService(string path, byte[] file, string user, string password)
+        {
+            try
+            {
+                return S_BD.UpdateFileLansazoService(siigo, path, file, user, password);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UpdateFileLansazoService"));
+                return null;
+            }
+        }
+        public string GetInstanceNameFromWebConfig(string messageResult)
+        {
+            try
+            {
+                return S_BD.GetInstanceNameFromWebConfig(siigo, ref messageResult);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetInstanceNameFromWebConfig"));
+                return null;
+            }
+        }
+        public bool VerifySqlInstance(string machineName, string instanceName, string messageResult, string esAdmin)
+        {
+            try
+            { 
+                return S_BD.VerifySqlInstance(siigo, ref machineName, ref instanceName, ref messageResult, esAdmin);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error VerifySqlInstance"));
+                return false;
+            }
+        }
+        public List<string> ParametrosGrupos()
+        {
+            try
+            {
+                return Param_Rec.ParametrosGrupos(siigo);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error RepositoryCrud : FindAll_Paginated<Animal>"));
+                return null;
+            }
+        }
+        public int ParametrosRecursosMaxima()
+        {
+            try
+            {
+                return Param_Rec.ParametrosRecursosMaxima(siigo);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error Parametros_Recursos_De_Identidad_Maxima"));
+                return 0;
+            }
+        }
+        private bool SaveParametrosRecursos(Parametros_Recursos_NoRef para, Action<Parametros_Recursos> action)
+        {
+            try
+            {
+                var ns = new Parametros_Recursos();
+                Parametros_Recursos_NoRef.FillFromEntity(para, ns);
+                action(ns);
+
+                return Param_Rec.ParametrosRecursosSaveChanges(siigo, ns);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex));
+                return false;
+            }
+        }
+        public bool ParametrosRecursosSaveChanges_CREATE(Parametros_Recursos_NoRef para)
+        {
+            try
+            {
+                return SaveParametrosRecursos(para, MarkParametrosRecursosAdded);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error RepositoryCrud : FindAll_Paginated<Animal>"));
+                return false;
+            }
+        }
+        public bool ParametrosRecursosSaveChanges_UPDATE(Parametros_Recursos_NoRef para)
+        {
+            try
+            {
+                return SaveParametrosRecursos(para, MarkParametrosRecursosModified);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error RepositoryCrud : FindAll_Paginated<Animal>"));
+                return false;
+            }
+        }
+        public bool ParametrosRecursosSaveChanges_DELETE(Parametros_Recursos_NoRef para)
+        {
+            try
+            {
+                return SaveParametrosRecursos(para, MarkParametrosRecursosDeleted);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error RepositoryCrud : FindAll_Paginated<Animal>"));
+                return false;
+            }
+        }
+        public IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosFind(bool todos, string idRecurso, string idTipo, string descripcion)
+        {
+            try
+            {
+                var parent = Param_Rec.ParametrosRecursosFind(siigo, todos, idRecurso, idTipo, descripcion);
+
+                return parent.Select(p_ =>
+                {
+                    var e_ = new Parametros_Recursos_NoRef();
+                    Parametros_Recursos_NoRef.FillFromEntity(p_, e_);
+                    return e_;
+                }).ToList();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error RepositoryCrud : FindAll_Paginated<Animal>"));
+                return null;
+            }
+        }
+        public IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosGet(string ids)
+        {
+            try
+            {
+                Common cm_ = siigo;
+
+                int[] arr = null;
+                if (string.IsNullOrWhiteSpace(ids) == false)
+                {
+                    arr = ids.Split(',').Select(int.Parse).ToArray();
+                }
+
+                var parent = Param_Rec.ParametrosRecursosGet(cm_, arr);
+
+                return parent.Select(p_ =>
+                {
+                    var e_ = new Parametros_Recursos_NoRef();
+                    Parametros_Recursos_NoRef.FillFromEntity(p_, e_);
+                    return e_;
+                });
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error ParametrosRecursosMaxima"));
+                return null;
+            }
+        }
+    }
+}

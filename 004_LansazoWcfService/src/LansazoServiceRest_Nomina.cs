@@ -1,0 +1,320 @@
+using System;
+using System.Data.Entity;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+using Lansazo.BusinessEntity;
+using Lansazo.General;
+using Lansazo.DAL;
+using System.Web;
+using System.Data.Common;
+using System.Data;
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        #region Nomina_TiposContratos
+
+        public IEnumerable<Nomina_TiposContratos_NoRef> NominaTiposContratosFind(bool todos, string idtipo, string descripcion)
+        {
+            // ToList forces the query inside the try, so errors while reading are logged here and
+            // return null instead of reaching the caller.
+            try { return Nomina_TiposContratos.Find(Common(), todos, idtipo, descripcion).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t).ToList(); }
+            catch (Exception ex) { Log("NominaTiposContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public bool NominaTiposContratosDuplicada(int IdTipo)
+        {
+            // A failed check returns false, which reads as "not duplicated"; callers relying on
+            // this to block duplicates get no signal that the check did not run.
+            try { return Nomina_TiposContratos.Duplicada(Common(), IdTipo); }
+            catch (Exception ex) { Log("NominaTiposContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+        }
+
+        /// <summary>
+        /// Shared by the create, update and delete endpoints: it copies the DTO onto a fresh
+        /// entity, lets the caller stamp the Movimiento code, then saves. Any exception becomes a
+        /// failed Notification, so the outer catch in each endpoint normally never runs.
+        /// </summary>
+        private ModificacionUI_V2 ModifyTiposContratosEntity(Nomina_TiposContratos_NoRef tipo, Action<Nomina_TiposContratos> movimiento)
+        {
+            ModificacionUI_V2 salida;
+
+            try
+            {
+                Nomina_TiposContratos elemento = new Nomina_TiposContratos();
+
+                // The copy must come before movimiento, otherwise AssignEntity could overwrite the
+                // Movimiento value the callback sets.
+                Nomina_TiposContratos_NoRef.AssignEntity(tipo, elemento);
+                movimiento(elemento);
+
+                salida = Nomina_TiposContratos.SaveChanges(Common(), elemento);
+            }
+            catch (Exception ex)
+            {
+                LogFatal(ex);
+                salida = Notification(false, "Se presentaron problemas al guardar la información, por favor cierre la aplicación e intente de nuevo o comuníquese con soporte técnico.");
+            }
+
+            return salida;
+        }
+
+        public ModificacionUI_V2 NominaTiposContratosSaveChanges_CREATE(Nomina_TiposContratos_NoRef tipo)
+        {
+            // The only difference between create, update and delete is the MovimientoEnum value
+            // written into Movimiento, which SaveChanges receives on the entity.
+            try { return ModifyTiposContratosEntity(tipo, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
+            catch (Exception ex) { Log("NominaTiposContratosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public ModificacionUI_V2 NominaTiposContratosSaveChanges_UPDATE(Nomina_TiposContratos_NoRef tipo)
+        {
+            try { return ModifyTiposContratosEntity(tipo, (m) => { m.Movimiento = (int)MovimientoEnum.Update; }); }
+            catch (Exception ex) { Log("NominaTiposContratosSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public ModificacionUI_V2 NominaTiposContratosSaveChanges_DELETE(Nomina_TiposContratos_NoRef tipo)
+        {
+            try { return ModifyTiposContratosEntity(tipo, (m) => { m.Movimiento = (int)MovimientoEnum.Delete; }); }
+            catch (Exception ex) { Log("NominaTiposContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        /// <summary>
+        /// On error this returns 0, the same value a caller might treat as "no records", so a
+        /// failure here cannot be told apart from that case by the result alone.
+        /// </summary>
+        public int NominaTiposContratosMaxima()
+        {
+            try { return Nomina_TiposContratos.Maximo(Common()); }
+            catch (Exception ex) { Log("NominaTiposContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        public IEnumerable<Nomina_TiposContratos_NoRef> NominaTiposContratosGet(string ids)
+        {
+            // Get is lazy: without ToList the query runs only when the caller enumerates the
+            // result, so a failure at that point escapes this catch and is not logged here. ids is
+            // a pipe-separated list of integers, e.g. "3|7|12" becomes [3, 7, 12]; a null or empty
+            // string passes null to Get, and any non-numeric part makes int.Parse throw, which is
+            // logged and returns null.
+            try { return Nomina_TiposContratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t); }
+            catch (Exception ex) { Log("NominaTiposContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        #endregion
+
+        #region Nomina_Contratos
+
+        public bool NominaContratoDuplicada(int IdCont)
+        {
+            try { return Nomina_Contratos.Duplicada(Common(), IdCont); }
+            catch (Exception ex) { Log("NominaContratoDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+        }
+
+        public int NominaContratoMaxima()
+        {
+            try { return Nomina_Contratos.Maximo(Common()); }
+            catch (Exception ex) { Log("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        public IEnumerable<Nomina_Contratos_NoRef> NominaContratosGet(string ids)
+        {
+            // Same rules as NominaTiposContratosGet: "3|7" selects ids 3 and 7, null or empty
+            // passes null, a non-numeric part is logged and gives null, and the projection is lazy
+            // so enumeration errors surface at the caller.
+            try { return Nomina_Contratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_Contratos, Nomina_Contratos_NoRef>((t) => t); }
+            catch (Exception ex) { Log("NominaContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        #endregion
+
+        #region Nomina_BasesItems
+
+        public int Nomina_BasesItemsMaxima()
+        {
+            try { return Nomina_BasesItems.Maximo(Common()); }
+            catch (Exception ex) { Log("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        /// <summary>
+        /// Same pattern as ModifyTiposContratosEntity: copy the DTO first, then set Movimiento,
+        /// then save; failures become a failed Notification.
+        /// </summary>
+        private ModificacionUI_V2 ModifyBasesItemsEntity(Nomina_BasesItems_NoRef bitems, Action<Nomina_BasesItems> movimiento)
+        {
+            ModificacionUI_V2 salida;
+
+            try
+            {
+                Nomina_BasesItems _bitems = new Nomina_BasesItems();
+
+                Nomina_BasesItems_NoRef.AssignEntity(bitems, _bitems);
+                movimiento(_bitems);
+
+                salida = Nomina_BasesItems.SaveChanges(Common(), _bitems);
+            }
+            catch (Exception ex)
+            {
+                LogFatal(ex);
+                salida = Notification(false, "Se presentaron problemas al guardar la información, por favor cierre la aplicación e intente de nuevo o comuníquese con soporte técnico.");
+            }
+
+            return salida;
+        }
+
+        public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_CREATE(Nomina_BasesItems_NoRef bitems)
+        {
+            try { return ModifyBasesItemsEntity(bitems, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
+            catch (Exception ex) { Log("Nomina_BasesItemsSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_UPDATE(Nomina_BasesItems_NoRef bitems)
+        {
+            try { return ModifyBasesItemsEntity(bitems, (m) => { m.Movimiento = (int)MovimientoEnum.Update; }); }
+            catch (Exception ex) { Log("Nomina_BasesItemsSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_DELETE(Nomina_BasesItems_NoRef bitems)
+        {
+            try { return ModifyBasesItemsEntity(bitems, (m) => { m.Movimiento = (int)MovimientoEnum.Delete; }); }
+            catch (Exception ex) { Log("Nomina_BasesItemsSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
+        {
+            try { return Nomina_BasesItems.Duplicada(Common(), IdBaseItem); }
+            catch (Exception ex) { Log("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+        }
+
+        public IEnumerable<Nomina_BasesItems_NoRef> Nomina_BasesItemsFind(bool todos, string idbase)
+        {
+            try { return Nomina_BasesItems.Find(Common(), todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
+            catch (Exception ex) { Log("Nomina_BasesItemsFind", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        #endregion
+
+        #region VNominaContratos
+
+        public IEnumerable<VNominaContratos_NoRef> NominaContratosFind(bool todos, string empleado, string activo)
+        {
+            bool _activo = false;
+
+            try
+            {
+                // StringABoolean is called as an instance method on activo, so null is replaced
+                // with an empty string first; _activo stays false unless the conversion sets it.
+                activo = (activo == null) ? "" : activo;
+                activo.StringABoolean(ref _activo);
+
+                return VNominaContratos.Find(Common(), todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
+            }
+            catch (Exception ex) { Log("NominaContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public int ContratosMaxima()
+        {
+            try { return VNominaContratos.Maximo(Common()); }
+            catch (Exception ex) { Log("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        public bool ContratosDuplicada(int IdCont)
+        {
+            try { return VNominaContratos.Duplicada(Common(), IdCont); }
+            catch (Exception ex) { Log("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+        }
+
+        /// <summary>
+        /// Same pattern as the other Modify helpers, applied to Nomina_Contratos; the contract
+        /// Find, Maximo and Duplicada endpoints in this region query VNominaContratos instead.
+        /// </summary>
+        private ModificacionUI_V2 ModifyContratosEntity(Nomina_Contratos_NoRef contrato, Action<Nomina_Contratos> movimiento)
+        {
+            ModificacionUI_V2 salida;
+
+            try
+            {
+                Nomina_Contratos cont = new Nomina_Contratos();
+
+                Nomina_Contratos_NoRef.AssignEntity(contrato, cont);
+                movimiento(cont);
+
+                salida = Nomina_Contratos.SaveChanges(Common(), cont);
+            }
+            catch (Exception ex)
+            {
+                LogFatal(ex);
+                salida = Notification(false, "Se presentaron problemas al guardar la información, por favor cierre la aplicación e intente de nuevo o comuníquese con soporte técnico.");
+            }
+
+            return salida;
+        }
+
+        public ModificacionUI_V2 NominaContratosSaveChanges_CREATE(Nomina_Contratos_NoRef contrato)
+        {
+            try { return ModifyContratosEntity(contrato, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
+            catch (Exception ex) { Log("NominaContratosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public ModificacionUI_V2 NominaContratosSaveChanges_UPDATE(Nomina_Contratos_NoRef contrato)
+        {
+            try { return ModifyContratosEntity(contrato, (m) => { m.Movimiento = (int)MovimientoEnum.Update; }); }
+            catch (Exception ex) { Log("NominaContratosSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        public ModificacionUI_V2 NominaContratosSaveChanges_DELETE(Nomina_Contratos_NoRef contrato)
+        {
+            try { return ModifyContratosEntity(contrato, (m) => { m.Movimiento = (int)MovimientoEnum.Delete; }); }
+            catch (Exception ex) { Log("NominaContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        #endregion
+
+        #region Nomina_Sueldos
+
+        public IEnumerable<Nomina_Sueldos_NoRef> NominaSueldosGet(int IdContrato)
+        {
+            // Not materialised with ToList, so errors raised while the caller enumerates are not
+            // caught or logged by this method.
+            try { return Nomina_Sueldos.Get(Common(), IdContrato).Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>((t) => t); }
+            catch (Exception ex) { Log("NominaSueldosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
+        }
+
+        /// <summary>
+        /// Unlike the other Modify helpers this returns the int result of SaveChanges rather than a
+        /// ModificacionUI_V2, and -1 when saving throws.
+        /// </summary>
+        private int ModifySueldosEntity(Nomina_Sueldos_NoRef sueldo, Action<Nomina_Sueldos> movimiento)
+        {
+            try
+            {
+                Nomina_Sueldos _sueldo = new Nomina_Sueldos();
+
+                Nomina_Sueldos_NoRef.AssignEntity(sueldo, _sueldo);
+                movimiento(_sueldo);
+
+                return Nomina_Sueldos.SaveChanges(Common(), _sueldo);
+            }
+            catch (Exception ex)
+            {
+                LogFatal(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Callers can get three kinds of result: the value from SaveChanges, -1 when the helper
+        /// caught a failure, and 0 only if the helper itself throws outside its own try.
+        /// </summary>
+        public int NominaSueldosSaveChanges_CREATE(Nomina_Sueldos_NoRef sueldo)
+        {
+            try { return ModifySueldosEntity(sueldo, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
+            catch (Exception ex) { Log("NominaSueldosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        #endregion
+    }
+}

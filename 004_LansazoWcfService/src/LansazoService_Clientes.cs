@@ -1,0 +1,1042 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.BusinessEntity;
+using Lansazo.DAL;
+using Lansazo.Utilidades;
+using Lansazo.General;
+using System.Data.Entity;
+using Lansazo.DataAccess;
+using Lansazo.BusinessEntity.Properties;
+using Lansazo.Properties;
+using System.Net.Mail;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos, IZS_Lotes, IZS_Clientes, IZS_Productos, IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3, IZS_InventariosListas, IZS_ClientesAgrup1
+        , IZS_ClientesAgrup2, IZS_ClientesAgrup3, IZS_Servicios, IZS_InventariosAgrup1, IZS_InventariosAgrup2, IZS_EmpresasActividades, IZS_Sucursales, IZS_CentrosDeCostos
+        , IZS_Ciudades, IZS_Cuentas, IZS_ClientesTiposDirecciones, IZS_Usuarios, IZS_PermisosInterfacesUsuarios, IZS_Parametros, IZS_Prefijos, IZS_Monedas
+        , IZS_FormasDePago, IZS_Encabezados, IZS_Documentos, IZS_ListasDePrecio, IZS_EncabezadosMov, IZS_EncabezadosCont, IZS_InventariosExistencias
+        , IZS_Inventarios, IZS_Generales, IZS_MediosMagneticos, IZS_Paises, IZS_VCrucesTodosDocs, IZS_PlantillasDocumentos, IZS_Automotores
+        , IZS_GestionBaseDeDatos, IZS_Utilidades, IZS_Prospectos, IZS_ParametrosRecursos, IZS_Menu, IZS_Nomina, IZS_Auditorias, IZS_ImportarDatos, IZS_Chat, IZS_Email, IZS_RIPS
+        , IZS_Contabilizaciones, IZS_Correos, IZS_Financiar, IZS_ClasifImpto, IZS_Balanzas, IZS_Inventarios_Balanzas, IZS_PropiedadHorizonta, IZS_EncabezadosMesas
+        , IZS_Impuestos, IZS_ConciliacionBancaria, IZS_Tareas, IZS_Treeview, IZS_InterfacesLlaves, IZS_AlertasPermisosUsuarios, IZS_CalendariosImpuestos, IZS_CalendariosFestivos
+        , IZS_Departamentos, IZS_EmpresasResolucionFacturacion, IZS_HistoriaClinica, IZS_CostoPromedio, IZS_CodigosImpresora, IZS_Tickets, IZS_IFRS, IZS_ActivosFijos, IZS_Produccion, IZS_ProduccionAgrup1, IZS_ProduccionAgrup2
+        , IZS_CierreYAperturaArqueoCaja, IZS_InventarioColoresYTallas, IZS_Synchronization, IZS_InterfazPOS, IZS_FacturacionElectronica
+        , IZS_CodigoDeBarras, IZS_MaximosYMinimos, IZS_ClientesPuntos, IZS_PreciosPersonalizados, IZS_Web , IZS_InteligenciaArtificial, IZS_DocElectronicos
+    {
+        #region Clientes
+
+        // Every method here follows the same shape. It builds a new Clientes_DAL from GetContext()
+        // for each call, passes the arguments through unchanged, and turns any exception into a
+        // logged entry plus a fixed fallback value. Callers never receive the exception as a
+        // thrown fault from these methods. They must read the returned value and check
+        // ExceptionList to tell a failure from a real result.
+        public bool ClientesCupoInvCheckSaveChanges(int idCli, bool validarCupo)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // validarCupo is passed straight to the DAL. Whether the limit is enforced is
+                // decided there, not in this wrapper.
+                return dal.ClientesCupoInvCheckSaveChanges(idCli, validarCupo);
+            }
+            catch (Exception ex)
+            {
+                // The exception is added to ExceptionList rather than thrown, so the method still
+                // returns normally. Because the fallback is false, "no change made" and "the save
+                // failed" look the same to the caller.
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error grabando cupo.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesCupoInvCheckSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public ModificacionUI ClientesSaveChanges(Clientes cliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Returns null on failure. Callers must null-check the result before reading any
+                // of its fields.
+                return dal.ClientesSaveChanges(cliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ClientesSaveChanges_V2(Clientes cliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The _V2 variant has the same flow but a richer result type. The logged message
+                // and source text match the non-V2 method, so log entries from the two cannot be
+                // told apart.
+                return dal.ClientesSaveChanges_V2(cliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI ClientesEmpleadosSaveChanges(Clientes_Empleados cliente, bool esClin)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // esClin is forwarded without interpretation. Returns null when the save throws.
+                return dal.ClientesEmpleadosSaveChanges(cliente, esClin);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesEmpleadosSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesEmpleadosSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ClientesEmpleadosSaveChanges_V2(Clientes_Empleados cliente, bool esClin)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Logs under the same message as ClientesEmpleadosSaveChanges, so failures from
+                // either entry point appear identical in ExceptionList.
+                return dal.ClientesEmpleadosSaveChanges_V2(cliente, esClin);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesEmpleadosSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesEmpleadosSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Clientes_Direcciones> ClientesDirGet(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The try block covers only the DAL call and the return. If the DAL returns a
+                // lazily evaluated sequence, it is enumerated later, after this method has
+                // returned. Any exception raised at that point is outside this handler and is not
+                // logged here.
+                return dal.ClientesDirGet(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesDirGet.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesDirGet en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public bool ClientesTiposUpdate(int idCliente, string tipos)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // tipos is passed as a single string. Its format is whatever the DAL expects, and
+                // this wrapper does not check it. Returns false on an exception.
+                return dal.ClientesTiposUpdate(idCliente, tipos);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTiposUpdate.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTiposUpdate en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+
+        }
+
+        public bool ClientesRespFiscalUpdate(int idCliente, string respon)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // respon is forwarded unchanged. A false result may come from the DAL or from a
+                // logged exception.
+                return dal.ClientesRespFiscalUpdate(idCliente, respon);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesRespFiscalUpdate.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesRespFiscalUpdate en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public bool ClientesTributoslUpdate(int idCliente, string trib)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The public name differs from the DAL method it calls, but the log text uses the
+                // DAL name. Search the logs for ClientesTributosUpdate when tracing this endpoint.
+                return dal.ClientesTributosUpdate(idCliente, trib);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTributosUpdate.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTributosUpdate en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesTributos(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Returns null on failure, not an empty sequence, so callers must guard before
+                // enumerating.
+                return dal.ClientesTributos(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTributos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTributos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Lansazo.DataAccess.CombosUI4> ClientesResponsabilidades(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Uses the fully qualified CombosUI4 type from Lansazo.DataAccess. The using list
+                // imports more than one namespace, so this qualification avoids an ambiguous type
+                // reference.
+                return dal.ClientesResponsabilidades(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesResponsabilidades.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesResponsabilidades en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public bool ClienteDuplicado(string Identificacion, int TipoIdent)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // A false result is ambiguous. It is returned both when the identification is not
+                // a duplicate and when the lookup threw, so a caller that treats false as "safe to
+                // insert" will also proceed after a failed check.
+                return dal.ClienteDuplicado(Identificacion, TipoIdent);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClienteDuplicado.", ExceptionList.GetDetailedMessage(ex),
+                                "ClienteDuplicado en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public bool ClienteDuplicado_V2(string Identificacion, int TipoIdent, int IdCliente = 0, int IdEstablec = 0)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // IdCliente and IdEstablec default to 0 and are passed on as given. How the DAL
+                // treats 0, for example as "no record to exclude", is decided there. As with
+                // ClienteDuplicado, false also means the check failed.
+                return dal.ClienteDuplicado_V2(Identificacion, TipoIdent, IdCliente, IdEstablec);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClienteDuplicado.", ExceptionList.GetDetailedMessage(ex),
+                                "ClienteDuplicado en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public IEnumerable<Clientes> ClientesFind(bool todos, string regimen, string tipoIdentificacion, string ciudad,
+                                                string identificacion, string nombre, int[] clitipo)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // All filter arguments, including clitipo, are forwarded as given. How null or
+                // empty filters are handled depends on the DAL.
+                return dal.ClientesFind(todos, regimen, tipoIdentificacion, ciudad, identificacion, nombre, clitipo);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFind.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFind en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesFillsCombos(int[] tipoClientes, bool disable, bool esOcul = false, bool EsPerso = false, int? idCliente = null)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The optional parameters keep older callers that omit esOcul, EsPerso or
+                // idCliente working. They receive false, false and null.
+                return dal.ClientesFillsCombos(tipoClientes, disable, esOcul, EsPerso, idCliente);
+            }
+            catch (Exception ex)
+            {
+                // The log text names ClientesFillCombosTipo, not this method. Search for that name
+                // when tracing failures here.
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFillCombosTipo.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFillCombosTipo en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<CombosUI> ClientesFillsCombosbyBasic(int[] tipoClientes, bool disable, bool esOcul = false)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Shares its log text with ClientesFillsCombos, so an entry does not show which of
+                // the two failed.
+                return dal.ClientesFillsCombosbyBasic(tipoClientes, disable, esOcul);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFillCombosTipo.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFillCombosTipo en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<ClientesUI> ClientesFillCombosDocs(int[] tipoClientes, string campo)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // campo is forwarded as a string. Its allowed values are set by the DAL.
+                return dal.ClientesFillCombosDocs(tipoClientes, campo);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFillCombosDocs.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFillCombosDocs en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<ClientesUI> ClientesFillCombosEmps()
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesFillCombosEmps();
+            }
+            catch (Exception ex)
+            {
+                // The log text is copied from ClientesFillCombosDocs. An entry with that name may
+                // come from this method instead.
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFillCombosDocs.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFillCombosDocs en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<ClientesDirUI> ClientesDireccionesFillCombos(string idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // idCliente is a string in this method, unlike most methods here, which take an
+                // int. Any parsing happens in the DAL.
+                return dal.ClientesDireccionesFillCombos(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesDireccionesFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesDireccionesFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<ClientesDirUI> ClientesContactosFillCombos(string idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // idCliente is taken as a string and forwarded without parsing.
+                return dal.ClientesContactosFillCombos(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesContactosFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesContactosFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<ClientesUI> ClientesFillCombosDocsById(int idCliente, bool disable)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesFillCombosDocsById(idCliente, disable);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFillCombosDocsById.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFillCombosDocs en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesFillCombosById(int[] idCliente, bool disable)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Accepts an array of ids. Null or empty arrays are forwarded as is.
+                return dal.ClientesFillCombosById(idCliente, disable);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesFillCombosById.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesFillCombosById en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EmpleadosIU> ClientesEmpleadosFillCombos(int[] TipoCliente, bool disable)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesEmpleadosFillCombos(TipoCliente, disable);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesEmpleadosFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesEmpleadosFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EmpleadosIU> ClientesEmpleadosFillCombosById(int[] idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Logs under the ClientesEmpleadosFillCombos name, the same as the method above.
+                return dal.ClientesEmpleadosFillCombosById(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesEmpleadosFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesEmpleadosFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // esdisable defaults to false for callers that omit it.
+                return dal.EmpleadosNominaFillCombos(esdisable);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error EmpleadosNominaFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "EmpleadosNominaFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> EmpleadosNominaFillCombosByDesprendible(int? idEmpresa)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // idEmpresa may be null and is forwarded unchanged.
+                return dal.EmpleadosNominaFillCombosByDesprendible(idEmpresa);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error EmpleadosNominaFillCombosByDesprendible.", ExceptionList.GetDetailedMessage(ex),
+                                "EmpleadosNominaFillCombosByDesprendible en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesTiposFillsCombos()
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesTiposFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTiposFillsCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTiposFillsCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesTiposSelect(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesTiposSelect(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTiposSelect.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTiposSelect en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<CombosUI4> ClientesResFiscalSelect(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesResFiscalSelect(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesResFiscalSelect.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesResFiscalSelect en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Lansazo.DataAccess.CombosUI4> ClientesTipoTributoSelect(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Uses the qualified CombosUI4 type for the same reason as
+                // ClientesResponsabilidades.
+                return dal.ClientesTipoTributoSelect(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTipoTributoSelect.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTipoTributoSelect en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Clientes_Tipos> ClientesTiposFind(int[] idTipoCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The array of type ids is forwarded unchanged.
+                return dal.ClientesTiposFind(idTipoCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesTiposFind.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesTiposFind en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public bool ClientesDeleteAll(int idCli)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The boolean result is true only when the DAL result equals 0, so this overload
+                // reports only that outcome and drops any other detail. On an exception it returns
+                // false, the same value as a non-zero result.
+                return (dal.ClientesDeleteAll(idCli) == 0);
+            }
+            catch(Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesDeleteAll.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesDeleteAll en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public ModificacionUI_V2 ClientesDeleteAll_V2(int idCli)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // This overload returns the DAL result itself instead of collapsing it to a
+                // boolean. That gives callers more detail than ClientesDeleteAll, and the method
+                // returns null when an exception was logged.
+                return dal.ClientesDeleteAll(idCli);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesDeleteAll_V2.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesDeleteAll en LansazoService_V2", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Clientes_Especial> ClientesEspecialGet(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesEspecialGet(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al obtener ClientesEspecialGet.", ExceptionList.GetDetailedMessage(ex), 
+                    "ClientesEspecialGet en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Clientes_Contactos> ClientesContactosGet(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The log text names ClientesEspecialGet, so failures here are recorded under
+                // another method's name.
+                return dal.ClientesContactosGet(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al obtener ClientesEspecialGet.", ExceptionList.GetDetailedMessage(ex), 
+                    "ClientesEspecialGet en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI ClientesContactosSaveChanges(Clientes_Contactos cliCont)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Returns null when the save throws.
+                return dal.ClientesContactosSaveChanges(cliCont);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error ClientesContactosSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                    "ClientesContactosSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ClientesContactosSaveChanges_V2(Clientes_Contactos cliCont)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Logs under the same text as the non-V2 contact save.
+                return dal.ClientesContactosSaveChanges_V2(cliCont);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error ClientesContactosSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                    "ClientesContactosSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public bool CrearCuposProductos(int idCliente, string fechaIni, string fechaFin, decimal cantidad)
+        {
+            try
+            {
+                var datos = new Clientes_DAL(GetContext());
+                // The dates are passed as strings, not DateTime values. Their format and parsing
+                // depend on the DAL. Returns false on an exception.
+                return datos.CrearCuposProductos(idCliente, fechaIni, fechaFin, cantidad);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al CrearCuposProductos.", ExceptionList.GetDetailedMessage(ex),
+                    "CrearCuposProductos en LansazoService", ExceptionList.GetStack(ex))));
+                return false;
+            }
+        }
+
+        public IEnumerable<VClientesDir_Det> ClientesDireccionesFind(bool todos, string codigo,
+                                                                    int[] clitipos)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesDireccionesFind(todos, codigo, clitipos);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al ClientesDireccionesFind.", ExceptionList.GetDetailedMessage(ex),
+                    "ClientesDireccionesFind en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<VClientesInvCupos> ClientesInventariosCuposFind(bool todos, string idCli,
+                                                                            string idInv)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The customer and product ids are strings here and are forwarded without
+                // conversion.
+                return dal.ClientesInventariosCuposFind(todos, idCli, idInv);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al ClientesInventariosCuposFind.", ExceptionList.GetDetailedMessage(ex),
+                    "ClientesInventariosCuposFind en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI ClientesDirSaveChanges(Clientes_Direcciones dir)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Returns null when the save throws.
+                return dal.ClientesDirSaveChanges(dir);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesDirSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesDirSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ClientesDirSaveChanges_V2(Clientes_Direcciones dir)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Shares its log text with ClientesDirSaveChanges.
+                return dal.ClientesDirSaveChanges_V2(dir);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesDirSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesDirSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI ClientesInvCupSaveChanges(Clientes_Inventarios_Cupos cup)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Returns null when the save throws.
+                return dal.ClientesInvCupSaveChanges(cup);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesInvCupSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesInvCupSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 ClientesInvCupSaveChanges_V2(Clientes_Inventarios_Cupos cup)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Shares its log text with ClientesInvCupSaveChanges.
+                return dal.ClientesInvCupSaveChanges_V2(cup);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesInvCupSaveChanges.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesInvCupSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public decimal GetCupoCredito(int idCliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The fallback of 0 on failure cannot be told apart from a customer whose credit
+                // limit really is 0. Any caller that checks limits against this value sees an
+                // error as "no credit".
+                return dal.GetCupoCredito(idCliente);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error GetCupoCredito.", ExceptionList.GetDetailedMessage(ex),
+                                "GetCupoCredito en LansazoService", ExceptionList.GetStack(ex))));
+                return 0;
+            }
+        }
+
+        public int GetDiasVencidos(int idCliente, DateTime? fechaActDoc)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // The fallback of 0 on failure reads the same as "no overdue days". A caller that
+                // blocks overdue customers would let one through when the lookup throws.
+                // fechaActDoc may be null and is passed as is.
+                return dal.GetDiasVencidos(idCliente, fechaActDoc);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error GetDiasVencidos.", ExceptionList.GetDetailedMessage(ex),
+                                "GetDiasVencidos en LansazoService", ExceptionList.GetStack(ex))));
+                return 0;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesProfesionesFillCombos()
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesProfesionesFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesProfesionesFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesProfesionesFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<Clientes_Empleados> ClientesEmpleadosGet(int[] ids)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // ids is forwarded unchanged. How null or empty arrays are handled depends on the
+                // DAL.
+                return dal.ClientesEmpleadosGet(ids);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al ClientesEmpleadosGet.", ExceptionList.GetDetailedMessage(ex),
+                    "ClientesEmpleadosGet en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<TiposBancosUI> TiposProductosBancosGet()
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.TiposProductosBancosGet();
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al TiposProductosBancosGet.", ExceptionList.GetDetailedMessage(ex), 
+                    "TiposProductosBancosGet en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> CodigosBancosGet(int IdBancoEmp)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.CodigosBancosGet(IdBancoEmp);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al CodigosBancosGet.", ExceptionList.GetDetailedMessage(ex), 
+                    "CodigosBancosGet en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<VEmpleadosBancos> CuentasEmpleadosFillCombos(int idcliente)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.CuentasEmpleadosFillCombos(idcliente);
+            }
+            catch (Exception ex)
+            {
+                // The log text names ClientesEmpleadosFillCombos, not CuentasEmpleadosFillCombos.
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al ClientesEmpleadosFillCombos.", ExceptionList.GetDetailedMessage(ex), 
+                    "ClientesEmpleadosFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesDireccionesAllFillCombos()
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.ClientesDireccionesAllFillCombos();
+            }
+            catch (Exception ex)
+            {
+                // The log text names ClientesEmpleadosFillCombos, although this method loads every
+                // customer address.
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al ClientesEmpleadosFillCombos.", ExceptionList.GetDetailedMessage(ex), 
+                    "ClientesEmpleadosFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI CuentasBancosSaveChanges(Clientes_Empleados_Bancos cuenta)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // Returns null when the save throws.
+                return dal.CuentasBancosSaveChanges(cuenta);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al CuentasBancosSaveChanges.", ExceptionList.GetDetailedMessage(ex), 
+                    "CuentasBancosSaveChanges en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public ModificacionUI_V2 CuentasBancosSaveChanges_V2(Clientes_Empleados_Bancos cuenta)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                return dal.CuentasBancosSaveChanges_V2(cuenta);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al CuentasBancosSaveChanges_V2.", ExceptionList.GetDetailedMessage(ex), 
+                    "CuentasBancosSaveChanges_V2 en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ClientesInvCuposFillCombos(int? idCli, bool disable)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // idCli may be null. It is passed on together with disable.
+                return dal.ClientesInvCuposFillCombos(idCli,disable);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                                "Error ClientesInvCuposFillCombos.", ExceptionList.GetDetailedMessage(ex),
+                                "ClientesInvCuposFillCombos en LansazoService", ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public string CalculateCheckDigitChile(string identificacion)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // On failure this returns null, not a digit. Callers must handle null before using
+                // the result as part of an identification.
+                return dal.CalculateCheckDigitChile(identificacion);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al CalculateCheckDigitChile.", ExceptionList.GetDetailedMessage(ex), "CalculateCheckDigitChile en LansazoService",
+                                                                    ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+
+        public string CalculateCheckDigit(string identificacion)
+        {
+            try
+            {
+                var dal = new Clientes_DAL(GetContext());
+                // As in CalculateCheckDigitChile, null stands for "calculation failed". The
+                // identification string is passed through without any checks here.
+                return dal.CalculateCheckDigit(identificacion);
+            }
+            catch (Exception ex)
+            {
+                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
+                    "Error al CalculateCheckDigit.", ExceptionList.GetDetailedMessage(ex), "CalculateCheckDigit en LansazoService",
+                                                                    ExceptionList.GetStack(ex))));
+                return null;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,903 @@
+using Microsoft.Synchronization;
+using Microsoft.Synchronization.Data;
+using Lansazo.BusinessEntity;
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization.Json;
+using System.Threading.Tasks;
+using Lansazo.FacturacionElectronica;
+using Lansazo.FacturacionElectronica.QAry3;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos
+        , IZS_Lotes, IZS_Clientes, IZS_Productos, IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3, IZS_InventariosListas, IZS_ClientesAgrup1, IZS_ClientesAgrup2, IZS_ClientesAgrup3
+        , IZS_Servicios, IZS_InventariosAgrup1, IZS_InventariosAgrup2, IZS_EmpresasActividades, IZS_Sucursales, IZS_CentrosDeCostos, IZS_Ciudades, IZS_Cuentas, IZS_ClientesTiposDirecciones
+        , IZS_Usuarios, IZS_PermisosInterfacesUsuarios, IZS_Parametros, IZS_Prefijos, IZS_Monedas, IZS_FormasDePago, IZS_Encabezados, IZS_Documentos, IZS_ListasDePrecio, IZS_EncabezadosMov
+        , IZS_EncabezadosCont, IZS_InventariosExistencias, IZS_Inventarios, IZS_Generales, IZS_MediosMagneticos, IZS_Paises, IZS_VCrucesTodosDocs, IZS_PlantillasDocumentos, IZS_Automotores
+        , IZS_GestionBaseDeDatos, IZS_Utilidades, IZS_Prospectos, IZS_ParametrosRecursos, IZS_Menu, IZS_Nomina, IZS_Auditorias, IZS_ImportarDatos, IZS_Chat, IZS_Email, IZS_RIPS, IZS_Contabilizaciones, IZS_Correos
+        , IZS_Financiar, IZS_ClasifImpto, IZS_Balanzas, IZS_Inventarios_Balanzas, IZS_PropiedadHorizonta, IZS_EncabezadosMesas, IZS_Impuestos, IZS_ConciliacionBancaria, IZS_Tareas, IZS_Treeview
+        , IZS_InterfacesLlaves, IZS_AlertasPermisosUsuarios, IZS_CalendariosImpuestos, IZS_CalendariosFestivos, IZS_Departamentos, IZS_EmpresasResolucionFacturacion, IZS_HistoriaClinica
+        , IZS_CostoPromedio, IZS_CodigosImpresora, IZS_Tickets, IZS_IFRS, IZS_ActivosFijos, IZS_Produccion, IZS_ProduccionAgrup1, IZS_ProduccionAgrup2, IZS_CierreYAperturaArqueoCaja
+        , IZS_InventarioColoresYTallas, IZS_Synchronization, IZS_InterfazPOS, IZS_FacturacionElectronica, IZS_CodigoDeBarras, IZS_MaximosYMinimos, IZS_ClientesPuntos, IZS_PreciosPersonalizados, IZS_Web
+        , IZS_InteligenciaArtificial, IZS_DocElectronicos
+    {
+        // Builds a street address in the form the postal code service expects, then asks it for a
+        // code. The steps run in order and each works on the output of the one before, so moving a
+        // step changes the result. For example, "Calle 45 # 12 - 30" becomes "1: 45 12 30".
+        // Exceptions thrown while the address is being rewritten happen before the try block, so
+        // they are not turned into an empty string. Because the method is async, they fault the
+        // returned task instead.
+        public async Task<string> CodigoPostalGet(string dir, int city, int country)
+        {
+            OpenKeyForCP ok = new OpenKeyForCP();
+            // Every later step works on this cleaned copy, never on the raw input.
+            ok.direccion = Validaciones.StringSinCaracteresEspeciales(dir, false);
+            // The check runs on a lowercased copy with dots removed, so "Calle", "CALLE" and
+            // "calle." all match. When it matches, the whole address is stored lowercased and
+            // without dots, not just the keyword. From here on, letters written before this step
+            // are lowercase.
+            if (ok.direccion.ToLower().Replace(".", "").IndexOf("calle ") != -1) ok.direccion = ok.direccion.ToLower().Replace(".", "").Replace("calle ", "1: ");
+            // This runs on the result of the step above, so an address that contains both keywords
+            // has both replaced. Lowercasing twice changes nothing. For example, "Cra. 7 # 20-15"
+            // becomes "3: 7 # 20-15".
+            if (ok.direccion.ToLower().Replace(".", "").IndexOf("cra ") != -1) ok.direccion = ok.direccion.ToLower().Replace(".", "").Replace("cra ", "3: ");
+            // The sign is removed, not replaced, so "45 # 12" leaves two spaces in a row. The
+            // space collapsing below deals with that only when the hyphen branch runs.
+            if (ok.direccion.Contains("#")) ok.direccion = ok.direccion.Replace("#", "");
+            if (ok.direccion.Contains("°")) ok.direccion = ok.direccion.Replace("°", "");
+            // The check ignores case, but the replacement only matches a lowercase " bis". After
+            // the keyword steps above have lowercased the text, "45 bis" becomes "45 B", which can
+            // then match the B suffixes tested below.
+            if (ok.direccion.ToLower().Contains(" bis")) ok.direccion = ok.direccion.Replace(" bis", " B");
+            // Joining " - " into "-" first means the hyphen-to-space step below gives one
+            // separator, not three. For example, "45 - 12" becomes "45-12" and then "45 12".
+            if (ok.direccion.ToLower().Contains(" - ")) ok.direccion = ok.direccion.Replace(" - ", "-");
+            // There are two outcomes. If the text has a hyphen or a space and does not end in A or
+            // B followed by a digit, hyphens become spaces and runs of spaces shrink to one.
+            // Otherwise, if it has a space, all spaces are removed. For example, "3: 10 B4"
+            // becomes "3:10B4", and "1: 45-12" becomes "1: 45 12". The suffix tests are
+            // case-sensitive, so a lowercase "b4" goes to the first branch.
+            if ((ok.direccion.Contains("-") || ok.direccion.Contains(" ", StringComparison.Ordinal)) && !ok.direccion.EndsWith("A1") && !ok.direccion.EndsWith("A2") && !ok.direccion.EndsWith("A3")
+                && !ok.direccion.EndsWith("A4") && !ok.direccion.EndsWith("A5") && !ok.direccion.EndsWith("A6") && !ok.direccion.EndsWith("A7") && !ok.direccion.EndsWith("A8")
+                && !ok.direccion.EndsWith("A9") && !ok.direccion.EndsWith("A0") && !ok.direccion.EndsWith("B1") && !ok.direccion.EndsWith("B2") && !ok.direccion.EndsWith("B3")
+                && !ok.direccion.EndsWith("B4") && !ok.direccion.EndsWith("B5") && !ok.direccion.EndsWith("B6") && !ok.direccion.EndsWith("B7") && !ok.direccion.EndsWith("B8")
+                && !ok.direccion.EndsWith("B9") && !ok.direccion.EndsWith("B0"))
+
+            {
+                // Runs of spaces are collapsed in a loop because one Replace of a double space on
+                // three spaces still leaves two. The loop stops because each pass makes the text
+                // shorter.
+                ok.direccion = ok.direccion.Replace("-", " ");
+                while (ok.direccion.Contains("  ")) ok.direccion = ok.direccion.Replace("  ", " ");
+            }
+            else if (ok.direccion.Contains(" ", StringComparison.Ordinal))
+            {
+                // This branch removes every space, including the one after the colon inserted
+                // above.
+                ok.direccion = ok.direccion.Replace(" ", "");
+            }
+
+            // City and country are passed through as given. Nothing here checks their range.
+            ok.ciudad = city;
+            ok.pais = country;
+
+            try
+            {
+                // RequestGET runs on a thread-pool thread so the service thread is not blocked
+                // while the remote call is in progress. An exception thrown inside the task comes
+                // back at the await and is caught below, so any service failure returns an empty
+                // string, never null.
+                return await Task.Factory.StartNew(() => LansazoExtensorC.RequestGET("http://postalcode.example/api/suggest/addresstopostcode", ok));
+            }
+            catch { return ""; }
+        }
+
+
+        // This and the methods below follow one pattern. Each call gets its own connection from
+        // Program.GetConexionByKey, passes the arguments on unchanged, and on any exception logs
+        // it and returns a neutral value instead of throwing to the WCF client. For list results,
+        // null means failure. An empty sequence is a real result with no rows.
+        public IEnumerable<Lansazo.DataAccess.Inventarios> InventariosGet(int[] ids)
+        {
+            try
+            {
+                return ZSInventarios.InventariosGet(Program.GetConexionByKey(), ids);
+            }
+            catch (Exception err)
+            {
+                // The format arguments are positional: class name, method name, collected
+                // messages, then the full exception text. Changing their order changes which value
+                // lands in each labelled slot.
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // On failure this returns null, so callers must check for null before reading the
+        // modification result.
+        public Lansazo.DataAccess.ModificacionUI ProductosSaveChanges(Lansazo.DataAccess.Inventarios producto)
+        {
+            try
+            {
+                return ZSInventarios.ProductosSaveChanges(Program.GetConexionByKey(), producto);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // Same as ProductosSaveChanges, but returns the V2 result type. Failure is still reported
+        // as null, not as a V2 object.
+        public Lansazo.DataAccess.ModificacionUI_V2 ProductosSaveChanges_V2(Lansazo.DataAccess.Inventarios producto)
+        {
+            try
+            {
+                return ZSInventarios.ProductosSaveChanges_V2(Program.GetConexionByKey(), producto);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // The connection is resolved inside the try block, so a failure to get a connection is
+        // also logged and returned as null.
+        public IEnumerable<Lansazo.DataAccess.ProductosUI> InventariosFillsCombos(bool disable, string campo, int[] TiposInv)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFillsCombos(Program.GetConexionByKey(), disable, campo, TiposInv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // The date is passed on as received. Any time-of-day or time zone handling happens in
+        // ZSInventarios.
+        public IEnumerable<Lansazo.DataAccess.Clientes_Inventarios_Cupos> CuposProductosGet(int idCliente, DateTime fecha, int idInv)
+        {
+            try
+            {
+                return ZSInventarios.CuposProductosGet(Program.GetConexionByKey(), idCliente, fecha, idInv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> ImpuestosSaludablesTiposFillsCombos()
+        {
+            try
+            {
+                return ZSInventarios.ImpuestosSaludablesTiposFillsCombos(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.Impuestos_SaludablesValores> ImpuestosSaludablesValoresGet()
+        {
+            try
+            {
+                return ZSInventarios.ImpuestosSaludablesValoresGet(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.ProductosUI> InventariosFillsCombosById(int[] idInventario, bool disable, string campo)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFillsCombosById(Program.GetConexionByKey(), idInventario, disable, campo);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // The filters are passed on as given, including null strings. How empty or null filters
+        // are treated is decided in ZSInventarios.
+        public IEnumerable<Lansazo.DataAccess.Inventarios> ProductosFind(bool todos, string agrupacion1, string agrupacion2, string nombre, string codigo, bool EsInclude)
+        {
+            try
+            {
+                return ZSInventarios.ProductosFind(Program.GetConexionByKey(), todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.VInventariosImagen> ProductosImageFind(bool todos, string agrupacion1, string agrupacion2, string nombre, string codigo)
+        {
+            try
+            {
+                return ZSInventarios.ProductosImageFind(Program.GetConexionByKey(), todos, agrupacion1, agrupacion2, nombre, codigo);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.VInventariosImagen> ProductoImagenGet(int idInv)
+        {
+            try
+            {
+                return ZSInventarios.ProductoImagenGet(Program.GetConexionByKey(), idInv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // Returns true only when the delete reports more than zero affected items. Deleting
+        // nothing and failing with an exception both give false, so the two cannot be told apart
+        // here.
+        public bool InventariosDeleteALL(int idInv)
+        {
+            try
+            {
+                return ZSInventarios.InventariosDeleteALL(Program.GetConexionByKey(), idInv) > 0;
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return false;
+            }
+        }
+
+
+        // Unlike InventariosDeleteALL, this returns the V2 result, so failure (null) can be told
+        // apart from a completed delete.
+        public Lansazo.DataAccess.ModificacionUI_V2 InventariosDeleteALL_V2(int idInv)
+        {
+            try
+            {
+                return ZSInventarios.InventariosDeleteALL_V2(Program.GetConexionByKey(), idInv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // False means either a failed save reported by ZSInventarios or an exception logged here.
+        public bool Inventarios_EspecialSaveChanges(Lansazo.DataAccess.Inventarios_Especial inv)
+        {
+            try
+            {
+                return ZSInventarios.Inventarios_EspecialSaveChanges(Program.GetConexionByKey(), inv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return false;
+            }
+        }
+
+
+        public Lansazo.DataAccess.Inventarios_Especial Inventarios_EspecialGet(int idinv)
+        {
+            try
+            {
+                return ZSInventarios.Inventarios_EspecialGet(Program.GetConexionByKey(), idinv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        #region Productos KT
+
+        // Callers that omit the argument get esOcul false.
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> ProductosFillsCombos(bool esOcul = false)
+        {
+            try
+            {
+                return ZSInventarios.ProductosFillsCombos(Program.GetConexionByKey(), esOcul);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.ProductosUnidadesUI> InventariosUnidadesFillCombos()
+        {
+            try
+            {
+                return ZSInventarios.InventariosUnidadesFillCombos(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> InventariosFillsCombosBaseUI(int[] TiposInv, bool esOcul = false)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFillsCombosBaseUI(Program.GetConexionByKey(), TiposInv, esOcul);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.EntidadBaseUI InventariosFormulasSaveChanges(Lansazo.DataAccess.Inventarios_Formulas invKit)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFormulasSaveChanges(Program.GetConexionByKey(), invKit);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.ModificacionUI_V2 InventariosFormulasSaveChanges_V2(Lansazo.DataAccess.Inventarios_Formulas invKit)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFormulasSaveChanges_V2(Program.GetConexionByKey(), invKit);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.Inventarios_Formulas> InventariosFormulasFind(bool todos, string producto)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFormulasFind(Program.GetConexionByKey(), todos, producto);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.CombosUI3> serialesFillCombos(int[] idInventario, bool disable, bool EsExist)
+        {
+            try
+            {
+                return ZSInventarios.serialesFillCombos(Program.GetConexionByKey(), idInventario, disable, EsExist);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.CombosUI3> serialesFillCombosById(string[] NumSerial)
+        {
+            try
+            {
+                return ZSInventarios.serialesFillCombosById(Program.GetConexionByKey(), NumSerial);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // On failure this returns -3, not zero. Callers must treat -3 as an error marker and not
+        // as a quantity.
+        public double InventarioSeriales(int IdEncMov, int IdInven)
+        {
+            try
+            {
+                return ZSInventarios.InventarioSeriales(Program.GetConexionByKey(), IdEncMov, IdInven);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return -3;
+            }
+        }
+
+
+        // Because of params, callers can list type ids directly. Calling with no ids passes an
+        // empty array.
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> InventariosFillCombosByIdTipo(bool includeDisabledItems, params int[] idTipoInv)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFillCombosByIdTipo(Program.GetConexionByKey(), includeDisabledItems, idTipoInv);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public List<Lansazo.DataAccess.Inventarios> ProductosFillTopFive(string startStr, int[] invExt)
+        {
+            try
+            {
+                return ZSInventarios.ProductosFillTopFive(Program.GetConexionByKey(), startStr, invExt);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.EntidadBaseUI InventariosDctosSaveChanges(Lansazo.DataAccess.Inventarios_Dctos_PorCantidades invDcto)
+        {
+            try
+            {
+                return ZSInventarios.InventariosDctosSaveChanges(Program.GetConexionByKey(), invDcto);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.ModificacionUI_V2 InventariosDctosSaveChanges_V2(Lansazo.DataAccess.Inventarios_Dctos_PorCantidades invDcto)
+        {
+            try
+            {
+                return ZSInventarios.InventariosDctosSaveChanges_V2(Program.GetConexionByKey(), invDcto);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.EntidadBaseUI ClientesInventariosCuposSaveChanges(Lansazo.DataAccess.Clientes_Inventarios_Cupos cliCup)
+        {
+            try
+            {
+                return ZSInventarios.ClientesInventariosCuposSaveChanges(Program.GetConexionByKey(), cliCup);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.ModificacionUI_V2 ClientesInventariosCuposSaveChanges_V2(Lansazo.DataAccess.Clientes_Inventarios_Cupos cliCup)
+        {
+            try
+            {
+                return ZSInventarios.ClientesInventariosCuposSaveChanges_V2(Program.GetConexionByKey(), cliCup);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // On failure this returns zero, which is the same as "no discount". A failed lookup
+        // therefore prices the item without a discount instead of stopping the sale.
+        public decimal GetDctoProducto(int IdInventario, decimal cantidad, decimal valor)
+        {
+            try
+            {
+                return ZSInventarios.GetDctoProducto(Program.GetConexionByKey(), IdInventario, cantidad, valor);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return decimal.Zero;
+            }
+        }
+
+        // If this returns null, no asynchronous operation was started, and the client must not
+        // call EndInventariosFillsCombos_Async with it.
+        public IAsyncResult BeginInventariosFillsCombos_Async(bool disable, string campo, int[] TiposInv, AsyncCallback callback, object asyncStatus)
+        {
+            try
+            {
+                return ZSInventarios.BeginInventariosFillsCombos_Async(Program.GetConexionByKey(), disable, campo, TiposInv, callback, asyncStatus);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+        // This gets a connection again instead of reusing the one from the Begin call. Both calls
+        // go through the same Program.GetConexionByKey call.
+        public IEnumerable<Lansazo.DataAccess.ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result)
+        {
+
+            try
+            {
+                return ZSInventarios.EndInventariosFillsCombos_Async(Program.GetConexionByKey(), result);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+
+        }
+
+
+
+        public IEnumerable<Lansazo.DataAccess.Inventarios_Dctos_PorCantidades> InventariosDctosGet(int idInventario)
+        {
+            try
+            {
+                return ZSInventarios.InventariosDctosGet(Program.GetConexionByKey(), idInventario);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // Null means failure. Callers must not index into the array without checking for null
+        // first.
+        public string[] InventarioDetalladoGet(int idInventario, string idCliente)
+        {
+            try
+            {
+                return ZSInventarios.InventarioDetalladoGet(Program.GetConexionByKey(), idInventario, idCliente);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // When idAgrup is null, it is passed on as null, and ZSInventarios decides whether that
+        // means no grouping filter.
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> InventariosFillsCombosByAgrup(int[] TiposInv, bool esOcul = false, int? idAgrup = null)
+        {
+            try
+            {
+                return ZSInventarios.InventariosFillsCombosByAgrup(Program.GetConexionByKey(), TiposInv, esOcul, idAgrup);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+        #endregion Productos KT
+
+        public IEnumerable<Lansazo.DataAccess.Clientes_Zona1> ClientesZona1Get(int[] ids)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1Get(Program.GetConexionByKey(), ids);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.EntidadBaseUI ClientesZona1SaveChanges(Lansazo.DataAccess.Clientes_Zona1 ClienteZona1)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1SaveChanges(Program.GetConexionByKey(), ClienteZona1);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.ModificacionUI_V2 ClientesZona1SaveChanges_V2(Lansazo.DataAccess.Clientes_Zona1 ClienteZona1)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1SaveChanges_V2(Program.GetConexionByKey(), ClienteZona1);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // On failure this returns false, which reads as "not duplicated". Callers that use it to
+        // block duplicate codes will let a save through when the check itself failed.
+        public bool ClientesZona1Duplicada(int IdZon1)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1Duplicada(Program.GetConexionByKey(), IdZon1);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return false;
+            }
+        }
+
+
+        // On failure this returns 0, which looks like a valid maximum. Code that derives the next
+        // code from it would then start at 1.
+        public int ClientesZona1Maxima()
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1Maxima(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return 0;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.Clientes_Zona1> ClientesZona1Find(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1Find(Program.GetConexionByKey(), todos, codigo, descripcion);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> ClientesZona1FillsCombos()
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona1FillsCombos(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.Clientes_Zona2> ClientesZona2Get(int[] ids)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2Get(Program.GetConexionByKey(), ids);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.EntidadBaseUI ClientesZona2SaveChanges(Lansazo.DataAccess.Clientes_Zona2 ClienteZona2)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2SaveChanges(Program.GetConexionByKey(), ClienteZona2);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.ModificacionUI_V2 ClientesZona2SaveChanges_V2(Lansazo.DataAccess.Clientes_Zona2 ClienteZona2)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2SaveChanges_V2(Program.GetConexionByKey(), ClienteZona2);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // On failure this returns false, which reads as "not duplicated", as in
+        // ClientesZona1Duplicada.
+        public bool ClientesZona2Duplicada(int IdZon2)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2Duplicada(Program.GetConexionByKey(), IdZon2);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return false;
+            }
+        }
+
+
+        // On failure this returns 0, which looks like a valid maximum, as in ClientesZona1Maxima.
+        public int ClientesZona2Maxima()
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2Maxima(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return 0;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.Clientes_Zona2> ClientesZona2Find(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2Find(Program.GetConexionByKey(), todos, codigo, descripcion);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> ClientesZona2FillsCombos()
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona2FillsCombos(Program.GetConexionByKey());
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public IEnumerable<Lansazo.DataAccess.Clientes_Zona3> ClientesZona3Get(int[] ids)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona3Get(Program.GetConexionByKey(), ids);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.EntidadBaseUI ClientesZona3SaveChanges(Lansazo.DataAccess.Clientes_Zona3 ClienteZona3)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona3SaveChanges(Program.GetConexionByKey(), ClienteZona3);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        public Lansazo.DataAccess.ModificacionUI_V2 ClientesZona3SaveChanges_V2(Lansazo.DataAccess.Clientes_Zona3 ClienteZona3)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona3SaveChanges_V2(Program.GetConexionByKey(), ClienteZona3);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return null;
+            }
+        }
+
+
+        // On failure this returns false, which reads as "not duplicated", as in
+        // ClientesZona1Duplicada.
+        public bool ClientesZona3Duplicada(int IdZon3)
+        {
+            try
+            {
+                return ZSClientesZonas.ClientesZona3Duplicada(Program.GetConexionByKey(), IdZon3);
+            }
+            catch (Exception err)
+            {
+                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
+                return false;
+            }
+        }
+    }
+}

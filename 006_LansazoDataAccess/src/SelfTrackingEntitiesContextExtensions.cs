@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Infrastructure;
+
+namespace Lansazo.DataAccess
+{
+    public static class SelfTrackingEntitiesContextExtensions
+    {
+        /// <summary>
+        /// This set is shared by every caller, because it is static and reset on each call, so
+        /// concurrent ApplyChanges calls would overwrite each other's set.
+        /// </summary>
+        private static HashSet<IObjectWithEstate> AddedEntities;
+
+        public static void ApplyChanges<TEntity>(this DbContext objectDb, TEntity entity)
+            where TEntity : class, IObjectWithEstate
+        {
+            if (objectDb == null)
+            {
+                throw new ArgumentNullException("objectDb");
+            }
+
+            var objectContext = ((IObjectContextAdapter)objectDb).ObjectContext;
+            var objectSet     = objectContext.CreateObjectSet<TEntity>();
+
+            // hookup CollectionChanged event to track added items
+            objectContext.ObjectStateManager.CollectionChanged += AddObjectContext_CollectionChanged;
+            // The set is replaced on every call, so only entities attached during this call are
+            // collected.
+            AddedEntities                    = new HashSet<IObjectWithEstate>();
+
+            // The entity set name is the type name plus "s", for example "Factura" becomes
+            // "Facturas". Attaching fails if the model's set uses any other name.
+            string entitySetName = objectSet.EntitySet.ElementType.Name + "s";
+
+            // attach object if it is not tracked yet
+            ObjectStateEntry stateManagerEntity;
+            // An entity that is already tracked is not attached again, and in that case nothing is
+            // added to the set, so no states are pushed.
+            if (!objectContext.ObjectStateManager.TryGetObjectStateEntry(entity, out stateManagerEntity))
+            {
+                // Attaching also pulls in the related graph. Each entity added to the state
+                // manager raises CollectionChanged, and that fills AddedEntities.
+                objectContext.AttachTo(entitySetName, entity);
+            }
+
+            // unhook CollectionChanged event
+            objectContext.ObjectStateManager.CollectionChanged -= AddObjectContext_CollectionChanged;
+
+            // push the tracked state of each added entity to the context
+            foreach (var added in AddedEntities)
+            {
+                // Attach marks everything Unchanged, so each collected entity's own tracked state
+                // is then applied to the context.
+                objectDb.Entry<IObjectWithEstate>(added).State = added.EntityWrapperWithEstate().EntityState;
+            }
+        }
+
+        private static void AddObjectContext_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            // Only additions are recorded. Removals and refreshes are ignored.
+            if (e.Action != CollectionChangeAction.Add)
+            {
+                return;
+            }
+
+            // An element that does not implement IObjectWithEstate becomes null, and that null is
+            // added to the set.
+            var added = e.Element as IObjectWithEstate;
+            AddedEntities.Add(added);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using Infragistics.Portable.Util;
+
+using Infragistics.Portable.Application;
+
+namespace Infragistics.Win.Description
+{
+    [DontObfuscateAttribute]
+    public class WebButtonDescriptionModule
+    {
+        public static void Register(TypeDescriptionContext context)
+        {
+			// The base is registered first, so its metadata and event types exist before the
+			// derived button registers.
+			WebButtonBaseDescriptionModule.Register(context);
+
+            WebButtonDescriptionMetadata.Register(context);
+            
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using Infragistics.Portable.Util;
+
+using Infragistics.Portable.Application;
+
+namespace Infragistics.Win.Description
+{
+    [DontObfuscateAttribute]
+    public class WebCardDescriptionModule
+    {
+        /// <summary>
+        /// Registers only the card itself. The card parts register through their own metadata
+        /// classes.
+        /// </summary>
+        public static void Register(TypeDescriptionContext context)
+        {
+            WebCardDescriptionMetadata.Register(context);
+            
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Infragistics.Portable.Core;
+using Infragistics.Portable.Description;
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Util;
+using Infragistics.Portable.Application;
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Description of a card's media area, which holds only child content.
+    /// </summary>
+    [DontHideAttribute]
+    [DontObfuscateAttribute]
+    public class WebCardMediaDescription : Description
+    {
+        #region Constructor
+
+        public WebCardMediaDescription()
+        {
+        }
+
+        #endregion
+
+        #region JavaScript Properties
+
+            #region Content
+        private object[] _content;
+
+        [ClientName("content")]
+        public object[] Content
+        {
+            get { return this._content; }
+            set
+            {
+                this._content = value;
+                this.MarkDirty("Content");
+            }
+        }
+    
+            #endregion
+
+        #endregion
+
+        #region JavaScript WebComponent
+        
+
+        public virtual string Type
+        {
+            get
+            {  // WebCardMedia
+                return "WebCardMedia";
+            }
+        }
+
+
+        #endregion
+        
+    }
+
+
+
+    /// <summary>
+    /// Registers the card media type. It has no dependent types.
+    /// </summary>
+    public class WebCardMediaDescriptionMetadata
+    {
+        internal static Dictionary<string, string> _metadata;
+		private static void EnsureMetadata(TypeDescriptionContext context)
+		{
+			if (_metadata == null)
+			{
+				_metadata = new Dictionary<string, string>();
+				FillMetadata(_metadata);
+			}
+			if (context.HasMetadata(_metadata))
+			{
+				return;
+			}
+			context.MarkSeen(_metadata);
+			
+		}
+
+		internal static void FillMetadata(Dictionary<string, string> metadata)
+		{
+            metadata["__qualifiedNameTS"] = "String:CardMedia";
+            metadata["Content"] = "Collection:object:ContentChildCollection:Object";
+
+			
+		}
+
+        public static void Register(TypeDescriptionContext context)
+        {
+            EnsureMetadata(context);
+            context.RegisterDescriptionConstructor(
+                    "WebCardMedia", () => { return new WebCardMediaDescription(); });
+            context.Register("WebCardMedia", _metadata);            
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using Infragistics.Portable.Util;
+
+using Infragistics.Portable.Application;
+
+namespace Infragistics.Win.Description
+{
+    [DontObfuscateAttribute]
+    public class WebCheckboxBaseDescriptionModule
+    {
+        public static void Register(TypeDescriptionContext context)
+        {
+            WebCheckboxBaseDescriptionMetadata.Register(context);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+using Infragistics.Portable.Util;
+
+using Infragistics.Portable.Application;
+
+namespace Infragistics.Win.Description
+{
+    [DontObfuscateAttribute]
+    public class WebFormDescriptionModule
+    {
+        public static void Register(TypeDescriptionContext context)
+        {
+            WebFormDescriptionMetadata.Register(context);
+            
+        }
+    }
+}

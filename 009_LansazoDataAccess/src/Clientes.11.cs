@@ -1,0 +1,381 @@
+namespace Lansazo.DataAccess
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Linq;
+    
+    
+    public partial class Clientes : IObjectWithEstate, INotifyPropertyChanged {
+        /// <summary>
+        /// Each collection below mirrors one reference or list on the child entity. The
+        /// On...Changed handlers keep that side in step whenever items are added, removed or
+        /// replaced.
+        /// </summary>
+        public TrackableCollection<Nomina_Comisiones_Configuracion> Nomina_Comisiones_Configuracion { get; set; }
+
+        public TrackableCollection<Nomina_Movimientos> Nomina_Movimientos { get; set; }
+
+        public TrackableCollection<Nomina_Notas> Nomina_Notas { get; set; }
+
+        public TrackableCollection<Tickets> Tickets { get; set; }
+
+        public TrackableCollection<Clientes_Inventarios_Cupos> Clientes_Inventarios_Cupos { get; set; }
+
+        public TrackableCollection<Encabezados_PagoDet_FormasPago> Encabezados_PagoDet_FormasPago { get; set; }
+
+        public TrackableCollection<PH_Inmuebles> PH_Inmuebles { get; set; }
+
+        public TrackableCollection<PH_Inmuebles_Propietarios> PH_Inmuebles_Propietarios { get; set; }
+
+        public TrackableCollection<Usuarios_Tareas> Usuarios_Tareas { get; set; }
+
+        public TrackableCollection<Encabezados_Mov> Encabezados_Mov { get; set; }
+
+        /// <summary>
+        /// Many-to-many link. The customer is added to each new configuration's Clientes
+        /// collection. On removal it is taken out only if present, so a removal that was already
+        /// mirrored from the other side is a no-op.
+        /// </summary>
+        private void OnComisionesConfiguracionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            // While Inicializando is true the record is being loaded. The loader sets both sides
+            // of every link itself, and mirroring here would add each customer a second time to
+            // many-to-many lists.
+            if ((Inicializando == true)) {
+                return;
+            }
+            // Add raises NewItems only, Remove raises OldItems only, and Replace raises both.
+            // Reset, which Clear raises, carries neither, so clearing a collection leaves the
+            // items' back-references untouched.
+            if ((e.NewItems != null)) {
+                foreach (Nomina_Comisiones_Configuracion C in e.NewItems) {
+                    C.Clientes.Add(this);
+                }
+            }
+            // Processed after the new items, so in a Replace the incoming item is linked before
+            // the outgoing one is unlinked.
+            if ((e.OldItems != null)) {
+                foreach (Nomina_Comisiones_Configuracion C in e.OldItems) {
+                    if (C.Clientes.Contains(this)) {
+                        C.Clientes.Remove(this);
+                    }
+                }
+            }
+        }
+        
+        private void OnMovimientosChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Nomina_Movimientos C in e.NewItems) {
+                    C.Cliente = this;
+                }
+            }
+            // The reference is cleared only while it still points to this customer. An entry
+            // already reassigned to another customer keeps its new owner when it leaves this
+            // collection.
+            if ((e.OldItems != null)) {
+                foreach (Nomina_Movimientos C in e.OldItems) {
+                    if ((C.Cliente == this)) {
+                        C.Cliente = null;
+                    }
+                }
+            }
+        }
+        
+        private void OnNotasChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Nomina_Notas C in e.NewItems) {
+                    C.Cliente = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Nomina_Notas C in e.OldItems) {
+                    if ((C.Cliente == this)) {
+                        C.Cliente = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Tickets hold two customer references. This handler maintains Cte.
+        /// </summary>
+        private void OnTicketsChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Tickets C in e.NewItems) {
+                    C.Cte = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Tickets C in e.OldItems) {
+                    if ((C.Cte == this)) {
+                        C.Cte = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Maintains the second ticket reference, ClienteEntrega, separately from Cte, so one
+        /// ticket can point to two different customers.
+        /// </summary>
+        private void OnTicketsLinkChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Tickets C in e.NewItems) {
+                    C.ClienteEntrega = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Tickets C in e.OldItems) {
+                    if ((C.ClienteEntrega == this)) {
+                        C.ClienteEntrega = null;
+                    }
+                }
+            }
+        }
+        
+        private void OnInventariosCuposChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Clientes_Inventarios_Cupos C in e.NewItems) {
+                    C.Cliente = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Clientes_Inventarios_Cupos C in e.OldItems) {
+                    if ((C.Cliente == this)) {
+                        C.Cliente = null;
+                    }
+                }
+            }
+        }
+        
+        private void OnFormasPagoChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Encabezados_PagoDet_FormasPago C in e.NewItems) {
+                    C.Cliente = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Encabezados_PagoDet_FormasPago C in e.OldItems) {
+                    if ((C.Cliente == this)) {
+                        C.Cliente = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// PH_Inmuebles holds several customer roles. This handler maintains only Propietario;
+        /// Residente and Arrendatario have their own handlers.
+        /// </summary>
+        private void OnInmueblesChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (PH_Inmuebles C in e.NewItems) {
+                    C.Propietario = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (PH_Inmuebles C in e.OldItems) {
+                    if ((C.Propietario == this)) {
+                        C.Propietario = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Maintains Residente only. Clearing it checks Residente alone, so the same unit keeps any
+        /// Propietario or Arrendatario link to this customer.
+        /// </summary>
+        private void OnInmueblesOwnerChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (PH_Inmuebles C in e.NewItems) {
+                    C.Residente = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (PH_Inmuebles C in e.OldItems) {
+                    if ((C.Residente == this)) {
+                        C.Residente = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Maintains Arrendatario only, with the same per-role rule as the Propietario and
+        /// Residente handlers.
+        /// </summary>
+        private void OnInmueblesLinkChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (PH_Inmuebles C in e.NewItems) {
+                    C.Arrendatario = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (PH_Inmuebles C in e.OldItems) {
+                    if ((C.Arrendatario == this)) {
+                        C.Arrendatario = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Ownership rows are separate entities from the units. Setting Propietario here does not
+        /// touch PH_Inmuebles.Propietario.
+        /// </summary>
+        private void OnPropietariosChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (PH_Inmuebles_Propietarios C in e.NewItems) {
+                    C.Propietario = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (PH_Inmuebles_Propietarios C in e.OldItems) {
+                    if ((C.Propietario == this)) {
+                        C.Propietario = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Many-to-many link from the unit side through its Clientes list. It is kept apart from
+        /// the single-valued role references above.
+        /// </summary>
+        private void OnInmueblesCommissionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (PH_Inmuebles C in e.NewItems) {
+                    C.Clientes.Add(this);
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (PH_Inmuebles C in e.OldItems) {
+                    if (C.Clientes.Contains(this)) {
+                        C.Clientes.Remove(this);
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Many-to-many link through the unit's Residentes list. This differs from the single
+        /// Residente reference kept by the handler above.
+        /// </summary>
+        private void OnInmueblesTasksChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (PH_Inmuebles C in e.NewItems) {
+                    C.Residentes.Add(this);
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (PH_Inmuebles C in e.OldItems) {
+                    if (C.Residentes.Contains(this)) {
+                        C.Residentes.Remove(this);
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Tasks hold two customer references. This handler maintains Cliente.
+        /// </summary>
+        private void OnUsuariosTareasChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Usuarios_Tareas C in e.NewItems) {
+                    C.Cliente = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Usuarios_Tareas C in e.OldItems) {
+                    if ((C.Cliente == this)) {
+                        C.Cliente = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Maintains ClienteNuevo independently of Cliente. Removing a task clears ClienteNuevo
+        /// only if it still names this customer.
+        /// </summary>
+        private void OnUsuariosTareasLinkChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Usuarios_Tareas C in e.NewItems) {
+                    C.ClienteNuevo = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Usuarios_Tareas C in e.OldItems) {
+                    if ((C.ClienteNuevo == this)) {
+                        C.ClienteNuevo = null;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Document headers follow the same single-reference rule: they are linked on add and
+        /// unlinked only if still pointing here.
+        /// </summary>
+        private void OnEncabezadosMovChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
+            if ((Inicializando == true)) {
+                return;
+            }
+            if ((e.NewItems != null)) {
+                foreach (Encabezados_Mov C in e.NewItems) {
+                    C.Cliente = this;
+                }
+            }
+            if ((e.OldItems != null)) {
+                foreach (Encabezados_Mov C in e.OldItems) {
+                    if ((C.Cliente == this)) {
+                        C.Cliente = null;
+                    }
+                }
+            }
+        }
+    }
+}

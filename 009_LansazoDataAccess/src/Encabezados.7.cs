@@ -1,0 +1,363 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Collections.Specialized;
+using System.Linq;
+namespace Lansazo.DataAccess
+{
+    public partial class Encabezados : IObjectWithEstate, INotifyPropertyChanged
+    {
+        /// <summary>
+        /// Keeps each Clientes_Prospectos_DocRecursos record's reference to this header in step
+        /// with the collection. NewItems and OldItems are null for events that carry no items, so
+        /// each list is checked before use.
+        /// </summary>
+        private void OnProspectosDocRecursosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            // While tracking is suspended for this header, the collection is changed without
+            // touching any item's owner. Items added or removed in that window keep whatever owner
+            // they already had.
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Clientes_Prospectos_DocRecursos item in e.NewItems)
+                {
+                    // The owner is set on every added item even if it already points at another
+                    // header, so the last collection to add an item wins.
+                    ProspectosDocRecursosAttacher.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Clientes_Prospectos_DocRecursos item in e.OldItems)
+                {
+                    // The owner is cleared only when it still points at this header. If the item
+                    // was moved to another header first, this removal must not undo that link. A
+                    // Replace event lists the old item in OldItems and the new one in NewItems.
+                    // The add pass runs first, so an item present in both ends up with no owner.
+                    if (ReferenceEquals(ProspectosDocRecursosOwnerGetter.GetOwner(item), this))
+                    {
+                        ProspectosDocRecursosAttacher.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule as for Clientes_Prospectos_DocRecursos, applied to Encabezados_Cont items.
+        /// </summary>
+        private void OnContCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Encabezados_Cont item in e.NewItems)
+                {
+                    ContOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Encabezados_Cont item in e.OldItems)
+                {
+                    // The owner is read through ContOwnerGetter2 but written through
+                    // ContOwnerLinker. Both must refer to the same link for the check to be
+                    // meaningful.
+                    if (ReferenceEquals(ContOwnerGetter2.GetOwner(item), this))
+                    {
+                        ContOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Encabezados_Mov items.
+        /// </summary>
+        private void OnMovCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Encabezados_Mov item in e.NewItems)
+                {
+                    MovOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Encabezados_Mov item in e.OldItems)
+                {
+                    if (ReferenceEquals(MovOwnerGetter.GetOwner(item), this))
+                    {
+                        MovOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Encabezados_PagoDet items.
+        /// </summary>
+        private void OnPagoDetCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Encabezados_PagoDet item in e.NewItems)
+                {
+                    PagoDetOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Encabezados_PagoDet item in e.OldItems)
+                {
+                    if (ReferenceEquals(PagoDetOwnerGetter.GetOwner(item), this))
+                    {
+                        PagoDetOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Encabezados_Aportes_Fijos items.
+        /// </summary>
+        private void OnAportesFijosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Encabezados_Aportes_Fijos item in e.NewItems)
+                {
+                    AportesFijosOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Encabezados_Aportes_Fijos item in e.OldItems)
+                {
+                    if (ReferenceEquals(AportesFijosOwnerGetter.GetOwner(item), this))
+                    {
+                        AportesFijosOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Encabezados_DocRecursos items.
+        /// </summary>
+        private void OnDocRecursosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Encabezados_DocRecursos item in e.NewItems)
+                {
+                    DocRecursosOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Encabezados_DocRecursos item in e.OldItems)
+                {
+                    if (ReferenceEquals(DocRecursosOwnerGetter.GetOwner(item), this))
+                    {
+                        DocRecursosOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Nomina_Notas items.
+        /// </summary>
+        private void OnNotasCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Nomina_Notas item in e.NewItems)
+                {
+                    NotasOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Nomina_Notas item in e.OldItems)
+                {
+                    if (ReferenceEquals(NotasOwnerGetter.GetOwner(item), this))
+                    {
+                        NotasOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Nomina_Movimientos items.
+        /// </summary>
+        private void OnMovimientosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Nomina_Movimientos item in e.NewItems)
+                {
+                    MovimientosOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Nomina_Movimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(MovimientosOwnerGetter.GetOwner(item), this))
+                    {
+                        MovimientosOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to Nomina_Retefuente items.
+        /// </summary>
+        private void OnRetefuenteCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Nomina_Retefuente item in e.NewItems)
+                {
+                    RetefuenteOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Nomina_Retefuente item in e.OldItems)
+                {
+                    if (ReferenceEquals(RetefuenteOwnerGetter.GetOwner(item), this))
+                    {
+                        RetefuenteOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Unlike the other handlers, clients are linked by key rather than through a single owner
+        /// reference. A client is added or removed as a pairing of its key with this header, so a
+        /// client can be linked to several headers.
+        /// </summary>
+        private void OnClientesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (Clientes item in e.NewItems)
+                {
+                    // The key is read at the moment of the add. If a client's key changes later,
+                    // the stored pairing may no longer match it.
+                    ClientesAdder.Add(ClientesKeyGetter.GetKey(item), this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (Clientes item in e.OldItems)
+                {
+                    // A pairing is removed only if it exists. Removing a client that was added
+                    // while tracking was suspended leaves nothing to undo.
+                    if (ChangeDetector.Contains(ClientesKeyGetter.GetKey(item), this))
+                    {
+                        // The key is fetched again here rather than reused from the check, so
+                        // GetKey must return the same value on both calls.
+                        ChangeDetector2.Remove(ClientesKeyGetter.GetKey(item), this);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same owner rule, applied to DocElectronicos items.
+        /// </summary>
+        private void OnDocElectronicosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (DirtyTracker.IsSuspended(this))
+            {
+                return;
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (DocElectronicos item in e.NewItems)
+                {
+                    DocElectronicosOwnerLinker.SetOwner(item, this);
+                }
+            }
+
+            if (e.OldItems != null)
+            {
+                foreach (DocElectronicos item in e.OldItems)
+                {
+                    if (ReferenceEquals(DocElectronicosOwnerGetter.GetOwner(item), this))
+                    {
+                        DocElectronicosOwnerLinker.SetOwner(item, null);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Has no [DataContract], so every public property is serialized regardless of [DataMember].
+    /// </summary>
+    public class ErrorMessage
+    {
+        [DataMember]
+        public int ErrorCode { get; set; }
+
+        [DataMember]
+        public string ErrorDescription { get; set; }
+    }
+}

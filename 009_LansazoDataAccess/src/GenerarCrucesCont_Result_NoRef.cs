@@ -1,0 +1,25 @@
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Untracked copy of the cross-match row with the same two fields.
+    /// </summary>
+    public class GenerarCrucesCont_Result_NoRef
+    {
+        #region Primitive Properties
+        public int IdEncab
+        {
+            get;
+            set;
+        }
+    
+        public int EsCruzado
+        {
+            get;
+            set;
+        }
+
+        #endregion
+    }
+
+    
+}

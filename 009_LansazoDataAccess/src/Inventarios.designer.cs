@@ -1,0 +1,359 @@
+using System.ComponentModel;
+using System.Linq.Expressions;
+using System.Runtime.Serialization;
+
+
+
+namespace Lansazo.DataAccess
+{
+    public partial class Inventarios: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    {
+        public TrackableCollection<Rips_Encabezados> Rips_Encabezados
+        {
+          get;
+          set;
+        }
+
+        private Inventarios_Archivos archivos;
+        [DataMember]
+        public Inventarios_Archivos Inventarios_Archivos
+        {
+            get { return archivos; }
+            set
+            {
+                if (!ReferenceEquals(archivos, value))
+                {
+                    var previousValue = archivos;
+                    archivos = value;
+                    FixupInventarios_Archivos(previousValue);
+                    OnNavigationPropertyChanged("Inventarios_Archivos");
+                }
+            }
+        }
+    
+        private Inventarios_Especial especial;
+        [DataMember]
+        public Inventarios_Especial Inventarios_Especial
+        {
+            get { return especial; }
+            set
+            {
+                if (!ReferenceEquals(especial, value))
+                {
+                    var previousValue = especial;
+                    especial = value;
+                    FixupInventarios_Especial(previousValue);
+                    OnNavigationPropertyChanged("Inventarios_Especial");
+                }
+            }
+        }
+    
+        private Inventarios_Agrup1 agrupacion1;
+        [DataMember]
+        public Inventarios_Agrup1 Inventarios_Agrup1
+        {
+            get { return agrupacion1; }
+            set
+            {
+                if (!ReferenceEquals(agrupacion1, value))
+                {
+                    var previousValue = agrupacion1;
+                    agrupacion1 = value;
+                    FixupInventarios_Agrup1(previousValue, false);
+                    OnNavigationPropertyChanged("Inventarios_Agrup1");
+                }
+            }
+        }
+    
+        private Inventarios_Agrup2 agrupacion2;
+        [DataMember]
+        public Inventarios_Agrup2 Inventarios_Agrup2
+        {
+            get { return agrupacion2; }
+            set
+            {
+                if (!ReferenceEquals(agrupacion2, value))
+                {
+                    var previousValue = agrupacion2;
+                    agrupacion2 = value;
+                    FixupInventarios_Agrup2(previousValue, false);
+                    OnNavigationPropertyChanged("Inventarios_Agrup2");
+                }
+            }
+        }
+    
+        private Inventarios_ClasifImpto clasificacionImpuesto;
+        [DataMember]
+        public Inventarios_ClasifImpto Inventarios_ClasifImpto
+        {
+            get { return clasificacionImpuesto; }
+            set
+            {
+                if (!ReferenceEquals(clasificacionImpuesto, value))
+                {
+                    var previousValue = clasificacionImpuesto;
+                    clasificacionImpuesto = value;
+                    FixupInventarios_ClasifImpto(previousValue);
+                    OnNavigationPropertyChanged("Inventarios_ClasifImpto");
+                }
+            }
+        }
+    
+        private Inventarios_Tipos tipoInventario;
+        [DataMember]
+        public Inventarios_Tipos Inventarios_Tipos
+        {
+            get { return tipoInventario; }
+            set
+            {
+                if (!ReferenceEquals(tipoInventario, value))
+                {
+                    var previousValue = tipoInventario;
+                    tipoInventario = value;
+                    FixupInventarios_Tipos(previousValue);
+                    OnNavigationPropertyChanged("Inventarios_Tipos");
+                }
+            }
+        }
+    
+        private Inventarios_Unidades unidadPrimaria;
+        [DataMember]
+        public Inventarios_Unidades Inventarios_Unidades
+        {
+            get { return unidadPrimaria; }
+            set
+            {
+                if (!ReferenceEquals(unidadPrimaria, value))
+                {
+                    var previousValue = unidadPrimaria;
+                    unidadPrimaria = value;
+                    FixupInventarios_Unidades(previousValue);
+                    OnNavigationPropertyChanged("Inventarios_Unidades");
+                }
+            }
+        }
+    
+        private Inventarios_Unidades unidadSecundaria;
+        [DataMember]
+        public Inventarios_Unidades Inventarios_Unidades1
+        {
+            get { return unidadSecundaria; }
+            set
+            {
+                if (!ReferenceEquals(unidadSecundaria, value))
+                {
+                    var previousValue = unidadSecundaria;
+                    unidadSecundaria = value;
+                    FixupInventarios_Unidades1(previousValue, false);
+                    OnNavigationPropertyChanged("Inventarios_Unidades1");
+                }
+            }
+        }
+    
+        private Inventarios_Unidades unidadTerciaria;
+        [DataMember]
+        public Inventarios_Unidades Inventarios_Unidades2
+        {
+            get { return unidadTerciaria; }
+            set
+            {
+                if (!ReferenceEquals(unidadTerciaria, value))
+                {
+                    var previousValue = unidadTerciaria;
+                    unidadTerciaria = value;
+                    FixupInventarios_Unidades2(previousValue, false);
+                    OnNavigationPropertyChanged("Inventarios_Unidades2");
+                }
+            }
+        }
+    
+        private Parametros_Recursos recursoPos;
+        [DataMember]
+        public Parametros_Recursos Parametros_Recursos
+        {
+            get { return recursoPos; }
+            set
+            {
+                if (!ReferenceEquals(recursoPos, value))
+                {
+                    var previousValue = recursoPos;
+                    recursoPos = value;
+                    FixupParametros_Recursos(previousValue, false);
+                    OnNavigationPropertyChanged("Parametros_Recursos");
+                }
+            }
+        }
+    
+        private Produccion_Agrup1 produccion1;
+        [DataMember]
+        public Produccion_Agrup1 Produccion_Agrup1
+        {
+            get { return produccion1; }
+            set
+            {
+                if (!ReferenceEquals(produccion1, value))
+                {
+                    var previousValue = produccion1;
+                    produccion1 = value;
+                    FixupProduccion_Agrup1(previousValue, false);
+                    OnNavigationPropertyChanged("Produccion_Agrup1");
+                }
+            }
+        }
+    
+        private Produccion_Agrup2 produccion2;
+        [DataMember]
+        public Produccion_Agrup2 Produccion_Agrup2
+        {
+            get { return produccion2; }
+            set
+            {
+                if (!ReferenceEquals(produccion2, value))
+                {
+                    var previousValue = produccion2;
+                    produccion2 = value;
+                    FixupProduccion_Agrup2(previousValue, false);
+                    OnNavigationPropertyChanged("Produccion_Agrup2");
+                }
+            }
+        }
+    
+        private Inventarios_Aux auxiliar;
+        [DataMember]
+        public Inventarios_Aux Inventarios_Aux
+        {
+            get { return auxiliar; }
+            set
+            {
+                if (!ReferenceEquals(auxiliar, value))
+                {
+                    var previousValue = auxiliar;
+                    auxiliar = value;
+                    FixupInventarios_Aux(previousValue);
+                    OnNavigationPropertyChanged("Inventarios_Aux");
+                }
+            }
+        }
+
+        private TrackableCollection<Clientes_Inventarios_Cupos> clientesCupos;
+        [DataMember]
+        public TrackableCollection<Clientes_Inventarios_Cupos> Clientes_Inventarios_Cupos
+        {
+            get
+            {
+                if (clientesCupos == null)
+                {
+                    clientesCupos = new Lansazo.DataAccess.TrackableCollection<Lansazo.DataAccess.Clientes_Inventarios_Cupos>();
+                    clientesCupos.CollectionChanged += OnClientesCuposCollectionChanged;
+                }
+                return clientesCupos;
+            }
+            set
+            {
+                if (!ReferenceEquals(clientesCupos, value))
+                {
+                    if (clientesCupos != null)
+                    {
+                        clientesCupos.CollectionChanged -= OnClientesCuposCollectionChanged;
+                    }
+                    clientesCupos = value;
+                    if (clientesCupos != null)
+                    {
+                        clientesCupos.CollectionChanged += OnClientesCuposCollectionChanged;
+                    }
+                    OnNavigationPropertyChanged("Clientes_Inventarios_Cupos");
+                }
+            }
+        }
+        private TrackableCollection<Comisiones_Configuracion> comisiones;
+        [DataMember]
+        public TrackableCollection<Comisiones_Configuracion> Comisiones_Configuracion
+        {
+            get
+            {
+                if (comisiones == null)
+                {
+                    comisiones = new Lansazo.DataAccess.TrackableCollection<Lansazo.DataAccess.Comisiones_Configuracion>();
+                    comisiones.CollectionChanged += OnComisionesCollectionChanged;
+                }
+                return comisiones;
+            }
+            set
+            {
+                if (!ReferenceEquals(comisiones, value))
+                {
+                    if (comisiones != null)
+                    {
+                        comisiones.CollectionChanged -= OnComisionesCollectionChanged;
+                    }
+                    comisiones = value;
+                    if (comisiones != null)
+                    {
+                        comisiones.CollectionChanged += OnComisionesCollectionChanged;
+                    }
+                    OnNavigationPropertyChanged("Comisiones_Configuracion");
+                }
+            }
+        }
+        private TrackableCollection<Encabezados_Aportes_Fijos> aportesFijos;
+        [DataMember]
+        public TrackableCollection<Encabezados_Aportes_Fijos> Encabezados_Aportes_Fijos
+        {
+            get
+            {
+                if (aportesFijos == null)
+                {
+                    aportesFijos = new Lansazo.DataAccess.TrackableCollection<Lansazo.DataAccess.Encabezados_Aportes_Fijos>();
+                    aportesFijos.CollectionChanged += OnEncabezadosAportesCollectionChanged;
+                }
+                return aportesFijos;
+            }
+            set
+            {
+                if (!ReferenceEquals(aportesFijos, value))
+                {
+                    if (aportesFijos != null)
+                    {
+                        aportesFijos.CollectionChanged -= OnEncabezadosAportesCollectionChanged;
+                    }
+                    aportesFijos = value;
+                    if (aportesFijos != null)
+                    {
+                        aportesFijos.CollectionChanged += OnEncabezadosAportesCollectionChanged;
+                    }
+                    OnNavigationPropertyChanged("Encabezados_Aportes_Fijos");
+                }
+            }
+        }
+        private TrackableCollection<Encabezados_Mov> movimientos;
+        [DataMember]
+        public TrackableCollection<Encabezados_Mov> Encabezados_Mov
+        {
+            get
+            {
+                if (movimientos == null)
+                {
+                    movimientos = new Lansazo.DataAccess.TrackableCollection<Lansazo.DataAccess.Encabezados_Mov>();
+                    movimientos.CollectionChanged += OnEncabezadosMovChanged;
+                }
+                return movimientos;
+            }
+            set
+            {
+                if (!ReferenceEquals(movimientos, value))
+                {
+                    if (movimientos != null)
+                    {
+                        movimientos.CollectionChanged -= OnEncabezadosMovChanged;
+                    }
+                    movimientos = value;
+                    if (movimientos != null)
+                    {
+                        movimientos.CollectionChanged += OnEncabezadosMovChanged;
+                    }
+                    OnNavigationPropertyChanged("Encabezados_Mov");
+                }
+            }
+        }
+    }
+}

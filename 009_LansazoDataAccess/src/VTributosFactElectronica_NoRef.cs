@@ -1,0 +1,2 @@
+using System.CodeDom.Compiler;
+namespace Lansazo.DataAccess{public class VTributosFactElectronica_NoRef{private int _IdCliente;private int _IdTipo;private string _CodTipo;private string _NomTipo;private int? _CodLansazoOne;public int IdCliente{get{return _IdCliente;}set{_IdCliente=value;}}public int IdTipo{get{return _IdTipo;}set{_IdTipo=value;}}public string CodTipo{get{return _CodTipo;}set{_CodTipo=value;}}public string NomTipo{get{return _NomTipo;}set{_NomTipo=value;}}public int? CodLansazoOne{get{return _CodLansazoOne;}set{_CodLansazoOne=value;}}}}

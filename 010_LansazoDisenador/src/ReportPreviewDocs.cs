@@ -1,0 +1,121 @@
+using Lansazo.DataAccess;
+using Lansazo.WcfService;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Lansazo.Disenador
+{
+    public partial class ReportPreviewDocs : Form
+    {
+
+        public ILansazoService Context
+        {
+            get { return LansazoService; }
+            set { this.LansazoService = value; }
+        }
+
+        public delegate void EditButtonEventHandler(Dictionary<int, string> _paramsDocs);
+        /// <summary>
+        /// The event wraps editButtonHandler so subscribers attach to that delegate field.
+        /// </summary>
+        public event EditButtonEventHandler EditButton
+        {
+            add { editButtonHandler += value; }
+            remove { editButtonHandler -= value; }
+        }
+
+        public delegate void ImportButtonEventHandler(Dictionary<int, string> _paramsDocs);
+        public event ImportButtonEventHandler ImportButton
+        {
+            add { ImportHandler += value; }
+            remove { ImportHandler -= value; }
+        }
+
+        #region Para Mover imagenes
+        public bool movimiento { get { return _movimiento; } set { _movimiento = value; } }//movimiento de una imagenes con el mouse
+        public bool priMovi { get { return _primerMovimiento; } set { _primerMovimiento = value; } }//para saber si se esta haciendo el primer movimiento de cda movimiento de imagen
+        public bool resize { get { return _resize; } set { _resize = value; } }
+        public bool priResize { get { return _primerResize; } set { _primerResize = value; } }
+        private int LastMouseX
+        {//ultima posicion de la imagen
+            get { return _LastLocationX; }
+            set { _LastLocationX = value; }
+        }
+        private int LastMouseY
+        {//ultima posicion de la imagen
+            get { return _LastLocationY; }
+            set { _LastLocationY = value; }
+        }
+        private int StartMouseX
+        {
+            // StartMouseX reads and writes _LastSizeHeigth, and StartMouseY uses _LastSizeWidth;
+            // the backing fields are named for sizes but hold start positions.
+            get { return _LastSizeHeigth; }
+            set { _LastSizeHeigth = value; }
+        }
+        private int StartMouseY
+        {
+            get { return _LastSizeWidth; }
+            set { _LastSizeWidth = value; }
+        }
+        #endregion
+
+        /// <summary>
+        /// tipoPlant is stored as HeaderRepeatCount and _paramsDocs as DescriptionsById; the
+        /// handlers of EditButton and ImportButton receive a dictionary of the same type.
+        /// </summary>
+        public ReportPreviewDocs(int tipoPlant,
+            Dictionary<int, string> _paramsDocs, LicenceInfoUI _licenceCurrent, string _FormatoDecimales, ILansazoService _context)
+        {
+            InitializeComponent();
+            LansazoService = _context;
+            this.HeaderRepeatCount = tipoPlant;
+            this.FormatoDecimales = _FormatoDecimales;
+            this.LicenceInfo = _licenceCurrent;
+            this.DescriptionsById = _paramsDocs;
+        }
+
+        public void loadReport()
+        {
+            // The preview is cleared before templates are reloaded so pages from an earlier report
+            // are not left behind.
+            clearReport();
+            loadPlantillas();
+
+            // Each setting below is taken from the first template that has it set; settings left
+            // unset in every template fall back to the value given to DefaultIfEmpty.
+            if (_plant.Count() > 0)
+            {
+                // A flag is only ever read back as true from a template that has it true, so a
+                // true in any template wins over false in the others.
+                this.esQuitarEsp = _plant.Where(v => v.PLAN_FlgNoMostrarDocDetalleEspacios == true).Select(v => v.PLAN_FlgNoMostrarDocDetalleEspacios == true).DefaultIfEmpty(false).FirstOrDefault();
+                // This stores whether any template sets PLAN_CantRegIterar, not the count itself.
+                this.ultiPag = _plant.Where(v => v.PLAN_CantRegIterar != null).Select(v => v.PLAN_CantRegIterar != null).DefaultIfEmpty(false).FirstOrDefault();
+                this.paperSource = _plant.Where(v => v.PLAN_CodPapel != null).Select(v => (string)v.PLAN_CodPapel).DefaultIfEmpty(null).FirstOrDefault();
+                this.widthPaper = _plant.Where(v => v.PLAN_AnchoPagina != null).Select(v => (decimal?)v.PLAN_AnchoPagina).DefaultIfEmpty(null).FirstOrDefault();
+                this.heightPaper = _plant.Where(v => v.PLAN_AltoPagina != null).Select(v => (decimal?)v.PLAN_AltoPagina).DefaultIfEmpty(null).FirstOrDefault();
+                this.EncPrimPag = _plant.Where(v => v.PLAN_FlgMovsPostPie == true).Select(v => v.PLAN_FlgMovsPostPie == true).DefaultIfEmpty(false).FirstOrDefault();
+                // Margins fall back to 0 rather than null, so later code always gets a number for
+                // each side.
+                MargLeft = _plant.Where(v => v.PLAN_MargenIzq != null).Select(v => (decimal?)v.PLAN_MargenIzq).DefaultIfEmpty(0).FirstOrDefault();
+                MargRight = _plant.Where(v => v.PLAN_MargenDer != null).Select(v => (decimal?)v.PLAN_MargenDer).DefaultIfEmpty(0).FirstOrDefault();
+                MargTop = _plant.Where(v => v.PLAN_MargenSup != null).Select(v => (decimal?)v.PLAN_MargenSup).DefaultIfEmpty(0).FirstOrDefault();
+                MargBottom = _plant.Where(v => v.PLAN_MargenInf != null).Select(v => (decimal?)v.PLAN_MargenInf).DefaultIfEmpty(0).FirstOrDefault();
+                this.Orient = _plant.Where(v => v.PLAN_EsRetratoOHotizontal == true).Select(v => v.PLAN_EsRetratoOHotizontal == true).DefaultIfEmpty(false).FirstOrDefault();
+                this.interlineado = _plant.Where(v => v.PLAN_InterlineadoReportes != null).Select(v => (int?)v.PLAN_InterlineadoReportes).DefaultIfEmpty(null).FirstOrDefault();
+                // This setting defaults to true, unlike the other flags, so when no template sets
+                // it the value is still true.
+                this.esEspacioFijoMovs = _plant.Where(v => v.PLAN_EsEspacioFijoMovs == true).Select(v => v.PLAN_EsEspacioFijoMovs == true).DefaultIfEmpty(true).FirstOrDefault();
+                this.OrdernPorMov = _plant.Where(v => v.PLAN_OrdenadoMov != null).Select(v => v.PLAN_OrdenadoMov).DefaultIfEmpty(null).FirstOrDefault();
+                this.OrdernPorCont = _plant.Where(v => v.PLAN_OrdenadoCont != null).Select(v => v.PLAN_OrdenadoCont).DefaultIfEmpty(null).FirstOrDefault();
+                this.esTotalOrdenamiento = _plant.Where(v => v.PLAN_FlgPostOrden == true).Select(v => v.PLAN_FlgPostOrden == true).DefaultIfEmpty(false).FirstOrDefault();
+            }
+
+            // Pages are drawn even when no template was found; in that case the settings above
+            // keep their earlier values.
+            loadReportNew();
+        }
+    }
+}
