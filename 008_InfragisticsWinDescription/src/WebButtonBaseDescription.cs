@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Infragistics.Portable.Core;
-using Infragistics.Portable.Description;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Util;
-using Infragistics.Portable.Application;
 
 namespace Infragistics.Win.Description
 {

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
-using Infragistics.Portable.Util;
+using Infragistics.Portable.Runtime;
 
-using Infragistics.Portable.Application;
 
 namespace Infragistics.Win.Description
 {

@@ -1,0 +1,11 @@
+// Stands in for Infragistics.Portable.Runtime.DontObfuscateAttribute of the Infragistics description runtime (not served):
+// marks a class whose names must survive obfuscation, because they are looked up by name (008's descriptions and modules).
+using System;
+
+namespace Infragistics.Portable.Runtime
+{
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class DontObfuscateAttribute : Attribute
+	{
+	}
+}
