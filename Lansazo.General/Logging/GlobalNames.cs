@@ -40,6 +40,7 @@ public class Log : LansazoLog
     public static string GetMessage(Exception ex) => ex.GetBaseException().Message;
     public static string GetAllMessages(Exception ex) => ChainMessages(ex);
     public static string AllMessages(Exception ex, string contexto = null) => JoinParts(contexto, ChainMessages(ex));
+    public void Save(string nivel, string tipo, string metodo, string stackTrace) => WriteEntry(nivel.ToUpperInvariant(), JoinParts(metodo, tipo, stackTrace));
 
     private static string Format(string format, object[] args) => args == null || args.Length == 0 ? format : string.Format(format, args);
 }
@@ -302,4 +303,34 @@ public static class LansazoExceptionTextExtensions
         System.Reflection.MethodBase method = ex.TargetSite;
         return printMethod && method != null ? method.DeclaringType?.FullName + "." + method.Name + ": " + text : text;
     }
+}
+
+/// <summary>
+/// Handling of a failed save: the error goes to the log and its innermost message is given back
+/// for the caller's reply.
+/// </summary>
+public static class ExceptionManager
+{
+    public static string GetExceptionMessage(Exception ex) => ex.GetBaseException().Message;
+    public static string GetExceptionMessage(object origen, Exception ex) => GetExceptionMessage(ex);
+    public static string GetFullException(Exception ex) => LansazoLog.DescribeException(ex);
+
+    public static string HandleExpception(object origen, Exception ex)
+    {
+        LansazoLog.WriteEntry("ERROR", LansazoLog.JoinParts(origen?.GetType().FullName, ex));
+        return GetExceptionMessage(ex);
+    }
+}
+
+public static class HandleException
+{
+    public static string ExceptionWC(object origen, Exception ex) => ExceptionManager.HandleExpception(origen, ex);
+}
+
+public static class ExceptionHelper
+{
+    public static string GetMessage(Exception ex) => ex.GetBaseException().Message;
+    public static string GetStackTrace(Exception ex) => ex.StackTrace;
+    public static void ThrowDiosMio(string message) => LansazoLog.WriteEntry("ERROR", message);
+    public static string ToReturn(object origen, Exception ex) => GetMessage(ex);
 }

@@ -42,10 +42,134 @@ namespace Lansazo.General
         public static string FullExceptionMessage(Exception ex) => LansazoLog.ChainMessages(ex);
     }
 
-    public static class ExceptionManager
+    public static class ExceptionEX
     {
-        public static string GetExceptionMessage(Exception ex) => ex.GetBaseException().Message;
-        public static string GetFullException(Exception ex) => LansazoLog.DescribeException(ex);
+        public static string GetInnerMessage(object origen, Exception ex) => ex.GetBaseException().Message;
+    }
+
+    public class EventLogger : LansazoLog
+    {
+        public static void WriteEntry(string message) => WriteEntry("ERROR", message);
+    }
+
+    public class ZGeneral : LansazoLog
+    {
+        public static void AddLog(string tipo, string mensaje, string origen, string stackTrace) => WriteEntry("ERROR", JoinParts(origen, tipo, mensaje, stackTrace));
+    }
+
+    public class LogFile : LansazoLog
+    {
+        public static void EscribirMensaje(string message) => WriteEntry("ERROR", message);
+        public static void Info(string message) => WriteEntry("INFO", message);
+    }
+
+    public class LogSystem : LansazoLog
+    {
+        public static void AddLogDAL(params string[] parts) => WriteEntry("ERROR", JoinParts(parts));
+    }
+
+    public class Fill : LansazoLog
+    {
+        public static void AppendtoLogFile(string message) => WriteEntry("ERROR", message);
+    }
+
+    public class Mensajeria : LansazoLog
+    {
+        public static void GrabarLog(string origen, string mensaje, string metodo, string interno) => WriteEntry("ERROR", JoinParts(origen, metodo, mensaje, interno));
+    }
+
+    public static class MensajeriaUtility
+    {
+        public static string Extraer_Message(Exception ex) => ex.Message;
+        public static string Extraer_InnerException(Exception ex) => ex.InnerException != null ? LansazoLog.ChainMessages(ex.InnerException) : string.Empty;
+    }
+
+    public static class ExceptionTextBuilder
+    {
+        public static string ExceptionText(Exception ex) => LansazoLog.DescribeException(ex);
+    }
+
+    public static class CommonGeneral
+    {
+        public static string GetDatail(Exception ex) => LansazoLog.DescribeException(ex);
+    }
+
+    /// <summary>Handling of a failed save: logged, and its innermost message given back for the reply.</summary>
+    public static class CatchClass
+    {
+        public static string ExMessage(Exception ex, string clase, string metodo)
+        {
+            LansazoLog.WriteEntry("ERROR", LansazoLog.JoinParts(clase + "." + metodo, ex));
+            return ex.GetBaseException().Message;
+        }
+    }
+
+    public class NLogLogger
+    {
+        public static readonly NLogLogger _MyLogger = new NLogLogger();
+
+        public void Error(string message) => LansazoLog.WriteEntry("ERROR", message);
+    }
+
+    public class AppLogger
+    {
+        public enum DestOutput { Event }
+        public enum TypeMessage { Error }
+
+        public static readonly AppLogger Singleton = new AppLogger();
+
+        public void AddLog(string origen, DestOutput destino, TypeMessage tipo, params string[] parts) => LansazoLog.WriteEntry(tipo.ToString().ToUpperInvariant(), LansazoLog.JoinParts(origen, LansazoLog.JoinParts(parts)));
+    }
+
+    /// <summary>Log4Net.Error.Add(...): the entries of one level.</summary>
+    public static class Log4Net
+    {
+        public static readonly Nivel Error = new Nivel("ERROR");
+
+        public class Nivel
+        {
+            private readonly string nombre;
+            public Nivel(string nombre) { this.nombre = nombre; }
+            public void Add(params object[] parts) => LansazoLog.WriteEntry(nombre, LansazoLog.JoinParts(parts));
+        }
+    }
+
+    /// <summary>GW.Instance.EscribirEnLogElError(origen).Escribir(new DetallesError(...)).</summary>
+    public class GW
+    {
+        public static readonly GW Instance = new GW();
+
+        public Escritor EscribirEnLogElError(string origen) => new Escritor(origen);
+
+        public class Escritor
+        {
+            private readonly string origen;
+            public Escritor(string origen) { this.origen = origen; }
+            public void Escribir(DetallesError detalles) => LansazoLog.WriteEntry(detalles.Nivel, LansazoLog.JoinParts(origen, detalles.Categoria, detalles.Mensaje, detalles.Interno));
+        }
+    }
+
+    public class DetallesError
+    {
+        public string Nivel { get; private set; }
+        public string Mensaje { get; private set; }
+        public string Categoria { get; private set; }
+        public string Interno { get; private set; }
+
+        public DetallesError(string nivel, string mensaje, string categoria, string interno)
+        {
+            Nivel = nivel;
+            Mensaje = mensaje;
+            Categoria = categoria;
+            Interno = interno;
+        }
+    }
+
+    public static class GestionDeError
+    {
+        public const string Error = "ERROR";
+        public static string SolicitarError(Exception ex) => ex.GetBaseException().Message;
+        public static string MensajeInterno(Exception ex) => LansazoLog.DescribeException(ex);
     }
 
     public static class LansazoGeneralExceptionExtensions
@@ -55,11 +179,42 @@ namespace Lansazo.General
     }
 }
 
+namespace Lansazo.General.Logging
+{
+    using Lansazo.General;
+
+    public class Vtilidades : LansazoLog
+    {
+        public static void WriteFileError(string message) => WriteEntry("ERROR", message);
+    }
+
+    public static class Vstr
+    {
+        public static string StringBuild(params string[] parts) => string.Concat(parts);
+    }
+
+    public static class LoggingExceptionExtensions
+    {
+        public static string GetStackTrace(this Exception ex) => ex.StackTrace;
+    }
+}
+
 namespace Lansazo.Utilidades
 {
     /// <summary>Log as Lansazo.Utilidades.Log, the name that some callers write out in full.</summary>
     public class Log : global::Log
     {
+    }
+
+    /// <summary>Handling of a failed operation, as ExceptionManager.HandleExpception.</summary>
+    public static class ManejadorErrores
+    {
+        public static string ReturnLastErrorView(object origen, Exception ex) => global::ExceptionManager.HandleExpception(origen, ex);
+
+        public static class Helper
+        {
+            public static Exception GetInnerException(Exception ex) => ex.GetBaseException();
+        }
     }
 
     public static class HelperExceptions
