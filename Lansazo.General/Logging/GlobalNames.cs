@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Lansazo.General;
@@ -35,6 +36,7 @@ public class Log : LansazoLog
     public static void WriteLog(string proceso, string mensaje, string nivel, Exception ex) => WriteEntry(nivel.ToUpperInvariant(), JoinParts(proceso, mensaje, ex));
     public static void SaveLog(string proceso, string excepcion, string detalle, string stackTrace) => WriteEntry("ERROR", JoinParts(proceso, excepcion, detalle, stackTrace));
     public static void EscribirLog(TipoMensaje tipo, string clase, string tipoExcepcion, string metodo, string mensaje) => WriteEntry(tipo.ToString().ToUpperInvariant(), JoinParts(clase, metodo, tipoExcepcion, mensaje));
+    public static void EscribirArchivo(eventos evento, string origen, string mensaje, string stackTrace) => WriteEntry(evento.ToString(), JoinParts(origen, mensaje, stackTrace));
     public static void Excepcion(string excepcionDesc, string excepcion, string metodoDesc, string metodo) => WriteEntry("ERROR", excepcionDesc + excepcion + metodoDesc + metodo);
     public static string CreateMessage(params string[] parts) => JoinParts(parts);
     public static string GetMessage(Exception ex) => ex.GetBaseException().Message;
@@ -101,11 +103,31 @@ public class ZLogger : LansazoLog
     public static void LogError(string mensaje, string aplicacion) => WriteEntry("ERROR", JoinParts(aplicacion, mensaje));
 }
 
-public class LansazoException : LansazoLog
+/// <summary>
+/// The fault detail that the SOAP wrappers send (FaultException&lt;LansazoException&gt;), and the
+/// log calls that they make under this name.
+/// </summary>
+[DataContract]
+public class LansazoException
 {
-    public static void CreateLog(string message) => WriteEntry("ERROR", message);
+    [DataMember] public string Mensaje { get; set; }
+    [DataMember] public string Detalle { get; set; }
+    [DataMember] public string Operacion { get; set; }
+    [DataMember] public string StackTrace { get; set; }
+
+    public LansazoException(string mensaje, string detalle, string operacion, string stackTrace)
+    {
+        Mensaje = mensaje;
+        Detalle = detalle;
+        Operacion = operacion;
+        StackTrace = stackTrace;
+    }
+
+    public override string ToString() => LansazoLog.JoinParts(Operacion, Mensaje, Detalle, StackTrace);
+
+    public static void CreateLog(string message) => LansazoLog.WriteEntry("ERROR", message);
     public static string CrearMsn(string texto, string error) => texto + error;
-    public static void WriteLineStatic(string source, string stackTrace, string metodo, string mensaje) => WriteEntry("ERROR", JoinParts(source, metodo, mensaje, stackTrace));
+    public static void WriteLineStatic(string source, string stackTrace, string metodo, string mensaje) => LansazoLog.WriteEntry("ERROR", LansazoLog.JoinParts(source, metodo, mensaje, stackTrace));
 }
 
 /// <summary>The service's exception text under the names its callers use.</summary>
@@ -295,6 +317,7 @@ public static class LansazoExceptionTextExtensions
     public static string ToDetailedString(this Exception ex) => LansazoLog.DescribeException(ex);
     public static string ToStringCompleto(this Exception ex) => LansazoLog.DescribeException(ex);
     public static string ExceptionErrorMensajes(this Exception ex) => LansazoLog.ChainMessages(ex);
+    public static string ExcepToStr(this Exception ex) => ex == null ? string.Empty : LansazoLog.DescribeException(ex);
 
     /// <summary>An exception in full; with printMethod, the method that threw it comes first.</summary>
     public static string GetDetail(this Exception ex, bool printMethod = false)
@@ -333,4 +356,71 @@ public static class ExceptionHelper
     public static string GetStackTrace(Exception ex) => ex.StackTrace;
     public static void ThrowDiosMio(string message) => LansazoLog.WriteEntry("ERROR", message);
     public static string ToReturn(object origen, Exception ex) => GetMessage(ex);
+}
+
+public class LogSistema : LansazoLog
+{
+    public static void Escribir(string message) => WriteEntry("ERROR", message);
+}
+
+public class AuditLogger : LansazoLog
+{
+    public static void Write(string message) => WriteEntry("ERROR", message);
+}
+
+public class GblGen : LansazoLog
+{
+    public static void TraceIt(string message) => WriteEntry("ERROR", message);
+
+    /// <summary>The text to show; the service carries no translations, so it is the text given.</summary>
+    public static string _(string texto) => texto;
+}
+
+public class BitacoraGlobal : LansazoLog
+{
+    public static void AgregarError(string origen, string tipo, string metodo, string mensaje) => WriteEntry("ERROR", JoinParts(origen, metodo, tipo, mensaje));
+    public static void AgregarError(Exception ex) => WriteEntry("ERROR", DescribeException(ex));
+}
+
+public class HelperServiceDAL : LansazoLog
+{
+    public static void RegistrarError(string message) => WriteEntry("ERROR", message);
+}
+
+public class ErrorMgmt : LansazoLog
+{
+    public static void log_ErrorException(string message) => WriteEntry("ERROR", message);
+    public static void log_ErrorException(Exception ex) => WriteEntry("ERROR", DescribeException(ex));
+}
+
+public class ApiConfig : LansazoLog
+{
+    public static void LogException(Exception ex) => WriteEntry("ERROR", DescribeException(ex));
+}
+
+public class BaseDatosServidor : LansazoLog
+{
+    public static void EscribirEnLogDeErrores(string message) => WriteEntry("ERROR", message);
+    public static string ConvertirExceptionATexto(Exception ex) => ChainMessages(ex);
+}
+
+public static class CausasHelper
+{
+    public static string GetAggregateMessagesInnerExceptions(Exception ex) => LansazoLog.ChainMessages(ex);
+}
+
+/// <summary>Logs a failed save and gives its innermost message back for the reply.</summary>
+public static class Excepciones
+{
+    public static string EscribirExcepcion(object origen, Exception ex) => ExceptionManager.HandleExpception(origen, ex);
+}
+
+public class LogWCF : LansazoLog
+{
+    /// <summary>Writes the entry to the log and to the ASP.NET trace of the request, where there is one.</summary>
+    public static void Escribir(string metodo, string mensaje, string stackTrace, System.Web.TraceContext trace)
+    {
+        WriteEntry("ERROR", JoinParts(metodo, mensaje, stackTrace));
+        if (trace != null) trace.Warn(metodo, mensaje);
+    }
 }

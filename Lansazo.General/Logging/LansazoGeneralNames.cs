@@ -52,6 +52,9 @@ namespace Lansazo.General
         public static void WriteEntry(string message) => WriteEntry("ERROR", message);
     }
 
+    /// <summary>Kinds of entry that Log.EscribirArchivo writes.</summary>
+    public enum eventos { ERRORES }
+
     public class ZGeneral : LansazoLog
     {
         public static void AddLog(string tipo, string mensaje, string origen, string stackTrace) => WriteEntry("ERROR", JoinParts(origen, tipo, mensaje, stackTrace));
@@ -172,8 +175,48 @@ namespace Lansazo.General
         public static string MensajeInterno(Exception ex) => LansazoLog.DescribeException(ex);
     }
 
+    public class LogGen : LansazoLog
+    {
+        public static void LogError(string message) => WriteEntry("ERROR", message);
+    }
+
+    public class LogTMS : LansazoLog
+    {
+        public static void Escribe(string message) => WriteEntry("ERROR", message);
+    }
+
+    public class UtilidadArchivos : LansazoLog
+    {
+        public static void EscribirLog(string message) => WriteEntry("ERROR", message);
+    }
+
+    public class BLUtilidades : LansazoLog
+    {
+        public static void Error(string message) => WriteEntry("ERROR", message);
+    }
+
+    public static class LogUtilities
+    {
+        public static string Excepcion(Exception ex, string separador) => ex.GetType().FullName + separador + LansazoLog.ChainMessages(ex);
+    }
+
+    public static class LansazoUtilidades
+    {
+        public static string ObtenerMensajeErrorDetalle(Exception ex) => LansazoLog.ChainMessages(ex);
+    }
+
+    /// <summary>The faults that the SOAP wrappers raise in place of throwing: each one goes to the log.</summary>
+    public static class ExceptionList
+    {
+        public static void AddException(System.ServiceModel.FaultException<global::LansazoException> fault) => LansazoLog.WriteEntry("ERROR", fault.Detail.ToString());
+        public static string GetDetailedMessage(Exception ex) => LansazoLog.ChainMessages(ex);
+        public static string GetStack(Exception ex) => ex.StackTrace;
+    }
+
     public static class LansazoGeneralExceptionExtensions
     {
+        public static string GetMensaje(this Exception ex) => ex.GetBaseException().Message;
+        public static string GetTrace(this Exception ex) => ex.StackTrace;
         public static string FormatearExcepcion(this Exception ex) => LansazoLog.DescribeException(ex);
         public static string LogError(this Exception ex) => LansazoLog.DescribeException(ex);
     }
@@ -221,6 +264,17 @@ namespace Lansazo.Utilidades
     {
         public static string GetBaseException(Exception ex) => ex.GetBaseException().Message;
         public static string GetInnerException(Exception ex) => ex.InnerException != null ? Lansazo.General.LansazoLog.ChainMessages(ex.InnerException) : string.Empty;
+    }
+}
+
+namespace LansazoErrorServices
+{
+    using Lansazo.General;
+
+    /// <summary>Handling of a failed operation: logged, and its innermost message given back for the reply.</summary>
+    public static class CommonService
+    {
+        public static string ProcesaExcepcion(object origen, Exception ex) => global::ExceptionManager.HandleExpception(origen, ex);
     }
 }
 
