@@ -17,7 +17,7 @@ public class Log : LansazoLog
     public const string ExcepcionDesc = "Excepción: ";
     public const string MetodoStr = " Método: ";
 
-    public enum TipoMensaje { Error, Advertencia, Informacion }
+    public enum TipoMensaje { Error }
 
     public static void Error(params object[] parts) => WriteEntry("ERROR", JoinParts(parts));
     public static void ErrorFormat(string format, params object[] args) => WriteEntry("ERROR", Format(format, args));
