@@ -640,7 +640,7 @@ namespace Lansazo.WinService
                 this.EsAuditoria = false;
                 if (ConfigurationManager.AppSettings["EsAuditoria"] == "1")
                 {
-                    if (VerifyIntervals(ConfigurationManager.AppSettings["EsAuditoria"], 3))
+                    if (VerifyIntervals(ConfigurationManager.AppSettings["IntervaloAudit"], 3))
                     {
 
                         TimeSpan intervaloAudit = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
@@ -1174,7 +1174,7 @@ namespace Lansazo.WinService
             try
             {
 
-                Configuration objConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                System.Configuration.Configuration objConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 if (objConfig.AppSettings.Settings["UltimoBackUp"] != null)
                 {
                     objConfig.AppSettings.Settings["UltimoBackUp"].Value = Convert.ToString(DateTime.Now); //Variable Privada usada en el esIntervalo calcula los Bks	
