@@ -1,0 +1,87 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using Lansazo.WinService;
+using Xunit;
+
+namespace Lansazo.Tests
+{
+    public class WinServiceTests
+    {
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        [Fact]
+        public void StartReadsScheduleSettingsWithDefaultsAndSwitchesOffABadInterval()
+        {
+            var service = new LansazoWinService();
+            Call(service, "OnStart", new object[] { new string[0] });
+
+            Assert.True(service.esIntervalo);
+            Assert.Equal(TimeSpan.FromHours(168), service.Intervalo);   // empty Intervalo: the default
+            Assert.False(service.EsCostoPromedio);                       // 00:00:00 turns it off
+            Assert.True(service.EsAuditoria);
+            Assert.Equal(TimeSpan.FromMinutes(3), service.IntervaloAudit);
+        }
+
+        [Fact]
+        public void AuditCounterAddsOneTickAndResetsWhenItsIntervalIsReached()
+        {
+            var service = new LansazoWinService { IntervaloAudit = TimeSpan.FromMinutes(3) };
+
+            Call(service, "esIntervalo_timeAudit");
+            Call(service, "esIntervalo_timeAudit");
+            Assert.Equal(TimeSpan.FromMinutes(2), Field<TimeSpan>(service, "elapsedTime1"));
+
+            // The third tick reaches the interval: the audit runs (and fails here without IIS), then the counter restarts.
+            Call(service, "esIntervalo_timeAudit");
+            Assert.Equal(TimeSpan.Zero, Field<TimeSpan>(service, "elapsedTime1"));
+        }
+
+        [Fact]
+        public void FtpUploadPutsTheBackupOnTheServer()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "lansazo-ftp-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "bk"));
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + " -u lansazo -P secret")
+                { UseShellExecute = false, RedirectStandardError = true });
+            try
+            {
+                var file = Path.Combine(Path.GetTempPath(), "BK_Test.bak");
+                File.WriteAllText(file, "backup");
+                var ftp = new Ftp("lansazo", "secret") { FtpServerIP = "127.0.0.1:" + port, FtpFolder = "/bk" };
+                for (var i = 0; i < 50 && !Listening(port); i++) Thread.Sleep(100);
+
+                ftp.Upload(file, new EventLog("LansazoEventLog") { Source = "LansazoSource" });
+
+                Assert.Equal("backup", File.ReadAllText(Path.Combine(root, "bk", "bk_test.bak")));
+            }
+            finally
+            {
+                server.Kill();
+            }
+        }
+
+        static bool Listening(int port)
+        {
+            try { using (new TcpClient("127.0.0.1", port)) return true; }
+            catch (SocketException) { return false; }
+        }
+    }
+}
