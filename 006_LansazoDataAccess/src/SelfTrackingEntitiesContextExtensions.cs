@@ -27,7 +27,7 @@ namespace Lansazo.DataAccess
             var objectSet     = objectContext.CreateObjectSet<TEntity>();
 
             // hookup CollectionChanged event to track added items
-            objectContext.ObjectStateManager.CollectionChanged += AddObjectContext_CollectionChanged;
+            objectContext.ObjectStateManager.ObjectStateManagerChanged += AddObjectContext_CollectionChanged;
             // The set is replaced on every call, so only entities attached during this call are
             // collected.
             AddedEntities                    = new HashSet<IObjectWithEstate>();
@@ -48,7 +48,7 @@ namespace Lansazo.DataAccess
             }
 
             // unhook CollectionChanged event
-            objectContext.ObjectStateManager.CollectionChanged -= AddObjectContext_CollectionChanged;
+            objectContext.ObjectStateManager.ObjectStateManagerChanged -= AddObjectContext_CollectionChanged;
 
             // push the tracked state of each added entity to the context
             foreach (var added in AddedEntities)

@@ -45,6 +45,32 @@ namespace Lansazo.DataAccess
         /// uses this class to track changes
         /// </summary>
         public bool EsTracking { get { return _isTracking; } set { _isTracking = value; } }
+
+        /// <summary>
+        /// The same switch as EsTracking, under the name the entities use.
+        /// </summary>
+        public bool ChangeTrackingEnabled { get { return _isTracking; } set { _isTracking = value; } }
+
+        /// <summary>
+        /// The same state as State (same tracking rule), under the name some entities use.
+        /// </summary>
+        public EntityStateLocal EntityState { get { return State; } set { State = value; } }
+
+        /// <summary>
+        /// The same state as State (same tracking rule), under the name some entities use.
+        /// </summary>
+        public EntityStateLocal EstateLocal { get { return State; } set { State = value; } }
+
+        /// <summary>
+        /// True while the context fills the host entity from the database.
+        /// </summary>
+        public bool OnLoadingFromDatabase { get; set; }
+
+        /// <summary>
+        /// The state, written whether tracking is on or not: for the contexts, which set the
+        /// state of what they load.
+        /// </summary>
+        internal EntityStateLocal EstateInternal { get { return _state; } set { _state = value; } }
         #endregion
 
         #region Public Methods
