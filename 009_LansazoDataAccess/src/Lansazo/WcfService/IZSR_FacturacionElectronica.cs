@@ -1031,5 +1031,17 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         RespuestaDocumentos DescargarDocumentos(int idEncab, int tipoDescarga);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosNominaElectronicaFind?todos={todos}&empresa={empresa}&numDocumento={numDocumento}&fechaini={fechaini}&fechafin={fechafin}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VNomina_NE_Encabezados_NoRef> EncabezadosNominaElectronicaFind(bool todos, string empresa, string numDocumento, string fechaini, string fechafin);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "DescargarNomina?idDetalle={idDetalle}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        RespuestaDocumentos DescargarNomina(int idDetalle);
     }
 }

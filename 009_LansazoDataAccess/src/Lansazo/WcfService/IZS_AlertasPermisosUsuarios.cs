@@ -1,5 +1,4 @@
 using System;
-using System.Linq.Dynamic;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Transactions;

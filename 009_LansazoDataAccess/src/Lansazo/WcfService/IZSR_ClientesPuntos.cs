@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// REST contract of ClientesPuntos: the operations that LansazoServiceRest implements for this area,
+    /// published, like every IZSR_ contract, under the name ILansazoServiceRest. Queries whose
+    /// arguments are plain values are GETs with the arguments in the query string; an operation
+    /// that takes an object receives it as the JSON body (POST, or PUT and DELETE for the _UPDATE
+    /// and _DELETE forms of a SaveChanges).
+    /// </summary>
+    [ServiceContract(Name = "ILansazoServiceRest")]
+    public interface IZSR_ClientesPuntos
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "SaldoPuntosGet?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        decimal SaldoPuntosGet(int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetClientesPuntos?fechaFin={fechaFin}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetClientesPuntos_Result_NoRef> GetClientesPuntos(string fechaFin, string idCliente);
+    }
+}
