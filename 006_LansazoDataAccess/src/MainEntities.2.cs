@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
-using Lansazo.BusinessEntity;
 
 namespace Lansazo.DataAccess
 {
@@ -47,21 +46,6 @@ namespace Lansazo.DataAccess
             // connection string is a plain database string without model metadata. Failing here
             // surfaces that misconfiguration at first use.
             throw new UnintentionalCodeFirstException();
-        }
-
-        /// <summary>
-        /// Subscribes the shared tracker to every entity this context creates from query results.
-        /// Each call adds one more subscription, so calling it twice makes the handler run twice
-        /// per entity.
-        /// </summary>
-        private void AttachObjectMaterializedHandler()
-        {
-            var contextAdapter = (IObjectContextAdapter)this;
-            var objectContext = contextAdapter.ObjectContext;
-            // Entities attached or added by hand do not raise ObjectMaterialized; only rows read
-            // from the store do. The context holds a reference to the tracker through this
-            // delegate, and the tracker does not hold one to the context through it.
-            objectContext.ObjectMaterialized += new ObjectMaterializedEventHandler(MaterializationTracker.Instance.OnObjectMaterialized);
         }
 
         /// <summary>

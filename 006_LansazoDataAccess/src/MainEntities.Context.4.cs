@@ -13,9 +13,9 @@ namespace Lansazo.DataAccess
         /// context marked Unchanged, so values read from the database do not show up as pending
         /// edits.
         /// </summary>
-        public MainEntities()
+        partial void Constructor(ObjectContext objectContext)
         {
-            ((IObjectContextAdapter)this).ObjectContext.ObjectMaterialized += (sender, args) => {
+            objectContext.ObjectMaterialized += (sender, args) => {
                 var entity = args.Entity as IObjectWithEstate;
                 if (entity != null)
                 {

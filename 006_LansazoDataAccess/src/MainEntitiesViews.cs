@@ -50,21 +50,21 @@ namespace Lansazo.DataAccess
 
                 // The current tracking flag is saved so the entity ends up with the same setting
                 // it had before the handler ran, whether that was on or off.
-                bool trackingEnabled = entity.Estate.ChangeTrackingEnabled;
+                bool trackingEnabled = entity.ChangeTracker.ChangeTrackingEnabled;
                 try
                 {
                     // Tracking is switched on only long enough to set State, so the assignment is
                     // accepted even when the entity arrived with tracking off.
-                    entity.Estate.ChangeTrackingEnabled = true;
+                    entity.ChangeTracker.ChangeTrackingEnabled = true;
                     // Every materialized record starts as Unchanged, so values written during
                     // materialization are not counted as local edits.
-                    entity.Estate.State = EntityStateLocal.Unchanged;
+                    entity.ChangeTracker.State = EntityStateLocal.Unchanged;
                 }
                 finally
                 {
                     // Restored in finally so that a throw from the State setter still leaves the
                     // entity's tracking flag as it was.
-                    entity.Estate.ChangeTrackingEnabled = trackingEnabled;
+                    entity.ChangeTracker.ChangeTrackingEnabled = trackingEnabled;
                 }
             };
         }

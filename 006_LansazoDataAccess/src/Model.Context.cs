@@ -4,7 +4,6 @@ namespace Lansazo.DataAccess
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.Core.Objects;
-    using Lansazo.BusinessEntity;
     
     public partial class MainEntities : DbContext
     {

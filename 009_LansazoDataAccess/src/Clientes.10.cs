@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.Lib;
-using Lansazo.Lib.JsonExtensions;
 using System.ComponentModel;
-using Lansazo.Lib.EntityExtensions;
 
 namespace Lansazo.DataAccess 
 {

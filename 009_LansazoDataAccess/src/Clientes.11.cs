@@ -8,31 +8,6 @@ namespace Lansazo.DataAccess
     
     public partial class Clientes : IObjectWithEstate, INotifyPropertyChanged {
         /// <summary>
-        /// Each collection below mirrors one reference or list on the child entity. The
-        /// On...Changed handlers keep that side in step whenever items are added, removed or
-        /// replaced.
-        /// </summary>
-        public TrackableCollection<Nomina_Comisiones_Configuracion> Nomina_Comisiones_Configuracion { get; set; }
-
-        public TrackableCollection<Nomina_Movimientos> Nomina_Movimientos { get; set; }
-
-        public TrackableCollection<Nomina_Notas> Nomina_Notas { get; set; }
-
-        public TrackableCollection<Tickets> Tickets { get; set; }
-
-        public TrackableCollection<Clientes_Inventarios_Cupos> Clientes_Inventarios_Cupos { get; set; }
-
-        public TrackableCollection<Encabezados_PagoDet_FormasPago> Encabezados_PagoDet_FormasPago { get; set; }
-
-        public TrackableCollection<PH_Inmuebles> PH_Inmuebles { get; set; }
-
-        public TrackableCollection<PH_Inmuebles_Propietarios> PH_Inmuebles_Propietarios { get; set; }
-
-        public TrackableCollection<Usuarios_Tareas> Usuarios_Tareas { get; set; }
-
-        public TrackableCollection<Encabezados_Mov> Encabezados_Mov { get; set; }
-
-        /// <summary>
         /// Many-to-many link. The customer is added to each new configuration's Clientes
         /// collection. On removal it is taken out only if present, so a removal that was already
         /// mirrored from the other side is a no-op.

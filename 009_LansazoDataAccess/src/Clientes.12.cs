@@ -7,26 +7,6 @@ namespace Lansazo.DataAccess
 {
 	public partial class Clientes : IObjectWithEstate, INotifyPropertyChanged
 	{
-		public TrackableCollection<Encabezados_Mov> Encabezados_Mov { get; set; }
-		
-		public TrackableCollection<Clientes_Antecedentes_Medicos> Clientes_Antecedentes_Medicos { get; set; }
-		
-		public TrackableCollection<Clientes_Historia_Clinica> Clientes_Historia_Clinica { get; set; }
-		
-		public TrackableCollection<Clientes_Direcciones> Clientes_Direcciones { get; set; }
-		
-		public TrackableCollection<MediosMag_CuentasFormato> MediosMag_CuentasFormato { get; set; }
-		
-		public TrackableCollection<Impuestos_Tipos> Impuestos_Tipos { get; set; }
-		
-		public TrackableCollection<Empresas> Empresas { get; set; }
-		
-		public TrackableCollection<Encabezados_Cierres> Encabezados_Cierres { get; set; }
-		
-		public TrackableCollection<FacturacionElectronica_ResponsabilidadFiscal> FacturacionElectronica_ResponsabilidadFiscal { get; set; }
-		
-		public TrackableCollection<Encabezados> Encabezados { get; set; }
-		
 		/// <summary>
 		/// Keeps each Encabezados_Mov's Clientes back-reference in step with the collection this
 		/// handler is attached to: added items point here, removed items lose the link.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
 
 namespace Lansazo.DataAccess

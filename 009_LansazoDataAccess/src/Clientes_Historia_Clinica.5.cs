@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Threading;
 namespace Lansazo.DataAccess
 {
-[DataContract(IsReference=true)]
 public partial class Clientes_Historia_Clinica: IObjectWithEstate, INotifyPropertyChanged
 {
  

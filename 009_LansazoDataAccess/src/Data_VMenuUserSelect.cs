@@ -1,5 +1,4 @@
 using System;
-using Lansazo.CompanyFramework.DataAccess;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,10 +1,5 @@
 namespace Lansazo.DataAccess
 {
-    using Slick_Domain;
-    using Slick_Domain.Consultas;
-    using Slick_Domain.Entities;
-    using Slick_Domain.Excepciones;
-    using Slick_Domain.Interfaces;
     using System;
     using System.ServiceModel;
     using System.ServiceModel.Web;

@@ -4,8 +4,6 @@ namespace Lansazo.DataAccess
     using System.ServiceModel;
     using System.ServiceModel.Web;
     using System.ServiceModel.Activation;
-    using Server;
-    using Server.BD;
     using Lansazo.DataAccess;
     using local = Lansazo.DataAccess;
     using System.Data.SqlClient;

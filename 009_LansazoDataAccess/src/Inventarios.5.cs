@@ -10,26 +10,6 @@ namespace Lansazo.DataAccess
     public partial class Inventarios : IObjectWithEstate, INotifyPropertyChanged
     {
         /// <summary>
-        /// Each collection below has a matching handler in this class. On every change, the handler
-        /// keeps the records' reference to the item in step with the list.
-        /// </summary>
-        public TrackableCollection<Encabezados_Mov> Encabezados_Mov { get; set; }
-        public TrackableCollection<InterfazPos_Items> InterfazPos_Items { get; set; }
-        public TrackableCollection<Inventarios_ActivosFijos_Cruces> Inventarios_ActivosFijos_Cruces { get; set; }
-        public TrackableCollection<Inventarios_ActivosFijos_MovContable> Inventarios_ActivosFijos_MovContable { get; set; }
-        public TrackableCollection<Inventarios_Dctos_PorCantidades> Inventarios_Dctos_PorCantidades { get; set; }
-        public TrackableCollection<Inventarios_DocRecursos> Inventarios_DocRecursos { get; set; }
-        public TrackableCollection<Inventarios_MaximosYMinimos> Inventarios_MaximosYMinimos { get; set; }
-        public TrackableCollection<Inventarios_Precios_Personalizados> Inventarios_Precios_Personalizados { get; set; }
-        public TrackableCollection<Inventarios_RutasProduccion> Inventarios_RutasProduccion { get; set; }
-        public TrackableCollection<Inventarios_Precios> Inventarios_Precios { get; set; }
-        public TrackableCollection<Inventarios_Formulas> Inventarios_Formulas { get; set; }
-        public TrackableCollection<Reparacion_Automotores> Reparacion_Automotores { get; set; }
-        public TrackableCollection<Rips_Encabezados> Rips_Encabezados { get; set; }
-        public TrackableCollection<Inventarios_Colores_Tallas> Inventarios_Colores_Tallas { get; set; }
-        public TrackableCollection<Inventarios_Lotes> Inventarios_Lotes { get; set; }
-
-        /// <summary>
         /// Movement headers: links added records to this item and unlinks removed ones, but only
         /// when not deserializing.
         /// </summary>

@@ -8,13 +8,6 @@ namespace Lansazo.DataAccess
 {
     public partial class Inventarios: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
-        public TrackableCollection<Rips_Encabezados> Rips_Encabezados
-        {
-          get;
-          set;
-        }
-
-        private Inventarios_Archivos archivos;
         [DataMember]
         public Inventarios_Archivos Inventarios_Archivos
         {
@@ -31,7 +24,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Especial especial;
         [DataMember]
         public Inventarios_Especial Inventarios_Especial
         {
@@ -48,7 +40,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Agrup1 agrupacion1;
         [DataMember]
         public Inventarios_Agrup1 Inventarios_Agrup1
         {
@@ -65,7 +56,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Agrup2 agrupacion2;
         [DataMember]
         public Inventarios_Agrup2 Inventarios_Agrup2
         {
@@ -82,7 +72,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_ClasifImpto clasificacionImpuesto;
         [DataMember]
         public Inventarios_ClasifImpto Inventarios_ClasifImpto
         {
@@ -99,7 +88,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Tipos tipoInventario;
         [DataMember]
         public Inventarios_Tipos Inventarios_Tipos
         {
@@ -116,7 +104,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Unidades unidadPrimaria;
         [DataMember]
         public Inventarios_Unidades Inventarios_Unidades
         {
@@ -133,7 +120,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Unidades unidadSecundaria;
         [DataMember]
         public Inventarios_Unidades Inventarios_Unidades1
         {
@@ -150,7 +136,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Unidades unidadTerciaria;
         [DataMember]
         public Inventarios_Unidades Inventarios_Unidades2
         {
@@ -167,7 +152,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Parametros_Recursos recursoPos;
         [DataMember]
         public Parametros_Recursos Parametros_Recursos
         {
@@ -184,7 +168,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Produccion_Agrup1 produccion1;
         [DataMember]
         public Produccion_Agrup1 Produccion_Agrup1
         {
@@ -201,7 +184,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Produccion_Agrup2 produccion2;
         [DataMember]
         public Produccion_Agrup2 Produccion_Agrup2
         {
@@ -218,7 +200,6 @@ namespace Lansazo.DataAccess
             }
         }
     
-        private Inventarios_Aux auxiliar;
         [DataMember]
         public Inventarios_Aux Inventarios_Aux
         {
@@ -235,7 +216,6 @@ namespace Lansazo.DataAccess
             }
         }
 
-        private TrackableCollection<Clientes_Inventarios_Cupos> clientesCupos;
         [DataMember]
         public TrackableCollection<Clientes_Inventarios_Cupos> Clientes_Inventarios_Cupos
         {
@@ -265,7 +245,6 @@ namespace Lansazo.DataAccess
                 }
             }
         }
-        private TrackableCollection<Comisiones_Configuracion> comisiones;
         [DataMember]
         public TrackableCollection<Comisiones_Configuracion> Comisiones_Configuracion
         {
@@ -295,7 +274,6 @@ namespace Lansazo.DataAccess
                 }
             }
         }
-        private TrackableCollection<Encabezados_Aportes_Fijos> aportesFijos;
         [DataMember]
         public TrackableCollection<Encabezados_Aportes_Fijos> Encabezados_Aportes_Fijos
         {
@@ -325,7 +303,6 @@ namespace Lansazo.DataAccess
                 }
             }
         }
-        private TrackableCollection<Encabezados_Mov> movimientos;
         [DataMember]
         public TrackableCollection<Encabezados_Mov> Encabezados_Mov
         {

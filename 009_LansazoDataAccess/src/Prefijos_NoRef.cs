@@ -1,7 +1,6 @@
 namespace Lansazo.DataAccess
 {
     using System.Collections.Generic;
-    using Utilidades.Configuration;
     using System.ServiceModel;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace Lansazo.DataAccess
     using System.Collections.Specialized;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
-    using Utilidades.Configuration;
     using System.ComponentModel;
     using System.ServiceModel;
 

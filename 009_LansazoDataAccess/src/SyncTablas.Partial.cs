@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using objetos_comunes;
 namespace Lansazo.DataAccess
 {
     /// <summary>

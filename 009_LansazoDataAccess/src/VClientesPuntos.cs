@@ -5,8 +5,6 @@ namespace Lansazo.DataAccess
     using System.Runtime.Serialization;
     using System.Runtime.CompilerServices;
     using System.ServiceModel;
-    using Lansazo.DataAccess.Templates;
-    using Lansazo.DataAccess.Validators;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ObjectsChangeTracker;
 
 namespace Lansazo.DataAccess
 {

@@ -1,4 +1,3 @@
-using Lansazo.DataAccess.Electronic.Radian.Query.Response2;
 using System;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;

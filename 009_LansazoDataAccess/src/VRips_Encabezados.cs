@@ -1,7 +1,3 @@
-using Lansazo.DataAccess.Common.Enums;
-using Lansazo.DataAccess.Common.Resource;
-using Lansazo.DataAccess.DataHelper;
-using Lansazo.DataAccess.Service.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +6,6 @@ using System.Runtime;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Lansazo.DataAccess.Service.RDSDataAPI;
 
 namespace Lansazo.DataAccess
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.Exceptions;
 namespace Lansazo.DataAccess
 {
      /// <summary>
