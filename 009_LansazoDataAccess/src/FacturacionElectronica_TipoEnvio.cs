@@ -1,6 +1,7 @@
 namespace Lansazo.DataAccess
 {
     using System;
+    using ObjectState = Lansazo.DataAccess.EntityStateLocal;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.Serialization;
