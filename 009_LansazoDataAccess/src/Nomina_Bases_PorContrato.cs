@@ -1,0 +1,314 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Row of the table Nomina_Bases_PorContrato with its links. IsReference keeps one instance per row
+    /// when it is reached twice in one graph, as the links back and forth do.
+    /// </summary>
+    [DataContract(IsReference = true)]
+    public class Nomina_Bases_PorContrato : IObjectWithEstate, INotifyPropertyChanged
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public int IdConfigCont
+        {
+            get { return _idConfigCont; }
+            set
+            {
+                if (_idConfigCont != value)
+                {
+                    _idConfigCont = value;
+                    OnPropertyChanged("IdConfigCont");
+                }
+            }
+        }
+        private int _idConfigCont;
+
+        [DataMember]
+        public int IdConfig
+        {
+            get { return _idConfig; }
+            set
+            {
+                if (_idConfig != value)
+                {
+                    if (!IsDeserializing)
+                    {
+                        if (Nomina_Configuracion != null && Nomina_Configuracion.IdConfig != value)
+                        {
+                            Nomina_Configuracion = null;
+                        }
+                    }
+                    _idConfig = value;
+                    OnPropertyChanged("IdConfig");
+                }
+            }
+        }
+        private int _idConfig;
+
+        [DataMember]
+        public int IdContrato
+        {
+            get { return _idContrato; }
+            set
+            {
+                if (_idContrato != value)
+                {
+                    if (!IsDeserializing)
+                    {
+                        if (Nomina_Contratos != null && Nomina_Contratos.IdContrato != value)
+                        {
+                            Nomina_Contratos = null;
+                        }
+                    }
+                    _idContrato = value;
+                    OnPropertyChanged("IdContrato");
+                }
+            }
+        }
+        private int _idContrato;
+
+        [DataMember]
+        public int IdItem
+        {
+            get { return _idItem; }
+            set
+            {
+                if (_idItem != value)
+                {
+                    if (!IsDeserializing)
+                    {
+                        if (Nomina_Items != null && Nomina_Items.IdItem != value)
+                        {
+                            Nomina_Items = null;
+                        }
+                    }
+                    _idItem = value;
+                    OnPropertyChanged("IdItem");
+                }
+            }
+        }
+        private int _idItem;
+
+        [DataMember]
+        public int Operacion
+        {
+            get { return _operacion; }
+            set
+            {
+                if (_operacion != value)
+                {
+                    _operacion = value;
+                    OnPropertyChanged("Operacion");
+                }
+            }
+        }
+        private int _operacion;
+
+        [DataMember]
+        public Nullable<decimal> DivParteSuperior
+        {
+            get { return _divParteSuperior; }
+            set
+            {
+                if (_divParteSuperior != value)
+                {
+                    _divParteSuperior = value;
+                    OnPropertyChanged("DivParteSuperior");
+                }
+            }
+        }
+        private Nullable<decimal> _divParteSuperior;
+
+        [DataMember]
+        public Nullable<decimal> DivParteInferior
+        {
+            get { return _divParteInferior; }
+            set
+            {
+                if (_divParteInferior != value)
+                {
+                    _divParteInferior = value;
+                    OnPropertyChanged("DivParteInferior");
+                }
+            }
+        }
+        private Nullable<decimal> _divParteInferior;
+
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        public Nomina_Configuracion Nomina_Configuracion
+        {
+            get { return _nomina_Configuracion; }
+            set
+            {
+                if (!ReferenceEquals(_nomina_Configuracion, value))
+                {
+                    Nomina_Configuracion previousValue = _nomina_Configuracion;
+                    _nomina_Configuracion = value;
+                    FixupNomina_Configuracion(previousValue);
+                    OnPropertyChanged("Nomina_Configuracion");
+                }
+            }
+        }
+        private Nomina_Configuracion _nomina_Configuracion;
+
+        [DataMember]
+        public Nomina_Contratos Nomina_Contratos
+        {
+            get { return _nomina_Contratos; }
+            set
+            {
+                if (!ReferenceEquals(_nomina_Contratos, value))
+                {
+                    Nomina_Contratos previousValue = _nomina_Contratos;
+                    _nomina_Contratos = value;
+                    FixupNomina_Contratos(previousValue);
+                    OnPropertyChanged("Nomina_Contratos");
+                }
+            }
+        }
+        private Nomina_Contratos _nomina_Contratos;
+
+        [DataMember]
+        public Nomina_Items Nomina_Items
+        {
+            get { return _nomina_Items; }
+            set
+            {
+                if (!ReferenceEquals(_nomina_Items, value))
+                {
+                    Nomina_Items previousValue = _nomina_Items;
+                    _nomina_Items = value;
+                    FixupNomina_Items(previousValue);
+                    OnPropertyChanged("Nomina_Items");
+                }
+            }
+        }
+        private Nomina_Items _nomina_Items;
+
+        #endregion
+        #region ChangeTracking
+
+        protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
+        {
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Deleted)
+            {
+                ChangeTracker.State = EntityStateLocal.Modified;
+            }
+            if (_propertyChanged != null)
+            {
+                _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged
+        {
+            add { _propertyChanged += value; }
+            remove { _propertyChanged -= value; }
+        }
+        private event PropertyChangedEventHandler _propertyChanged;
+
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get
+            {
+                if (_changeTracker == null)
+                {
+                    _changeTracker = new ObjectChangeTracker();
+                }
+                return _changeTracker;
+            }
+            set { _changeTracker = value; }
+        }
+        private ObjectChangeTracker _changeTracker;
+
+        protected bool IsDeserializing { get; private set; }
+
+        [OnDeserializing]
+        public void OnDeserializingMethod(StreamingContext context)
+        {
+            IsDeserializing = true;
+        }
+
+        [OnDeserialized]
+        public void OnDeserializedMethod(StreamingContext context)
+        {
+            IsDeserializing = false;
+            ChangeTracker.ChangeTrackingEnabled = true;
+        }
+
+        #endregion
+        #region Association Fixup
+
+        private void FixupNomina_Configuracion(Nomina_Configuracion previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Nomina_Bases_PorContrato.Contains(this))
+            {
+                previousValue.Nomina_Bases_PorContrato.Remove(this);
+            }
+            if (Nomina_Configuracion != null)
+            {
+                if (!Nomina_Configuracion.Nomina_Bases_PorContrato.Contains(this))
+                {
+                    Nomina_Configuracion.Nomina_Bases_PorContrato.Add(this);
+                }
+                IdConfig = Nomina_Configuracion.IdConfig;
+            }
+        }
+
+        private void FixupNomina_Contratos(Nomina_Contratos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Nomina_Bases_PorContrato.Contains(this))
+            {
+                previousValue.Nomina_Bases_PorContrato.Remove(this);
+            }
+            if (Nomina_Contratos != null)
+            {
+                if (!Nomina_Contratos.Nomina_Bases_PorContrato.Contains(this))
+                {
+                    Nomina_Contratos.Nomina_Bases_PorContrato.Add(this);
+                }
+                IdContrato = Nomina_Contratos.IdContrato;
+            }
+        }
+
+        private void FixupNomina_Items(Nomina_Items previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Nomina_Bases_PorContrato.Contains(this))
+            {
+                previousValue.Nomina_Bases_PorContrato.Remove(this);
+            }
+            if (Nomina_Items != null)
+            {
+                if (!Nomina_Items.Nomina_Bases_PorContrato.Contains(this))
+                {
+                    Nomina_Items.Nomina_Bases_PorContrato.Add(this);
+                }
+                IdItem = Nomina_Items.IdItem;
+            }
+        }
+
+        #endregion
+    }
+}
