@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Lansazo.General;
 using Lansazo.WcfService.Contracts;
 using System.Reflection;
 using System.ServiceModel.Channels;

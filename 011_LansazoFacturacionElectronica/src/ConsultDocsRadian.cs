@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica.Api.RadianServices;
 using System.Security.Cryptography.X509Certificates;
-using Lansazo.Utilities;
-using Lansazo.FacturacionElectronica.Api.RadianServices.Impl;
 using System.ServiceModel;
-using Lansazo.BE.FacturacionElectronica.WsRadian;
 
 namespace Lansazo.FacturacionElectronica
 {
