@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Lansazo.WcfService.Contracts;
+using Lansazo.General;
 using System.Reflection;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
