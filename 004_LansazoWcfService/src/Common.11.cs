@@ -15,12 +15,10 @@ using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Runtime.Caching;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Generics;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using SystemSecurity = Lansazo.General.Security;
 using Newtonsoft.Json.Linq;
-using Lansazo.EntitiesModel;
 
 namespace Lansazo.WcfService
 {

@@ -5,7 +5,6 @@ using System.Web;
 using System.Data.Entity;
 using Lansazo.DataAccess;
 using System.Linq.Expressions;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

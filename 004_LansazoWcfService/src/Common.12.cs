@@ -1,5 +1,3 @@
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
 using System;
 
 using System.Web;
@@ -32,20 +30,15 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.ConstrainedExecution;
 using System.Data;
 using System.Web.UI;
-using Lansazo.General.Contracts;
 
 using System.Data.SqlClient;
 
 
 using Newtonsoft.Json.Linq;
-using Lansazo.Utilidades.Query;
 using Lansazo.General;
 
-using Lansazo.DataAccess.Query.InputParams;
 using System.Data.Entity.SqlServer;
 
-using Lansazo.DataAccess.CheckPlatform;
-using Lansazo.DataAccess.Query;
 using System.Data.Entity.Core.EntityClient;
 using Microsoft.SqlServer.Management.Smo;
 

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Net.Http;
 using Lansazo.DataAccess;
-using Lansazo.BusinessLogic;
 
 namespace Lansazo.WcfService
 {

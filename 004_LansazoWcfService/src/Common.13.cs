@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Pos;
-using Lansazo.BusinessEntity;
 
 using System.Data;
 using System.Data.Entity.Core.Objects;

@@ -6,15 +6,12 @@ using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.BusinessEntity;
 using System.Data.SqlClient;
-using Lansazo.CargaDatosDemo;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
 using System.Data.Entity;
 
 public partial class Common

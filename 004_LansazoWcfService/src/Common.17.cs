@@ -7,11 +7,7 @@ using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using System.ServiceProcess;
 using System.Threading.Tasks;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Configuration;
 using System.Runtime.Caching;
 

@@ -1,7 +1,6 @@
 namespace Lansazo.WcfService
 {
   using Lansazo.DataAccess;
-  using Lansazo.Utilidades.Comunes;
   using System;
   using System.Collections.Generic;
   using System.Data.Entity;

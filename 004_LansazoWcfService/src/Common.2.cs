@@ -12,11 +12,6 @@ using System.Linq.Expressions;
 using Lansazo.DataAccess;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Lansazo.BusinessEntity._2d;
-using Lansazo.DataAccess.Historial;
-using Lansazo.BusinessEntity.Helpers.FacturaElectronicaHelper;
-using Lansazo.WcfService.Clases;
-using Lansazo.WcfService.Models.DataBase;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

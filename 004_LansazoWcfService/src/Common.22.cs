@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using System.Data.SqlTypes;
 using Lansazo.General;
 using System.Data.Entity.Core.Objects;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Common;
 using System.Web;
 using System.Data.Entity;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.Entity.Validation;

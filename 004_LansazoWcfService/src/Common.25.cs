@@ -7,7 +7,6 @@ namespace Lansazo.WcfService
 	using System.Data.SqlClient;
 	using System.Linq;
 	using System.ServiceModel;
-    using Lansazo.BusinessEntity;
     using Lansazo.DataAccess;
     using System.Net.Http;
     using Lansazo.Utilidades;
@@ -17,15 +16,11 @@ namespace Lansazo.WcfService
     using System.ServiceProcess;
     using Microsoft.Web.Administration;
     using Microsoft.SqlServer.Management.Smo;
-    using Lansazo.FacturacionElectronica;
     using Newtonsoft.Json;
     using System.ServiceModel.Web;
     using System.Runtime.Caching;
     using Microsoft.CSharp.RuntimeBinder;
     using System.Web;
-    using Microsoft.Synchronization.Data;
-    using Microsoft.Synchronization.Data.SqlServer;
-    using Microsoft.Synchronization;
     using Point = System.Drawing.Point;
     using System.Drawing.Printing;
     using System.Data.Entity.Validation;

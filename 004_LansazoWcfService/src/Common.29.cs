@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using Lansazo.DataAccess;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
-using Lansazo.BusinessEntity;
 
 namespace Lansazo.WcfService
 {

@@ -16,9 +16,6 @@ using System.Data.Entity;
 using System.IO.Compression;
 using System.Data;
 using System.Web;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Diagnostics;
 
 namespace Lansazo.WcfService

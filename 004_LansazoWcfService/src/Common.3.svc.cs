@@ -11,9 +11,6 @@ using Lansazo.General;
 using System.Drawing.Imaging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Lansazo.BusinessEntity.Aplicacion;
-using Lansazo.BusinessEntity.Utilities;
-using Lansazo.BusinessEntity.Maestros;
 
 namespace Lansazo.WcfService
 {

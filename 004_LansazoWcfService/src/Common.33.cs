@@ -18,8 +18,6 @@ using System.Net.Sockets;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Common;
 using System.ServiceProcess;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 
 namespace Lansazo.WcfService
 {

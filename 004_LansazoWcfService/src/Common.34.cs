@@ -6,12 +6,9 @@ using System.Text;
 using Lansazo.Utilidades;
 using System.Net.Mail;
 using Lansazo.General;
-using Lansazo.FacturacionElectronica;
 using System.Web.UI;
 using Newtonsoft.Json;
-using Lansazo.General.Impresoras;
 using System.Data.Entity;
-using Lansazo.DataAccess.Utilidades;
 
 namespace Lansazo.WcfService
 {

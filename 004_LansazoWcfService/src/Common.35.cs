@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Remoting;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.Procesos;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

@@ -20,11 +20,9 @@ using System.Xml.Serialization;
 using System.Web.Configuration;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Net.Http;
-using Lansazo.FacturacionElectronica;
 using System.Runtime.Caching;
 using System.ServiceModel.Channels;
 using Lansazo.Utilidades;
@@ -32,7 +30,6 @@ using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Common;
 using System.Data.SqlTypes;
 using System.Diagnostics;
-using Lansazo.Utilidades.Generales;
 using System.ServiceProcess;
 
 namespace Lansazo.WcfService

@@ -6,10 +6,8 @@ using System.Data.Entity.SqlServer;
 using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.Web;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.Utilidades.ControlErrores;
 
 namespace Lansazo.WcfService {
 public partial class Common {

@@ -6,7 +6,6 @@ using Lansazo.DataAccess;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq.Expressions;
-using Lansazo.BusinessEntity;
 
 namespace Lansazo.WcfService
 {

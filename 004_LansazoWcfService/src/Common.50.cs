@@ -1,16 +1,6 @@
 namespace Lansazo.WcfService
 {
-    using Lansazo.BusinessEntity.Entities;
-    using Lansazo.BusinessEntity.Entities.General;
-    using Lansazo.BusinessEntity.Entities.General.SONet;
-    using Lansazo.BusinessEntity.Entities.General.VEN_FAC;
-    using Lansazo.BusinessEntity.Entities.StoreProcedureHelper;
-    using Lansazo.BusinessEntity.Helpers;
-    using Lansazo.BusinessEntity.Util;
-    using Lansazo.WcfService.Impresion.Sonet;
-    using Lansazo.Dal.LogLogic;
     using Lansazo.DataAccess;
-    using Lansazo.Dte.Ticket.Cda.Util;
     using Lansazo.General;
     using Lansazo.Utilidades;
     using System;
@@ -22,9 +12,6 @@ namespace Lansazo.WcfService
     using System.ServiceModel.Configuration;
     using System.ServiceProcess;
     using System.Web;
-    using Lansazo.FacturacionElectronica;
-    using Lansazo.WcfService.dte;
-    using Lansazo.BusinessEntity.Entities.General.BX;
 
     public partial class Common
     {

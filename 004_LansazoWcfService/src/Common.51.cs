@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Script.Serialization;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.DataAccess;
 

@@ -11,7 +11,6 @@ using Microsoft.SqlServer.Management.Smo;
 using System.Web;
 using Microsoft.Win32.SafeHandles;
 using System.Xml.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Data.Entity.Core.EntityClient;
 using System.Net.Http;

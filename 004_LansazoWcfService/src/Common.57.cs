@@ -14,7 +14,6 @@ using System.Security.Principal;
 using System.ServiceModel.Web;
 using System.Web;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
 

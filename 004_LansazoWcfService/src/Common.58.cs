@@ -14,12 +14,10 @@ using System.Net;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using Lansazo.BusinessEntity;
 using System.Collections;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Reflection.Emit;
-using Lansazo.FacturacionElectronica.DataAccess;
 
 namespace Lansazo.WcfService
 {

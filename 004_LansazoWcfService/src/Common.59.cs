@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Data.Entity.Core.Objects;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.WcfService.proxyWffacturacion;
 namespace Lansazo.WcfService
 {
     public partial class Common

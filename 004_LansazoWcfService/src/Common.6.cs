@@ -1,6 +1,5 @@
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.BusinessEntity.SeedWork;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -11,10 +11,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.General.Communications;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Structures;
-using Lansazo.Utilidades.XmlUtilities;
 
 namespace Lansazo.WcfService
 {

@@ -8,7 +8,6 @@ namespace Lansazo.WcfService
     using System.Linq;
     using Lansazo.DataAccess;
     using Lansazo.General;
-    using Lansazo.FacturacionElectronica;
     using System.Net.Http;
     using System.Web.Script.Serialization;
     using System.Web.SessionState;

@@ -5,7 +5,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

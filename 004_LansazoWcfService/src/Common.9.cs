@@ -6,8 +6,6 @@ using System.Linq;
 
 using Lansazo.DataAccess;
 using System.Data.Entity.Core.Objects;
-using Lansazo.DataAccess.Utilities;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

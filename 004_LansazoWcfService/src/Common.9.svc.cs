@@ -3,20 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Common;
 using System.Data.SqlClient;
 using System.IO;
 using System.Security.Cryptography;
-using Lansazo.Utilerias;
 
-using Lansazo.FacturacionElectronica;
-using Simple_Crypto;
 using Lansazo.Utilidades;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization.Data;
 namespace Lansazo.WcfService
 {
     public partial class Common
