@@ -1,5 +1,3 @@
-using EntitiesFunctions = Lansazo.EntitiesFunctions;
-using EntitiesModel = Lansazo.BusinessEntity.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,7 +15,6 @@ using System.Runtime.Caching;
 using Lansazo.DataAccess;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using SystemSecurity = Lansazo.General.Security;
 using Newtonsoft.Json.Linq;
 
 namespace Lansazo.WcfService

@@ -64,7 +64,7 @@ namespace Lansazo.WcfService
                     if (dc.SaveChanges() > 0)
                     { result.Codigo = permisosInterfaces.IdInterface; }
                 }
-                catch (Exception ex) { result.Descripcion = FormatException(this, ex); }
+                catch (Exception ex) { result.Descripcion = ExceptionManager.HandleExpception(this, ex); }
             }
             return result;
         }

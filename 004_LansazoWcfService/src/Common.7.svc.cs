@@ -90,7 +90,7 @@ namespace Lansazo.WcfService
 				{
 					// Errors are caught and described instead of thrown; VActiva stays false and
 					// Codigo stays 0.
-					lisRet.Descripcion = HandleException(ex);
+					lisRet.Descripcion = ExceptionHandler.HandleException(ex);
 				}
 			}
 			return lisRet;

@@ -1,0 +1,14 @@
+using System;
+
+namespace Lansazo.WcfService
+{
+    // Members of Common that its files use and no file of Common declares.
+    public partial class Common
+    {
+        /// <summary>
+        /// The separator that pick-list descriptions put between a code and its name ("A1" + pnk + "Tornillo"),
+        /// the same " - " that the pick lists spelled out in full use (SucursalesFillCombo: CodSucursal + " - " + NomSucursal).
+        /// </summary>
+        internal readonly string pnk = " - ";
+    }
+}
