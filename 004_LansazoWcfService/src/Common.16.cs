@@ -11,7 +11,7 @@ using System.Data.Entity.Core.Objects;
 
 namespace Lansazo.WcfService
 {
-	public class Common
+	public partial class Common
 	{
 		public int GetDiasVencidos(int idCliente, DateTime? fechaActDoc)
 		{

@@ -1,4 +1,5 @@
 using System;
+using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
@@ -10,5 +11,11 @@ namespace Lansazo.WcfService
         /// the same " - " that the pick lists spelled out in full use (SucursalesFillCombo: CodSucursal + " - " + NomSucursal).
         /// </summary>
         internal readonly string pnk = " - ";
+
+        /// <summary>A new context on the MainEntities connection string; the caller disposes it.</summary>
+        internal MainEntities GetMainEntities()
+        {
+            return new MainEntities();
+        }
     }
 }
