@@ -21,9 +21,6 @@ using Lansazo.General;
 using Lansazo.Utilidades;
 using Constants = Lansazo.Utilidades.KBM.Constants;
 using DataTable = System.Data.DataTable;
-using DTableDinamica = Lansazo.BusinessEntity.DTableDinamica;
-using RecepcionMercancia = Lansazo.BusinessEntity.RecepcionMercancia;
-using RecepcionMercancia_Detalle = Lansazo.BusinessEntity.RecepcionMercancia_Detalle;
 
 namespace Lansazo.WcfService
 {
