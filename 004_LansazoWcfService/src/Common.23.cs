@@ -58,5 +58,23 @@ namespace Lansazo.WcfService
             }
         }
         #endregion
+
+        /// <summary>A new MainEntities context of its own (not one shared with other calls); the caller disposes it.</summary>
+        internal MainEntities GetDataBaseNotCa()
+        {
+            return new MainEntities();
+        }
+
+        /// <summary>A new MainEntitiesViews context of its own (not one shared with other calls); the caller disposes it.</summary>
+        internal MainEntitiesViews GetMainEntitiesViewsNotCa()
+        {
+            return new MainEntitiesViews();
+        }
+
+        /// <summary>The appSettings value of the key in the service's config file (null when the key is absent).</summary>
+        internal string GetConfigValue(string key)
+        {
+            return System.Configuration.ConfigurationManager.AppSettings[key];
+        }
     }
 }
