@@ -28,7 +28,7 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Encabezados_Cont record in e.NewItems)
-                    record.Terceros = this;
+                    record.Clientes2 = this;
             }
     
             // On a Replace event, NewItems and OldItems are both filled. Added items are handled
@@ -37,8 +37,8 @@ namespace Lansazo.DataAccess
             if (e.OldItems != null)
             {
                 foreach (Encabezados_Cont record in e.OldItems)
-                    if (record.Terceros == this)
-                        record.Terceros = null;
+                    if (record.Clientes2 == this)
+                        record.Clientes2 = null;
             }
         }
         /// <summary>
@@ -53,14 +53,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Inventarios_ActivosFijos record in e.NewItems)
-                    record.Custodio = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Inventarios_ActivosFijos record in e.OldItems)
-                    if (record.Custodio == this)
-                        record.Custodio = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         void OnInventariosBodegasChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -71,14 +71,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Inventarios_Bodegas record in e.NewItems)
-                    record.Cliente = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Inventarios_Bodegas record in e.OldItems)
-                    if (record.Cliente == this)
-                        record.Cliente = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         void OnInventariosLotesChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -89,14 +89,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Inventarios_Lotes record in e.NewItems)
-                    record.Cliente = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Inventarios_Lotes record in e.OldItems)
-                    if (record.Cliente == this)
-                        record.Cliente = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         /// <summary>
@@ -110,14 +110,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Nomina_Retefuente record in e.NewItems)
-                    record.Proveedor = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Nomina_Retefuente record in e.OldItems)
-                    if (record.Proveedor == this)
-                        record.Proveedor = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         /// <summary>
@@ -131,14 +131,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (PH_Conjuntos record in e.NewItems)
-                    record.Administrador = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (PH_Conjuntos record in e.OldItems)
-                    if (record.Administrador == this)
-                        record.Administrador = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         void OnReparacionAutomotoresChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -167,14 +167,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Tickets_Seguim record in e.NewItems)
-                    record.Cliente = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Tickets_Seguim record in e.OldItems)
-                    if (record.Cliente == this)
-                        record.Cliente = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         void OnUsuariosChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -209,14 +209,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Rips_Encabezados record in e.NewItems)
-                    record.EPS = this;
+                    record.Clientes = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Rips_Encabezados record in e.OldItems)
-                    if (record.EPS == this)
-                        record.EPS = null;
+                    if (record.Clientes == this)
+                        record.Clientes = null;
             }
         }
         void OnRipsEncabezadosSecondaryChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -227,14 +227,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Rips_Encabezados record in e.NewItems)
-                    record.Administradora = this;
+                    record.Clientes1 = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Rips_Encabezados record in e.OldItems)
-                    if (record.Administradora == this)
-                        record.Administradora = null;
+                    if (record.Clientes1 == this)
+                        record.Clientes1 = null;
             }
         }
         void OnRipsEncabezadosTertiaryChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -245,14 +245,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Rips_Encabezados record in e.NewItems)
-                    record.UPS = this;
+                    record.Clientes2 = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Rips_Encabezados record in e.OldItems)
-                    if (record.UPS == this)
-                        record.UPS = null;
+                    if (record.Clientes2 == this)
+                        record.Clientes2 = null;
             }
         }
         void OnRipsEncabezadosQuaternaryChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -263,14 +263,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Rips_Encabezados record in e.NewItems)
-                    record.C_InstituciónRemite = this;
+                    record.Clientes3 = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Rips_Encabezados record in e.OldItems)
-                    if (record.C_InstituciónRemite == this)
-                        record.C_InstituciónRemite = null;
+                    if (record.Clientes3 == this)
+                        record.Clientes3 = null;
             }
         }
         void OnRipsEncabezadosQuinaryChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -281,14 +281,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Rips_Encabezados record in e.NewItems)
-                    record.UPS_Remitida = this;
+                    record.Clientes4 = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Rips_Encabezados record in e.OldItems)
-                    if (record.UPS_Remitida == this)
-                        record.UPS_Remitida = null;
+                    if (record.Clientes4 == this)
+                        record.Clientes4 = null;
             }
         }
         void OnRipsEncabezadosSenaryChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -299,14 +299,14 @@ namespace Lansazo.DataAccess
             {
                 // These are new entities to the parent and need to be related to it.
                 foreach (Rips_Encabezados record in e.NewItems)
-                    record.OtrasBaseCotización = this;
+                    record.Clientes5 = this;
             }
     
             if (e.OldItems != null)
             {
                 foreach (Rips_Encabezados record in e.OldItems)
-                    if (record.OtrasBaseCotización == this)
-                        record.OtrasBaseCotización = null;
+                    if (record.Clientes5 == this)
+                        record.Clientes5 = null;
             }
         }
         /// <summary>

@@ -44,7 +44,7 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Nomina_Movimientos C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             // The reference is cleared only while it still points to this customer. An entry
@@ -52,8 +52,8 @@ namespace Lansazo.DataAccess
             // collection.
             if ((e.OldItems != null)) {
                 foreach (Nomina_Movimientos C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -65,13 +65,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Nomina_Notas C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Nomina_Notas C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -86,13 +86,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Tickets C in e.NewItems) {
-                    C.Cte = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Tickets C in e.OldItems) {
-                    if ((C.Cte == this)) {
-                        C.Cte = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -108,13 +108,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Tickets C in e.NewItems) {
-                    C.ClienteEntrega = this;
+                    C.Clientes1 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Tickets C in e.OldItems) {
-                    if ((C.ClienteEntrega == this)) {
-                        C.ClienteEntrega = null;
+                    if ((C.Clientes1 == this)) {
+                        C.Clientes1 = null;
                     }
                 }
             }
@@ -144,13 +144,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Encabezados_PagoDet_FormasPago C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Encabezados_PagoDet_FormasPago C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -166,13 +166,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Propietario = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if ((C.Propietario == this)) {
-                        C.Propietario = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -188,13 +188,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Residente = this;
+                    C.Clientes1 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if ((C.Residente == this)) {
-                        C.Residente = null;
+                    if ((C.Clientes1 == this)) {
+                        C.Clientes1 = null;
                     }
                 }
             }
@@ -210,13 +210,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Arrendatario = this;
+                    C.Clientes2 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if ((C.Arrendatario == this)) {
-                        C.Arrendatario = null;
+                    if ((C.Clientes2 == this)) {
+                        C.Clientes2 = null;
                     }
                 }
             }
@@ -232,13 +232,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles_Propietarios C in e.NewItems) {
-                    C.Propietario = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles_Propietarios C in e.OldItems) {
-                    if ((C.Propietario == this)) {
-                        C.Propietario = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -254,13 +254,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Clientes.Add(this);
+                    C.Clientes3.Add(this);
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if (C.Clientes.Contains(this)) {
-                        C.Clientes.Remove(this);
+                    if (C.Clientes3.Contains(this)) {
+                        C.Clientes3.Remove(this);
                     }
                 }
             }
@@ -276,13 +276,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Residentes.Add(this);
+                    C.Clientes4.Add(this);
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if (C.Residentes.Contains(this)) {
-                        C.Residentes.Remove(this);
+                    if (C.Clientes4.Contains(this)) {
+                        C.Clientes4.Remove(this);
                     }
                 }
             }
@@ -297,13 +297,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Usuarios_Tareas C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Usuarios_Tareas C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -319,13 +319,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Usuarios_Tareas C in e.NewItems) {
-                    C.ClienteNuevo = this;
+                    C.Clientes1 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Usuarios_Tareas C in e.OldItems) {
-                    if ((C.ClienteNuevo == this)) {
-                        C.ClienteNuevo = null;
+                    if ((C.Clientes1 == this)) {
+                        C.Clientes1 = null;
                     }
                 }
             }
@@ -341,13 +341,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Encabezados_Mov C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Encabezados_Mov C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }

@@ -29,7 +29,7 @@ namespace Lansazo.DataAccess
                     // The fixup receives the previous value, so it can act on both the old and the
                     // new related object; calling it before the assignment would hand it the wrong
                     // current value.
-                    this.FixupClientes_Zona2(previousValue);
+                    this.SetZona2(previousValue);
                     // The notice is raised after the fixup, so listeners observe the relationship
                     // in its final state.
                     this.OnNavigationPropertyChanged("Clientes_Zona2");
@@ -50,7 +50,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_Zona3 previousValue = this.zona3;
                     this.zona3 = value;
-                    this.FixupClientes_Zona3(previousValue);
+                    this.SetZona3(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Zona3");
                 }
             }
@@ -69,7 +69,7 @@ namespace Lansazo.DataAccess
                 {
                     Cuentas previousValue = this.cuentas;
                     this.cuentas = value;
-                    this.FixupCuentas(previousValue);
+                    this.SetCuentas(previousValue);
                     this.OnNavigationPropertyChanged("Cuentas");
                 }
             }
@@ -88,7 +88,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_Empleados previousValue = this.empleados;
                     this.empleados = value;
-                    this.FixupClientes_Empleados(previousValue);
+                    this.SetEmpleados(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Empleados");
                 }
             }
@@ -107,7 +107,7 @@ namespace Lansazo.DataAccess
                 {
                     IFRS_Riesgos_Deterioro previousValue = this.riesgosDeterioro;
                     this.riesgosDeterioro = value;
-                    this.FixupIFRS_Riesgos_Deterioro(previousValue);
+                    this.SetRiesgosDeterioro(previousValue);
                     this.OnNavigationPropertyChanged("IFRS_Riesgos_Deterioro");
                 }
             }
@@ -126,7 +126,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_InfoComercial previousValue = this.infoComercial;
                     this.infoComercial = value;
-                    this.FixupClientes_InfoComercial(previousValue);
+                    this.SetInfoComercial(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_InfoComercial");
                 }
             }
@@ -145,7 +145,7 @@ namespace Lansazo.DataAccess
                 {
                     Inventarios_Listas previousValue = this.listas;
                     this.listas = value;
-                    this.FixupInventarios_Listas(previousValue);
+                    this.SetListas(previousValue);
                     this.OnNavigationPropertyChanged("Inventarios_Listas");
                 }
             }
@@ -164,7 +164,7 @@ namespace Lansazo.DataAccess
                 {
                     Paises previousValue = this.paises;
                     this.paises = value;
-                    this.FixupPaises(previousValue);
+                    this.SetPaises(previousValue);
                     this.OnNavigationPropertyChanged("Paises");
                 }
             }
@@ -189,7 +189,7 @@ namespace Lansazo.DataAccess
                     this.relatedClient = value;
                     // The fixup runs on an object of this class, so any handling it does on the
                     // related side touches another customer record.
-                    this.FixupClientes2(previousValue);
+                    this.FixUpClientesRelation(previousValue);
                     this.OnNavigationPropertyChanged("Clientes2");
                 }
             }
@@ -208,7 +208,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_Vendedores previousValue = this.vendedores;
                     this.vendedores = value;
-                    this.FixupClientes_Vendedores(previousValue);
+                    this.FixUpVendedorRelation(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Vendedores");
                 }
             }
@@ -227,7 +227,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_Especial previousValue = this.especial;
                     this.especial = value;
-                    this.FixupClientes_Especial(previousValue);
+                    this.FixUpEspecialRelation(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Especial");
                 }
             }
@@ -246,7 +246,7 @@ namespace Lansazo.DataAccess
                 {
                     Empresas_ActividadesEcon previousValue = this.actividadesEcon;
                     this.actividadesEcon = value;
-                    this.FixupEmpresas_ActividadesEcon(previousValue);
+                    this.FixUpActividadEconRelation(previousValue);
                     this.OnNavigationPropertyChanged("Empresas_ActividadesEcon");
                 }
             }
@@ -265,7 +265,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_TiposRegimen previousValue = this.tiposRegimen;
                     this.tiposRegimen = value;
-                    this.FixupClientes_TiposRegimen(previousValue);
+                    this.FixUpTiposRegimenRelation(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_TiposRegimen");
                 }
             }

@@ -290,7 +290,7 @@ namespace Lansazo.DataAccess
 
         private void SyncCiudadesId(Ciudades previousValue, bool skipKeys = false)
         {
-            // During deserialization Sucursal keeps the value that was read, even if Ciudades is
+            // During deserialization IdCiudad keeps the value that was read, even if Ciudades is
             // not yet set.
             if (IsDeserializing)
             {
@@ -298,15 +298,15 @@ namespace Lansazo.DataAccess
             }
             if (Ciudades != null)
             {
-                Sucursal = Ciudades.Ciudad;
+                IdCiudad = Ciudades.IdCiudad;
                 return;
             }
 
-            // If skipKeys is true, clearing the city leaves Sucursal unchanged. Only a plain clear
-            // sets Sucursal to null.
+            // If skipKeys is true, clearing the city leaves IdCiudad unchanged. Only a plain clear
+            // sets IdCiudad to null.
             if (!skipKeys)
             {
-                Sucursal = null;
+                IdCiudad = null;
             }
         }
 
@@ -348,16 +348,16 @@ namespace Lansazo.DataAccess
             {
                 // The grouping code is copied before the record is added to the grouping's list,
                 // so the key already matches when the collection changes.
-                AgrupacionCodigo1 = Clientes_Agrup1.Agrup1;
+                IdAgrup1 = Clientes_Agrup1.IdAgrup1;
                 Clientes_Agrup1.Clientes.Add(this);
                 return;
             }
 
-            // If skipKeys is true, AgrupacionCodigo1 keeps its value after the grouping is
+            // If skipKeys is true, IdAgrup1 keeps its value after the grouping is
             // cleared.
             if (!skipKeys)
             {
-                AgrupacionCodigo1 = null;
+                IdAgrup1 = null;
             }
         }
 
@@ -375,16 +375,16 @@ namespace Lansazo.DataAccess
 
             if (Clientes_Agrup2 != null)
             {
-                AgrupacionCodigo2 = Clientes_Agrup2.Agrup2;
+                IdAgrup2 = Clientes_Agrup2.IdAgrup2;
                 Clientes_Agrup2.Clientes.Add(this);
                 return;
             }
 
-            // If skipKeys is true, AgrupacionCodigo2 keeps its value after the grouping is
+            // If skipKeys is true, IdAgrup2 keeps its value after the grouping is
             // cleared.
             if (!skipKeys)
             {
-                AgrupacionCodigo2 = null;
+                IdAgrup2 = null;
             }
         }
 
@@ -402,16 +402,16 @@ namespace Lansazo.DataAccess
 
             if (Clientes_Agrup3 != null)
             {
-                AgrupacionCodigo3 = Clientes_Agrup3.Agrup3;
+                IdAgrup3 = Clientes_Agrup3.IdAgrup3;
                 Clientes_Agrup3.Clientes.Add(this);
                 return;
             }
 
-            // If skipKeys is true, AgrupacionCodigo3 keeps its value after the grouping is
+            // If skipKeys is true, IdAgrup3 keeps its value after the grouping is
             // cleared.
             if (!skipKeys)
             {
-                AgrupacionCodigo3 = null;
+                IdAgrup3 = null;
             }
         }
 
@@ -427,12 +427,12 @@ namespace Lansazo.DataAccess
                 previousValue.Clientes.Remove(this);
             }
 
-            // There is no else branch here, so clearing the identification type leaves TipoId
+            // There is no else branch here, so clearing the identification type leaves IdTipoIdent
             // unchanged.
             if (Clientes_TiposIdent != null)
             {
                 Clientes_TiposIdent.Clientes.Add(this);
-                TipoId = Clientes_TiposIdent.TipoId;
+                IdTipoIdent = Clientes_TiposIdent.IdTipoIdent;
             }
         }
     }

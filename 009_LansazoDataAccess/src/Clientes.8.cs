@@ -13,8 +13,8 @@ namespace Lansazo.DataAccess
     
         /// <summary>
         /// Moves this customer under the parent held in Clientes2 and keeps the parent's Clientes1
-        /// list and NidClientePadre in step with it. With skipKeys true, clearing the parent leaves
-        /// NidClientePadre as it is, so a key loaded on its own is not wiped.
+        /// list and IdCliVendedor in step with it. With skipKeys true, clearing the parent leaves
+        /// IdCliVendedor as it is, so a key loaded on its own is not wiped.
         /// </summary>
         private void FixUpClientesRelation(Clientes previousValue, bool skipKeys = false)
         {
@@ -36,13 +36,13 @@ namespace Lansazo.DataAccess
             {
                 Clientes2.Clientes1.Add(this);
 
-                // The key is copied from the parent after the add, so NidClientePadre always
+                // The key is copied from the parent after the add, so IdCliVendedor always
                 // follows the object reference while one is set.
-                NidClientePadre = Clientes2.NidCliente;
+                IdCliVendedor = Clientes2.IdCliente;
             }
             else if (!skipKeys)
             {
-                NidClientePadre = null;
+                IdCliVendedor = null;
             }
         }
     
@@ -91,9 +91,9 @@ namespace Lansazo.DataAccess
         }
     
         /// <summary>
-        /// Same pattern as the parent link, keyed by CodigoCIIU. Example: moving from activity A to
+        /// Same pattern as the parent link, keyed by IdActividad. Example: moving from activity A to
         /// B removes this customer from A.Clientes, adds it to B.Clientes and copies B's
-        /// CodigoCIIU.
+        /// IdActividad.
         /// </summary>
         private void FixUpActividadEconRelation(Empresas_ActividadesEcon previousValue, bool skipKeys = false)
         {
@@ -111,16 +111,16 @@ namespace Lansazo.DataAccess
             {
                 Empresas_ActividadesEcon.Clientes.Add(this);
 
-                CodigoCIIU = Empresas_ActividadesEcon.CodigoCIIU;
+                IdActividad = Empresas_ActividadesEcon.IdActividad;
             }
             else if (!skipKeys)
             {
-                CodigoCIIU = null;
+                IdActividad = null;
             }
         }
     
         /// <summary>
-        /// Same pattern, keyed by NidTipoRegimen. With skipKeys true, a null regime keeps the
+        /// Same pattern, keyed by IdTipoRegimen. With skipKeys true, a null regime keeps the
         /// existing key.
         /// </summary>
         private void FixUpTiposRegimenRelation(Clientes_TiposRegimen previousValue, bool skipKeys = false)
@@ -139,11 +139,11 @@ namespace Lansazo.DataAccess
             {
                 Clientes_TiposRegimen.Clientes.Add(this);
 
-                NidTipoRegimen = Clientes_TiposRegimen.NidTipoRegimen;
+                IdTipoRegimen = Clientes_TiposRegimen.IdTipoRegimen;
             }
             else if (!skipKeys)
             {
-                NidTipoRegimen = null;
+                IdTipoRegimen = null;
             }
         }
     

@@ -305,7 +305,7 @@ namespace Lansazo.DataAccess
         }
 
         /// <summary>
-        /// Here the items are themselves Clientes records. Adding a record sets its Clientes1 to
+        /// Here the items are themselves Clientes records. Adding a record sets its Clientes2 to
         /// this client, and removing it clears that link only if it still points here.
         /// </summary>
         private void OnClientesChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -318,18 +318,18 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes item in e.NewItems)
                 {
-                    item.Clientes1 = this;
+                    item.Clientes2 = this;
                 }
             }
             if (e.OldItems != null)
             {
                 foreach (Clientes item in e.OldItems)
                 {
-                    // If this client is added to its own list, it becomes its own Clientes1. A
+                    // If this client is added to its own list, it becomes its own Clientes2. A
                     // later removal then clears that link.
-                    if (item.Clientes1 == this)
+                    if (item.Clientes2 == this)
                     {
-                        item.Clientes1 = null;
+                        item.Clientes2 = null;
                     }
                 }
             }
@@ -377,16 +377,16 @@ namespace Lansazo.DataAccess
             {
                 foreach (ConciliacionBanc_Cruces item in e.NewItems)
                 {
-                    item.Cliente = this;
+                    item.Clientes = this;
                 }
             }
             if (e.OldItems != null)
             {
                 foreach (ConciliacionBanc_Cruces item in e.OldItems)
                 {
-                    if (item.Cliente == this)
+                    if (item.Clientes == this)
                     {
-                        item.Cliente = null;
+                        item.Clientes = null;
                     }
                 }
             }
@@ -406,16 +406,16 @@ namespace Lansazo.DataAccess
             {
                 foreach (ConciliacionBanc_MovExtracto item in e.NewItems)
                 {
-                    item.Cliente = this;
+                    item.Clientes = this;
                 }
             }
             if (e.OldItems != null)
             {
                 foreach (ConciliacionBanc_MovExtracto item in e.OldItems)
                 {
-                    if (item.Cliente == this)
+                    if (item.Clientes == this)
                     {
-                        item.Cliente = null;
+                        item.Clientes = null;
                     }
                 }
             }
@@ -435,16 +435,16 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Cont item in e.NewItems)
                 {
-                    item.Cliente = this;
+                    item.Clientes = this;
                 }
             }
             if (e.OldItems != null)
             {
                 foreach (Encabezados_Cont item in e.OldItems)
                 {
-                    if (item.Cliente == this)
+                    if (item.Clientes == this)
                     {
-                        item.Cliente = null;
+                        item.Clientes = null;
                     }
                 }
             }
@@ -464,16 +464,16 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Cont item in e.NewItems)
                 {
-                    item.Cliente0 = this;
+                    item.Clientes1 = this;
                 }
             }
             if (e.OldItems != null)
             {
                 foreach (Encabezados_Cont item in e.OldItems)
                 {
-                    if (item.Cliente0 == this)
+                    if (item.Clientes1 == this)
                     {
-                        item.Cliente0 = null;
+                        item.Clientes1 = null;
                     }
                 }
             }

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess {
         #region Asociaciones de colección entidad accesdor
         private void FixupEncabezadosCliente(object sender, global::System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
-            if (ChangeTracking.IsDeserializing(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -32,7 +32,7 @@ namespace Lansazo.DataAccess {
         
         private void FixupEncabezadosBackLinks(object sender, global::System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
-            if (ChangeTracking.IsDeserializing(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -40,16 +40,16 @@ namespace Lansazo.DataAccess {
             {
                 foreach (Encabezados item in e.NewItems)
                 {
-                    item.Clientes_Facturar_Cliente.Add(this);
+                    item.Clientes5.Add(this);
                 }
             }
             if ((e.OldItems != null))
             {
                 foreach (Encabezados item in e.OldItems)
                 {
-                    if (item.Clientes_Facturar_Cliente.Contains(this))
+                    if (item.Clientes5.Contains(this))
                     {
-                        item.Clientes_Facturar_Cliente.Remove(this);
+                        item.Clientes5.Remove(this);
                     }
                 }
             }
@@ -57,7 +57,7 @@ namespace Lansazo.DataAccess {
         
         private void FixupNominaContratosCliente(object sender, global::System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
-            if (ChangeTracking.IsDeserializing(this))
+            if (IsDeserializing)
             {
                 return;
             }

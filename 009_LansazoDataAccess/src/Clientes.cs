@@ -448,7 +448,7 @@ namespace Lansazo.DataAccess
 					// assigned first so the fixup sees the new state.
 					var previousValue = ciudades;
 					ciudades = value;
-					FixupCiudades(previousValue);
+					SyncCiudadesId(previousValue);
 					// The change is raised only after the fixup, so listeners see the key and
 					// navigation already consistent.
 					OnPropertyChanged("Ciudades");
@@ -465,7 +465,7 @@ namespace Lansazo.DataAccess
 				{
 					var previousValue = clientesArchivos;
 					clientesArchivos = value;
-					FixupClientes_Archivos(previousValue);
+					AttachArchivos(previousValue);
 					OnPropertyChanged("Clientes_Archivos");
 				}
 			}
@@ -480,7 +480,7 @@ namespace Lansazo.DataAccess
 				{
 					var previousValue = clientesAgrup1;
 					clientesAgrup1 = value;
-					FixupClientes_Agrup1(previousValue);
+					AttachAgrup1(previousValue);
 					OnPropertyChanged("Clientes_Agrup1");
 				}
 			}
@@ -495,7 +495,7 @@ namespace Lansazo.DataAccess
 				{
 					var previousValue = clientesAgrup2;
 					clientesAgrup2 = value;
-					FixupClientes_Agrup2(previousValue);
+					AttachAgrup2(previousValue);
 					OnPropertyChanged("Clientes_Agrup2");
 				}
 			}
@@ -510,7 +510,7 @@ namespace Lansazo.DataAccess
 				{
 					var previousValue = clientesAgrup3;
 					clientesAgrup3 = value;
-					FixupClientes_Agrup3(previousValue);
+					AttachAgrup3(previousValue);
 					OnPropertyChanged("Clientes_Agrup3");
 				}
 			}
@@ -525,7 +525,7 @@ namespace Lansazo.DataAccess
 				{
 					var previousValue = clientesTiposIdent;
 					clientesTiposIdent = value;
-					FixupClientes_TiposIdent(previousValue);
+					AttachTiposIdent(previousValue);
 					OnPropertyChanged("Clientes_TiposIdent");
 				}
 			}
@@ -540,7 +540,7 @@ namespace Lansazo.DataAccess
 				{
 					var previousValue = clientesZona1;
 					clientesZona1 = value;
-					FixupClientes_Zona1(previousValue);
+					SetZona1(previousValue);
 					OnPropertyChanged("Clientes_Zona1");
 				}
 			}
