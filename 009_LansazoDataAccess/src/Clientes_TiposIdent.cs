@@ -324,7 +324,7 @@ namespace Lansazo.DataAccess
                 // identity type it had.
                 foreach (Clientes item in e.NewItems)
                 {
-                    item.ClientesTiposIdent = this;
+                    item.Clientes_TiposIdent = this;
                 }
             }
     
@@ -334,9 +334,9 @@ namespace Lansazo.DataAccess
                 {
                     // Only cleared if the item still points here. If it was already moved to
                     // another record before this removal, that link stays.
-                    if (ReferenceEquals(item.ClientesTiposIdent, this))
+                    if (ReferenceEquals(item.Clientes_TiposIdent, this))
                     {
-                        item.ClientesTiposIdent = null;
+                        item.Clientes_TiposIdent = null;
                     }
                 }
             }
@@ -384,7 +384,7 @@ namespace Lansazo.DataAccess
                 // this class.
                 foreach (DocElectronicos_Equivalencias item in e.NewItems)
                 {
-                    item.TipoIdentificacion = this;
+                    item.Clientes_TiposIdent = this;
                 }
             }
     
@@ -392,9 +392,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (DocElectronicos_Equivalencias item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.TipoIdentificacion, this))
+                    if (ReferenceEquals(item.Clientes_TiposIdent, this))
                     {
-                        item.TipoIdentificacion = null;
+                        item.Clientes_TiposIdent = null;
                     }
                 }
             }

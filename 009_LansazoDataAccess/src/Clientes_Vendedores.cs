@@ -155,13 +155,13 @@ namespace Lansazo.DataAccess {
 
 			if (_Clientes_ != null)
 			{
-				if (_Clientes_.clientes_vendedoresS == this)
-					_Clientes_.clientes_vendedoresS = null; 
+				if (_Clientes_.Clientes_Vendedores == this)
+					_Clientes_.Clientes_Vendedores = null; 
 			}
 
 			if (_Clientes != null)
 			{
-				_Clientes.clientes_vendedoresS = this;
+				_Clientes.Clientes_Vendedores = this;
 				// Runs after the field is set, so the IdCliente setter sees matching keys and does
 				// not clear Clientes again.
 				IdCliente = _Clientes.IdCliente;

@@ -201,7 +201,7 @@ namespace Lansazo.DataAccess {
 				{
 					// Each added Clientes is pointed at this zone, even if it belonged to another
 					// zone before.
-					newItem.Zona1 = this;
+					newItem.Clientes_Zona1 = this;
 				}
 			}
 
@@ -211,8 +211,8 @@ namespace Lansazo.DataAccess {
 				{
 					// A removed Clientes is cleared only if it still points here, so one already
 					// moved to another zone keeps that zone.
-					if (oldItem.Zona1 == this)
-						oldItem.Zona1 = null;
+					if (oldItem.Clientes_Zona1 == this)
+						oldItem.Clientes_Zona1 = null;
 				}
 			}
 		}

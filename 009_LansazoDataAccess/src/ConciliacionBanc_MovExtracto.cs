@@ -58,7 +58,7 @@ namespace Lansazo.DataAccess
                             // A key that no longer matches the linked header drops the link, so
                             // the key and the link never disagree. Setting the same Id the header
                             // already has keeps it.
-                            if (this.ConciliacionBanc_Encabezados.Id != value)
+                            if (this.ConciliacionBanc_Encabezados.IdConcil != value)
                             {
                                 this.ConciliacionBanc_Encabezados = null;
                             }
@@ -214,7 +214,7 @@ namespace Lansazo.DataAccess
                         {
                             // Id is compared as a nullable int. Setting IdTipo to null while a
                             // type is linked drops the link, since null never equals a value.
-                            if (this.ConciliacionBanc_Tipos.Id != value)
+                            if (this.ConciliacionBanc_Tipos.IdTipo != value)
                             {
                                 this.ConciliacionBanc_Tipos = null;
                             }
@@ -649,7 +649,7 @@ namespace Lansazo.DataAccess
                 this.ConciliacionBanc_Encabezados.ConciliacionBanc_MovExtracto.Add(this);
                 // This goes through the key setter. Because the header's Id equals the new value,
                 // that setter keeps the link it just made.
-                IdConcil = this.ConciliacionBanc_Encabezados.Id;
+                IdConcil = this.ConciliacionBanc_Encabezados.IdConcil;
             }
         }
 
@@ -741,7 +741,7 @@ namespace Lansazo.DataAccess
             if (ConciliacionBanc_Tipos != null)
             {
                 ConciliacionBanc_Tipos.ConciliacionBanc_MovExtracto.Add(this);
-                IdTipo = ConciliacionBanc_Tipos.Id;
+                IdTipo = ConciliacionBanc_Tipos.IdTipo;
             }
             else if (!skipKeys)
             {

@@ -49,7 +49,7 @@ namespace Lansazo.DataAccess
                     {
                         // A new foreign key that disagrees with the loaded interface detaches it;
                         // if the Ids already match, the reference stays.
-                        if (Permisos_Interfaces != null && Permisos_Interfaces.Id != value)
+                        if (Permisos_Interfaces != null && Permisos_Interfaces.IdInterface != value)
                         {
                             Permisos_Interfaces = null;
                         }
@@ -167,7 +167,7 @@ namespace Lansazo.DataAccess
                     Permisos_Interfaces.Interfaces_Llaves.Add(this);
                     // This assignment goes back through the IdInterface setter; since the Ids now
                     // match, the reference is not cleared, so the call does not loop.
-                    IdInterface = Permisos_Interfaces.Id;
+                    IdInterface = Permisos_Interfaces.IdInterface;
                 }
             }
         }

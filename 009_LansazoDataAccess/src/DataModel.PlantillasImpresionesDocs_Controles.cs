@@ -99,7 +99,7 @@ namespace Lansazo.DataAccess
                     {
                         // Clearing the reference only on a mismatch keeps an already consistent
                         // pair intact, for example key 3 with a type whose PK is 3.
-                        if (PlantillasImpresionesDocs_Tipos != null && PlantillasImpresionesDocs_Tipos.PKPlantillasImpresionesDocs_Tipos != value)
+                        if (PlantillasImpresionesDocs_Tipos != null && PlantillasImpresionesDocs_Tipos.IdTipoPlantilla != value)
                         {
                             PlantillasImpresionesDocs_Tipos = null;
                         }
@@ -266,7 +266,7 @@ namespace Lansazo.DataAccess
 				// type, so the foreign key always follows the navigation property outside
 				// deserialization.
 				PlantillasImpresionesDocs_Tipos.PlantillasImpresionesDocs_Controles.Add(this);
-			   	IdTipoPlantilla = PlantillasImpresionesDocs_Tipos.PKPlantillasImpresionesDocs_Tipos;
+			   	IdTipoPlantilla = PlantillasImpresionesDocs_Tipos.IdTipoPlantilla;
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace Lansazo.DataAccess
                     // order, so the key is stored as received without touching it.
                     if (!IsDeserializing)
                     {
-                        if (Clientes_TiposIdent != null && Clientes_TiposIdent.IdIdent != value)
+                        if (Clientes_TiposIdent != null && Clientes_TiposIdent.IdTipoIdent != value)
                         {
                             Clientes_TiposIdent = null;
                         }
@@ -166,7 +166,7 @@ namespace Lansazo.DataAccess
                     // deserializing.
                     if (!IsDeserializing)
                     {
-                        if (Inventarios != null && Inventarios.IdInv != value)
+                        if (Inventarios != null && Inventarios.IdInventario != value)
                         {
                             Inventarios = null;
                         }
@@ -190,7 +190,7 @@ namespace Lansazo.DataAccess
                     // reference. The check is skipped while deserializing.
                     if (!IsDeserializing)
                     {
-                        if (Inventarios_Tipos != null && Inventarios_Tipos.IdTipo != value)
+                        if (Inventarios_Tipos != null && Inventarios_Tipos.IdInvenTipo != value)
                         {
                             Inventarios_Tipos = null;
                         }
@@ -560,7 +560,7 @@ namespace Lansazo.DataAccess
                 // Setting the key goes back through the IdTipoIdent setter. Since IdIdent now
                 // equals the new value, that setter leaves the reference in place instead of
                 // clearing it, so the two calls do not undo each other.
-                IdTipoIdent = Clientes_TiposIdent.IdIdent;
+                IdTipoIdent = Clientes_TiposIdent.IdTipoIdent;
             }
             else if (!skipKeys)
             {
@@ -612,7 +612,7 @@ namespace Lansazo.DataAccess
             if (Inventarios != null)
             {
                 Inventarios.DocElectronicos_Equivalencias.Add(this);
-                IdInventario = Inventarios.IdInv;
+                IdInventario = Inventarios.IdInventario;
             }
             else if (!skipKeys)
             {
@@ -638,7 +638,7 @@ namespace Lansazo.DataAccess
             if (Inventarios_Tipos != null)
             {
                 Inventarios_Tipos.DocElectronicos_Equivalencias.Add(this);
-                IdTipoInv = Inventarios_Tipos.IdTipo;
+                IdTipoInv = Inventarios_Tipos.IdInvenTipo;
             }
             else if (!skipKeys)
             {

@@ -2021,16 +2021,16 @@ namespace Lansazo.DataAccess
                     // Setting the reference triggers the child's own fixup, which may add the
                     // child to this collection again. The back-reference check in that fixup is
                     // expected to stop the loop.
-                    item.Documento = this;
+                    item.Documentos = this;
                 }   
             }
             if (e.OldItems != null)
             {
                 foreach (Empresas_ResolucionesFacturacion item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Documento, this))
+                    if (ReferenceEquals(item.Documentos, this))
                     {
-                        item.Documento = null;
+                        item.Documentos = null;
                     }
                 }
             }
@@ -2204,16 +2204,16 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados item in e.NewItems)
                 {
-                    item.Documentos2 = this;
+                    item.Documentos1 = this;
                 }   
             }
             if (e.OldItems != null)
             {
                 foreach (Encabezados item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Documentos2, this))
+                    if (ReferenceEquals(item.Documentos1, this))
                     {
-                        item.Documentos2 = null;
+                        item.Documentos1 = null;
                     }
                 }
             }

@@ -260,7 +260,7 @@ namespace Lansazo.DataAccess
                         // FixupEmpresas_ActividadesEcon writes the key back: for an activity with
                         // IdActividadEcon 12, the key becomes 12, this check sees 12 equals 12,
                         // and the reference stays in place.
-                        if (Empresas_ActividadesEcon != null && Empresas_ActividadesEcon.IdActividadEcon != value)
+                        if (Empresas_ActividadesEcon != null && Empresas_ActividadesEcon.IdActividad != value)
                         {
                             // Goes through the navigation setter, so this company is also removed
                             // from the old activity's Empresas collection.
@@ -292,7 +292,7 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        if (Empresas_ActividadesEcon1 != null && Empresas_ActividadesEcon1.IdActividadEcon != value)
+                        if (Empresas_ActividadesEcon1 != null && Empresas_ActividadesEcon1.IdActividad != value)
                         {
                             Empresas_ActividadesEcon1 = null;
                         }
@@ -319,7 +319,7 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        if (Empresas_ActividadesEcon2 != null && Empresas_ActividadesEcon2.IdActividadEcon != value)
+                        if (Empresas_ActividadesEcon2 != null && Empresas_ActividadesEcon2.IdActividad != value)
                         {
                             Empresas_ActividadesEcon2 = null;
                         }
@@ -345,7 +345,7 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        if (Empresas_ActividadesEcon3 != null && Empresas_ActividadesEcon3.IdActividadEcon != value)
+                        if (Empresas_ActividadesEcon3 != null && Empresas_ActividadesEcon3.IdActividad != value)
                         {
                             Empresas_ActividadesEcon3 = null;
                         }
@@ -1012,7 +1012,7 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        if (Empresas_CondicionEsp != null && Empresas_CondicionEsp.IdEmpresaCondEsp != value)
+                        if (Empresas_CondicionEsp != null && Empresas_CondicionEsp.IdCondicionEsp != value)
                         {
                             Empresas_CondicionEsp = null;
                         }
@@ -2037,7 +2037,7 @@ namespace Lansazo.DataAccess
             if (Empresas_ActividadesEcon != null)
             {
                 Empresas_ActividadesEcon.Empresas.Add(this);
-                EmpresaIdActivEconPrinc = Empresas_ActividadesEcon.IdActividadEcon;
+                EmpresaIdActivEconPrinc = Empresas_ActividadesEcon.IdActividad;
             }
             else if (!skipKeys)
             {
@@ -2064,7 +2064,7 @@ namespace Lansazo.DataAccess
             if (Empresas_ActividadesEcon2 != null)
             {
                 Empresas_ActividadesEcon2.Empresas2.Add(this);
-                EmpresaIdActivIEconSec2 = Empresas_ActividadesEcon2.IdActividadEcon;
+                EmpresaIdActivIEconSec2 = Empresas_ActividadesEcon2.IdActividad;
             }
             else if (!skipKeys)
             {
@@ -2091,7 +2091,7 @@ namespace Lansazo.DataAccess
             if (Empresas_ActividadesEcon3 != null)
             {
                 Empresas_ActividadesEcon3.Empresas3.Add(this);
-                EmpresaIdActivIEconSec3 = Empresas_ActividadesEcon3.IdActividadEcon;
+                EmpresaIdActivIEconSec3 = Empresas_ActividadesEcon3.IdActividad;
             }
             else if (!skipKeys)
             {
@@ -2118,7 +2118,7 @@ namespace Lansazo.DataAccess
             if (Empresas_ActividadesEcon1 != null)
             {
                 Empresas_ActividadesEcon1.Empresas1.Add(this);
-                EmpresaIdActivEconSec1 = Empresas_ActividadesEcon1.IdActividadEcon;
+                EmpresaIdActivEconSec1 = Empresas_ActividadesEcon1.IdActividad;
             }
             else if (!skipKeys)
             {
@@ -2145,7 +2145,7 @@ namespace Lansazo.DataAccess
             if (Empresas_CondicionEsp != null)
             {
                 Empresas_CondicionEsp.Empresas.Add(this);
-                IdEmpresaCondEsp = Empresas_CondicionEsp.IdEmpresaCondEsp;
+                IdEmpresaCondEsp = Empresas_CondicionEsp.IdCondicionEsp;
             }
             else if (!skipKeys)
             {

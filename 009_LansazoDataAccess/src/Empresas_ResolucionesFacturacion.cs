@@ -457,14 +457,14 @@ namespace Lansazo.DataAccess
 
             // On Documentos the reverse collection is called Resoluciones, not
             // Empresas_ResolucionesFacturacion as on Prefijos and Empresas.
-            if (previousValue != null && previousValue.Resoluciones.Contains(this))
+            if (previousValue != null && previousValue.Empresas_ResolucionesFacturacion.Contains(this))
             {
-                previousValue.Resoluciones.Remove(this);
+                previousValue.Empresas_ResolucionesFacturacion.Remove(this);
             }
 
             if (Documentos != null)
             {
-                Documentos.Resoluciones.Add(this);
+                Documentos.Empresas_ResolucionesFacturacion.Add(this);
                 IdDocumento = Documentos.IdDocumento;
             }
             else if (skipKeys == false)

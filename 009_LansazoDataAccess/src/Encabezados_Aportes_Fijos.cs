@@ -305,16 +305,16 @@ namespace Lansazo.DataAccess
 
             // The Contains check avoids removing from a collection that no longer holds this
             // record.
-            if (previousValue != null && previousValue.EncabezadosAportesFijos.Contains(this))
+            if (previousValue != null && previousValue.Encabezados_Aportes_Fijos.Contains(this))
             {
-                previousValue.EncabezadosAportesFijos.Remove(this);
+                previousValue.Encabezados_Aportes_Fijos.Remove(this);
             }
 
             if (Inventarios != null)
             {
                 // Setting IdServicio afterwards does not clear the reference, because the key now
                 // matches.
-                Inventarios.EncabezadosAportesFijos.Add(this);
+                Inventarios.Encabezados_Aportes_Fijos.Add(this);
                 IdServicio = Inventarios.IdInventario;
             }
         }
@@ -329,14 +329,14 @@ namespace Lansazo.DataAccess
                 return;
             }
 
-            if (previousValue != null && previousValue.EncabezadosAportesFijos.Contains(this))
+            if (previousValue != null && previousValue.Encabezados_Aportes_Fijos.Contains(this))
             {
-                previousValue.EncabezadosAportesFijos.Remove(this);
+                previousValue.Encabezados_Aportes_Fijos.Remove(this);
             }
 
             if (Encabezados != null)
             {
-                Encabezados.EncabezadosAportesFijos.Add(this);
+                Encabezados.Encabezados_Aportes_Fijos.Add(this);
                 // This assignment reaches the IdEncab setter, which sees a matching header and
                 // keeps it.
                 IdEncab = Encabezados.IdEncab;

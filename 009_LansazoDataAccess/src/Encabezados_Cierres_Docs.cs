@@ -43,7 +43,7 @@ namespace Lansazo.DataAccess
                         // header drops that link, so the id and the object never disagree. During
                         // deserialization the link is kept, because members arrive in no fixed
                         // order.
-                        if (_Encabezados_Cierres != null && _Encabezados_Cierres.IdEncab_Cierre != value)
+                        if (_Encabezados_Cierres != null && _Encabezados_Cierres.IdEncabCierre != value)
                         {
                             Encabezados_Cierres = null;
                         }
@@ -69,7 +69,7 @@ namespace Lansazo.DataAccess
                     {
                         // Same rule as IdEncabCierre. A movement header whose IdEncabezado differs
                         // from the new id is detached before the id is stored.
-                        if (_Encabezados_Mov != null && _Encabezados_Mov.IdEncabezado != value)
+                        if (_Encabezados_Mov != null && _Encabezados_Mov.IdEncabMov != value)
                         {
                             Encabezados_Mov = null;
                         }
@@ -328,7 +328,7 @@ namespace Lansazo.DataAccess
                 // Copying the header's id goes back through the IdEncabMov setter. That setter's
                 // mismatch check then sees equal ids and leaves the link in place. For example, a
                 // header with IdEncabezado 7 sets IdEncabMov to 7, and 7 matches 7.
-                IdEncabMov = Encabezados_Mov.IdEncabezado;
+                IdEncabMov = Encabezados_Mov.IdEncabMov;
             }
         }
     
@@ -350,7 +350,7 @@ namespace Lansazo.DataAccess
                 Encabezados_Cierres.Encabezados_Cierres_Docs.Add(this);
                 // Same as Encabezados_MovChanged. Copying IdEncab_Cierre into IdEncabCierre keeps
                 // the id matching the newly attached closing header.
-                IdEncabCierre = Encabezados_Cierres.IdEncab_Cierre;
+                IdEncabCierre = Encabezados_Cierres.IdEncabCierre;
             }
         }
 

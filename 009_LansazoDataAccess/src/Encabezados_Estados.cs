@@ -322,7 +322,7 @@ namespace Lansazo.DataAccess
                     {
                         // On the header this is a single reference, so adding the header here
                         // moves it off whatever status it held in Encabezados_Estados2 before.
-                        item.Encabezados_Estados2 = this;
+                        item.Encabezados_Estados = this;
                     }
                 }
                 if ((e.OldItems != null))
@@ -331,9 +331,9 @@ namespace Lansazo.DataAccess
                     {
                         // The reference is cleared only if it still points here; a header already
                         // moved to another status keeps its new link.
-                        if ((object.ReferenceEquals(item.Encabezados_Estados2, this) == true))
+                        if ((object.ReferenceEquals(item.Encabezados_Estados, this) == true))
                         {
-                            item.Encabezados_Estados2 = null;
+                            item.Encabezados_Estados = null;
                         }
                     }
                 }
@@ -350,7 +350,7 @@ namespace Lansazo.DataAccess
                     {
                         // Same as the Encabezados fixup, but over the header's second status
                         // reference, Encabezados_Estados3.
-                        item.Encabezados_Estados3 = this;
+                        item.Encabezados_Estados1 = this;
                     }
                 }
                 if ((e.OldItems != null))
@@ -359,9 +359,9 @@ namespace Lansazo.DataAccess
                     {
                         // The reference is cleared only if it still points at this status, so a
                         // newer assignment is not undone.
-                        if ((object.ReferenceEquals(item.Encabezados_Estados3, this) == true))
+                        if ((object.ReferenceEquals(item.Encabezados_Estados1, this) == true))
                         {
-                            item.Encabezados_Estados3 = null;
+                            item.Encabezados_Estados1 = null;
                         }
                     }
                 }

@@ -2231,14 +2231,14 @@ namespace Lansazo.DataAccess {
     
             // Warehouse links use the Encabezados_Mov1 collection on Inventarios_Bodegas rather
             // than Encabezados_Mov.
-            if (previousValue != null && previousValue.Encabezados_Mov1.Contains(this))
+            if (previousValue != null && previousValue.Encabezados_Mov.Contains(this))
             {
-                previousValue.Encabezados_Mov1.Remove(this);
+                previousValue.Encabezados_Mov.Remove(this);
             }
     
             if (Inventarios_Bodegas != null)
             {
-                Inventarios_Bodegas.Encabezados_Mov1.Add(this);
+                Inventarios_Bodegas.Encabezados_Mov.Add(this);
                 IdBodega = Inventarios_Bodegas.IdBodega;
             }
         }
@@ -2369,14 +2369,14 @@ namespace Lansazo.DataAccess {
             }
     
             // Customer links for IdCliente use Encabezados_Mov11 on the customer.
-            if (previousValue != null && previousValue.Encabezados_Mov11.Contains(this))
+            if (previousValue != null && previousValue.Encabezados_Mov2.Contains(this))
             {
-                previousValue.Encabezados_Mov11.Remove(this);
+                previousValue.Encabezados_Mov2.Remove(this);
             }
     
             if (Clientes2 != null)
             {
-                Clientes2.Encabezados_Mov11.Add(this);
+                Clientes2.Encabezados_Mov2.Add(this);
                 IdCliente = Clientes2.IdCliente;
             }
         }
@@ -2443,14 +2443,14 @@ namespace Lansazo.DataAccess {
                 return;
             }
     
-            if (previousValue != null && previousValue.Encabezados_Mov11.Contains(this))
+            if (previousValue != null && previousValue.Encabezados_Mov1.Contains(this))
             {
-                previousValue.Encabezados_Mov11.Remove(this);
+                previousValue.Encabezados_Mov1.Remove(this);
             }
     
             if (Inventarios_Unidades1 != null)
             {
-                Inventarios_Unidades1.Encabezados_Mov11.Add(this);
+                Inventarios_Unidades1.Encabezados_Mov1.Add(this);
                 IdUnidad1 = Inventarios_Unidades1.IdUnidad;
             }
             else if (!skipKeys)
@@ -2595,7 +2595,7 @@ namespace Lansazo.DataAccess {
                 {
                     // The secondary role is assigned here, so a cross entry added to both
                     // collections holds this line in both of its navigation properties.
-                    item.Encabezados_Mov_Sec = this;
+                    item.Encabezados_Mov1 = this;
                 }
             }
     
@@ -2603,9 +2603,9 @@ namespace Lansazo.DataAccess {
             {
                 foreach (Encabezados_Mov_Cruces item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Encabezados_Mov_Sec, this))
+                    if (ReferenceEquals(item.Encabezados_Mov1, this))
                     {
-                        item.Encabezados_Mov_Sec = null;
+                        item.Encabezados_Mov1 = null;
                     }
                 }
             }

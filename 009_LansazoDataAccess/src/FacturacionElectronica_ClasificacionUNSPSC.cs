@@ -188,7 +188,7 @@ namespace Lansazo.DataAccess
                 {
                     // Each added item points back at this classification, keeping both ends of the
                     // link consistent.
-                    item_k.Clasificacion_UNSPSC = this;
+                    item_k.FacturacionElectronica_ClasificacionUNSPSC = this;
                 }
             }
     
@@ -198,9 +198,9 @@ namespace Lansazo.DataAccess
                 {
                     // Only clears the reference if it still points here; an item already moved to
                     // another classification keeps its new owner.
-                    if (ReferenceEquals(item_k.Clasificacion_UNSPSC, this))
+                    if (ReferenceEquals(item_k.FacturacionElectronica_ClasificacionUNSPSC, this))
                     {
-                        item_k.Clasificacion_UNSPSC = null;
+                        item_k.FacturacionElectronica_ClasificacionUNSPSC = null;
                     }
                 }
             }

@@ -241,14 +241,14 @@ namespace Lansazo.DataAccess
 
             // Contains is checked first so that a collection without this entity is left
             // untouched.
-            if (previousValue != null && previousValue.FacturacionElectronica_Conceptos.Contains(this))
+            if (previousValue != null && previousValue.FacturacionElectronica_Conceptos_Documentos.Contains(this))
             {
-                previousValue.FacturacionElectronica_Conceptos.Remove(this);
+                previousValue.FacturacionElectronica_Conceptos_Documentos.Remove(this);
             }
 
             if (FacturacionElectronica_Proveedores != null)
             {
-                FacturacionElectronica_Proveedores.FacturacionElectronica_Conceptos.Add(this);
+                FacturacionElectronica_Proveedores.FacturacionElectronica_Conceptos_Documentos.Add(this);
                 // Setting the key after the reference is already assigned keeps the reference,
                 // because the IdProveedor setter only clears it on a mismatch.
                 IdProveedor = FacturacionElectronica_Proveedores.IdProveedor;
@@ -265,14 +265,14 @@ namespace Lansazo.DataAccess
                 return;
             }
 
-            if (previousValue != null && previousValue.FacturacionElectronica_Conceptos.Contains(this))
+            if (previousValue != null && previousValue.FacturacionElectronica_Conceptos_Documentos.Contains(this))
             {
-                previousValue.FacturacionElectronica_Conceptos.Remove(this);
+                previousValue.FacturacionElectronica_Conceptos_Documentos.Remove(this);
             }
 
             if (Documentos != null)
             {
-                Documentos.FacturacionElectronica_Conceptos.Add(this);
+                Documentos.FacturacionElectronica_Conceptos_Documentos.Add(this);
                 // The keys match here, so the IdDocumento setter keeps the reference it was just
                 // given.
                 IdDocumento = Documentos.IdDocumento;

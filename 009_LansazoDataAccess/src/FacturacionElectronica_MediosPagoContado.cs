@@ -217,7 +217,7 @@ namespace Lansazo.DataAccess
                 foreach (Encabezados item in e.NewItems)
                 {
                     // Each header added here is pointed at this payment method.
-                    item.MedPagoContado = this;
+                    item.FacturacionElectronica_MediosPagoContado = this;
                 }
             }
             if ((e.OldItems != null))
@@ -226,9 +226,9 @@ namespace Lansazo.DataAccess
                 {
                     // A removed header is cleared only if it still points here. A header already
                     // moved to another payment method keeps its new link.
-                    if ((item.MedPagoContado == this))
+                    if ((item.FacturacionElectronica_MediosPagoContado == this))
                     {
-                        item.MedPagoContado = null;
+                        item.FacturacionElectronica_MediosPagoContado = null;
                     }
                 }
             }
@@ -244,16 +244,16 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_NE_Encabezados item in e.NewItems)
                 {
-                    item.MedPagoContado = this;
+                    item.FacturacionElectronica_MediosPagoContado = this;
                 }
             }
             if ((e.OldItems != null))
             {
                 foreach (Nomina_NE_Encabezados item in e.OldItems)
                 {
-                    if ((item.MedPagoContado == this))
+                    if ((item.FacturacionElectronica_MediosPagoContado == this))
                     {
-                        item.MedPagoContado = null;
+                        item.FacturacionElectronica_MediosPagoContado = null;
                     }
                 }
             }

@@ -78,7 +78,7 @@ namespace Lansazo.DataAccess
                     {
                         // A key that no longer matches the loaded group breaks the link, which
                         // runs the fixup and removes this method from the old group's list.
-                        if (Encabezados_PagoDet_FormasPago != null && Encabezados_PagoDet_FormasPago.IdGrupo != value)
+                        if (Encabezados_PagoDet_FormasPago != null && Encabezados_PagoDet_FormasPago.IdFormaPago != value)
                         {
                             Encabezados_PagoDet_FormasPago = null;
                         }
@@ -255,7 +255,7 @@ namespace Lansazo.DataAccess
                 Encabezados_PagoDet_FormasPago.FormasPago.Add(this);
                 // Copying the group's key makes IdGrupo equal the link, so the IdGrupo setter will
                 // not break it again.
-                IdGrupo = Encabezados_PagoDet_FormasPago.IdGrupo;
+                IdGrupo = Encabezados_PagoDet_FormasPago.IdFormaPago;
             }
             else if (!skipKeys)
             {

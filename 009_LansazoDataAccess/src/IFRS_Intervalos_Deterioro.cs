@@ -267,14 +267,14 @@ namespace Lansazo.DataAccess {
 				{
 					// The collection is checked before removal so that a record which was never in
 					// it is left alone.
-					if ((previousValue.IntervalosDeterioro.Contains(this) == true))
+					if ((previousValue.IFRS_Intervalos_Deterioro.Contains(this) == true))
 					{
-						previousValue.IntervalosDeterioro.Remove(this);
+						previousValue.IFRS_Intervalos_Deterioro.Remove(this);
 					}
 				}
 				if ((this.IFRS_Riesgos_Deterioro != null))
 				{
-					this.IFRS_Riesgos_Deterioro.IntervalosDeterioro.Add(this);
+					this.IFRS_Riesgos_Deterioro.IFRS_Intervalos_Deterioro.Add(this);
 					// The key follows the new category. Its setter finds the ids equal and keeps
 					// the link.
 					this.IdRiesgo = this.IFRS_Riesgos_Deterioro.IdRiesgo;

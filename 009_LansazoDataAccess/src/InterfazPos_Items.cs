@@ -86,7 +86,7 @@ namespace Lansazo.DataAccess
                 {
                     // Same rule for the group reference. A null key clears a loaded
                     // Inventarios_Agrup1.
-                    if (this.Inventarios_Agrup1 != null && this.Inventarios_Agrup1.IdAgrup != value)
+                    if (this.Inventarios_Agrup1 != null && this.Inventarios_Agrup1.IdAgrup1 != value)
                     {
                         Inventarios_Agrup1 = null;
                     }
@@ -259,7 +259,7 @@ namespace Lansazo.DataAccess
                 this.Inventarios_Agrup1.InterfazPos_Items.Add(this);
                 // Setting the key re-enters IdAgrup's setter. The reference already matches that
                 // key, so it is kept.
-                IdAgrup = this.Inventarios_Agrup1.IdAgrup;
+                IdAgrup = this.Inventarios_Agrup1.IdAgrup1;
             }
             else if (!skipKeys)
             {

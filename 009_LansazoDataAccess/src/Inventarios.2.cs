@@ -146,7 +146,7 @@ namespace Lansazo.DataAccess
 				// Produccion_Agrup1 when the key moves to another grouping.
 				if (!this.IsDeserializing)
 				{
-					if (this.Produccion_Agrup1 != null && value != this.Produccion_Agrup1.IdProdAgrup)
+					if (this.Produccion_Agrup1 != null && value != this.Produccion_Agrup1.IdAgrup1)
 					{
 						this.Produccion_Agrup1 = null;
 					}
@@ -173,7 +173,7 @@ namespace Lansazo.DataAccess
 				// a moment from the key being read.
 				if (!this.IsDeserializing)
 				{
-					if (this.Produccion_Agrup2 != null && value != this.Produccion_Agrup2.IdProdAgrup)
+					if (this.Produccion_Agrup2 != null && value != this.Produccion_Agrup2.IdAgrup2)
 					{
 						this.Produccion_Agrup2 = null;
 					}
@@ -238,9 +238,9 @@ namespace Lansazo.DataAccess
 				// when its IdUnidad disagrees with the new key outside deserialization.
 				if (!this.IsDeserializing)
 				{
-					if (this.Inventarios_UnidadesCupo != null && value != this.Inventarios_UnidadesCupo.IdUnidad)
+					if (this.Inventarios_Unidades2 != null && value != this.Inventarios_Unidades2.IdUnidad)
 					{
-						this.Inventarios_UnidadesCupo = null;
+						this.Inventarios_Unidades2 = null;
 					}
 				}
 				this.idMarca = value;
@@ -649,7 +649,7 @@ namespace Lansazo.DataAccess
 				{
 					Contabilizaciones_Costos val = this.contabilizacionesCostos;
 					this.contabilizacionesCostos = value;
-					this.FixupContabilizaciones_Costos(val, false);
+					this.FixupContabilizacionesCostos(val, false);
 					this.OnPropertyChanged("Contabilizaciones_Costos");
 				}
 			}
@@ -668,7 +668,7 @@ namespace Lansazo.DataAccess
 				{
 					FacturacionElectronica_ClasificacionUNSPSC val = this.clasificacionUnspsc;
 					this.clasificacionUnspsc = value;
-					this.FixupFacturacionElectronica_ClasificacionUNSPSC(val, false);
+					this.FixupClasificacionUNSPSC(val, false);
 					this.OnPropertyChanged("FacturacionElectronica_ClasificacionUNSPSC");
 				}
 			}
@@ -689,7 +689,7 @@ namespace Lansazo.DataAccess
 					// setters, which also pass a false flag.
 					Inventarios_ActivosFijos val = this.activosFijos;
 					this.activosFijos = value;
-					this.FixupInventarios_ActivosFijos(val);
+					this.FixupActivosFijos(val);
 					this.OnPropertyChanged("Inventarios_ActivosFijos");
 				}
 			}

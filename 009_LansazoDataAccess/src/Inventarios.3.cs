@@ -590,26 +590,26 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                if ((equivalencias == null))
+                if ((equivalenciasElectronicas == null))
                 {
-                    equivalencias = new TrackableCollection<DocElectronicos_Equivalencias>();
-                    ((TrackableCollection<DocElectronicos_Equivalencias>)equivalencias).CollectionChanged += OnEquivalenciasChanged;
+                    equivalenciasElectronicas = new TrackableCollection<DocElectronicos_Equivalencias>();
+                    ((TrackableCollection<DocElectronicos_Equivalencias>)equivalenciasElectronicas).CollectionChanged += OnEquivalenciasChanged;
                 }
-                return equivalencias;
+                return equivalenciasElectronicas;
             }
             set
             {
                 // Same identity guard as the other setters.
-                if (!ReferenceEquals(equivalencias, value))
+                if (!ReferenceEquals(equivalenciasElectronicas, value))
                 {
-                    if ((equivalencias != null))
+                    if ((equivalenciasElectronicas != null))
                     {
-                        ((TrackableCollection<DocElectronicos_Equivalencias>)equivalencias).CollectionChanged -= OnEquivalenciasChanged;
+                        ((TrackableCollection<DocElectronicos_Equivalencias>)equivalenciasElectronicas).CollectionChanged -= OnEquivalenciasChanged;
                     }
-                    equivalencias = value;
-                    if ((equivalencias != null))
+                    equivalenciasElectronicas = value;
+                    if ((equivalenciasElectronicas != null))
                     {
-                        ((TrackableCollection<DocElectronicos_Equivalencias>)equivalencias).CollectionChanged += OnEquivalenciasChanged;
+                        ((TrackableCollection<DocElectronicos_Equivalencias>)equivalenciasElectronicas).CollectionChanged += OnEquivalenciasChanged;
                     }
                     // The name passed here must match the property name exactly, since listeners
                     // select by that string.

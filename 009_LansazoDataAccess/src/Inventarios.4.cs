@@ -92,10 +92,10 @@ namespace Lansazo.DataAccess
             if(Contabilizaciones != null)
             {
                 Contabilizaciones.Inventarios.Add(this);
-                IdContabilizacion = Contabilizaciones.Id;
+                IdContab = Contabilizaciones.IdContab;
             }
             else if(!skipKeys)
-                IdContabilizacion = null;
+                IdContab = null;
         }
         
         private void FixupContabilizacionesCostos(Contabilizaciones_Costos previousValue, bool skipKeys = false)
@@ -106,10 +106,10 @@ namespace Lansazo.DataAccess
             if(Contabilizaciones_Costos != null)
             {
                 Contabilizaciones_Costos.Inventarios.Add(this);
-                IdContabilizacionCosto = Contabilizaciones_Costos.Id;
+                IdContCosto = Contabilizaciones_Costos.IdContCosto;
             }
             else if(!skipKeys)
-                IdContabilizacionCosto = null;
+                IdContCosto = null;
         }
         
         private void FixupClasificacionUNSPSC(FacturacionElectronica_ClasificacionUNSPSC previousValue, bool skipKeys = false)
@@ -120,10 +120,10 @@ namespace Lansazo.DataAccess
             if(FacturacionElectronica_ClasificacionUNSPSC != null)
             {
                 FacturacionElectronica_ClasificacionUNSPSC.Inventarios.Add(this);
-                IdClasificacionUNSPSC = FacturacionElectronica_ClasificacionUNSPSC.Id;
+                FeIdUNSPSC = FacturacionElectronica_ClasificacionUNSPSC.IdUNSPSC;
             }
             else if(!skipKeys)
-                IdClasificacionUNSPSC = null;
+                FeIdUNSPSC = null;
         }
         
         /// <summary>
@@ -167,7 +167,7 @@ namespace Lansazo.DataAccess
             if(Inventarios_Agrup1 != null)
             {
                 Inventarios_Agrup1.Inventarios.Add(this);
-                IdAgrup1 = Inventarios_Agrup1.Id;
+                IdAgrup1 = Inventarios_Agrup1.IdAgrup1;
             }
             else if(!skipKeys)
                 IdAgrup1 = null;
@@ -181,7 +181,7 @@ namespace Lansazo.DataAccess
             if(Inventarios_Agrup2 != null)
             {
                 Inventarios_Agrup2.Inventarios.Add(this);
-                IdAgrup2 = Inventarios_Agrup2.Id;
+                IdAgrup2 = Inventarios_Agrup2.IdAgrup2;
             }
             else if(!skipKeys)
                 IdAgrup2 = null;

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     {
         private void OnNominaItemsChanged(object sender, NotifyCollectionChangedEventArgs e) {
             // While the flag is set, collection changes leave item links untouched.
-            if (XXXIgnoreChangesXXX) return;
+            if (IsDeserializing) return;
             if (e.NewItems != null)
             {
                 // A Replace event fills both lists, so new items are linked first.
@@ -23,7 +23,7 @@ namespace Lansazo.DataAccess
         }
 
         private void OnEquivalenciasChanged(object sender, NotifyCollectionChangedEventArgs e) {
-            if (XXXIgnoreChangesXXX) return;
+            if (IsDeserializing) return;
             if (e.NewItems != null)
             {
                 foreach (DocElectronicos_Equivalencias item in e.NewItems) { item.Inventarios = this; }

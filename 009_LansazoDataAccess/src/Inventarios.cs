@@ -351,7 +351,7 @@ namespace Lansazo.DataAccess
 
                         if (currentValue != null)
                         {
-                            int idAgrup = currentValue.IdAgrup;
+                            int idAgrup = currentValue.IdAgrup1;
 
                             // This compares an int with a Nullable<int>. Setting IdAgrup1 to null
                             // makes the comparison true, so a loaded grouping is dropped when the
@@ -385,7 +385,7 @@ namespace Lansazo.DataAccess
 
                         if (currentValue != null)
                         {
-                            int idAgrup = currentValue.IdAgrup;
+                            int idAgrup = currentValue.IdAgrup2;
 
                             // This works the same as IdAgrup1. A null key differs from any loaded
                             // IdAgrup, so clearing the key also detaches the Inventarios_Agrup2
@@ -466,7 +466,7 @@ namespace Lansazo.DataAccess
                         {
                             // The inventory type key is non-nullable. Zero is its default before
                             // assignment and is compared like any other id.
-                            if ((currentValue.IdTipoInv != value))
+                            if ((currentValue.IdInvenTipo != value))
                             {
                                 this.Inventarios_Tipos = null;
                             }
@@ -558,7 +558,7 @@ namespace Lansazo.DataAccess
 
                         if (currentValue != null)
                         {
-                            int idContabCosto = currentValue.IdContabCosto;
+                            int idContabCosto = currentValue.IdContCosto;
 
                             // The field is named idContCosto, but it is matched against
                             // IdContabCosto on the linked record. A null value differs from any

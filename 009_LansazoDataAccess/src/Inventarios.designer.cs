@@ -18,7 +18,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = archivos;
                     archivos = value;
-                    FixupInventarios_Archivos(previousValue);
+                    FixupArchivos(previousValue);
                     OnNavigationPropertyChanged("Inventarios_Archivos");
                 }
             }
@@ -34,7 +34,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = especial;
                     especial = value;
-                    FixupInventarios_Especial(previousValue);
+                    FixupEspecial(previousValue);
                     OnNavigationPropertyChanged("Inventarios_Especial");
                 }
             }
@@ -50,7 +50,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = agrupacion1;
                     agrupacion1 = value;
-                    FixupInventarios_Agrup1(previousValue, false);
+                    FixupAgrup1(previousValue, false);
                     OnNavigationPropertyChanged("Inventarios_Agrup1");
                 }
             }
@@ -66,7 +66,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = agrupacion2;
                     agrupacion2 = value;
-                    FixupInventarios_Agrup2(previousValue, false);
+                    FixupAgrup2(previousValue, false);
                     OnNavigationPropertyChanged("Inventarios_Agrup2");
                 }
             }
@@ -82,7 +82,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = clasificacionImpuesto;
                     clasificacionImpuesto = value;
-                    FixupInventarios_ClasifImpto(previousValue);
+                    FixUpClasifImpto(previousValue);
                     OnNavigationPropertyChanged("Inventarios_ClasifImpto");
                 }
             }
@@ -98,7 +98,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = tipoInventario;
                     tipoInventario = value;
-                    FixupInventarios_Tipos(previousValue);
+                    FixUpTipos(previousValue);
                     OnNavigationPropertyChanged("Inventarios_Tipos");
                 }
             }
@@ -114,7 +114,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = unidadPrimaria;
                     unidadPrimaria = value;
-                    FixupInventarios_Unidades(previousValue);
+                    FixUpUnidades(previousValue);
                     OnNavigationPropertyChanged("Inventarios_Unidades");
                 }
             }
@@ -130,7 +130,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = unidadSecundaria;
                     unidadSecundaria = value;
-                    FixupInventarios_Unidades1(previousValue, false);
+                    FixUpUnidadesPrimary(previousValue, false);
                     OnNavigationPropertyChanged("Inventarios_Unidades1");
                 }
             }
@@ -146,7 +146,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = unidadTerciaria;
                     unidadTerciaria = value;
-                    FixupInventarios_Unidades2(previousValue, false);
+                    FixUpUnidadesSecondary(previousValue, false);
                     OnNavigationPropertyChanged("Inventarios_Unidades2");
                 }
             }
@@ -162,7 +162,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = recursoPos;
                     recursoPos = value;
-                    FixupParametros_Recursos(previousValue, false);
+                    FixUpParametrosRecursos(previousValue, false);
                     OnNavigationPropertyChanged("Parametros_Recursos");
                 }
             }
@@ -178,7 +178,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = produccion1;
                     produccion1 = value;
-                    FixupProduccion_Agrup1(previousValue, false);
+                    FixUpProduccionAgrup1(previousValue, false);
                     OnNavigationPropertyChanged("Produccion_Agrup1");
                 }
             }
@@ -194,7 +194,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = produccion2;
                     produccion2 = value;
-                    FixupProduccion_Agrup2(previousValue, false);
+                    FixUpProduccionAgrup2(previousValue, false);
                     OnNavigationPropertyChanged("Produccion_Agrup2");
                 }
             }
@@ -210,7 +210,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = auxiliar;
                     auxiliar = value;
-                    FixupInventarios_Aux(previousValue);
+                    FixUpInventariosAux(previousValue);
                     OnNavigationPropertyChanged("Inventarios_Aux");
                 }
             }

@@ -933,13 +933,13 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Inventarios_ActivosFijos1.Contains(this))
+            if (previousValue != null && previousValue.Inventarios_ActivosFijos.Contains(this))
             {
-                previousValue.Inventarios_ActivosFijos1.Remove(this);
+                previousValue.Inventarios_ActivosFijos.Remove(this);
             }
             if (Inventarios_ActivosFijos_Agrupaciones != null)
             {
-                Inventarios_ActivosFijos_Agrupaciones.Inventarios_ActivosFijos1.Add(this);
+                Inventarios_ActivosFijos_Agrupaciones.Inventarios_ActivosFijos.Add(this);
                 IdAgrupAF = Inventarios_ActivosFijos_Agrupaciones.IdAgrupAF;
             }
             else if (skipKeys == false)
@@ -996,13 +996,13 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Inventarios_ActivosFijos1.Contains(this))
+            if (previousValue != null && previousValue.Inventarios_ActivosFijos.Contains(this))
             {
-                previousValue.Inventarios_ActivosFijos1.Remove(this);
+                previousValue.Inventarios_ActivosFijos.Remove(this);
             }
             if (Inventarios_Bodegas != null)
             {
-                Inventarios_Bodegas.Inventarios_ActivosFijos1.Add(this);
+                Inventarios_Bodegas.Inventarios_ActivosFijos.Add(this);
                 IdBodega = Inventarios_Bodegas.IdBodega;
             }
             else if (skipKeys == false)
@@ -1016,13 +1016,13 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Inventarios_ActivosFijos1.Contains(this))
+            if (previousValue != null && previousValue.Inventarios_ActivosFijos.Contains(this))
             {
-                previousValue.Inventarios_ActivosFijos1.Remove(this);
+                previousValue.Inventarios_ActivosFijos.Remove(this);
             }
             if (Clientes != null)
             {
-                Clientes.Inventarios_ActivosFijos1.Add(this);
+                Clientes.Inventarios_ActivosFijos.Add(this);
                 IdClienteEncargado = Clientes.IdCliente;
             }
             else if (skipKeys == false)
@@ -1059,13 +1059,13 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Inventarios_ActivosFijos1.Contains(this))
+            if (previousValue != null && previousValue.Inventarios_ActivosFijos.Contains(this))
             {
-                previousValue.Inventarios_ActivosFijos1.Remove(this);
+                previousValue.Inventarios_ActivosFijos.Remove(this);
             }
             if (Empresas != null)
             {
-                Empresas.Inventarios_ActivosFijos1.Add(this);
+                Empresas.Inventarios_ActivosFijos.Add(this);
                 IdEmpresa = Empresas.IdEmpresa;
             }
             else if (skipKeys == false)

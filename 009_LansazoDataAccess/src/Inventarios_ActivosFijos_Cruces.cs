@@ -41,7 +41,7 @@ namespace Lansazo.DataAccess
                     {
                         // A loaded projection whose Codigo no longer matches the new key is
                         // dropped, so the object and the key never point at different rows.
-                        if (Inventarios_ActivosFijos_Proyeccion != null && Inventarios_ActivosFijos_Proyeccion.Codigo != value)
+                        if (Inventarios_ActivosFijos_Proyeccion != null && Inventarios_ActivosFijos_Proyeccion.IdProyeccion != value)
                         {
                             Inventarios_ActivosFijos_Proyeccion = null;
                         }
@@ -69,7 +69,7 @@ namespace Lansazo.DataAccess
 
                     if (!IsDeserializing)
                     {
-                        if (Inventarios_ActivosFijos_MovContable != null && Inventarios_ActivosFijos_MovContable.Codigo != value)
+                        if (Inventarios_ActivosFijos_MovContable != null && Inventarios_ActivosFijos_MovContable.IdMovCont != value)
                         {
                             Inventarios_ActivosFijos_MovContable = null;
                         }
@@ -382,9 +382,9 @@ namespace Lansazo.DataAccess
                 Inventarios_ActivosFijos_MovContable.Inventarios_ActivosFijos_Cruces.Add(this);
                 // The guard avoids a redundant setter call. When the key is equal, no extra change
                 // notification is raised.
-                if (IdMovCont != Inventarios_ActivosFijos_MovContable.Codigo)
+                if (IdMovCont != Inventarios_ActivosFijos_MovContable.IdMovCont)
                 {
-                    IdMovCont = Inventarios_ActivosFijos_MovContable.Codigo;
+                    IdMovCont = Inventarios_ActivosFijos_MovContable.IdMovCont;
                 }
             }
         }
@@ -406,7 +406,7 @@ namespace Lansazo.DataAccess
                 Inventarios_ActivosFijos_Proyeccion.Inventarios_ActivosFijos_Cruces.Add(this);
                 // Set without a guard. The IdProy setter already ignores equal values, so nothing
                 // fires when the key is unchanged.
-                IdProy = Inventarios_ActivosFijos_Proyeccion.Codigo;
+                IdProy = Inventarios_ActivosFijos_Proyeccion.IdProyeccion;
             }
         }
     

@@ -61,7 +61,7 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        if (Encabezados_Cont != null && Encabezados_Cont.IdEncCont != value)
+                        if (Encabezados_Cont != null && Encabezados_Cont.IdEncabCont != value)
                         {
                             Encabezados_Cont = null;
                         }
@@ -305,7 +305,7 @@ namespace Lansazo.DataAccess
             if (Encabezados_Cont != null)
             {
                 Encabezados_Cont.Inventarios_ActivosFijos_MovContable.Add(this);
-                IdEncabCont = Encabezados_Cont.IdEncCont;
+                IdEncabCont = Encabezados_Cont.IdEncabCont;
             }
             else if (!skipKeys)
             {

@@ -214,7 +214,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Inventarios item in e.NewItems)
                 {
-                    item.Agrup2 = this;
+                    item.Inventarios_Agrup2 = this;
                 }
             }
             if (e.OldItems != null)
@@ -223,9 +223,9 @@ namespace Lansazo.DataAccess
                 {
                     // Cleared only when the item still points here; an item already moved to
                     // another grouping keeps its new link.
-                    if (ReferenceEquals(item.Agrup2, this))
+                    if (ReferenceEquals(item.Inventarios_Agrup2, this))
                     {
-                        item.Agrup2 = null;
+                        item.Inventarios_Agrup2 = null;
                     }
                 }
             }

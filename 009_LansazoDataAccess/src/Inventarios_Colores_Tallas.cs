@@ -231,7 +231,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Inventarios item in e.NewItems)
                 {
-                    item.IdColores_Tallas.Add(this);
+                    item.Inventarios_Colores_Tallas.Add(this);
                 }
             }
     
@@ -241,9 +241,9 @@ namespace Lansazo.DataAccess
                 {
                     // Checked before removing so a removal that started on the stock item's side
                     // does not act on it a second time.
-                    if (item.IdColores_Tallas.Contains(this))
+                    if (item.Inventarios_Colores_Tallas.Contains(this))
                     {
-                        item.IdColores_Tallas.Remove(this);
+                        item.Inventarios_Colores_Tallas.Remove(this);
                     }
                 }
             }

@@ -31,7 +31,7 @@ namespace Lansazo.DataAccess
                     {
                         // A key that no longer matches the linked resource drops the link, which
                         // also removes this object from that resource's collection.
-                        if (Parametros_Recursos != null && Parametros_Recursos.Id != value)
+                        if (Parametros_Recursos != null && Parametros_Recursos.IdRecurso != value)
                         {
                             Parametros_Recursos = null;
                         }
@@ -210,7 +210,7 @@ namespace Lansazo.DataAccess
                 // to avoid adding the same object twice.
                 Parametros_Recursos.Inventarios_DocRecursos.Add(this);
                 
-                IdRecurso = Parametros_Recursos.Id;            
+                IdRecurso = Parametros_Recursos.IdRecurso;            
             }
         }
     

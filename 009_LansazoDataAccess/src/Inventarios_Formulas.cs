@@ -52,7 +52,7 @@ namespace Lansazo.DataAccess
                     // Inventarios_Formulas and writes no key.
                     if (!IsDeserializing)
                     {
-                        if (Inventarios != null && Inventarios.IdItem != value)
+                        if (Inventarios != null && Inventarios.IdInventario != value)
                         {
                             Inventarios = null;
                         }
@@ -79,7 +79,7 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        if (Inventarios1 != null && Inventarios1.IdItem != value)
+                        if (Inventarios1 != null && Inventarios1.IdInventario != value)
                         {
                             Inventarios1 = null;
                         }
@@ -558,7 +558,7 @@ namespace Lansazo.DataAccess
             if (Inventarios != null)
             {
                 Inventarios.Inventarios_Formulas.Add(this);
-                this.IdInventario1 = Inventarios.IdItem;
+                this.IdInventario1 = Inventarios.IdInventario;
             }
         }
     
@@ -579,7 +579,7 @@ namespace Lansazo.DataAccess
             if (Inventarios1 != null)
             {
                 Inventarios1.Inventarios_Formulas1.Add(this);
-                this.IdInventario2 = Inventarios1.IdItem;
+                this.IdInventario2 = Inventarios1.IdInventario;
             }
         }
     

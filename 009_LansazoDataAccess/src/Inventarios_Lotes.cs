@@ -128,7 +128,7 @@ namespace Lansazo.DataAccess
                         // so the key and the navigation never point at different customers. This
                         // is skipped during deserialization, where the order in which members
                         // arrive is not fixed.
-                        if (Clientes != null && Clientes.Id != value)
+                        if (Clientes != null && Clientes.IdCliente != value)
                         {
                             Clientes = null;
                         }
@@ -151,7 +151,7 @@ namespace Lansazo.DataAccess
                     {
                         // Same rule as IdCliente: a Paises whose Id differs from the new key is
                         // dropped rather than left stale.
-                        if (Paises != null && Paises.Id != value)
+                        if (Paises != null && Paises.IdPais != value)
                         {
                             Paises = null;
                         }
@@ -412,7 +412,7 @@ namespace Lansazo.DataAccess
                 Paises.Inventarios_Lotes.Add(this);
                 // Setting IdPais here does not clear Paises, because Paises.Id already equals the
                 // new value.
-                IdPais = Paises.Id;
+                IdPais = Paises.IdPais;
             }
             else if (!skipKeys)
             {
@@ -435,7 +435,7 @@ namespace Lansazo.DataAccess
             if (Clientes != null)
             {
                 Clientes.Inventarios_Lotes.Add(this);
-                IdCliente = Clientes.Id;
+                IdCliente = Clientes.IdCliente;
             }
             else if (!skipKeys)
             {

@@ -161,7 +161,7 @@ namespace Lansazo.DataAccess
     			    // null also clears it, because 3 != null.
     			    if (this.Inventarios_Unidades_Tipos != null)
 			        {
-                        int id1 = this.Inventarios_Unidades_Tipos.IdUnidadTipo;
+                        int id1 = this.Inventarios_Unidades_Tipos.IdTipoUnidad;
                         Nullable<int> id2 = value;
                         // This compares an int with a Nullable<int>, so a null value counts as
                         // different from any loaded id.
@@ -1451,7 +1451,7 @@ namespace Lansazo.DataAccess
                 Inventarios_Unidades_Tipos.Inventarios_Unidades.Add(this);
                 // The foreign key is copied from the new parent. This goes through the
                 // IdTipoUnidad setter, which sees a matching id and keeps the reference.
-                IdTipoUnidad = Inventarios_Unidades_Tipos.IdUnidadTipo;
+                IdTipoUnidad = Inventarios_Unidades_Tipos.IdTipoUnidad;
             }
             else if (!skipKeys)
             {
@@ -1509,7 +1509,7 @@ namespace Lansazo.DataAccess
                     // Setting the reference on the item may in turn add the item to this
                     // collection again from the other side. Its setter is expected to see the same
                     // instance and stop.
-                    item.Inventarios_Unidades1 = this;
+                    item.Inventarios_Unidades = this;
                 }
             }
 			
@@ -1519,9 +1519,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Inventarios_Unidades1, this))
+                    if (ReferenceEquals(item.Inventarios_Unidades, this))
                     {
-                        item.Inventarios_Unidades1 = null;
+                        item.Inventarios_Unidades = null;
                     }
                 }
             }
@@ -1540,7 +1540,7 @@ namespace Lansazo.DataAccess
                 {
                     // Clientes_Historia_Clinica1 pairs with Inventarios_Unidades2 on each item.
                     // Adding an item sets that reference to this unit.
-                    item.Inventarios_Unidades2 = this;
+                    item.Inventarios_Unidades1 = this;
                 }
             }
 			
@@ -1550,6 +1550,33 @@ namespace Lansazo.DataAccess
                 {
                     // The reference is cleared only when it still targets this unit, so a move to
                     // another unit is not undone.
+                    if (ReferenceEquals(item.Inventarios_Unidades1, this))
+                    {
+                        item.Inventarios_Unidades1 = null;
+                    }
+                }
+            }
+        }
+        
+        private void Fixup_Clientes_Historia_Clinica2(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+        {
+            if (this.IsDeserializing)
+            {
+                return;
+            }
+			
+            if (e.NewItems != null)
+            {
+                foreach (Clientes_Historia_Clinica item in e.NewItems)
+                {
+                    item.Inventarios_Unidades2 = this;
+                }
+            }
+			
+            if (e.OldItems != null)
+            {
+                foreach (Clientes_Historia_Clinica item in e.OldItems)
+                {
                     if (ReferenceEquals(item.Inventarios_Unidades2, this))
                     {
                         item.Inventarios_Unidades2 = null;
@@ -1558,7 +1585,7 @@ namespace Lansazo.DataAccess
             }
         }
         
-        private void Fixup_Clientes_Historia_Clinica2(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+        private void Fixup_Clientes_Historia_Clinica3(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
             if (this.IsDeserializing)
             {
@@ -1580,33 +1607,6 @@ namespace Lansazo.DataAccess
                     if (ReferenceEquals(item.Inventarios_Unidades3, this))
                     {
                         item.Inventarios_Unidades3 = null;
-                    }
-                }
-            }
-        }
-        
-        private void Fixup_Clientes_Historia_Clinica3(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
-        {
-            if (this.IsDeserializing)
-            {
-                return;
-            }
-			
-            if (e.NewItems != null)
-            {
-                foreach (Clientes_Historia_Clinica item in e.NewItems)
-                {
-                    item.Inventarios_Unidades4 = this;
-                }
-            }
-			
-            if (e.OldItems != null)
-            {
-                foreach (Clientes_Historia_Clinica item in e.OldItems)
-                {
-                    if (ReferenceEquals(item.Inventarios_Unidades4, this))
-                    {
-                        item.Inventarios_Unidades4 = null;
                     }
                 }
             }
@@ -2138,7 +2138,7 @@ namespace Lansazo.DataAccess
                 {
                     // The last history collection, Clientes_Historia_Clinica23, pairs with
                     // Inventarios_Unidades24 on each item.
-                    item.Inventarios_Unidades24 = this;
+                    item.Inventarios_Unidades23 = this;
                 }
             }
 			
@@ -2146,9 +2146,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Inventarios_Unidades24, this))
+                    if (ReferenceEquals(item.Inventarios_Unidades23, this))
                     {
-                        item.Inventarios_Unidades24 = null;
+                        item.Inventarios_Unidades23 = null;
                     }
                 }
             }

@@ -22,8 +22,8 @@ namespace Lansazo.DataAccess
             {
                 Inventarios_ClasifImpto.Inventarios.Add(this);
                 // The foreign key is copied only when a target exists; clearing the reference
-                // leaves Inventarios_ClasifImpto_Id at its old value.
-                Inventarios_ClasifImpto_Id = Inventarios_ClasifImpto.Id;
+                // leaves IdClasifImpto at its old value.
+                IdClasifImpto = Inventarios_ClasifImpto.Id;
             }
         }
 
@@ -43,8 +43,8 @@ namespace Lansazo.DataAccess
             {
                 Inventarios_Tipos.Inventarios.Add(this);
                 // As with the tax class, a null Inventarios_Tipos removes the back link but keeps
-                // the stale Inventarios_Tipos_Id.
-                Inventarios_Tipos_Id = Inventarios_Tipos.Id;
+                // the stale IdTipoInv.
+                IdTipoInv = Inventarios_Tipos.IdInvenTipo;
             }
         }
 
@@ -63,9 +63,9 @@ namespace Lansazo.DataAccess
             if (Inventarios_Unidades != null)
             {
                 Inventarios_Unidades.Inventarios.Add(this);
-                // A null Inventarios_Unidades keeps the stale Inventarios_Unidades_Id, unlike the
+                // A null Inventarios_Unidades keeps the stale IdUnidad, unlike the
                 // primary and secondary unit fix-ups that clear their keys.
-                Inventarios_Unidades_Id = Inventarios_Unidades.Id;
+                IdUnidad = Inventarios_Unidades.IdUnidad;
             }
         }
 
@@ -88,11 +88,11 @@ namespace Lansazo.DataAccess
             if (Inventarios_Unidades1 != null)
             {
                 Inventarios_Unidades1.Inventarios1.Add(this);
-                Inventarios_Unidades1_Id = Inventarios_Unidades1.Id;
+                IdUnidad1 = Inventarios_Unidades1.IdUnidad;
             }
             else if (!skipKeys)
             {
-                Inventarios_Unidades1_Id = null;
+                IdUnidad1 = null;
             }
         }
 
@@ -115,16 +115,16 @@ namespace Lansazo.DataAccess
             if (Inventarios_Unidades2 != null)
             {
                 Inventarios_Unidades2.Inventarios2.Add(this);
-                Inventarios_Unidades2_Id = Inventarios_Unidades2.Id;
+                IdUnidadCupo = Inventarios_Unidades2.IdUnidad;
             }
             else if (!skipKeys)
             {
-                Inventarios_Unidades2_Id = null;
+                IdUnidadCupo = null;
             }
         }
 
         /// <summary>
-        /// Same pattern as the unit fix-ups: a null reference clears Parametros_Recursos_Id unless
+        /// Same pattern as the unit fix-ups: a null reference clears IdRecursoPOS unless
         /// skipKeys is set.
         /// </summary>
         private void FixUpParametrosRecursos(Parametros_Recursos previousValue, bool skipKeys = false)
@@ -142,11 +142,11 @@ namespace Lansazo.DataAccess
             if (Parametros_Recursos != null)
             {
                 Parametros_Recursos.Inventarios.Add(this);
-                Parametros_Recursos_Id = Parametros_Recursos.Id;
+                IdRecursoPOS = Parametros_Recursos.IdRecurso;
             }
             else if (!skipKeys)
             {
-                Parametros_Recursos_Id = null;
+                IdRecursoPOS = null;
             }
         }
 
@@ -168,11 +168,11 @@ namespace Lansazo.DataAccess
             if (Produccion_Agrup1 != null)
             {
                 Produccion_Agrup1.Inventarios.Add(this);
-                Produccion_Agrup1_Id = Produccion_Agrup1.Id;
+                IdProdAgrup1 = Produccion_Agrup1.IdAgrup1;
             }
             else if (!skipKeys)
             {
-                Produccion_Agrup1_Id = null;
+                IdProdAgrup1 = null;
             }
         }
 
@@ -191,11 +191,11 @@ namespace Lansazo.DataAccess
             if (Produccion_Agrup2 != null)
             {
                 Produccion_Agrup2.Inventarios.Add(this);
-                Produccion_Agrup2_Id = Produccion_Agrup2.Id;
+                IdProdAgrup2 = Produccion_Agrup2.IdAgrup2;
             }
             else if (!skipKeys)
             {
-                Produccion_Agrup2_Id = null;
+                IdProdAgrup2 = null;
             }
         }
 
@@ -212,14 +212,14 @@ namespace Lansazo.DataAccess
 
             // Only clear the back pointer when it still names this item, so an auxiliary record
             // already moved to another item keeps its new owner.
-            if (previousValue != null && ReferenceEquals(previousValue.Inventario, this))
+            if (previousValue != null && ReferenceEquals(previousValue.Inventarios, this))
             {
-                previousValue.Inventario = null;
+                previousValue.Inventarios = null;
             }
 
             if (Inventarios_Aux != null)
             {
-                Inventarios_Aux.Inventario = this;
+                Inventarios_Aux.Inventarios = this;
             }
         }
 

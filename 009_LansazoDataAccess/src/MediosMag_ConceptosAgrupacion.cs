@@ -68,7 +68,7 @@ namespace Lansazo.DataAccess
                           // key and the reference never point at different rows. This is skipped
                           // while deserializing because member order is not guaranteed and the
                           // reference may arrive before its key.
-                          if (MediosMag_Versiones != null && MediosMag_Versiones.IdUnico != value)
+                          if (MediosMag_Versiones != null && MediosMag_Versiones.IdVersion != value)
                           {
                                   MediosMag_Versiones = null;
                           }
@@ -102,7 +102,7 @@ namespace Lansazo.DataAccess
                       {
                           // Same rule as IdVersion: a mismatched concept reference is dropped, and
                           // left alone while deserializing.
-                          if (MediosMag_Conceptos != null && MediosMag_Conceptos.IdUnico != value)
+                          if (MediosMag_Conceptos != null && MediosMag_Conceptos.IdConcepto != value)
                           {
                                   MediosMag_Conceptos = null;
                           }
@@ -135,7 +135,7 @@ namespace Lansazo.DataAccess
                       if (!IsDeserializing)
                       {
                           // Same rule as IdVersion, for the grouping link.
-                          if (MediosMag_Agrupaciones != null && MediosMag_Agrupaciones.IdUnico != value)
+                          if (MediosMag_Agrupaciones != null && MediosMag_Agrupaciones.IdAgrup != value)
                           {
                                   MediosMag_Agrupaciones = null;
                           }
@@ -170,7 +170,7 @@ namespace Lansazo.DataAccess
                           // value is nullable, so the comparison is lifted. Assigning null while a
                           // custom grouping with IdUnico 7 is linked gives 7 != null, which is
                           // true, so the link is dropped.
-                          if (MediosMag_Agrupaciones1 != null && MediosMag_Agrupaciones1.IdUnico != value)
+                          if (MediosMag_Agrupaciones1 != null && MediosMag_Agrupaciones1.IdAgrup != value)
                           {
                                   MediosMag_Agrupaciones1 = null;
                           }
@@ -342,7 +342,7 @@ namespace Lansazo.DataAccess
             if (MediosMag_Agrupaciones != null)
             {
                 MediosMag_Agrupaciones.MediosMag_ConceptosAgrupacion.Add(this);
-                IdAgrup = MediosMag_Agrupaciones.IdUnico;
+                IdAgrup = MediosMag_Agrupaciones.IdAgrup;
             }
         }
     
@@ -365,7 +365,7 @@ namespace Lansazo.DataAccess
             if (MediosMag_Agrupaciones1 != null)
             {
                 MediosMag_Agrupaciones1.MediosMag_ConceptosAgrupacion1.Add(this);
-                IdAgrupPers = MediosMag_Agrupaciones1.IdUnico;
+                IdAgrupPers = MediosMag_Agrupaciones1.IdAgrup;
             }
             else if (!skipKeys)
             {
@@ -388,7 +388,7 @@ namespace Lansazo.DataAccess
             if (MediosMag_Conceptos != null)
             {
                 MediosMag_Conceptos.MediosMag_ConceptosAgrupacion.Add(this);
-                IdConcepto = MediosMag_Conceptos.IdUnico;
+                IdConcepto = MediosMag_Conceptos.IdConcepto;
             }
         }
     
@@ -407,7 +407,7 @@ namespace Lansazo.DataAccess
             if (MediosMag_Versiones != null)
             {
                 MediosMag_Versiones.MediosMag_ConceptosAgrupacion.Add(this);
-                IdVersion = MediosMag_Versiones.IdUnico;
+                IdVersion = MediosMag_Versiones.IdVersion;
             }
         }
     	#endregion

@@ -51,7 +51,7 @@ namespace Lansazo.DataAccess
                     {
                         // A version whose IdAuto differs from the new Id is dropped, so the link
                         // never points to a different row than IdVersion.
-                        if (MediosMag_Versiones != null && MediosMag_Versiones.IdAuto != value)
+                        if (MediosMag_Versiones != null && MediosMag_Versiones.IdVersion != value)
                         {
                             MediosMag_Versiones = null;
                         }
@@ -74,7 +74,7 @@ namespace Lansazo.DataAccess
                     {
                         // Same rule as IdVersion: a mismatched account link is cleared before the
                         // new Id is stored.
-                        if (Cuentas != null && Cuentas.IdAuto != value)
+                        if (Cuentas != null && Cuentas.IdCuenta != value)
                         {
                             Cuentas = null;
                         }
@@ -227,7 +227,7 @@ namespace Lansazo.DataAccess
                 // keeps the link.
                 Cuentas.MediosMag_Cuentas_Especiales.Add(this);
                 // For an account with IdAuto 5, IdCuenta becomes 5.
-                IdCuenta = Cuentas.IdAuto;
+                IdCuenta = Cuentas.IdCuenta;
             }
         }
 
@@ -251,7 +251,7 @@ namespace Lansazo.DataAccess
                 MediosMag_Versiones.MediosMag_Cuentas_Especiales.Add(this);
                 // IdVersion is taken from the version, so the link and the Id agree once this
                 // returns.
-                IdVersion = MediosMag_Versiones.IdAuto;
+                IdVersion = MediosMag_Versiones.IdVersion;
             }
         }
 

@@ -47,7 +47,7 @@ namespace Lansazo.DataAccess
                         // Drops a loaded version whose key no longer matches, so the key and the
                         // navigation never disagree. Skipped while deserializing because members
                         // may arrive in any order.
-                        if (this.MediosMag_Versiones != null && this.MediosMag_Versiones.IdAuto != value)
+                        if (this.MediosMag_Versiones != null && this.MediosMag_Versiones.IdVersion != value)
                         {
                             this.MediosMag_Versiones = null;
                         }
@@ -70,7 +70,7 @@ namespace Lansazo.DataAccess
                     {
                         // Same rule as IdVersion: a header with a different key is detached rather
                         // than left pointing at stale data.
-                        if (this.Encabezados_Cont != null && this.Encabezados_Cont.IdAuto != value)
+                        if (this.Encabezados_Cont != null && this.Encabezados_Cont.IdEncabCont != value)
                         {
                             this.Encabezados_Cont = null;
                         }
@@ -213,7 +213,7 @@ namespace Lansazo.DataAccess
                 // the new key, so that setter does not null the navigation again. An Add is not
                 // guarded by Contains, so repeated assignment relies on the setter's equality
                 // check.
-                this.IdEncabCont = this._Encabezados_Cont.IdAuto;
+                this.IdEncabCont = this._Encabezados_Cont.IdEncabCont;
             }
         }
 
@@ -232,7 +232,7 @@ namespace Lansazo.DataAccess
                 this._MediosMag_Versiones.MediosMag_IncluirMovContables.Add(this);
                 // Same ordering as the header fixup: add to the version's collection first, then
                 // align IdVersion with the version's IdAuto.
-                this.IdVersion = this._MediosMag_Versiones.IdAuto;
+                this.IdVersion = this._MediosMag_Versiones.IdVersion;
             }
         }
     }

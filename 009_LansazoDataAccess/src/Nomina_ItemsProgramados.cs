@@ -176,7 +176,7 @@ namespace Lansazo.DataAccess
                     {
                         // Comparing an int against the nullable key means a null key never
                         // matches, so any attached diagnosis is dropped when the key is cleared.
-                        if (Rips_Diagnosticos != null && Rips_Diagnosticos.IdRipDianostico != value)
+                        if (Rips_Diagnosticos != null && Rips_Diagnosticos.IdDiagnostico != value)
                         {
                             Rips_Diagnosticos = null;
                         }
@@ -376,7 +376,7 @@ namespace Lansazo.DataAccess
                 // IdRipDiagnostico re-enters the key setter, but the key now matches, so the
                 // reference stays.
                 _rips_Diagnosticos.Nomina_ItemsProgramados.Add(this);
-                IdRipDiagnostico = _rips_Diagnosticos.IdRipDianostico;
+                IdRipDiagnostico = _rips_Diagnosticos.IdDiagnostico;
             }
             else if (!skipKeys)
             {

@@ -451,7 +451,7 @@ namespace Lansazo.DataAccess
                 {
                     // Detaches the diagnosis whenever its IdRipDiagnostico differs from the new
                     // key, including a null key.
-                    if (!IsDeserializing && Rips_Diagnosticos != null && Rips_Diagnosticos.IdRipDiagnostico != value)
+                    if (!IsDeserializing && Rips_Diagnosticos != null && Rips_Diagnosticos.IdDiagnostico != value)
                     {
                         Rips_Diagnosticos = null;
                     }
@@ -756,16 +756,16 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Nomina_Movimientos1.Contains(this))
+            if (previousValue != null && previousValue.Nomina_Movimientos.Contains(this))
             {
-                previousValue.Nomina_Movimientos1.Remove(this);
+                previousValue.Nomina_Movimientos.Remove(this);
             }
             if (Rips_Diagnosticos != null)
             {
                 {
-                    Rips_Diagnosticos.Nomina_Movimientos1.Add(this);
+                    Rips_Diagnosticos.Nomina_Movimientos.Add(this);
                 }
-                IdRipDiagnostico = Rips_Diagnosticos.IdRipDiagnostico;
+                IdRipDiagnostico = Rips_Diagnosticos.IdDiagnostico;
             }
             else if (!skipKeys)
             {

@@ -187,7 +187,7 @@ namespace Lansazo.DataAccess
                         // A key that no longer matches the loaded Nomina_NE_Tipos detaches it, so
                         // key and navigation never disagree. Setting the same value as the related
                         // object's IdTipoNomina keeps the link.
-                        if (this.Nomina_NE_Tipos != null && this.Nomina_NE_Tipos.IdTipoNomina != value)
+                        if (this.Nomina_NE_Tipos != null && this.Nomina_NE_Tipos.IdTipo != value)
                         {
                             this.Nomina_NE_Tipos = null;
                         }
@@ -600,7 +600,7 @@ namespace Lansazo.DataAccess
     
                 // Setting IdTipo re-enters its setter, but the values now match (or the check
                 // finds equal ids), so Nomina_NE_Tipos is not cleared and no loop occurs.
-                this.IdTipo = Nomina_NE_Tipos.IdTipoNomina;
+                this.IdTipo = Nomina_NE_Tipos.IdTipo;
             }
         }
 

@@ -265,10 +265,10 @@ namespace Lansazo.DataAccess
         /// </summary>
         protected void OnPropertyChanged([CallerMemberName()] string propertyName = null)
         {
-            if (((ObjectStateManager.GetObjectStateManager(this).State != EntityStateLocal.Added) 
-                        && (ObjectStateManager.GetObjectStateManager(this).State != EntityStateLocal.Deleted)))
+            if (((ChangeTracker.State != EntityStateLocal.Added) 
+                        && (ChangeTracker.State != EntityStateLocal.Deleted)))
             {
-                ObjectStateManager.GetObjectStateManager(this).ChangeObjectState(EntityStateLocal.Changed);
+                ChangeTracker.State = EntityStateLocal.Changed;
             }
             // The handler is read into a local once, so a listener removed on another thread
             // between the null test and the call cannot cause a null call.
@@ -372,7 +372,7 @@ namespace Lansazo.DataAccess
             // A freshly received record starts Unchanged. The setters run during deserialization
             // would otherwise have left it marked Changed.
             this.IsDeserializing = false;
-            ObjectStateManager.GetObjectStateManager(this).ChangeObjectState(EntityStateLocal.Unchanged);
+            ChangeTracker.State = EntityStateLocal.Unchanged;
         }
         /// <summary>
         /// Keeps the back-collection and key in step with the link: this record leaves the old

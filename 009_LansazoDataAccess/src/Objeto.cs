@@ -63,7 +63,7 @@ namespace Lansazo.DataAccess
                     // The same rule holds for the payment type: a new IdFormaPago that differs
                     // from the attached object's IdTipo detaches it. Setting it to the value it
                     // already has keeps the link.
-                    if (!IsDeserializing && _Encabezados_PagoDet_FormasPago != null && _Encabezados_PagoDet_FormasPago.IdTipo != value)
+                    if (!IsDeserializing && _Encabezados_PagoDet_FormasPago != null && _Encabezados_PagoDet_FormasPago.IdFormaPago != value)
                     {
                         Encabezados_PagoDet_FormasPago = null;
                     }
@@ -304,7 +304,7 @@ namespace Lansazo.DataAccess
                 // Copying the key after the Add keeps IdFormaPago equal to the new object's
                 // IdTipo. The IdFormaPago setter then sees equal values and does not clear the
                 // reference it was just given.
-                IdFormaPago = Encabezados_PagoDet_FormasPago.IdTipo;
+                IdFormaPago = Encabezados_PagoDet_FormasPago.IdFormaPago;
             }
         }
 

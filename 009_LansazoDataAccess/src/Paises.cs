@@ -436,7 +436,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Departamentos item in e.NewItems)
                 {
-                    item.Pais = this;
+                    item.Paises = this;
                 }
             }
 
@@ -444,9 +444,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Departamentos item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Pais, this))
+                    if (ReferenceEquals(item.Paises, this))
                     {
-                        item.Pais = null;
+                        item.Paises = null;
                     }
                 }
             }
@@ -496,7 +496,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes item in e.NewItems)
                 {
-                    item.Pais = this;
+                    item.Paises = this;
                 }
             }
 
@@ -504,9 +504,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Pais, this))
+                    if (ReferenceEquals(item.Paises, this))
                     {
-                        item.Pais = null;
+                        item.Paises = null;
                     }
                 }
             }

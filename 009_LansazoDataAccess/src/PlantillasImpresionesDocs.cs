@@ -469,7 +469,7 @@ namespace Lansazo.DataAccess
 					{
 						// If the new key equals the linked type's Id, the link is kept. This is
 						// what lets the fixup below write the key back without undoing itself.
-						if (!Object.Equals(value, PlantillasImpresionesDocs_Tipos.Id))
+						if (!Object.Equals(value, PlantillasImpresionesDocs_Tipos.IdTipoPlantilla))
 							PlantillasImpresionesDocs_Tipos = null;
 					}
 				}
@@ -763,22 +763,22 @@ namespace Lansazo.DataAccess
 			{
 				// The Contains check means the removal is done only when this record is actually
 				// in the old type's collection.
-				if (previousValue.PlantillasImpresionesDocs_Tipos1.Contains(this))
+				if (previousValue.PlantillasImpresionesDocs.Contains(this))
 				{
-					previousValue.PlantillasImpresionesDocs_Tipos1.Remove(this);
+					previousValue.PlantillasImpresionesDocs.Remove(this);
 				}
 			}
 			
 			if (PlantillasImpresionesDocs_Tipos != null)
 			{
-				PlantillasImpresionesDocs_Tipos.PlantillasImpresionesDocs_Tipos1.Add(this);
+				PlantillasImpresionesDocs_Tipos.PlantillasImpresionesDocs.Add(this);
 				// Assigning the key re-enters the IdTipoPlantilla setter. Because the value equals
 				// the linked type's Id, that setter keeps the link instead of nulling it. For
 				// example, a type with Id 5 sets IdTipoPlantilla to 5, and the check there sees 5
 				// == 5.
-				if (IdTipoPlantilla != PlantillasImpresionesDocs_Tipos.Id)
+				if (IdTipoPlantilla != PlantillasImpresionesDocs_Tipos.IdTipoPlantilla)
 				{
-					IdTipoPlantilla = PlantillasImpresionesDocs_Tipos.Id;
+					IdTipoPlantilla = PlantillasImpresionesDocs_Tipos.IdTipoPlantilla;
 				}
 			}
 			else if (!skipKeys)
@@ -805,7 +805,7 @@ namespace Lansazo.DataAccess
 			{
 				foreach (PlantillasImpresionesDocs_Tipos item in e.NewItems)
 				{
-					item.PlantillasImpresionesDocs_Tipos = this;
+					item.PlantillasImpresionesDocs1 = this;
 				}
 			}
 			
@@ -813,9 +813,9 @@ namespace Lansazo.DataAccess
 			{
 				foreach (PlantillasImpresionesDocs_Tipos item in e.OldItems)
 				{
-					if (ReferenceEquals(item.PlantillasImpresionesDocs_Tipos, this))
+					if (ReferenceEquals(item.PlantillasImpresionesDocs1, this))
 					{
-						item.PlantillasImpresionesDocs_Tipos = null;
+						item.PlantillasImpresionesDocs1 = null;
 					}
 				}
 			}

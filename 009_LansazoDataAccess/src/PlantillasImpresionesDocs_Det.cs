@@ -403,7 +403,7 @@ namespace Lansazo.DataAccess
 					// The image link matches on IdParametroRecurso; setting a different key clears
 					// Parametros_Recursos, whose fixup would set IdImagen to null, and then the
 					// new value is written over it.
-					if (!IsDeserializing && Parametros_Recursos != null && Parametros_Recursos.IdParametroRecurso != value)
+					if (!IsDeserializing && Parametros_Recursos != null && Parametros_Recursos.IdRecurso != value)
 					{
 						Parametros_Recursos = null;
 					}
@@ -628,7 +628,7 @@ namespace Lansazo.DataAccess
 				Parametros_Recursos.PlantillasImpresionesDocs_Det.Add(this);
 				// Copying the key calls the IdImagen setter, which sees a match and keeps the
 				// link. For example, a resource with IdParametroRecurso 7 sets IdImagen to 7.
-				IdImagen = Parametros_Recursos.IdParametroRecurso;
+				IdImagen = Parametros_Recursos.IdRecurso;
 			}
 			else if (!skipKeys)
 			{

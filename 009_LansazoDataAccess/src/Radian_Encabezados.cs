@@ -614,14 +614,14 @@ namespace Lansazo.DataAccess {
                 return;
             
             //if there was a pre-existing relationship, remove this object from the previous owner
-            if (previousValue != null && previousValue.Radian_Encabeza.Contains(this))
+            if (previousValue != null && previousValue.Radian_Encabezados.Contains(this))
             {
-                previousValue.Radian_Encabeza.Remove(this);
+                previousValue.Radian_Encabezados.Remove(this);
             }
             
             if (Empresas != null)
             {
-                Empresas.Radian_Encabeza.Add(this);
+                Empresas.Radian_Encabezados.Add(this);
                 // Assigning IdEmpresa here does not clear Empresas again, because the IdEmpresa
                 // setter only drops the reference when its key differs from the value being set,
                 // and here they are equal.

@@ -119,7 +119,7 @@ namespace Lansazo.DataAccess
                             // IdEncabMov to null through this same setter. The assignment below
                             // then overwrites that null with the requested value, so this order
                             // must stay: clear first, store the key after.
-                            if (!this.IsDeserializing && this.Encabezados_Mov != null && value != this.Encabezados_Mov.Id)
+                            if (!this.IsDeserializing && this.Encabezados_Mov != null && value != this.Encabezados_Mov.IdEncabMov)
                                 this.Encabezados_Mov = null;
 
                             // Setting the same key again, or setting it from a fixup to the Id the
@@ -142,7 +142,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdTipoArea != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_AreasTipos != null && value != this.Rips_AreasTipos.Id)
+                            if (!this.IsDeserializing && this.Rips_AreasTipos != null && value != this.Rips_AreasTipos.IdTipoArea)
                                 this.Rips_AreasTipos = null;
 
                             this._IdTipoArea = value;
@@ -162,7 +162,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdTipoHora != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_HoraTipos != null && value != this.Rips_HoraTipos.Id)
+                            if (!this.IsDeserializing && this.Rips_HoraTipos != null && value != this.Rips_HoraTipos.IdTipoHora)
                                 this.Rips_HoraTipos = null;
 
                             this._IdTipoHora = value;
@@ -182,7 +182,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdTipoDia != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_DiaTipos != null && value != this.Rips_DiaTipos.Id)
+                            if (!this.IsDeserializing && this.Rips_DiaTipos != null && value != this.Rips_DiaTipos.IdTipoDia)
                                 this.Rips_DiaTipos = null;
 
                             this._IdTipoDia = value;
@@ -202,7 +202,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClienteConductor != value)
                         {
-                            if (!this.IsDeserializing && this.Clientes != null && value != this.Clientes.Id)
+                            if (!this.IsDeserializing && this.Clientes != null && value != this.Clientes.IdCliente)
                                 this.Clientes = null;
 
                             this._IdClienteConductor = value;
@@ -242,7 +242,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdDiagnostico != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_Diagnosticos != null && value != this.Rips_Diagnosticos.Id)
+                            if (!this.IsDeserializing && this.Rips_Diagnosticos != null && value != this.Rips_Diagnosticos.IdDiagnostico)
                                 this.Rips_Diagnosticos = null;
 
                             this._IdDiagnostico = value;
@@ -262,7 +262,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClienteElaboro != value)
                         {
-                            if (!this.IsDeserializing && this.Clientes1 != null && value != this.Clientes1.Id)
+                            if (!this.IsDeserializing && this.Clientes1 != null && value != this.Clientes1.IdCliente)
                                 this.Clientes1 = null;
 
                             this._IdClienteElaboro = value;
@@ -316,7 +316,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClientePaciente != value)
                         {
-                            if (!this.IsDeserializing && this.Clientes4 != null && value != this.Clientes4.Id)
+                            if (!this.IsDeserializing && this.Clientes4 != null && value != this.Clientes4.IdCliente)
                                 this.Clientes4 = null;
 
                             this._IdClientePaciente = value;
@@ -353,7 +353,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClienteSolicitante != value)
                         {
-                            if (!this.IsDeserializing && this.Clientes5 != null && value != this.Clientes5.Id)
+                            if (!this.IsDeserializing && this.Clientes5 != null && value != this.Clientes5.IdCliente)
                                 this.Clientes5 = null;
 
                             this._IdClienteSolicitante = value;
@@ -407,7 +407,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdTipoAfiliacion != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_TiposAfiliacion != null && value != this.Rips_TiposAfiliacion.Id)
+                            if (!this.IsDeserializing && this.Rips_TiposAfiliacion != null && value != this.Rips_TiposAfiliacion.IdTipoAfiliacion)
                                 this.Rips_TiposAfiliacion = null;
 
                             this._IdTipoAfiliacion = value;
@@ -461,7 +461,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClaseServicio != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_ServicioClases != null && value != this.Rips_ServicioClases.Id)
+                            if (!this.IsDeserializing && this.Rips_ServicioClases != null && value != this.Rips_ServicioClases.IdClaseServicio)
                                 this.Rips_ServicioClases = null;
 
                             this._IdClaseServicio = value;
@@ -501,7 +501,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdTransporte != value)
                         {
-                            if (!this.IsDeserializing && this.Rips_TransporteTipos != null && value != this.Rips_TransporteTipos.Id)
+                            if (!this.IsDeserializing && this.Rips_TransporteTipos != null && value != this.Rips_TransporteTipos.IdTipoTransporte)
                                 this.Rips_TransporteTipos = null;
 
                             this._IdTransporte = value;
@@ -521,7 +521,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClienteMedico != value)
                         {
-                            if (!this.IsDeserializing && this.Clientes3 != null && value != this.Clientes3.Id)
+                            if (!this.IsDeserializing && this.Clientes3 != null && value != this.Clientes3.IdCliente)
                                 this.Clientes3 = null;
 
                             this._IdClienteMedico = value;
@@ -541,7 +541,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdClienteEnfermero != value)
                         {
-                            if (!this.IsDeserializing && this.Clientes2 != null && value != this.Clientes2.Id)
+                            if (!this.IsDeserializing && this.Clientes2 != null && value != this.Clientes2.IdCliente)
                                 this.Clientes2 = null;
 
                             this._IdClienteEnfermero = value;
@@ -561,7 +561,7 @@ namespace Lansazo.DataAccess
           {
                         if (this._IdBodegaAmbulancia != value)
                         {
-                            if (!this.IsDeserializing && this.Inventarios_Bodegas != null && value != this.Inventarios_Bodegas.Id)
+                            if (!this.IsDeserializing && this.Inventarios_Bodegas != null && value != this.Inventarios_Bodegas.IdBodega)
                                 this.Inventarios_Bodegas = null;
 
                             this._IdBodegaAmbulancia = value;
@@ -1069,7 +1069,7 @@ namespace Lansazo.DataAccess
             // The key is copied after the record is added, so listeners on the key see the
             // collection already updated.
             this.Inventarios_Bodegas.Rips_Encabezados.Add(this);
-            this.IdBodegaAmbulancia = new int?(this.Inventarios_Bodegas.Id);
+            this.IdBodegaAmbulancia = new int?(this.Inventarios_Bodegas.IdBodega);
           }
           else
           {
@@ -1095,7 +1095,7 @@ namespace Lansazo.DataAccess
           if (this.Rips_AreasTipos != null)
           {
             this.Rips_AreasTipos.Rips_Encabezados.Add(this);
-            this.IdTipoArea = this.Rips_AreasTipos.Id;
+            this.IdTipoArea = this.Rips_AreasTipos.IdTipoArea;
           }
         }
 
@@ -1111,7 +1111,7 @@ namespace Lansazo.DataAccess
             // Goes through the IdDiagnostico setter. Because the value equals
             // Rips_Diagnosticos.Id, the setter keeps the navigation and only stores the key and
             // raises the event.
-            this.IdDiagnostico = this.Rips_Diagnosticos.Id;
+            this.IdDiagnostico = this.Rips_Diagnosticos.IdDiagnostico;
           }
         }
 
@@ -1124,7 +1124,7 @@ namespace Lansazo.DataAccess
           if (this.Rips_DiaTipos != null)
           {
             this.Rips_DiaTipos.Rips_Encabezados.Add(this);
-            this.IdTipoDia = this.Rips_DiaTipos.Id;
+            this.IdTipoDia = this.Rips_DiaTipos.IdTipoDia;
           }
         }
 
@@ -1137,7 +1137,7 @@ namespace Lansazo.DataAccess
           if (this.Rips_ServicioClases != null)
           {
             this.Rips_ServicioClases.Rips_Encabezados.Add(this);
-            this.IdClaseServicio = this.Rips_ServicioClases.Id;
+            this.IdClaseServicio = this.Rips_ServicioClases.IdClaseServicio;
           }
         }
 
@@ -1150,7 +1150,7 @@ namespace Lansazo.DataAccess
           if (this.Rips_HoraTipos != null)
           {
             this.Rips_HoraTipos.Rips_Encabezados.Add(this);
-            this.IdTipoHora = this.Rips_HoraTipos.Id;
+            this.IdTipoHora = this.Rips_HoraTipos.IdTipoHora;
           }
         }
 
@@ -1166,7 +1166,7 @@ namespace Lansazo.DataAccess
           if (this.Rips_TiposAfiliacion != null)
           {
             this.Rips_TiposAfiliacion.Rips_Encabezados.Add(this);
-            this.IdTipoAfiliacion = new int?(this.Rips_TiposAfiliacion.Id);
+            this.IdTipoAfiliacion = new int?(this.Rips_TiposAfiliacion.IdTipoAfiliacion);
           }
           else
           {
@@ -1186,7 +1186,7 @@ namespace Lansazo.DataAccess
           if (this.Rips_TransporteTipos != null)
           {
             this.Rips_TransporteTipos.Rips_Encabezados.Add(this);
-            this.IdTransporte = this.Rips_TransporteTipos.Id;
+            this.IdTransporte = this.Rips_TransporteTipos.IdTipoTransporte;
           }
         }
 
@@ -1202,7 +1202,7 @@ namespace Lansazo.DataAccess
           if (this.Encabezados_Mov != null)
           {
             this.Encabezados_Mov.Rips_Encabezados.Add(this);
-            this.IdEncabMov = new int?(this.Encabezados_Mov.Id);
+            this.IdEncabMov = new int?(this.Encabezados_Mov.IdEncabMov);
           }
           else
           {
@@ -1228,7 +1228,7 @@ namespace Lansazo.DataAccess
           if (this.Clientes != null)
           {
             this.Clientes.Rips_Encabezados.Add(this);
-            this.IdClienteConductor = new int?(this.Clientes.Id);
+            this.IdClienteConductor = new int?(this.Clientes.IdCliente);
           }
           else
           {
@@ -1252,7 +1252,7 @@ namespace Lansazo.DataAccess
           if (this.Clientes1 != null)
           {
             this.Clientes1.Rips_Encabezados1.Add(this);
-            this.IdClienteElaboro = this.Clientes1.Id;
+            this.IdClienteElaboro = this.Clientes1.IdCliente;
           }
         }
 
@@ -1269,7 +1269,7 @@ namespace Lansazo.DataAccess
           if (this.Clientes2 != null)
           {
             this.Clientes2.Rips_Encabezados2.Add(this);
-            this.IdClienteEnfermero = new int?(this.Clientes2.Id);
+            this.IdClienteEnfermero = new int?(this.Clientes2.IdCliente);
           }
           else
           {
@@ -1293,7 +1293,7 @@ namespace Lansazo.DataAccess
           if (this.Clientes3 != null)
           {
             this.Clientes3.Rips_Encabezados3.Add(this);
-            this.IdClienteMedico = new int?(this.Clientes3.Id);
+            this.IdClienteMedico = new int?(this.Clientes3.IdCliente);
           }
           else
           {
@@ -1317,7 +1317,7 @@ namespace Lansazo.DataAccess
           if (this.Clientes4 != null)
           {
             this.Clientes4.Rips_Encabezados4.Add(this);
-            this.IdClientePaciente = this.Clientes4.Id;
+            this.IdClientePaciente = this.Clientes4.IdCliente;
           }
         }
 
@@ -1334,7 +1334,7 @@ namespace Lansazo.DataAccess
           if (this.Clientes5 != null)
           {
             this.Clientes5.Rips_Encabezados5.Add(this);
-            this.IdClienteSolicitante = this.Clientes5.Id;
+            this.IdClienteSolicitante = this.Clientes5.IdCliente;
           }
         }
 

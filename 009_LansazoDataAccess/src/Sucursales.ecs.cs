@@ -349,7 +349,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Inventarios_Precios_Personalizados item in e.NewItems)
                 {
-                    item.Sucursal = this;
+                    item.Sucursales = this;
                 }
             }
     
@@ -357,9 +357,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Inventarios_Precios_Personalizados item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Sucursal, this))
+                    if (ReferenceEquals(item.Sucursales, this))
                     {
-                        item.Sucursal = null;
+                        item.Sucursales = null;
                     }
                 }
             }
@@ -376,7 +376,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Cierres item in e.NewItems)
                 {
-                    item.Sucursal = this;
+                    item.Sucursales = this;
                 }
             }
     
@@ -384,9 +384,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Cierres item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Sucursal, this))
+                    if (ReferenceEquals(item.Sucursales, this))
                     {
-                        item.Sucursal = null;
+                        item.Sucursales = null;
                     }
                 }
             }
@@ -403,7 +403,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados item in e.NewItems)
                 {
-                    item.Sucursal = this;
+                    item.Sucursales = this;
                 }
             }
     
@@ -411,9 +411,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Sucursal, this))
+                    if (ReferenceEquals(item.Sucursales, this))
                     {
-                        item.Sucursal = null;
+                        item.Sucursales = null;
                     }
                 }
             }

@@ -453,7 +453,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (SyncServidoresRangos item in e.NewItems)
                 {
-                    item.Sync = this;
+                    item.SyncServidor = this;
                 }
             }
     
@@ -463,9 +463,9 @@ namespace Lansazo.DataAccess
                 {
                     // An item removed from this list may already have been added to another
                     // server's list; clearing it without this check would undo that move.
-                    if (ReferenceEquals(item.Sync, this))
+                    if (ReferenceEquals(item.SyncServidor, this))
                     {
-                        item.Sync = null;
+                        item.SyncServidor = null;
                     }
                 }
             }
@@ -485,7 +485,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (SyncEstado item in e.NewItems)
                 {
-                    item.sync = this;
+                    item.SyncServidor = this;
                 }
             }
     
@@ -493,9 +493,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (SyncEstado item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.sync, this))
+                    if (ReferenceEquals(item.SyncServidor, this))
                     {
-                        item.sync = null;
+                        item.SyncServidor = null;
                     }
                 }
             }
@@ -516,7 +516,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (SyncEstado item in e.NewItems)
                 {
-                    item.sync1 = this;
+                    item.SyncServidor1 = this;
                 }
             }
     
@@ -524,9 +524,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (SyncEstado item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.sync1, this))
+                    if (ReferenceEquals(item.SyncServidor1, this))
                     {
-                        item.sync1 = null;
+                        item.SyncServidor1 = null;
                     }
                 }
             }

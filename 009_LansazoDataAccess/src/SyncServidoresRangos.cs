@@ -75,7 +75,7 @@ private SyncTablas _SyncTablas;
     			{
     				// Same rule as IdServidor: a mismatched table link is cleared before the new
     				// key is stored.
-    				if(this.SyncTablas != null && this.SyncTablas.IdTablas != value)
+    				if(this.SyncTablas != null && this.SyncTablas.IdTabla != value)
     				{
     					SyncTablas = null;
     				}
@@ -301,7 +301,7 @@ private SyncTablas _SyncTablas;
                 this.SyncTablas.SyncServidoresRangos.Add(this);
                 // The key comes from IdTablas on the table; it is copied after the add so
                 // IdTabla's own mismatch check sees the new table.
-                this.IdTabla = this.SyncTablas.IdTablas;
+                this.IdTabla = this.SyncTablas.IdTabla;
             }
         }
     #endregion

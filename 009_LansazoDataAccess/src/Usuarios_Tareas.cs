@@ -711,13 +711,13 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Clientes_Usuarios_Tareas.Contains(this))
+            if (previousValue != null && previousValue.Usuarios_Tareas.Contains(this))
             {
-                previousValue.Clientes_Usuarios_Tareas.Remove(this);
+                previousValue.Usuarios_Tareas.Remove(this);
             }
             if (Clientes != null)
             {
-                Clientes.Clientes_Usuarios_Tareas.Add(this);
+                Clientes.Usuarios_Tareas.Add(this);
                 IdCliente1 = Clientes.IdCliente;
             }
             else if (!skipKeys)
@@ -732,13 +732,13 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
-            if (previousValue != null && previousValue.Clientes_Usuarios_Tareas1.Contains(this))
+            if (previousValue != null && previousValue.Usuarios_Tareas1.Contains(this))
             {
-                previousValue.Clientes_Usuarios_Tareas1.Remove(this);
+                previousValue.Usuarios_Tareas1.Remove(this);
             }
             if (Clientes1 != null)
             {
-                Clientes1.Clientes_Usuarios_Tareas1.Add(this);
+                Clientes1.Usuarios_Tareas1.Add(this);
                 IdCliente2 = Clientes1.IdCliente;
             }
             else if (!skipKeys)

@@ -1,7 +1,6 @@
 namespace Lansazo.DataAccess
 {
     using System;
-    using ObjectState = Lansazo.DataAccess.EntityStateLocal;
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Runtime.CompilerServices;
