@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -110,6 +111,19 @@ namespace Lansazo.DataAccess
             }
         }
         private string _descripcion;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.171.cs reads FechaFinal under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public System.DateTime FechaLimitePresentacion
+        {
+            get { return FechaFinal; }
+            set { FechaFinal = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -110,6 +111,39 @@ namespace Lansazo.DataAccess
             }
         }
         private System.Nullable<int> _idTipo;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.xml.cs reads FechaInicial under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public System.Nullable<System.DateTime> Del
+        {
+            get { return FechaInicial; }
+            set { FechaInicial = value; }
+        }
+
+        /// <summary>
+        /// Common.xml.cs reads FechaFinal under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public System.Nullable<System.DateTime> AlD
+        {
+            get { return FechaFinal; }
+            set { FechaFinal = value; }
+        }
+
+        /// <summary>
+        /// Common.xml.cs reads Dia under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public System.Nullable<int> Dow
+        {
+            get { return Dia; }
+            set { Dia = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -156,6 +156,26 @@ namespace Lansazo.DataAccess
             set { Sucursales = value; }
         }
 
+        /// <summary>
+        /// Common.40.cs reads NomCentroCosto under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public string Descripcion
+        {
+            get { return NomCentroCosto; }
+            set { NomCentroCosto = value; }
+        }
+
+        /// <summary>
+        /// Common.40.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal EntityState
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
+
         #endregion
         #region Navigation Properties
 

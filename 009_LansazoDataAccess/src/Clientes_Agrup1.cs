@@ -134,6 +134,26 @@ namespace Lansazo.DataAccess
             set { IdAgrup1 = value; }
         }
 
+        /// <summary>
+        /// Common.33.cs reads NomAgrup1 under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public string Nombre
+        {
+            get { return NomAgrup1; }
+            set { NomAgrup1 = value; }
+        }
+
+        /// <summary>
+        /// Common.33.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal EntityState
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
+
         #endregion
         #region Navigation Properties
 

@@ -177,6 +177,26 @@ namespace Lansazo.DataAccess
             set { Clientes = value; }
         }
 
+        /// <summary>
+        /// Common.27.cs reads IdInvCupos under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public int Id
+        {
+            get { return IdInvCupos; }
+            set { IdInvCupos = value; }
+        }
+
+        /// <summary>
+        /// Common.15.cs reads Cantidad under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public decimal Monto
+        {
+            get { return Cantidad; }
+            set { Cantidad = value; }
+        }
+
         #endregion
         #region Navigation Properties
 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -95,6 +96,19 @@ namespace Lansazo.DataAccess
             }
         }
         private Nullable<int> _idAgrup;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.165.cs reads IdConfig under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public int Id
+        {
+            get { return IdConfig; }
+            set { IdConfig = value; }
+        }
 
         #endregion
         #region Navigation Properties

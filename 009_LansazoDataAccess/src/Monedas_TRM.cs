@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -65,6 +66,39 @@ namespace Lansazo.DataAccess
             }
         }
         private decimal _valorTRM;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.58.cs reads Fecha under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public System.DateTime CFecha
+        {
+            get { return Fecha; }
+            set { Fecha = value; }
+        }
+
+        /// <summary>
+        /// Common.58.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal Estado
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
+
+        /// <summary>
+        /// Common.58.cs reads ValorTRM under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public decimal TRM
+        {
+            get { return ValorTRM; }
+            set { ValorTRM = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -117,6 +118,19 @@ namespace Lansazo.DataAccess
             }
         }
         private Nullable<decimal> _divParteInferior;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common1.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal EntityState
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -139,6 +140,29 @@ namespace Lansazo.DataAccess
             }
         }
         private Nullable<decimal> _divParteInferior;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common1.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal EntityState
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
+
+        /// <summary>
+        /// Common1.cs reads IdConfigCont under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public int IdConfigBase
+        {
+            get { return IdConfigCont; }
+            set { IdConfigCont = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -74,6 +75,19 @@ namespace Lansazo.DataAccess
             }
         }
         private string _nota;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.Cargos.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal EntityState
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
 
         #endregion
         #region Navigation Properties

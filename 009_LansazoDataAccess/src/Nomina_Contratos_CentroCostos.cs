@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -87,6 +88,19 @@ namespace Lansazo.DataAccess
             }
         }
         private decimal _porcentaje;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.130.cs reads IdAuto under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public int OidCentroCostoContrato
+        {
+            get { return IdAuto; }
+            set { IdAuto = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -59,6 +60,39 @@ namespace Lansazo.DataAccess
             }
         }
         private bool _esActivo;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.58.cs and Common.79.cs reads IdPrefijo under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public string Prefijo
+        {
+            get { return IdPrefijo; }
+            set { IdPrefijo = value; }
+        }
+
+        /// <summary>
+        /// Common.58.cs reads NomPrefijo under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public string Descripcion
+        {
+            get { return NomPrefijo; }
+            set { NomPrefijo = value; }
+        }
+
+        /// <summary>
+        /// Common.58.cs reads and sets the state of the change tracker under this name.
+        /// </summary>
+        [NotMapped]
+        public EntityStateLocal Estado
+        {
+            get { return ChangeTracker.State; }
+            set { ChangeTracker.State = value; }
+        }
 
         #endregion
         #region Navigation Properties

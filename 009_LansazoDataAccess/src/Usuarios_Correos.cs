@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -170,6 +171,29 @@ namespace Lansazo.DataAccess
             }
         }
         private int _puertoSMTP;
+
+        #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.149.cs reads Correo under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public string EmailFrom
+        {
+            get { return Correo; }
+            set { Correo = value; }
+        }
+
+        /// <summary>
+        /// Common.150.cs reads Correo under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public string correoMostrarMail
+        {
+            get { return Correo; }
+            set { Correo = value; }
+        }
 
         #endregion
         #region Navigation Properties

@@ -344,7 +344,45 @@ namespace Lansazo.DataAccess
         }
         private string _crucesFactElec;
 
+        [DataMember]
+        public string CodCuenta
+        {
+            get { return _codCuenta; }
+            set
+            {
+                if (_codCuenta != value)
+                {
+                    _codCuenta = value;
+                    OnPropertyChanged("CodCuenta");
+                }
+            }
+        }
+        private string _codCuenta;
+
+        [DataMember]
+        public Nullable<decimal> TotalCont
+        {
+            get { return _totalCont; }
+            set
+            {
+                if (_totalCont != value)
+                {
+                    _totalCont = value;
+                    OnPropertyChanged("TotalCont");
+                }
+            }
+        }
+        private Nullable<decimal> _totalCont;
+
         #endregion
+        /// <summary>
+        /// Plain copy of this row, as the REST service returns it.
+        /// </summary>
+        public VEncabezadosCont_NoRef VEncabezadosCont_NoRefGet()
+        {
+            return VEncabezadosCont_NoRef.Create(this);
+        }
+
         #region ChangeTracking
 
         protected void OnPropertyChanged([CallerMemberName] String propertyName = null)

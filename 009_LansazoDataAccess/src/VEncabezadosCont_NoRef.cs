@@ -54,5 +54,47 @@ namespace Lansazo.DataAccess
         public Nullable<System.DateTime> PeriodoIni { get; set; }
 
         public string CrucesFactElec { get; set; }
+
+        public string CodCuenta { get; set; }
+
+        public Nullable<decimal> TotalCont { get; set; }
+
+        /// <summary>
+        /// Copy of the given row.
+        /// </summary>
+        public static VEncabezadosCont_NoRef Create(VEncabezadosCont source)
+        {
+            VEncabezadosCont_NoRef copy = new VEncabezadosCont_NoRef();
+            copy.IdEncabCont = source.IdEncabCont;
+            copy.IdEncab = source.IdEncab;
+            copy.IdDocumento = source.IdDocumento;
+            copy.IdCuenta = source.IdCuenta;
+            copy.NomCuenta = source.NomCuenta;
+            copy.IdGrupoCuenta = source.IdGrupoCuenta;
+            copy.Debito = source.Debito;
+            copy.Credito = source.Credito;
+            copy.NotaCont = source.NotaCont;
+            copy.DocReferencia = source.DocReferencia;
+            copy.IdDocumentoReferencia = source.IdDocumentoReferencia;
+            copy.IdCentroCostoCont = source.IdCentroCostoCont;
+            copy.NomCentroCostoCont = source.NomCentroCostoCont;
+            copy.NombresClienteCont = source.NombresClienteCont;
+            copy.NombresBanco = source.NombresBanco;
+            copy.DescripcionAbonaDoc = source.DescripcionAbonaDoc;
+            copy.DescripcionAbonaCheque = source.DescripcionAbonaCheque;
+            copy.RetencionBase = source.RetencionBase;
+            copy.RetencionPorc = source.RetencionPorc;
+            copy.IdInmueble = source.IdInmueble;
+            copy.PeriodoIni = source.PeriodoIni;
+            copy.CrucesFactElec = source.CrucesFactElec;
+            copy.CodCuenta = source.CodCuenta;
+            copy.TotalCont = source.TotalCont;
+            return copy;
+        }
+
+        public static explicit operator VEncabezadosCont_NoRef(VEncabezadosCont source)
+        {
+            return Create(source);
+        }
     }
 }

@@ -240,6 +240,30 @@ namespace Lansazo.DataAccess
         private decimal? _anticipo;
 
         #endregion
+        /// <summary>
+        /// Plain copy of this row, as the REST service returns it.
+        /// </summary>
+        public VIdAbonaDoc_02_NoRef VIdAbonaDoc_02_NoRefGet()
+        {
+            VIdAbonaDoc_02_NoRef copy = new VIdAbonaDoc_02_NoRef();
+            copy.IdEncab = IdEncab;
+            copy.IdDocumento = IdDocumento;
+            copy.IdEncabCont = IdEncabCont;
+            copy.Saldo = Saldo;
+            copy.CodDocumento = CodDocumento;
+            copy.IdPrefijo = IdPrefijo;
+            copy.NumDocumento = NumDocumento;
+            copy.DocReferencia = DocReferencia;
+            copy.IdMoneda = IdMoneda;
+            copy.IdCliente = IdCliente;
+            copy.Descripcion = Descripcion;
+            copy.SaldoExt = SaldoExt;
+            copy.DebitoExt = DebitoExt;
+            copy.CreditoExt = CreditoExt;
+            copy.Anticipo = Anticipo;
+            return copy;
+        }
+
         #region ChangeTracking
 
         protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
