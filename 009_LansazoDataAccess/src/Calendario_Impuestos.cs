@@ -206,8 +206,16 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
+            if (previousValue != null && previousValue.Calendario_Impuestos.Contains(this))
+            {
+                previousValue.Calendario_Impuestos.Remove(this);
+            }
             if (Permisos_Alertas != null)
             {
+                if (!Permisos_Alertas.Calendario_Impuestos.Contains(this))
+                {
+                    Permisos_Alertas.Calendario_Impuestos.Add(this);
+                }
                 IdPermAlerta = Permisos_Alertas.IdPermAlerta;
             }
         }

@@ -38,7 +38,7 @@ namespace Lansazo.DataAccess
         private int _idCliente;
 
         [DataMember]
-        public Nullable<int> IdEmpresa
+        public int IdEmpresa
         {
             get { return _idEmpresa; }
             set
@@ -50,7 +50,7 @@ namespace Lansazo.DataAccess
                 }
             }
         }
-        private Nullable<int> _idEmpresa;
+        private int _idEmpresa;
 
         [DataMember]
         public Nullable<int> IdCli_Eps

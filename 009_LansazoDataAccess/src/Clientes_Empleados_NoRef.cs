@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
 
         public int IdCliente { get; set; }
 
-        public Nullable<int> IdEmpresa { get; set; }
+        public int IdEmpresa { get; set; }
 
         public Nullable<int> IdCli_Eps { get; set; }
 

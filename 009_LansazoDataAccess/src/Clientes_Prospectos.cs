@@ -610,6 +610,7 @@ namespace Lansazo.DataAccess
                 if (_clientes_Prospectos_DocRecursos == null)
                 {
                     _clientes_Prospectos_DocRecursos = new TrackableCollection<Clientes_Prospectos_DocRecursos>();
+                    _clientes_Prospectos_DocRecursos.CollectionChanged += FixupClientes_Prospectos_DocRecursos;
                 }
                 return _clientes_Prospectos_DocRecursos;
             }
@@ -617,7 +618,15 @@ namespace Lansazo.DataAccess
             {
                 if (!ReferenceEquals(_clientes_Prospectos_DocRecursos, value))
                 {
+                    if (_clientes_Prospectos_DocRecursos != null)
+                    {
+                        _clientes_Prospectos_DocRecursos.CollectionChanged -= FixupClientes_Prospectos_DocRecursos;
+                    }
                     _clientes_Prospectos_DocRecursos = value;
+                    if (_clientes_Prospectos_DocRecursos != null)
+                    {
+                        _clientes_Prospectos_DocRecursos.CollectionChanged += FixupClientes_Prospectos_DocRecursos;
+                    }
                     OnPropertyChanged("Clientes_Prospectos_DocRecursos");
                 }
             }
@@ -943,6 +952,31 @@ namespace Lansazo.DataAccess
                     Clientes_Prospectos_Productos_Comp.Clientes_Prospectos.Add(this);
                 }
                 IdProductoComp = Clientes_Prospectos_Productos_Comp.IdProductoComp;
+            }
+        }
+
+        private void FixupClientes_Prospectos_DocRecursos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Clientes_Prospectos_DocRecursos item in e.NewItems)
+                {
+                    item.Clientes_Prospectos = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Clientes_Prospectos_DocRecursos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Clientes_Prospectos, this))
+                    {
+                        item.Clientes_Prospectos = null;
+                    }
+                }
             }
         }
 

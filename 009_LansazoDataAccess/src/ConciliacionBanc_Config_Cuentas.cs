@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
@@ -138,6 +139,7 @@ namespace Lansazo.DataAccess
                 if (_conciliacionBanc_Encabezados == null)
                 {
                     _conciliacionBanc_Encabezados = new TrackableCollection<ConciliacionBanc_Encabezados>();
+                    _conciliacionBanc_Encabezados.CollectionChanged += FixupConciliacionBanc_Encabezados;
                 }
                 return _conciliacionBanc_Encabezados;
             }
@@ -145,7 +147,15 @@ namespace Lansazo.DataAccess
             {
                 if (!ReferenceEquals(_conciliacionBanc_Encabezados, value))
                 {
+                    if (_conciliacionBanc_Encabezados != null)
+                    {
+                        _conciliacionBanc_Encabezados.CollectionChanged -= FixupConciliacionBanc_Encabezados;
+                    }
                     _conciliacionBanc_Encabezados = value;
+                    if (_conciliacionBanc_Encabezados != null)
+                    {
+                        _conciliacionBanc_Encabezados.CollectionChanged += FixupConciliacionBanc_Encabezados;
+                    }
                     OnPropertyChanged("ConciliacionBanc_Encabezados");
                 }
             }
@@ -224,6 +234,34 @@ namespace Lansazo.DataAccess
                     ConciliacionBanc_Config_Agrup.ConciliacionBanc_Config_Cuentas.Add(this);
                 }
                 IdAgrup = ConciliacionBanc_Config_Agrup.IdAgrup;
+            }
+        }
+
+        private void FixupConciliacionBanc_Encabezados(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (ConciliacionBanc_Encabezados item in e.NewItems)
+                {
+                    if (!item.ConciliacionBanc_Config_Cuentas.Contains(this))
+                    {
+                        item.ConciliacionBanc_Config_Cuentas.Add(this);
+                    }
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (ConciliacionBanc_Encabezados item in e.OldItems)
+                {
+                    if (item.ConciliacionBanc_Config_Cuentas.Contains(this))
+                    {
+                        item.ConciliacionBanc_Config_Cuentas.Remove(this);
+                    }
+                }
             }
         }
 

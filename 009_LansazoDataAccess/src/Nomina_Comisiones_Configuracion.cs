@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
@@ -145,6 +146,7 @@ namespace Lansazo.DataAccess
                 if (_clientes == null)
                 {
                     _clientes = new TrackableCollection<Clientes>();
+                    _clientes.CollectionChanged += FixupClientes;
                 }
                 return _clientes;
             }
@@ -152,7 +154,15 @@ namespace Lansazo.DataAccess
             {
                 if (!ReferenceEquals(_clientes, value))
                 {
+                    if (_clientes != null)
+                    {
+                        _clientes.CollectionChanged -= FixupClientes;
+                    }
                     _clientes = value;
+                    if (_clientes != null)
+                    {
+                        _clientes.CollectionChanged += FixupClientes;
+                    }
                     OnPropertyChanged("Clientes");
                 }
             }
@@ -209,6 +219,37 @@ namespace Lansazo.DataAccess
         {
             IsDeserializing = false;
             ChangeTracker.ChangeTrackingEnabled = true;
+        }
+
+        #endregion
+        #region Association Fixup
+
+        private void FixupClientes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Clientes item in e.NewItems)
+                {
+                    if (!item.Nomina_Comisiones_Configuracion.Contains(this))
+                    {
+                        item.Nomina_Comisiones_Configuracion.Add(this);
+                    }
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Clientes item in e.OldItems)
+                {
+                    if (item.Nomina_Comisiones_Configuracion.Contains(this))
+                    {
+                        item.Nomina_Comisiones_Configuracion.Remove(this);
+                    }
+                }
+            }
         }
 
         #endregion
