@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -112,6 +113,19 @@ namespace Lansazo.DataAccess
         private string _descripcion;
 
         #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.171.cs reads FechaFinal under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public System.DateTime FechaLimitePresentacion
+        {
+            get { return FechaFinal; }
+            set { FechaFinal = value; }
+        }
+
+        #endregion
         #region Navigation Properties
 
         [DataMember]
@@ -192,8 +206,16 @@ namespace Lansazo.DataAccess
             {
                 return;
             }
+            if (previousValue != null && previousValue.Calendario_Impuestos.Contains(this))
+            {
+                previousValue.Calendario_Impuestos.Remove(this);
+            }
             if (Permisos_Alertas != null)
             {
+                if (!Permisos_Alertas.Calendario_Impuestos.Contains(this))
+                {
+                    Permisos_Alertas.Calendario_Impuestos.Add(this);
+                }
                 IdPermAlerta = Permisos_Alertas.IdPermAlerta;
             }
         }

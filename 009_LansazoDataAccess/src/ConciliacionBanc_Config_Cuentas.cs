@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Specialized;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
@@ -97,6 +99,19 @@ namespace Lansazo.DataAccess
         private Nullable<int> _idAgrup;
 
         #endregion
+        #region Other names
+
+        /// <summary>
+        /// Common.165.cs reads IdConfig under this name; it is no column or data member of its own.
+        /// </summary>
+        [NotMapped]
+        public int Id
+        {
+            get { return IdConfig; }
+            set { IdConfig = value; }
+        }
+
+        #endregion
         #region Navigation Properties
 
         [DataMember]
@@ -124,6 +139,7 @@ namespace Lansazo.DataAccess
                 if (_conciliacionBanc_Encabezados == null)
                 {
                     _conciliacionBanc_Encabezados = new TrackableCollection<ConciliacionBanc_Encabezados>();
+                    _conciliacionBanc_Encabezados.CollectionChanged += FixupConciliacionBanc_Encabezados;
                 }
                 return _conciliacionBanc_Encabezados;
             }
@@ -131,7 +147,15 @@ namespace Lansazo.DataAccess
             {
                 if (!ReferenceEquals(_conciliacionBanc_Encabezados, value))
                 {
+                    if (_conciliacionBanc_Encabezados != null)
+                    {
+                        _conciliacionBanc_Encabezados.CollectionChanged -= FixupConciliacionBanc_Encabezados;
+                    }
                     _conciliacionBanc_Encabezados = value;
+                    if (_conciliacionBanc_Encabezados != null)
+                    {
+                        _conciliacionBanc_Encabezados.CollectionChanged += FixupConciliacionBanc_Encabezados;
+                    }
                     OnPropertyChanged("ConciliacionBanc_Encabezados");
                 }
             }
@@ -210,6 +234,34 @@ namespace Lansazo.DataAccess
                     ConciliacionBanc_Config_Agrup.ConciliacionBanc_Config_Cuentas.Add(this);
                 }
                 IdAgrup = ConciliacionBanc_Config_Agrup.IdAgrup;
+            }
+        }
+
+        private void FixupConciliacionBanc_Encabezados(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (ConciliacionBanc_Encabezados item in e.NewItems)
+                {
+                    if (!item.ConciliacionBanc_Config_Cuentas.Contains(this))
+                    {
+                        item.ConciliacionBanc_Config_Cuentas.Add(this);
+                    }
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (ConciliacionBanc_Encabezados item in e.OldItems)
+                {
+                    if (item.ConciliacionBanc_Config_Cuentas.Contains(this))
+                    {
+                        item.ConciliacionBanc_Config_Cuentas.Remove(this);
+                    }
+                }
             }
         }
 
