@@ -1,12 +1,11 @@
 namespace Lansazo.DataAccess
 {
     using System;
+    using ObjectState = Lansazo.DataAccess.EntityStateLocal;
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Runtime.CompilerServices;
     using System.ServiceModel;
-    using Lansazo.DataAccess.Templates;
-    using Lansazo.DataAccess.Validators;
     
     
     /// <summary>
