@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Lansazo.General;
-using Lansazo.WcfService.Contracts;
 using System.Reflection;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
