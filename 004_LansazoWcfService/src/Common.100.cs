@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Data;
 using System.Data.Entity;

@@ -7,10 +7,7 @@ using System.Net.Http;
 using System.Web;
 using System.Web.Configuration;
 using System.Xml.Linq;
-using Lansazo.BusinessEntity;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
 

@@ -5,19 +5,13 @@ using System.Web.Security;
 using System.Security.Cryptography;
 using Lansazo.General;
 using Microsoft.SqlServer.Management.Smo;
-using Lansazo.DAL;
-using Microsoft.Synchronization.Data;
 using System.Xml.Serialization;
-using Lansazo.BusinessEntity;
 using System.Data.Entity;
 using System.Data;
 using System.Data.SqlClient;
-using Lansazo.Utilitary;
-using Lansazo.FactElectronica;
 using System.Data.Entity.Infrastructure;
 using Lansazo.Utilidades;
 using System.ServiceProcess;
-using Lansazo.General.ExportacionDocumentos;
 
 namespace Lansazo.WcfService
 {

@@ -5,7 +5,6 @@ using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -1,4 +1,3 @@
-using Microsoft.Synchronization;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -9,7 +8,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    public class Common
+    public partial class Common
     {
         public Int32 GetLiquidarNomina(Int32? idEmpresa, Int32? idCliente1, Boolean? esAnulado, Boolean? esBloqueado, Boolean? esRevisado, Boolean? esImpreso, DateTime fecha,
                 DateTime fechaIni, DateTime fechFin, Int32 idMoneda, Decimal Cantidad, Nullable<Int32> IdEncab, String IdEmpleado,

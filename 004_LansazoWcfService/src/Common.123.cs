@@ -8,25 +8,17 @@ using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using Lansazo.General;
-using Lansazo.BAL;
-using Lansazo.BAL.Security;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.Web.Administration;
 using System.Web.Configuration;
 using System.Net.Mail;
-using Lansazo.Service;
 using System.ServiceProcess;
 using System.Data.Entity.Infrastructure;
 using System.Net.Http;
-using Microsoft.Synchronization;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.Mime;
-using Lansazo.Caching;
 using System.Runtime.Caching;
 using Newtonsoft.Json;
-using Lansazo.Extensions;
 
 namespace Lansazo.WcfService
 {

@@ -6,7 +6,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    public class Common
+    public partial class Common
     {
         public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaContratosFillsCombos(int[] IdContratos)
         {

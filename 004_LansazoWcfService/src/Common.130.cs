@@ -1,5 +1,4 @@
 using System;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

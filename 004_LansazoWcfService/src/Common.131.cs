@@ -11,14 +11,12 @@ using System.Net.Http.Headers;
 using System.Net.Http;
 using Newtonsoft.Json.Serialization;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Tools;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Faq;
 using static Lansazo.DataAccess.SelfTrackingEntitiesExtensions;
 using System.Data.Entity.Infrastructure;
 using System.Data;
@@ -27,17 +25,12 @@ using System.Data.Common;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.ServiceProcess;
-using Microsoft.Web.Administration;
-using Lansazo.FacturacionElectronica.SMSN;
-using Lansazo.FacturacionElectronica;
-using Lansazo.DataAccess.SoporteHospitales;
-using Lansazo.DataAccess.BMPortal.Response;
 
 
 
 namespace Lansazo.WcfService
 {
-    public class Common
+    public partial class Common
     {
 
 

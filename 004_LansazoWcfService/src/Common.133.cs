@@ -4,35 +4,23 @@ namespace Lansazo.WcfService
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceProcess;
-    using Lansazo.BusinessEntity;
     using Lansazo.DataAccess;
     using Lansazo.General;
     using System.Data.Entity;
     using System.Runtime.Caching;
     using System.Net.Http;
-    using Lansazo.FacturacionElectronica;
     using System.Security.Policy;
     using Newtonsoft.Json;
     using System.Net.NetworkInformation;
     using System.ServiceModel.Web;
-    using Microsoft.Synchronization.Data;
     using System.Data.SqlClient;
     using System.Data;
-    using Microsoft.Synchronization.Data.SqlServer;
-    using Microsoft.Synchronization;
     using Lansazo.Utilidades;
-    using Lansazo.Utilidades.UIMessage;
-    using Lansazo.DataAccess.DataProvider;
     using System.Data.Entity.ModelConfiguration.Conventions;
     using System.Web.UI.WebControls;
     using System.Web.UI;
-    using Lansazo.FacturacionElectronica.Adaptador.DocumentosCostarica;
-    using Lansazo.FacturacionElectronica.Local.CRLocal.SignerEngine;
-    using Lansazo.General.Impresoras;
     using System.Data.Entity.Core.Objects;
-    using Lansazo.General.Webhooks;
     using static Lansazo.General.Webhooks.WcfWebhooks;
-    using Lansazo.DataAccess.ChangeTracking;
     using System.Linq.Expressions;
 
     /// <summary>

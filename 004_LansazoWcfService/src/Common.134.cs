@@ -15,7 +15,6 @@ using System.Data.Entity.Infrastructure;
 
 using System.Data.Entity.Core.Objects;
 using System.ServiceModel.Activation;
-using Lansazo.FacturacionElectronica;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.Diagnostics;

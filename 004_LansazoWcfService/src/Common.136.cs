@@ -5,16 +5,12 @@ using Lansazo.DataAccess;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
-using Lansazo.FacturacionElectronica;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.WEB;
-using Lansazo.Utilidades.Encriptacion;
 using Lansazo.General;
 using System.Web.Configuration;
 using System.Data;
-using Lansazo.BusinessEntities;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Validation;
 using System.Diagnostics;
 using System.Linq;
-using System.Linq.Dynamic;
 using Lansazo.General;
 using Lansazo.Utilidades;
 using ConstantesRN = Lansazo.BusinessEntity.Constantes;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Lansazo.BusinessEntity.DTOs.Reportes;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
@@ -23,17 +22,7 @@ using System.Data;
 using System.ServiceProcess;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.Web.Administration;
-using Lansazo.FacturacionElectronica.Data;
-using Lansazo.FacturacionElectronica.Documentos;
-using Lansazo.FacturacionElectronica.Firma;
-using Lansazo.FacturacionElectronica.Mensajes;
-using Lansazo.FacturacionElectronica.Web;
-using Lansazo.FacturacionElectronica.XmlTemplates.DGII_2_0;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Runtime.Caching;
-using Microsoft.Synchronization;
 using System.Data.SqlTypes;
 using System.Data.Entity.Validation;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
-using Lansazo.BusinessEntity;
 using System.Text;
 using System.Linq;
 using System.Data.Entity.Core.Objects;

@@ -7,22 +7,13 @@ using Microsoft.SqlServer.Management.Smo;
 using System.ServiceModel;
 using Lansazo.General;
 using System.Runtime.Serialization.Json;
-using Lansazo.Cliente.Sincronizador.Web.Models.Informes;
-using Lansazo.Web;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data.SqlServer;
 using Lansazo.DataAccess;
 using System.Collections;
 using System.IO.Compression;
-using Lansazo.Helpers;
-using Lansazo.BusinessLayer;
 using Lansazo.Utilidades;
 using System.Data.Entity;
 using System.Net.Mail;
 using System.Data.Entity.Core.Objects;
-using Lansazo.BusinessServices;
-using Lansazo.Cliente.Sincronizador.Web.Models;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

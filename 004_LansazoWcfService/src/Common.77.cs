@@ -6,7 +6,6 @@ namespace Lansazo.WcfService
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using Utils;
     using DataAccess;
     public partial class  Common
     {

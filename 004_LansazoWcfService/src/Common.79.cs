@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using Lansazo.General;
-using Lansazo.BusinessEntity;
 using System.Xml.Serialization;
 using Newtonsoft.Json.Linq;
 using System.Data.Entity.SqlServer;

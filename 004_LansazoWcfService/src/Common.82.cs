@@ -5,7 +5,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.SqlServer;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 

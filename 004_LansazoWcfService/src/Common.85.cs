@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Core.Objects;

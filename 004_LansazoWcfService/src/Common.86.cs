@@ -1,19 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using System.Data.Entity;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
-using Lansazo.Utilities;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.Entity.SqlServer;
 using System.Net.Http;
-using Lansazo.FacturacionElectronica;
-using Lansazo.FacturacionElectronica.Logica;
-using Lansazo.FacturacionElectronica.Entities;
 using System.Data.Entity.Core.Objects;
 
 namespace Lansazo.WcfService

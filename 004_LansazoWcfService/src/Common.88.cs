@@ -6,21 +6,15 @@ using System.ServiceModel.Web;
 
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.FacturacionElectronica;
 using System.Data.SqlClient;
 
-using Lansazo.BusinessEntity;
-using Lansazo.LocalPrinter.App;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity;
-using Lansazo.Utilidades.Log;
 using System.Web.UI;
-using Lansazo.Utilidades.ExportarReportes;
 using Newtonsoft.Json;
 using System.Net.Http;
-using Analisis.Anticipos;
 
 namespace Lansazo.WcfService
 {

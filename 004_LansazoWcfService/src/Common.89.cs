@@ -17,12 +17,8 @@ using System.Web;
 using Newtonsoft.Json;
 using System.Xml.XPath;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Contasis;
-using Lansazo.DataAccess.Contasis.Repositories;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Datos;
 
 namespace Lansazo.WcfService
 {

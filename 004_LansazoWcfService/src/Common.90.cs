@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 

@@ -6,29 +6,18 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System.Data.SqlClient;
 using System.Dynamic;
-using Lansazo.DAL;
 using Microsoft.SqlServer.Management.Smo;
 using Lansazo.General;
-using Lansazo.WcfService.Servidores;
-using Microsoft.Web.Administration;
 using System.Data;
-using Lansazo.DAL.Operaciones;
-using Lansazo.BusinessEntity;
-using Lansazo.WcfService.EmailService;
 using System.ServiceModel;
 using System.Data.Entity.Core;
-using Lansazo.WcfService.Sinc;
-using Lansazo.WcfService.Provider;
 using System.ServiceProcess;
 using System.Runtime.Caching;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Lansazo.FacturacionElectronica;
-using Lansazo.FacturacionElectronica.Comun;
 using Newtonsoft.Json;
 using static Lansazo.Utilidades.Constantes;
 using Lansazo.Utilidades;
-using Lansazo.WcfService.Formatos;
 
 namespace Lansazo.WcfService
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Lansazo.General;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.DAL;
 
 namespace Lansazo.WcfService
 {
