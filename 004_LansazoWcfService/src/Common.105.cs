@@ -254,6 +254,13 @@ namespace Lansazo.WcfService
             return fullPath;
         }
 
+        // An uploaded file (name, gzip contents) becomes (temporary name, name, contents): UploadFileList
+        // writes every temporary file first and replaces the real ones only when all were written.
+        private TripleHolder<string, string, byte[]> ToKeyedTuple(KeyValuePair<string, byte[]> file)
+        {
+            return new TripleHolder<string, string, byte[]>(file.Key + ".tmp", file.Key, DecompressGzip(file.Value));
+        }
+
         private byte[] DecompressGzip(byte[] sa)
         {
             byte[] aByte = null;

@@ -52,11 +52,11 @@ namespace Lansazo.WcfService
                     }
                     catch (Exception ex)
                     {
-                        General.Utilidad.Log.RecordLog(General.Utilidad.Log.GenerateFullLog("StartAllLansazoServices", General.Utilidad.Log.GenerateFullLog(ex), "Error: StartAllLansazoServices", General.Utilidad.Log.GenerateInnerException(ex)));
-                        result = result + crtlarray[i].ServiceType + " - " + crtlarray[i].DisplayName + " - Error al Inicializar." + General.Utilidad.Log.GenerateInnerException(ex);
+                        Log.Error("StartAllLansazoServices", Log.GetAllMessages(ex), "Error: StartAllLansazoServices", Log.GetMessage(ex));
+                        result = result + crtlarray[i].ServiceType + " - " + crtlarray[i].DisplayName + " - Error al Inicializar." + Log.GetMessage(ex);
                         if (ex.InnerException != null)
                         {
-                            result = result + General.Utilidad.Log.GenerateInnerException(ex.InnerException);
+                            result = result + Log.GetMessage(ex.InnerException);
                         }
                     }
                 }
@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                General.Utilidad.Log.RecordLog(General.Utilidad.Log.GenerateFullLog("StartAllLansazoServices", General.Utilidad.Log.GenerateFullLog(ex), "Error: StartAllLansazoServices", General.Utilidad.Log.GenerateInnerException(ex)));
+                Log.Error("StartAllLansazoServices", Log.GetAllMessages(ex), "Error: StartAllLansazoServices", Log.GetMessage(ex));
                 // A partial report built before the failure is kept, and the error text is
                 // appended to it.
                 if ((result.Length == 0))
@@ -79,10 +79,10 @@ namespace Lansazo.WcfService
                     result = "Error al Inicializar los servicios de Lansazo desde el WcfService.";
                 }
 
-                result = result + General.Utilidad.Log.GenerateInnerException(ex);
+                result = result + Log.GetMessage(ex);
                 if (ex.InnerException != null)
                 {
-                    result = result + General.Utilidad.Log.GenerateInnerException(ex.InnerException);
+                    result = result + Log.GetMessage(ex.InnerException);
                 }
 
                 return result;

@@ -165,10 +165,10 @@ namespace Lansazo.WcfService
             {
                 // Only the type name, method name and message reach the format string; the inner
                 // exception is passed as an extra argument with no placeholder.
-                General.Log.Store(string.Format("{0}:{1}-{2}",
+                Log.Error(string.Format("{0}:{1}-{2}",
                     MethodBase.GetCurrentMethod().DeclaringType.Name,
                     MethodBase.GetCurrentMethod().Name,
-                    ex.Message, ex.InnerException), General.Log.extMotor);
+                    ex.Message, ex.InnerException));
                 datoOut = 0;
 
             }

@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Log.SaveLog("ImportarEncabezados", General.Utilidades.ObtenerExcepcion(e), "Fechas", e.StackTrace);
+                Log.SaveLog("ImportarEncabezados", Log.GetAllMessages(e), "Fechas", e.StackTrace);
                 // On failure the list is still returned, with arreglo holding the error text;
                 // batches saved earlier stay saved.
                 arreglo = ExceptionLines(this, e);
