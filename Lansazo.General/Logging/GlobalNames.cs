@@ -214,6 +214,8 @@ public static class LansazoLogExtensions
     public static string ToFullExceptionMessage(this Exception ex) => LansazoLog.ChainMessages(ex);
     public static int ToErrorCount(this Exception ex) => LansazoLog.ChainCount(ex);
     public static string FC(this string text, params object[] parts) => text + string.Concat(parts);
+    public static string ToNetErrorString(this Exception ex) => LansazoLog.DescribeException(ex);
+    public static void ToILog(this string message) => LansazoLog.WriteEntry("ERROR", message);
 
     /// <summary>Writes the name and text of each header of the message to the log.</summary>
     public static void LogMessages(this MessageHeaders headers)

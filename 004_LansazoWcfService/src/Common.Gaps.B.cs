@@ -1,0 +1,47 @@
+using System;
+using System.Globalization;
+using System.Linq;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Text helpers that Common's search and save methods call on strings (filters typed by the user,
+    /// identification numbers) and that no file held.
+    /// </summary>
+    public static class CommonTextExtensions
+    {
+        /// <summary>The text as a whole number; 0 when it is empty or not a number (callers test &gt; 0).</summary>
+        public static int aInt(this string text)
+        {
+            int value;
+            return int.TryParse((text ?? string.Empty).Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out value) ? value : 0;
+        }
+
+        /// <summary>Same as <see cref="aInt"/>: the name PaisesFind uses.</summary>
+        public static int ValorEntero(this string text)
+        {
+            return text.aInt();
+        }
+
+        /// <summary>The connector to put before the next condition of a where clause: " AND " once the clause holds one.</summary>
+        public static string AgregaAnd(this string where)
+        {
+            return string.IsNullOrWhiteSpace(where) ? string.Empty : " AND ";
+        }
+
+        /// <summary>Appends a condition to a where clause, joined by the connector when the clause already holds one.</summary>
+        public static string AgregarFragmentoSQL(this string where, string fragment, string connector)
+        {
+            if (string.IsNullOrWhiteSpace(where))
+                return fragment;
+
+            return where + " " + connector + fragment;
+        }
+
+        /// <summary>An identification number as stored: its digits only (dots, dashes and spaces dropped).</summary>
+        public static string SanitizeNumericStr(this string text)
+        {
+            return new string((text ?? string.Empty).Where(char.IsDigit).ToArray());
+        }
+    }
+}
