@@ -14,7 +14,6 @@ using System.Security.Principal;
 using System.ServiceModel.Web;
 using System.Web;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
 
@@ -65,7 +64,7 @@ namespace Lansazo.WcfService
                     if (dc.SaveChanges() > 0)
                     { result.Codigo = permisosInterfaces.IdInterface; }
                 }
-                catch (Exception ex) { result.Descripcion = FormatException(this, ex); }
+                catch (Exception ex) { result.Descripcion = ExceptionManager.HandleExpception(this, ex); }
             }
             return result;
         }
