@@ -142,6 +142,23 @@ namespace Lansazo.WcfService
 				}
 			}
 		}
+		// True when a brand with that number is already stored (BuildModificacionUI refuses a new brand that repeats it).
+		private bool IdMarcaExists(int idMarca)
+		{
+			Lansazo.DataAccess.MainEntities db = new Lansazo.DataAccess.MainEntities();
+			try
+			{
+				System.Data.Entity.Infrastructure.DbQuery<Lansazo.DataAccess.Reparacion_Marcas> query = db.Reparacion_Marcas;
+				return query.Any(it => it.IdMarca == idMarca);
+			}
+			finally
+			{
+				if (db != null)
+				{
+					db.Dispose();
+				}
+			}
+		}
 		/// <summary>
 		/// Completo 0 means the brand may be saved; any other value is an error code paired with
 		/// Mensaje. Checks stop at the first failure, and a deleted brand skips them all.

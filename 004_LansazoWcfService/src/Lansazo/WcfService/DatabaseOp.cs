@@ -1,0 +1,14 @@
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Opens the database contexts that Common's queries use.
+    /// </summary>
+    public static class DatabaseOp
+    {
+        /// <summary>A new context on the main database (connection string name=MainEntities); the caller disposes it.</summary>
+        public static Lansazo.DataAccess.MainEntities MainEntities()
+        {
+            return new Lansazo.DataAccess.MainEntities();
+        }
+    }
+}
