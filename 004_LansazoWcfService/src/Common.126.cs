@@ -61,9 +61,9 @@ namespace Lansazo.WcfService
                 if (codigo.Length > 0)
                 {
                     sql = sql + " AND IdClasif = @codigoId";
-                    // A code that does not parse is passed as whatever valInt yields, not skipped,
+                    // A code that does not parse is passed as what aInt yields (0), not skipped,
                     // so it still narrows the search.
-                    int codigoId = General.StrUtil.valInt(codigo);
+                    int codigoId = codigo.aInt();
                     parameters.Add(new ObjectParameter("codigoId", codigoId));
                 }
                 if (descripcion.Length > 0)

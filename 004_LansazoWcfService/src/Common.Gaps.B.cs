@@ -44,4 +44,59 @@ namespace Lansazo.WcfService
             return new string((text ?? string.Empty).Where(char.IsDigit).ToArray());
         }
     }
+
+    // Members of Common that its files call and no file of Common declares.
+    public partial class Common
+    {
+        /// <summary>
+        /// The text a client gets when a save or a query fails: the message of the innermost exception,
+        /// which for a database error is SQL Server's own text.
+        /// </summary>
+        private string SQLMensajeError(Exception ex)
+        {
+            return Log.GetMessage(ex);
+        }
+
+        /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.81 uses.</summary>
+        private string GetExceptionMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.115 uses.</summary>
+        private string ExceptionMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.77 uses.</summary>
+        private string GetExMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.123 uses.</summary>
+        private string ObtenerMensajeError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.138 uses.</summary>
+        private string GetError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>
+        /// The messages of an exception and of each inner exception, outermost first, one a line (the
+        /// error text an import hands back).
+        /// </summary>
+        private static string ExceptionLines(Common common, Exception ex)
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            for (var e = ex; e != null; e = e.InnerException)
+                lines.Add(e.Message);
+            return string.Join(Environment.NewLine, lines);
+        }
+    }
 }
