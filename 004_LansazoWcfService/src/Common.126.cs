@@ -10,20 +10,14 @@ using System.Data.Entity.Infrastructure;
 using System.Net.Http;
 using Lansazo.DataAccess;
 using Newtonsoft.Json;
-using Lansazo.FacturacionElectronica;
-using Lansazo.FacturacionElectronica.Service;
 
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Smo.Agent;
 using Microsoft.SqlServer.Management.Common;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Common;
 using System.Collections;
 using System.Data.Common;
-using Microsoft.SqlServer.Management.Smo.RegisteredServers;
 using System.Net.Mail;
 using System.Security.Cryptography;
 using Lansazo.General;
@@ -67,9 +61,9 @@ namespace Lansazo.WcfService
                 if (codigo.Length > 0)
                 {
                     sql = sql + " AND IdClasif = @codigoId";
-                    // A code that does not parse is passed as whatever valInt yields, not skipped,
+                    // A code that does not parse is passed as what aInt yields (0), not skipped,
                     // so it still narrows the search.
-                    int codigoId = General.StrUtil.valInt(codigo);
+                    int codigoId = codigo.aInt();
                     parameters.Add(new ObjectParameter("codigoId", codigoId));
                 }
                 if (descripcion.Length > 0)
