@@ -6,28 +6,16 @@ using System.Data.SqlClient;
 using System.Data.Entity.Core.Objects;
 
 using Lansazo.General;
-using Lansazo.DAL;
-using Lansazo.BusinessEntity;
 using System.Data.Entity.Infrastructure;
 using Lansazo.DataAccess;
 using System.Data.Entity;
 using System.Security.Cryptography;
 using Lansazo.Utilidades;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data; //+Se Requiere la DLL "Microsoft.Synchronization" para ejecutar este codigo
-using Microsoft.Synchronization.Data.SqlServer; //+Se Requiere la DLL "Microsoft.Synchronization.Data.SqlServer" para ejecutar este codigo
 using System.Diagnostics;    //+ Se requiere esta clase para poder trabajar con los procesos
-using Lansazo.Main.Configuration;
-using Microsoft.SqlServer.Management.Smo;
 using System.Runtime.Serialization.Json;
-using Lansazo.Data;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Lansazo.FacturacionElectronica.Models;
-using Lansazo.Model.v1;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.Web.Administration;
 using System.Web.Script.Serialization;
 using System.Web;
 using System.Collections;
@@ -36,12 +24,9 @@ using System.Security.Cryptography.Xml;
 using System.Drawing.Printing;
 using System.ServiceProcess;
 using System.IO.Ports;
-using Microsoft.SqlServer.Management.Smo.Agent;
 using System.Data.Entity.Validation;
-using Lansazo.FacturacionElectronica;
 using Newtonsoft.Json.Serialization;
 using System.Security.Policy;
-using System.Runtime.Caching;
 
 
 

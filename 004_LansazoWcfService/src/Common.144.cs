@@ -6,7 +6,6 @@ using System.Text;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.Entity.Validation;
-using Lansazo.FacturacionElectronica;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;

@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
-using Lansazo.WcfTypesConverters;
 
 namespace Lansazo.WcfService
 {

@@ -6,8 +6,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.ServiceModel;
 using System.Web;
-using Lansazo.BusinessEntity;
-using Lansazo.DAL;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.IO;
 using System.Data;
 using System.CodeDom;
 using System.Diagnostics;
-using Lansazo.WcfService.Reportes;
 using System.ServiceModel.Activation;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Lansazo.FacturacionElectronica;
 using System.Net.Mail;
 using Lansazo.Utilidades;
 using System.Net.Http;
@@ -20,9 +17,6 @@ using Lansazo.General;
 using System.Xml.Serialization;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization;
-using Lansazo.Asistencial;
 
 namespace Lansazo.WcfService
 {

@@ -3,8 +3,6 @@ using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.ServiceModel;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
 using System.Data;

@@ -9,7 +9,6 @@ using System.ServiceModel.Activation;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Data.Entity.Core.Objects;
-using System.Runtime.Caching;
 
 using System.Reflection.Emit;
 using System.Data.Entity;

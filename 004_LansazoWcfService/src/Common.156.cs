@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Data.SqlClient;
 using System.Data.Entity.Core.Objects;

@@ -1,8 +1,6 @@
-using Microsoft.SqlServer.Management.Smo;
 using System;
 using System.Data.SqlClient;
 using System.Data;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Linq;
 using Lansazo.General;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Core.Objects;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.Utilidades;
 using Lansazo.General;
 

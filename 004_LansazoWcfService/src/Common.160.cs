@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Caching;
 using Lansazo.DataAccess;
 using System.IO.Compression;
 using Lansazo.Utilidades;

@@ -1,4 +1,3 @@
-using Microsoft.Web.Administration;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,14 +9,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using System.Web.Configuration;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.Facturacion.Electronica;
 using Lansazo.General;
-using Lansazo.Utils;
-using Lansazo.Utils.Aplicacion;
-using Lansazo.Utils.BD;
-using Lansazo.Utils.Json;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

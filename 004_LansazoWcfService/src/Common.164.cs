@@ -5,11 +5,7 @@ using System.Data;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Security.Cryptography;
-using Lansazo.DAL.Connectors;
 using Lansazo.DataAccess;
-using Lansazo.Entities.Extensions;
-using Lansazo.General.Repositories;
-using Lansazo.WcfService.Security;
 
 namespace Lansazo.WcfService
 {

@@ -1,18 +1,5 @@
-using FacturacionElectronica;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using Newtonsoft.Json;
-using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.Entities;
-using Lansazo.BusinessEntity.Entities.Analytics;
-using Lansazo.Cache;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Tributario.FacturaElectronica;
-using Lansazo.General.CConexion;
-using Lansazo.Scripts.Errors;
-using Lansazo.Scripts.Sincronizacion;
-using Lansazo.Utils;
 using QueryParameter = Lansazo.DataAccess.QueryParameter;
 using System;
 using System.Collections.Generic;

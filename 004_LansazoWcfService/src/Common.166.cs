@@ -7,7 +7,7 @@ using System.Data.Entity.Core.Objects;
 namespace Lansazo.WcfService
 {
 
-	public class Common
+	public partial class Common
 	{
 		public List<Usuarios_Tareas> TareasByTiposGet(string idGenerico, int[] tipos)
 		{

@@ -1,10 +1,7 @@
 namespace Lansazo.WcfService
 {
     using Lansazo.DataAccess;
-    using Lansazo.FacturacionElectronica;
     using Lansazo.General;
-    using Microsoft.SqlServer.Management.Common;
-    using Microsoft.SqlServer.Management.Smo;
     using Microsoft.Win32;
     using System;
     using System.Collections.Generic;
@@ -16,17 +13,8 @@ namespace Lansazo.WcfService
     using System.ServiceModel;
     using System.Transactions;
     using System.Web;
-    using Lansazo.DataAccess.Comercializacion;
-    using Lansazo.DataAccess.General;
-    using Lansazo.DataAccess.Operacion;
-    using Lansazo.DataAccess.Produccion;
-    using Lansazo.DataAccess.Reclutamiento;
     using System.Net.Mail;
-    using Lansazo.DataAccess.PagosSeguros;
     using Newtonsoft.Json;
-    using Microsoft.Synchronization.Data;
-    using Microsoft.Synchronization.Data.SqlServer;
-    using Microsoft.Synchronization;
     using System.ServiceProcess;
     using Lansazo.Utilidades;
     using System.Net.Http;

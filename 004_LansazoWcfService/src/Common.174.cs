@@ -1,6 +1,3 @@
-using Lansazo.BusinessLogic;
-using Lansazo.BusinessLogic.Documentos;
-using Lansazo.BusinessLogic.Others;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -11,12 +8,9 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Runtime.Caching;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades.Utilidades;
-using Lansazo.BusinessLogic.PuntoAtencion;
 using System.Web;
 using System.Web.UI.WebControls;
 

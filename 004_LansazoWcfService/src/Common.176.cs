@@ -4,16 +4,12 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.CustomEntities;
-using Lansazo.BusinessEntity.CustomEntities.Request_Filters;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.General.Extensions;
 
 namespace Lansazo.WcfService
 {
-    public class Common
+    public partial class Common
     {
         public EntidadBaseUI Clientes_HistoriaClinica_Diagnosticos_SaveChanges(Clientes_Historia_Clinica_Diagnostico GDiagnostico)
         {

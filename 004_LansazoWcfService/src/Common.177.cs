@@ -6,7 +6,6 @@ using System.ServiceModel.Activation;
 using System.ServiceModel.Channels;
 using System.Web;
 using System.Web.Security;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.ExtensionsMethods;
 
 namespace Lansazo.WcfService
 {

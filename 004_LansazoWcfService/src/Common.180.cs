@@ -6,24 +6,16 @@ using Lansazo.DataAccess;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using Newtonsoft.Json;
-using Lansazo.Utilidades.Logs;
 using Lansazo.General;
-using SmartA.EntityFramework;
 using System.Web;
 using System.Web.SessionState;
 using System.Data.SqlClient;
 using System.Data;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Smo.Agent;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Lansazo.BusinessEntity.Miscelaneos;
-using Lansazo.BusinessEntity;
-using Lansazo.Core.Reports.Support.Datasets;
 using System.Dynamic;
 using System.Net.Http;
-using Models.HandBill;
 
 namespace Lansazo.WcfService
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System.Transactions;
 using System.Data.Entity;
-using Microsoft.Synchronization.Data;
 using Lansazo.General;
 using System.Data.Entity.Core.Objects;
 using System.Collections.Generic;

@@ -1,6 +1,3 @@
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -10,7 +7,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net.Http;
-using System.Runtime.Caching;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;

@@ -6,7 +6,6 @@ using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq.Expressions;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.Utilidades;
 namespace Lansazo.WcfService

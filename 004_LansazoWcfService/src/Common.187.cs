@@ -11,16 +11,12 @@ using Lansazo.Utilidades;
 using Newtonsoft.Json.Linq;
 using System.Collections;
 using Newtonsoft.Json;
-using Lansazo.Utilidades.HttpHandlers;
 using Lansazo.General;
 using System.Net.Http;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using Microsoft.Web.Administration;
 using System.ServiceProcess;
 using System.CodeDom.Compiler;
-using Lansazo.FacturacionElectronica;
-using Lansazo.SyncLib;
 
 namespace Lansazo.WcfService
 {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using Lansazo.CRL;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Models;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

@@ -1,6 +1,5 @@
 namespace Lansazo.WcfService
 {
-    using Microsoft.SqlServer.Management.Smo;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -12,14 +11,6 @@ namespace Lansazo.WcfService
     using System.Runtime.CompilerServices;
     using System.Threading.Tasks;
     using Lansazo.DataAccess;
-    using Lansazo.FacturacionElectronica;
-    using Lansazo.Utilidades.OS;
-    using Lansazo.WcfService.Code;
-    using Lansazo.WcfService.Code.Model.ASDigital;
-    using Lansazo.WcfService.Code.Model.BioMetrico;
-    using Lansazo.WcfService.Services;
-    using Lansazo.WcfService.Utilidades;
-    using static Lansazo.FacturacionElectronica.CreateFeDocument;
 
     public partial class Common
     {

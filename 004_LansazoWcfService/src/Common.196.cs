@@ -1,9 +1,3 @@
-using Lansazo.BusinessEntity.CFDIComplementoPago;
-using Lansazo.BusinessEntity.Contabilidad;
-using Lansazo.BusinessEntity.Generico;
-using Lansazo.BusinessEntity.SAT.CancelacionCFDI;
-using Lansazo.BusinessEntity.SAT.GeneracionCFDI;
-using Lansazo.BusinessEntity.Seguridad;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System;
@@ -14,17 +8,12 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
-using System.Runtime.Caching;
 using System.Xml.XPath;
-using Lansazo.Utilidades.Email;
 using System.Configuration;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using System.Web;
-using Lansazo.FacturacionElectronica.Timbrado;
-using Lansazo.BusinessEntity.FacturacionElectronica.FormatosDIV;
 using Microsoft.Win32;
-using Lansazo.Utilidades.CFDI;
 
 namespace Lansazo.WcfService
 {

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.ServiceProcess;
-using Microsoft.Web.Administration;
-using Lansazo.FacturacionElectronica;
 using System.Web;
 using System.Data.SqlClient;
 using System.Data;
 using System.Net.Mail;
-using System.Runtime.Caching;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 using Newtonsoft.Json;
 
 namespace Lansazo.WcfService

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using Lansazo.BusinessEntity;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
 

@@ -3,12 +3,8 @@ using System.Data.Entity.SqlServer;
 using System.Linq;
 using System.ServiceModel;
 using Newtonsoft.Json;
-using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.FacturacionElectronica;
-using Lansazo.DAL.FacturacionElectronica;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.General.FacturacionElectronica;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

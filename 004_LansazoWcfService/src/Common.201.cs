@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Core.Objects;
-using Lansazo.Utilidades.Controladores.General;
 using ProvEstadoDB = Lansazo.DataAccess.FacturacionElectronica_Proveedores_Estados;
 using Lansazo.DataAccess;
 

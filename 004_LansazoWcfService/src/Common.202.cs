@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity.General;
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;

@@ -9,20 +9,14 @@ using System.ServiceModel;
 using System.ServiceProcess;
 using System.Web.Security;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Newtonsoft.Json;
 using System.Net.Mail;
 using System.Collections;
 using System.Drawing.Text;
-using Lansazo.Exceptions;
-using Lansazo.Resources;
 using System.Security.Cryptography;
 using System.Drawing.Imaging;
 using System.Data.Entity.Core.Objects;
-using Microsoft.SqlServer.Management.Smo;
-using Lansazo.BusinessEntity.Response.Almacen;
-using Lansazo.BusinessEntity.Request;
 using System.Data.Entity;
 
 namespace Lansazo.WcfService

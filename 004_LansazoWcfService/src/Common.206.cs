@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using System.Runtime.Caching;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization;
 using System.Security.Cryptography;
 using Lansazo.Utilidades;
 using System.Web.Configuration;
@@ -14,20 +10,13 @@ using System.Net.Mail;
 using System.Net;
 using System.Diagnostics;
 using System.ServiceProcess;
-using Lansazo.WcfService.Cliente;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.Web.Administration;
 using System.Drawing.Imaging;
 using Newtonsoft.Json;
-using Lansazo.FacturacionElectronica;
 using Encoding = System.Text.Encoding;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web.Script.Serialization;
-using Lansazo.BusinessEntity;
 using System.Globalization;
-using Lansazo.FacturacionElectronica.Entities;
 
 namespace Lansazo.WcfService
 {

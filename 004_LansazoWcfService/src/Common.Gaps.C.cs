@@ -1,0 +1,64 @@
+using System;
+using System.Data.Entity.Validation;
+using System.Data.SqlClient;
+using System.Linq;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members of Common that Common.141 to Common.216 call and no file holds: the texts that a
+    /// caught exception gives back to the caller. They all join the logging facility's
+    /// descriptions (LansazoLog).
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>The messages of the exception and its inner ones (Common.162, Common.182).</summary>
+        public string Errores(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>The messages of the exception and its inner ones (Common.157).</summary>
+        public string GetMessageException(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>The messages of the exception and its inner ones; empty for no exception (Common.160).</summary>
+        public string GetMessage(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>
+        /// The text of a failed save (Common.174): each entity validation error as
+        /// "property: message" when the save failed validation, else the messages of the chain.
+        /// </summary>
+        public string ErrorEntityValMsg(Exception ex)
+        {
+            var validation = ex as DbEntityValidationException;
+            if (validation == null)
+                return LansazoLog.ChainMessages(ex);
+            return string.Join(Environment.NewLine,
+                validation.EntityValidationErrors
+                    .SelectMany(r => r.ValidationErrors)
+                    .Select(e => e.PropertyName + ": " + e.ErrorMessage));
+        }
+
+        /// <summary>
+        /// The text of a failed save (Common.186): the SQL Server error (number and message) when
+        /// one lies in the chain, else the messages of the chain.
+        /// </summary>
+        public string TryParseSqlServerException(Exception ex)
+        {
+            for (var e = ex; e != null; e = e.InnerException)
+            {
+                var sql = e as SqlException;
+                if (sql != null)
+                    return sql.Number + ": " + sql.Message;
+            }
+            return LansazoLog.ChainMessages(ex);
+        }
+    }
+}
