@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Data.Entity.Validation;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.BusinessEntity;
 
 namespace Lansazo.WcfService
 {

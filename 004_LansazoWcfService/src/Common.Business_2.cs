@@ -4,8 +4,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Web.Script.Serialization;
-using Lansazo.BusinessEntity;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
 using Lansazo.General;
 

@@ -19,7 +19,7 @@ using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
 {
-    public partial class Common : IDisposable
+    public partial class Common
     {
         #region Clientes_Agrup2 Methods
         

@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.Utilidades;
 using System.Collections.Generic;

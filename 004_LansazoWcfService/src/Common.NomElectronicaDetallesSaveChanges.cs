@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Configuration;
 using System.ComponentModel.DataAnnotations;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {
@@ -41,7 +40,7 @@ namespace Lansazo.WcfService
                 {
                     // The incoming detail is traced as XML with the error so the rejected record
                     // can be inspected.
-                    Utilidades.TraceText(string.Format("El registro a Guardar presento Error {0}", e.Message), GetFullMethodName(), string.Format("Incoming Data: {0}", detalle.ToXmlString()));
+                    Log.Error(string.Format("El registro a Guardar presento Error {0}", e.Message), GetFullMethodName(), string.Format("Incoming Data: {0}", detalle.ToXmlString()));
                     return retorno;
                 }
                 // Null when no header row has this detail's IdNomina.

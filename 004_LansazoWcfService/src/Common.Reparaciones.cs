@@ -8,7 +8,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Security.Permissions;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 

@@ -9,7 +9,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.Utilidades;
 

@@ -5,6 +5,7 @@ using System.Data.Entity.Core.Objects;
 using System.Diagnostics;
 using LansazoErrorServices;
 using Lansazo.DataAccess;
+using ObjectState = Lansazo.DataAccess.EntityStateLocal;
 using System.Linq;
 using System.ServiceModel.Activation;
 using static Lansazo.DataAccess.Comunes;

@@ -5,7 +5,6 @@ using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
-using Lansazo.BusinessEntity;
 
 
 namespace Lansazo.WcfService

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
 using System.Data.Entity.Core.Objects;
-using Lansazo.Utilidades.Serializer;
-using Lansazo.Utilidades.Conector;
 using System.Data.SqlClient;
 using System.Data;
 

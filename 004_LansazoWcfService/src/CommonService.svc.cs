@@ -7,7 +7,6 @@ using System.Timers;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using System.Web.Script.Serialization;
 
 namespace Lansazo.WcfService
 {

@@ -13,14 +13,6 @@ namespace Lansazo.WcfService
     using System.ServiceModel;
     using Lansazo.Utilidades;
     using Lansazo.FacturacionElectronica.Services;
-    using Lansazo.FacturacionElectronica.Models;
-    using Lansazo.FacturacionElectronica;
-    //Microsoft.SQLServer.SMO
-    using Microsoft.SqlServer.Management.Smo;
-    using Microsoft.SqlServer.Management.Smo.Agent;
-    using Microsoft.SqlServer.Management.Common;
-    using Microsoft.Web.Administration;
-    using System.Runtime.Caching;
     using System.Threading.Tasks;
     using System.Security.Cryptography;
     

@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
             bool result = false;
             machineName = Environment.MachineName;
 
-            instanceName = zIsExist_InstanceName(out messageResult);
+            instanceName = GetInstanceNameFromWebConfig(out messageResult);
             if (LansazoScripting.IsExistInstanceName(instanceName, true, false, esAdmin) == 1)
             {
                 result = true;

@@ -8,7 +8,6 @@ using Microsoft.SqlServer.Management.Common;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using Lansazo.BusinessEntity;
 
 
 namespace Lansazo.WcfService

@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
 
             // The lot's own IdLote is passed so an existing lot is not counted as a duplicate of
             // itself.
-            if (LotesDuplicado(lote.Lote, lote.IdLote))
+            if (LotesDuplicado_V2(lote.Lote, lote.IdLote))
             {
                 mod.Consecutivo = 4;
                 mod.Mensaje = "El Lote ya existe";
@@ -161,9 +161,9 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Log($"LotesSaveChanges: {ex.GetBaseException().Message} StackTrace: {ex.StackTrace}");
-                string error = Errors(ex);
-                // Falls back to the stack trace as the message when Errors gives nothing.
+                Log.Error($"LotesSaveChanges: {ex.GetBaseException().Message} StackTrace: {ex.StackTrace}");
+                string error = ExceptionManager.GetExceptionMessage(ex);
+                // Falls back to the stack trace as the message when no message is found.
                 return new DataAccess.ModificacionUI_V2 { Consecutivo = 106, Mensaje = !string.IsNullOrEmpty(error) ? error : ex.StackTrace };
             }
         }
@@ -171,7 +171,7 @@ namespace Lansazo.WcfService
         public bool LotesDuplicado(string lot)
         {
             // Id 0 means no lot is excluded, as for a lot not yet saved.
-            return LotesDuplicado(lot, 0);
+            return LotesDuplicado_V2(lot, 0);
         }
 
         #endregion

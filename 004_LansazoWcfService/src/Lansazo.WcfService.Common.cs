@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel;
-using Lansazo.BusinessEntity.DataAccessor;
 using Lansazo.DataAccess;
 
 
