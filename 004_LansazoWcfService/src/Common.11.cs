@@ -1,5 +1,3 @@
-using EntitiesFunctions = Lansazo.EntitiesFunctions;
-using EntitiesModel = Lansazo.BusinessEntity.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,12 +13,9 @@ using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Runtime.Caching;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Generics;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using SystemSecurity = Lansazo.General.Security;
 using Newtonsoft.Json.Linq;
-using Lansazo.EntitiesModel;
 
 namespace Lansazo.WcfService
 {

@@ -5,7 +5,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -91,7 +90,7 @@ namespace Lansazo.WcfService
 				{
 					// Errors are caught and described instead of thrown; VActiva stays false and
 					// Codigo stays 0.
-					lisRet.Descripcion = HandleException(ex);
+					lisRet.Descripcion = ExceptionHandler.HandleException(ex);
 				}
 			}
 			return lisRet;
