@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Lansazo.DataAccess;
 using Lansazo.General;
 
 namespace Lansazo.WcfService
@@ -13,19 +12,13 @@ namespace Lansazo.WcfService
     /// <summary>
     /// Members that Common's files call (ActivosFijos.svc.cs, Common.Reparaciones.cs, Common.svc.cs,
     /// Common_F.cs, Common_Produccion.cs, Common_LANSAZOCore.cs, Common.ClientesAgrup2.cs,
-    /// Common.NomElectronicaDetallesSaveChanges.cs) and that no file held. The error reporting
+    /// Common.NomElectronicaDetallesSaveChanges.cs, Common.xml.cs) and that no file held. The error reporting
     /// ones forward to the logging facility (Lansazo.General.LansazoLog).
     /// </summary>
     public partial class Common
     {
         /// <summary>The reply when a save writes no row.</summary>
         public const string NoSeHanRealizadoCambios = "No se han realizado cambios";
-
-        /// <summary>A new context of the main model; the caller disposes it.</summary>
-        public MainEntities GetMainEntities()
-        {
-            return new MainEntities();
-        }
 
         /// <summary>The innermost message of an exception, for the caller's reply.</summary>
         public string GetExceptionMessage(Exception ex)
@@ -49,6 +42,12 @@ namespace Lansazo.WcfService
         public string ObtenerExceptionMasInterna(Exception ex)
         {
             return ex.GetBaseException().Message;
+        }
+
+        /// <summary>The messages of the exception and its inner ones, for the caller's reply (Common.xml.cs).</summary>
+        public string GetErrorMessage(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
         }
 
         /// <summary>The message of the innermost exception, or empty when there is none.</summary>

@@ -33,6 +33,18 @@ namespace Lansazo.WcfService
             }
         }
 
+        /// <summary>True when an account with this code exists in the chart idtipopuc.</summary>
+        private bool CuentaCodigoExiste(string codcuenta, int idtipopuc)
+        {
+            return CuentasGetByCodCuenta(new string[] { codcuenta }, idtipopuc).Any();
+        }
+
+        /// <summary>True when the parent account (the code without its last level) exists in the chart idtipopuc.</summary>
+        private bool CuentaPadreExiste(string codPadre, int idtipopuc)
+        {
+            return CuentaCodigoExiste(codPadre, idtipopuc);
+        }
+
         private ModificacionUI_V2 ValidateAccount(Cuentas item) 
         {
             ModificacionUI_V2 mv = new ModificacionUI_V2()

@@ -11,6 +11,12 @@ namespace Lansazo.WcfService
 {
     public partial class Common
     {
+        /// <summary>A new context of the views model (MainEntitiesViews); the caller disposes it.</summary>
+        private MainEntitiesViews GetLansazoViews()
+        {
+            return new MainEntitiesViews();
+        }
+
         public Boolean ProduccionAgrup2Duplicada(Int32 IdAgr2)
         {
             Boolean dup;
