@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
         /// <summary>A new MainEntities context of its own (not one shared with other calls); the caller disposes it.</summary>
         internal MainEntities GetDataBaseNotCa()
         {
-            return new MainEntities();
+            return ContextFactory.CreateContext();
         }
 
         /// <summary>A new MainEntitiesViews context of its own (not one shared with other calls); the caller disposes it.</summary>

@@ -12,10 +12,10 @@ namespace Lansazo.WcfService
         /// </summary>
         internal readonly string pnk = " - ";
 
-        /// <summary>A new context on the MainEntities connection string; the caller disposes it.</summary>
+        /// <summary>A new MainEntities context (ContextFactory); the caller disposes it.</summary>
         internal MainEntities GetMainEntities()
         {
-            return new MainEntities();
+            return ContextFactory.CreateContext();
         }
     }
 }
