@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
             {
                 if (CreateBackUp)
                     using (MainEntities context = new MainEntities())
-                        using (var conStr = new System.Data.SqlClient.SqlConnection(context.Database.Connection.ConnectionString))
+                        using (var conStr = new Microsoft.Data.SqlClient.SqlConnection(context.Database.Connection.ConnectionString))
                         {
                             server = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(conStr));
 

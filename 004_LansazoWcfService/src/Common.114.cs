@@ -95,17 +95,17 @@ namespace Lansazo.WcfService
                 if (idRecurso.Length > 0)
                 {
                     int id = int.Parse(idRecurso);
-                    where = where.Concat("(Parametros_Recursos.IdRecurso = @IdRecurso)");
+                    where = where.AgregarFragmentoSQL("(Parametros_Recursos.IdRecurso = @IdRecurso)", "AND ");
                     parameters.Add(new ObjectParameter("IdRecurso", id));
                 }
                 if (idTipo.Length > 0)
                 {
-                    where = where.Concat("(Parametros_Recursos.IdTipo=@IdTipo)");
+                    where = where.AgregarFragmentoSQL("(Parametros_Recursos.IdTipo=@IdTipo)", "AND ");
                     parameters.Add(new ObjectParameter("IdTipo", idTipo));
                 }
                 if (descripcion.Length > 0)
                 {
-                    where = where.Concat("(Parametros_Recursos.Descripcion like '%'+@Descripcion+'%')");
+                    where = where.AgregarFragmentoSQL("(Parametros_Recursos.Descripcion like '%'+@Descripcion+'%')", "AND ");
                     parameters.Add(new ObjectParameter("Descripcion", descripcion));
                 }
             }

@@ -168,8 +168,8 @@ namespace Lansazo.WcfService
             {
                 // Any exception, including from validation, ends up here as error 106.
                 // HandleException's message is used when it is non-empty, otherwise ex.Message.
-                logger.Error(string.Concat("nominaitemsprogramados: ", ex.GetBaseException().Message, " - ", ex.Message));
-                string errm = HandleException(ex);
+                Log.Error(string.Concat("nominaitemsprogramados: ", ex.GetBaseException().Message, " - ", ex.Message));
+                string errm = ExceptionHandler.HandleException(ex);
                 return new ModificacionUI_V2 { error = 106, descripcion = string.IsNullOrEmpty(errm) ? ex.Message : errm };
             }
         }
