@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
+using ObjectState = Lansazo.DataAccess.EntityStateLocal;
 
 namespace Lansazo.WcfService
 {
@@ -30,6 +31,18 @@ namespace Lansazo.WcfService
                      .OrderBy(o => o.CodCuenta)
                      .ToList();
             }
+        }
+
+        /// <summary>True when an account with this code exists in the chart idtipopuc.</summary>
+        private bool CuentaCodigoExiste(string codcuenta, int idtipopuc)
+        {
+            return CuentasGetByCodCuenta(new string[] { codcuenta }, idtipopuc).Any();
+        }
+
+        /// <summary>True when the parent account (the code without its last level) exists in the chart idtipopuc.</summary>
+        private bool CuentaPadreExiste(string codPadre, int idtipopuc)
+        {
+            return CuentaCodigoExiste(codPadre, idtipopuc);
         }
 
         private ModificacionUI_V2 ValidateAccount(Cuentas item) 
