@@ -57,12 +57,6 @@ namespace Lansazo.WcfService
             return Log.GetMessage(ex);
         }
 
-        /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.81 uses.</summary>
-        private string GetExceptionMessage(Exception ex)
-        {
-            return SQLMensajeError(ex);
-        }
-
         /// <summary>Same as <see cref="SQLMensajeError"/>, under the name Common.115 uses.</summary>
         private string ExceptionMessage(Exception ex)
         {
