@@ -8,10 +8,7 @@ using System.Diagnostics;
 using System.Linq;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using ConstantesRN = Lansazo.BusinessEntity.Constantes;
 using EntidadBaseRN = Lansazo.DataAccess.EntidadBaseUI;
-using ComentariosRN = Lansazo.BusinessEntity.Comentarios;
-using ComentariosDA = Lansazo.DataAccess.Comentario;
 using MainEntitiesDA = Lansazo.DataAccess.MainEntities;
 
 

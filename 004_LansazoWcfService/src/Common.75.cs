@@ -16,8 +16,6 @@ using System.Web;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using BE = Lansazo.BusinessEntity;
-using PF = Lansazo.BusinessEntity.PF;
 using System.Collections;
 using System.Security.AccessControl;
 using System.Security.Principal;

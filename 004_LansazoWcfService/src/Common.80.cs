@@ -16,8 +16,6 @@ using Microsoft.SqlServer.Management.Smo;
 using EntidadBaseUI = Lansazo.DataAccess.EntidadBaseUI;
 using Microsoft.Win32;
 using System.Diagnostics;
-using MetodosComunesCajaRegistradora = Lansazo.BusinessEntities.MetodosComunesCajaRegistradora;
-using MetodosFacturacionElectronica = Lansazo.BusinessEntities.MetodosFacturacionElectronica;
 using System.Runtime.Caching;
 
 
