@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
                         IdInmueble = idInmueble,
                         FechaRelacionada = fecha
                     };
-                    if (this.Save(encabezado))
+                    if (!this.Save(encabezado))
                         return false;
                 }
                 // The second line is only built when the property has TieneAsit set and key 251 is
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
                         IdInmueble = idInmueble,
                         FechaRelacionada = fecha
                     };
-                    if (this.Save(encabezado))
+                    if (!this.Save(encabezado))
                         return false;
                 }
             }

@@ -110,6 +110,22 @@ namespace Lansazo.WcfService
             return esDuplicada;
         }
 
+        // A table is in use once a document header points at it (Encabezados.IdMesa).
+        public bool EncabezadosMesasUsada(int idMes)
+        {
+            bool esUsada = false;
+
+            using (MainEntities context = new MainEntities())
+            {
+                if (context.Encabezados.Where(p => p.IdMesa == idMes).Count() > 0)
+                {
+                    esUsada = true;
+                }
+            }
+
+            return esUsada;
+        }
+
         public IEnumerable<Encabezados_Mesas> EncabezadosMesasFind(bool todos,
                                                                    string codigo,
                                                                    string descripcion)

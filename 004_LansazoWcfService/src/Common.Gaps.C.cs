@@ -2,14 +2,15 @@ using System;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
+using Lansazo.DataAccess;
 using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
     /// <summary>
     /// Members of Common that Common.141 to Common.216 call and no file holds: the texts that a
-    /// caught exception gives back to the caller. They all join the logging facility's
-    /// descriptions (LansazoLog).
+    /// caught exception gives back to the caller (they all join the logging facility's
+    /// descriptions, LansazoLog), and the save of one self-tracking entity.
     /// </summary>
     public partial class Common
     {
@@ -59,6 +60,25 @@ namespace Lansazo.WcfService
                     return sql.Number + ": " + sql.Message;
             }
             return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>
+        /// Saves one self-tracking entity in its own context, as its change state says (insert,
+        /// update or delete): true when a row was written (Common.146).
+        /// </summary>
+        public bool SaveEntity<TEntity>(TEntity entity) where TEntity : class, IObjectWithEstate
+        {
+            using (var context = new MainEntities())
+            {
+                context.ApplyChanges(entity);
+                return context.SaveChanges() > 0;
+            }
+        }
+
+        /// <summary>The same save under the name Common.158 calls.</summary>
+        public bool Save<TEntity>(TEntity entity) where TEntity : class, IObjectWithEstate
+        {
+            return SaveEntity(entity);
         }
     }
 }

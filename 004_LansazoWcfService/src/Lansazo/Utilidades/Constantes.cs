@@ -1,0 +1,8 @@
+namespace Lansazo.Utilidades
+{
+    /// <summary>Constants that Common compares against (Common.161).</summary>
+    public static class Constantes
+    {
+        public const string CadenaVacia = "";
+    }
+}
