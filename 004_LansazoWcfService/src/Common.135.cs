@@ -6,18 +6,12 @@ using System.Diagnostics;
 using System.Net.NetworkInformation;
 using System.Runtime.Caching;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.Collections.Generic;
 using Lansazo.General;
-using Lansazo.BusinessEntity.Application;
 using Lansazo.Utilidades;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization;
 using System.Linq;
-using Lansazo.BusinessEntity.Application.Reports;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using Newtonsoft.Json;
@@ -101,7 +95,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Log.SaveLog("ImportarEncabezados", General.Utilidades.ObtenerExcepcion(e), "Fechas", e.StackTrace);
+                Log.SaveLog("ImportarEncabezados", Log.GetAllMessages(e), "Fechas", e.StackTrace);
                 // On failure the list is still returned, with arreglo holding the error text;
                 // batches saved earlier stay saved.
                 arreglo = ExceptionLines(this, e);

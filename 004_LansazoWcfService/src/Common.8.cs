@@ -16,19 +16,11 @@ using Newtonsoft.Json.Serialization;
 using System.Data.Entity.SqlServer;
 using System.Net.Mail;
 using System.Net.Mime;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
-using Microsoft.Synchronization.Data;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.KBM;
-using Lansazo.Utilidades.KM;
 using Constants = Lansazo.Utilidades.KBM.Constants;
 using DataTable = System.Data.DataTable;
-using DTableDinamica = Lansazo.BusinessEntity.DTableDinamica;
-using RecepcionMercancia = Lansazo.BusinessEntity.RecepcionMercancia;
-using RecepcionMercancia_Detalle = Lansazo.BusinessEntity.RecepcionMercancia_Detalle;
 
 namespace Lansazo.WcfService
 {
