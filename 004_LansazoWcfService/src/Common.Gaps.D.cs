@@ -11,20 +11,15 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// Members that Common's files call (ActivosFijos.svc.cs, Common.Reparaciones.cs, Common.svc.cs,
-    /// Common_F.cs, Common_Produccion.cs, Common_LANSAZOCore.cs, Common.ClientesAgrup2.cs,
-    /// Common.NomElectronicaDetallesSaveChanges.cs, Common.xml.cs) and that no file held. The error reporting
-    /// ones forward to the logging facility (Lansazo.General.LansazoLog).
+    /// Common_F.cs, Common.ClientesAgrup2.cs, Common.NomElectronicaDetallesSaveChanges.cs,
+    /// Common.xml.cs, Common_Nomina_Clasificacion.cs) and that no file held. The error reporting
+    /// ones forward to the logging facility (Lansazo.General.LansazoLog) or to the error texts
+    /// the other Common helpers wrote (SQLMensajeError, GetMessage).
     /// </summary>
     public partial class Common
     {
         /// <summary>The reply when a save writes no row.</summary>
         public const string NoSeHanRealizadoCambios = "No se han realizado cambios";
-
-        /// <summary>The innermost message of an exception, for the caller's reply.</summary>
-        public string GetExceptionMessage(Exception ex)
-        {
-            return ExceptionManager.GetExceptionMessage(ex);
-        }
 
         /// <summary>Writes an error line to the service's log.</summary>
         public void EscribirEnLogError(string mensaje)
@@ -41,19 +36,25 @@ namespace Lansazo.WcfService
         /// <summary>The message of the innermost exception of the chain.</summary>
         public string ObtenerExceptionMasInterna(Exception ex)
         {
-            return ex.GetBaseException().Message;
+            return SQLMensajeError(ex);
         }
 
         /// <summary>The messages of the exception and its inner ones, for the caller's reply (Common.xml.cs).</summary>
         public string GetErrorMessage(Exception ex)
         {
-            return LansazoLog.ChainMessages(ex);
+            return GetMessage(ex);
         }
 
-        /// <summary>The message of the innermost exception, or empty when there is none.</summary>
+        /// <summary>The message of the innermost exception, or empty when there is none (Common.svc.cs).</summary>
         public string UnwrapException(Exception ex)
         {
-            return ex == null ? string.Empty : ex.GetBaseException().Message;
+            return ex == null ? string.Empty : SQLMensajeError(ex);
+        }
+
+        /// <summary>The message of the innermost exception (Common_Nomina_Clasificacion.cs).</summary>
+        public string GetErrorExcept(Exception ex)
+        {
+            return SQLMensajeError(ex);
         }
 
         /// <summary>
