@@ -283,9 +283,9 @@ namespace Lansazo.DataAccess
             if ((this.Clientes_Empleados != null))
             {
                 this.Clientes_Empleados.Clientes_Empleados_Bancos.Add(this);
-                // Copies the parent's IdEmpresa into IdCliente. Its setter compares against this
-                // same parent, finds a match, and keeps the reference instead of clearing it.
-                this.IdCliente = this.Clientes_Empleados.IdEmpresa;
+                // Copies the parent's IdCliente. Its setter compares against this same parent,
+                // finds a match, and keeps the reference instead of clearing it.
+                this.IdCliente = this.Clientes_Empleados.IdCliente;
             }
         }
         

@@ -2688,10 +2688,9 @@ namespace Lansazo.DataAccess {
             {
                 foreach (Encabezados_Mov_RutasProduccion item in e.NewItems)
                 {
-                    // Production routes added here point back through their Encabezados_Mov
-                    // navigation, a different direction from the single route held in
-                    // Encabezados_Mov_RutasProduccion.
-                    item.Encabezados_Mov = this;
+                    // Production routes added here point back through their Encabezados_Mov1
+                    // navigation.
+                    item.Encabezados_Mov1 = this;
                 }
             }
     
@@ -2699,9 +2698,9 @@ namespace Lansazo.DataAccess {
             {
                 foreach (Encabezados_Mov_RutasProduccion item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Encabezados_Mov, this))
+                    if (ReferenceEquals(item.Encabezados_Mov1, this))
                     {
-                        item.Encabezados_Mov = null;
+                        item.Encabezados_Mov1 = null;
                     }
                 }
             }

@@ -580,10 +580,10 @@ namespace Lansazo.DataAccess
         [OnDeserialized]
         public void OnDeserializedMethod(StreamingContext context)
         {
-            // Cleared before EndDeserialization so that any property sets made there behave as
+            // Cleared before tracking is switched on so that any property sets made there behave as
             // normal changes again.
             IsDeserializing = false;
-            ChangeTracking.EndDeserialization(this);
+            ChangeTracker.ChangeTrackingEnabled = true;
         }
 
     

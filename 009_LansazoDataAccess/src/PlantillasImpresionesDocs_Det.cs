@@ -102,9 +102,9 @@ namespace Lansazo.DataAccess
 			{
 				if (_IdControl != value)
 				{
-					// The control link matches on NumControl, not on a property named IdControl; a
+					// The control link matches on IdControl; a
 					// mismatch clears the navigation property before the new key is stored.
-					if (!IsDeserializing && PlantillasImpresionesDocs_Controles != null && PlantillasImpresionesDocs_Controles.NumControl != value)
+					if (!IsDeserializing && PlantillasImpresionesDocs_Controles != null && PlantillasImpresionesDocs_Controles.IdControl != value)
 					{
 						PlantillasImpresionesDocs_Controles = null;
 					}
@@ -656,7 +656,7 @@ namespace Lansazo.DataAccess
 				PlantillasImpresionesDocs_Controles.PlantillasImpresionesDocs_Det.Add(this);
 				// IdControl takes the control's NumControl, so a control with NumControl 3 gives
 				// IdControl 3.
-				IdControl = PlantillasImpresionesDocs_Controles.NumControl;
+				IdControl = PlantillasImpresionesDocs_Controles.IdControl;
 			}
 			else if (!skipKeys)
 			{

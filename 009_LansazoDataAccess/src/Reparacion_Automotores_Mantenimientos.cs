@@ -70,9 +70,9 @@ namespace Lansazo.DataAccess
                 {
                     if (!IsDeserializing)
                     {
-                        // The vehicle is matched by Placa, so IdAutomotor must hold the plate for
-                        // the reference to survive.
-                        if (Reparacion_Automotores != null && Reparacion_Automotores.Placa != value)
+                        // The vehicle is matched by IdAutomotor, so a different key drops the
+                        // reference.
+                        if (Reparacion_Automotores != null && Reparacion_Automotores.IdAutomotor != value)
                         {
                             Reparacion_Automotores = null;
                         }
@@ -286,7 +286,7 @@ namespace Lansazo.DataAccess
                 // then finds matching keys and leaves the reference in place instead of clearing
                 // it.
                 Reparacion_Automotores.Reparacion_Automotores_Mantenimientos.Add(this);
-                IdAutomotor = Reparacion_Automotores.Placa;
+                IdAutomotor = Reparacion_Automotores.IdAutomotor;
             }
         }
     

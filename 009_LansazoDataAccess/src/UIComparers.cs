@@ -56,12 +56,12 @@ namespace Lansazo.DataAccess
     {
         public bool Equals(VersionesMediosUI x, VersionesMediosUI y)
         {
-            return x.IdVersionMedio.Equals(y.IdVersionMedio);
+            return x.IdVersion.Equals(y.IdVersion);
         }
 
         public int GetHashCode(VersionesMediosUI obj)
         {
-            return obj.IdVersionMedio.GetHashCode();
+            return obj.IdVersion.GetHashCode();
         }
     }
 
