@@ -40,7 +40,6 @@ using Lansazo.General;
 using System.Data.Entity.SqlServer;
 
 using System.Data.Entity.Core.EntityClient;
-using Microsoft.SqlServer.Management.Smo;
 
 namespace Lansazo.WcfService
 { 

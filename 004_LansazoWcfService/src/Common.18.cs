@@ -7,12 +7,9 @@ using Lansazo.DataAccess;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using Lansazo.Utilidades;
 using System.Web.UI;
 using Lansazo.WcfService;
-using Microsoft.Web.Administration;
 
 namespace Lansazo.WcfService
 {

@@ -15,8 +15,6 @@ using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Common;
 using System.ServiceModel.Web;
 using System.Net.Sockets;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using System.ServiceProcess;
 
 namespace Lansazo.WcfService

@@ -26,8 +26,6 @@ using System.Net.Http;
 using System.Runtime.Caching;
 using System.ServiceModel.Channels;
 using Lansazo.Utilidades;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using System.Data.SqlTypes;
 using System.Diagnostics;
 using System.ServiceProcess;

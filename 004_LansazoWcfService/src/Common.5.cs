@@ -1,4 +1,3 @@
-using Microsoft.SqlServer.Management.Smo;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -15,12 +14,10 @@ using System.Runtime.Caching;
 using System.Collections;
 using System.Data.SqlTypes;
 using System.Data.Entity.Migrations;
-using Microsoft.Web.Administration;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Security.Policy;
 
-using Microsoft.SqlServer.Management.Common;
 using System.Net.Http;
 using System.Web.UI;
 using System.Data.Entity.Core.Objects;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.ServiceProcess;
 using System.ServiceModel;
-using Microsoft.SqlServer.Management.Smo;
 using System.Web;
 using Microsoft.Win32.SafeHandles;
 using System.Xml.Linq;
