@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
 		{
 			using (var entity = new MainEntities())
 			{
-				var qryResults = entity.GetEstadoCuenta(idCliente, null, fechaActDoc);
+				var qryResults = entity.GetEstadoCuenta(idCliente, null, fechaActDoc?.ToString("yyyy-MM-dd"));
 				var qry = qryResults.Where(r => !r.IdMovenFin.HasValue).Select(r => r.dias_vencidos);
 				// Materialized first, so Max runs in memory over the rows without IdMovenFin; if
 				// dias_vencidos is non-nullable and no such rows remain, Max throws rather than

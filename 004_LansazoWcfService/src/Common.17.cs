@@ -8,6 +8,7 @@ using System.ServiceModel.Dispatcher;
 using System.ServiceProcess;
 using System.Threading.Tasks;
 using Lansazo.DataAccess;
+using ObjectState = Lansazo.DataAccess.EntityStateLocal;
 using System.Configuration;
 using System.Runtime.Caching;
 

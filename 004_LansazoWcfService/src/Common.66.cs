@@ -7,6 +7,7 @@ namespace Lansazo.WcfService
     using System.Data.Entity.Infrastructure;
     using System.Linq;
     using Lansazo.DataAccess;
+    using ObjectState = Lansazo.DataAccess.EntityStateLocal;
     using Lansazo.General;
     using System.Net.Http;
     using System.Web.Script.Serialization;

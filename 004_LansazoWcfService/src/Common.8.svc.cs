@@ -10,6 +10,7 @@ using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Data.Entity.Infrastructure;
 using Lansazo.DataAccess;
+using ObjectState = Lansazo.DataAccess.EntityStateLocal;
 using Lansazo.General;
 
 namespace Lansazo.WcfService
