@@ -64,7 +64,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception err)
             {
-                Log.Log(string.Concat("[Common.BodegasSaveChanges](", err.GetBaseException().Message, "):", Excepcion.Source(err)));
+                Log.Error(string.Concat("[Common.BodegasSaveChanges](", err.GetBaseException().Message, "):", Excepcion.Source(err)));
                 string err_m = FillError(err);
                 // Exceptions become code 106; the message from FillError is preferred and the
                 // exception source is used when it is empty.
