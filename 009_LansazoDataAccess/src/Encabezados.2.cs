@@ -108,7 +108,7 @@ namespace Lansazo.DataAccess
                 // While the object is being deserialized, identifier and linked record arrive
                 // separately and in no fixed order, so the link is kept as received rather than
                 // dropped when the identifier is filled in.
-                if (!this.IsDeserializing && Encabezados_Estados != null && ValueAditional_Encabezados_Estados != value)
+                if (!this.IsDeserializing && Encabezados_Estados != null && Encabezados_Estados.IdEstado != value)
                 {
                     // The loaded state record no longer matches the new identifier, so it is
                     // dropped; keeping it would pair the header with another status's record. This
@@ -132,9 +132,9 @@ namespace Lansazo.DataAccess
  
                 // The client record is dropped only when one is loaded and its key differs from
                 // the new value. Setting the same key it already holds leaves it in place.
-                if (!this.IsDeserializing && Clientes != null && ValueAditional_Clientes != value)
+                if (!this.IsDeserializing && Clientes3 != null && Clientes3.IdCliente != value)
                 {
-                    Clientes = null;
+                    Clientes3 = null;
                  }
                 this.idClienteProp = value;
                 OnPropertyChanged("IdClienteProp");
@@ -152,7 +152,7 @@ namespace Lansazo.DataAccess
                 // Same rule as the other keys: a loaded property record is dropped only outside
                 // deserialization and only when its key no longer equals the new identifier.
                 // Assigning null to a set identifier counts as a change and drops the record.
-                if (!this.IsDeserializing && PH_Inmuebles != null && ValueAditional_PH_Inmuebles != value)
+                if (!this.IsDeserializing && PH_Inmuebles != null && PH_Inmuebles.IdInmueble != value)
                 {
                     PH_Inmuebles = null;
                  }
@@ -171,7 +171,7 @@ namespace Lansazo.DataAccess
  
                 // When there is no branch record loaded, only the identifier changes and nothing
                 // is cleared.
-                if (!this.IsDeserializing && Sucursales != null && ValueAditional_Sucursales != value)
+                if (!this.IsDeserializing && Sucursales != null && Sucursales.IdSucursal != value)
                 {
                     Sucursales = null;
                  }
@@ -190,7 +190,7 @@ namespace Lansazo.DataAccess
  
                 // A loaded table record whose key equals the new identifier survives the
                 // assignment, so callers can set the key and the record in either order.
-                if (!this.IsDeserializing && Encabezados_Mesas != null && ValueAditional_Encabezados_Mesas != value)
+                if (!this.IsDeserializing && Encabezados_Mesas != null && Encabezados_Mesas.IdMesa != value)
                 {
                     Encabezados_Mesas = null;
                  }
@@ -287,9 +287,9 @@ namespace Lansazo.DataAccess
                 if (value == idClienteVend2)
                     return;
  
-                if (!this.IsDeserializing && Clientes != null && ValueAditional_Clientes1 != value)
+                if (!this.IsDeserializing && Clientes4 != null && Clientes4.IdCliente != value)
                 {
-                    Clientes = null;
+                    Clientes4 = null;
                  }
                 this.idClienteVend2 = value;
                 OnPropertyChanged("IdClienteVend2");
@@ -304,9 +304,9 @@ namespace Lansazo.DataAccess
                 if (value == idEstadoMesa)
                     return;
  
-                if (!this.IsDeserializing && Encabezados_Estados != null && ValueAditional_Encabezados_Estados1 != value)
+                if (!this.IsDeserializing && Encabezados_Estados1 != null && Encabezados_Estados1.IdEstado != value)
                 {
-                    Encabezados_Estados = null;
+                    Encabezados_Estados1 = null;
                  }
                 this.idEstadoMesa = value;
                 OnPropertyChanged("IdEstadoMesa");
@@ -323,7 +323,7 @@ namespace Lansazo.DataAccess
  
                 // Dropping the linked record here only happens at runtime edits. During
                 // deserialization both sides are restored as sent.
-                if (!this.IsDeserializing && Clientes_Historia_Clinica != null && ValueAditional_Clientes_Historia_Clinica != value)
+                if (!this.IsDeserializing && Clientes_Historia_Clinica != null && Clientes_Historia_Clinica.IdHistoriaClinica != value)
                 {
                     Clientes_Historia_Clinica = null;
                  }
@@ -342,7 +342,7 @@ namespace Lansazo.DataAccess
  
                 // The provider record is cleared on a real key change, which keeps the entity from
                 // sending a provider record that contradicts FeIdProveedor.
-                if (!this.IsDeserializing && FacturacionElectronica_Proveedores != null && ValueAditional_FacturacionElectronica_Proveedores != value)
+                if (!this.IsDeserializing && FacturacionElectronica_Proveedores != null && FacturacionElectronica_Proveedores.IdProveedor != value)
                 {
                     FacturacionElectronica_Proveedores = null;
                  }
@@ -359,7 +359,7 @@ namespace Lansazo.DataAccess
                 if (value == feIdEstadoDian)
                     return;
  
-                if (!this.IsDeserializing && FacturacionElectronica_Proveedores_Estados != null && ValueAditional_FacturacionElectronica_Proveedores_Estados != value)
+                if (!this.IsDeserializing && FacturacionElectronica_Proveedores_Estados != null && FacturacionElectronica_Proveedores_Estados.IdEstado != value)
                 {
                     FacturacionElectronica_Proveedores_Estados = null;
                  }
@@ -405,9 +405,9 @@ namespace Lansazo.DataAccess
                 if (value == feIdEstadoProveedor)
                     return;
  
-                if (!this.IsDeserializing && FacturacionElectronica_Proveedores_Estados != null && ValueAditional_FacturacionElectronica_Proveedores_Estados1 != value)
+                if (!this.IsDeserializing && FacturacionElectronica_Proveedores_Estados1 != null && FacturacionElectronica_Proveedores_Estados1.IdEstado != value)
                 {
-                    FacturacionElectronica_Proveedores_Estados = null;
+                    FacturacionElectronica_Proveedores_Estados1 = null;
                  }
                 this.feIdEstadoProveedor = value;
                 OnPropertyChanged("FeIdEstadoProveedor");
@@ -450,7 +450,7 @@ namespace Lansazo.DataAccess
                 if (value == feIdOperacion)
                     return;
  
-                if (!this.IsDeserializing && FacturacionElectronica_TipoOperacion != null && ValueAditional_FacturacionElectronica_TipoOperacion != value)
+                if (!this.IsDeserializing && FacturacionElectronica_TipoOperacion != null && FacturacionElectronica_TipoOperacion.IdOperacion != value)
                 {
                     FacturacionElectronica_TipoOperacion = null;
                  }
@@ -467,7 +467,7 @@ namespace Lansazo.DataAccess
                 if (value == feIdMedPago)
                     return;
  
-                if (!this.IsDeserializing && FacturacionElectronica_MediosPagoContado != null && ValueAditional_FacturacionElectronica_MediosPagoContado != value)
+                if (!this.IsDeserializing && FacturacionElectronica_MediosPagoContado != null && FacturacionElectronica_MediosPagoContado.IdMedPago != value)
                 {
                     FacturacionElectronica_MediosPagoContado = null;
                  }

@@ -119,7 +119,7 @@ namespace Lansazo.DataAccess
                             // The lifted comparison treats null as a value, so setting the key to
                             // null while a type with Id 3 is attached counts as a mismatch and
                             // detaches it; the same Id keeps it.
-                            if ((this.FacturacionElectronica_TipoIngreso.Id != value))
+                            if ((this.FacturacionElectronica_TipoIngreso.IdTipoIngreso != value))
                             {
                                 // The stale link is cleared before the key is stored, so the
                                 // entity never holds a key and a linked object that disagree once
@@ -174,7 +174,7 @@ namespace Lansazo.DataAccess
                             // A referenced document whose Id no longer matches is dropped; for
                             // example an attached document with Id 10 is cleared when the key
                             // becomes 12 or null.
-                            if ((this.Documentos.Id != value))
+                            if ((this.Documentos.IdDocumento != value))
                             {
                                 this.Documentos = null;
                             }
@@ -264,7 +264,7 @@ namespace Lansazo.DataAccess
                     this.clientePrincipal = value;
                     // The fixup runs before the notification, so listeners see the link already in
                     // its final state.
-                    this.FixupClientes(previousValue);
+                    this.LinkClienteRecord(previousValue);
                     this.OnNavigationPropertyChanged("Clientes");
                 }
             }
@@ -285,7 +285,7 @@ namespace Lansazo.DataAccess
                     // notification.
                     Clientes previousValue = this.altCustomer;
                     this.altCustomer = value;
-                    this.FixupClientes1(previousValue);
+                    this.LinkClienteCode(previousValue);
                     this.OnNavigationPropertyChanged("Clientes1");
                 }
             }
@@ -306,7 +306,7 @@ namespace Lansazo.DataAccess
                     // can act on it.
                     Clientes previousValue = this.clienteFiscal;
                     this.clienteFiscal = value;
-                    this.FixupClientes2(previousValue);
+                    this.RefreshClienteNumber(previousValue);
                     this.OnNavigationPropertyChanged("Clientes2");
                 }
             }
@@ -327,7 +327,7 @@ namespace Lansazo.DataAccess
                     // attached before.
                     Clientes previousValue = this.clienteRemitente;
                     this.clienteRemitente = value;
-                    this.FixupClientes3(previousValue);
+                    this.LinkClienteReference(previousValue);
                     this.OnPropertyChanged("Clientes3");
                 }
             }
@@ -348,7 +348,7 @@ namespace Lansazo.DataAccess
                     // would hand the fixup the new customer twice.
                     Clientes previousValue = this.clienteTitular;
                     this.clienteTitular = value;
-                    this.FixupClientes4(previousValue);
+                    this.SetClienteReference(previousValue);
                     this.OnNavigationPropertyChanged("Clientes4");
                 }
             }
@@ -369,7 +369,7 @@ namespace Lansazo.DataAccess
                     // new links together.
                     Clientes_Contactos previousValue = this.clientesContactos;
                     this.clientesContactos = value;
-                    this.FixupClientes_Contactos(previousValue);
+                    this.LinkContactoRecord(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Contactos");
                 }
             }
@@ -389,7 +389,7 @@ namespace Lansazo.DataAccess
                     // The address being replaced is captured before assignment for the fixup.
                     Clientes_Direcciones previousValue = this.clientesDirecciones;
                     this.clientesDirecciones = value;
-                    this.FixupClientes_Direcciones(previousValue);
+                    this.LinkDireccionRecord(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Direcciones");
                 }
             }
@@ -410,7 +410,7 @@ namespace Lansazo.DataAccess
                     // fixup.
                     Clientes_Historia_Clinica previousValue = this.clientesHistoriaClinica;
                     this.clientesHistoriaClinica = value;
-                    this.FixupClientes_Historia_Clinica(previousValue);
+                    this.LinkHistoriaRecord(previousValue);
                     this.OnNavigationPropertyChanged("Clientes_Historia_Clinica");
                 }
             }
@@ -431,7 +431,7 @@ namespace Lansazo.DataAccess
                     // the fixup with the document it replaces.
                     Documentos previousValue = this.documentoPrincipal;
                     this.documentoPrincipal = value;
-                    this.FixupDocumentos(previousValue);
+                    this.RefreshDocumentoNumber(previousValue);
                     this.OnPropertyChanged("Documentos");
                 }
             }
@@ -451,7 +451,7 @@ namespace Lansazo.DataAccess
                     // The company being replaced is kept for the fixup before the field changes.
                     Empresas previousValue = this.empresa;
                     this.empresa = value;
-                    this.FixupEmpresas(previousValue);
+                    this.RefreshEmpresaNumber(previousValue);
                     this.OnPropertyChanged("Empresas");
                 }
             }
@@ -472,7 +472,7 @@ namespace Lansazo.DataAccess
                     // fixup.
                     Reparacion_Automotores previousValue = this.automotor;
                     this.automotor = value;
-                    this.FixupReparacion_Automotores(previousValue);
+                    this.LinkReparacionRecord(previousValue);
                     this.OnNavigationPropertyChanged("Reparacion_Automotores");
                 }
             }
@@ -492,7 +492,7 @@ namespace Lansazo.DataAccess
                     // The status being replaced is captured before assignment for the fixup.
                     Encabezados_Estados previousValue = this.encabezadosEstados;
                     this.encabezadosEstados = value;
-                    this.FixupEncabezados_Estados(previousValue);
+                    this.SetHeaderState(previousValue);
                     this.OnNavigationPropertyChanged("Encabezados_Estados");
                 }
             }

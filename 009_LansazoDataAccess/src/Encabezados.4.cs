@@ -25,7 +25,7 @@ namespace Lansazo.DataAccess
                     estadoSecundario = value;
                     // The fixup runs after the new value is stored and before notification, so
                     // listeners see both ends of the link already in step.
-                    FixupEncabezados_Estados1(previousValue);
+                    SetHeaderStatus(previousValue);
                     // The property name passed here must match the property exactly, or bound
                     // listeners will miss the change.
                     OnPropertyChanged("Encabezados_Estados1");
@@ -47,7 +47,7 @@ namespace Lansazo.DataAccess
                     // The field must be set before the fixup runs, because the fixup works on the
                     // old and new ends of the link.
                     headerTables = value;
-                    FixupEncabezados_Mesas(previousValue);
+                    SetHeaderTable(previousValue);
                     OnPropertyChanged("Encabezados_Mesas");
                 }
             }
@@ -63,7 +63,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = headerTypes;
                     headerTypes = value;
-                    FixupEncabezados_Tipos(previousValue);
+                    SetHeaderType(previousValue);
                     OnPropertyChanged("Encabezados_Tipos");
                 }
             }
@@ -79,7 +79,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = cashPaymentMeans;
                     cashPaymentMeans = value;
-                    FixupFacturacionElectronica_MediosPagoContado(previousValue);
+                    SetHeaderPaymentMethod(previousValue);
                     OnPropertyChanged("FacturacionElectronica_MediosPagoContado");
                 }
             }
@@ -95,7 +95,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = estadoProveedorFact;
                     estadoProveedorFact = value;
-                    FixupFacturacionElectronica_Proveedores_Estados(previousValue);
+                    SetHeaderSupplierState(previousValue);
                     OnPropertyChanged("FacturacionElectronica_Proveedores_Estados");
                 }
             }
@@ -116,7 +116,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = estadoProveedorAlterno;
                     estadoProveedorAlterno = value;
-                    FixupFacturacionElectronica_Proveedores_Estados1(previousValue);
+                    SetHeaderSupplierStateAlt(previousValue);
                     OnPropertyChanged("FacturacionElectronica_Proveedores_Estados1");
                 }
             }
@@ -132,7 +132,7 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = proveedorFact;
                     proveedorFact = value;
-                    FixupFacturacionElectronica_Proveedores(previousValue);
+                    SetHeaderSupplier(previousValue);
                     OnPropertyChanged("FacturacionElectronica_Proveedores");
                 }
             }
@@ -286,7 +286,7 @@ namespace Lansazo.DataAccess
                     documentoAlterno = value;
                     // This setter calls FixupDocumentos, not a method named after Documentos1.
                     // Keep that in mind when matching setters to fixups.
-                    FixupDocumentos(previousValue);
+                    FixupDocumentos1(previousValue);
                     OnPropertyChanged("Documentos1");
                 }
             }

@@ -5,14 +5,14 @@ namespace Lansazo.DataAccess
     public partial class Encabezados : IObjectWithEstate, INotifyPropertyChanged
     {
         /// <summary>
-        /// Keeps both ends of the Clientes link and TerceroId in step after the Clientes property
+        /// Keeps both ends of the Clientes link and IdCliente1 in step after the Clientes property
         /// changes; previousValue is the customer it pointed to before.
         /// </summary>
         private void LinkClienteRecord(Clientes previousValue, bool preserveForeignKey = false)
         {
             // Deserialization restores navigation properties and keys as they were stored, so
             // relinking here would add duplicate collection entries or overwrite saved keys.
-            if ((_deserializing))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -33,21 +33,17 @@ namespace Lansazo.DataAccess
                 // The new side is added before the key is copied, so the foreign key always
                 // matches the customer now referenced.
                 item.Encabezados.Add(this);
-                this.TerceroId = item.ClavePrimaria;
-            }
-            else if ((!preserveForeignKey))
-            {
-                this.TerceroId = null;
+                this.IdCliente1 = item.IdCliente;
             }
 
         }
         /// <summary>
         /// Same rule as the Clientes link, but for the second customer relation, kept in
-        /// Encabezados1 and TerceroId1.
+        /// Encabezados1 and IdCliente2.
         /// </summary>
         private void LinkClienteCode(Clientes previousValue, bool preserveForeignKey = false)
         {
-            if ((_deserializing))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -64,21 +60,21 @@ namespace Lansazo.DataAccess
             if ((item != null))
             {
                 item.Encabezados1.Add(this);
-                this.TerceroId1 = item.ClavePrimaria;
+                this.IdCliente2 = item.IdCliente;
             }
             else if ((!preserveForeignKey))
             {
-                this.TerceroId1 = null;
+                this.IdCliente2 = null;
             }
 
         }
         /// <summary>
-        /// Unlike the other customer links, clearing Clientes2 never resets TerceroId2; the key
+        /// Unlike the other customer links, clearing Clientes2 never resets IdClienteVend; the key
         /// keeps its last value.
         /// </summary>
         private void RefreshClienteNumber(Clientes previousValue)
         {
-            if (_deserializing)
+            if (IsDeserializing)
             {
                 return;
             }
@@ -95,17 +91,17 @@ namespace Lansazo.DataAccess
             if (item != null)
             {
                 item.Encabezados2.Add(this);
-                TerceroId2 = item.ClavePrimaria;
+                IdClienteVend = item.IdCliente;
             }
 
         }
         /// <summary>
-        /// Fourth customer relation, kept in Encabezados3 and TerceroId3, with the same null and
+        /// Fourth customer relation, kept in Encabezados3 and IdClienteProp, with the same null and
         /// preserveForeignKey rules.
         /// </summary>
         private void LinkClienteReference(Clientes previousValue, bool preserveForeignKey = false)
         {
-            if ((_deserializing))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -122,21 +118,21 @@ namespace Lansazo.DataAccess
             if ((item != null))
             {
                 item.Encabezados3.Add(this);
-                this.TerceroId3 = item.ClavePrimaria;
+                this.IdClienteProp = item.IdCliente;
             }
             else if ((!preserveForeignKey))
             {
-                this.TerceroId3 = null;
+                this.IdClienteProp = null;
             }
 
         }
         /// <summary>
-        /// Same pattern for the contact link; ContactoId becomes null when the contact is cleared
+        /// Same pattern for the contact link; IdContacto becomes null when the contact is cleared
         /// unless preserveForeignKey is set.
         /// </summary>
         private void LinkContactoRecord(Clientes_Contactos previousValue, bool preserveForeignKey = false)
         {
-            if (_deserializing)
+            if (IsDeserializing)
             {
                 return;
             }
@@ -153,20 +149,20 @@ namespace Lansazo.DataAccess
             if (item != null)
             {
                 item.Encabezados.Add(this);
-                this.ContactoId = item.ClavePrimaria;
+                this.IdContacto = item.IdContacto;
             }
             else if (!preserveForeignKey)
             {
-                this.ContactoId = null;
+                this.IdContacto = null;
             }
 
         }
         /// <summary>
-        /// Same pattern for the address link and DireccionId.
+        /// Same pattern for the address link and IdCliente1_IdDir.
         /// </summary>
         private void LinkDireccionRecord(Clientes_Direcciones previousValue, bool preserveForeignKey = false)
         {
-            if ((_deserializing))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -183,20 +179,20 @@ namespace Lansazo.DataAccess
             if ((item != null))
             {
                 item.Encabezados.Add(this);
-                this.DireccionId = item.ClavePrimaria;
+                this.IdCliente1_IdDir = item.IdClienteDir;
             }
             else if ((!preserveForeignKey))
             {
-                this.DireccionId = null;
+                this.IdCliente1_IdDir = null;
             }
 
         }
         /// <summary>
-        /// Same pattern for the clinical history link and HistoriaId.
+        /// Same pattern for the clinical history link and IdHistoriaClinica.
         /// </summary>
         private void LinkHistoriaRecord(Clientes_Historia_Clinica previousValue, bool preserveForeignKey = false)
         {
-            if ((_deserializing))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -213,21 +209,21 @@ namespace Lansazo.DataAccess
             if ((item != null))
             {
                 item.Encabezados.Add(this);
-                this.HistoriaId = item.ClavePrimaria;
+                this.IdHistoriaClinica = item.IdHistoriaClinica;
             }
             else if ((!preserveForeignKey))
             {
-                this.HistoriaId = null;
+                this.IdHistoriaClinica = null;
             }
 
         }
         /// <summary>
-        /// A null Documentos leaves DocumentoId untouched, so the header keeps its document key
+        /// A null Documentos leaves IdDocumento untouched, so the header keeps its document key
         /// after the link is dropped.
         /// </summary>
         private void RefreshDocumentoNumber(Documentos previousValue)
         {
-            if (_deserializing)
+            if (IsDeserializing)
             {
                 return;
             }
@@ -244,16 +240,16 @@ namespace Lansazo.DataAccess
             if (item != null)
             {
                 item.Encabezados.Add(this);
-                DocumentoId = item.ClavePrimaria;
+                IdDocumento = item.IdDocumento;
             }
 
         }
         /// <summary>
-        /// A null Empresas leaves EmpresaId untouched, as with the document link.
+        /// A null Empresas leaves IdEmpresa untouched, as with the document link.
         /// </summary>
         private void RefreshEmpresaNumber(Empresas previousValue)
         {
-            if (_deserializing)
+            if (IsDeserializing)
             {
                 return;
             }
@@ -270,17 +266,17 @@ namespace Lansazo.DataAccess
             if (item != null)
             {
                 item.Encabezados.Add(this);
-                EmpresaId = item.ClavePrimaria;
+                IdEmpresa = item.IdEmpresa;
             }
 
         }
         /// <summary>
-        /// Same pattern for the vehicle repair link; ReparacionId is cleared unless
+        /// Same pattern for the vehicle repair link; IdAutomotor is cleared unless
         /// preserveForeignKey is set.
         /// </summary>
         private void LinkReparacionRecord(Reparacion_Automotores previousValue, bool preserveForeignKey = false)
         {
-            if ((_deserializing))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -297,11 +293,11 @@ namespace Lansazo.DataAccess
             if ((item != null))
             {
                 item.Encabezados.Add(this);
-                this.ReparacionId = item.ClavePrimaria;
+                this.IdAutomotor = item.IdAutomotor;
             }
             else if ((!preserveForeignKey))
             {
-                this.ReparacionId = null;
+                this.IdAutomotor = null;
             }
 
         }

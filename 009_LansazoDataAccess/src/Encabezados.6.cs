@@ -14,30 +14,30 @@ namespace Lansazo.DataAccess
         {
             // Every setter returns at once while this check holds, so no list is changed and no
             // key is written during that state.
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
             // Detach from the previous record's list only when the header is still in it; a
             // previous value that never held this header is skipped rather than removed twice.
-            if (previousValue != null && ChangeDetector.ayri(EstadoKeyMapper.ayte(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados.Contains(this))
             {
-                ChangeDetector2.ayrk(EstadoKeyMapper.ayte(previousValue), this);
+                previousValue.Encabezados.Remove(this);
             }
 
-            if (EstadoAccessor.aylc(this) != null)
+            if (this.Encabezados_Estados != null)
             {
-                ClientesAdder.ayrm(EstadoKeyMapper.ayte(EstadoAccessor.aylc(this)), this);
+                this.Encabezados_Estados.Encabezados.Add(this);
                 // The key is copied from the newly linked record, so the foreign key always
                 // matches the record whose list now holds this header.
-                EstadoIdSetter.aytg(this, EstadoIdConverter.ayle(EstadoAccessor.aylc(this)));
+                IdEstado = this.Encabezados_Estados.IdEstado;
             }
             else if (!skipKeys)
             {
                 // Clearing the link also clears the key unless the caller asked to keep keys, so a
                 // null link does not leave a stale key behind.
-                EstadoIdSetter.aytg(this, null);
+                IdEstado = null;
             }
         }
 
@@ -47,116 +47,116 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void SetHeaderStatus(Encabezados_Estados previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(EstadoKeyMapperLegacy.ayti(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados1.Contains(this))
             {
-                ChangeDetector2.ayrk(EstadoKeyMapperLegacy.ayti(previousValue), this);
+                previousValue.Encabezados1.Remove(this);
             }
 
-            if (EstadoAccessorLegacy.aymg(this) != null)
+            if (this.Encabezados_Estados1 != null)
             {
-                ClientesAdder.ayrm(EstadoKeyMapperLegacy.ayti(EstadoAccessorLegacy.aymg(this)), this);
-                EstadoIdSetterLegacy.aytk(this, EstadoIdConverter.ayle(EstadoAccessorLegacy.aymg(this)));
+                this.Encabezados_Estados1.Encabezados1.Add(this);
+                IdEstadoMesa = this.Encabezados_Estados1.IdEstado;
             }
             else if (!skipKeys)
             {
-                EstadoIdSetterLegacy.aytk(this, null);
+                IdEstadoMesa = null;
             }
         }
 
         private void SetHeaderTable(Encabezados_Mesas previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(MesaKeyMapper.aytm(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados.Contains(this))
             {
-                ChangeDetector2.ayrk(MesaKeyMapper.aytm(previousValue), this);
+                previousValue.Encabezados.Remove(this);
             }
 
-            if (MesaAccessor.aylw(this) != null)
+            if (this.Encabezados_Mesas != null)
             {
-                ClientesAdder.ayrm(MesaKeyMapper.aytm(MesaAccessor.aylw(this)), this);
-                MesaIdSetter.ayto(this, MesaIdConverter.ayly(MesaAccessor.aylw(this)));
+                this.Encabezados_Mesas.Encabezados.Add(this);
+                IdMesa = this.Encabezados_Mesas.IdMesa;
             }
             else if (!skipKeys)
             {
-                MesaIdSetter.ayto(this, null);
+                IdMesa = null;
             }
         }
 
         private void SetHeaderType(Encabezados_Tipos previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(TipoKeyMapper.aytq(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados.Contains(this))
             {
-                ChangeDetector2.ayrk(TipoKeyMapper.aytq(previousValue), this);
+                previousValue.Encabezados.Remove(this);
             }
 
-            if (TipoAccessor2.aykw(this) != null)
+            if (this.Encabezados_Tipos != null)
             {
-                ClientesAdder.ayrm(TipoKeyMapper.aytq(TipoAccessor2.aykw(this)), this);
-                TipoIdSetter2.ayts(this, TipoIdConverter.ayky(TipoAccessor2.aykw(this)));
+                this.Encabezados_Tipos.Encabezados.Add(this);
+                IdTipo = this.Encabezados_Tipos.IdTipo;
             }
             else if (!skipKeys)
             {
-                TipoIdSetter2.ayts(this, null);
+                IdTipo = null;
             }
         }
 
         private void SetHeaderPaymentMethod(FacturacionElectronica_MediosPagoContado previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(MedioPagoKeyMapper.aytu(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados.Contains(this))
             {
-                ChangeDetector2.ayrk(MedioPagoKeyMapper.aytu(previousValue), this);
+                previousValue.Encabezados.Remove(this);
             }
 
-            if (MedioPagoAccessor.ayng(this) != null)
+            if (this.FacturacionElectronica_MediosPagoContado != null)
             {
-                ClientesAdder.ayrm(MedioPagoKeyMapper.aytu(MedioPagoAccessor.ayng(this)), this);
-                MedioPagoIdSetter.aytw(this, MedioPagoIdConverter.ayni(MedioPagoAccessor.ayng(this)));
+                this.FacturacionElectronica_MediosPagoContado.Encabezados.Add(this);
+                FeIdMedPago = this.FacturacionElectronica_MediosPagoContado.IdMedPago;
             }
             else if (!skipKeys)
             {
-                MedioPagoIdSetter.aytw(this, null);
+                FeIdMedPago = null;
             }
         }
 
         private void SetHeaderSupplierState(FacturacionElectronica_Proveedores_Estados previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(ProveedorEstadoKeyMapper.ayty(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados.Contains(this))
             {
-                ChangeDetector2.ayrk(ProveedorEstadoKeyMapper.ayty(previousValue), this);
+                previousValue.Encabezados.Remove(this);
             }
 
-            if (ProveedorEstadoAccessor.ayms(this) != null)
+            if (this.FacturacionElectronica_Proveedores_Estados != null)
             {
-                ClientesAdder.ayrm(ProveedorEstadoKeyMapper.ayty(ProveedorEstadoAccessor.ayms(this)), this);
-                ProveedorEstadoIdSetter.ayua(this, ProveedorEstadoIdConverter.aymu(ProveedorEstadoAccessor.ayms(this)));
+                this.FacturacionElectronica_Proveedores_Estados.Encabezados.Add(this);
+                FeIdEstadoDian = this.FacturacionElectronica_Proveedores_Estados.IdEstado;
             }
             else if (!skipKeys)
             {
-                ProveedorEstadoIdSetter.ayua(this, null);
+                FeIdEstadoDian = null;
             }
         }
 
@@ -166,24 +166,24 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void SetHeaderSupplierStateAlt(FacturacionElectronica_Proveedores_Estados previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(ProveedorEstadoKeyMapperAlt.ayuc(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados1.Contains(this))
             {
-                ChangeDetector2.ayrk(ProveedorEstadoKeyMapperAlt.ayuc(previousValue), this);
+                previousValue.Encabezados1.Remove(this);
             }
 
-            if (ProveedorEstadoAccessorAlt.aymy(this) != null)
+            if (this.FacturacionElectronica_Proveedores_Estados1 != null)
             {
-                ClientesAdder.ayrm(ProveedorEstadoKeyMapperAlt.ayuc(ProveedorEstadoAccessorAlt.aymy(this)), this);
-                ProveedorEstadoIdSetterAlt.ayue(this, ProveedorEstadoIdConverter.aymu(ProveedorEstadoAccessorAlt.aymy(this)));
+                this.FacturacionElectronica_Proveedores_Estados1.Encabezados1.Add(this);
+                FeIdEstadoProveedor = this.FacturacionElectronica_Proveedores_Estados1.IdEstado;
             }
             else if (!skipKeys)
             {
-                ProveedorEstadoIdSetterAlt.ayue(this, null);
+                FeIdEstadoProveedor = null;
             }
         }
 
@@ -192,24 +192,24 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void SetHeaderSupplier(FacturacionElectronica_Proveedores previousValue, bool skipKeys = false)
         {
-            if (DirtyTracker.ayiu(this))
+            if (IsDeserializing)
             {
                 return;
             }
 
-            if (previousValue != null && ChangeDetector.ayri(ProveedorKeyMapper.ayug(previousValue), this))
+            if (previousValue != null && previousValue.Encabezados.Contains(this))
             {
-                ChangeDetector2.ayrk(ProveedorKeyMapper.ayug(previousValue), this);
+                previousValue.Encabezados.Remove(this);
             }
 
-            if (ProveedorAccessor.aymo(this) != null)
+            if (this.FacturacionElectronica_Proveedores != null)
             {
-                ClientesAdder.ayrm(ProveedorKeyMapper.ayug(ProveedorAccessor.aymo(this)), this);
-                ProveedorIdSetter.ayui(this, ProveedorIdConverter.axxe(ProveedorAccessor.aymo(this)));
+                this.FacturacionElectronica_Proveedores.Encabezados.Add(this);
+                FeIdProveedor = this.FacturacionElectronica_Proveedores.IdProveedor;
             }
             else if (!skipKeys)
             {
-                ProveedorIdSetter.ayui(this, null);
+                FeIdProveedor = null;
             }
         }
         #endregion

@@ -18,7 +18,7 @@ namespace Lansazo.DataAccess
             // While tracking is suspended for this header, the collection is changed without
             // touching any item's owner. Items added or removed in that window keep whatever owner
             // they already had.
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -29,7 +29,7 @@ namespace Lansazo.DataAccess
                 {
                     // The owner is set on every added item even if it already points at another
                     // header, so the last collection to add an item wins.
-                    ProspectosDocRecursosAttacher.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -41,9 +41,9 @@ namespace Lansazo.DataAccess
                     // was moved to another header first, this removal must not undo that link. A
                     // Replace event lists the old item in OldItems and the new one in NewItems.
                     // The add pass runs first, so an item present in both ends up with no owner.
-                    if (ReferenceEquals(ProspectosDocRecursosOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        ProspectosDocRecursosAttacher.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -54,7 +54,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnContCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -63,7 +63,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Cont item in e.NewItems)
                 {
-                    ContOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -74,9 +74,9 @@ namespace Lansazo.DataAccess
                     // The owner is read through ContOwnerGetter2 but written through
                     // ContOwnerLinker. Both must refer to the same link for the check to be
                     // meaningful.
-                    if (ReferenceEquals(ContOwnerGetter2.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        ContOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnMovCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -96,7 +96,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Mov item in e.NewItems)
                 {
-                    MovOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -104,9 +104,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Mov item in e.OldItems)
                 {
-                    if (ReferenceEquals(MovOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        MovOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -117,7 +117,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnPagoDetCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -126,7 +126,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_PagoDet item in e.NewItems)
                 {
-                    PagoDetOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -134,9 +134,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_PagoDet item in e.OldItems)
                 {
-                    if (ReferenceEquals(PagoDetOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        PagoDetOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -147,7 +147,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnAportesFijosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -156,7 +156,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Aportes_Fijos item in e.NewItems)
                 {
-                    AportesFijosOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -164,9 +164,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Aportes_Fijos item in e.OldItems)
                 {
-                    if (ReferenceEquals(AportesFijosOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        AportesFijosOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -177,7 +177,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnDocRecursosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -186,7 +186,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_DocRecursos item in e.NewItems)
                 {
-                    DocRecursosOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -194,9 +194,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_DocRecursos item in e.OldItems)
                 {
-                    if (ReferenceEquals(DocRecursosOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        DocRecursosOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -207,7 +207,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnNotasCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -216,7 +216,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_Notas item in e.NewItems)
                 {
-                    NotasOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -224,9 +224,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_Notas item in e.OldItems)
                 {
-                    if (ReferenceEquals(NotasOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        NotasOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnMovimientosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -246,7 +246,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_Movimientos item in e.NewItems)
                 {
-                    MovimientosOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -254,9 +254,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_Movimientos item in e.OldItems)
                 {
-                    if (ReferenceEquals(MovimientosOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        MovimientosOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -267,7 +267,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnRetefuenteCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -276,7 +276,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_Retefuente item in e.NewItems)
                 {
-                    RetefuenteOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -284,9 +284,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Nomina_Retefuente item in e.OldItems)
                 {
-                    if (ReferenceEquals(RetefuenteOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        RetefuenteOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }
@@ -299,7 +299,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnClientesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -310,7 +310,7 @@ namespace Lansazo.DataAccess
                 {
                     // The key is read at the moment of the add. If a client's key changes later,
                     // the stored pairing may no longer match it.
-                    ClientesAdder.Add(ClientesKeyGetter.GetKey(item), this);
+                    item.Encabezados5.Add(this);
                 }
             }
 
@@ -320,11 +320,11 @@ namespace Lansazo.DataAccess
                 {
                     // A pairing is removed only if it exists. Removing a client that was added
                     // while tracking was suspended leaves nothing to undo.
-                    if (ChangeDetector.Contains(ClientesKeyGetter.GetKey(item), this))
+                    if (item.Encabezados5.Contains(this))
                     {
                         // The key is fetched again here rather than reused from the check, so
                         // GetKey must return the same value on both calls.
-                        ChangeDetector2.Remove(ClientesKeyGetter.GetKey(item), this);
+                        item.Encabezados5.Remove(this);
                     }
                 }
             }
@@ -335,7 +335,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnDocElectronicosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (DirtyTracker.IsSuspended(this))
+            if (IsDeserializing)
             {
                 return;
             }
@@ -344,7 +344,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (DocElectronicos item in e.NewItems)
                 {
-                    DocElectronicosOwnerLinker.SetOwner(item, this);
+                    item.Encabezados = this;
                 }
             }
 
@@ -352,9 +352,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (DocElectronicos item in e.OldItems)
                 {
-                    if (ReferenceEquals(DocElectronicosOwnerGetter.GetOwner(item), this))
+                    if (ReferenceEquals(item.Encabezados, this))
                     {
-                        DocElectronicosOwnerLinker.SetOwner(item, null);
+                        item.Encabezados = null;
                     }
                 }
             }

@@ -489,32 +489,32 @@ namespace Lansazo.DataAccess
         {
             // During deserialization both ends of the link are still being rebuilt from the
             // message. Fixing up here would add this header to a half-built customer list or clear
-            // Clientes_ before its value arrives.
+            // IdClienteVend2 before its value arrives.
             if (IsDeserializing)
             {
                 return;
             }
 
             // Detach from the old customer first, so the header never sits in two customers'
-            // Encabezados5 lists. The Contains check keeps Remove from running when the old list
+            // Encabezados4 lists. The Contains check keeps Remove from running when the old list
             // never held it.
-            if (previousValue != null && previousValue.Encabezados5.Contains(this))
+            if (previousValue != null && previousValue.Encabezados4.Contains(this))
             {
-                previousValue.Encabezados5.Remove(this);
+                previousValue.Encabezados4.Remove(this);
             }
 
             // Keep the reverse list and the foreign key in line with the navigation property.
-            // Clientes_ takes the customer's NIT.
-            if (Clientes != null)
+            // IdClienteVend2 takes the customer's key.
+            if (Clientes4 != null)
             {
-                Clientes.Encabezados5.Add(this);
-                Clientes_ = Clientes.NIT;
+                Clientes4.Encabezados4.Add(this);
+                IdClienteVend2 = Clientes4.IdCliente;
             }
             else if (!skipKeys)
             {
                 // With no customer, the key is cleared unless the caller asked to keep keys, for
                 // example while only the navigation side is being reset.
-                Clientes_ = null;
+                IdClienteVend2 = null;
             }
         }
         #endregion

@@ -472,7 +472,7 @@ namespace Lansazo.DataAccess
                         // This is a lifted comparison between nullable values. Setting the key to
                         // null drops any attached Clientes_Direcciones whose IdDir has a value,
                         // and two nulls count as equal.
-                        if (this.Clientes_Direcciones != null && this.Clientes_Direcciones.IdDir != value)
+                        if (this.Clientes_Direcciones != null && this.Clientes_Direcciones.IdClienteDir != value)
                         {
                             this.Clientes_Direcciones = null;
                         }
