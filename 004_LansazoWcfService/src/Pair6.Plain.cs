@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+
+/// <summary>
+/// Pair6 in plain form: Pair6.cs, where the class stands, hides its constants behind the
+/// Lookup table (obfuscated) and stays out of the build; no decoder is written. Immutable two-value
+/// holder compared by content, with a loan type and driver shown by ToString.
+/// </summary>
+internal sealed class Pair6<T0, T1>
+{
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private readonly T0 item1;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private readonly T1 item2;
+
+    public T0 Item1 => item1;
+
+    public T1 Item2 => item2;
+
+    [DebuggerHidden]
+    public Pair6(T0 first, T1 second)
+    {
+        item1 = first;
+        item2 = second;
+    }
+
+    [DebuggerHidden]
+    public override bool Equals(object value)
+    {
+        Pair6<T0, T1> other = value as Pair6<T0, T1>;
+        if (ReferenceEquals(this, other))
+        {
+            return true;
+        }
+
+        if (other == null)
+        {
+            return false;
+        }
+
+        return EqualityComparer<T0>.Default.Equals(item1, other.item1)
+            && EqualityComparer<T1>.Default.Equals(item2, other.item2);
+    }
+
+    [DebuggerHidden]
+    public override int GetHashCode()
+    {
+        // Combines both items in Equals order, so instances that compare equal hash alike.
+        unchecked
+        {
+            return (17 * 31 + EqualityComparer<T0>.Default.GetHashCode(item1)) * 31 + EqualityComparer<T1>.Default.GetHashCode(item2);
+        }
+    }
+
+    [DebuggerHidden]
+    public override string ToString()
+    {
+        string format = "TipoPrestamo: {0}, Chofer: {1}";
+        object[] array = new object[]
+        {
+            item1 == null ? null : item1.ToString(),
+            item2 == null ? null : item2.ToString()
+        };
+
+        return string.Format(null, format, array);
+    }
+}
