@@ -23,6 +23,7 @@ namespace Lansazo.WcfService
         /// Stream lets the implementation write the JSON itself instead of going through the
         /// serializer.
         /// </summary>
+        [OperationContract]
         [WebInvoke(
           Method = "GET",
           UriTemplate = "GetResourceById?idRecurso={idRecurso}",
@@ -31,6 +32,7 @@ namespace Lansazo.WcfService
           ResponseFormat = WebMessageFormat.Json)]
         Stream GetResourceById(string idRecurso);
 
+        [OperationContract]
         [WebInvoke(
           Method = "GET",
           UriTemplate = "GetResourceByIdInventario?idInventario={idInventario}",
@@ -44,6 +46,7 @@ namespace Lansazo.WcfService
         /// and bool or the request fails before reaching the method. The int key of the pair can
         /// carry a total count alongside the page of rows.
         /// </summary>
+        [OperationContract]
         [WebInvoke(
           Method = "GET",
           UriTemplate = "GetExistenciasPorInventariosMasRecursos?bodega={bodega}&idLista={idLista}&filter={filter}&page={page}&pageSize={pageSize}&esSinExist={esSinExist}",
@@ -52,6 +55,7 @@ namespace Lansazo.WcfService
           ResponseFormat = WebMessageFormat.Json)]
         KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> GetExistenciasPorInventariosMasRecursos(string bodega, string idLista, string filter, int page, int pageSize, bool esSinExist);
 
+        [OperationContract]
         [WebInvoke(
           Method = "GET",
           UriTemplate = "VInventariosByExistencias",
@@ -64,6 +68,7 @@ namespace Lansazo.WcfService
         /// fechaini and fechafin are parsed from the query string as DateTime, so a malformed date
         /// rejects the whole request.
         /// </summary>
+        [OperationContract]
         [WebInvoke(
           Method = "GET",
           UriTemplate = "EncabezadosFindByWeb?todos={todos}&documentos={documentos}&empresa={empresa}&numDocumento={numDocumento}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}&sucursal={sucursal}&page={page}&pageSize={pageSize}",

@@ -17,6 +17,7 @@ namespace Lansazo.WcfService
         /// GET with no parameters. The request format and wrapping only matter for operations that
         /// take a body.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasCodeBarFillsCombos", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         IEnumerable<EntidadBaseUI> PlantillasCodeBarFillsCombos();
 
@@ -24,6 +25,7 @@ namespace Lansazo.WcfService
         /// idPlantilla is bound from the query string and converted to int, so a non-numeric value
         /// is rejected before the method runs.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasNombreCodeBarGet?idPlantilla={idPlantilla}", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         PlantillasImpresionesCodigosDeBarras PlantillasNombreCodeBarGet(int idPlantilla);
 
@@ -46,6 +48,7 @@ namespace Lansazo.WcfService
         #endregion
 
         #region ========================= PLANTILLAS CODIGOS DE BARRAS DETALLE =========================
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasCodeBar_DetGet?idPlantilla={idPlantilla}", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         PlantillasImpresionesCodigosDeBarras_Det PlantillasCodeBar_DetGet(int idPlantilla);
 
@@ -53,12 +56,15 @@ namespace Lansazo.WcfService
         /// The detail operations follow the same one-template, verb-dispatched pattern as the
         /// header operations above.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "PlantillasCodeBar_DetSaveChanges", BodyStyle = WebMessageBodyStyle.Bare, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         EntidadBaseUI PlantillasCodeBar_DetSaveChanges_CREATE(PlantillasImpresionesCodigosDeBarras_Det_NoRef CodeBar_Det);
 
+        [OperationContract]
         [WebInvoke(Method = "PUT", UriTemplate = "PlantillasCodeBar_DetSaveChanges", BodyStyle = WebMessageBodyStyle.Bare, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         EntidadBaseUI PlantillasCodeBar_DetSaveChanges_UPDATE(PlantillasImpresionesCodigosDeBarras_Det_NoRef CodeBar_Det);
 
+        [OperationContract]
         [WebInvoke(Method = "DELETE", UriTemplate = "PlantillasCodeBar_DetSaveChanges", BodyStyle = WebMessageBodyStyle.Bare, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         EntidadBaseUI PlantillasCodeBar_DetSaveChanges_DELETE(PlantillasImpresionesCodigosDeBarras_Det_NoRef CodeBar_Det);
 
@@ -66,6 +72,7 @@ namespace Lansazo.WcfService
         /// This removes the template's detail lines by id from the query string. DELETE carries no
         /// body here.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "DELETE", UriTemplate = "PlantillasCodeBar_DeleteALL?idPlantilla={idPlantilla}", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         bool PlantillasCodeBar_DeleteALL(int idPlantilla);
         #endregion

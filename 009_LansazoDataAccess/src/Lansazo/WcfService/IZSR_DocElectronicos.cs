@@ -19,6 +19,7 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<DocElectronicos_NoRef> DocElectronicosGet(string ids);
 
+        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosSaveChanges", 
             BodyStyle = WebMessageBodyStyle.Bare,
             RequestFormat = WebMessageFormat.Json,
@@ -26,6 +27,7 @@ namespace Lansazo.WcfService
             Method = "POST")]
         ModificacionUI_V2 DocElectronicosSaveChanges_CREATE(DocElectronicos_NoRef doc);
 
+        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosSaveChanges",
             BodyStyle = WebMessageBodyStyle.Bare,
             RequestFormat = WebMessageFormat.Json,
@@ -33,6 +35,7 @@ namespace Lansazo.WcfService
             Method = "PUT")]
         ModificacionUI_V2 DocElectronicosSaveChanges_UPDATE(DocElectronicos_NoRef doc);
 
+        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosSaveChanges",
             BodyStyle = WebMessageBodyStyle.Bare,
             RequestFormat = WebMessageFormat.Json,
@@ -40,6 +43,7 @@ namespace Lansazo.WcfService
             Method = "DELETE")]
         ModificacionUI_V2 DocElectronicosSaveChanges_DELETE(DocElectronicos_NoRef doc);
 
+        [OperationContract]
         [WebInvoke(UriTemplate = "v2/DocElectronicosSaveChanges",
             BodyStyle = WebMessageBodyStyle.Bare,
             ResponseFormat = WebMessageFormat.Json,

@@ -16,6 +16,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Sincroniza los estados para la actualización de estados para factura electrónica
         /// </summary>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "GET",
             UriTemplate = "UpdateEstadosAllFactElectronica?diasSincronizacion={diasSincronizacion}",
@@ -27,6 +28,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento especifico para factura electronica
         /// </summary>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocFactElectronica",
@@ -38,6 +40,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento especifico para factura electronica ( con el cruze incluido )
         /// </summary>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocFactElectronica_v3",
@@ -49,6 +52,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento específico para facturación electrónica, valida contra la FE configurada para la empresa
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocElectronico?idEncab={idEncab}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -59,6 +63,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento específico para facturación electrónica, valida contra la FE configurada para la empresa
         /// </summary>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "POST",
             UriTemplate = "v1/SendDocElectronico?idEncab={idEncab}&idVersion={idVersion}",
@@ -70,6 +75,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento específico para facturación electrónica, valida contra la FE configurada para la empresa
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocElectronico_V2?idEncab={idEncab}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -80,6 +86,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento específico para facturación electrónica, valida contra la FE configurada para la empresa
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocElectronico_V3?idEncab={idEncab}",
             RequestFormat = WebMessageFormat.Json,
@@ -90,6 +97,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento específico para facturación electrónica de nómina
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "SendDocNominaElectronica?idNomina={idNomina}&idDetalles={idDetalles}&idTipo={idTipo}",
             RequestFormat = WebMessageFormat.Json,
@@ -102,6 +110,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento de soporte para facturación electrónica
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocSoporteElectronico?idEncab={idEncab}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -112,6 +121,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento de soporte para facturación electrónica
         /// </summary>
+        [OperationContract]
         [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1", true)]
         [WebInvoke(Method = "POST",
             UriTemplate = "v1/SendDocSoporteElectronico?idEncab={idEncab}&idVersion={idVersion}",
@@ -123,6 +133,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Envia un documento de soporte para facturación electrónica
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocSoporteElectronico_V2?idEncab={idEncab}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -139,6 +150,7 @@ namespace Lansazo.WcfService
         /// </summary>
         /// <param name="idEncab">No. interno del documento</param>
         /// <param name="idVersion">No. de la versión del FE a utilizar para el envío</param>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "SendDocRadian?idEncab={idEncab}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -151,6 +163,7 @@ namespace Lansazo.WcfService
         /// </summary>
         /// <param name="idEncab">No. interno del EA</param>
         /// <returns>Respuesta de envío RADIAN</returns>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "SendDocRadian2?idEncab={idEncab}",
             RequestFormat = WebMessageFormat.Json,
@@ -163,6 +176,7 @@ namespace Lansazo.WcfService
         /// </summary>
         /// <param name="idEncab">No. interno del EA</param>
         /// <returns>Respuesta de envío RADIAN</returns>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocRadian3?idEncab={idEncab}",
             RequestFormat = WebMessageFormat.Json,
@@ -176,6 +190,7 @@ namespace Lansazo.WcfService
         /// <param name="idEmp">Empresa del documento</param>
         /// <param name="cufe">CUFE del documento</param>
         /// <returns>Respuesta con el XML del documento</returns>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetXMLByCUFE?idEmp={idEmp}&cufe={cufe}",
             RequestFormat = WebMessageFormat.Json,
@@ -188,6 +203,7 @@ namespace Lansazo.WcfService
         /// </summary>
         /// <param name="idEncab">Documento a consultar</param>
         /// <param name="idVersion">Versión de facturación electrónica</param>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultarDocumentoRadian?idEncab={idEncab}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -199,6 +215,7 @@ namespace Lansazo.WcfService
         /// Se consulta un documento RADIAN
         /// </summary>
         /// <param name="idEncab">Documento a consultar</param>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultarDocumentoRadian2?idEncab={idEncab}",
             RequestFormat = WebMessageFormat.Json,
@@ -247,6 +264,7 @@ namespace Lansazo.WcfService
         /// "ids" arrives as one query-string value, not a typed list. The format of the list is
         /// decided by the implementation, so callers must match it.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaEncabezadosGet?ids={ids}",
             RequestFormat = WebMessageFormat.Json,
@@ -261,6 +279,7 @@ namespace Lansazo.WcfService
         /// "ids" is a single string parameter, like NomElectronicaEncabezadosGet. The list format
         /// must match what the implementation parses.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaDetallesGet?ids={ids}",
             RequestFormat = WebMessageFormat.Json,
@@ -272,6 +291,7 @@ namespace Lansazo.WcfService
         /// Unlike the "ids" variants, this filters by one integer nómina id taken from the query
         /// string.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaDetallesGetByNomina?idNomina={idNomina}",
             RequestFormat = WebMessageFormat.Json,
@@ -283,6 +303,7 @@ namespace Lansazo.WcfService
         /// "idsDetalleRel" is passed as a single string. Its list format is set by the
         /// implementation.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaAjusteFillCombos?idsDetalleRel={idsDetalleRel}",
             RequestFormat = WebMessageFormat.Json,
@@ -294,6 +315,7 @@ namespace Lansazo.WcfService
         /// Both ids are bound from the query string as integers. A non-numeric value fails binding
         /// before the method runs.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaAjusteFillCombosById?idCliente={idCliente}&idEmpresa={idEmpresa}",
             RequestFormat = WebMessageFormat.Json,
@@ -305,6 +327,7 @@ namespace Lansazo.WcfService
         /// "idNomina" is a string here, while other nómina operations take it as int. Callers must
         /// not assume the same binding rules.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "NomElectronicaVDetallesGet?ids={ids}&idNomina={idNomina}",
         RequestFormat = WebMessageFormat.Json,
@@ -348,6 +371,7 @@ namespace Lansazo.WcfService
 
         #region NomElectronicaPeriodos
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaPeriodosFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -359,6 +383,7 @@ namespace Lansazo.WcfService
 
         #region NomElectronicaTipos
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaTiposFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -375,6 +400,7 @@ namespace Lansazo.WcfService
         /// format WCF's query string converter can parse, or the call fails before reaching the
         /// method.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaInsertarEmpleados?idNomina={idNomina}&FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}",
             RequestFormat = WebMessageFormat.Json,
@@ -387,6 +413,7 @@ namespace Lansazo.WcfService
         /// RespuestaNomElectronicaUI instead of an int. Changing either route must keep both
         /// signatures aligned.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "NomElectronicaInsertarEmpleadosV2?idNomina={idNomina}&FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}",
             RequestFormat = WebMessageFormat.Json,
@@ -432,6 +459,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// "ids" is one query-string value. The list format is decided by the implementation.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "RadianEncabezadosGet?ids={ids}",
             RequestFormat = WebMessageFormat.Json,
@@ -447,6 +475,7 @@ namespace Lansazo.WcfService
         /// The dates arrive as strings, not DateTime, so their parsing and format rules live in the
         /// implementation rather than in WCF binding.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "RadianEncabezadosFind?todos={todos}&empresa={empresa}&cufe={cufe}&fechaini={fechaini}&fechafin={fechafin}",
             RequestFormat = WebMessageFormat.Json,
@@ -458,6 +487,7 @@ namespace Lansazo.WcfService
 
         #region RadianEventos
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "RadianEventosFillsCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -469,6 +499,7 @@ namespace Lansazo.WcfService
 
         #region RadianRechazos
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "RadianRechazosFillsCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -484,6 +515,7 @@ namespace Lansazo.WcfService
         /// "idEvento" and "codigoDian" are strings, so an empty value can reach the implementation
         /// instead of failing int binding.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "RadianEventos_Find?todos={todos}&idEvento={idEvento}&codigoDian={codigoDian}",
             RequestFormat = WebMessageFormat.Json,
@@ -499,6 +531,7 @@ namespace Lansazo.WcfService
         /// Returns a string-to-string dictionary of special settings for one empresa. The keys are
         /// defined by the implementation.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "EspecialesFe_Empresas?idEmpresa={idEmpresa}",
             RequestFormat = WebMessageFormat.Json,
@@ -509,6 +542,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Same dictionary shape as EspecialesFe_Empresas, but keyed to one document header.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "EspecialesFe_Encabezados?idEncab={idEncab}",
             RequestFormat = WebMessageFormat.Json,
@@ -516,6 +550,7 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Dictionary<string, string> EspecialesFe_Encabezados(int idEncab);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "FeHkaCantDecimal",
             RequestFormat = WebMessageFormat.Json,
@@ -531,6 +566,7 @@ namespace Lansazo.WcfService
         /// The request is wrapped, so the JSON body must hold the properties listDocs,
         /// decimalFormat and ListdatosDocCruce by those exact names.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocsFactElectronicaByBloque",
             RequestFormat = WebMessageFormat.Json,
@@ -543,6 +579,7 @@ namespace Lansazo.WcfService
         /// int. That is not the same shape as SendDocsFactElectronicaByBloque, so clients cannot
         /// reuse its payload.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocSoporteElectronicaByBloque",
             RequestFormat = WebMessageFormat.Json,
@@ -554,6 +591,7 @@ namespace Lansazo.WcfService
         /// Takes the same argument shapes as SendDocSoporteElectronicaByBloque, but on its own URI.
         /// Keep the two signatures in step if either changes.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "SendDocsFactElectronicaByBloque_v3",
             RequestFormat = WebMessageFormat.Json,
@@ -564,6 +602,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Returns the QR content as a string for one document header.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GenerateQrDocFactElectronica?idEncab={idEncab}",
             RequestFormat = WebMessageFormat.Json,
@@ -575,6 +614,7 @@ namespace Lansazo.WcfService
         /// Although this is POST, all three arguments are bound from the query string, so
         /// "mensajeValidacion" must be URL-encoded by the caller.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "ValidarNotaCreditoFactElectronica?idEncab={idEncab}&concepto={concepto}&mensajeValidacion={mensajeValidacion}",
             RequestFormat = WebMessageFormat.Json,
@@ -586,6 +626,7 @@ namespace Lansazo.WcfService
         /// Returns a list of CrucesFE, the per-document value type used by the _v3 and soporte
         /// by-bloque sends.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "ValidarNotaCreditoFactElectronica_v3?idEncab={idEncab}&mensajeValidacion={mensajeValidacion}",
             RequestFormat = WebMessageFormat.Json,
@@ -601,6 +642,7 @@ namespace Lansazo.WcfService
         /// "idProveedor" is a string and "idDocumento" is an int. A non-numeric idDocumento fails
         /// binding.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConceptosFactElectronicaFillCombos?idProveedor={idProveedor}&idDocumento={idDocumento}",
             RequestFormat = WebMessageFormat.Json,
@@ -612,6 +654,7 @@ namespace Lansazo.WcfService
 
         #region ProveedoresFacturacionElectronica
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ProveedoresFactElectronicaFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -623,6 +666,7 @@ namespace Lansazo.WcfService
 
         #region EstadosFacturacionElectronica
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "EstadosProveeFactElectronicaFillCombos?idProveedor={idProveedor}",
             RequestFormat = WebMessageFormat.Json,
@@ -630,6 +674,7 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos(int idProveedor);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "EstadosProveeFactElectronicaFillCombos2?todos={todos}&idProveedor={idProveedor}",
             RequestFormat = WebMessageFormat.Json,
@@ -641,6 +686,7 @@ namespace Lansazo.WcfService
         /// The C# default of "" for idProveedor does not make the query parameter optional over
         /// REST. The value is what WCF binds from the URI.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "EstadosProveeFactElectronica_Find?todos={todos}&idEstadoEnv={idEstadoEnv}&idProveedor={idProveedor}",
             RequestFormat = WebMessageFormat.Json,
@@ -651,6 +697,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Both ids are ints from the query string.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "EstadosProveeFactElectronicaEnvio?idEstadoEnv={idEstadoEnv}&idProv={idProv}",
             RequestFormat = WebMessageFormat.Json,
@@ -658,6 +705,7 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaEnvio(int idEstadoEnv, int idProv);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ProvEstadosFactElectronicaFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -672,6 +720,7 @@ namespace Lansazo.WcfService
         /// Returns CombosUI6 items, a different combo shape from the CombosUI and CombosUI4 used
         /// elsewhere in this contract.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "TipoOperacionFactElectronicaFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -679,6 +728,7 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<CombosUI6> TipoOperacionFactElectronicaFillCombos();
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "TipoIngresoFactElectronicaFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -686,6 +736,7 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<CombosUI> TipoIngresoFactElectronicaFillCombos();
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "TipoOperacionFactElectronicaFind?todos={todos}&idOperacion={idOperacion}&codOperacion={codOperacion}&idDocumento={idDocumento}&esActivo={esActivo}",
             RequestFormat = WebMessageFormat.Json,
@@ -697,6 +748,7 @@ namespace Lansazo.WcfService
 
         #region MediosPagoFacturacionElectronica
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "MediosPagoFactElectronicaFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -708,6 +760,7 @@ namespace Lansazo.WcfService
 
         #region DescripcionesPorDIANFacturacionElectronica
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "DescripcionDIANFillCombos",
             RequestFormat = WebMessageFormat.Json,
@@ -722,6 +775,7 @@ namespace Lansazo.WcfService
         /// Se consulta un documento de la aplicación de facturación electronica
         /// </summary>
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultDocFactElectronica?idEncabs={idEncabs}",
@@ -735,6 +789,7 @@ namespace Lansazo.WcfService
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
         /// <param name="esEnvioFe">Si es es un envío de FE o descarga</param>
         /// <param name="feVersion">Variable para el llamado de la API</param>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultDocFactElectronica_v3?idEncabs={idEncabs}&esEnvioFe={esEnvioFe}&feVersion={feVersion}",
@@ -747,6 +802,7 @@ namespace Lansazo.WcfService
         /// </summary>
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
         /// <param name="esEstadoProveedor">Si se quiere que retorne o no los datos de estado de la DIAN, por defecto true</param>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultDocFactElectronicaNew?idEncabs={idEncabs}&esEstadoProveedor={esEstadoProveedor}",
@@ -758,6 +814,7 @@ namespace Lansazo.WcfService
         /// Se consulta un documento de la aplicación de facturación electronica para el proveedor HKA
         /// </summary>
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultDocFactElectronicaHKA?idEncabs={idEncabs}",
@@ -769,6 +826,7 @@ namespace Lansazo.WcfService
         /// Se consulta un documento de la aplicación de facturación electronica para el proveedor LansazoOne
         /// </summary>
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ConsultDocFactElectronicaLansazoOne?idEncabs={idEncabs}",
             RequestFormat = WebMessageFormat.Json,
@@ -780,6 +838,7 @@ namespace Lansazo.WcfService
         /// </summary>
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
         /// <param name="respuesta">Objeto de tipo RespuestaFactElectronicaUI serializado</param>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "UpdateEstadosByIdFactElectronica",
             RequestFormat = WebMessageFormat.Json,
@@ -791,6 +850,7 @@ namespace Lansazo.WcfService
         /// Sincronizar un documento su estado de facturación electrónica con el proveedor
         /// </summary>
         /// <param name="idEncabs">Ids de encabezados para la consulta</param>
+        [OperationContract]
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         [WebInvoke(Method = "GET",
             UriTemplate = "SyncDocFactElectronica?idEncabs={idEncabs}",
@@ -806,6 +866,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// The token travels in the query string of a GET. Callers must URL-encode it.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenFactElectronica?idCliente={idCliente}&token={token}&esEnvioProduccion={esEnvioProduccion}",
             RequestFormat = WebMessageFormat.Json,
@@ -817,6 +878,7 @@ namespace Lansazo.WcfService
         /// tokenPass is also sent as a query parameter. feVersion and feIdProv must be numeric or
         /// binding fails.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenFactElectronica_v3?idCliente={idCliente}&token={token}&tokenPass={tokenPass}&feVersion={feVersion}&feIdProv={feIdProv}",
             RequestFormat = WebMessageFormat.Json,
@@ -828,6 +890,7 @@ namespace Lansazo.WcfService
         /// Nómina counterpart of ValidateTokenFactElectronica_v3, with the ne-prefixed version and
         /// provider ids.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenNomElectronica?idCliente={idCliente}&token={token}&tokenPass={tokenPass}&neVersion={neVersion}&neIdProv={neIdProv}",
             RequestFormat = WebMessageFormat.Json,
@@ -839,6 +902,7 @@ namespace Lansazo.WcfService
         /// Returns a bool. ValidateTokenDocSoporte2 below adds idCliente and returns a string
         /// instead.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenDocSoporte?token={token}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -850,6 +914,7 @@ namespace Lansazo.WcfService
         /// Takes the extra idCliente parameter and returns a string rather than the bool of
         /// ValidateTokenDocSoporte.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenDocSoporte2?idCliente={idCliente}&token={token}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -860,6 +925,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Returns a bool. ValidateTokenRadian2 adds idCliente and returns a string.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenRadian?token={token}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -870,6 +936,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// String-returning RADIAN token check that takes idCliente.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "ValidateTokenRadian2?idCliente={idCliente}&token={token}&idVersion={idVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -880,6 +947,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// The answer depends only on the FE version passed in.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "esProduccionFactEle?feVersion={feVersion}",
             RequestFormat = WebMessageFormat.Json,
@@ -894,6 +962,7 @@ namespace Lansazo.WcfService
         /// POST with a wrapped body, so the JSON must hold "idsEnc" and "emails" by those names.
         /// idsEnc is one string, while emails is a list.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "POST",
             UriTemplate = "ReenviarEmailFactElectronica",
             RequestFormat = WebMessageFormat.Json,
@@ -907,6 +976,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// "idsEmp" is one string carrying company ids. tipoDoc is an int here.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetCaducityCertificate?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
             RequestFormat = WebMessageFormat.Json,
@@ -918,6 +988,7 @@ namespace Lansazo.WcfService
         /// Same inputs as GetCaducityCertificate. It is a separate operation returning a string
         /// focused on the date.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetCaducityCertificateDate?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
             RequestFormat = WebMessageFormat.Json,
@@ -929,6 +1000,7 @@ namespace Lansazo.WcfService
         /// Same idsEmp/tipoDoc pattern as the certificate operations, returning a message string
         /// about plans.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetMsgElectronicBillingPlans?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
             RequestFormat = WebMessageFormat.Json,
@@ -939,6 +1011,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Same inputs as GetMsgElectronicBillingPlans, returning a combined message string.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetAllMsgElectronicBilling?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
             RequestFormat = WebMessageFormat.Json,
@@ -949,6 +1022,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Returns one InfoPlanesDocsElectronicos per entry instead of a message string.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetInfoPlanesDocsElectronicos?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
             RequestFormat = WebMessageFormat.Json,
@@ -960,6 +1034,7 @@ namespace Lansazo.WcfService
         /// tipoDoc and idTipoEnvio are strings here, unlike the int tipoDoc in the multi-company
         /// operations above. The token goes in the query string.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
             UriTemplate = "GetInfoPlanesEmpresa?idEmpresa={idEmpresa}&tipoDoc={tipoDoc}&token={token}&idTipoEnvio={idTipoEnvio}",
             RequestFormat = WebMessageFormat.Json,
@@ -973,6 +1048,7 @@ namespace Lansazo.WcfService
         /// <param name="esProd">Indicates whether it is the production environment.</param>
         /// <param name="emp">Is the Company.</param>
         /// <returns>An object of the InfoPlanesDocsElectronicos class.</returns>
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "v1/GetInfoPlanesEmpresa",
                 RequestFormat = WebMessageFormat.Json,
                 ResponseFormat = WebMessageFormat.Json,
@@ -987,6 +1063,7 @@ namespace Lansazo.WcfService
         /// <param name="token">It could be Token.</param>
         /// <param name="idTipoEnvio">Is the Submission ID.</param>
         /// <returns>An object of the InfoPlanesDocsElectronicos class.</returns>
+        [OperationContract]
         [WebInvoke(Method = "GET",
                 UriTemplate = "v2/GetInfoPlanesEmpresa?idEmpresa={idEmpresa}&tipoDoc={tipoDoc}&token={token}&idTipoEnvio={idTipoEnvio}",
                 RequestFormat = WebMessageFormat.Json,
@@ -998,6 +1075,7 @@ namespace Lansazo.WcfService
         /// The returned dictionary is keyed by byte arrays. Any key lookup on it compares arrays by
         /// reference, not by content.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "annexesGet?idDoc={idDoc}&idEncab={idEncab}",
                 RequestFormat = WebMessageFormat.Json,
                 ResponseFormat = WebMessageFormat.Json,

@@ -19,6 +19,7 @@ namespace Lansazo.WcfService
         /// or int are parsed from the query text, and a value that doesn't parse fails the request
         /// before the method runs.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaximosyMinimosFind?" +
             "todos={todos}&" +
             "IdInventario={IdInventario}&" +
@@ -28,18 +29,21 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json)]
         IEnumerable<VMaximosYMinimos_NoRef> MaximosyMinimosFind(bool todos, string IdInventario, string IdBodega, string IdLote);
 
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaximosyMinimosGet?" +
           "ids={ids}",
             RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json)]
         IEnumerable<VMaximosYMinimos_NoRef> MaximosyMinimosGet(string ids);
 
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaximosyMinimosGetByInventario?" +
          "idInv={idInv}",
            RequestFormat = WebMessageFormat.Json,
            ResponseFormat = WebMessageFormat.Json)]
         IEnumerable<Inventarios_MaximosYMinimos_NoRef> MaximosyMinimosGetByInventario(string idInv);
 
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaxMinPrincipal?" +
          "idInv={idInv}",
            RequestFormat = WebMessageFormat.Json,
@@ -66,6 +70,7 @@ namespace Lansazo.WcfService
         /// The template variable names must match the parameter names as spelled, including
         /// idIventario, so renaming either one breaks the binding.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaximosYMinimosDuplicado?" +
             "idIventario={idIventario}&" +
             "idBodega={idBodega}&" +
@@ -79,6 +84,7 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json)]
         bool MaximosYMinimosDuplicado(int idIventario, string idBodega, string IdLote, string NumSerial, bool esBod, bool esLot, bool esSerial, string IdMaximo);
 
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaximosYMinimosUpdateAlertas?" +
        "idUsuario={idUsuario}",
            RequestFormat = WebMessageFormat.Json,
@@ -89,6 +95,7 @@ namespace Lansazo.WcfService
         /// This delete takes its key from the query string instead of a request body, unlike the
         /// shared SaveChanges delete.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "DELETE", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "MaximosYMinimosDeleteALL?" +
          "IdMaximo={IdMaximo}",
         RequestFormat = WebMessageFormat.Json,
@@ -99,6 +106,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Whether the entries in usuarios are treated as roles or as users depends on esRol.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET", BodyStyle = WebMessageBodyStyle.WrappedRequest, UriTemplate = "UsuariosMaximosYMinimosUpdate?" +
         "idmaximo={idmaximo}&" +
         "usuarios={usuarios}&" +

@@ -22,6 +22,7 @@ namespace Lansazo.WcfService
         /// breaks the binding. When the query value is absent, the parameter receives null. Its
         /// format is left to the implementation.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsGet?ids={ids}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -60,6 +61,7 @@ namespace Lansazo.WcfService
         BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 TicketsSaveChanges_DELETE(Tickets_NoRef ticket);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup1FillsCombos",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -68,6 +70,7 @@ namespace Lansazo.WcfService
         ]
         IEnumerable<EntidadBaseUI> TicketsAgrup1FillsCombos();
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup2FillsCombos",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -112,6 +115,7 @@ namespace Lansazo.WcfService
         /// The path here is TicketsSeguimGet, without the underscore used by the save path above.
         /// Clients must use each spelling exactly.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsSeguimGet?ids={ids}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -128,6 +132,7 @@ namespace Lansazo.WcfService
         /// The query value is converted to Int32 before the call. A value that is not an integer
         /// fails the request before it reaches the implementation.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketCodigoDuplicado?CodTick={CodTick}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -136,6 +141,7 @@ namespace Lansazo.WcfService
         ]
         bool TicketCodigoDuplicado(Int32 CodTick);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsFind?todos={todos}&codigo={codigo}&cliente={cliente}&idEstado={idEstado}" +
                       "&responsable={responsable}&FechaIniTick={FechaIniTick}&FechaFinTick={FechaFinTick}",
@@ -150,6 +156,7 @@ namespace Lansazo.WcfService
 
         #region Métodos CRUD para Tickets_Agrup1 sin referencias
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup1Get?ids={ids}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -186,6 +193,7 @@ namespace Lansazo.WcfService
         /// The query variable keeps the name of the parameter, TicketsAgr1. It must be an integer,
         /// or conversion fails.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup1Duplicada?TicketsAgr1={TicketsAgr1}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -198,6 +206,7 @@ namespace Lansazo.WcfService
         /// The id is taken as a string, while the duplicate check takes an Int32. Any numeric
         /// reading of the id happens in the implementation.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup1Find?todos={todos}&id={id}&codigo={codigo}&descripcion={descripcion}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -209,6 +218,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// This takes no parameters and returns a bare JSON number.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup1Maxima",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -220,6 +230,7 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Métodos CRUD para Tickets_Agrup2 sin referencias
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup2Get?ids={ids}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -256,6 +267,7 @@ namespace Lansazo.WcfService
         /// The query variable keeps the name of the parameter, TicketsAgr2. It must be an integer,
         /// or conversion fails.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup2Duplicada?TicketsAgr2={TicketsAgr2}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -267,6 +279,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// This mirrors TicketsAgrup1Find, but searches the second grouping category.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup2Find?todos={todos}&id={id}&codigo={codigo}&descripcion={descripcion}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -275,6 +288,7 @@ namespace Lansazo.WcfService
         ]
         IEnumerable<Tickets_Agrup2_NoRef> TicketsAgrup2Find(Boolean todos, String id, String codigo, String descripcion);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsAgrup2Maxima",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -291,6 +305,7 @@ namespace Lansazo.WcfService
         /// The route begins with Tickets, while the other state routes begin with EstadosTickets.
         /// Clients must use each prefix exactly as written.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "TicketsEstadosFillCombos",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -299,6 +314,7 @@ namespace Lansazo.WcfService
         ]
         IEnumerable<EntidadBaseUI> TicketsEstadosFillCombos();
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "EstadosTicketsGet?ids={ids}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -307,6 +323,7 @@ namespace Lansazo.WcfService
         ]
         IEnumerable<Tickets_Estados_NoRef> EstadosTicketsGet(string ids);
 
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "EstadosTicketsMaxima",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -318,6 +335,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// The query variable IdEst must convert to Int32.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "EstadosTicketsDuplicado?IdEst={IdEst}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -353,6 +371,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Unlike the grouping searches, the state search has no id filter.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
         UriTemplate = "EstadosTicketsFind?todos={todos}&codigo={codigo}&descripcion={descripcion}",
         BodyStyle = WebMessageBodyStyle.WrappedRequest,
@@ -368,6 +387,7 @@ namespace Lansazo.WcfService
         /// The idcliente value must convert to Int32. If the query value is absent, the parameter
         /// receives 0.
         /// </summary>
+        [OperationContract]
         [WebInvoke(Method = "GET",
                 UriTemplate = "VTicketsGet?idcliente={idcliente}",
                 BodyStyle = WebMessageBodyStyle.WrappedRequest,
