@@ -8,31 +8,6 @@ namespace Lansazo.DataAccess
     
     public partial class Clientes : IObjectWithEstate, INotifyPropertyChanged {
         /// <summary>
-        /// Each collection below mirrors one reference or list on the child entity. The
-        /// On...Changed handlers keep that side in step whenever items are added, removed or
-        /// replaced.
-        /// </summary>
-        public TrackableCollection<Nomina_Comisiones_Configuracion> Nomina_Comisiones_Configuracion { get; set; }
-
-        public TrackableCollection<Nomina_Movimientos> Nomina_Movimientos { get; set; }
-
-        public TrackableCollection<Nomina_Notas> Nomina_Notas { get; set; }
-
-        public TrackableCollection<Tickets> Tickets { get; set; }
-
-        public TrackableCollection<Clientes_Inventarios_Cupos> Clientes_Inventarios_Cupos { get; set; }
-
-        public TrackableCollection<Encabezados_PagoDet_FormasPago> Encabezados_PagoDet_FormasPago { get; set; }
-
-        public TrackableCollection<PH_Inmuebles> PH_Inmuebles { get; set; }
-
-        public TrackableCollection<PH_Inmuebles_Propietarios> PH_Inmuebles_Propietarios { get; set; }
-
-        public TrackableCollection<Usuarios_Tareas> Usuarios_Tareas { get; set; }
-
-        public TrackableCollection<Encabezados_Mov> Encabezados_Mov { get; set; }
-
-        /// <summary>
         /// Many-to-many link. The customer is added to each new configuration's Clientes
         /// collection. On removal it is taken out only if present, so a removal that was already
         /// mirrored from the other side is a no-op.
@@ -69,7 +44,7 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Nomina_Movimientos C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             // The reference is cleared only while it still points to this customer. An entry
@@ -77,8 +52,8 @@ namespace Lansazo.DataAccess
             // collection.
             if ((e.OldItems != null)) {
                 foreach (Nomina_Movimientos C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -90,13 +65,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Nomina_Notas C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Nomina_Notas C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -111,13 +86,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Tickets C in e.NewItems) {
-                    C.Cte = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Tickets C in e.OldItems) {
-                    if ((C.Cte == this)) {
-                        C.Cte = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -133,13 +108,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Tickets C in e.NewItems) {
-                    C.ClienteEntrega = this;
+                    C.Clientes1 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Tickets C in e.OldItems) {
-                    if ((C.ClienteEntrega == this)) {
-                        C.ClienteEntrega = null;
+                    if ((C.Clientes1 == this)) {
+                        C.Clientes1 = null;
                     }
                 }
             }
@@ -169,13 +144,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Encabezados_PagoDet_FormasPago C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Encabezados_PagoDet_FormasPago C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -191,13 +166,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Propietario = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if ((C.Propietario == this)) {
-                        C.Propietario = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -213,13 +188,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Residente = this;
+                    C.Clientes1 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if ((C.Residente == this)) {
-                        C.Residente = null;
+                    if ((C.Clientes1 == this)) {
+                        C.Clientes1 = null;
                     }
                 }
             }
@@ -235,13 +210,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Arrendatario = this;
+                    C.Clientes2 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if ((C.Arrendatario == this)) {
-                        C.Arrendatario = null;
+                    if ((C.Clientes2 == this)) {
+                        C.Clientes2 = null;
                     }
                 }
             }
@@ -257,13 +232,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles_Propietarios C in e.NewItems) {
-                    C.Propietario = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles_Propietarios C in e.OldItems) {
-                    if ((C.Propietario == this)) {
-                        C.Propietario = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -279,13 +254,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Clientes.Add(this);
+                    C.Clientes3.Add(this);
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if (C.Clientes.Contains(this)) {
-                        C.Clientes.Remove(this);
+                    if (C.Clientes3.Contains(this)) {
+                        C.Clientes3.Remove(this);
                     }
                 }
             }
@@ -301,13 +276,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (PH_Inmuebles C in e.NewItems) {
-                    C.Residentes.Add(this);
+                    C.Clientes4.Add(this);
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (PH_Inmuebles C in e.OldItems) {
-                    if (C.Residentes.Contains(this)) {
-                        C.Residentes.Remove(this);
+                    if (C.Clientes4.Contains(this)) {
+                        C.Clientes4.Remove(this);
                     }
                 }
             }
@@ -322,13 +297,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Usuarios_Tareas C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Usuarios_Tareas C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
@@ -344,13 +319,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Usuarios_Tareas C in e.NewItems) {
-                    C.ClienteNuevo = this;
+                    C.Clientes1 = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Usuarios_Tareas C in e.OldItems) {
-                    if ((C.ClienteNuevo == this)) {
-                        C.ClienteNuevo = null;
+                    if ((C.Clientes1 == this)) {
+                        C.Clientes1 = null;
                     }
                 }
             }
@@ -366,13 +341,13 @@ namespace Lansazo.DataAccess
             }
             if ((e.NewItems != null)) {
                 foreach (Encabezados_Mov C in e.NewItems) {
-                    C.Cliente = this;
+                    C.Clientes = this;
                 }
             }
             if ((e.OldItems != null)) {
                 foreach (Encabezados_Mov C in e.OldItems) {
-                    if ((C.Cliente == this)) {
-                        C.Cliente = null;
+                    if ((C.Clientes == this)) {
+                        C.Clientes = null;
                     }
                 }
             }
