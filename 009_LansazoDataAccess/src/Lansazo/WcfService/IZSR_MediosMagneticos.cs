@@ -120,96 +120,6 @@ namespace Lansazo.WcfService
         IEnumerable<MediosMag_Conceptos_NoRef> MediosMagConceptosFind(bool todos, string CodConcepto, string NomConcepto, string Formato);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1003", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1003.MediosXml1003Document GetMediosXML1003(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1004", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Formato1004.MediosXml1004Document GetMediosXML1004(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1004V7", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Formato1004V7.MediosXml1004V7Document GetMediosXML1004V7(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1004V8", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Formato1004V8.MediosXml1004V8Document GetMediosXML1004V8(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1005", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1005.MediosXml1005Document GetMediosXML1005(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1005V8", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1005V8.MediosXml1005V8Document GetMediosXML1005V8(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1006", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1006.MediosXml1006Document GetMediosXML1006(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1006V8", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1006V8.MediosXml1006V8Document GetMediosXML1006V8(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1007", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1007.MediosXml1007Document GetMediosXML1007(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1007V9", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Formato1007V9.MediosXml1007V9Document GetMediosXML1007V9(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1008", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1008.MediosXml1008Document GetMediosXML1008(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1009", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1009.MediosXml1009Document GetMediosXML1009(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1010", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1010.MediosXml1010Document GetMediosXML1010(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1011", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Formato1011.MediosXml1011Document GetMediosXML1011(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1012", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        z1012.MediosXml1012Document GetMediosXML1012(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MediosNumColFillCombos?IdFormato={IdFormato}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -370,23 +280,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         System.Collections.Generic.Dictionary<string, string> GetMediosXML(List<GetMediosMagneticos_Result_NoRef> res, VersionesMediosUI Version, DateTime fechaIni, DateTime fechaFin, DateTime fechaEnv, string year, int concept);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1001V8", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Lansazo.DataAccess.z1001V8.mas GetMediosXML1001V8(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1001V9", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Lansazo.DataAccess.z1001V9.mas GetMediosXML1001V9(List<GetMediosMagneticos_Result_NoRef> res);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GetMediosXML1001V10", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Lansazo.DataAccess.Formato1001V10.mas GetMediosXML1001V10(List<GetMediosMagneticos_Result_NoRef> res);
     }
 }
