@@ -5,10 +5,10 @@ namespace Lansazo.WcfService
     /// </summary>
     public static class DatabaseOp
     {
-        /// <summary>A new context on the main database (connection string name=MainEntities); the caller disposes it.</summary>
+        /// <summary>A new context on the main database (the one ContextFactory creates); the caller disposes it.</summary>
         public static Lansazo.DataAccess.MainEntities MainEntities()
         {
-            return new Lansazo.DataAccess.MainEntities();
+            return ContextFactory.CreateContext();
         }
     }
 }
