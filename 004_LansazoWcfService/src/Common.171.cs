@@ -73,10 +73,10 @@ namespace Lansazo.WcfService
                                     TipAsig = (short)0,
                                     Estado = 1
                                 };
-                                // The task is marked as added before saving so UsuariosTareasSave
+                                // The task is marked as added before saving so UsuariosTareasSaveChanges
                                 // inserts it instead of treating it as existing.
                                 MarkObjectTracker.MarkAsAdded<Usuarios_Tareas>(ut);
-                                UsuariosTareasSave(ut); //SE AGREGA USUARIO - TAREA
+                                UsuariosTareasSaveChanges(ut); //SE AGREGA USUARIO - TAREA
                             }
                         }
                     }

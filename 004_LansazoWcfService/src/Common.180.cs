@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Lansazo.DataAccess;
+using ObjectState = Lansazo.DataAccess.EntityStateLocal;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using Newtonsoft.Json;

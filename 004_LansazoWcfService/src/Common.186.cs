@@ -172,7 +172,7 @@ namespace Lansazo.WcfService
                 if (Servidor.IdServidor == 0)
                 {
                     SyncServidor oRecord = Servidor;
-                    oRecord.IdServidor = SyncServidorNextId();
+                    oRecord.IdServidor = SyncServidorMaximo();
                 }
                 // IdServidorSync always mirrors IdServidor, and FechaSync is set to the local
                 // server time of each save, for new and existing servers alike.

@@ -2,6 +2,8 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
+using Lansazo.Utilidades;
+using ObjectState = Lansazo.DataAccess.EntityStateLocal;
 
 namespace Lansazo.WcfService
 {
@@ -71,7 +73,7 @@ namespace Lansazo.WcfService
                 {
                     if (!string.IsNullOrEmpty(cufe))
                     {
-                        where = Utilidades.AgregarWhere(where, " E.cufe = @cufe");
+                        where = where.AndWhere(" E.cufe = @cufe");
                         parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("cufe", cufe));
                     }
 
@@ -80,13 +82,13 @@ namespace Lansazo.WcfService
                     // inclusive.
                     if (fechaini.CompareTo(new DateTime(1900, 1, 1)) > 0)
                     {
-                        where = Utilidades.AgregarWhere(where, " E.fechahoraemision >= @fechaini");
+                        where = where.AndWhere(" E.fechahoraemision >= @fechaini");
                         parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("fechaini", fechaini));
                     }
 
                     if (fechafin.CompareTo(new DateTime(1900, 1, 1)) > 0)
                     {
-                        where = Utilidades.AgregarWhere(where, " E.fechahoraemision <= @fechafin");
+                        where = where.AndWhere(" E.fechahoraemision <= @fechafin");
                         parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("fechafin", fechafin));
                     }
 
@@ -95,7 +97,7 @@ namespace Lansazo.WcfService
                         // empresa must hold an integer; any other non-empty text makes
                         // Convert.ToInt32 throw before any query runs.
                         var idEmnpresa = Convert.ToInt32(empresa);
-                        where = Utilidades.AgregarWhere(where, " E.IdEmpresa = @empresa");
+                        where = where.AndWhere(" E.IdEmpresa = @empresa");
                         parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("empresa", idEmnpresa));
                     }
 

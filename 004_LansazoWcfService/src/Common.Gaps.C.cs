@@ -62,6 +62,12 @@ namespace Lansazo.WcfService
             return LansazoLog.ChainMessages(ex);
         }
 
+        /// <summary>Seconds a long procedure may run (Common.212): the service's shared command timeout.</summary>
+        public int DefinirTimeOut
+        {
+            get { return Configuracion.TimeOut; }
+        }
+
         /// <summary>
         /// Saves one self-tracking entity in its own context, as its change state says (insert,
         /// update or delete): true when a row was written (Common.146).
