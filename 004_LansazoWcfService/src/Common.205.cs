@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
             string strRespuesta = null;
             ReenEmailFactElectResponse responseTmp = null;
             List<ReenEmailFactElectResponse> resultados = new List<ReenEmailFactElectResponse>();
-            IEnumerable<VEncabezados> encabezados = this.Get_VEncabezadosPorID(idsEnc);
+            IEnumerable<VEncabezados> encabezados = this.VEncabezadosGetVarios(idsEnc);
             List<string> emailsCC = new List<string>();
             // Throws if emails is null; that happens before the try, so the caller gets the
             // exception instead of a result entry.
@@ -46,8 +46,8 @@ namespace Lansazo.WcfService
                     {
                         // The token is looked up per document from its own company, so one call
                         // can cover headers from several companies.
-                        string token = Enumerable.FirstOrDefault(this.Get_EmpresasPorID(new int[] { encabezado.IdEmpresa })).TokenApiFE;
-                        url = Enumerable.FirstOrDefault(this.Get_FacturacionElectronica_TipoEnvio(false, encabezado.Documentos.TipoEnvio)).UrlWS + "/reenvio/email";
+                        string token = Enumerable.FirstOrDefault(this.EmpresasGet(new int[] { encabezado.IdEmpresa })).TokenApiFE;
+                        url = Enumerable.FirstOrDefault(this.FacturacionElectronica_TipoEnvioFind(false, encabezado.Documentos.TipoEnvio)).UrlWS + "/reenvio/email";
                         httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
                         httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                         content = new StringContent(jsonDatos, Encoding.UTF8, "application/json");
@@ -125,11 +125,11 @@ namespace Lansazo.WcfService
 
             switch (tipoDoc)
             {
-                case 1: lstEmpresas = Enumerable.Where(this.Get_EmpresasPorID(idsEmp), x => x.APIRecepcionDTE.IsNotNullOrEmpty()).ToList(); break;
-                case 2: lstEmpresas = Enumerable.Where(this.Get_EmpresasPorID(idsEmp), x => x.APIRecepcionDTESE.IsNotNullOrEmpty()).ToList(); break;
-                case 3: lstEmpresas = Enumerable.Where(this.Get_EmpresasPorID(idsEmp), x => x.APIRecepcionDTENC.IsNotNullOrEmpty()).ToList(); break;
+                case 1: lstEmpresas = Enumerable.Where(this.EmpresasGet(idsEmp), x => x.APIRecepcionDTE.IsNotNullOrEmpty()).ToList(); break;
+                case 2: lstEmpresas = Enumerable.Where(this.EmpresasGet(idsEmp), x => x.APIRecepcionDTESE.IsNotNullOrEmpty()).ToList(); break;
+                case 3: lstEmpresas = Enumerable.Where(this.EmpresasGet(idsEmp), x => x.APIRecepcionDTENC.IsNotNullOrEmpty()).ToList(); break;
                 case 4:
-                    lstEmpresas = Enumerable.ToList(Enumerable.Where(this.Get_EmpresasPorID(idsEmp), x => x.APIRecepcionDTERetencion.IsNotNullOrEmpty()));
+                    lstEmpresas = Enumerable.ToList(Enumerable.Where(this.EmpresasGet(idsEmp), x => x.APIRecepcionDTERetencion.IsNotNullOrEmpty()));
                     break;
             }
 
@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
                     HttpClient httpClient = new HttpClient();
                     httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
                     httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-                    url = Enumerable.FirstOrDefault(this.Get_FacturacionElectronica_TipoEnvio(false, tipoEnvio)).UrlWS + "/certificado/caducidad";
+                    url = Enumerable.FirstOrDefault(this.FacturacionElectronica_TipoEnvioFind(false, tipoEnvio)).UrlWS + "/certificado/caducidad";
                     _caducidad = default(DateTime);
                     // The response body is kept in msgError; a body that parses as a date is also
                     // echoed into the expired message.

@@ -34,10 +34,10 @@ namespace Lansazo.WcfService
 
             // Parameter 278 is the warning window in days. With its default of 0, no expiry
             // warning can ever fire, because daysLeft would have to be both <= 0 and > 0.
-            int valorMsgV = Convert.ToInt32(Parametro(278, "0"));
+            int valorMsgV = Convert.ToInt32(ParametrosFindOrDefault(278, "0"));
             // Parameter 279 is read as an integer, then held as a double so the percentage
             // division below is not integer division.
-            double valorMsg = Convert.ToInt32(Parametro(279, "0"));
+            double valorMsg = Convert.ToInt32(ParametrosFindOrDefault(279, "0"));
 
             // Only tipoDoc 1 to 4 produce messages; any other value returns an empty string.
             switch (tipoDoc)
@@ -214,7 +214,7 @@ namespace Lansazo.WcfService
             InfoPlanesDocsElectronicos info = null;
             List<InfoPlanesDocsElectronicos> infos = new List<InfoPlanesDocsElectronicos>();
 
-            IEnumerable<Empresas> empresas = GetEmpresas(idsEmp);
+            IEnumerable<Empresas> empresas = EmpresasGet(idsEmp);
 
             try
             {
@@ -251,7 +251,7 @@ namespace Lansazo.WcfService
                     // The first send type configured for the company's tipoEnvio supplies the base
                     // URL. If none is found, the resulting exception is caught below and ends the
                     // loop.
-                    string url = GetFacturacionElectronicaTiposEnvio(false, tipoEnvio).FirstOrDefault().UrlApi + "/api/planes";
+                    string url = FacturacionElectronica_TipoEnvioFind(false, tipoEnvio).FirstOrDefault().UrlApi + "/api/planes";
 
                     client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));

@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
 
                 // Only entries of provider 3 are used; production and test URLs get "/InfoPlanes"
                 // appended. If no entry exists, the URL is just "/InfoPlanes".
-                var tiposEnvio = GetUrlTipoEnvio(true, string.Empty).Where(x => x.IdProveedor == 3);
+                var tiposEnvio = FacturacionElectronica_TipoEnvioFind(true, string.Empty).Where(x => x.IdProveedor == 3);
                 var urlProd = string.Concat(tiposEnvio.Where(x => x.EsProduccion).Select(x => x.Url).FirstOrDefault(), "/InfoPlanes");
                 var urlDev = string.Concat(tiposEnvio.Where(x => !x.EsProduccion).Select(x => x.Url).FirstOrDefault(), "/InfoPlanes");
 
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
 
             // Uses the first send-type URL for the document type's code; the URL must be absolute
             // or the Uri constructor throws.
-            var urlBase = new Uri(GetUrlTipoEnvio(false, encabezado.TipoDocumento.Codigo).FirstOrDefault().Url);
+            var urlBase = new Uri(FacturacionElectronica_TipoEnvioFind(false, encabezado.TipoDocumento.Codigo).FirstOrDefault().Url);
 
             // Any tipoDescarga outside 1 to 4 leaves tipoArchivo and extArchivo empty, so the URL
             // ends in "/NomCodigo." with an empty folder segment.
