@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
                 }
             }
 
-            MainEntities dc = DataAccess.GetDataContext();
+            MainEntities dc = ContextFactory.CreateContext();
             try
             {
                 if (todos == true || sNomUsuario == "")
@@ -70,13 +70,13 @@ namespace Lansazo.WcfService
             finally
             {
                 // The context is released even when the query throws.
-                if (dc != null) DataAccess.CleanUp(dc);
+                if (dc != null) ContextDisposer.ReleaseContext(dc);
             }
         }
 
         public IEnumerable<CombosUI> UsuariosFillsCombosByActivo()
         {
-            MainEntities dc = DataAccess.GetDataContext();
+            MainEntities dc = ContextFactory.CreateContext();
             try
             {
                 // Unlike UsuariosFillsCombos, this keeps users with EsVersion true. It sorts by
@@ -95,13 +95,13 @@ namespace Lansazo.WcfService
             }
             finally
             {
-                if (dc != null) DataAccess.CleanUp(dc);
+                if (dc != null) ContextDisposer.ReleaseContext(dc);
             }
         }
 
         public List<UsuariosRolesPerteneceSelect_Result> UsuariosRolesPerteneceSelect(string idUsuarios)
 		{
-            MainEntities dc = DataAccess.GetDataContext();
+            MainEntities dc = ContextFactory.CreateContext();
 			try
 			{
                 ObjectParameter outCodigo = new ObjectParameter("outCodigo", typeof(Int32));
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
             }
             finally
             {
-                if (dc != null) DataAccess.CleanUp(dc);
+                if (dc != null) ContextDisposer.ReleaseContext(dc);
             }
         }
 
@@ -123,7 +123,7 @@ namespace Lansazo.WcfService
             {
                 ObjectParameter outCodigo = new ObjectParameter("outCodigo", typeof(Int32));
 
-                dc = DataAccess.GetDataContext();
+                dc = ContextFactory.CreateContext();
                 dc.UsuariosActualizarFacConIvaIncl(idUsuario, outCodigo);
                 // A missing output value counts as failure, and so does zero. Any nonzero code
                 // counts as success. int.Parse throws if the procedure returns a value that is not
@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
             }
             finally
             {
-                if (dc != null) DataAccess.CleanUp(dc);
+                if (dc != null) ContextDisposer.ReleaseContext(dc);
             }
 
             return result;
