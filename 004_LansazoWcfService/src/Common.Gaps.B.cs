@@ -48,6 +48,12 @@ namespace Lansazo.WcfService
     // Members of Common that its files call and no file of Common declares.
     public partial class Common
     {
+        internal sealed partial class DelegateCache
+        {
+            /// <summary>The one instance whose methods Common hands out as delegates (DelegateCache.Instance.X).</summary>
+            internal static readonly DelegateCache Instance = new DelegateCache();
+        }
+
         /// <summary>
         /// The text a client gets when a save or a query fails: the message of the innermost exception,
         /// which for a database error is SQL Server's own text.
