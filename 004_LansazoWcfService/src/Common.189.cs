@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
             // These lookups run outside the try, so their failures reach the caller rather than
             // the log.
             CadenaCon = this.SyncServidorGetById(IdServPrinc);
-            ServPrinc = this.SyncServidorGetAll(new int[] { IdServPrinc }).FirstOrDefault();
+            ServPrinc = this.SyncServidorGet(new int[] { IdServPrinc }).FirstOrDefault();
             var SincroTablas = this.SyncTablasGetAll();
             try
             {

@@ -2,6 +2,7 @@ using System;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Web.Script.Serialization;
 using Lansazo.DataAccess;
 using Lansazo.General;
 
@@ -61,6 +62,12 @@ namespace Lansazo.WcfService
             }
             return LansazoLog.ChainMessages(ex);
         }
+
+        /// <summary>
+        /// The JSON serializer of Common's calls to the electronic-invoicing web APIs (Common.205),
+        /// the one its neighbours (Common.206, Common.207) create for the same replies.
+        /// </summary>
+        public static readonly JavaScriptSerializer SerializadorEstatico = new JavaScriptSerializer();
 
         /// <summary>Seconds a long procedure may run (Common.212): the service's shared command timeout.</summary>
         public int DefinirTimeOut
