@@ -15,11 +15,6 @@ using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
-    using bce = BusinessEntity;
-    using wsu = WsUtilities;
-    using FNCCtac = FuncionesCtac;
-    using zsc = LansazoSystemConfig;
-    using gea = Lansazo.Utils.Aplicacion.General;
 
     /// <summary>
     /// wcf service Lansazo basic business logic or functions, used for utilities, common operations and maintenance

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Lansazo.DataAccess;
-using QueryParameter = Lansazo.DataAccess.QueryParameter;
 using System;
 using System.Collections.Generic;
 using System.Linq;

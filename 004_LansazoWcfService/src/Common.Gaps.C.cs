@@ -11,7 +11,8 @@ namespace Lansazo.WcfService
     /// <summary>
     /// Members of Common that Common.141 to Common.216 call and no file holds: the texts that a
     /// caught exception gives back to the caller (they all join the logging facility's
-    /// descriptions, LansazoLog), and the save of one self-tracking entity.
+    /// descriptions, LansazoLog), the save of one self-tracking entity, the shared command
+    /// timeout and the JSON serializer of the web API calls.
     /// </summary>
     public partial class Common
     {
