@@ -2,6 +2,7 @@ using System;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Web.Script.Serialization;
 using Lansazo.DataAccess;
 using Lansazo.General;
 
@@ -10,7 +11,8 @@ namespace Lansazo.WcfService
     /// <summary>
     /// Members of Common that Common.141 to Common.216 call and no file holds: the texts that a
     /// caught exception gives back to the caller (they all join the logging facility's
-    /// descriptions, LansazoLog), and the save of one self-tracking entity.
+    /// descriptions, LansazoLog), the save of one self-tracking entity, the shared command
+    /// timeout and the JSON serializer of the web API calls.
     /// </summary>
     public partial class Common
     {
@@ -61,6 +63,12 @@ namespace Lansazo.WcfService
             }
             return LansazoLog.ChainMessages(ex);
         }
+
+        /// <summary>
+        /// The JSON serializer of Common's calls to the electronic-invoicing web APIs (Common.205),
+        /// the one its neighbours (Common.206, Common.207) create for the same replies.
+        /// </summary>
+        public static readonly JavaScriptSerializer SerializadorEstatico = new JavaScriptSerializer();
 
         /// <summary>Seconds a long procedure may run (Common.212): the service's shared command timeout.</summary>
         public int DefinirTimeOut
