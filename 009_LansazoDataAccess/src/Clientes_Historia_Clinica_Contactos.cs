@@ -61,7 +61,7 @@ namespace Lansazo.DataAccess
                 {
                     // Same key-versus-navigation rule as IdContacto, applied to the clinical
                     // history side.
-                    if (!this.IsDeserializing && !(this.Clientes_Historia_Clinica is null) && (this.Clientes_Historia_Clinica.IdHistClinica != value))
+                    if (!this.IsDeserializing && !(this.Clientes_Historia_Clinica is null) && (this.Clientes_Historia_Clinica.IdHistoriaClinica != value))
                     {
                         this.Clientes_Historia_Clinica = null;
                     }
@@ -234,7 +234,7 @@ namespace Lansazo.DataAccess
             if (this.Clientes_Historia_Clinica != null)
             {
                 this.Clientes_Historia_Clinica.Clientes_Historia_Clinica_Contactos.Add(this);
-                IdHistClinica = this.Clientes_Historia_Clinica.IdHistClinica;
+                IdHistClinica = this.Clientes_Historia_Clinica.IdHistoriaClinica;
             }
         }
     }

@@ -29,7 +29,7 @@ namespace Lansazo.DataAccess
                     // arrive separately and are left alone.
                     if (!IsDeserializing)
                     {
-                        if (Rips_Diagnosticos != null && Rips_Diagnosticos.IdRipDiagnostico != value)
+                        if (Rips_Diagnosticos != null && Rips_Diagnosticos.IdDiagnostico != value)
                         {
                             Rips_Diagnosticos = null;
                         }
@@ -259,9 +259,9 @@ namespace Lansazo.DataAccess
                 Rips_Diagnosticos.Clientes_Historia_Clinica_Diagnostico.Add(this);
                 // Copying the key re-enters the IdRipDiagnostico setter; because the keys then
                 // match, it does not clear the reference it just set.
-                if (IdRipDiagnostico != Rips_Diagnosticos.IdRipDiagnostico)
+                if (IdRipDiagnostico != Rips_Diagnosticos.IdDiagnostico)
                 {
-                    IdRipDiagnostico = Rips_Diagnosticos.IdRipDiagnostico;
+                    IdRipDiagnostico = Rips_Diagnosticos.IdDiagnostico;
                 }
             }
         }
