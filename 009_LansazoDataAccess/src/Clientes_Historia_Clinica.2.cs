@@ -453,11 +453,11 @@ namespace Lansazo.DataAccess
                         // The linked client is dropped when its IdCliente differs from the new id.
                         // Setting the id to null therefore unlinks any client whose IdCliente is
                         // set.
-                        if ((this.Clientes != null))
+                        if ((this.Clientes2 != null))
                         {
-                            if ((this.Clientes.IdCliente != value))
+                            if ((this.Clientes2.IdCliente != value))
                             {
-                                this.Clientes = null;
+                                this.Clientes2 = null;
                             }
                         }
                     }

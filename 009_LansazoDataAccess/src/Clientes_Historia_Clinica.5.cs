@@ -412,14 +412,14 @@ private void AssignContact(Clientes_Contactos previousValue, bool skipKeys = fal
         Clientes_Contactos.Clientes_Historia_Clinica.Add(this);
         // The foreign key is copied from the newly assigned contact, so the key and the navigation
         // reference point to the same contact.
-        id_Clientes_Contactos=Clientes_Contactos.id;
+        IdContacto=Clientes_Contactos.IdContacto;
     }
     else if (!skipKeys)
     {
         // When the contact is cleared, the key is cleared as well. The exception is when skipKeys
         // is true: then the existing key value stays, so a reference that is null only because it
         // was not loaded does not wipe a stored key.
-        id_Clientes_Contactos=null;
+        IdContacto=null;
     }
 }
 #endregion

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     {
         /// <summary>
         /// Keeps the Inventarios_Unidades link two-sided. The previous unit loses this record from
-        /// Clientes_Historia_Clinica, the current one gains it, and Id_Unidad follows the unit's
+        /// Clientes_Historia_Clinica, the current one gains it, and IdUnidadPesoIdeal follows the unit's
         /// Id.
         /// </summary>
         private void SyncInventoryUnitReference(Inventarios_Unidades previousValue, bool skipKeys = false)
@@ -34,17 +34,17 @@ namespace Lansazo.DataAccess
                 // re-adds it only once, but a caller that adds the record to the list directly as
                 // well would list it twice.
                 Inventarios_Unidades.Clientes_Historia_Clinica.Add(this);
-                Id_Unidad = Inventarios_Unidades.Id;
+                IdUnidadPesoIdeal = Inventarios_Unidades.IdUnidad;
             }
             else if (!skipKeys)
             {
-                Id_Unidad = null;
+                IdUnidadPesoIdeal = null;
             }
         }
 
         /// <summary>
         /// Same rule as SyncInventoryUnitReference for the second unit link: Inventarios_Unidades1,
-        /// its Clientes_Historia_Clinica1 list and Id_Unidad1. Each of the four unit links uses its
+        /// its Clientes_Historia_Clinica1 list and IdUnidadPesoIdeal. Each of the four unit links uses its
         /// own list, so one unit can hold this record in several lists at once.
         /// </summary>
         private void SyncInventoryUnitBinding(Inventarios_Unidades previousValue, bool skipKeys = false)
@@ -62,16 +62,16 @@ namespace Lansazo.DataAccess
             if (Inventarios_Unidades1 != null)
             {
                 Inventarios_Unidades1.Clientes_Historia_Clinica1.Add(this);
-                Id_Unidad1 = Inventarios_Unidades1.Id;
+                IdUnidadPesoIdeal = Inventarios_Unidades1.IdUnidad;
             }
             else if (!skipKeys)
             {
-                Id_Unidad1 = null;
+                IdUnidadPesoIdeal = null;
             }
         }
 
         /// <summary>
-        /// Same rule for Inventarios_Unidades2, Clientes_Historia_Clinica2 and Id_Unidad2.
+        /// Same rule for Inventarios_Unidades2, Clientes_Historia_Clinica2 and IdUnidadBajarPeso.
         /// </summary>
         private void SyncInventoryUnitOwner(Inventarios_Unidades previousValue, bool skipKeys = false)
         {
@@ -88,16 +88,16 @@ namespace Lansazo.DataAccess
             if (Inventarios_Unidades2 != null)
             {
                 Inventarios_Unidades2.Clientes_Historia_Clinica2.Add(this);
-                Id_Unidad2 = Inventarios_Unidades2.Id;
+                IdUnidadBajarPeso = Inventarios_Unidades2.IdUnidad;
             }
             else if (!skipKeys)
             {
-                Id_Unidad2 = null;
+                IdUnidadBajarPeso = null;
             }
         }
 
         /// <summary>
-        /// Same rule for Inventarios_Unidades3, Clientes_Historia_Clinica3 and Id_Unidad3.
+        /// Same rule for Inventarios_Unidades3, Clientes_Historia_Clinica3 and IdUnidadBajarPeso.
         /// </summary>
         private void SyncInventoryUnitLink(Inventarios_Unidades previousValue, bool skipKeys = false)
         {
@@ -114,11 +114,11 @@ namespace Lansazo.DataAccess
             if (Inventarios_Unidades3 != null)
             {
                 Inventarios_Unidades3.Clientes_Historia_Clinica3.Add(this);
-                Id_Unidad3 = Inventarios_Unidades3.Id;
+                IdUnidadBajarPeso = Inventarios_Unidades3.IdUnidad;
             }
             else if (!skipKeys)
             {
-                Id_Unidad3 = null;
+                IdUnidadBajarPeso = null;
             }
         }
 

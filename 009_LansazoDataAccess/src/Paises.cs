@@ -404,7 +404,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Cuentas_TiposPuc item in e.NewItems)
                 {
-                    item.Pais = this;
+                    item.Paises = this;
                 }
             }
 
@@ -414,9 +414,9 @@ namespace Lansazo.DataAccess
             {
                 foreach (Cuentas_TiposPuc item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Pais, this))
+                    if (ReferenceEquals(item.Paises, this))
                     {
-                        item.Pais = null;
+                        item.Paises = null;
                     }
                 }
             }
