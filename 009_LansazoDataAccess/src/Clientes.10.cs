@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     public partial class Clientes : IObjectWithEstate, INotifyPropertyChanged
     {
         /// <summary>
-        /// Keeps each accounting header's Terceros reference in step with this customer's
+        /// Keeps each accounting header's Clientes2 reference in step with this customer's
         /// collection: added items are pointed at this customer, and removed items lose the
         /// reference only if they still point here.
         /// </summary>
@@ -42,7 +42,7 @@ namespace Lansazo.DataAccess
             }
         }
         /// <summary>
-        /// The same fixup pattern applies to fixed assets through their Custodio reference; the
+        /// The same fixup pattern applies to fixed assets through their Clientes reference; the
         /// null and identity rules work as described for Encabezados_Cont.
         /// </summary>
         void OnInventariosActivosFijosChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -100,7 +100,7 @@ namespace Lansazo.DataAccess
             }
         }
         /// <summary>
-        /// Payroll withholdings link back to this customer through their Proveedor reference.
+        /// Payroll withholdings link back to this customer through their Clientes reference.
         /// </summary>
         void OnNominaRetefuenteChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -121,7 +121,7 @@ namespace Lansazo.DataAccess
             }
         }
         /// <summary>
-        /// Property complexes link back to this customer through their Administrador reference.
+        /// Property complexes link back to this customer through their Clientes reference.
         /// </summary>
         void OnPHConjuntosChanged(object sender, NotifyCollectionChangedEventArgs e)
         {

@@ -78,7 +78,7 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Tickets hold two customer references. This handler maintains Cte.
+        /// Tickets hold two customer references. This handler maintains Clientes.
         /// </summary>
         private void OnTicketsChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -99,7 +99,7 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Maintains the second ticket reference, ClienteEntrega, separately from Cte, so one
+        /// Maintains the second ticket reference, Clientes1, separately from Clientes, so one
         /// ticket can point to two different customers.
         /// </summary>
         private void OnTicketsLinkChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
@@ -157,8 +157,8 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// PH_Inmuebles holds several customer roles. This handler maintains only Propietario;
-        /// Residente and Arrendatario have their own handlers.
+        /// PH_Inmuebles holds several customer roles. This handler maintains only Clientes (owner);
+        /// Clientes1 (resident) and Clientes2 (tenant) have their own handlers.
         /// </summary>
         private void OnInmueblesChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -179,8 +179,8 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Maintains Residente only. Clearing it checks Residente alone, so the same unit keeps any
-        /// Propietario or Arrendatario link to this customer.
+        /// Maintains Clientes1 (resident) only. Clearing it checks Clientes1 alone, so the same unit keeps any
+        /// Clientes or Clientes2 link to this customer.
         /// </summary>
         private void OnInmueblesOwnerChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -201,8 +201,8 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Maintains Arrendatario only, with the same per-role rule as the Propietario and
-        /// Residente handlers.
+        /// Maintains Clientes2 (tenant) only, with the same per-role rule as the Clientes and
+        /// Clientes1 handlers.
         /// </summary>
         private void OnInmueblesLinkChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -223,8 +223,8 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Ownership rows are separate entities from the units. Setting Propietario here does not
-        /// touch PH_Inmuebles.Propietario.
+        /// Ownership rows are separate entities from the units. Setting Clientes here does not
+        /// touch PH_Inmuebles.Clientes.
         /// </summary>
         private void OnPropietariosChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -267,8 +267,8 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Many-to-many link through the unit's Residentes list. This differs from the single
-        /// Residente reference kept by the handler above.
+        /// Many-to-many link through the unit's Clientes4 list. This differs from the single
+        /// Clientes1 reference kept by the handler above.
         /// </summary>
         private void OnInmueblesTasksChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -289,7 +289,7 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Tasks hold two customer references. This handler maintains Cliente.
+        /// Tasks hold two customer references. This handler maintains Clientes.
         /// </summary>
         private void OnUsuariosTareasChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {
             if ((Inicializando == true)) {
@@ -310,7 +310,7 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Maintains ClienteNuevo independently of Cliente. Removing a task clears ClienteNuevo
+        /// Maintains Clientes1 independently of Clientes. Removing a task clears Clientes1
         /// only if it still names this customer.
         /// </summary>
         private void OnUsuariosTareasLinkChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) {

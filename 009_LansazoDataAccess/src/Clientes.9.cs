@@ -365,7 +365,7 @@ namespace Lansazo.DataAccess
         }
 
         /// <summary>
-        /// Bank reconciliation entries use the property name Cliente, not Clientes.
+        /// Bank reconciliation entries use the property name Clientes, not Clientes.
         /// </summary>
         private void OnCrucesChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -394,7 +394,7 @@ namespace Lansazo.DataAccess
 
         /// <summary>
         /// Links added bank statement movements to this client and unlinks removed ones through
-        /// Cliente.
+        /// Clientes.
         /// </summary>
         private void OnMovExtractoChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -422,8 +422,8 @@ namespace Lansazo.DataAccess
         }
 
         /// <summary>
-        /// Links added accounting headers to this client and unlinks removed ones through Cliente.
-        /// Cliente0 is handled separately below.
+        /// Links added accounting headers to this client and unlinks removed ones through Clientes.
+        /// Clientes1 is handled separately below.
         /// </summary>
         private void OnEncabezadosChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -451,8 +451,8 @@ namespace Lansazo.DataAccess
         }
 
         /// <summary>
-        /// Keeps Cliente0 on each accounting header in step with this list. Cliente is left as it
-        /// is, so a header can point to one client through Cliente and to another through Cliente0.
+        /// Keeps Clientes1 on each accounting header in step with this list. Clientes is left as it
+        /// is, so a header can point to one client through Clientes and to another through Clientes1.
         /// </summary>
         private void OnEncabezadosReplaced(object sender, NotifyCollectionChangedEventArgs e)
         {
