@@ -16,22 +16,64 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
-        /// <summary>The messages of the exception and its inner ones (Common.162, Common.182).</summary>
+        /// <summary>The text a client gets for a failed save (Common.162, Common.182): Common's one client error text, SQLMensajeError.</summary>
         public string Errores(Exception ex)
         {
-            return LansazoLog.ChainMessages(ex);
+            return SQLMensajeError(ex);
         }
 
-        /// <summary>The messages of the exception and its inner ones (Common.157).</summary>
+        /// <summary>Same as <see cref="Errores"/>, under the name Common.157 uses.</summary>
         public string GetMessageException(Exception ex)
         {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="Errores"/>, under the name Common.160 uses.</summary>
+        public string GetMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="Errores"/>, under the name Common.175 uses.</summary>
+        public string AnulateError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="Errores"/>, under the name Common.178 uses.</summary>
+        public string ErrorHandler(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="Errores"/>, under the name Common.209 uses.</summary>
+        private string _ControlerException(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as <see cref="Errores"/>, under the name Common.211 uses.</summary>
+        public string FormatErrorModificacionUI_V2(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The messages of the exception and of each inner one, outermost first (Common.188 walks the chain).</summary>
+        public string RecorrerException(Exception ex)
+        {
             return LansazoLog.ChainMessages(ex);
         }
 
-        /// <summary>The messages of the exception and its inner ones; empty for no exception (Common.160).</summary>
-        public string GetMessage(Exception ex)
+        /// <summary>An exception in full, messages and stack trace, for the log (Common.185).</summary>
+        public static string TraceException(Exception ex)
         {
-            return LansazoLog.ChainMessages(ex);
+            return LansazoLog.DescribeException(ex);
+        }
+
+        /// <summary>Same as <see cref="TraceException"/>, under the name Common.189 uses.</summary>
+        public string ExceptionToString(Exception ex)
+        {
+            return LansazoLog.DescribeException(ex);
         }
 
         /// <summary>
