@@ -137,4 +137,20 @@ namespace Lansazo.WcfService
             return SaveEntity(entity);
         }
     }
+
+    /// <summary>What Common's files ask of a caught exception as if it were its own member.</summary>
+    public static class CommonExceptionExtensions
+    {
+        /// <summary>The messages of the exception and of each inner one, outermost first (Common.191).</summary>
+        public static string ObtenerExMessages(this Exception ex, Common common)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>The stack trace of the exception (Common.196 writes it to the event log).</summary>
+        public static string GetStackTrace(this Exception ex)
+        {
+            return global::StackTraceReader.GetStackTrace(ex);
+        }
+    }
 }
