@@ -15,9 +15,9 @@ namespace Lansazo.DataAccess
         /// </summary>
         private void OnProspectosDocRecursosCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // While tracking is suspended for this header, the collection is changed without
-            // touching any item's owner. Items added or removed in that window keep whatever owner
-            // they already had.
+            // While the header is being deserialized, the collection is changed without touching
+            // any item's owner. Items added or removed in that window keep whatever owner they
+            // already had.
             if (IsDeserializing)
             {
                 return;
@@ -71,9 +71,6 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_Cont item in e.OldItems)
                 {
-                    // The owner is read through ContOwnerGetter2 but written through
-                    // ContOwnerLinker. Both must refer to the same link for the check to be
-                    // meaningful.
                     if (ReferenceEquals(item.Encabezados, this))
                     {
                         item.Encabezados = null;
@@ -293,9 +290,8 @@ namespace Lansazo.DataAccess
         }
 
         /// <summary>
-        /// Unlike the other handlers, clients are linked by key rather than through a single owner
-        /// reference. A client is added or removed as a pairing of its key with this header, so a
-        /// client can be linked to several headers.
+        /// Unlike the other handlers, clients are linked many-to-many: each client keeps this header
+        /// in its Encabezados5 list, so a client can be linked to several headers.
         /// </summary>
         private void OnClientesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -308,8 +304,6 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes item in e.NewItems)
                 {
-                    // The key is read at the moment of the add. If a client's key changes later,
-                    // the stored pairing may no longer match it.
                     item.Encabezados5.Add(this);
                 }
             }
@@ -318,12 +312,10 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes item in e.OldItems)
                 {
-                    // A pairing is removed only if it exists. Removing a client that was added
-                    // while tracking was suspended leaves nothing to undo.
+                    // The link is removed only if it exists. Removing a client that was added
+                    // while deserializing leaves nothing to undo.
                     if (item.Encabezados5.Contains(this))
                     {
-                        // The key is fetched again here rather than reused from the check, so
-                        // GetKey must return the same value on both calls.
                         item.Encabezados5.Remove(this);
                     }
                 }
