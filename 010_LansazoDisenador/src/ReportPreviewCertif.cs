@@ -132,7 +132,7 @@ namespace Lansazo.Disenador
         {
             // Templates are asked for with kind 1 and cached in _plant so the combo and later
             // lookups share the same list.
-            IEnumerable<PlantillasUI> _plantillas = _context.GetPlantillaUIs(1);
+            IEnumerable<PlantillasUI> _plantillas = Context.GetPlantillaUIs(1);
             _plant = _plantillas.ToList();
             this.ReportHelper.FillCombo<PlantillasUI>(PlantillasDocs, _plant);
         }
@@ -154,7 +154,7 @@ namespace Lansazo.Disenador
 
             // One call fetches the contract rows for all selected ids; whatever comes back becomes
             // the header source the labels read from.
-            IEnumerable<VNominaContratos> _busqueda =_context.GetVNominaContratosIds(busc);
+            IEnumerable<VNominaContratos> _busqueda =Context.GetVNominaContratosIds(busc);
             bsReporteEncabezado.DataSource = _busqueda;
 
             // This always reports success; a failing service call surfaces as an exception rather
@@ -177,17 +177,17 @@ namespace Lansazo.Disenador
 
         private void HandleFirstMouseEvent(object sender, MouseEventArgs e)
         {
-            base.UltraLabelDiseño_MouseMove(sender, e);
+            base.ultraButton_MouseMove(sender, e);
         }
 
         private void HandleSecondMouseEvent(object sender, MouseEventArgs e)
         {
-            base.UltraLabelDiseño_MouseDown(sender, e);
+            base.ultraButton_MouseDown(sender, e);
         }
 
         private void HandleThirdMouseEvent(object sender, MouseEventArgs e)
         {
-            base.UpArrowControl_MouseUp(sender, e);
+            base.ultraButton_MouseUp(sender, e);
         }
         #endregion
         #endregion

@@ -8,12 +8,9 @@ using WinList = Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Lansazo.Utilidades;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using System.Reflection;
-using Infragistics.Win.DataVisualization.Barcode;
-using BarcodeLib;
 using Lansazo.Disenador.Classes;
 
 namespace Lansazo.Disenador

@@ -143,17 +143,17 @@ namespace Lansazo.Disenador
 
         /// <summary>
         /// A mouse-down ends any drag and clears the recorded start. Each selected field is then
-        /// passed through AjustarControl with its parent panel.
+        /// passed through ArrangeControls with its parent panel.
         /// </summary>
         private void HandleMouseDownRefresh(object c, MouseEventArgs e)
         {
             SeleccionoZoom = false;
             Arrastrando = false;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control item in selectedControls)
             {
                 UltraExpandableGroupBoxPanel g = (UltraExpandableGroupBoxPanel)item.Parent;
-                AjustarControl(item, g);
+                ArrangeControls(item, g);
             }
         }
 
@@ -174,12 +174,12 @@ namespace Lansazo.Disenador
         public void AlinearIzquierda()
         {
             UltraExpandableGroupBoxPanel box = null;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control control in selectedControls)
             {
                 box = (UltraExpandableGroupBoxPanel)control.Parent;
                 control.Left = selectedControls[0].Left;
-                AjustarControl(control, box);
+                ArrangeControls(control, box);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Lansazo.Disenador
         {
             UltraExpandableGroupBoxPanel box = null;
             int x = 0;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control control in selectedControls)
             {
                 box = (UltraExpandableGroupBoxPanel)control.Parent;
@@ -196,7 +196,7 @@ namespace Lansazo.Disenador
                 // keeping its width.
                 x = control.Right - selectedControls[0].Right;
                 control.Left = control.Left - x;
-                AjustarControl(control, box);
+                ArrangeControls(control, box);
             }
         }
 
@@ -204,7 +204,7 @@ namespace Lansazo.Disenador
         {
             int y = 0;
             UltraExpandableGroupBoxPanel box = null;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control control in selectedControls)
             {
                 // This shifts the field by the difference in bottoms so the bottom edges line up
@@ -212,7 +212,7 @@ namespace Lansazo.Disenador
                 y = control.Bottom - selectedControls[0].Bottom;
                 box = (UltraExpandableGroupBoxPanel)control.Parent;
                 control.Top = control.Top - y;
-                AjustarControl(control, box);
+                ArrangeControls(control, box);
             }
         }
 
@@ -229,25 +229,25 @@ namespace Lansazo.Disenador
         private void AlignTop()
         {
             UltraExpandableGroupBoxPanel box = null;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control control in selectedControls)
             {
                 box = (UltraExpandableGroupBoxPanel)control.Parent;
                 // Each field gets the height of the first selected field.
                 control.Height = selectedControls[0].Height;
-                AjustarControl(control, box);
+                ArrangeControls(control, box);
             }
         }
 
         private void AlignCenter()
         {
             UltraExpandableGroupBoxPanel box = null;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control control in selectedControls)
             {
                 box = (UltraExpandableGroupBoxPanel)control.Parent;
                 control.Width = selectedControls[0].Width;
-                AjustarControl(control, box);
+                ArrangeControls(control, box);
             }
         }
 
@@ -265,18 +265,18 @@ namespace Lansazo.Disenador
         private void AlignMiddle()
         {
             UltraExpandableGroupBoxPanel box = null;
-            LimpiarZoom();
+            ReparentLabels();
             foreach (Control control in selectedControls)
             {
                 box = (UltraExpandableGroupBoxPanel)control.Parent;
                 control.Top = selectedControls[0].Top;
-                AjustarControl(control, box);
+                ArrangeControls(control, box);
             }
         }
 
         public void MasAncho()
         {
-            LimpiarZoom();
+            ReparentLabels();
             int maximoAncho = 0;
             // maximoAncho ends as the width of the last field wider than the first, not
             // necessarily the widest one. If no field is wider, every field takes the first
@@ -304,7 +304,7 @@ namespace Lansazo.Disenador
 
         public void MasCorto()
         {
-            LimpiarZoom();
+            ReparentLabels();
             int maximoAlto = 0;
             foreach (Control control in selectedControls)
             {
@@ -358,7 +358,7 @@ namespace Lansazo.Disenador
         public virtual void FillCombos()
         {
             // The list of templates is kept in _plant as well as being loaded into PlantillasDocs.
-            IEnumerable<PlantillasUI> xPlan = Filtros.GetPlantillasDocumentos(BaseDatos, _idDocumento, 1);
+            IEnumerable<PlantillasUI> xPlan = Filtros.GetPlantillasDocumentos(LansazoService, _idDocumento, 1);
             _plant = xPlan.ToList();
             PlantillasDocs.CargarDatos(_plant);
         }

@@ -52,7 +52,7 @@ namespace Lansazo.Disenador
             Refresh();
             selectedControls.Add(control);
             // The control's parent must be an UltraExpandableGroupBoxPanel, or this cast throws.
-            SeleccionarRentangoControles(control, ((UltraExpandableGroupBoxPanel)control.Parent));
+            ArrangeControls(control, ((UltraExpandableGroupBoxPanel)control.Parent));
             actionSink.Invoke(selectedControls.ToArray());
         }
 

@@ -82,7 +82,7 @@ namespace Lansazo.Disenador
             // The preview is cleared before templates are reloaded so pages from an earlier report
             // are not left behind.
             clearReport();
-            loadPlantillas();
+            FillCombos();
 
             // Each setting below is taken from the first template that has it set; settings left
             // unset in every template fall back to the value given to DefaultIfEmpty.
@@ -90,27 +90,26 @@ namespace Lansazo.Disenador
             {
                 // A flag is only ever read back as true from a template that has it true, so a
                 // true in any template wins over false in the others.
-                this.esQuitarEsp = _plant.Where(v => v.PLAN_FlgNoMostrarDocDetalleEspacios == true).Select(v => v.PLAN_FlgNoMostrarDocDetalleEspacios == true).DefaultIfEmpty(false).FirstOrDefault();
-                // This stores whether any template sets PLAN_CantRegIterar, not the count itself.
-                this.ultiPag = _plant.Where(v => v.PLAN_CantRegIterar != null).Select(v => v.PLAN_CantRegIterar != null).DefaultIfEmpty(false).FirstOrDefault();
-                this.paperSource = _plant.Where(v => v.PLAN_CodPapel != null).Select(v => (string)v.PLAN_CodPapel).DefaultIfEmpty(null).FirstOrDefault();
-                this.widthPaper = _plant.Where(v => v.PLAN_AnchoPagina != null).Select(v => (decimal?)v.PLAN_AnchoPagina).DefaultIfEmpty(null).FirstOrDefault();
-                this.heightPaper = _plant.Where(v => v.PLAN_AltoPagina != null).Select(v => (decimal?)v.PLAN_AltoPagina).DefaultIfEmpty(null).FirstOrDefault();
-                this.EncPrimPag = _plant.Where(v => v.PLAN_FlgMovsPostPie == true).Select(v => v.PLAN_FlgMovsPostPie == true).DefaultIfEmpty(false).FirstOrDefault();
+                this.esQuitarEsp = _plant.Where(v => v.EsEspacios == true).Select(v => v.EsEspacios == true).DefaultIfEmpty(false).FirstOrDefault();
+                this.ultiPag = _plant.Where(v => v.UltPagina == true).Select(v => v.UltPagina == true).DefaultIfEmpty(false).FirstOrDefault();
+                this.paperSource = _plant.Where(v => v.PaperSource != null).Select(v => (string)v.PaperSource).DefaultIfEmpty(null).FirstOrDefault();
+                this.widthPaper = _plant.Where(v => v.widthPaper != null).Select(v => (decimal?)v.widthPaper).DefaultIfEmpty(null).FirstOrDefault();
+                this.heightPaper = _plant.Where(v => v.heightPaper != null).Select(v => (decimal?)v.heightPaper).DefaultIfEmpty(null).FirstOrDefault();
+                this.EncPrimPag = _plant.Where(v => v.EncPrimPag == true).Select(v => v.EncPrimPag == true).DefaultIfEmpty(false).FirstOrDefault();
                 // Margins fall back to 0 rather than null, so later code always gets a number for
                 // each side.
-                MargLeft = _plant.Where(v => v.PLAN_MargenIzq != null).Select(v => (decimal?)v.PLAN_MargenIzq).DefaultIfEmpty(0).FirstOrDefault();
-                MargRight = _plant.Where(v => v.PLAN_MargenDer != null).Select(v => (decimal?)v.PLAN_MargenDer).DefaultIfEmpty(0).FirstOrDefault();
-                MargTop = _plant.Where(v => v.PLAN_MargenSup != null).Select(v => (decimal?)v.PLAN_MargenSup).DefaultIfEmpty(0).FirstOrDefault();
-                MargBottom = _plant.Where(v => v.PLAN_MargenInf != null).Select(v => (decimal?)v.PLAN_MargenInf).DefaultIfEmpty(0).FirstOrDefault();
-                this.Orient = _plant.Where(v => v.PLAN_EsRetratoOHotizontal == true).Select(v => v.PLAN_EsRetratoOHotizontal == true).DefaultIfEmpty(false).FirstOrDefault();
-                this.interlineado = _plant.Where(v => v.PLAN_InterlineadoReportes != null).Select(v => (int?)v.PLAN_InterlineadoReportes).DefaultIfEmpty(null).FirstOrDefault();
+                MargLeft = _plant.Where(v => v.MargenLeft != null).Select(v => (decimal?)v.MargenLeft).DefaultIfEmpty(0).FirstOrDefault();
+                MargRight = _plant.Where(v => v.MargenRight != null).Select(v => (decimal?)v.MargenRight).DefaultIfEmpty(0).FirstOrDefault();
+                MargTop = _plant.Where(v => v.MargenTop != null).Select(v => (decimal?)v.MargenTop).DefaultIfEmpty(0).FirstOrDefault();
+                MargBottom = _plant.Where(v => v.MargenBottom != null).Select(v => (decimal?)v.MargenBottom).DefaultIfEmpty(0).FirstOrDefault();
+                this.Orient = _plant.Where(v => v.Orientation == true).Select(v => v.Orientation == true).DefaultIfEmpty(false).FirstOrDefault();
+                this.interlineado = _plant.Where(v => v.Interlineado != null).Select(v => (int?)v.Interlineado).DefaultIfEmpty(null).FirstOrDefault();
                 // This setting defaults to true, unlike the other flags, so when no template sets
                 // it the value is still true.
-                this.esEspacioFijoMovs = _plant.Where(v => v.PLAN_EsEspacioFijoMovs == true).Select(v => v.PLAN_EsEspacioFijoMovs == true).DefaultIfEmpty(true).FirstOrDefault();
-                this.OrdernPorMov = _plant.Where(v => v.PLAN_OrdenadoMov != null).Select(v => v.PLAN_OrdenadoMov).DefaultIfEmpty(null).FirstOrDefault();
-                this.OrdernPorCont = _plant.Where(v => v.PLAN_OrdenadoCont != null).Select(v => v.PLAN_OrdenadoCont).DefaultIfEmpty(null).FirstOrDefault();
-                this.esTotalOrdenamiento = _plant.Where(v => v.PLAN_FlgPostOrden == true).Select(v => v.PLAN_FlgPostOrden == true).DefaultIfEmpty(false).FirstOrDefault();
+                this.esEspacioFijoMovs = _plant.Where(v => v.EsEspacioFijoMov == true).Select(v => v.EsEspacioFijoMov == true).DefaultIfEmpty(true).FirstOrDefault();
+                this.OrdernPorMov = _plant.Where(v => v.OrderPorMov != null).Select(v => v.OrderPorMov).DefaultIfEmpty(null).FirstOrDefault();
+                this.OrdernPorCont = _plant.Where(v => v.OrderPorCont != null).Select(v => v.OrderPorCont).DefaultIfEmpty(null).FirstOrDefault();
+                this.esTotalOrdenamiento = _plant.Where(v => v.esTotOrden == true).Select(v => v.esTotOrden == true).DefaultIfEmpty(false).FirstOrDefault();
             }
 
             // Pages are drawn even when no template was found; in that case the settings above

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Lansazo.DataAccess;
+using Lansazo.WcfService;
+
+namespace Lansazo.Disenador
+{
+    /// <summary>
+    /// The state of the preview that the other parts of the form read and write (no file held it),
+    /// and the few members they call that no file held.
+    /// </summary>
+    public partial class ReportPreviewDocs
+    {
+        #region Campos
+        private ILansazoService LansazoService;
+        private EditButtonEventHandler editButtonHandler;
+        private ImportButtonEventHandler ImportHandler;
+
+        /// <summary>Hears of each pressed element and of the whole selection after each change.</summary>
+        private Action<object[]> actionSink;
+
+        private int HeaderRepeatCount;
+        private string FormatoDecimales;
+        private LicenceInfoUI LicenceInfo;
+        private Dictionary<int, string> DescriptionsById;
+        private int _idDocumento;
+        protected internal List<PlantillasUI> _plant = new List<PlantillasUI>();
+
+        // Settings read from the templates (loadReport).
+        private bool esQuitarEsp;
+        private bool ultiPag;
+        private string paperSource;
+        private decimal? widthPaper;
+        private decimal? heightPaper;
+        private bool EncPrimPag;
+        private decimal? MargLeft;
+        private decimal? MargRight;
+        private decimal? MargTop;
+        private decimal? MargBottom;
+        private bool Orient;
+        private int? interlineado;
+        private bool esEspacioFijoMovs;
+        private string OrdernPorMov;
+        private string OrdernPorCont;
+        private bool esTotalOrdenamiento;
+
+        // Moving and selecting the elements of the template.
+        private bool _movimiento;
+        private bool _primerMovimiento;
+        private bool _resize;
+        private bool _primerResize;
+        private int _LastLocationX;
+        private int _LastLocationY;
+        private int _LastSizeHeigth;
+        private int _LastSizeWidth;
+        private readonly List<Control> selectedControls = new List<Control>();
+        /// <summary>The edge handles drawn around the selected elements.</summary>
+        private readonly List<Control> VisibleControls = new List<Control>();
+        private bool IsButtonPressed;
+        private bool IsMovingControls;
+        private bool HasMultipleSelection;
+        private int dragStartX;
+        private int dragStartY;
+        // Resizing the selection by its edge handles.
+        private bool SeleccionoZoom;
+        private bool Arrastrando;
+        private int InicioArrastreX;
+        private int InicioArrastreY;
+        #endregion
+
+        /// <summary>
+        /// Drags the selected elements with the mouse while its button is down: the first move
+        /// records where the drag started, later ones shift every selected element by the distance
+        /// from there, unless one of them would leave its area.
+        /// </summary>
+        private void MoveSelectedControls(int x, int y)
+        {
+            if (!IsButtonPressed) return;
+            LastMouseX = x;
+            LastMouseY = y;
+            if (!IsMovingControls)
+            {
+                IsMovingControls = true;
+                StartMouseX = x;
+                StartMouseY = y;
+                return;
+            }
+            int dx = x - StartMouseX;
+            int dy = y - StartMouseY;
+            if (dx == 0 && dy == 0) return;
+            foreach (Control c in selectedControls)
+            {
+                if (!IsInsideBounds(c, dx + this.DesktopBounds.X, dy + this.DesktopBounds.Y, (UltraExpandableGroupBoxPanel)c.Parent))
+                    return;
+            }
+            foreach (Control c in selectedControls)
+            {
+                c.Location = new Point(c.Left + dx, c.Top + dy);
+            }
+        }
+
+        /// <summary>True for the picker row of the first selected element: its Control cell holds the element's name.</summary>
+        private bool IsRowInSelectedGroup(UltraGridRow c)
+        {
+            return Convert.ToString(c.Cells["Control"].Value) == this.selectedControls[0].Name;
+        }
+    }
+
+    /// <summary>The template lists the preview asks the service for.</summary>
+    internal static class Filtros
+    {
+        /// <summary>The print templates of a document kind; control picks which of them (1: those of the document).</summary>
+        public static IEnumerable<PlantillasUI> GetPlantillasDocumentos(ILansazoService servicio, int idDocumento, int control)
+        {
+            return servicio.PlantillasDocsFillsCombos(idDocumento, control);
+        }
+    }
+
+    internal static class ComboExtensions
+    {
+        /// <summary>Fills the picker with the given rows, none picked.</summary>
+        public static void CargarDatos<T>(this UltraCombo combo, IEnumerable<T> datos)
+        {
+            combo.DataSource = datos.ToList();
+        }
+    }
+}
