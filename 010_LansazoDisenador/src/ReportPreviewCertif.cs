@@ -132,7 +132,7 @@ namespace Lansazo.Disenador
         {
             // Templates are asked for with kind 1 and cached in _plant so the combo and later
             // lookups share the same list.
-            IEnumerable<PlantillasUI> _plantillas = Context.GetPlantillaUIs(1);
+            IEnumerable<PlantillasUI> _plantillas = Context.PlantillasDocsFillsCombosByTipo(1);
             _plant = _plantillas.ToList();
             this.ReportHelper.FillCombo<PlantillasUI>(PlantillasDocs, _plant);
         }
@@ -154,7 +154,7 @@ namespace Lansazo.Disenador
 
             // One call fetches the contract rows for all selected ids; whatever comes back becomes
             // the header source the labels read from.
-            IEnumerable<VNominaContratos> _busqueda =Context.GetVNominaContratosIds(busc);
+            IEnumerable<VNominaContratos> _busqueda =Context.VNominaContratosGet(busc);
             bsReporteEncabezado.DataSource = _busqueda;
 
             // This always reports success; a failing service call surfaces as an exception rather
