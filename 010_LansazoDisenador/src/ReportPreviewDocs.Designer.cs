@@ -18,7 +18,7 @@ namespace Lansazo.Disenador
         protected internal UltraExpandableGroupBoxPanel ColumnsPanel;
         protected internal UltraExpandableGroupBoxPanel ContractPanel;
         /// <summary>The selection rectangle drawn while dragging over an area.</summary>
-        protected internal UltraLabel MainPanel;
+        protected internal UltraPanel MainPanel;
         private PropertyGrid propiedades;
         private FlowLayoutPanel barra;
         private FlowLayoutPanel areas;
@@ -36,7 +36,7 @@ namespace Lansazo.Disenador
             this.PnlEncabezados = this.grEncabezados.Panel;
             this.ColumnsPanel = this.grDetalle.Panel;
             this.ContractPanel = this.grTotales.Panel;
-            this.MainPanel = new UltraLabel();
+            this.MainPanel = new UltraPanel();
             this.propiedades = new PropertyGrid();
             this.SuspendLayout();
             //
@@ -89,7 +89,6 @@ namespace Lansazo.Disenador
             //
             // MainPanel
             //
-            this.MainPanel.AutoSize = false;
             this.MainPanel.BackColor = Color.Transparent;
             this.MainPanel.Size = new Size(1, 1);
             //

@@ -42,6 +42,13 @@ namespace Lansazo.Disenador.Classes
             set { Appearance.TextHAlign = value; }
         }
 
+        /// <summary>The border kept as a template setting (the label's BorderStyleOuter).</summary>
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return BorderStyleOuter; }
+            set { BorderStyleOuter = value; }
+        }
+
         public VAlign VerticalAlign
         {
             get { return Appearance.TextVAlign; }

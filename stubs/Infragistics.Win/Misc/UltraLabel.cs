@@ -23,13 +23,6 @@ namespace Infragistics.Win.Misc
             set { borderStyleOuter = value; Invalidate(); }
         }
 
-        /// <summary>Same as BorderStyleOuter; the selection rectangle sets it under this name.</summary>
-        public new UIElementBorderStyle BorderStyle
-        {
-            get { return BorderStyleOuter; }
-            set { BorderStyleOuter = value; }
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             var r = ClientRectangle;
