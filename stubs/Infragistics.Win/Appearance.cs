@@ -45,17 +45,11 @@ namespace Infragistics.Win
         }
     }
 
-    /// <summary>Font settings kept beside an Appearance.</summary>
+    /// <summary>Font settings kept beside an Appearance: the font's name.</summary>
     public class FontData
     {
         public string Name { get; set; }
-        public float SizeInPoints { get; set; }
-        public DefaultableBoolean Bold { get; set; }
-        public DefaultableBoolean Italic { get; set; }
-        public DefaultableBoolean Underline { get; set; }
     }
-
-    public enum DefaultableBoolean { Default, True, False }
 
     /// <summary>Drawing shared by the stand-in controls: fill, image and border from an Appearance.</summary>
     public static class AppearancePainter

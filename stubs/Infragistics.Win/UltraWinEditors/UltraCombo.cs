@@ -33,8 +33,17 @@ namespace Infragistics.Win.UltraWinGrid
 
         public event RowSelectedEventHandler RowSelected;
 
-        /// <summary>Raised by the button beside the list ("edit").</summary>
+        /// <summary>Raised by the buttons beside the list.</summary>
         public event EditorButtonEventHandler EditorButtonClick;
+
+        /// <summary>The buttons beside the list, by key; a click raises EditorButtonClick.</summary>
+        public void AddEditorButton(string key, string text)
+        {
+            var button = new EditorButton(key);
+            var b = new Button { Text = text, Width = 24, Dock = DockStyle.Right, FlatStyle = FlatStyle.Flat };
+            b.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button));
+            Controls.Add(b);
+        }
 
         public new object DataSource
         {
@@ -78,12 +87,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>Raises EditorButtonClick, as the edit button does.</summary>
-        public void PerformEditorButtonClick(string key)
-        {
-            EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(key));
-        }
-
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -104,10 +107,16 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraComboEditor : UltraCombo { }
 
+    public class EditorButton
+    {
+        public EditorButton(string key) { Key = key; }
+        public string Key { get; }
+    }
+
     public class EditorButtonEventArgs : EventArgs
     {
-        public EditorButtonEventArgs(string key) { Key = key; }
-        public string Key { get; }
+        public EditorButtonEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
     }
 
     public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
