@@ -32,7 +32,7 @@ namespace Lansazo.WcfService
                 // Distinct is applied to the projected entries, so duplicate rows from the view
                 // collapse only when Codigo, Descripcion and VActiva all match.
                 IEnumerable<EntidadBaseUI> get =
-                    dbContext.VClientesDir_DetFins.Select(x => new EntidadBaseUI
+                    dbContext.VClientesDir_DetFin.Select(x => new EntidadBaseUI
                     {
                         Codigo = x.IdClienteDir,
                         Descripcion = x.NomCliente + " / " + (x.Nota == null ? "" : x.Nota.Trim()) + " / " + (x.NomCiudad ?? "") + " / " + (x.Direccion == null ? "" : x.Direccion.Trim()),

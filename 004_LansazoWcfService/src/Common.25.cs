@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
                 // Passing EsExist true keeps only serials with stock above zero. Passing false
                 // keeps only those at zero or below. Distinct drops rows that repeat the same
                 // number, type and flags.
-                return entity.VSerialeses.Where(p => idInventario.Contains(p.IdInventario) && ((p.Existencia > 0) ==(EsExist))).Select(q => new CombosUI3
+                return entity.VSeriales.Where(p => idInventario.Contains(p.IdInventario) && ((p.Existencia > 0) ==(EsExist))).Select(q => new CombosUI3
                 {
                     Codigo = q.NumSerial,
                     Descripcion = q.Tipo + " - " + q.NumSerial,
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
 
                 // Every row built here has VActiva false. Serials that are not found are simply
                 // left out of the result.
-                return entity.VSerialeses.Where(p => NumSerial.Contains(p.NumSerial)).Select(q => new CombosUI3
+                return entity.VSeriales.Where(p => NumSerial.Contains(p.NumSerial)).Select(q => new CombosUI3
                 {
                     Codigo = q.NumSerial,
                     Descripcion = q.Tipo + " - " + q.NumSerial,
