@@ -168,13 +168,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        private ObjectSet<T> CreateNoTrackingSet<T>(DbContext dbContext) where T : class
-        {
-            ObjectSet<T> obj = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)dbContext).ObjectContext.CreateObjectSet<T>();
-            obj.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
-            return obj;
-        }
-
         #region DocElectronicos
 
         public IEnumerable<DocElectronicos> DocElectronicosGet(int[] ids)

@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
@@ -116,6 +118,15 @@ namespace Lansazo.WcfService
         public int DefinirTimeOut
         {
             get { return Configuracion.TimeOut; }
+        }
+
+        // Moved here from Common.211.cs, which stays out of the build, because Common's files all
+        // over call it.
+        private ObjectSet<T> CreateNoTrackingSet<T>(DbContext dbContext) where T : class
+        {
+            ObjectSet<T> obj = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)dbContext).ObjectContext.CreateObjectSet<T>();
+            obj.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
+            return obj;
         }
 
         /// <summary>
