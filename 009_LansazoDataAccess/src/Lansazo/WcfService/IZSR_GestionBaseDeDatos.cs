@@ -314,14 +314,6 @@ namespace Lansazo.WcfService
 
         Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result);
 
-        [OperationContract(AsyncPattern = true)]
-        [WebInvoke(Method = "POST", UriTemplate = "CreateNewDB_GestionBaseDeDatos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IAsyncResult BeginCreateNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, AsyncCallback callback, Object asyncState);
-
-        String EndCreateNewDB(IAsyncResult result);
-
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "BeginPruebaNewDB", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
