@@ -48,12 +48,6 @@ namespace Lansazo.WcfService
         bool EncabezadosCierresDeleteAll(int idEncabCierre);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosCierresFind?todos={todos}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VEncabezadosCierres_NoRef> EncabezadosCierresFind(bool todos, string idCliente1, string fechaini, string fechafin);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CierresAnterioresFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
