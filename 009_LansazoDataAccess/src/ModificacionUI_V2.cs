@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// instead of one id and one number.
     /// </summary>
     [DataContract]
-    public class ModificacionUI_V2
+    public partial class ModificacionUI_V2
     {
         [DataMember]
         public int IdNumber1 { get; set; }
