@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
     [DataContract]
-    public class EntidadBaseUI
+    public partial class EntidadBaseUI
     {
         /// <summary>
         /// This is one shared, mutable instance, and its setters are public, so changing it affects
