@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
     [DataContract]
-    public class EntidadBaseUI2
+    public partial class EntidadBaseUI2
     {
         /// <summary>
         /// Unlike EntidadBaseUI, this code is a string, and it may be null.

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Has no [DataContract], so every public property is serialized regardless of [DataMember].
     /// </summary>
-    public class ErrorMessage
+    public partial class ErrorMessage
     {
         [DataMember]
         public int ErrorCode { get; set; }

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// leaves that property at its default on the other side.
     /// </summary>
     [DataContract]
-    public class ModificacionUI
+    public partial class ModificacionUI
     {
         [DataMember]
         public int IdObjeto { get; set; }

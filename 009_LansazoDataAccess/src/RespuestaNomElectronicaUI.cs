@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Reply to one electronic payroll submission, carrying both the authority's and the provider's
     /// status codes.
     /// </summary>
-    public class RespuestaNomElectronicaUI
+    public partial class RespuestaNomElectronicaUI
     {
         [DataMember]
         public string CodEstadoDian { get; set; }
