@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.Core.Objects;
     
-    public class MainEntitiesViews : DbContext
+    public partial class MainEntitiesViews : DbContext
     {
         public MainEntitiesViews()
             : base("name=MainEntitiesViews")
