@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
@@ -118,6 +120,15 @@ namespace Lansazo.WcfService
             get { return Configuracion.TimeOut; }
         }
 
+        // Moved here from Common.211.cs, which stays out of the build, because Common's files all
+        // over call it.
+        private ObjectSet<T> CreateNoTrackingSet<T>(DbContext dbContext) where T : class
+        {
+            ObjectSet<T> obj = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)dbContext).ObjectContext.CreateObjectSet<T>();
+            obj.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
+            return obj;
+        }
+
         /// <summary>
         /// Saves one self-tracking entity in its own context, as its change state says (insert,
         /// update or delete): true when a row was written (Common.146).
@@ -135,6 +146,22 @@ namespace Lansazo.WcfService
         public bool Save<TEntity>(TEntity entity) where TEntity : class, IObjectWithEstate
         {
             return SaveEntity(entity);
+        }
+    }
+
+    /// <summary>What Common's files ask of a caught exception as if it were its own member.</summary>
+    public static class CommonExceptionExtensions
+    {
+        /// <summary>The messages of the exception and of each inner one, outermost first (Common.191).</summary>
+        public static string ObtenerExMessages(this Exception ex, Common common)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>The stack trace of the exception (Common.196 writes it to the event log).</summary>
+        public static string GetStackTrace(this Exception ex)
+        {
+            return global::StackTraceReader.GetStackTrace(ex);
         }
     }
 }
