@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Pick-list item whose Codigo is text, such as the serial numbers of SerialesFillCombos.
     /// </summary>
     [DataContract]
-    public class CombosUI3
+    public partial class CombosUI3
     {
         [DataMember]
         public string Codigo { get; set; }
