@@ -171,5 +171,14 @@ namespace Lansazo.WcfService
             }
         }
         #endregion
+
+        internal sealed partial class DelegateCache
+        {
+            /// <summary>The sort key NominaGetResult orders the payroll rows by: the employee (Cliente) of each row.</summary>
+            internal int GetNominaCount(GetNomina_Result row)
+            {
+                return row.Cliente;
+            }
+        }
     }
 }

@@ -649,6 +649,9 @@ namespace Lansazo.DataAccess {
 
         private event PropertyChangedEventHandler PropertyChanged;
 
+        // Common reads and sets the change tracker's state under this name (as Nomina_Bases_PorContrato.cs does).
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
+
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public ObjectChangeTracker ChangeTracker {
             get {

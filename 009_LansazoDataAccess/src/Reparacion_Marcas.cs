@@ -160,6 +160,9 @@ namespace Lansazo.DataAccess
 
 		private ObjectChangeTracker _changeTracker;
 
+		// Common reads and sets the change tracker's state under this name (as Nomina_Bases_PorContrato.cs does).
+		[System.ComponentModel.DataAnnotations.Schema.NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
+
 		[DataMember]
 		public ObjectChangeTracker ChangeTracker
 		{
