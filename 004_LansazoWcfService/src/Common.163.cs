@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
                 return context.ConciliacionBanc_Tipos
                     .AsNoTracking()
                     .Single(i => id == i.IdTipo)
-                    .CampoEspecial;
+                    .EsEspecial;
             }
         }
 

@@ -31,11 +31,11 @@ namespace Lansazo.WcfService
                 foreach (var llaves in keys)
                 {
                     string cadena = "valido";
-                    // TablaValor holds one segment per column, separated by '➤', in the same order
+                    // Valores holds one segment per column, separated by '➤', in the same order
                     // as columns. It needs at least columns.Count segments, or cadenas[i] throws.
                     // For example, "A⌂B➤" with columns [X, Y] means X must be A or B, and Y is
                     // unrestricted.
-                    string[] cadenas = llaves.TablaValor.Split('➤');
+                    string[] cadenas = llaves.Valores.Split('➤');
                     for (int i = 0; i < columns.Count; i++)
                     {
                         // GetProperty returns null for a name the record lacks, so info.GetValue

@@ -66,6 +66,12 @@ namespace Lansazo.WcfService
             return LansazoLog.ChainMessages(ex);
         }
 
+        /// <summary>The messages of a failed save, the exception's and each inner one's, outermost first (Common.163).</summary>
+        public string ObtenerPreMensajes(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
         /// <summary>An exception in full, messages and stack trace, for the log (Common.185).</summary>
         public static string TraceException(Exception ex)
         {
