@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
         {
             using (var db = new DataAccess.MainEntities())
             {
-                return db.GetActivosFijosAgrup_SP(fecha, idActivo, cuentas, esAgrup).ToList();
+                return db.GetActivosFijosAgrup(fecha, idActivo, cuentas, esAgrup).ToList();
             }
         }
 
@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
         {
             using (var db = new DataAccess.MainEntities())
             {
-                return db.GetActivosFijosDet_SP(fecha, idActivo, cuentas, esAgrup).ToList();
+                return db.GetActivosFijosDet(fecha, idActivo, cuentas, esAgrup).ToList();
             }
         }
 
@@ -145,7 +145,7 @@ namespace Lansazo.WcfService
                 {
                     // The query runs on a no-tracking set, so the returned types are not attached
                     // to the context. Parameters are bound by the names used in the SQL text.
-                    ObjectQuery<Produccion_Tipos> query = CreateNoTrackingSet<Produccion_Tipos>(db).FromSqlQuery(sql, parametros.ToArray());
+                    ObjectResult<Produccion_Tipos> query = CreateNoTrackingSet<Produccion_Tipos>(db).FromSqlQuery(sql, parametros.ToArray());
                     return query.OrderBy(x => x.NomTipo).ToList();
                 }
             }

@@ -155,6 +155,21 @@ namespace Lansazo.WcfService
         }
     }
 
+    /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
+    public static class CommonObjectSetExtensions
+    {
+        /// <summary>
+        /// Runs a SQL query over the set's table (Common.182): the rows come back as the set's
+        /// entities, tracked as the set's merge option says; each named parameter is bound to
+        /// the @name of the SQL text.
+        /// </summary>
+        public static ObjectResult<T> FromSqlQuery<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parametros) where T : class
+        {
+            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, valores);
+        }
+    }
+
     /// <summary>What Common's files ask of a caught exception as if it were its own member.</summary>
     public static class CommonExceptionExtensions
     {
