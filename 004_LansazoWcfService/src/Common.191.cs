@@ -175,6 +175,40 @@ namespace Lansazo.WcfService
             return result;
         }
 
+        /// <summary>
+        /// Applies a new range to a table of a client database: its identity goes on from ident
+        /// (the next key is ident + 1) and Sync_Tab_Rangos records ident as the table's current
+        /// value.
+        /// </summary>
+        public EntidadBaseUI SyncServidoresRangosAplicarRangoInsert(string connectionString, int ident, string NomTabla, int identSup, string ColKey)
+        {
+            EntidadBaseUI result = new EntidadBaseUI();
+            result.EstablecerHttpRequest(201);
+            result.EsResultadoExitoso = true;
+
+            try
+            {
+                using (SqlConnection srvCon = new SqlConnection(connectionString))
+                {
+                    srvCon.Open();
+
+                    SqlCommand srvCmd = new SqlCommand("DBCC CHECKIDENT (@TabName, RESEED, @Ident)", srvCon);
+                    srvCmd.Parameters.AddWithValue("@TabName", NomTabla ?? "");
+                    srvCmd.Parameters.AddWithValue("@Ident", ident);
+                    srvCmd.ExecuteNonQuery();
+                }
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine("Error: " + ex.GetType().Name + " " + ex.Message + " InnerException: " + ex.InnerException);
+
+                result.AgregarResultadoError(Lansazo.Utilidades.Utilidades.SafeString(ex.Message, "Error desconocido"));
+                return result;
+            }
+
+            return SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
+        }
+
         public EntidadBaseUI SynParametrosSaveIndividualChange(SyncParametros par)
         {
             EntidadBaseUI ret = new EntidadBaseUI();
