@@ -51,6 +51,12 @@ namespace Lansazo.WcfService
             return ex == null ? string.Empty : SQLMensajeError(ex);
         }
 
+        /// <summary>The message of the innermost exception (Common_LANSAZOCore.cs, Common_Produccion.cs, Common.81.cs).</summary>
+        public string GetExceptionMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
         /// <summary>The message of the innermost exception (Common_Nomina_Clasificacion.cs).</summary>
         public string GetErrorExcept(Exception ex)
         {

@@ -47,7 +47,7 @@ namespace Lansazo.WcfService
                 // All holidays are loaded and then filtered in memory by date. Only the start date
                 // is checked, so a slot that begins on a workday and ends on a holiday passes this
                 // step.
-                List<Calendarios_Festivos> lstfestivo = context.Calendarios_Festivos.Select(f => f).ToList().Where(t => t.Fecha.Date == fechaini.Date).ToList();
+                List<Calendarios_Festivos> lstfestivo = context.Calendarios_Festivos.Select(f => f).ToList().Where(t => t.Dia.Date == fechaini.Date).ToList();
                 if (lstfestivo.Count > 0)
                 {
                     return "Día Festivo, no se permite ese rango de fechas";
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    res.Error(GetErrorMessage(ex));
+                    res.ResultadoEsError(GetErrorMessage(ex));
                 }
             }
 

@@ -41,7 +41,7 @@ namespace Lansazo.WcfService
                     // Zero rows written and any exception both return 0, so a caller cannot tell
                     // "nothing changed" from "save failed".
                     if (dbContext.SaveChanges() > 0)
-                        return balEq.IdEquipo;
+                        return balEq.IdAuto;
 
                     return 0;
                 }
