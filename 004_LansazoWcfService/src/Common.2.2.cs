@@ -41,7 +41,7 @@ namespace Lansazo.WcfService
             {
                 if (todos || sql.Length == 0)
                 {
-                    return context.Codigos_Impresoras_Set.OrderBy(i => i.IdDriver).ToList();
+                    return context.Codigos_Impresoras.OrderBy(i => i.IdDriver).ToList();
                     
                 }
                 else
@@ -64,7 +64,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 // Returns codes whose IdDriver is in ids; an empty array yields an empty list.
-                return context.Codigos_Impresoras_Set.Where(i =>ids.Contains(i.IdDriver)).ToList();
+                return context.Codigos_Impresoras.Where(i =>ids.Contains(i.IdDriver)).ToList();
             }
         }
 

@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
             ModificacionUI_V2 mUI = inicial;
             // Deleted entities skip every field check, so a removal is never blocked by a zero
             // code or an empty name.
-            if (entidad.EntityState() == EntityStateLocal.Deleted)
+            if (entidad.ChangeTracker.State == EntityStateLocal.Deleted)
             {
                 return mUI;
             }
@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
             }
             // The duplicate lookup applies only to new entities. Modified ones are expected to
             // already have their code in the table.
-            if (entidad.EntityState() == EntityStateLocal.Added && this.ClientesAgrup3Duplicada(entidad.IdAgrup3))
+            if (entidad.ChangeTracker.State == EntityStateLocal.Added && this.ClientesAgrup3Duplicada(entidad.IdAgrup3))
             {
                 mUI.NumErr = 104;
                 mUI.DescErr = "No se encontró el registro con la ID '" + entidad.IdAgrup3 + "' para eliminarlo";
