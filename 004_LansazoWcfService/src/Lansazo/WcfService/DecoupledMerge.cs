@@ -13,8 +13,8 @@ namespace Lansazo.WcfService
     {
         /// <summary>
         /// Copies the stored values (numbers, text, dates, flags: the [DataMember] scalars) of the
-        /// detached copy onto the row read from the database. The row keeps its own change tracker
-        /// and navigation properties, so it is then marked and saved in its own state.
+        /// detached copy onto the row read from the database. The row keeps its own change tracker,
+        /// state and navigation properties, so it is then marked and saved in its own state.
         /// </summary>
         public static T MergeDecoupledWithOriginalValues<T>(this T original, T decoupled) where T : class, IObjectWithEstate
         {
@@ -23,6 +23,9 @@ namespace Lansazo.WcfService
                 if (!p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0 || !p.IsDefined(typeof(DataMemberAttribute), true))
                     continue;
                 Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                // The row's own tracking state stays; only its values are merged.
+                if (t == typeof(EntityStateLocal))
+                    continue;
                 if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime)
                     || t == typeof(DateTimeOffset) || t == typeof(TimeSpan) || t == typeof(Guid) || t == typeof(byte[]))
                 {
