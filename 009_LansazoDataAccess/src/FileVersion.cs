@@ -11,14 +11,14 @@ namespace Lansazo.DataAccess
     /// names.
     /// </summary>
     [DataContract()]
-    public class FileVersion
+    public partial class FileVersion
     {
 
         private string fileName;
 
         private long size;
 
-        private string version;
+        public string version; // public: Common reads and sets the version under this name
 
         /// <summary>
         /// The modification date is a string, not a DateTime. No format is enforced, so consumers

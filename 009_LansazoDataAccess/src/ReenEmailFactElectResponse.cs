@@ -23,7 +23,7 @@ namespace Lansazo.DataAccess
   }
 
   [DataContract()]
-  public class ReenEmailFactElectResponse
+  public partial class ReenEmailFactElectResponse
   {
     [DataMember()]
     public bool success { get; set; }

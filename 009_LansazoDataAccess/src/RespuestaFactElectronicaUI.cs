@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// to reach the other side.
     /// </summary>
     [DataContract]
-    public class RespuestaFactElectronicaUI
+    public partial class RespuestaFactElectronicaUI
     {
         [DataMember]
         public string CodEstadoDian { get; set; }
@@ -64,7 +64,7 @@ namespace Lansazo.DataAccess
     /// numeric members arrive as zero when unset.
     /// </summary>
     [DataContract]
-    public class RespuestaDocElectronicoUI
+    public partial class RespuestaDocElectronicoUI
     {
         [DataMember]
         public ErrorMessage CodeErrorValidation { get; set; }
