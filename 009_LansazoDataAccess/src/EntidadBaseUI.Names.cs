@@ -44,6 +44,8 @@ namespace Lansazo.DataAccess
         public int IdRta { get => Codigo; set => Codigo = value; }
         public int idRetorno { get => Codigo; set => Codigo = value; }
         public int Updated { get => Codigo; set => Codigo = value; }
+        public int Operacion { get => Codigo; set => Codigo = value; }
+        public int id { get => Codigo; set => Codigo = value; }
         // Text under the names the callers use.
         public string Mensaje { get => Descripcion; set => Descripcion = value; }
         public string Description { get => Descripcion; set => Descripcion = value; }

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// class changes its identity for serialization.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class GetListaPrecios_Result
+    public partial class GetListaPrecios_Result
     {
         /// <summary>
         /// Backing fields are assigned only through the setters below; the data contract serializer

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// This class has no DataContract, so the DataMember attributes below are ignored and every
     /// public read/write property is serialized.
     /// </summary>
-    public class ProyeccionesPendientesUI
+    public partial class ProyeccionesPendientesUI
     {
 
         private string _IdProyecciones;

@@ -17,6 +17,9 @@ namespace Lansazo.DataAccess
         [EnumMember]
         MustChangePassword = 0x02,
         [EnumMember]
-        NoLicenseAvailable = 0x03
+        NoLicenseAvailable = 0x03,
+        // The names Common uses for the same values (no [EnumMember]: the contract stays).
+        ChangePassword = MustChangePassword,
+        WrongUser = Failed
     }
 }
