@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
     [DataContract]
-    public class LicenciasConexiones
+    public partial class LicenciasConexiones
     {
         [DataMember]
         public int IdConexion { get; set; }

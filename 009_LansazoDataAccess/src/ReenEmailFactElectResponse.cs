@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
   [DataContract()]
-  public class ReenvioEmailFactElectronica
+  public partial class ReenvioEmailFactElectronica
   {
 
 

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Result of a connection test, with the name of the database tried.
     /// </summary>
     [DataContract]
-    public class TestConnectionUI
+    public partial class TestConnectionUI
     {
         [DataMember]
         public EntidadBaseUI Result { get; set; }
