@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Reply to a tax-authority event, tied to the invoice by CUFE and to the event by IdEvento.
     /// </summary>
-    public class RespuestaRadianUI
+    public partial class RespuestaRadianUI
     {
         [DataMember]
         public string CodEstadoDian { get; set; }
