@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
   [DataContract()]
-  public class ReenvioEmailFactElectronica
+  public partial class ReenvioEmailFactElectronica
   {
 
 
@@ -23,7 +23,7 @@ namespace Lansazo.DataAccess
   }
 
   [DataContract()]
-  public class ReenEmailFactElectResponse
+  public partial class ReenEmailFactElectResponse
   {
     [DataMember()]
     public bool success { get; set; }
