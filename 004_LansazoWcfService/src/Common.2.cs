@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
                 // applied and saved without BodegasVal.
                 if (this.ValidaCambios())
                 {
-                    modR = this.BodegasVal(bodega);
+                    modR = this.BodegasValidate(bodega);
                     // Any nonzero operation code from validation is returned to the caller as is
                     // and nothing is written.
                     if (modR.intOperacion != 0)
