@@ -72,6 +72,15 @@ namespace Lansazo.WcfService
             return LansazoLog.ChainMessages(ex);
         }
 
+        /// <summary>
+        /// The result of a save that threw (Common.161): code 0, not confirmed, failed, with the
+        /// client error text of the exception.
+        /// </summary>
+        public EntidadBaseUI ConfirmacionDesdeExepcion(Exception ex)
+        {
+            return new EntidadBaseUI { Codigo = 0, VActiva = false, Error = true, Descripcion = SQLMensajeError(ex) };
+        }
+
         /// <summary>An exception in full, messages and stack trace, for the log (Common.185).</summary>
         public static string TraceException(Exception ex)
         {
