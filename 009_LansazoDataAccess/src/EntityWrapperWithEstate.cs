@@ -73,5 +73,8 @@ namespace Lansazo.DataAccess
         {
             entity.ChangeTracker.EstateInternal = state;
         }
+
+        /// <summary>True when the entity is to be inserted (its state is Added).</summary>
+        public static bool EsNuevo(this IObjectWithEstate entity) => entity.ChangeTracker.State == EntityStateLocal.Added;
     }
 }
