@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// back as one object.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class GetInvKardexPorLote_Result
+    public partial class GetInvKardexPorLote_Result
     {
 		/// <summary>
 		/// All fields keep their CLR defaults until a setter assigns them: 0 for int and decimal,
