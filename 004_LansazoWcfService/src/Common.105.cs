@@ -51,6 +51,22 @@ namespace Lansazo.WcfService
         }
 
 
+        /// <summary>The version the service assembly was compiled with.</summary>
+        private static string VersionCompilacion => typeof(Common).Assembly.GetName().Version.ToString();
+
+        /// <summary>The service assembly's file version (Key) and its build time, the file's last write time (Value).</summary>
+        private static KeyValuePair<string, DateTime> VersionCompilation
+        {
+            get
+            {
+                string assemblyPath = typeof(Common).Assembly.Location;
+                return new KeyValuePair<string, DateTime>(FileVersionInfo.GetVersionInfo(assemblyPath).FileVersion, File.GetLastWriteTime(assemblyPath));
+            }
+        }
+
+        /// <summary>The folder the service runs from (the base that GetModifiedFilesToUpdate compares files under).</summary>
+        private static string PathVersion => AppDomain.CurrentDomain.BaseDirectory;
+
         public string fillInfoVersion()
         {
             return string.Format("{0}{1}{2}{3}{4}", VersionCompilacion, Environment.NewLine, VersionCompilation.Key, Environment.NewLine, PathVersion);

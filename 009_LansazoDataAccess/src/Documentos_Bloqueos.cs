@@ -163,9 +163,6 @@ namespace Lansazo.DataAccess
         #region ChangeTracking
         #region ChangeTracking Methods
 
-        // Common reads and sets the change tracker's state under this name (as Nomina_Bases_PorContrato.cs does).
-        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
-
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {

@@ -11,14 +11,14 @@ namespace Lansazo.DataAccess
     /// names.
     /// </summary>
     [DataContract()]
-    public class FileVersion
+    public partial class FileVersion
     {
 
         private string fileName;
 
         private long size;
 
-        private string version;
+        private string fileVersion;
 
         /// <summary>
         /// The modification date is a string, not a DateTime. No format is enforced, so consumers
@@ -63,11 +63,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.version;
+                return this.fileVersion;
             }
             set
             {
-                this.version = value;
+                this.fileVersion = value;
             }
         }
 
