@@ -17,7 +17,6 @@ using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Lansazo.DataAccess;
-using static Lansazo.DataAccess.SelfTrackingEntitiesExtensions;
 using System.Data.Entity.Infrastructure;
 using System.Data;
 using System.Transactions;
