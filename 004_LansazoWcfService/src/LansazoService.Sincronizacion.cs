@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.Caching;
 using Lansazo.DataAccess;
-using Lansazo.GeneralTools;
 
 namespace Lansazo.WcfService
 {

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.ServiceModel.Web;
 using Newtonsoft.Json;
 using System.Linq;
-using Lansazo.Utilities;
 using System.Data.Entity;
 using System.Data;
-using Lansazo.Utilities.Linq;
 
 namespace Lansazo.WcfService
 {

@@ -6,7 +6,6 @@ using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
 using System.Web;
 using Lansazo.DataAccess;
-using Lansazo.DAL.Manager;
 
 namespace Lansazo.WcfService
 {

@@ -6,47 +6,18 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using System.Web;
 using System.Windows.Forms;
-using System.Windows.Media;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using Microsoft.VisualBasic;
 using Microsoft.Web.Administration;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Telerik.Windows.Documents.FormatProviders.Html;
-using Telerik.Windows.Documents.Model;
 using Lansazo.BusinessEntity;
-using Lansazo.DAL;
-using Lansazo.DAL.Clases.Facturacion;
-using Lansazo.DAL.Clases.FacturacionE;
-using Lansazo.DAL.Clases.Portabilidad;
-using Lansazo.DAL.RecordSets;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.DAL;
-using Lansazo.Utilidades.Licencia;
-using Lansazo.Utilidades.Reportes;
-using Lansazo.Web;
-using Lansazo.WebReporteador.DAL;
-using Lansazo.WebReporteador.DAL.Clases;
-using Lansazo.WebReporteador.Respuestas;
-using Lansazo.WebReporteador.WebClasses;
-using Lansazo.WebReporteador.WebClasses.Clases;
 using File = System.IO.File;
 
 using System.Runtime.CompilerServices;
-using Telerik.Windows.Documents.FormatProviders;
-using Telerik.Windows.Documents.Extensibility;
-using Telerik.Documents.Media;
-using Telerik.Windows.Documents.FormatProviders.Pdf;
-using Lansazo.DAL.Clases.Produccion;
-using Lansazo.DAL.FEV3.DAL;
-using Lansazo.DAL.FEV3.Entidades;
-using Lansazo.General.WorkFlow;
 using Image = System.Drawing.Image;
-using Point = System.Windows.Point;
 
 namespace Lansazo.WcfService
 {

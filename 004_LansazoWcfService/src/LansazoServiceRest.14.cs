@@ -7,7 +7,6 @@ using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
-using Lansazo.BusinessEntity.Interfaces;
 
 namespace Lansazo.WcfService
 {

@@ -1,22 +1,13 @@
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessLogic;
-using Lansazo.BusinessLogic.Old;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.WcfService.Metodos;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Forms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Web.Configuration;
 using System.Data.SqlClient;
-using EntityFramework.SqlServer;
-using EntityFramework.Caching;
-using EntityFramework.MappingAPI;
-using EntityFramework.MappingAPI.Extensions;
-using System.Data.Objects.DataClasses;
 using System.Runtime.Caching;
 using System.Drawing.Imaging;
 

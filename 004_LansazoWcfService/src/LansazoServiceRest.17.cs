@@ -2,23 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Lansazo.Business;
-using Lansazo.Business.LivianoGratis;
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.ProyeccionesDB;
-using Lansazo.CompanyModuleOption;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.DemoIntegracionRappi;
-using Lansazo.DataAccess.Migration;
-using Lansazo.DataAccess.Results;
-using Lansazo.DataAccess.ViewModels;
-using Lansazo.DataAccessSides;
-using Lansazo.DataAccessSides.Results;
 using Lansazo.FacturacionElectronica;
-using Lansazo.GlobalAdmin.Administracion;
-using Lansazo.SIIGO_Integracion.modelGet;
-using static Lansazo.DataAccess.DemoIntegracionRappi.DemoIntegracionRappiModule;
 
 namespace Lansazo.WcfService
 {

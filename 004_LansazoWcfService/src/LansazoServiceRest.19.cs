@@ -12,9 +12,6 @@ using Lansazo.FacturacionElectronica;
 using Lansazo.Utilidades;
 using Newtonsoft.Json;
 
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Runtime.Caching;
 namespace Lansazo.WcfService
 {

@@ -2,12 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Collections.Generic;
-using Lansazo.Arquitectura;
-using Lansazo.DataAccess.BLL;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.AppMessages;
-using Lansazo.General.Export;
 namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest

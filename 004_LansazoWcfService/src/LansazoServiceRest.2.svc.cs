@@ -10,33 +10,21 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Microsoft.SqlServer.Management.Smo;
 using System.Net.NetworkInformation;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
 using Lansazo.DataAccess;
-using Lansazo.Utilities;
-using WUD = Lansazo.Utilities.Web.Data;
 using System.Transactions;
-using Lansazo.WcfService.Utilities;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 
 using DAZ = Lansazo.DataAccess;
 using GEN = Lansazo.General;
-using UTI = Lansazo.Utilities;
-using ProcessHandlerLogTicket = Lansazo.WcfService.Utilities.ProcessHandlerLogTicket;
 using System.Web.SessionState;
-using Lansazo.Utilities.BaseDeDatos.MigracionDeBase;
-using Lansazo.Utilities.Web.Data;
 using Newtonsoft.Json.Converters;
 using System.Data.Entity.Infrastructure;
 using System.Web.Security;
-using Lansazo.WcfService.SigzuKit;
 using Microsoft;
 using System.Data.Entity.Core.EntityClient;
-using Lansazo.WcfService.Utilities.Herramientas;
 using System.Runtime.CompilerServices;
-using Lansazo.WcfService.Utilities.Excepciones;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

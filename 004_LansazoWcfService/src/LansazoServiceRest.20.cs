@@ -5,8 +5,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Lansazo.DataAccess;
-using Lansazo.Entities;
-using AndreaLib;
 
 namespace Lansazo.WcfService
 {

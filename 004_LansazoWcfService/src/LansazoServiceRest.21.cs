@@ -15,9 +15,7 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using LansazoContab.General;
 using static Lansazo.Utilidades.Utilidades;
-using AV = Lansazo.DataAccess.AssemblyVersion;
 using System.Data.SqlClient;
 using System.Data.Entity.Core.Objects;
 using Newtonsoft.Json;
@@ -25,11 +23,8 @@ using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Lansazo.FacturacionElectronica;
-using Lansazo.FacturacionElectronica.ClasesEnvioFactura;
 using Microsoft.Web.Administration;
 using Lansazo.Utilidades;
-using static Lansazo.Utilidades.Chat;
-using System.Ext;
 
 namespace Lansazo.WcfService
 {

@@ -9,16 +9,10 @@ using Microsoft.SqlServer.Management.Smo;
 using Lansazo.General;
 using Microsoft.Web.Administration;
 using System.Data;
-using Lansazo.Reportes;
 using System.Runtime.Caching;
 using Lansazo.Utilidades;
 using System.ServiceModel.Web;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization;
 using System.Data.SqlClient;
-using Lansazo.FacturacionElectronica.Facturas;
-using static Lansazo.BusinessEntity.Contabilizaciones;
 
 namespace Lansazo.WcfService
 {

@@ -10,11 +10,6 @@ using System.Reflection;
 using System.Net;
 using System.ServiceModel.Web;
 using System.Web;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization;
-using Common = Lansazo.DataAccess.Common;
-using Moneyda = Lansazo.DataAccess.Moneyda;
 
 namespace Lansazo.WcfService
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.BusinessLogic;
 using System;
 using Lansazo.General;
 using System.ServiceModel.Channels;
@@ -9,7 +8,6 @@ using System.ServiceModel;
 using System.ServiceProcess;
 using System.ServiceModel.Configuration;
 using System.Net.Http;
-using Lansazo.DataAccess.Service_Generated;
 using Microsoft.Win32;
 using Microsoft.SqlServer.Management.Smo;
 using System.Data.SqlClient;
@@ -22,13 +20,8 @@ using Lansazo.FacturacionElectronica;
 using System.ServiceModel.Description;
 using System.ServiceModel.Web;
 using System.Web.Script.Serialization;
-using Lansazo.DataAccess.BusinessLogic.Contabilidad;
-using Lansazo.General_Generated;
 using System.Data;
 using Newtonsoft.Json;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Diagnostics;
 
 namespace Lansazo.WcfService

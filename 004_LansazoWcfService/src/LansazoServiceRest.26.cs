@@ -1,9 +1,6 @@
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
-using Lansazo.WebService;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -13,7 +13,6 @@ using Microsoft.Web.Administration;
 
 using System.Security.Cryptography;
 using System.Diagnostics;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using System.Transactions;

@@ -1,26 +1,20 @@
 using Lansazo.DataAccess;
-using Lansazo.General.BL;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
-using Lansazo.Utilidades.BL.Clases;
 using System.Drawing.Imaging;
 using System.IO;
-using Lansazo.Utilidades.BL.Sistema;
 using Lansazo.BusinessEntity;
 using System.ServiceModel;
 using Lansazo.FacturacionElectronica;
 using System.Web;
-using Microsoft.Synchronization.Data.Client;
 using Newtonsoft.Json;
 using System.Runtime.Caching;
-using Lansazo.Utilidades.BL;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel.Web;
 using System.Net.Http;
 using System.Web.Configuration;
-using Lansazo.Utilidades.BL.Gestion;
 
 
 namespace Lansazo.WcfService

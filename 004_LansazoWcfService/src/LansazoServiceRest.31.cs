@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Text;
 
-using Lansazo.Utilidades.Modelo;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.ServiceModel.Web;

@@ -6,15 +6,8 @@ using System.ServiceModel.Activation;
 using System.ServiceProcess;
 
 using Lansazo.DataAccess;
-using Lansazo.ObjetosComunes;
 using Lansazo.General;
-using Lansazo.Imageneria.General;
 using Microsoft.SqlServer.Management.Common;
-using ExecUtils;
-using NominaELConcertado;
-using Lansazo.WinForms.Nomina;
-using Lansazo.WinForms;
-using Lansazo.WCFService;
 using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService

@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Lansazo.BusinessAccess;
 using Lansazo.DataAccess;
 using System.Data;
 using Lansazo.Utilidades;
-using static Lansazo.Utilidades.Funciones.Funciones;
-using static Lansazo.Utilidades.Funciones.FuncionesSql;
 using Newtonsoft.Json;
 using System.Linq;
-using Lansazo.Utilidades.Funciones;
-using Lansazo.Utilidades.DTOs;
 
 namespace Lansazo.WcfService
 {

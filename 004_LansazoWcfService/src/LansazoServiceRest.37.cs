@@ -1,4 +1,3 @@
-using Lansazo.BusinessLogic;
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;

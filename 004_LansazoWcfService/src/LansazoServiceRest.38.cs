@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using Lansazo.DataAccess;
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.General;
-using Lansazo.Utilidades.Configurations;
 
 namespace Lansazo.WcfService
 {

@@ -16,12 +16,8 @@ using System;
 using Newtonsoft.Json;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
-using Lansazo.BusinessLogic;
-using Microsoft.Synchronization;
 using System.Collections;
 using System.Collections.Concurrent;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using Microsoft.Web.Administration;
 
 namespace Lansazo.WcfService

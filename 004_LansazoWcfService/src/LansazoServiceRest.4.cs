@@ -1,4 +1,3 @@
-using Lansazo.BusinessLogic;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Collections.Generic;
@@ -6,13 +5,8 @@ using System.Web;
 using System;
 using System.Linq;
 using System.Data.Entity;
-using Lansazo.General.GestionBaseDeDatos;
-using Lansazo.Utilidades.Chat;
-using Lansazo.FacturacionElectronica.Enums;
 using Newtonsoft.Json;
-using Lansazo.Utilidades.Impresora;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Agrup;
 
 namespace Lansazo.WcfService
 {

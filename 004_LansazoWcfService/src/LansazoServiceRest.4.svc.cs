@@ -1,6 +1,3 @@
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
@@ -19,7 +16,6 @@ using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
-using Lansazo.Sync;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Lansazo.Arquitectura;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.BLL;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.AppMessages;
 
 namespace Lansazo.WcfService
 {

@@ -6,11 +6,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Net.Http;
 using System.Web;
-using Lansazo.Common;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.WcfService;
-using LansazoWCF.ContractsREST;
 
 namespace Lansazo.WcfService
 {

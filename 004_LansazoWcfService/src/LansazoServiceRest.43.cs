@@ -10,7 +10,6 @@ using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using static Lansazo.General.GeneralConstantes;
 
 namespace Lansazo.WcfService
 {

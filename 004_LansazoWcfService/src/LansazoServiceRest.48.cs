@@ -17,7 +17,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using DANNUS = System.Data;
-using SDS = Microsoft.Synchronization.Data.SqlServer;
 using static Lansazo.WcfService.LansazoServiceRest;
 using System.Xml.Serialization;
 

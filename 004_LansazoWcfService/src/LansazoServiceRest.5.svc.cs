@@ -6,19 +6,12 @@ using System.Linq;
 using Lansazo.General;
 using System.Web;
 using System.Security.Cryptography;
-using Lansazo.EncriptacionUT;
 using Lansazo.Utilidades;
-using Lansazo.BusinessEntity.Abstraccion;
 using System.Data.Entity;
-using Lansazo.MYF;
-using Lansazo.MapsUT;
-using Lansazo.Proxies;
 using Microsoft.SqlServer.Management.Common;
 using Lansazo.FacturacionElectronica;
 using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
-using Lansazo.WcfService.Models.Authentication.JWT;
-using Lansazo.Executor.Data;
 
 namespace Lansazo.WcfService
 {

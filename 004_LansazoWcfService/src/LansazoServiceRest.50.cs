@@ -1,5 +1,4 @@
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntity.Utilidades;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;

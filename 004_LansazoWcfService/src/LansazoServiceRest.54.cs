@@ -5,28 +5,9 @@ using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
 using System.Transactions;
 using Lansazo.DataAccess;
-using Quanolor.GeneralData;
-using Quanolor.GeneralOp;
-using Quanolor.BusinessOp;
-using Quanolor.Utilidades;
-using Quanolor.Exceptions;
-using Quanolor.BusinessObjects;
-using Quanolor.General;
-using Quanolor.BusinessData.Finanzas;
-using Quanolor.Email;
 using Microsoft.SqlServer.Management.Common;
-using Quanolor.BusinessData.Nomina;
-using Quanolor.Data.Nomina.POS;
-using Quanolor.BusinessData.PropiedadHorizontal;
-using Quanolor.BusinessData.Inventarios;
-using Quanolor.General.BO;
-using Quanolor.BusinessData.Production;
 using System.Data.Entity;
-using Lansazo.Utilidades.FacturacionElectronica;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.BusinessObject;
-using Lansazo.Utilidades.General;
-using Quanolor.BusinessData.Salud;
 
 namespace Lansazo.WcfService
 {

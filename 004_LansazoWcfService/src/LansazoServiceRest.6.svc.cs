@@ -6,7 +6,6 @@ using System.Security.Authentication;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
-using Sql = Microsoft.SqlServer.Management.Smo.IServer;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Configuration;
@@ -14,28 +13,17 @@ using System.ServiceModel.Channels;
 using System.ServiceProcess;
 using System.Net.Http;
 using Lansazo.FacturacionElectronica;
-using Lansazo.BusinessEntity.Enums;
-using Lansazo.Almacenadora;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
 using Microsoft.Win32;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization;
 using System.Data.SqlClient;
 using System.Data;
 using System.Runtime.Caching;
-using Lote = Lansazo.DataAccess.Lotes;
-using Saldo_Cartera = Lansazo.DataAccess.Saldo_CarteraCxC;
-using Entidad = Lansazo.DataAccess.Entidades;
 using System.Collections;
-using Lansazo.Utilidades.CEntity;
-using Lansazo.General.Facturacion.Elec;
 using System.Data.Common;
-using Lansazo.Utilidades.Sincro;
 
 namespace Lansazo.WcfService
 {

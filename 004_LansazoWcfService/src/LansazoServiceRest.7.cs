@@ -3,11 +3,8 @@ using System.Data.Entity;
 using Lansazo.DataAccess;
 using System.Linq;
 using System.Collections.Generic;
-using Lansazo.Global;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Documentos;
 using Lansazo.FacturacionElectronica;
-using Lansazo.General.Activos;
 
 namespace Lansazo.WcfService
 {

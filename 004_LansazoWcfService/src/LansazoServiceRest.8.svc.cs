@@ -2,27 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
-using Lansazo.BusinessLogic;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 using System.Security.Permissions;
 using System.Data.Entity.Validation;
 using Lansazo.General;
-using Lansazo.CarvajalWebServiceDian;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
-using Lansazo.Utilidades.Comun;
 using System.Net.Http.Headers;
-using Lansazo.WcfService.BG;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
-using Lansazo.FacturacionElectronica.FigoFacturador.Utilidades;
-using Lansazo.BusinessEntity.Entidades;
 using Newtonsoft.Json.Linq;
-using MiVentasWcfService;
 using System.Data.SqlClient;
-using Lansazo.Interfaces;
 using System.ServiceModel.Activation;
 
 namespace Lansazo.WcfService

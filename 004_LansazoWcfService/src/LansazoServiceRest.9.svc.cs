@@ -7,25 +7,9 @@ using System.Threading.Tasks;
 using Lansazo.BusinessEntity;
 using Lansazo.Utilidades;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Services;
-using Lansazo.Finanzas.Services;
 using Lansazo.General;
-using Lansazo.Logistica.Services;
-using Lansazo.Sistema.Services;
-using Lansazo.Services;
-using Lansazo.Nomina.Services;
-using Lansazo.Importar.Services;
-using Lansazo.FacturacionElectronica.Services;
-using static Lansazo.General.DataAccess;
 using Lansazo.FacturacionElectronica;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
-using Lansazo.Web.Services;
 using System.Data.SqlClient;
-using Lansazo.InteligenciaArtificial.Services;
-using Lansazo.Production.Services;
-using static Lansazo.WcfService.ServiceLansazoGeneral;
 
 namespace Lansazo.WcfService
 {

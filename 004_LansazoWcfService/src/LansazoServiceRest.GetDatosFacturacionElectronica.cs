@@ -11,9 +11,6 @@ using Lansazo.BusinessEntity;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
-using Lansazo.Application.Common.Enums;
-using Lansazo.Utilidades.Extensiones;
-using NorneVel_MVC.Services;
 
 namespace Lansazo.WcfService
 {

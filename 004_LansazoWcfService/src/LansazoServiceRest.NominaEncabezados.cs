@@ -1,4 +1,3 @@
-using Lansazo.BusinessLogic;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System;

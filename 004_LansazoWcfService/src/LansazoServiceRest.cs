@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.DataTransfer;
 
 namespace Lansazo.WcfService
 {

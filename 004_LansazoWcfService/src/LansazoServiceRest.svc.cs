@@ -10,21 +10,15 @@ using System.ServiceModel.Web;
 using System.Text;
 using System.Xml.Linq;
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessLogic;
-using Lansazo.Cryptography;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.VirtualList;
 using Newtonsoft.Json;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
 using System.Net.Http;
 using System.Dynamic;
 using System.Runtime.Caching;
 using System.Globalization;
-using LansazoServiceFE;
 
 namespace Lansazo.WcfService
 {

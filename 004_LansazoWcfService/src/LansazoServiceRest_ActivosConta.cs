@@ -1,12 +1,9 @@
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessEntityUtilidades;
-using Lansazo.DAL;
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using static Lansazo.ApiMigracion.Contabilidad;
 
 namespace Lansazo.WcfService
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Lansazo.BusinessLogicLayer;
 using Lansazo.DataAccess;
 using System.ServiceModel.Activation;
 using System.Data.Entity.Core.Objects;

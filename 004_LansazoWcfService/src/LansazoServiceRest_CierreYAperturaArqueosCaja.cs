@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using Lansazo.BusinessEntity;
-using Lansazo.BusinessLogic;
 using Lansazo.DataAccess;
 using System.Reflection;
 using System.Data;

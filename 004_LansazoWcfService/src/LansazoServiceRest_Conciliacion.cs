@@ -4,7 +4,6 @@ using System.Linq;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
-using Lansazo.Utilidades.Codigos_de_error;
 
 namespace Lansazo.WcfService
 {

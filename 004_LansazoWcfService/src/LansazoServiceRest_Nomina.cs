@@ -5,7 +5,6 @@ using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.BusinessEntity;
 using Lansazo.General;
-using Lansazo.DAL;
 using System.Web;
 using System.Data.Common;
 using System.Data;

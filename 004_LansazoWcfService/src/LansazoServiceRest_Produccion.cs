@@ -8,7 +8,6 @@ using System.Reflection;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
-using Lansazo.Utilitarios;
 
 namespace Lansazo.WcfService
 {

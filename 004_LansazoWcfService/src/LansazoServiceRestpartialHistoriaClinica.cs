@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.DataAccess.Core;
 using Lansazo.General.Logging;
 
 namespace Lansazo.WcfService
