@@ -26,7 +26,7 @@ using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
-    public partial class LansazoServiceRest : ILansazoServiceRest
+    public partial class LansazoServiceRest : ILansazoServiceRest, ILansazoFilesService
 
         #region IZSR_PreciosPersonalizados
     {

@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
                     act(val);
                     finalString.Add(val);
                 }
-                return MyData.Parametros_SaveChanges(MyConnec, finalString);
+                return new Common().Parametros_SaveChanges(finalString);
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
                 // descripcion go to the data layer unchanged and may be null.
                 MarkObjectTracker.MarkAsAdded(parNuevoAct);
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                resultado = MyData.ParametrosSaveIndividualChange(MyConnec, parNuevoAct, grupo, descripcion);
+                resultado = new Common().ParametrosSaveIndividualChange(parNuevoAct, grupo, descripcion);
             }
             catch (Exception ex)
             {
@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return MyData.PrefijosFillsCombos(MyConnec);
+                return new Common().PrefijosFillsCombos();
             }
             catch (Exception ex)
             {
@@ -107,7 +107,7 @@ namespace Lansazo.WcfService
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
                 // Uses PrefijosFillsCombos2 with the raw idPrefijo string; no splitting is done
                 // here.
-                return MyData.PrefijosFillsCombos2(MyConnec, idPrefijo);
+                return new Common().PrefijosFillsCombos2(idPrefijo);
             }
             catch (Exception ex)
             {
@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return MyData.PrefijosDuplicado(MyConnec, IdPrefijo);
+                return new Common().PrefijosDuplicado(IdPrefijo);
             }
             catch (Exception ex)
             {
@@ -147,7 +147,7 @@ namespace Lansazo.WcfService
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
                 // ToList runs the query and the copy inside the try, so errors there are logged
                 // and turned into null.
-                return MyData.PrefijosFind(MyConnec, todos, IdPrefijo, NomPrefijo).Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
+                return new Common().PrefijosFind(todos, IdPrefijo, NomPrefijo).Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
                 // Split keeps empty entries, so "A||B" sends {"A", "", "B"}. A null ids throws
                 // here, which is logged and returns null.
                 var tmp_ids_alt = ids.Split('|');
-                var tmp_result = MyData.PrefijosGet(MyConnec, tmp_ids_alt);
+                var tmp_result = new Common().PrefijosGet(tmp_ids_alt);
                 // The result is copied into Prefijos_NoRef objects before returning, so the
                 // service hands out the copies and not the entities.
                 var tmp_result_alt = tmp_result.Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
                 // already marked.
                 Act(Prefijo2);
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return MyData.PrefijosSaveCahnges(MyConnec, Prefijo2);
+                return new Common().PrefijosSaveCahnges(Prefijo2);
             }
             catch (Exception ex)
             {
@@ -263,7 +263,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return MyData.MonedasFillsCombos(MyConnec);
+                return new Common().MonedasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -284,7 +284,7 @@ namespace Lansazo.WcfService
                 // gives {3, 7}, while "3||7" or "3|x" makes int.Parse throw, which is logged and
                 // returns null.
                 int[] tmp_ids = string.IsNullOrEmpty(idMonedas) ? null : idMonedas.Split('|').Select(int.Parse).ToArray();
-                return MyData.MonedasFillsCombosById(MyConnec, tmp_ids);
+                return new Common().MonedasFillsCombosById(tmp_ids);
             }
             catch (Exception ex)
             {
@@ -304,7 +304,7 @@ namespace Lansazo.WcfService
                 // fecha is parsed by ApiProdMiddleware.ConvertirFecha, not by DateTime.TryParse as
                 // in MonedasTRMFind, so the two methods may accept different text.
                 DateTime tmp_fecha = ApiProdMiddleware.ConvertirFecha(this, fecha); // Parsear fecha
-                return MyData.Moneda_TRMDuplicado(MyConnec, idMoneda, tmp_fecha);
+                return new Common().Moneda_TRMDuplicado(idMoneda, tmp_fecha);
             }
             catch (Exception ex)
             {
@@ -332,7 +332,7 @@ namespace Lansazo.WcfService
 
                 // Mandar a guardar
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                r = MyData.Moneda_TRMSaveChanges(MyConnec, tmp_moneda);
+                r = new Common().Moneda_TRMSaveChanges(tmp_moneda);
             }
             catch (Exception ex)
             {
@@ -396,7 +396,7 @@ namespace Lansazo.WcfService
                 var tmp_ids_alt = ids.Split('|');
                 // There is no ToList here, unlike the other getters, so the copy to
                 // Monedas_TRM_NoRef runs only when the caller enumerates the result.
-                return MyData.MonedasTRMGet(MyConnec, tmp_ids_alt).Select(x => x.ACopy_Monedas_TRM_NoRef(x));
+                return new Common().MonedasTRMGet(tmp_ids_alt).Select(x => x.ACopy_Monedas_TRM_NoRef(x));
             }
             catch (Exception ex)
             {
@@ -417,7 +417,7 @@ namespace Lansazo.WcfService
                 // tmp_fecha at DateTime.MinValue, because the out parameter is reset, and that
                 // value is still sent as the filter.
                 DateTime.TryParse(fecha == null ? "" : fecha, out tmp_fecha);
-                return MyData.MonedasTRMFind(MyConnec, todos: todos, idmoneda: idmoneda, fecha: tmp_fecha).Select(p => p.ACopy_Monedas_TRM_NoRef(p)).ToList();
+                return new Common().MonedasTRMFind(todos: todos, idmoneda: idmoneda, fecha: tmp_fecha).Select(p => p.ACopy_Monedas_TRM_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {
@@ -434,7 +434,7 @@ namespace Lansazo.WcfService
                 // This parses ids the same way as MonedasFillsCombosById: null or empty gives a
                 // null array, and any segment that is not an integer ends the call with null.
                 int[] tmp_ids = string.IsNullOrEmpty(ids) ? null : ids.Split('|').Select(int.Parse).ToArray();
-                return MyData.MonedasGet(MyConnec, tmp_ids).Select(p => p.ACopyMonedas_NoRef(p)).ToList();
+                return new Common().MonedasGet(tmp_ids).Select(p => p.ACopyMonedas_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {
@@ -460,7 +460,7 @@ namespace Lansazo.WcfService
 
                 // Mandar a guardar
                 Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                r = MyData.MonedasSaveCahnges(MyConnec, tmp_moneda);
+                r = new Common().MonedasSaveCahnges(tmp_moneda);
             }
             catch (Exception ex)
             {

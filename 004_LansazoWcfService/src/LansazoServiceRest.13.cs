@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
         #region Formas De Pagos
 
         public IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
-        { try { return FormasPagos.FormasPagoFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().FormasPagoFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// The disable flag is passed through unchanged to the data layer.
         /// </summary>
@@ -80,18 +80,18 @@ namespace Lansazo.WcfService
                     vFormasPagos = null;
                 else
                     vFormasPagos = formasPagos.mySplit(Sp.T).Select(int.Parse).ToArray();
-                return FormasPagos.FormasPagoFillCombosDocs(db, vFormasPagos, disable); 
+                return db.FormasPagoFillCombosDocs(vFormasPagos, disable); 
             } catch (Exception ex) { 
                 LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); 
                 return null; }
         }
         public List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos()
-        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().Encabezados_PagosDet_FormasPagoFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// Materialized with ToList so that query errors stay inside this catch.
         /// </summary>
         public List<Encabezados_PagoDet_NoRef> EncPagoDetByIdEncab(int idencab)
-        { try { return FormasPagos.EncPagoDetByIdEncab(GetCommon(true), idencab).Select(x => x.Encabezados_PagoDet_NoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().EncPagoDetByIdEncab(idencab).Select(x => x.Encabezados_PagoDet_NoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// Shared body for the three payment detail operations: map the record, let the caller mark
         /// it as added, modified or deleted, then save once.
@@ -110,7 +110,7 @@ namespace Lansazo.WcfService
                 // The tracking state has to be set after mapping and before the save call, because
                 // the save method decides between insert, update and delete from that mark alone.
                 action(e);
-                d = FormasPagos.EncPagoSaveChanges(GetCommon(true), e);
+                d = new Common().EncPagoSaveChanges(e);
             }
             catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); d = -1; }
             return d;
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
                 var e = new Encabezados_PagoDet();
                 EncPagoDetMapToEntidad(encP, e);
                 MarkObjectTracker.MarkAsAdded(e);
-                i = FormasPagos.EncPagoSaveChanges(GetCommon(true), e);
+                i = new Common().EncPagoSaveChanges(e);
             } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); i = 0; }
             return i;
         }
@@ -152,7 +152,7 @@ namespace Lansazo.WcfService
                     vIds = ids.mySplit(Sp.T).Select(int.Parse).ToArray();
                 // Passes the shared context from GetCommon(true); the returned sequence is
                 // projected lazily from it.
-                var Entidad = FormasPagos.Encabezados_PagosDet_FormasPagoGet(db, vIds);
+                var Entidad = db.Encabezados_PagosDet_FormasPagoGet(vIds);
                 // The projection is deferred and not materialized with ToList, so conversion
                 // errors thrown while the caller enumerates are not caught or logged by this
                 // method.
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
             } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } 
         }
         public int Encabezados_PagosDet_FormasPagoMaxima()
-        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoMaxima(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        { try { return new Common().Encabezados_PagosDet_FormasPagoMaxima(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
         /// <summary>
         /// Shared body for payment method saves. It returns the entity summary produced by the
         /// save, or null on any failure, and the outer wrappers also use null.
@@ -175,7 +175,7 @@ namespace Lansazo.WcfService
                 // Marking must happen before the save, since the save reads the tracking state to
                 // pick the operation.
                 action(e);
-                f = FormasPagos.Encabezados_PagosDet_FormasPagoSaveChanges(GetCommon(true), e);
+                f = new Common().Encabezados_PagosDet_FormasPagoSaveChanges(e);
             }
             catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); f = null; }
             return f;
@@ -184,20 +184,20 @@ namespace Lansazo.WcfService
         public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_UPDATE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_DELETE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         public bool Encabezados_PagosDet_FormasPagoDuplicada(int IdPag)
-        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoDuplicada(GetCommon(true), IdPag); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
+        { try { return new Common().Encabezados_PagosDet_FormasPagoDuplicada(IdPag); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
 
         public List<EntidadBaseUI> Encabezados_PagoDet_AgrupacionFillCombos()
-        { try { return FormasPagos.Encabezados_PagoDet_AgrupacionFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().Encabezados_PagoDet_AgrupacionFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         public List<EntidadBaseUI> Encabezados_PagoDet_TiposTarjFillCombos()
-        { try { return FormasPagos.Encabezados_PagoDet_TiposTarjFillCombos(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().Encabezados_PagoDet_TiposTarjFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// The empty-string versus null handling of the filter arguments is left to the data layer.
         /// </summary>
         public IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoFind(bool todos, string agrupacion, string tipoTarj, string codigo, string descripcion)
-        { try { return FormasPagos.Encabezados_PagosDet_FormasPagoFind(GetCommon(true), todos, agrupacion, tipoTarj, codigo, descripcion).Select(x => x.PagForToNoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().Encabezados_PagosDet_FormasPagoFind(todos, agrupacion, tipoTarj, codigo, descripcion).Select(x => x.PagForToNoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         
         public int Encabezados_PagosDet_AgrupacionMaxima()
-        { try { return FormasPagos.Encabezados_PagosDet_AgrupacionMaxima(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        { try { return new Common().Encabezados_PagosDet_AgrupacionMaxima(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
         /// <summary>
         /// Shared body for payment method group saves. It follows the same map, mark, save order as
         /// the other two helpers and returns null on failure.
@@ -212,7 +212,7 @@ namespace Lansazo.WcfService
                 // two mappers target different entity types.
                 FormPagMapToEntidad(t, e);
                 action(e);
-                f = FormasPagos.Encabezados_PagosDet_AgrupacionSaveChanges(GetCommon(true), e);
+                f = new Common().Encabezados_PagosDet_AgrupacionSaveChanges(e);
             }
             catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); f = null; }
             return f;

@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoBd();
-                return EncabezadosP.Encabezados_PagosDet_AgrupacionDuplicada(db, IdAgrp);
+                return db.Encabezados_PagosDet_AgrupacionDuplicada(IdAgrp);
             }
             catch (Exception ex)
             {
@@ -40,7 +40,7 @@ namespace Lansazo.WcfService
                 var db = GetLansazoBd();
                 // The result is materialized with ToList, so the copy to the NoRef type runs
                 // inside the try.
-                return EncabezadosP.Encabezados_PagosDet_AgrupacionFind(db, todos, codigo, descripcion).Select(Encabezados_PagoDet_Agrupacion_NoRef.CopyFrom).ToList() ;
+                return db.Encabezados_PagosDet_AgrupacionFind(todos, codigo, descripcion).Select(Encabezados_PagoDet_Agrupacion_NoRef.CopyFrom).ToList() ;
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
                 // and turns into a null result. A null or empty string passes null, not an empty
                 // array.
                 var auxIds = !string.IsNullOrEmpty(ids) ? ids.Split('t').Select(int.Parse).ToArray() : null;
-                return EncabezadosP.Encabezados_PagosDet_AgrupacionGet(db, auxIds).Select(Encabezados_PagoDet_Agrupacion_NoRef.CopyFrom);
+                return db.Encabezados_PagosDet_AgrupacionGet(auxIds).Select(Encabezados_PagoDet_Agrupacion_NoRef.CopyFrom);
             }
             catch (Exception ex)
             {
@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoBd();
-                return EncabezadosP.EncPagoDetByPlantillas(db, idencab);
+                return db.EncPagoDetByPlantillas(idencab);
             }
             catch (Exception ex)
             {
@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoBd();
-                return EncabezadosP.EncPagoTotalFormasPago(db, idEncab);
+                return db.EncPagoTotalFormasPago(idEncab);
             }
             catch (Exception ex)
             {
@@ -132,7 +132,7 @@ namespace Lansazo.WcfService
                 var tmpfechafin = GetDateFromString(fechafin);
                 // The NoRef copies are built inside the try, so a mapping error is also logged
                 // here.
-                return EncabezadosP.EncabezadosFind(db, todos, documentos, empresa, numDocumento, idCliente1, tmpfechaini, tmpfechafin, sucursal).Select(VEncabezados_NoRef.CopyFrom).ToList();
+                return db.EncabezadosFind(todos, documentos, empresa, numDocumento, idCliente1, tmpfechaini, tmpfechafin, sucursal).Select(VEncabezados_NoRef.CopyFrom).ToList();
             }
             catch (Exception ex)
             {
@@ -154,7 +154,7 @@ namespace Lansazo.WcfService
                 var auxBodegasId = (!string.IsNullOrEmpty(documentos)) ? documentos.Split('t').Select(int.Parse).ToArray() : new int[] { };
                 var tmpfechaini = GetDateFromString(fechaini);
                 var tmpfechafin = GetDateFromString(fechafin);
-                return EncabezadosP.EncabezadosMovFind(db, todos, inventario, bodegas, clientes, lote, ccostos, auxBodegasId, tmpfechaini, tmpfechafin, empleado, NumSerial).Select(VEncabezadosMov_Det_NoRef.CopyFrom).ToList();
+                return db.EncabezadosMovFind(todos, inventario, bodegas, clientes, lote, ccostos, auxBodegasId, tmpfechaini, tmpfechafin, empleado, NumSerial).Select(VEncabezadosMov_Det_NoRef.CopyFrom).ToList();
             }
             catch (Exception ex)
             {
@@ -185,7 +185,7 @@ namespace Lansazo.WcfService
                 int.TryParse(rangofin ?? "", out auxrangofin);
                 var tmpfechaini = GetDateFromString(fechaini);
                 var tmpfechafin = GetDateFromString(fechafin);
-                return EncabezadosP.EncabezadosContFind(db, todos, cuentas, clientes, cbancos, ccostos, auxBodegasId, auxDeducible, auxrangoini, auxrangofin, tmpfechaini, tmpfechafin).Select(VEncabezadosCont_Det_NoRef.CopyFrom).ToList();
+                return db.EncabezadosContFind(todos, cuentas, clientes, cbancos, ccostos, auxBodegasId, auxDeducible, auxrangoini, auxrangofin, tmpfechaini, tmpfechafin).Select(VEncabezadosCont_Det_NoRef.CopyFrom).ToList();
             }
             catch (Exception ex)
             {
@@ -203,7 +203,7 @@ namespace Lansazo.WcfService
                 var db = GetLansazoBd();
 
                 var auxIds = !string.IsNullOrEmpty(ids) ? ids.Split('t').Select(int.Parse).ToArray() : null;
-                return EncabezadosP.EncabezadosGet(db, auxIds).Select(Encabezados_NoRef.CopyFrom);
+                return db.EncabezadosGet(auxIds).Select(Encabezados_NoRef.CopyFrom);
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace Lansazo.WcfService
                     // The save runs before the action, so the action sees EncabezadosTmp in
                     // whatever state the save left it. Its result is returned even though the
                     // action also runs.
-                    var retorno = EncabezadosP.EncabezadosSaveChanges_Save(db, EncabezadosTmp);
+                    var retorno = db.EncabezadosSaveChanges_Save(EncabezadosTmp);
 
                     // The action is optional. A null action only saves.
                     actionQueryExec?.Invoke(EncabezadosTmp);
@@ -246,7 +246,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                ZLog.GestionarError(Log, ex, null);
+                ZLogger.WriteException(ex);
 
                 return null;
             }
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
                 // layer.
                 var idNotas = !string.IsNullOrEmpty(notasIds) ? notasIds.Split('t').Select(int.Parse).ToArray() : null;
 
-                return EncabezadosP.EncabezadosSaveChangeConceptos(iddDb, idNotas, idConcepto);
+                return iddDb.EncabezadosSaveChangeConceptos(idNotas, idConcepto);
             }
             catch (Exception ex)
             {
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
             {
                 var iddDb = GetLansazoBd();
 
-                return EncabezadosP.EncabezadosSaveChangesByCampo(iddDb, idEncab, campo, value);
+                return iddDb.EncabezadosSaveChangesByCampo(idEncab, campo, value);
             }
             catch (Exception ex)
             {
@@ -345,7 +345,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoBd();
-                return EncabezadosP.EncabezadoNumeracionDuplicado(db, empresa, prefijo, numDocumento, tipDocumento);
+                return db.EncabezadoNumeracionDuplicado(empresa, prefijo, numDocumento, tipDocumento);
             }
             catch (Exception ex)
             {
@@ -365,7 +365,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoBd();
-                return EncabezadosP.EncabezadoNumeracionDuplicado_V2(db, empresa, prefijo, numDocumento, tipDocumento, IdEncab);
+                return db.EncabezadoNumeracionDuplicado_V2(empresa, prefijo, numDocumento, tipDocumento, IdEncab);
             }
             catch (Exception ex)
             {
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
             try
             {
                 var iddDb = GetLansazoBd();
-                return EncabezadosP.EncabezadosDeleteAll(iddDb, idEncab);
+                return iddDb.EncabezadosDeleteAll(idEncab);
 
             }
             catch (Exception ex)
@@ -405,7 +405,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoBd();
-                return EncabezadosP.VEncabezadosGet(db, idEncab).Select(VEncabezados_NoRef.CopyFrom);
+                return db.VEncabezadosGet(idEncab).Select(VEncabezados_NoRef.CopyFrom);
             }
             catch (Exception ex)
             {

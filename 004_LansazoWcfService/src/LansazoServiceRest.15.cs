@@ -41,8 +41,7 @@ namespace Lansazo.WcfService
                 // The id array is built here, so parse errors are caught, but the Select is not
                 // materialized. Work done while the caller enumerates the result runs outside this
                 // try.
-                return BLLTipo.VEncabezadosGetVarios(db
-                    , string.IsNullOrEmpty(idEncab) ? null
+                return db.VEncabezadosGetVarios(string.IsNullOrEmpty(idEncab) ? null
                     : idEncab.Split('t').Select(int.Parse).ToArray()).Select(VEncabezados_NoRef.Create);
             }
             catch (Exception ex)
@@ -58,8 +57,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = JxcBLL.Db;
-                return BLLTipo.VEncabezadosGetEmails(db
-                    , string.IsNullOrEmpty(idEncab) ? null
+                return db.VEncabezadosGetEmails(string.IsNullOrEmpty(idEncab) ? null
                     : idEncab.Split('t').Select(int.Parse).ToArray()).Select(VEncabezados_NoRef.Create);
             }
             catch (Exception ex)
@@ -77,7 +75,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EncabezadosEspecialGet(JxcBLL.Db, idEncab).Select(EncabezadosEspecial_NoRef.Create);
+                return new Common().EncabezadosEspecialGet(idEncab).Select(EncabezadosEspecial_NoRef.Create);
             }
             catch (Exception ex)
             {
@@ -99,7 +97,7 @@ namespace Lansazo.WcfService
                 applyChanges(r);
                 // Any failure is logged and returns false, so callers cannot tell a thrown error
                 // from a save that returned false.
-                return BLLTipo.EncabezadosEspecialSave(JxcBLL.Db, r);
+                return new Common().EncabezadosEspecialSave(r);
             }
             catch (Exception ex)
             {
@@ -157,7 +155,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.Estados_Get_ForCombos(JxcBLL.Db);
+                return new Common().Estados_Get_ForCombos();
             }
             catch (Exception ex)
             {
@@ -172,7 +170,7 @@ namespace Lansazo.WcfService
             {
                 // Takes the same combo query as EstadosFillCombos, restricted to the one state
                 // with this Id.
-                return BLLTipo.Estados_Get_ForCombos(JxcBLL.Db, e => e.Id == IdEstado);
+                return new Common().Estados_Get_ForCombos(e => e.Id == IdEstado);
             }
             catch (Exception ex)
             {
@@ -194,7 +192,7 @@ namespace Lansazo.WcfService
 
                 // ToList runs the query inside the try, so query errors are logged here and return
                 // null.
-                return BLLTipo.Estados_Get(db, filter).Select(Encabezados_Estados_NoRef.Create).ToList();
+                return db.Estados_Get(filter).Select(Encabezados_Estados_NoRef.Create).ToList();
             }
             catch (Exception ex)
             {
@@ -207,7 +205,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EncabezadosDocsUpdate(JxcBLL.Db, iddocumento, estados);
+                return new Common().EncabezadosDocsUpdate(iddocumento, estados);
             }
             catch (Exception ex)
             {
@@ -220,7 +218,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EncabezadosEstadosSelect(JxcBLL.Db, idDocumento);
+                return new Common().EncabezadosEstadosSelect(idDocumento);
             }
             catch (Exception ex)
             {
@@ -233,7 +231,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EncabezadosEstadosSelectString(JxcBLL.Db, idDocumento);
+                return new Common().EncabezadosEstadosSelectString(idDocumento);
             }
             catch (Exception ex)
             {
@@ -249,7 +247,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = JxcBLL.Db;
-                return BLLTipo.EstadosGet(db,
+                return db.EstadosGet(
                      string.IsNullOrEmpty(ids) ? null
                      : ids.Split('t').Select(int.Parse).ToArray()).Select(Encabezados_Estados_NoRef.Create);
             }
@@ -265,7 +263,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EstadosMaxima(JxcBLL.Db);
+                return new Common().EstadosMaxima();
             }
             catch (Exception ex)
             {
@@ -279,7 +277,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EstadoDuplicado(JxcBLL.Db, IdEst);
+                return new Common().EstadoDuplicado(IdEst);
             }
             catch (Exception ex)
             {
@@ -297,7 +295,7 @@ namespace Lansazo.WcfService
                 var o = new Encabezados_Estados();
                 estado.CopyInSelf(o);
                 applyChanges(o);
-                return BLLTipo.EncabezadosEstadosSave(JxcBLL.Db, o);
+                return new Common().EncabezadosEstadosSave(o);
             }
             catch (Exception ex)
             {
@@ -372,7 +370,7 @@ namespace Lansazo.WcfService
                 var fini = this.ParseDate(fechaini);
                 var ffin = this.ParseDate(fechafin);
 
-                return BLLTipo.VEncabezadosContFind(JXDB, todos, cuentas, clientes, ccostos, documentos, deduc, rini, rfin, fini, ffin).Select(VEncabezadosCont_NoRef.Create).ToList();
+                return JXDB.VEncabezadosContFind(todos, cuentas, clientes, ccostos, documentos, deduc, rini, rfin, fini, ffin).Select(VEncabezadosCont_NoRef.Create).ToList();
             }
             catch (Exception ex)
             {
@@ -391,7 +389,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = JxcBLL.Db;
-                return BLLTipo.EncabezadosInitialDoc(db, (txtObjects ?? new string[0]).Select(r => new Texto(r)));
+                return db.EncabezadosInitialDoc((txtObjects ?? new string[0]).Select(r => new Texto(r)));
             }
             catch (Exception ex)
             {
@@ -404,7 +402,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EncabezadosSinMovs(JxcBLL.Db, idElaboro, IdDocumento);
+                return new Common().EncabezadosSinMovs(idElaboro, IdDocumento);
             }
             catch (Exception ex)
             {
@@ -427,7 +425,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.TiposEncabezadosFillCombos(JxcBLL.Db,
+                return new Common().TiposEncabezadosFillCombos(
                      string.IsNullOrEmpty(idsTipos) ? null
                      : idsTipos.Split('t').Select(int.Parse).ToArray());
             }
@@ -446,7 +444,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLTipo.EncabezadosLLavesFind(JxcBLL.Db, todos, documento, empresa).Select(Encabezados_Llaves_NoRef.Create).ToList();
+                return new Common().EncabezadosLLavesFind(todos, documento, empresa).Select(Encabezados_Llaves_NoRef.Create).ToList();
             }
             catch (Exception ex)
             {
@@ -464,7 +462,7 @@ namespace Lansazo.WcfService
                 var o = new Encabezados_Llaves();
                 llave.CopyInSelf(o);
                 applyChanges(o);
-                return BLLTipo.EncabezadosLlavesSave(JxcBLL.Db, o);
+                return new Common().EncabezadosLlavesSave(o);
             }
             catch (Exception ex)
             {

@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
                 // the result set is dropped from the reply until it is also assigned here. ToList
                 // forces the query to run inside the try, so database errors are caught and logged
                 // here, not thrown while the reply is serialized.
-                return Access.GetEstadoCuentaPorFechaCorte(true, fecha, _idCliente, _cuentaIni, _cuentaFin, tipo, idEmpresa, _IdVendedor, _IdSucursal, _IdCentroCosto,
+                return new Common().GetEstadoCuentaPorFechaCorte(fecha, _idCliente, _cuentaIni, _cuentaFin, tipo, idEmpresa, _IdVendedor, _IdSucursal, _IdCentroCosto,
                     _esNotGAAP, _esIFRS, _fechaIniR, _fechaFinR, _esPagos, _idDir)
                     .Select(t => new GetEstadoCuentaFechaCorte_Result_NoRef
                     {
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
                 int? idclie = idcliente.IsEmptyOrNull() ? null as int? : idcliente.aInt();
                 
                 
-                return Access.GetImptoRetenciones(true, fechaini, fechafin, 
+                return new Common().GetImptoRetenciones(fechaini, fechafin, 
                     idgruc, idemps, idclie, esDetallado)
                     .Select(t => new GetImptoRetenciones_Result_NoRef
                     {
@@ -214,7 +214,7 @@ namespace Lansazo.WcfService
                 int? _idEncab = idEncab.IsEmptyOrNull() ? null as int? : idEncab.aInt();
                 bool? _esNotGAAP = esNotGAAP.IsEmptyOrNull() ? null as bool? : esNotGAAP.aBool();
                 bool? _esIFRS = esIFRS.IsEmptyOrNull() ? null as bool? : esIFRS.aBool();
-                return Access.GetDocsDiferencias(true, fechaIni, fechaFin, idEmpresas, _tipo, _idEncab, _esNotGAAP,_esIFRS)
+                return new Common().GetDocsDiferencias(fechaIni, fechaFin, idEmpresas, _tipo, _idEncab, _esNotGAAP,_esIFRS)
                     .Select(t => new GetDocsDiferencias_Result_NoRef
                     {
                         IdEmpresa = t.IdEmpresa,
@@ -244,7 +244,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Access.GetMayorYBalances(true, fechaIni, fechaFin, codCuentaIni, codCuentaFin, idEmpresas)
+                return new Common().GetMayorYBalances(fechaIni, fechaFin, codCuentaIni, codCuentaFin, idEmpresas)
                     .Select(t => new GetMayorYBalances_Result_NoRef
                     {
                         idEmpresa = t.idEmpresa,
@@ -273,7 +273,7 @@ namespace Lansazo.WcfService
             {
                 int? _idCliente = idCliente.IsEmptyOrNull() ? null as int? : idCliente.aInt();
                 int? _idCentroCosto = idCentroCosto.IsEmptyOrNull() ? null as int? : idCentroCosto.aInt();
-                return Access.GetLibroDiario(true, fechaIni, fechaFin, codCuentaIni, codCuentaFin, idEmpresas, _idCliente, _idCentroCosto)
+                return new Common().GetLibroDiario(fechaIni, fechaFin, codCuentaIni, codCuentaFin, idEmpresas, _idCliente, _idCentroCosto)
                     .Select(t => new GetLibroDiario_Result_NoRef
                     {
                         IdEmpresa = t.IdEmpresa,
@@ -310,7 +310,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Access.GetCostoVenta(true, idEmpresas, idcliente, fechaIni, fechaFin);
+                return new Common().GetCostoVenta(idEmpresas, idcliente, fechaIni, fechaFin);
 
             }
             catch (Exception e)
@@ -326,7 +326,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Access.GetInventarioYBalances(true, FechaIni, FechaFin, codCuentaIni, codCuentaFin, IdEmpresas)
+                return new Common().GetInventarioYBalances(FechaIni, FechaFin, codCuentaIni, codCuentaFin, IdEmpresas)
                     .Select(t => new GetInventarioYBalances_Result_NoRef
                     {
                         idinventario  = t.idinventario,
@@ -357,7 +357,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Access.GetArqueoCaja(true, idDocumentos, idEmpresas, fechaIni, fechaFin, Idsucursales, Idbodega)
+                return new Common().GetArqueoCaja(idDocumentos, idEmpresas, fechaIni, fechaFin, Idsucursales, Idbodega)
                     .Select(t => new GetArqueoCajaParent_Result_NoRef
                     {
                         IdEncabezado = t.IdEncabezado,
@@ -396,7 +396,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Access.GetArqueoCajaByPc(true, idDocumentos, idEmpresas, fechaIni, fechaFin, Idsucursales, Idbodega)
+                return new Common().GetArqueoCajaByPc(idDocumentos, idEmpresas, fechaIni, fechaFin, Idsucursales, Idbodega)
                     .Select(t => new GetArqueoCajaParent_Result_NoRef
                     {
                         IdEncabezado = t.IdEncabezado,
@@ -435,7 +435,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Access.bloquearDocs(true, idencabs);
+                new Common().bloquearDocs(idencabs);
             }
             catch (Exception e)
             {
@@ -449,7 +449,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Access.desbloquearDocs(true, idencabs);
+                new Common().desbloquearDocs(idencabs);
             }
             catch (Exception e)
             {
@@ -462,7 +462,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Access.ValidarCostoPromedio(true, idEmpresas, fechaIniT, fechaFinT)
+                return new Common().ValidarCostoPromedio(idEmpresas, fechaIniT, fechaFinT)
                     .Select(t => new VEncabezados_NoRef
                     {
                        Id = t.Id,
@@ -535,7 +535,7 @@ namespace Lansazo.WcfService
                 int? _idCentroCosto = idCentroC.IsEmptyOrNull() ? null as int? : idCentroC.aInt();
                 bool? _esGAAP = esNotGAAP.IsEmptyOrNull() ? null as bool? : esNotGAAP.aBool();
                 bool? _esIFRS = esNotIFRS.IsEmptyOrNull() ? null as bool? : esNotIFRS.aBool();
-                return Access.CancelarCuentasImptos(true, fechaIni, fechaFin, _idCliente, idEmpresas, _idCentroCosto, _esGAAP, _esIFRS);
+                return new Common().CancelarCuentasImptos(fechaIni, fechaFin, _idCliente, idEmpresas, _idCentroCosto, _esGAAP, _esIFRS);
             }
             catch (Exception e)
             {

@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).ClientesProspectosProductosComp_Duplicada(ProsProdComp);
+                return new Common().ClientesProspectosProductosComp_Duplicada(ProsProdComp);
             }
             catch (Exception e)
             {
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).ClientesProspectosProductosComp_Maxima();
+                return new Common().ClientesProspectosProductosComp_Maxima();
             }
             catch (Exception e)
             {
@@ -201,7 +201,7 @@ namespace Lansazo.WcfService
                 // ToList runs the query inside the try, so database errors are caught here rather
                 // than later while the result is being serialized. Rows are copied to NoRef DTOs
                 // before they are returned.
-                return FillListas.Instancia(this.CR()).ClientesProspectosProductosComp_BusquedaPersonalizada(todos, codigo, descripcion).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).ToList();
+                return new Common().ClientesProspectosProductosComp_BusquedaPersonalizada(todos, codigo, descripcion).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -235,7 +235,7 @@ namespace Lansazo.WcfService
             {
                 // The query is run and each row copied to a NoRef DTO inside the try. On failure
                 // the caller gets null, not an empty list.
-                return FillListas.Instancia(this.CR()).Inventarios_Bodegas_BusquedaPersonalizada(todos, encargado, descripcion, abreviatura).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
+                return new Common().Inventarios_Bodegas_BusquedaPersonalizada(todos, encargado, descripcion, abreviatura).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -251,7 +251,7 @@ namespace Lansazo.WcfService
                 // ids is split on the letter 't', not a comma: "3t7t12" asks for ids 3, 7 and 12.
                 // A null or empty string passes null to the finder, and any part that is not an
                 // integer makes int.Parse throw, so the call returns null instead of a list.
-                return FillListas.Instancia(this.CR()).Inventarios_Bodegas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
+                return new Common().Inventarios_Bodegas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -332,7 +332,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).Inventarios_Bodegas_Duplicada(IdBod);
+                return new Common().Inventarios_Bodegas_Duplicada(IdBod);
             }
             catch (Exception e)
             {
@@ -361,7 +361,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).Inventarios_Bodegas_Maxima();
+                return new Common().Inventarios_Bodegas_Maxima();
             }
             catch (Exception e)
             {
@@ -403,7 +403,7 @@ namespace Lansazo.WcfService
             {
                 (codigo ?? "").TryInt(out _c);
 
-                return FillListas.Instancia(this.CR()).Inventarios_Balanzas_BusquedaPersonalizada(todos, nombre, _c, descripcion).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
+                return new Common().Inventarios_Balanzas_BusquedaPersonalizada(todos, nombre, _c, descripcion).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -420,7 +420,7 @@ namespace Lansazo.WcfService
                 // ids uses the same 't' separator as the warehouse lookups ("2t5" asks for 2 and
                 // 5). Null or empty passes null to the finder, and a bad part returns null through
                 // the catch.
-                return FillListas.Instancia(this.CR()).Inventarios_Balanzas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
+                return new Common().Inventarios_Balanzas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -498,7 +498,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).Inventarios_Balanzas_Duplicada(IdBal);
+                return new Common().Inventarios_Balanzas_Duplicada(IdBal);
             }
             catch (Exception e)
             {
@@ -513,7 +513,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).Inventarios_Balanzas_Maxima();
+                return new Common().Inventarios_Balanzas_Maxima();
             }
             catch (Exception e)
             {
@@ -531,7 +531,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillListas.Instancia(this.CR()).Inventarios_Balanzas_Tramas_Maxima();
+                return new Common().Inventarios_Balanzas_Tramas_Maxima();
             }
             catch (Exception e)
             {
@@ -547,7 +547,7 @@ namespace Lansazo.WcfService
             {
                 // Frames take the same 't'-separated id list: "8t10" asks for 8 and 10. Empty or
                 // null passes null to the finder, and text that does not parse returns null.
-                return FillListas.Instancia(this.CR()).Inventarios_Balanzas_Tramas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_Tramas_CopiarANoRef()).ToList();
+                return new Common().Inventarios_Balanzas_Tramas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_Tramas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {

@@ -43,7 +43,7 @@ namespace Lansazo.WcfService
                 bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
                 bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
 
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 // ToList materializes the NoRef copies inside the try, so conversion errors are
                 // caught and logged here rather than during serialization.
                 return oCommon.GetBalanceGeneralPorCentroCosto(fechaFin, detallar, empresas, docsExc, idCentroCosto, esNotGAAPn, esIFRSn)
@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
                 bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
                 int? iCliente = String.IsNullOrEmpty(idCliente) ? null : idCliente.toInt();
 
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 return oCommon.GetBalancePruebaPorCentroCosto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, idCentroCosto, esNotGAAPn, esIFRSn, iCliente)
                     .Select(x => new GetBalancePruebaPorCentroCosto_Result_NoRef(x)).ToList();
             }
@@ -86,7 +86,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 // IdEncab is passed through unchecked. Each validation row is returned as its
                 // NoRef projection.
                 return oCommon.GetContabValidar(IdEncab)
@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 // IdEncabs is passed on as a single string, and any splitting is left to Common.
                 // esOverride is forwarded as given.
                 return oCommon.GenerarCruceCont(IdEncabs, esOverride)
@@ -123,7 +123,7 @@ namespace Lansazo.WcfService
             DateTime oRet = new DateTime();
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 oRet = oCommon.GetFechaNow();
             }
             catch (Exception ex)
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
                 int? idTercero = String.IsNullOrEmpty(IdTercero) ? null : IdTercero.toInt();
                 bool? esAgrupIFRSn = String.IsNullOrEmpty(esAgrupIFRS) ? null : esAgrupIFRS.toBoolean();
 
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 return oCommon.GetPresupuesto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, idCentroCosto, esNotGAAPn, esIFRSn, idTercero, esAgrupIFRSn)
                     .Select(x => new GetPresupuesto_Result_NoRef(x)).ToList();
             }
@@ -162,7 +162,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 // Returns null when serialization throws, so a null result means failure rather
                 // than an empty document.
                 return oCommon.SerializeJson(VEnc, esFactura, IdDocElect);
@@ -181,7 +181,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
 
                 // Ids arrive pipe-separated, e.g. "3|7|12" becomes {3, 7, 12}. A null or empty
                 // string passes a null array on. Any piece that is not an integer, including an
@@ -206,7 +206,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 var Agrupaciones = oCommon.MediosMag_AgrupacionesFind(todos, codigo, descripcion);
 
                 // Materialized inside the try, so projection errors are caught and logged here.
@@ -236,7 +236,7 @@ namespace Lansazo.WcfService
                 MMAgrup.NoRef(oTmp);
                 AccionTabla(oTmp);
 
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 oRet = oCommon.MediosMag_AgrupacionesSaveChanges(oTmp);
             }
             catch (Exception exe)
@@ -293,7 +293,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 return oCommon.MediosMag_AgrupacionesMaxima();
             }
             catch (Exception ex)
@@ -308,7 +308,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 return oCommon.MediosMag_AgrupacionesDuplicada(IdAgrup);
             }
             catch (Exception ex)
@@ -323,7 +323,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oCommon = GlobalVar.GetCommon();
+                Common oCommon = new Common();
                 var Conceptos = oCommon.MediosMagConceptosFind(todos, CodConcepto, NomConcepto, Formato);
 
                 // Materialized inside the try, so projection errors are caught and logged here.

@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetInfoServerOnCloud(this, key);
+                return new Common().GetInfoServerOnCloud(key);
             }
             catch (Exception ex)
             {
@@ -281,7 +281,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetVersionBD2(this);
+                return new Common().GetVersionBD2();
             }
             catch (Exception ex)
             {
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetVersionBD(this);
+                return new Common().GetVersionBD();
             }
             catch (Exception ex)
             {
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetVersionBDTemp(this);
+                return new Common().GetVersionBDTemp();
             }
             catch (Exception ex)
             {
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.VersionesDBGet(this)
+                return new Common().VersionesDBGet()
                     .Select(rowVersion => rowVersion.GetNoRef());
             }
             catch (Exception ex)
@@ -336,7 +336,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.VersionesMinima(this);
+                return new Common().VersionesMinima();
             }
             catch (Exception ex)
             {
@@ -349,7 +349,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.VersionBDValidateError(this, files, out EsError, descripcion, out tempList)
+                return new Common().VersionBDValidateError(files, out EsError, descripcion, out tempList)
                     .Select(rowVersion => rowVersion.GetNoRef())
                     .ToList();
             }
@@ -364,7 +364,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.EsLoadScriptBD(this, esDelete);
+                return new Common().EsLoadScriptBD(esDelete);
             }
             catch (Exception ex)
             {
@@ -377,7 +377,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.CanRunScriptBD(this, mensaje, accion);
+                return new Common().CanRunScriptBD(mensaje, accion);
             }
             catch (Exception ex)
             {
@@ -390,7 +390,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.EjecutarScriptBD(this, sqlquery);
+                return new Common().EjecutarScriptBD(sqlquery);
             }
             catch (Exception ex)
             {
@@ -403,7 +403,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetVersionWCF(this);
+                return new Common().GetVersionWCF();
             }
             catch (Exception ex)
             {
@@ -416,7 +416,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.ValidateDBName(this, DBName);
+                return new Common().ValidateDBName(DBName);
             }
             catch (Exception ex)
             {
@@ -427,14 +427,14 @@ namespace Lansazo.WcfService
 
         public void ReceiveTempsBackup(string TempName, byte[] dataFile)
         {
-            VersionesBDDataAccess.ReceiveTempsBackup(this, TempName, dataFile);
+            new Common().ReceiveTempsBackup(TempName, dataFile);
         }
 
         public string CreateNewDB(string DBName, string TxtFile, int NumFiles, byte[] dataFile = null, bool EsParticionado = false)
         {
             try
             {
-                return VersionesBDDataAccess.CreateNewDB(this, DBName, TxtFile, NumFiles, dataFile, EsParticionado);
+                return new Common().CreateNewDB(DBName, TxtFile, NumFiles, dataFile, EsParticionado);
             }
             catch (Exception ex)
             {
@@ -447,7 +447,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.DeleteTablesDB(this, idDocumentos, gruposEliminar);
+                return new Common().DeleteTablesDB(idDocumentos, gruposEliminar);
             }
             catch (Exception ex)
             {
@@ -460,7 +460,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.BkFileExists(this);
+                return new Common().BkFileExists();
             }
             catch (Exception ex)
             {
@@ -473,7 +473,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetSqlVersion(this);
+                return new Common().GetSqlVersion();
             }
             catch (Exception ex)
             {
@@ -491,14 +491,14 @@ namespace Lansazo.WcfService
 
         public void GetLastBKFileVersion(string ftpSites, string ftpUsers, string ftpPasswords)
         {
-            VersionesBDDataAccess.GetLastBKFileVersion(this, ftpSites, ftpUsers, ftpPasswords);
+            new Common().GetLastBKFileVersion(ftpSites, ftpUsers, ftpPasswords);
         }
 
         public ErrorMessage GetLastBKFileVersion_V2(string ftpSites, string ftpUsers, string ftpPasswords)
         {
             try
             {
-                return VersionesBDDataAccess.GetLastBKFileVersion_V2(this, ftpSites, ftpUsers, ftpPasswords);
+                return new Common().GetLastBKFileVersion_V2(ftpSites, ftpUsers, ftpPasswords);
             }
             catch (Exception ex)
             {
@@ -511,7 +511,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetBdApps(this);
+                return new Common().GetBdApps();
             }
             catch (Exception ex)
             {
@@ -524,7 +524,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.GetCurrentBDName(this);
+                return new Common().GetCurrentBDName();
             }
             catch (Exception ex)
             {
@@ -538,7 +538,7 @@ namespace Lansazo.WcfService
             // Metodo lee la bitacoras de la actualización
             try
             {
-                return VersionesBDDataAccess.GetLog(this, signal);
+                return new Common().GetLog(signal);
             }
             catch (Exception ex)
             {
@@ -554,7 +554,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceSelectLastUpdate(this);
+                return new Common().LicenceSelectLastUpdate();
             }
             catch (Exception ex)
             {
@@ -567,7 +567,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceInsertLastUpdate(this, dateTime);
+                return new Common().LicenceInsertLastUpdate(dateTime);
             }
             catch (Exception ex)
             {
@@ -580,7 +580,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceInfoGetActivation(this, licence, PcName, VersionAPP); ;
+                return new Common().LicenceInfoGetActivation(licence, PcName, VersionAPP); ;
             }
             catch (Exception ex)
             {
@@ -593,7 +593,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceInfoGet(this);
+                return new Common().LicenceInfoGet();
             }
             catch (Exception ex)
             {
@@ -606,7 +606,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceConnectionUserLogOff(this, idConexion);
+                return new Common().LicenceConnectionUserLogOff(idConexion);
             }
             catch (Exception ex)
             {
@@ -619,7 +619,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceConnectionUserGet(this, todos, esActivo);
+                return new Common().LicenceConnectionUserGet(todos, esActivo);
             }
             catch (Exception ex)
             {
@@ -632,7 +632,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceConnectionUserCheckIfIsAlive(this, idConexion);
+                return new Common().LicenceConnectionUserCheckIfIsAlive(idConexion);
             }
             catch (Exception ex)
             {
@@ -645,7 +645,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceInfoInsert(this, data);
+                return new Common().LicenceInfoInsert(data);
             }
             catch (Exception ex)
             {
@@ -658,7 +658,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.LicenceVerifyLock(this, appVersion);
+                return new Common().LicenceVerifyLock(appVersion);
             }
             catch (Exception ex)
             {
@@ -671,7 +671,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.GetCurrentApp(this);
+                return new Common().GetCurrentApp();
             }
             catch (Exception ex)
             {
@@ -684,7 +684,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.CursosProgramacionGet(this);
+                return new Common().CursosProgramacionGet();
             }
             catch (Exception ex)
             {
@@ -697,7 +697,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.CursosProgramacionInsert(this, ds);
+                return new Common().CursosProgramacionInsert(ds);
             }
             catch (Exception ex)
             {
@@ -710,7 +710,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.CursosProgramacionMaximaIdSecuencia(this);
+                return new Common().CursosProgramacionMaximaIdSecuencia();
             }
             catch (Exception ex)
             {
@@ -723,7 +723,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.HistoricoConexionesInsert(this);
+                return new Common().HistoricoConexionesInsert();
             }
             catch (Exception ex)
             {
@@ -736,7 +736,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return LicenciasDataAccess.HistoricoConexionesGet(this);
+                return new Common().HistoricoConexionesGet();
             }
             catch (Exception ex)
             {
@@ -752,7 +752,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.ParticionDownloadBackupL(this, fileName);
+                return new Common().ParticionDownloadBackupL(fileName);
             }
             catch (Exception ex)
             {
@@ -765,7 +765,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.SendFileL(this, fileName, NumFile);
+                return new Common().SendFileL(fileName, NumFile);
             }
             catch (Exception ex)
             {
@@ -779,7 +779,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.BeginDownloadFileToClient(this, fileNames, callback, asyncState);
+                return new Common().BeginDownloadFileToClient(fileNames, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -792,7 +792,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VersionesBDDataAccess.EndDownloadFileToClient(this, result);
+                return new Common().EndDownloadFileToClient(result);
             }
             catch (Exception ex)
             {

@@ -30,6 +30,8 @@ namespace Lansazo.WcfService
             IZSR_InventarioColoresYTallas, IZSR_Synchronization, IZSR_InterfazPOS, IZSR_FacturacionElectronica, IZSR_CodigoDeBarras, IZSR_MaximosYMinimos,
             IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial, IZSR_DocElectronicos
     {
+        // The back end these wrappers call, Common (a new instance for each call).
+        private Common DAL => new Common();
         #region NOMINA_BASES_PERSONALIZADAS
 
         // Shared body of the three pay-base save endpoints. It copies the incoming NoRef object

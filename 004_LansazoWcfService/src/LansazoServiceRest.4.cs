@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClientsFillKeyCombo(Password.ConnectionString());
+				return new Common().ClientsFillKeyCombo();
 			}
 			catch (Exception ex)
 			{
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
 				// Null or empty passes null, not an empty array, to the data layer. A non-numeric
 				// piece makes int.Parse throw, and the catch below returns null.
 				var idsParsed = ids == null || string.IsNullOrEmpty(ids) ? null : ids.Split('|').Select(int.Parse).ToArray();
-				var clientes = ClientesGet_NEW.Get(Password.ConnectionString(), idsParsed);
+				var clientes = new Common().Get(idsParsed);
 				// The result is projected into the NoRef type, which has no properties that form
 				// circular references, so it can be serialized for the response. ToList makes the
 				// projection run inside the try, so a failure there also ends in the catch.
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var resultado = ClientesGet_NEW.ClientesInvCuposGet(Password.ConnectionString(), id);
+				var resultado = new Common().ClientesInvCuposGet(id);
 				return resultado.Select(Clientes_Inventarios_Cupos_NoRef.ProyectarDesde).ToList();
 			}
 			catch (Exception ex)
@@ -89,7 +89,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClienteCupoInvSaveChanges_CREATE(Password.ConnectionString(), idCli, validarCupo);
+				return new Common().ClienteCupoInvSaveChanges_CREATE(idCli, validarCupo);
 			}
 			catch (Exception ex)
 			{
@@ -130,7 +130,7 @@ namespace Lansazo.WcfService
 					clientes.Clientes_Adicional.ChangeTracker.State = clientes.ChangeTracker.State;
 				}
 
-				return ClientesGet_NEW.SaveChanges_CREATE(Password.ConnectionString(), clientes);
+				return new Common().SaveChanges_CREATE(clientes);
 			}
 			catch (Exception ex)
 			{
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
 				AuxiliarClientes.EmpleadosConvertir_NoRef_de(cliente_Rel, cliEmple);
 				negocio.Invoke(cliEmple);
 
-				return ClientesGet_NEW.SaveChanges_CREATE(Password.ConnectionString(), cliEmple, esClin);
+				return new Common().SaveChanges_CREATE(cliEmple, esClin);
 			}
 			catch (Exception ex)
 			{
@@ -238,7 +238,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var resultado = ClientesGet_NEW.ClientesDirGet(Password.ConnectionString(), idCliente);
+				var resultado = new Common().ClientesDirGet(idCliente);
 				return resultado.Select(Clientes_Direcciones_NoRef.ProyectarDesde).ToList();
 			}
 			catch (Exception ex)
@@ -252,7 +252,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClientesTiposUpdate(Password.ConnectionString(), idCliente, tipos);
+				return new Common().ClientesTiposUpdate(idCliente, tipos);
 			}
 			catch (Exception ex)
 			{
@@ -265,7 +265,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClientesRespFiscalUpdate(Password.ConnectionString(), idCliente, respon);
+				return new Common().ClientesRespFiscalUpdate(idCliente, respon);
 			}
 			catch (Exception ex)
 			{
@@ -278,7 +278,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClientesTributoslUpdate(Password.ConnectionString(), idCliente, trib);
+				return new Common().ClientesTributoslUpdate(idCliente, trib);
 			}
 			catch (Exception ex)
 			{
@@ -291,7 +291,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClientesTributos(Password.ConnectionString(), idCliente);
+				return new Common().ClientesTributos(idCliente);
 			}
 			catch (Exception ex)
 			{
@@ -304,7 +304,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClientesResponsabilidades(Password.ConnectionString(), idCliente);
+				return new Common().ClientesResponsabilidades(idCliente);
 			}
 			catch (Exception ex)
 			{
@@ -317,7 +317,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClienteDuplicado_V2(Password.ConnectionString(), Identificacion, TipoIdent,
+				return new Common().ClienteDuplicado_V2(Identificacion, TipoIdent,
 					IdCliente, 0);
 			}
 			catch (Exception ex)
@@ -334,7 +334,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClienteDuplicado(Password.ConnectionString(), Identificacion, TipoIdent);
+				return new Common().ClienteDuplicado(Identificacion, TipoIdent);
 			}
 			catch (Exception ex)
 			{
@@ -347,7 +347,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return ClientesGet_NEW.ClienteDuplicado_V2(Password.ConnectionString(), Identificacion, TipoIdent,
+				return new Common().ClienteDuplicado_V2(Identificacion, TipoIdent,
 					IdCliente, IdEstablec);
 			}
 			catch (Exception ex)
@@ -370,7 +370,7 @@ namespace Lansazo.WcfService
 				// is missing, never null. The text filters above are turned from null into empty
 				// strings before they are passed on.
 				var cliTipo = string.IsNullOrEmpty(clitipo) ? new int[] { } : clitipo.Split('|').Select(int.Parse).ToArray();
-				var resultado = ClientesGet_NEW.ClientesFind(Password.ConnectionString(), todos, regimen,
+				var resultado = new Common().ClientesFind(todos, regimen,
 					tipoIdentificacion, ciudad, identificacion, nombre, cliTipo);
 				return resultado.Select(Clientes_NoRef.ProyectarDesde).ToList();
 			}
@@ -388,7 +388,7 @@ namespace Lansazo.WcfService
 				// tipoClientes is split without a null check, so a null value throws here and the
 				// method returns null. idCliente comes in as text, and empty or null becomes a
 				// null int? rather than 0.
-				return ClientesGet_NEW.ClientsFillsCombos(Password.ConnectionString(), tipoClientes.Split('|').Select(int.Parse).ToArray(), disable, esOcul, EsPerso, String.IsNullOrEmpty(idCliente) ? (int?)null : Convert.ToInt32(idCliente));
+				return new Common().ClientsFillsCombos(tipoClientes.Split('|').Select(int.Parse).ToArray(), disable, esOcul, EsPerso, String.IsNullOrEmpty(idCliente) ? (int?)null : Convert.ToInt32(idCliente));
 			}
 			catch (Exception ex)
 			{

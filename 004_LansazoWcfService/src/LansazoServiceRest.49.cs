@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.PlantillasCodeBarFillsCombos(ModuloComun());
+                return new Common().PlantillasCodeBarFillsCombos();
             }
             catch (Exception ex)
             {
@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.PlantillasNombreCodeBarGet(ModuloComun(), idPlantilla);
+                return new Common().PlantillasNombreCodeBarGet(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
                 // only the new entity and relies on what the action has set on it.
                 this.GetModificarMetadata<PlantillasImpresionesCodigosDeBarras>(plantilla, registroNuevo, action);
 
-                id = _GestionBD.PlantillasCodeBarSaveChanges(ModuloComun(), registroNuevo);
+                id = new Common().PlantillasCodeBarSaveChanges(registroNuevo);
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.PlantillasCodeBar_DetGet(ModuloComun(), idPlantilla);
+                return new Common().PlantillasCodeBar_DetGet(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -140,7 +140,7 @@ namespace Lansazo.WcfService
 
                 this.GetModificarMetadata<PlantillasImpresionesCodigosDeBarras_Det>(CodeBar_Det, registroNuevo, action);
 
-                registro = _GestionBD.PlantillasCodeBar_DetSaveChanges(ModuloComun(), registroNuevo);
+                registro = new Common().PlantillasCodeBar_DetSaveChanges(registroNuevo);
             }
             catch (Exception ex)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.PlantillasCodeBar_DeleteALL(ModuloComun(), idPlantilla);
+                return new Common().PlantillasCodeBar_DeleteALL(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -216,7 +216,7 @@ namespace Lansazo.WcfService
             {
                 // ToList forces the query and the casts inside the try block, so any failure in
                 // them is logged and turned into null.
-                return _GestionBD.MaximosyMinimosFind(ModuloComun(), todos, IdInventario, IdBodega, IdLote)
+                return new Common().MaximosyMinimosFind(todos, IdInventario, IdBodega, IdLote)
                     .Select(f => (VMaximosYMinimos_NoRef)f).ToList();
             }
             catch (Exception ex)
@@ -235,7 +235,7 @@ namespace Lansazo.WcfService
                 // an integer, including the empty piece from a trailing '|', throws here and the
                 // endpoint returns null.
                 int[] Ids = ids == null || ids == "" ? null : ids.Split('|').Select(x => int.Parse(x)).ToArray();
-                return _GestionBD.MaximosyMinimosGet(ModuloComun(), Ids).Select(f => (VMaximosYMinimos_NoRef)f).ToList();
+                return new Common().MaximosyMinimosGet(Ids).Select(f => (VMaximosYMinimos_NoRef)f).ToList();
             }
             catch (Exception ex)
             {
@@ -253,7 +253,7 @@ namespace Lansazo.WcfService
                 // Unlike the sibling lookups this result is not materialized with ToList, so the
                 // cast runs only when the caller enumerates it, outside this try block, and a
                 // failure at that point is not logged here.
-                return _GestionBD.MaximosyMinimosGetByInventario(ModuloComun(), Ids).Select(f => (Inventarios_MaximosYMinimos_NoRef)f);
+                return new Common().MaximosyMinimosGetByInventario(Ids).Select(f => (Inventarios_MaximosYMinimos_NoRef)f);
             }
             catch (Exception ex)
             {
@@ -269,7 +269,7 @@ namespace Lansazo.WcfService
                 // If no principal record exists for idInv, CopyFrom receives whatever the data
                 // layer returned, and any exception from that copy makes this endpoint return
                 // null.
-                Inventarios_MaximosYMinimos principal = _GestionBD.MaxMinPrincipal(ModuloComun(), idInv);
+                Inventarios_MaximosYMinimos principal = new Common().MaxMinPrincipal(idInv);
                 Inventarios_MaximosYMinimos_NoRef res = new Inventarios_MaximosYMinimos_NoRef();
                 res.CopyFrom(principal);
                 return res;
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
 
                 this.GetModificarMetadata<Inventarios_MaximosYMinimos>(maximo, registroNuevo, action);
 
-                registro = _GestionBD.MaximosyMinimosSaveChanges(ModuloComun(), registroNuevo);
+                registro = new Common().MaximosyMinimosSaveChanges(registroNuevo);
             }
             catch (Exception ex)
             {
@@ -364,7 +364,7 @@ namespace Lansazo.WcfService
 
                 // A false return means either that no duplicate was found or that an exception was
                 // caught, so callers cannot tell the two apart.
-                return _GestionBD.MaximosYMinimosDuplicado(ModuloComun(), idIventario, idBod, idLote, NumSerial, esBod, esLot, esSerial, idMax);
+                return new Common().MaximosYMinimosDuplicado(idIventario, idBod, idLote, NumSerial, esBod, esLot, esSerial, idMax);
             }
             catch (Exception ex)
             {
@@ -381,7 +381,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.MaximosYMinimosUpdateAlertas(ModuloComun(), idUsuario);
+                return new Common().MaximosYMinimosUpdateAlertas(idUsuario);
             }
             catch (Exception ex)
             {
@@ -397,7 +397,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.MaximosYMinimosDeleteALL(ModuloComun(), IdMaximo);
+                return new Common().MaximosYMinimosDeleteALL(IdMaximo);
             }
             catch (Exception ex)
             {
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
             {
                 // The usuarios string is passed through unparsed; its format and the meaning of
                 // esRol are defined in the data layer.
-                return _GestionBD.UsuariosMaximosYMinimosUpdate(ModuloComun(), idmaximo, usuarios, esRol);
+                return new Common().UsuariosMaximosYMinimosUpdate(idmaximo, usuarios, esRol);
             }
             catch (Exception ex)
             {
@@ -429,7 +429,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _GestionBD.PreciosPerFind(ModuloComun(), todos, IdSucursal, IdAgrup, IdInventario)
+                return new Common().PreciosPerFind(todos, IdSucursal, IdAgrup, IdInventario)
                     .Select(f => (Inventarios_Precios_Personalizados_NoRef)f).ToList();
             }
             catch (Exception ex)
@@ -447,7 +447,7 @@ namespace Lansazo.WcfService
                 // integers, e.g. "2|5" becomes [2, 5]. A malformed piece throws and the endpoint
                 // returns null.
                 int[] Ids = ids == null || ids == "" ? null : ids.Split('|').Select(x => int.Parse(x)).ToArray();
-                return _GestionBD.PreciosPerGet(ModuloComun(), Ids).Select(f => (Inventarios_Precios_Personalizados_NoRef)f).ToList();
+                return new Common().PreciosPerGet(Ids).Select(f => (Inventarios_Precios_Personalizados_NoRef)f).ToList();
             }
             catch (Exception ex)
             {

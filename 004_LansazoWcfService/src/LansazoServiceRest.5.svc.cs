@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
             // that value as a failure.
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // The grouped list of accounting headers and the source header go through
                 // unchanged. Matching is done by the data layer, and this method returns whatever
                 // id list it produces.
@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // Ids arrive as one string joined by the letter 't', so "3t7t12" becomes [3, 7,
                 // 12]. A null or empty string passes null instead of an empty array. A piece that
                 // is not an integer, such as an empty piece from "3tt7", makes int.Parse throw,
@@ -65,7 +65,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // The rows are projected to the reference-free type and materialized with ToList
                 // here. That way any mapping failure is still caught by this try block.
                 var cc = dmt.AbonaDocCrucesGet(idencabcont);
@@ -82,7 +82,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 return dmt.TipoRegimenFillsCombos();
             }
             catch (Exception ex)
@@ -96,7 +96,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 return dmt.ResponsabilidadFiscalFillsCombos();
             }
             catch (Exception ex)
@@ -110,7 +110,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 return dmt.TipoTributoFillsCombos();
             }
             catch (Exception ex)
@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 return dmt.ContabilizacionesFillsCombos();
             }
             catch (Exception ex)
@@ -145,7 +145,7 @@ namespace Lansazo.WcfService
                 var cc = new Contabilizaciones();
                 action(cc);
                 cc.CargarcEntNoFKObj2(Con);
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // The data layer decides what to persist from the entity state it receives, and
                 // its result object is returned as is.
                 ModUI = dmt.ContabilizacionesSaveChanges(cc);
@@ -207,7 +207,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // False is returned both when the code is not duplicated and when the lookup
                 // fails. A false result alone does not prove the code is free.
                 return dmt.ContabilizacionesDuplicada(CodContab);
@@ -223,7 +223,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // The same 't'-separated id format applies here, and null means no id filter was
                 // given. The projection to the reference-free type is not materialized, so it runs
                 // only when the caller enumerates the result. By then it is outside this try block
@@ -242,7 +242,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 var cc = dmt.ContabilizacionesFind(todos, codigo, descripcion);
                 return cc.Select(x => x.AArnoRef()).ToList();
             }
@@ -257,7 +257,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // IdContab stays a string here and is not split. It goes to the data layer as
                 // received.
                 var cc = dmt.Contabilizaciones_DetFind(todos, IdContab);
@@ -281,7 +281,7 @@ namespace Lansazo.WcfService
                 var cc = new Contabilizaciones_Det();
                 action(cc);
                 cc.CargarcEntNoFKObj2(ConD);
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 ModUI = dmt.Contabilizaciones_DetSaveChanges(cc);
             }
             catch (Exception ex)
@@ -337,7 +337,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // The data layer's result is returned directly. 0 also stands for an exception, so
                 // a caller cannot tell a failure from a zero result.
                 return dmt.contabilizarDoc(idEncab);
@@ -353,7 +353,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // The related ids arrive as one string and are not parsed here. Their format is
                 // handled by the data layer. False covers both a refusal and an exception.
                 return dmt.ContabilizarForzarElim(idEncabContRela);
@@ -369,7 +369,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 return dmt.Contabilizaciones_TiposFillsCombos();
             }
             catch (Exception ex)
@@ -383,7 +383,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // This uses the same 't'-separated parsing as the other lookups. The projection is
                 // deferred as in ContabilizacionesGet, so mapping errors surface when the caller
                 // enumerates, not here.
@@ -401,7 +401,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 // Unlike ContabilizacionesGet, ToList materializes the projection before
                 // returning. Mapping errors are therefore logged here and come back as null.
                 return dmt.DepartamentosGet(String.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray())
@@ -418,7 +418,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 return dmt.DepartamentoFillsCombos();
             }
             catch (Exception ex)
@@ -439,7 +439,7 @@ namespace Lansazo.WcfService
                 var cc = new Departamentos();
                 action(cc);
                 cc.CargarcEntNoFKObj2(Deps);
-                var dmt = ZpGeneral.CrearContextoNew();
+                var dmt = new Common();
                 ModUI = dmt.DepartamentosSaveChanges(cc);
             }
             catch (Exception ex)

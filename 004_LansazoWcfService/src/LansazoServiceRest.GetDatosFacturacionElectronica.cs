@@ -16,6 +16,10 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest
     {
+        // Helpers of the log calls below, joined to the logging facility in Lansazo.General.
+        private static string NombreAplicacion() => typeof(LansazoServiceRest).Assembly.GetName().Name;
+        private static string GetMethodName([System.Runtime.CompilerServices.CallerMemberName] string metodo = "") => metodo;
+        private static string SerializarError(Exception ex) => Lansazo.General.LansazoLog.DescribeException(ex);
 
         public IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos(int idProveedor)
         {

@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosGetAll(libtextos.getKey()).Select(c => new SyncServidoresRangos_NoRef(c));
+                return new Common().SyncServidoresRangosGetAll().Select(c => new SyncServidoresRangos_NoRef(c));
             }
             catch (Exception ex)
             {
@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosFind(libtextos.getKey(),todos,IdServidor,IdTabla).Select(c => new SyncServidoresRangos_NoRef(c)).ToList();
+                return new Common().SyncServidoresRangosFind(todos,IdServidor,IdTabla).Select(c => new SyncServidoresRangos_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
                 SyncServidoresRangos item = new SyncServidoresRangos();
                 servidoresRangos.CloneIntoEntity(item);
                 action(item);
-                return SincronizacionServidores.SyncServidoresRangosSaveChanges(libtextos.getKey(), item);
+                return new Common().SyncServidoresRangosSaveChanges(item);
             }
             catch (Exception ex)
             {
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosMaximo(libtextos.getKey());
+                return new Common().SyncServidoresRangosMaximo();
             }
             catch (Exception ex)
             {
@@ -134,7 +134,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosDuplicado(libtextos.getKey(), IdServRang);
+                return new Common().SyncServidoresRangosDuplicado(IdServRang);
             }
             catch (Exception ex)
             {
@@ -147,7 +147,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosActivo(libtextos.getKey(), IdServ, IdTabla, idRango);
+                return new Common().SyncServidoresRangosActivo(IdServ, IdTabla, idRango);
             }
             catch (Exception ex)
             {
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosGetConnWC(libtextos.getKey());
+                return new Common().SyncServidoresRangosGetConnWC();
             }
             catch (Exception ex)
             {
@@ -173,7 +173,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosIdServidorActual(libtextos.getKey());
+                return new Common().SyncServidoresRangosIdServidorActual();
             }
             catch (Exception ex)
             {
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresValidarRango(libtextos.getKey(), idRango, idtabla, IdentRangoInf, IdentRangoSup);
+                return new Common().SyncServidoresValidarRango(idRango, idtabla, IdentRangoInf, IdentRangoSup);
             }
             catch (Exception ex)
             {
@@ -200,7 +200,7 @@ namespace Lansazo.WcfService
             try
             {
                 List<SyncServidoresRangos> lstfinicial = Rangos.Select(c => new SyncServidoresRangos(c)).ToList();
-                return SincronizacionServidores.SyncServidoresRangosValidarAplicar(libtextos.getKey(), lstfinicial);
+                return new Common().SyncServidoresRangosValidarAplicar(lstfinicial);
             }
             catch (Exception ex)
             {
@@ -213,7 +213,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosAplicarRango(libtextos.getKey(), connectionString, ident, NomTabla, identSup, ColKey);
+                return new Common().SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception ex)
             {
@@ -226,7 +226,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosGetIdent(libtextos.getKey(), connectionString, NomTabla, ColKey, EsIdentMax, identSup);
+                return new Common().SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
             }
             catch (Exception ex)
             {
@@ -239,7 +239,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncServidoresRangosSetIdent(libtextos.getKey(), connectionString, ident, NomTabla, identSup, ColKey);
+                return new Common().SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception ex)
             {
@@ -270,7 +270,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.LoadConstraintsEsRangos(libtextos.getKey(), esCheck, NomTabla);
+                return new Common().LoadConstraintsEsRangos(esCheck, NomTabla);
             }
             catch (Exception ex)
             {
@@ -283,7 +283,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.UpdateConstraintsRangoTabla(libtextos.getKey(), Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
+                return new Common().UpdateConstraintsRangoTabla(Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
             }
             catch (Exception ex)
             {
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SincronizacionLoad(libtextos.getKey(), idRemoteServer, localServers.Select(c => new SyncServidor(c)).ToList(), tablasSync.Select(c => new SyncTablas(c)).ToList(), idEncMax);
+                return new Common().SincronizacionLoad(idRemoteServer, localServers.Select(c => new SyncServidor(c)).ToList(), tablasSync.Select(c => new SyncTablas(c)).ToList(), idEncMax);
             }
             catch (Exception ex)
             {
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SincronizacionServidores.SyncEstadosMaximo(libtextos.getKey());
+                return new Common().SyncEstadosMaximo();
             }
             catch (Exception ex)
             {

@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginGetBDNames(siigo, callback, asyncState);
+                return new Common().BeginGetBDNames(callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndGetBDNames(siigo, result);
+                return new Common().EndGetBDNames(result);
             }
             catch (Exception ex)
             {
@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginGetLocalBackUps(siigo, bdNames, callback, asyncState);
+                return new Common().BeginGetLocalBackUps(bdNames, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndGetLocalBackUps(siigo, result);
+                return new Common().EndGetLocalBackUps(result);
             }
             catch (Exception ex)
             {
@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginBackUpLocal(siigo, dbNames, callback, asyncState);
+                return new Common().BeginBackUpLocal(dbNames, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndBackUpLocal(siigo, result);
+                return new Common().EndBackUpLocal(result);
             }
             catch (Exception ex)
             {
@@ -85,7 +85,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginGetDBsOnCloud(siigo, Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+                return new Common().BeginGetDBsOnCloud(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -97,7 +97,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndGetDBsOnCloud(siigo, result);
+                return new Common().EndGetDBsOnCloud(result);
             }
             catch (Exception ex)
             {
@@ -109,7 +109,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginBackUpNube(siigo, Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+                return new Common().BeginBackUpNube(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndBackUpNube(siigo, result);
+                return new Common().EndBackUpNube(result);
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginDownloadNube(siigo, Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+                return new Common().BeginDownloadNube(Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -145,7 +145,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndDownloadNube(siigo, result);
+                return new Common().EndDownloadNube(result);
             }
             catch (Exception ex)
             {
@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.BeginCreateNewDB(siigo, DBName, TxtFile, NumFile, data, EsParticionado, callback, asyncState);
+                return new Common().BeginCreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -169,7 +169,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndCreateNewDB(siigo, result);
+                return new Common().EndCreateNewDB(result);
             }
             catch (Exception ex)
             {
@@ -179,13 +179,13 @@ namespace Lansazo.WcfService
         }
         public void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest)
         {
-            S_BD.BeginPruebaNewDB(siigo, DBName, TxtFile, NumFile, data, EsParticionado, valParMsg, valRest);
+            new Common().BeginPruebaNewDB(DBName, TxtFile, NumFile, data, EsParticionado, valParMsg, valRest);
         }
         public IAsyncResult BeginDeleteDB(string[] DBNames, bool CreateBackUp, string Lic, AsyncCallback callback, Object asyncState)
         {
             try
             {
-                return S_BD.BeginDeleteDB(siigo, DBNames, CreateBackUp, Lic, callback, asyncState);
+                return new Common().BeginDeleteDB(DBNames, CreateBackUp, Lic, callback, asyncState);
             }
             catch (Exception ex)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.EndDeleteDB(siigo, result);
+                return new Common().EndDeleteDB(result);
             }
             catch (Exception ex)
             {
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.FillInfoVersion(siigo);
+                return new Common().FillInfoVersion();
             }
             catch (Exception ex)
             {
@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.GetModifiedFilesToUpdate(siigo, ld);
+                return new Common().GetModifiedFilesToUpdate(ld);
             }
             catch (Exception ex)
             {
@@ -233,7 +233,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.GetFileDlls(siigo);
+                return new Common().GetFileDlls();
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.UploadFile(siigo, path, data);
+                return new Common().UploadFile(path, data);
             }
             catch (Exception ex)
             {
@@ -258,7 +258,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.UploadFileList(siigo, fileList);
+                return new Common().UploadFileList(fileList);
             }
             catch (Exception ex)
             {
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
             {
                 var list = General.DeserializeJsonBodyV2<List<KeyValuePair<string, byte[]>>>(body);
 
-                bool success = S_BD.UploadFileList(siigo, list);
+                bool success = new Common().UploadFileList(list);
 
                 ErrorMessage em = new ErrorMessage();
                 em.Estado = success ? 0 : -1;
@@ -293,7 +293,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.ReplaceTempFiles(siigo, tempfilename, filename);
+                return new Common().ReplaceTempFiles(tempfilename, filename);
             }
             catch (Exception ex)
             {
@@ -305,7 +305,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.updateWebConfigBindings(siigo);
+                return new Common().updateWebConfigBindings();
             }
             catch (Exception ex)
             {
@@ -317,7 +317,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.StartAllLansazoServices(siigo);
+                return new Common().StartAllLansazoServices();
             }
             catch (Exception ex)
             {
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.SecurityCreateRandomPassword(siigo, passwordLenght);
+                return new Common().SecurityCreateRandomPassword(passwordLenght);
             }
             catch (Exception ex)
             {
@@ -341,7 +341,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.SecurityEncodePassword(siigo, clearText, salt);
+                return new Common().SecurityEncodePassword(clearText, salt);
             }
             catch (Exception ex)
             {
@@ -353,7 +353,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.SecurityEncryptAES(siigo, clearText);
+                return new Common().SecurityEncryptAES(clearText);
             }
             catch (Exception ex)
             {
@@ -365,7 +365,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.SecurityDecryptAES(siigo, encryptText);
+                return new Common().SecurityDecryptAES(encryptText);
             }
             catch (Exception ex)
             {
@@ -428,7 +428,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.GetModifiedWinService(siigo, ld);
+                return new Common().GetModifiedWinService(ld);
             }
             catch (Exception ex)
             {
@@ -440,7 +440,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.StartOrStopLansazoService(siigo, user, password, EsStart);
+                return new Common().StartOrStopLansazoService(user, password, EsStart);
             }
             catch (Exception ex)
             {
@@ -452,7 +452,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.UpdateFileLansazoService(siigo, path, file, user, password);
+                return new Common().UpdateFileLansazoService(path, file, user, password);
             }
             catch (Exception ex)
             {
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_BD.GetInstanceNameFromWebConfig(siigo, ref messageResult);
+                return new Common().GetInstanceNameFromWebConfig(ref messageResult);
             }
             catch (Exception ex)
             {
@@ -476,7 +476,7 @@ namespace Lansazo.WcfService
         {
             try
             { 
-                return S_BD.VerifySqlInstance(siigo, ref machineName, ref instanceName, ref messageResult, esAdmin);
+                return new Common().VerifySqlInstance(ref machineName, ref instanceName, ref messageResult, esAdmin);
             }
             catch (Exception ex)
             {

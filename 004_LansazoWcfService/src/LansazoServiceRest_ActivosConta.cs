@@ -423,8 +423,7 @@ namespace Lansazo.WcfService
                 // catalog call receives no filter. Otherwise ids are separated by '*', for example
                 // "3*7*12" becomes {3, 7, 12}; a non-numeric piece such as "3**7" makes int.Parse
                 // throw, which is logged and turns the whole call into null.
-                return Produccion.getProduccionTipos(
-                new Common(),
+                return new Common().getProduccionTipos(
                 ids.Esta_NuloOVacio() ? null : ids.Split('*').Select(int.Parse).ToArray())
                 .Select(x => x.ConvertirANoRef());
             }
@@ -443,7 +442,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Produccion.getProduccionTiposMaxima(new Common());
+                return new Common().getProduccionTiposMaxima();
             }
             catch (Exception ex)
             {
@@ -470,7 +469,7 @@ namespace Lansazo.WcfService
 
                 add_update(tipo);
 
-                return Produccion.ProduccionTiposSaveChanges(new Common(), tipo);
+                return new Common().ProduccionTiposSaveChanges(tipo);
             }
             catch (Exception e)
             {
@@ -537,7 +536,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Produccion.ProduccionTiposDuplicado(new Common(), IdTipo);
+                return new Common().ProduccionTiposDuplicado(IdTipo);
             }
             catch (Exception ex)
             {
@@ -558,7 +557,7 @@ namespace Lansazo.WcfService
             {
                 // ToList materializes the rows inside the try, so conversion errors are logged
                 // here, unlike ProduccionTiposGet.
-                return Produccion.GetListDocsTipos(new Common(), todos, codigo, descripcion).Select(x => x.ConvertirANoRef()).ToList();
+                return new Common().GetListDocsTipos(todos, codigo, descripcion).Select(x => x.ConvertirANoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -574,7 +573,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Produccion.FillLookUpTipos(new Common());
+                return new Common().FillLookUpTipos();
             }
             catch (Exception ex)
             {
@@ -594,8 +593,7 @@ namespace Lansazo.WcfService
                 // The Select here is not materialized, so rows are converted only when the caller
                 // enumerates the result, after this try block has returned; a conversion failure
                 // at that point is not caught or logged here.
-                return Produccion.getProduccionProcesos(
-                new Common(),
+                return new Common().getProduccionProcesos(
                 ids.Esta_NuloOVacio() ? null : ids.Split('*').Select(int.Parse).ToArray())
                 .Select(x => x.ConvertirANoRef());
             }
@@ -613,7 +611,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Produccion.getProduccionProcM(new Common());
+                return new Common().getProduccionProcM();
             }
             catch (Exception ex)
             {
@@ -638,7 +636,7 @@ namespace Lansazo.WcfService
 
                 add_update(proceso);
 
-                return Produccion.ProduccionProcesosSaveChanges(new Common(), proceso);
+                return new Common().ProduccionProcesosSaveChanges(proceso);
             }
             catch (Exception e)
             {

@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
             // ToList forces the query inside the try, so errors while reading are logged here and
             // return null instead of reaching the caller.
             try { return Nomina_TiposContratos.Find(Common(), todos, idtipo, descripcion).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t).ToList(); }
-            catch (Exception ex) { Log("NominaTiposContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public bool NominaTiposContratosDuplicada(int IdTipo)
@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
             // A failed check returns false, which reads as "not duplicated"; callers relying on
             // this to block duplicates get no signal that the check did not run.
             try { return Nomina_TiposContratos.Duplicada(Common(), IdTipo); }
-            catch (Exception ex) { Log("NominaTiposContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         /// <summary>
@@ -67,19 +67,19 @@ namespace Lansazo.WcfService
             // The only difference between create, update and delete is the MovimientoEnum value
             // written into Movimiento, which SaveChanges receives on the entity.
             try { return ModifyTiposContratosEntity(tipo, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
-            catch (Exception ex) { Log("NominaTiposContratosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public ModificacionUI_V2 NominaTiposContratosSaveChanges_UPDATE(Nomina_TiposContratos_NoRef tipo)
         {
             try { return ModifyTiposContratosEntity(tipo, (m) => { m.Movimiento = (int)MovimientoEnum.Update; }); }
-            catch (Exception ex) { Log("NominaTiposContratosSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public ModificacionUI_V2 NominaTiposContratosSaveChanges_DELETE(Nomina_TiposContratos_NoRef tipo)
         {
             try { return ModifyTiposContratosEntity(tipo, (m) => { m.Movimiento = (int)MovimientoEnum.Delete; }); }
-            catch (Exception ex) { Log("NominaTiposContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Lansazo.WcfService
         public int NominaTiposContratosMaxima()
         {
             try { return Nomina_TiposContratos.Maximo(Common()); }
-            catch (Exception ex) { Log("NominaTiposContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         public IEnumerable<Nomina_TiposContratos_NoRef> NominaTiposContratosGet(string ids)
@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
             // string passes null to Get, and any non-numeric part makes int.Parse throw, which is
             // logged and returns null.
             try { return Nomina_TiposContratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t); }
-            catch (Exception ex) { Log("NominaTiposContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaTiposContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         #endregion
@@ -110,13 +110,13 @@ namespace Lansazo.WcfService
         public bool NominaContratoDuplicada(int IdCont)
         {
             try { return Nomina_Contratos.Duplicada(Common(), IdCont); }
-            catch (Exception ex) { Log("NominaContratoDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+            catch (Exception ex) { Log.Error("NominaContratoDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         public int NominaContratoMaxima()
         {
             try { return Nomina_Contratos.Maximo(Common()); }
-            catch (Exception ex) { Log("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+            catch (Exception ex) { Log.Error("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         public IEnumerable<Nomina_Contratos_NoRef> NominaContratosGet(string ids)
@@ -125,7 +125,7 @@ namespace Lansazo.WcfService
             // passes null, a non-numeric part is logged and gives null, and the projection is lazy
             // so enumeration errors surface at the caller.
             try { return Nomina_Contratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_Contratos, Nomina_Contratos_NoRef>((t) => t); }
-            catch (Exception ex) { Log("NominaContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         #endregion
@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
         public int Nomina_BasesItemsMaxima()
         {
             try { return Nomina_BasesItems.Maximo(Common()); }
-            catch (Exception ex) { Log("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         /// <summary>
@@ -167,31 +167,31 @@ namespace Lansazo.WcfService
         public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_CREATE(Nomina_BasesItems_NoRef bitems)
         {
             try { return ModifyBasesItemsEntity(bitems, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
-            catch (Exception ex) { Log("Nomina_BasesItemsSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_UPDATE(Nomina_BasesItems_NoRef bitems)
         {
             try { return ModifyBasesItemsEntity(bitems, (m) => { m.Movimiento = (int)MovimientoEnum.Update; }); }
-            catch (Exception ex) { Log("Nomina_BasesItemsSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public ModificacionUI_V2 Nomina_BasesItemsSaveChanges_DELETE(Nomina_BasesItems_NoRef bitems)
         {
             try { return ModifyBasesItemsEntity(bitems, (m) => { m.Movimiento = (int)MovimientoEnum.Delete; }); }
-            catch (Exception ex) { Log("Nomina_BasesItemsSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
         {
             try { return Nomina_BasesItems.Duplicada(Common(), IdBaseItem); }
-            catch (Exception ex) { Log("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         public IEnumerable<Nomina_BasesItems_NoRef> Nomina_BasesItemsFind(bool todos, string idbase)
         {
             try { return Nomina_BasesItems.Find(Common(), todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
-            catch (Exception ex) { Log("Nomina_BasesItemsFind", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         #endregion
@@ -211,19 +211,19 @@ namespace Lansazo.WcfService
 
                 return VNominaContratos.Find(Common(), todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
             }
-            catch (Exception ex) { Log("NominaContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public int ContratosMaxima()
         {
             try { return VNominaContratos.Maximo(Common()); }
-            catch (Exception ex) { Log("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+            catch (Exception ex) { Log.Error("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         public bool ContratosDuplicada(int IdCont)
         {
             try { return VNominaContratos.Duplicada(Common(), IdCont); }
-            catch (Exception ex) { Log("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+            catch (Exception ex) { Log.Error("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         /// <summary>
@@ -255,19 +255,19 @@ namespace Lansazo.WcfService
         public ModificacionUI_V2 NominaContratosSaveChanges_CREATE(Nomina_Contratos_NoRef contrato)
         {
             try { return ModifyContratosEntity(contrato, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
-            catch (Exception ex) { Log("NominaContratosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaContratosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public ModificacionUI_V2 NominaContratosSaveChanges_UPDATE(Nomina_Contratos_NoRef contrato)
         {
             try { return ModifyContratosEntity(contrato, (m) => { m.Movimiento = (int)MovimientoEnum.Update; }); }
-            catch (Exception ex) { Log("NominaContratosSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaContratosSaveChanges_UPDATE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public ModificacionUI_V2 NominaContratosSaveChanges_DELETE(Nomina_Contratos_NoRef contrato)
         {
             try { return ModifyContratosEntity(contrato, (m) => { m.Movimiento = (int)MovimientoEnum.Delete; }); }
-            catch (Exception ex) { Log("NominaContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         #endregion
@@ -279,7 +279,7 @@ namespace Lansazo.WcfService
             // Not materialised with ToList, so errors raised while the caller enumerates are not
             // caught or logged by this method.
             try { return Nomina_Sueldos.Get(Common(), IdContrato).Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>((t) => t); }
-            catch (Exception ex) { Log("NominaSueldosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
+            catch (Exception ex) { Log.Error("NominaSueldosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Lansazo.WcfService
         public int NominaSueldosSaveChanges_CREATE(Nomina_Sueldos_NoRef sueldo)
         {
             try { return ModifySueldosEntity(sueldo, (m) => { m.Movimiento = (int)MovimientoEnum.Create; }); }
-            catch (Exception ex) { Log("NominaSueldosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return 0; };
+            catch (Exception ex) { Log.Error("NominaSueldosSaveChanges_CREATE", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         #endregion
