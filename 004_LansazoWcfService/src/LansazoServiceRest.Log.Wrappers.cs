@@ -1,0 +1,25 @@
+using System;
+
+namespace Lansazo.WcfService
+{
+    // The error-reporting helpers that the LansazoServiceRest files call unqualified (each file
+    // from its own version under its own name), joined to the one logging facility of the
+    // project, Lansazo.General.LansazoLog (through the global Log class).
+    public partial class LansazoServiceRest
+    {
+        // LansazoServiceRest.9.cs, LansazoServiceRest.48.cs
+        private static void LogError(Exception ex) => Log.Error(ex);
+
+        // LansazoServiceRest.6.cs
+        private static void GetLogException(Exception ex) => Log.Error(ex);
+
+        // LansazoServiceRest.30.cs
+        private static void ErrorHandling(Exception ex) => Log.Error(ex);
+
+        // LansazoServiceRest-Medios_Magneticos.cs
+        private static void WriteLog(string mensaje) => Log.Write(mensaje);
+
+        // LansazoServiceRest.cs
+        private static void MostrarMensajeExcepcion(string mensaje) => Log.Write(mensaje);
+    }
+}
