@@ -18,8 +18,8 @@ namespace Lansazo.WcfService
             {
                 // A new business object is built per call with the service's connection string. No
                 // state is kept between calls in this file.
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.DeleteALL(IdHist);
+                var GLC = new Common();
+                return GLC.HistoriaClinicaDeleteALL(IdHist);
             }
             catch (Exception e)
             {
@@ -36,8 +36,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.GetMax();
+                var GLC = new Common();
+                return GLC.HistoriaClinicaObtenerMaximo();
             }
             catch (Exception e)
             {
@@ -54,8 +54,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.SaveChange_Contactos(cont,esDelete);
+                var GLC = new Common();
+                return GLC.ContactoHistClinicaSaveChange(cont, esDelete);
             }
             catch (Exception e)
             {
@@ -72,8 +72,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.GetNombre_Idcontacto(idcont, idhist);
+                var GLC = new Common();
+                return GLC.ClientesContactosHistGet(idcont, idhist);
             }
             catch (Exception e)
             {
@@ -90,8 +90,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.SaveChanges_Evolucion(GEvolucion);
+                var GLC = new Common();
+                return GLC.Clientes_HistoriaClinica_Evolucion_SaveChanges(GEvolucion);
             }
             catch (Exception e)
             {
@@ -107,8 +107,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.Evol_Get(ids);
+                var GLC = new Common();
+                return GLC.Evolucion_ClinicaGet(ids);
             }
             catch (Exception e)
             {
@@ -125,8 +125,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.Evol_Citas(IdGen, IdInter);
+                var GLC = new Common();
+                return GLC.Citas_ClinicaGet(IdGen, IdInter);
             }
             catch (Exception e)
             {
@@ -143,8 +143,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.SaveChanges_GridCitas(GCita);
+                var GLC = new Common();
+                return GLC.Clientes_HistoriaClinica_GridCitas_SaveChanges(GCita);
             }
             catch (Exception e)
             {
@@ -160,8 +160,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.SaveChanges_Diagnostico(GDiagnostico);
+                var GLC = new Common();
+                return GLC.Clientes_HistoriaClinica_Diagnosticos_SaveChanges(GDiagnostico);
             }
             catch (Exception e)
             {
@@ -177,8 +177,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.Diag_Get(ids);
+                var GLC = new Common();
+                return GLC.Diagnostico_ClinicaGet(ids);
             }
             catch (Exception e)
             {
@@ -194,8 +194,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.Hist_Odont_Get(ids);
+                var GLC = new Common();
+                return GLC.Historia_Clinica_OdontologicaGet(ids);
             }
             catch (Exception e)
             {
@@ -208,8 +208,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.SaveChanges_HistOdontologia(GHOdontologia);
+                var GLC = new Common();
+                return GLC.Clientes_HistoriaClinica_Odontologia_SaveChanges(GHOdontologia);
             }
             catch (Exception e)
             {
@@ -225,8 +225,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.EstadoDientesGet(IdHistClin);
+                var GLC = new Common();
+                return GLC.EstadoDientes_Get(IdHistClin);
             }
             catch (Exception e)
             {
@@ -243,8 +243,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.GetConvenciones();
+                var GLC = new Common();
+                return GLC.Get_Convenciones();
             }
             catch (Exception e)
             {
@@ -260,8 +260,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.SaveChangesDientes(DetalleD);
+                var GLC = new Common();
+                return GLC.EstadoDientes_SaveChanges(DetalleD);
             }
             catch (Exception e)
             {
@@ -277,8 +277,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.HistoriaClinicaPeriodontogramaGet(idHistoriaClinica);
+                var GLC = new Common();
+                return GLC.Historia_Clinica_Periodontograma_Get(idHistoriaClinica);
             }
             catch (Exception e)
             {
@@ -291,8 +291,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.HistoriaClinicaPeriodontogramaSaveChanges(periodontograma);
+                var GLC = new Common();
+                return GLC.Historia_Clinica_Periodontograma_SaveChanges(periodontograma);
             }
             catch (Exception e)
             {
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
+                var GLC = new Common();
                 return GLC.HistoriaClinicaDientesConsultas();
             }
             catch (Exception e)
@@ -326,8 +326,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BHistoriaClinica GLC = new BHistoriaClinica(urlConnection);
-                return GLC.VclinicaEmail(idHistoriaClinica);
+                var GLC = new Common();
+                return GLC.VHistoriaClinicaGetEmail(idHistoriaClinica);
             }
             catch (Exception e)
             {

@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncTablaMaximo(db);
+                return new Common().SyncTablaMaximo();
             }
             catch (Exception exc)
             {
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncTablasFillCombo(db, esRango);
+                return new Common().SyncTablasFillsCombos(esRango);
             }
             catch (Exception exc)
             {
@@ -163,7 +163,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncParametrosSaveChanges(db, par);
+                return new Common().SyncParametrosSaveChanges(par);
             }
             catch (Exception exc)
             {
@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncParametrosFind(db, todos, codigo, esActivo);
+                return new Common().SyncParametrosFind(todos, codigo, esActivo);
             }
             catch (Exception exc)
             {
@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncParametrosFindOrDefault(db, codigo, defaultValue);
+                return new Common().SyncParametrosFindOrDefault(codigo, defaultValue);
             }
             catch (Exception exc)
             {
@@ -205,7 +205,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosGet(db, ids);
+                return new Common().SyncServidoresRangosGet(ids);
             }
             catch (Exception exc)
             {
@@ -218,7 +218,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosGetAll(db);
+                return new Common().SyncServidoresRangosGetAll();
             }
             catch (Exception exc)
             {
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosFind(db, todos, IdServidor, IdTabla);
+                return new Common().SyncServidoresRangosFind(todos, IdServidor, IdTabla);
             }
             catch (Exception exc)
             {
@@ -244,7 +244,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosSaveChanges(db, ServidoresRangos);
+                return new Common().SyncServidoresRangosSaveChanges(ServidoresRangos);
             }
             catch (Exception exc)
             {
@@ -257,7 +257,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosMaximo(db);
+                return new Common().SyncServidoresRangosMaximo();
             }
             catch (Exception exc)
             {
@@ -270,7 +270,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosDuplicado(db, IdServRang);
+                return new Common().SyncServidoresRangosDuplicado(IdServRang);
             }
             catch (Exception exc)
             {
@@ -283,7 +283,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosActivo(db, IdServ, IdTabla, idRango);
+                return new Common().SyncServidoresRangosActivo(IdServ, IdTabla, idRango);
             }
             catch (Exception exc)
             {
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosGetConnWC(db);
+                return new Common().SyncServidoresRangosGetConnWC();
             }
             catch (Exception exc)
             {
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresValidarRango(db, idRango, idtabla, IdentRangoInf, IdentRangoSup);
+                return new Common().SyncServidoresValidarRango(idRango, idtabla, IdentRangoInf, IdentRangoSup);
             }
             catch (Exception exc)
             {
@@ -335,7 +335,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosValidarAplicar(db, Rangos);
+                return new Common().SyncServidoresRangosValidarAplicar(Rangos);
             }
             catch (Exception exc)
             {
@@ -348,7 +348,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
+                return new Common().SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception exc)
             {
@@ -361,7 +361,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
+                return new Common().SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
             }
             catch (Exception exc)
             {
@@ -373,7 +373,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
+                return new Common().SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception exc)
             {
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SynParametrosSaveIndividualChange(db, par);
+                return new Common().SynParametrosSaveIndividualChange(par);
             }
             catch (Exception exc)
             {
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.LoadConstraintsEsRangos(esCheck, NomTabla);
+                return new Common().LoadConstraintsEsRangos(esCheck, NomTabla);
             }
             catch (Exception exc)
             {
@@ -410,7 +410,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.UpdateConstraintsRangoTabla(Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
+                return new Common().UpdateConstraintsRangoTabla(Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
             }
             catch (Exception exc)
             {
@@ -423,7 +423,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SincronizacionLoad(idRemoteServer, localServers, tablasSync, idEncMax);
+                return new Common().SincronizacionLoad(idRemoteServer, localServers, tablasSync, idEncMax);
             }
             catch (Exception exc)
             {
@@ -437,7 +437,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MSync.SyncEstadosMaximo(db);
+                return new Common().SyncEstadosMaximo();
             }
             catch (Exception exc)
             {
@@ -504,7 +504,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MPos.InterfazPosItemsGet(db, idUsuario, tipo, idAgrup);
+                return new Common().InterfazPosItemsGet(idUsuario, tipo, idAgrup);
             }
             catch (Exception exc)
             {
@@ -518,7 +518,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MPos.InterfazPosItemsGetImagen(db, idUsuario, tipo, idAgrup);
+                return new Common().InterfazPosItemsGetImagen(idUsuario, tipo, idAgrup);
             }
             catch (Exception exc)
             {
@@ -532,7 +532,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MPos.InterfazPosItemsSaveChanges(db, item);
+                return new Common().InterfazPosItemsSaveChanges(item);
             }
             catch (Exception exc)
             {
@@ -546,7 +546,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MPos.InterfazPosItemsOrdenMaxima(db, Usu, Tipo, idAgrup);
+                return new Common().InterfazPosItemsOrdenMaxima(Usu, Tipo, idAgrup);
             }
             catch (Exception exc)
             {
@@ -560,7 +560,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MPos.UpdateItemPos(db, item);
+                return new Common().UpdateItemPos(item);
 
             }
             catch (Exception exc)
@@ -576,7 +576,7 @@ namespace Lansazo.WcfService
             {
                 var db = GetLansazoContext();
 
-                return MPos.ItemPosDeleteALL(db, item);
+                return new Common().ItemPosDeleteALL(item);
 
             }
             catch (Exception exc)
@@ -590,7 +590,7 @@ namespace Lansazo.WcfService
         public void UpdateEstadosAllFactElectronica(string diasSincronizacion)
         {
             var db = GetLansazoContext();
-            MFactElectronica.UpdateEstadosAllFactElectronica(db, diasSincronizacion);
+            new Common().UpdateEstadosAllFactElectronica(diasSincronizacion);
         }
 
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
@@ -643,7 +643,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.SendDocSoporteElectronico(db, idEncab, idVersion);
+                return new Common().SendDocSoporteElectronico(idEncab, idVersion);
             }
             catch (Exception exc)
             {
@@ -658,7 +658,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.SendDocRadian(db, idEncab, idVersion);
+                return new Common().SendDocRadian(idEncab, idVersion);
             }
             catch (Exception exc)
             {
@@ -672,7 +672,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.SendDocRadian2(db, idEncab);
+                return new Common().SendDocRadian2(idEncab);
             }
             catch (Exception exc)
             {
@@ -686,7 +686,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.SendDocRadian3(db, idEncab);
+                return new Common().SendDocRadian3(idEncab);
             }
             catch (Exception exc)
             {
@@ -700,7 +700,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.GetXmlByCUFE(db, idEmp, cufe);
+                return new Common().GetXmlByCUFE(idEmp, cufe);
             }
             catch (Exception exc)
             {
@@ -715,7 +715,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.ConsultarDocumentoRadian(db, idEncab, idVersion);
+                return new Common().ConsultarDocumentoRadian(idEncab, idVersion);
             }
             catch (Exception exc)
             {
@@ -729,7 +729,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.ConsultarDocumentoRadian2(db, idEncab);
+                return new Common().ConsultarDocumentoRadian2(idEncab);
             }
             catch (Exception exc)
             {
@@ -743,7 +743,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = GetLansazoContext();
-                return MFactElectronica.NomElectronicaEncabezadosSaveChanges(db, encabezado);
+                return new Common().NomElectronicaEncabezadosSaveChanges(encabezado);
             }
             catch (Exception exc)
             {

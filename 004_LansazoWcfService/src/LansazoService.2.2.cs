@@ -16,8 +16,8 @@ namespace Lansazo.WcfService
 
             try
             {
-                BCostoPromedio CostoPromedio = new BCostoPromedio(urlConnection);
-                return CostoPromedio.GetFindFechas();
+                var CostoPromedio = new Common();
+                return CostoPromedio.VCostoPromHistoricoAgrupGet();
             }
             catch (Exception e)
             {
@@ -32,8 +32,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BInventarios BInventarios = new BInventarios(urlConnection);
-                return BInventarios.HistoricoCosto(fechaCorte);
+                var BInventarios = new Common();
+                return BInventarios.InventariosByHistCosto(fechaCorte);
             }
             catch (Exception e)
             {
@@ -49,8 +49,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BCostoPromedio CostoPromedio = new BCostoPromedio(urlConnection);
-                return CostoPromedio.SaveChangesHist(IdEncabMov, costoProm, CostoAcum, cantAcum);
+                var CostoPromedio = new Common();
+                return CostoPromedio.CostoPromedioHistSaveChanges(IdEncabMov, costoProm, CostoAcum, cantAcum);
             }
             catch (Exception e)
             {
@@ -65,7 +65,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BCostoPromedio Costo = new BCostoPromedio(urlConnection);
+                var Costo = new Common();
                 // ToList makes the query run inside the try block, so errors raised while
                 // enumerating are caught and logged here.
                 return Costo.getRows(fechaIni,fechaFin, esTodos).ToList();
@@ -82,7 +82,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public void CalcularCostoPromedioGeneral(string FechaFin, int? idInventario, bool esTodos, bool esRecal)
         {
-            BCostoPromedio CostoPromedio = new BCostoPromedio(urlConnection);
+            var CostoPromedio = new Common();
             CostoPromedio.CalcularCostoPromActGeneral(FechaFin, idInventario, esTodos, esRecal);
         }
 
@@ -91,8 +91,8 @@ namespace Lansazo.WcfService
         /// </summary>
         public void CalcularCostoVentaPromedio(string FechaFin, int? IdInventario, bool esTodos)
         {
-            BCostoPromedio CostoPromedio = new BCostoPromedio(urlConnection);
-            CostoPromedio.CalcularCostoVentaProm(FechaFin, IdInventario, esTodos);
+            var CostoPromedio = new Common();
+            CostoPromedio.CalcularCostoVentaPromedio(FechaFin, IdInventario, esTodos);
         }
 
         /// <summary>
@@ -100,8 +100,8 @@ namespace Lansazo.WcfService
         /// </summary>
         public void CostoPromDeleteALL(string FechaFin)
         {
-            BCostoPromedio CostoPromedio = new BCostoPromedio(urlConnection);
-            CostoPromedio.DeleteALL(FechaFin);
+            var CostoPromedio = new Common();
+            CostoPromedio.CostoPromDeleteALL(FechaFin);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BCostoPromedio CostoPromedio = new BCostoPromedio(urlConnection);
-                return CostoPromedio.ValidarByFecha(fechaCorte);
+                var CostoPromedio = new Common();
+                return CostoPromedio.ValidarCostoByFecha(fechaCorte);
             }
             catch (Exception e)
             {

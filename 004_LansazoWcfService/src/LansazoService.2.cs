@@ -47,7 +47,7 @@ namespace Lansazo.WcfService
             {
                 // AlmacenarConexion runs inside the try, so a failure to obtain the connection is
                 // logged and answered the same way as a failure in the query itself.
-                return _LansazoService.BalanzasFind(AlmacenarConexion(), todos, nombre, codigo, descripcion);
+                return new Common().BalanzasFind(todos, nombre, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasGet(AlmacenarConexion(), ids);
+                return new Common().BalanzasGet(ids);
             }
             catch (Exception ex)
             {
@@ -84,7 +84,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasSaveChanges(AlmacenarConexion(), balanza);
+                return new Common().BalanzasSaveChanges(balanza);
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasSaveChanges_V2(AlmacenarConexion(), balanza);
+                return new Common().BalanzasSaveChanges(balanza);
             }
             catch (Exception ex)
             {
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasDuplicada(AlmacenarConexion(), IdBal);
+                return new Common().BalanzasDuplicada(IdBal);
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasMaxima(AlmacenarConexion());
+                return new Common().BalanzasMaxima();
             }
             catch (Exception ex)
             {
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasTramasMaxima(AlmacenarConexion());
+                return new Common().BalanzasTramasMaxima();
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasTramasGet(AlmacenarConexion(), ids);
+                return new Common().BalanzasTramasGet(ids);
             }
             catch (Exception ex)
             {
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.InventariosBalanzasSaveChanges(AlmacenarConexion(), BalTra);
+                return new Common().InventariosBalanzasSaveChanges(BalTra);
             }
             catch (Exception ex)
             {
@@ -198,7 +198,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasTramasSaveChanges(AlmacenarConexion(), BalTra);
+                return new Common().BalanzasTramasSaveChanges(BalTra);
             }
             catch (Exception ex)
             {
@@ -215,7 +215,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesGet(AlmacenarConexion(), ids);
+                return new Common().UnidadesGet(ids);
             }
             catch (Exception ex)
             {
@@ -230,7 +230,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesSaveChanges(AlmacenarConexion(), unidad);
+                return new Common().UnidadesSaveChanges(unidad);
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesValidate(AlmacenarConexion(), unidad);
+                return new Common().UnidadesValidate(unidad);
             }
             catch (Exception ex)
             {
@@ -262,7 +262,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesSaveChanges_V2(AlmacenarConexion(), unidad);
+                return new Common().UnidadesSaveChanges(unidad);
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesMaxima(AlmacenarConexion());
+                return new Common().UnidadesMaxima();
             }
             catch (Exception ex)
             {
@@ -292,7 +292,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesDuplicada(AlmacenarConexion(), idUni);
+                return new Common().UnidadesDuplicada(idUni);
             }
             catch (Exception ex)
             {
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFind(AlmacenarConexion(), todos, codigo, descripcion, tipoUnidad);
+                return new Common().UnidadesFind(todos, codigo, descripcion, tipoUnidad);
             }
             catch (Exception ex)
             {
@@ -324,7 +324,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ProdProcesosFillCombos(AlmacenarConexion());
+                return new Common().ProdProcesosFillCombos();
             }
             catch (Exception ex)
             {
@@ -341,7 +341,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFillsCombos(AlmacenarConexion());
+                return new Common().UnidadesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -356,7 +356,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFillsCombosDocs(AlmacenarConexion(), uniTip);
+                return new Common().UnidadesFillsCombosDocs(uniTip);
             }
             catch (Exception ex)
             {
@@ -371,7 +371,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFillsCombosDocsById(AlmacenarConexion(), idUni);
+                return new Common().UnidadesFillsCombosDocsById(idUni);
             }
             catch (Exception ex)
             {
@@ -388,7 +388,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EncabezadosMovUnidadEquivalente(AlmacenarConexion(), idinventario, docs, idunidad, idempresa);
+                return new Common().EncabezadosMovUnidadEquivalente(idinventario, docs, idunidad, idempresa);
             }
             catch (Exception ex)
             {
@@ -406,7 +406,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposGet(AlmacenarConexion(), ids);
+                return new Common().UnidadesTiposGet(ids);
             }
             catch (Exception ex)
             {
@@ -422,7 +422,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposSaveChanges(AlmacenarConexion(), Tipounidad);
+                return new Common().UnidadesTiposSaveChanges(Tipounidad);
             }
             catch (Exception ex)
             {
@@ -436,7 +436,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposValidate(AlmacenarConexion(), tipounidad);
+                return new Common().UnidadesTiposValidate(tipounidad);
             }
             catch (Exception ex)
             {
@@ -451,7 +451,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposSaveChanges_V2(AlmacenarConexion(), Tipounidad);
+                return new Common().UnidadesTiposSaveChanges(Tipounidad);
             }
             catch (Exception ex)
             {
@@ -466,7 +466,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposMaxima(AlmacenarConexion());
+                return new Common().UnidadesTiposMaxima();
             }
             catch (Exception ex)
             {
@@ -481,7 +481,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposDuplicada(AlmacenarConexion(), idTipoUni);
+                return new Common().UnidadesTiposDuplicada(idTipoUni);
             }
             catch (Exception ex)
             {
@@ -497,7 +497,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposFind(AlmacenarConexion(), todos, codigo, descripcion);
+                return new Common().UnidadesTiposFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -511,7 +511,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposFillsCombos(AlmacenarConexion());
+                return new Common().UnidadesTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -526,7 +526,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesDIANFillsCombos(AlmacenarConexion());
+                return new Common().UnidadesDIANFillsCombos();
             }
             catch (Exception ex)
             {
@@ -543,7 +543,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasGet(AlmacenarConexion(), ids);
+                return new Common().EmpresasGet(ids);
             }
             catch (Exception ex)
             {
@@ -559,7 +559,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasSaveChanges(AlmacenarConexion(), empresa);
+                return new Common().EmpresasSaveChanges(empresa);
             }
             catch (Exception ex)
             {
@@ -573,7 +573,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasValidate(AlmacenarConexion(), empresa);
+                return new Common().EmpresasValidate(empresa);
             }
             catch (Exception ex)
             {
@@ -587,7 +587,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasSaveChanges_V2(AlmacenarConexion(), empresa);
+                return new Common().EmpresasSaveChanges(empresa);
             }
             catch (Exception ex)
             {
@@ -602,7 +602,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresaDuplicada(AlmacenarConexion(), idEmpresad);
+                return new Common().EmpresaDuplicada(idEmpresad);
             }
             catch (Exception ex)
             {
@@ -618,7 +618,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresaRepresentanteContador(AlmacenarConexion(), IdEmpresa);
+                return new Common().EmpresaRepresentanteContador(IdEmpresa);
             }
             catch (Exception ex)
             {
@@ -634,7 +634,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFind(AlmacenarConexion(), todos, nit, descripcion);
+                return new Common().EmpresasFind(todos, nit, descripcion);
             }
             catch (Exception ex)
             {
@@ -649,7 +649,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasMaxima(AlmacenarConexion());
+                return new Common().EmpresasMaxima();
             }
             catch (Exception ex)
             {
@@ -665,7 +665,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFillsCombos(AlmacenarConexion(), esOcul);
+                return new Common().EmpresasFillsCombos(esOcul);
             }
             catch (Exception ex)
             {
@@ -680,7 +680,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFillsCombosById(AlmacenarConexion(), idEmpresa);
+                return new Common().EmpresasFillsCombosById(idEmpresa);
             }
             catch (Exception ex)
             {
@@ -695,7 +695,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresaCondEspFillsCombos(AlmacenarConexion());
+                return new Common().EmpresaCondEspFillsCombos();
             }
             catch (Exception ex)
             {
@@ -710,7 +710,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFactElectProve(AlmacenarConexion());
+                return new Common().EmpresasFactElectProve();
             }
             catch (Exception ex)
             {
@@ -726,7 +726,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFactElectEnvio(AlmacenarConexion(), idProveedor, idTipoResol);
+                return new Common().EmpresasFactElectEnvio(idProveedor, idTipoResol);
             }
             catch (Exception ex)
             {
@@ -741,7 +741,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.FacturacionElectronica_TipoEnvioFind(AlmacenarConexion(), todos, idTipoEnvio);
+                return new Common().FacturacionElectronica_TipoEnvioFind(todos, idTipoEnvio);
             }
             catch (Exception ex)
             {
@@ -756,7 +756,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.Empresas_FeEspecialGet(AlmacenarConexion(), id);
+                return new Common().Empresas_FeEspecialGet(id);
             }
             catch (Exception ex)
             {
@@ -772,7 +772,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.Empresas_EspecialSaveChanges(AlmacenarConexion(), espEmp);
+                return new Common().Empresas_EspecialSaveChanges(espEmp);
             }
             catch (Exception ex)
             {
@@ -790,7 +790,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesGet(AlmacenarConexion(), ids);
+                return new Common().LotesGet(ids);
             }
             catch (Exception ex)
             {
@@ -805,7 +805,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesSaveChanges(AlmacenarConexion(), lote);
+                return new Common().LotesSaveChanges(lote);
             }
             catch (Exception ex)
             {
@@ -819,7 +819,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesValidate(AlmacenarConexion(), lote);
+                return new Common().LotesValidate(lote);
             }
             catch (Exception ex)
             {
@@ -834,7 +834,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesSaveChanges_V2(AlmacenarConexion(), lote);
+                return new Common().LotesSaveChanges(lote);
             }
             catch (Exception ex)
             {
@@ -849,7 +849,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesDuplicado(AlmacenarConexion(), lot);
+                return new Common().LotesDuplicado(lot);
             }
             catch (Exception ex)
             {
@@ -865,7 +865,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesDuplicado_V2(AlmacenarConexion(), lot);
+                return new Common().LotesDuplicado_V2(AlmacenarConexion(), lot);
             }
             catch (Exception ex)
             {
@@ -879,7 +879,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesFind(AlmacenarConexion(), todos, codigo, descripcion, cliente);
+                return new Common().LotesFind(todos, codigo, descripcion, cliente);
             }
             catch (Exception ex)
             {
@@ -894,7 +894,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesFillsCombos(AlmacenarConexion(), act, disable);
+                return new Common().LotesFillsCombos(act, disable);
             }
             catch (Exception ex)
             {
@@ -909,7 +909,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesFillsCombosById(AlmacenarConexion(), idLotes);
+                return new Common().LotesFillsCombosById(idLotes);
             }
             catch (Exception ex)
             {
@@ -927,7 +927,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ClientesIdenExistentesGet(AlmacenarConexion());
+                return new Common().ClientesIdenExistentesGet();
             }
             catch (Exception ex)
             {
@@ -942,7 +942,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ClientesGet(AlmacenarConexion(), ids);
+                return new Common().ClientesGet(ids);
             }
             catch (Exception ex)
             {
@@ -957,7 +957,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ClientesInvCuposGet(AlmacenarConexion(), id);
+                return new Common().ClientesInvCuposGet(id);
             }
             catch (Exception ex)
             {

@@ -11,8 +11,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.FindCode(todos, NomDriver, NomImpresora);
+                var btickets = new Common();
+                return btickets.CodigosImpresorasFind(todos, NomDriver, NomImpresora);
             }
             catch (Exception e)
             {
@@ -25,8 +25,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.GetCodigo(ids);
+                var btickets = new Common();
+                return btickets.CodigosImpresorasGet(ids);
             }
             catch (Exception e)
             {
@@ -42,8 +42,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.SaveChangesCod(cod);
+                var btickets = new Common();
+                return btickets.CodigosImpresorasSaveChanges(cod);
             }
             catch (Exception e)
             {
@@ -59,8 +59,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.ExisteCod(IdDriv);
+                var btickets = new Common();
+                return btickets.CodigosImpresorasDuplicada(IdDriv);
             }
             catch (Exception e)
             {
@@ -76,8 +76,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.GetMaxCod();
+                var btickets = new Common();
+                return btickets.CodigosImpresorasMaxima();
             }
             catch (Exception e)
             {

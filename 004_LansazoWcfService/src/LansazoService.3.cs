@@ -120,7 +120,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Get(Bdd, false, ids);
+                return new Common().InventariosListasGet(ids);
             }
             catch (Exception ex)
             {
@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.SaveChanges(Bdd, false, InventarioLista).DevolverEntidadBaseUI();
+                return new Common().InventariosListasSaveChanges(InventarioLista);
             }
             catch (Exception ex)
             {
@@ -153,7 +153,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.SaveChanges(Bdd, false, InventarioLista);
+                return new Common().InventariosListasSaveChanges(InventarioLista);
             }
             catch (Exception ex)
             {
@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Duplicada(Bdd, false, InvList);
+                return new Common().InventariosListasDuplicada(InvList);
             }
             catch (Exception ex)
             {
@@ -188,7 +188,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Maxima(Bdd, false);
+                return new Common().InventariosListaMaxima();
             }
             catch (Exception ex)
             {
@@ -206,7 +206,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().InventariosListaFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -219,7 +219,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.FillsCombos(Bdd, false);
+                return new Common().InventariosListaFillsCombos();
             }
             catch (Exception ex)
             {
@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.GetListasPropiedades(Bdd, false, idLista);
+                return new Common().GetListasPropiedades(idLista);
             }
             catch (Exception ex)
             {
@@ -252,7 +252,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.GetListasPropiedadesAll(Bdd, idInventario, idLista, idSucursal, idCliente);
+                return new Common().GetListasPropiedadesAll(idInventario, idLista, idSucursal, idCliente);
             }
             catch (Exception ex)
             {
@@ -271,7 +271,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosTipos.FillsCombos(Bdd, false);
+                return new Common().InventariosTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -583,7 +583,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.Get(Bdd, false, ids);
+                return new Common().ServiciosGet(ids);
             }
             catch (Exception ex)
             {
@@ -599,7 +599,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.SaveChanges(Bdd, false, servicio).DevolverModificacionUI();
+                return new Common().ServiciosSaveChanges(servicio);
             }
             catch (Exception ex)
             {
@@ -613,7 +613,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.SaveChanges(Bdd, false, servicio);
+                return new Common().ServiciosSaveChanges(servicio);
             }
             catch (Exception ex)
             {
@@ -627,7 +627,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.Find(Bdd, false, todos, codigo, descripcion, contabilidad, tipoident);
+                return new Common().ServiciosFind(todos, codigo, descripcion, contabilidad, tipoident);
             }
             catch (Exception ex)
             {
@@ -843,7 +843,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Get(Bdd, false, ids);
+                return new Common().EmpresasActivGet(ids);
             }
             catch (Exception ex)
             {
@@ -858,7 +858,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.SaveChanges(Bdd, false, EmpreAct).DevolverEntidadBaseUI();
+                return new Common().EmpresasActivSaveChanges(EmpreAct);
             }
             catch (Exception ex)
             {
@@ -870,7 +870,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.SaveChanges(Bdd, false, EmpreAct);
+                return new Common().EmpresasActivSaveChanges(EmpreAct);
             }
             catch (Exception ex)
             {
@@ -884,7 +884,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Duplicada(Bdd, false, idActiv);
+                return new Common().EmpresasActivDuplicada(idActiv);
             }
             catch (Exception ex)
             {
@@ -898,7 +898,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Maxima(Bdd, false);
+                return new Common().EmpresasActivMaxima();
             }
             catch (Exception ex)
             {
@@ -913,7 +913,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().EmpresasActivFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {

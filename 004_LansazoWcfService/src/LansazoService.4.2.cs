@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 return btickets.TicketsGet(ids);
             }
             catch (Exception e)
@@ -30,9 +30,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // resultado equal to 0 is taken to mean the save succeeded.
-                ModificacionUI_V2 modifUi = btickets.SaveChanges(ticket);
+                ModificacionUI_V2 modifUi = btickets.TicketsSaveChanges(ticket);
 
                 if (modifUi.resultado == 0)
                 {
@@ -62,8 +62,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.SaveChanges(ticket);
+                var btickets = new Common();
+                return btickets.TicketsSaveChanges(ticket);
             }
             catch (Exception e)
             {
@@ -79,10 +79,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // Returns the entries for the first grouping combo. null signals a logged
                 // exception.
-                return btickets.FillCbsAgrup1();
+                return btickets.TicketsAgrup1FillsCombos();
             }
             catch (Exception e)
             {
@@ -95,8 +95,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.FillCbsAgrup2();
+                var btickets = new Common();
+                return btickets.TicketsAgrup2FillsCombos();
             }
             catch (Exception e)
             {
@@ -113,8 +113,8 @@ namespace Lansazo.WcfService
             // layer's own 0.
             try
             {
-                BTickets btickets_Seguim = new BTickets(urlConnection);
-                return btickets_Seguim.SaveChangesSeg(SegTick);
+                var btickets_Seguim = new Common();
+                return btickets_Seguim.Tickets_SeguimSaveChanges(SegTick);
             }
             catch (Exception e)
             {
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets_Seguim = new BTickets(urlConnection);
+                var btickets_Seguim = new Common();
                 return btickets_Seguim.TicketsSeguimGet(ids);
             }
             catch (Exception e)
@@ -143,9 +143,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // An exception yields false, which reads the same as "code not used".
-                return btickets.ExisteTicket(CodTick);
+                return btickets.TicketCodigoDuplicado(CodTick);
             }
             catch (Exception e)
             {
@@ -160,8 +160,8 @@ namespace Lansazo.WcfService
             // All filter values, including the dates, are strings and are passed on as given.
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.FindTickets(todos, codigo, cliente, idEstado, responsable, FechaIniTick, FechaFinTick);
+                var btickets = new Common();
+                return btickets.TicketsFind(todos, codigo, cliente, idEstado, responsable, FechaIniTick, FechaFinTick);
             }
             catch (Exception e)
             {
@@ -176,8 +176,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.GetAgrup1(ids);
+                var btickets = new Common();
+                return btickets.TicketsAgrup1Get(ids);
             }
             catch (Exception e)
             {
@@ -192,10 +192,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // Only the first entry of the save result is returned. If the result is empty,
                 // FirstOrDefault gives null, which looks the same as an error.
-                return btickets.SaveChangesAgrup1(TicketsAgr1).FirstOrDefault();
+                return btickets.TicketsAgrup1SaveChanges(TicketsAgr1);
             }
             catch (Exception e)
             {
@@ -211,8 +211,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.SaveChangesAgrup1(TicketsAgr1);
+                var btickets = new Common();
+                return btickets.TicketsAgrup1SaveChanges(TicketsAgr1);
             }
             catch (Exception e)
             {
@@ -227,9 +227,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // An exception yields false, which reads the same as "no duplicate".
-                return btickets.ExisteTicketAgrup1(TicketsAgr1);
+                return btickets.TicketsAgrup1Duplicada(TicketsAgr1);
             }
             catch (Exception e)
             {
@@ -244,8 +244,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.FindTicketsAgrup1(todos, id, codigo, descripcion);
+                var btickets = new Common();
+                return btickets.TicketsAgrup1Find(todos, id, codigo, descripcion);
             }
             catch (Exception e)
             {
@@ -261,8 +261,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.GetMaxTicketsAgrup1();
+                var btickets = new Common();
+                return btickets.TicketsAgrup1Maxima();
             }
             catch (Exception e)
             {
@@ -277,8 +277,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.GetAgrup2(ids);
+                var btickets = new Common();
+                return btickets.TicketsAgrup2Get(ids);
             }
             catch (Exception e)
             {
@@ -293,10 +293,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // Only the first entry of the save result is returned. An empty result also gives
                 // null.
-                return btickets.SaveChangesAgrup2(TicketsAgr2).FirstOrDefault();
+                return btickets.TicketsAgrup2SaveChanges(TicketsAgr2);
             }
             catch (Exception e)
             {
@@ -309,8 +309,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.SaveChangesAgrup2(TicketsAgr2);
+                var btickets = new Common();
+                return btickets.TicketsAgrup2SaveChanges(TicketsAgr2);
             }
             catch (Exception e)
             {
@@ -326,9 +326,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
+                var btickets = new Common();
                 // An exception yields false, which reads the same as "no duplicate".
-                return btickets.ExisteTicketAgrup2(TicketsAgr2);
+                return btickets.TicketsAgrup2Duplicada(TicketsAgr2);
             }
             catch (Exception e)
             {
@@ -343,8 +343,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.FindTicketsAgrup2(todos, id, codigo, descripcion);
+                var btickets = new Common();
+                return btickets.TicketsAgrup2Find(todos, id, codigo, descripcion);
             }
             catch (Exception e)
             {
@@ -360,8 +360,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.GetMaxTicketsAgrup2();
+                var btickets = new Common();
+                return btickets.TicketsAgrup2Maxima();
             }
             catch (Exception e)
             {
@@ -376,8 +376,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BTickets btickets = new BTickets(urlConnection);
-                return btickets.FillCbsbyEst();
+                var btickets = new Common();
+                return btickets.TicketsEstadosFillCombos();
             }
             catch (Exception e)
             {
@@ -393,7 +393,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Ticket states come from BEstadosTickets, not BTickets.
-                BEstadosTickets btickets = new BEstadosTickets(urlConnection);
+                var btickets = new Common();
                 return btickets.GetEstad(ids);
             }
             catch (Exception e)
@@ -410,7 +410,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BEstadosTickets btickets = new BEstadosTickets(urlConnection);
+                var btickets = new Common();
                 return btickets.GetMaxEstados();
             }
             catch (Exception e)
@@ -424,7 +424,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                BEstadosTickets btickets = new BEstadosTickets(urlConnection);
+                var btickets = new Common();
                 // An exception yields false, which reads the same as "not duplicated".
                 return btickets.ExisteEstados(IdEst);
             }

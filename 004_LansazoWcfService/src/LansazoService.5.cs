@@ -86,7 +86,7 @@ namespace Lansazo.WcfService
             // treat as "nothing came back".
             try
             {
-                return AppMediosMagnHelper.MediosMag_ConcenptosAgrupFind(GlobalData.getInstance(false), todos, IdVersion);
+                return new Common().MediosMag_ConcenptosAgrupFind(todos, IdVersion);
             }
             catch (Exception ex)
             {
@@ -109,7 +109,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppMediosMagnHelper.MediosMag_MediosDistri_ConceptoPagoGetArt2(GlobalData.getInstance(false));
+                return new Common().MediosDistri_ConceptoPagoArt2();
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
             {
                 // The ids array is passed on unchanged. This layer does no filtering and no check
                 // for an empty array or null.
-                return AppGeneralesHelper.PaisesGet(GlobalData.getInstance(false), ids);
+                return new Common().PaisesGet(ids);
             }
             catch (Exception ex)
             {
@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
                 // The helper result is a ModificacionUI_V2, as PaisesSaveChanges_V2 shows by
                 // returning it directly. Here it is converted into an EntidadBaseUI for clients
                 // that expect the older shape.
-                return BusinessEntity.MensajeToEntidadBaseUI(AppGeneralesHelper.PaisesSaveChanges(GlobalData.getInstance(false), Pais));
+                return BusinessEntity.MensajeToEntidadBaseUI(new Common().PaisesSaveChanges(Pais));
             }
             catch (Exception ex)
             {
@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The helper result is returned without conversion, unlike PaisesSaveChanges.
-                return AppGeneralesHelper.PaisesSaveChanges(GlobalData.getInstance(false), Pais);
+                return new Common().PaisesSaveChanges(Pais);
             }
             catch (Exception ex)
             {
@@ -194,7 +194,7 @@ namespace Lansazo.WcfService
             {
                 // On error this returns false, which a caller would read as "not a duplicate". A
                 // check that fails is therefore not distinguishable from a code that is free.
-                return AppGeneralesHelper.PaisesDuplicado(GlobalData.getInstance(false), Pais);
+                return new Common().PaisesDuplicado(Pais);
             }
             catch (Exception ex)
             {
@@ -212,7 +212,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The result comes straight from the helper.
-                return AppGeneralesHelper.PaisesMaxima(GlobalData.getInstance(false));
+                return new Common().PaisesMaxima();
             }
             catch (Exception ex)
             {
@@ -229,7 +229,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppGeneralesHelper.PaisesFind(GlobalData.getInstance(false), todos, idPais, codPais, nomPais, codInt, codDian, ISO3);
+                return new Common().PaisesFind(todos, idPais, codPais, nomPais, codInt, codDian, ISO3);
             }
             catch (Exception ex)
             {
@@ -245,7 +245,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The list used to fill the country selectors comes straight from the helper.
-                return AppGeneralesHelper.PaisesFillsCombos(GlobalData.getInstance(false));
+                return new Common().PaisesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
             {
                 // The excluir, idEncab and idCentroC values are passed on as plain ints with no
                 // checks in this layer.
-                return AppCrucesDocsHelper.VCruces_TodosDocsFind(GlobalData.getInstance(false), todos, idCliente, idDocumento, excluir, idEncab, idCentroC);
+                return new Common().VCruces_TodosDocsFind(todos, idCliente, idDocumento, excluir, idEncab, idCentroC);
             }
             catch (Exception ex)
             {
@@ -283,7 +283,7 @@ namespace Lansazo.WcfService
                 // The whole document match, from header data to the list of CrucesUI lines, is
                 // handed to the helper in one call. This layer does no validation of dates,
                 // currency or the nullable ids.
-                return AppCrucesDocsHelper.InsertarCruce(GlobalData.getInstance(false), Cruces, idEncab, idEncabBasado, idDocumento, idCliente1, idCliente2, fecha, fechaVence, idMoneda, nota, idVende, esAgrup, NotaMov, IdBodegaTras);
+                return new Common().InsertarCruce(Cruces, idEncab, idEncabBasado, idDocumento, idCliente1, idCliente2, fecha, fechaVence, idMoneda, nota, idVende, esAgrup, NotaMov, IdBodegaTras);
             }
             catch (Exception ex)
             {
@@ -298,7 +298,7 @@ namespace Lansazo.WcfService
             try
             {
                 // false can mean either that the helper declined or that an exception was logged.
-                return AppCrucesDocsHelper.ExcluirCruce(GlobalData.getInstance(false), idEncabMov);
+                return new Common().ExcluirCruce(idEncabMov);
             }
             catch (Exception ex)
             {
@@ -314,7 +314,7 @@ namespace Lansazo.WcfService
             {
                 // The delete result comes back as an EntidadBaseUI. A null return means the call
                 // threw, not that nothing was deleted.
-                return AppCrucesDocsHelper.CrucesDocumentosDeleteALL(GlobalData.getInstance(false), idEncabMov);
+                return new Common().CrucesDocumentosDeleteALL(idEncabMov);
             }
             catch (Exception ex)
             {
@@ -347,7 +347,7 @@ namespace Lansazo.WcfService
             {
                 // fechaCorte arrives as a string and is passed on unparsed. Its format is whatever
                 // the helper expects.
-                return AppMovimientosPendientesHelper.GetExistenciasPorProducto(GlobalData.getInstance(false), fechaCorte, idInventario, idLote, serial, idBodega, idEncabMov, tipo);
+                return new Common().GetExistenciasPorProducto(fechaCorte, idInventario, idLote, serial, idBodega, idEncabMov, tipo);
             }
             catch (Exception ex)
             {
@@ -363,7 +363,7 @@ namespace Lansazo.WcfService
             {
                 // The list of movement ids is forwarded as given, including when it is null or
                 // empty.
-                return AppCrucesDocsHelper.VCrucesOrigenGet(GlobalData.getInstance(false), idMovs);
+                return new Common().VCrucesOrigenGet(idMovs);
             }
             catch (Exception ex)
             {
@@ -383,7 +383,7 @@ namespace Lansazo.WcfService
             {            
                 // This operation sits in the templates region but delegates to AppTranspasoHelper.
                 // The docs string and the fechaCorte string are passed through unparsed.
-                return AppTranspasoHelper.GetDocsSinCruzar(GlobalData.getInstance(false), docs, NumDoc, fechaCorte, esCruzado);
+                return new Common().GetDocsSinCruzar(docs, NumDoc, fechaCorte, esCruzado);
             }
             catch (Exception ex)
             {
@@ -402,7 +402,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The control value is passed unchanged to the helper.
-                return AppPlantillasDocsHelper.PlantillasDocsFillsCombos(GlobalData.getInstance(false), idDocumento, control);
+                return new Common().PlantillasDocsFillsCombos(idDocumento, control);
             }
             catch (Exception ex)
             {
@@ -416,7 +416,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppPlantillasDocsHelper.PlantillasDocsFillsCombosByTipo(GlobalData.getInstance(false), IdTipoPlantilla);
+                return new Common().PlantillasDocsFillsCombosByTipo(IdTipoPlantilla);
             }
             catch (Exception ex)
             {
@@ -430,7 +430,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppPlantillasDocsHelper.PlantillasFillsCombos(GlobalData.getInstance(false));
+                return new Common().PlantillasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -446,7 +446,7 @@ namespace Lansazo.WcfService
             {
                 // When traerdelSistema is set it is forwarded along with the document ids. The
                 // meaning of both is left to the helper.
-                return AppPlantillasDocsHelper.PlantillasFillsCombosByIdDocumento(GlobalData.getInstance(false), traerdelSistema, idDocumentos);
+                return new Common().PlantillasFillsCombosByIdDocumento(traerdelSistema, idDocumentos);
             }
             catch (Exception ex)
             {
@@ -461,7 +461,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppPlantillasDocsHelper.PlantillasFillsCombosByTipoPlant(GlobalData.getInstance(false), tipoPlant);
+                return new Common().PlantillasFillsCombosByTipoPlant(tipoPlant);
             }
             catch (Exception ex)
             {
@@ -475,7 +475,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppPlantillasDocsHelper.VPlantillasGet(GlobalData.getInstance(false), idPlantilla);
+                return new Common().VPlantillasGet(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -491,7 +491,7 @@ namespace Lansazo.WcfService
             {
                 // Each wrapper here calls the helper whose name is similar to its own. This one,
                 // PlantillaSaveChanges, calls PlantillasSaveChanges.
-                return AppPlantillasDocsHelper.PlantillasSaveChanges(GlobalData.getInstance(false), controls);
+                return new Common().PlantillaSaveChanges(controls);
             }
             catch (Exception ex)
             {
@@ -507,7 +507,7 @@ namespace Lansazo.WcfService
             {
                 // The int returned by the helper is passed through. 0 is reserved here for
                 // failure, so the helper's success values should not be 0.
-                return AppPlantillasDocsHelper.PlantillasNombreSaveChanges(GlobalData.getInstance(false), plantilla);
+                return new Common().PlantillaNombreSaveChanges(plantilla);
             }
             catch (Exception ex)
             {
@@ -522,7 +522,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The same failure value of 0 applies as in PlantillaNombreSaveChanges.
-                return AppPlantillasDocsHelper.PlantillaOrdenarPorMovSaveChanges(GlobalData.getInstance(false), plantilla);
+                return new Common().PlantillaOrdenarPorMovSaveChanges(plantilla);
             }
             catch (Exception ex)
             {
@@ -536,7 +536,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppPlantillasDocsHelper.PlantillasDeleteALL(GlobalData.getInstance(false), idPlantilla);
+                return new Common().PlantillasDeleteALL(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -554,7 +554,7 @@ namespace Lansazo.WcfService
                 // The detail rows of idPlantillaBase are handled by the helper for
                 // idPlantillaNuevo. The order of the two arguments matters and must not be
                 // swapped.
-                return AppPlantillasDocsHelper.PlantillasDetInsertar(GlobalData.getInstance(false), idPlantillaNuevo, idPlantillaBase);
+                return new Common().PlantillasDetInsertar(idPlantillaNuevo, idPlantillaBase);
             }
             catch (Exception ex)
             {
@@ -570,7 +570,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The helper returns a list of ints, and null stands for failure.
-                return AppPlantillasDocsHelper.PlantillaUpdate(GlobalData.getInstance(false), controls);
+                return new Common().PlantillaUpdate(controls);
             }
             catch (Exception ex)
             {
@@ -586,7 +586,7 @@ namespace Lansazo.WcfService
             {
                 // The MemoryStream is created by the helper and handed to the caller, who owns it
                 // from this point. Nothing here disposes it or resets its position.
-                return AppPlantillasDocsHelper.ExportarPlantilla(GlobalData.getInstance(false), idPlantilla, idDoc);
+                return new Common().ExportarPlantilla(idPlantilla, idDoc);
             }
             catch (Exception ex)
             {
@@ -603,7 +603,7 @@ namespace Lansazo.WcfService
             {
                 // The DataSet is forwarded unchanged. Any check of its tables is left to the
                 // helper.
-                return AppPlantillasDocsHelper.ImportarPlantilla(GlobalData.getInstance(false), ds);
+                return new Common().ImportarPlantilla(ds);
             }
             catch (Exception ex)
             {
@@ -621,7 +621,7 @@ namespace Lansazo.WcfService
             {
                 // null covers both "no such template" and a logged failure, depending on what the
                 // helper returns.
-                return AppPlantillasDocsHelper.PlantillasNombreGet(GlobalData.getInstance(false), idPlantilla);
+                return new Common().PlantillasNombreGet(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -636,7 +636,7 @@ namespace Lansazo.WcfService
             try
             {
                 // This returns a List rather than an IEnumerable. null still means failure.
-                return AppPlantillasDocsHelper.PlantillasImpresionesControlesFillCombos(GlobalData.getInstance(false), IdTipoPlantilla);
+                return new Common().PlantillasImpresionesControlesFillCombos(IdTipoPlantilla);
             }
             catch (Exception ex)
             {
@@ -654,7 +654,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppPlantillasDocsHelper.PlantillasTiposFillCombos(GlobalData.getInstance(false));
+                return new Common().PlantillasTiposFillCombos();
             }
             catch (Exception ex)
             {
@@ -669,7 +669,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The encargado and descripcion filters go to the helper unchanged.
-                return AppPlantillasDocsHelper.PlantillasImpresionesDocsTiposFind(GlobalData.getInstance(false), todos, encargado, descripcion);
+                return new Common().PlantillasImpresionesDocsTiposFind(todos, encargado, descripcion);
             }
             catch (Exception ex)
             {
@@ -685,7 +685,7 @@ namespace Lansazo.WcfService
             {
                 // This is the older save form, like PaisesSaveChanges. The same helper result is
                 // converted by MensajeToEntidadBaseUI.
-                return BusinessEntity.MensajeToEntidadBaseUI(AppPlantillasDocsHelper.PlantillasDocsTiposSaveChanges(GlobalData.getInstance(false), tipo));
+                return BusinessEntity.MensajeToEntidadBaseUI(new Common().PlantillasDocsTiposSaveChanges(tipo));
             }
             catch (Exception ex)
             {
@@ -703,7 +703,7 @@ namespace Lansazo.WcfService
             try
             {
                // The helper's ModificacionUI_V2 is returned directly.
-               return AppPlantillasDocsHelper.PlantillasDocsTiposSaveChanges(GlobalData.getInstance(false), tipo);
+               return new Common().PlantillasDocsTiposSaveChanges(tipo);
             }
             catch (Exception ex)
             {
@@ -719,7 +719,7 @@ namespace Lansazo.WcfService
             {
                 // The return type is nullable, so null here serves both as "no default template"
                 // (if the helper returns it) and as a logged failure.
-                return AppPlantillasDocsHelper.IdPlantillaPredByTipo(GlobalData.getInstance(false), IdTipo);
+                return new Common().IdPlantillaPredByTipo(IdTipo);
             }
             catch (Exception ex)
             {
@@ -735,7 +735,7 @@ namespace Lansazo.WcfService
             try
             {
                 // This lookup sits outside the AUTOMOTORES region but uses AppAutomotoresHelper.
-                return AppAutomotoresHelper.MarcasFillsCombos(GlobalData.getInstance(false));
+                return new Common().MarcasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -753,7 +753,7 @@ namespace Lansazo.WcfService
             {
                 // The older form converts the helper result with MensajeToModificacionUI, where
                 // the other older save operations use MensajeToEntidadBaseUI.
-                return BusinessEntity.MensajeToModificacionUI(AppAutomotoresHelper.AutomotoresSaveChanges(GlobalData.getInstance(false), Automotor));
+                return BusinessEntity.MensajeToModificacionUI(new Common().AutomotoresSaveChanges(Automotor));
             }
             catch (Exception ex)
             {
@@ -771,7 +771,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The helper's ModificacionUI_V2 is returned unconverted.
-                return AppAutomotoresHelper.AutomotoresSaveChanges(GlobalData.getInstance(false), Automotor);
+                return new Common().AutomotoresSaveChanges(Automotor);
             }
             catch (Exception ex)
             {
@@ -787,7 +787,7 @@ namespace Lansazo.WcfService
             {
                 // false is both "not a duplicate" and the error value, as in PaisesDuplicado. The
                 // key here is a string.
-                return AppAutomotoresHelper.AutomotorDuplicada(GlobalData.getInstance(false), IdAutomotor);
+                return new Common().AutomotorDuplicada(IdAutomotor);
             }
             catch (Exception ex)
             {
@@ -802,7 +802,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The Placa, Chasis, Motor and CodInventario filters are passed unchanged.
-                return AppAutomotoresHelper.AutomotoresFind(GlobalData.getInstance(false), todos, Placa, Chasis, Motor, CodInventario);
+                return new Common().AutomotoresFind(todos, Placa, Chasis, Motor, CodInventario);
             }
             catch (Exception ex)
             {
@@ -817,7 +817,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The ids are strings here, unlike the int arrays used for countries and brands.
-                return AppAutomotoresHelper.AutomotoresGet(GlobalData.getInstance(false), ids);
+                return new Common().AutomotoresGet(ids);
             }
             catch (Exception ex)
             {
@@ -831,7 +831,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppAutomotoresHelper.AutomotoresFillsCombos(GlobalData.getInstance(false));
+                return new Common().AutomotoresFillsCombos();
             }
             catch (Exception ex)
             {
@@ -845,7 +845,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppAutomotoresHelper.ReparacionMarcasGet(GlobalData.getInstance(false), ids);
+                return new Common().ReparacionMarcasGet(ids);
             }
             catch (Exception ex)
             {
@@ -860,7 +860,7 @@ namespace Lansazo.WcfService
             try
             {
                 // On error this returns 0, as PaisesMaxima does.
-                return AppAutomotoresHelper.ReparacionMarcasMaxima(GlobalData.getInstance(false));
+                return new Common().ReparacionMarcasMaxima();
             }
             catch (Exception ex)
             {
@@ -876,7 +876,7 @@ namespace Lansazo.WcfService
             {
                 // The older form converts the result with MensajeToEntidadBaseUI. The V2 form
                 // below returns the same helper result directly.
-                return BusinessEntity.MensajeToEntidadBaseUI(AppAutomotoresHelper.ReparacionMarcasSaveChanges(GlobalData.getInstance(false), marca));
+                return BusinessEntity.MensajeToEntidadBaseUI(new Common().ReparacionMarcasSaveChanges(marca));
             }
             catch (Exception ex)
             {
@@ -893,7 +893,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppAutomotoresHelper.ReparacionMarcasSaveChanges(GlobalData.getInstance(false), marca);
+                return new Common().ReparacionMarcasSaveChanges(marca);
             }
             catch (Exception ex)
             {
@@ -908,7 +908,7 @@ namespace Lansazo.WcfService
             try
             {
                 // false is also the failure value.
-                return AppAutomotoresHelper.ReparacionMarcasDuplicada(GlobalData.getInstance(false), IdMarca);
+                return new Common().ReparacionMarcasDuplicada(IdMarca);
             }
             catch (Exception ex)
             {
@@ -922,7 +922,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppAutomotoresHelper.ReparacionTiposFillsCombos(GlobalData.getInstance(false));
+                return new Common().ReparacionTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -939,7 +939,7 @@ namespace Lansazo.WcfService
                 // The client-facing name drops the T that appears in the helper's name,
                 // ReparacionTClasifFillsCombos. Keep both names in mind when searching for
                 // callers.
-                return AppAutomotoresHelper.ReparacionTClasifFillsCombos(GlobalData.getInstance(false));
+                return new Common().ReparacionClasifFillsCombos();
             }
             catch (Exception ex)
             {
@@ -954,7 +954,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The codigo and descripcion filters are forwarded as given.
-                return AppAutomotoresHelper.ReparacionMarcasFind(GlobalData.getInstance(false), todos, codigo, descripcion);
+                return new Common().ReparacionMarcasFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -968,7 +968,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return AppAutomotoresHelper.AutomotoresAgrupFillsCombos(GlobalData.getInstance(false));
+                return new Common().AutomotoresAgrupFillsCombos();
             }
             catch (Exception ex)
             {
@@ -983,7 +983,7 @@ namespace Lansazo.WcfService
             try
             {
                 // null means a logged failure.
-                return AppAutomotoresHelper.MantenimientosTiposGet(GlobalData.getInstance(false), ids);
+                return new Common().MantenimientosTiposGet(ids);
             }
             catch (Exception ex)
             {

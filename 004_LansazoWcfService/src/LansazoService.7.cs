@@ -91,7 +91,7 @@ namespace Lansazo.WcfService {
             {
                 // The resource is removed by id alone. Any id that the data layer does not accept
                 // comes back as false or as a logged failure, not as an exception to the caller.
-                return CapaPresentacionDAL.ParametrosRecursosDelete(false, idRecurso);
+                return new Common().ParametrosRecursosDelete(idRecurso);
             }
             catch (Exception e)
             {
@@ -119,7 +119,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Total is passed through unchanged. Its meaning is decided by the data layer.
-                return MenuDAL.MenuObjMenuTable(false, Total);
+                return new Common().MenuObjMenuTable(Total);
             }
             catch (Exception e)
             {
@@ -135,7 +135,7 @@ namespace Lansazo.WcfService {
             {
                 // Returns the user's ordering of the children of IdMenuPadre. Null means the
                 // lookup failed.
-                return MenuDAL.MenuObjOrderMenu(false, UID, IdMenuPadre);
+                return new Common().MenuObjOrderMenu(UID, IdMenuPadre);
             }
             catch (Exception e)
             {
@@ -147,7 +147,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return MenuDAL.MenuFromUserGet(false, userId);
+                return new Common().MenuFromUserGet(userId);
             }
             catch (Exception e)
             {
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService {
             {
                 // startStr and esTodos are passed unchanged to the data layer. Null on failure,
                 // not an empty list.
-                return MenuDAL.MenuFromUserTopTen(false, userId, startStr, esTodos);
+                return new Common().MenuFromUserTopTen(userId, startStr, esTodos);
             }
             catch (Exception e)
             {
@@ -175,7 +175,7 @@ namespace Lansazo.WcfService {
             {
                 // False covers both "no access to this interface" and "the check itself failed".
                 // Both outcomes therefore deny access to the interface.
-                return MenuDAL.InterfazMenuFromUserGet(false, userId, IdInter);
+                return new Common().InterfazMenuFromUserGet(userId, IdInter);
             }
             catch (Exception e)
             {
@@ -189,7 +189,7 @@ namespace Lansazo.WcfService {
             {
                 // Returns the menu used to assign permissions. It takes no user, so the result is
                 // not filtered by caller.
-                return MenuDAL.MenuForPermission(false);
+                return new Common().MenuForPermission();
             }
             catch (Exception e)
             {
@@ -203,7 +203,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return MenuDAL.MenuSelectAllMenu(false);
+                return new Common().MenuSelectAllMenu();
             }
             catch (Exception e)
             {
@@ -216,7 +216,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return MenuDAL.MenuObjSelectMenu(false, uid);
+                return new Common().MenuObjSelectMenu(uid);
             }
             catch (Exception e)
             {
@@ -229,7 +229,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return MenuDAL.MenuObjCheckMenu(false, userId, IDmenu);
+                return new Common().MenuObjCheckMenu(userId, IDmenu);
             }
             catch (Exception e)
             {
@@ -244,7 +244,7 @@ namespace Lansazo.WcfService {
             {
                 // These user lookups go through CapaPresentacionDAL without the leading false
                 // argument used by the MenuDAL calls.
-                return CapaPresentacionDAL.MenuSelectUser(userName);
+                return new Common().MenuSelectUser(userName);
             }
             catch (Exception e)
             {
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return CapaPresentacionDAL.MenuUInfo();
+                return new Common().MenuUInfo();
             }
             catch (Exception e)
             {
@@ -271,7 +271,7 @@ namespace Lansazo.WcfService {
                 // Zero is returned both for a failed lookup and for whatever the data layer
                 // returns when the name is not found. Callers should not rely on zero as a valid
                 // id.
-                return CapaPresentacionDAL.MenuUIDSelect(name);
+                return new Common().MenuUIDSelect(name);
             }
             catch (Exception e)
             {
@@ -285,7 +285,7 @@ namespace Lansazo.WcfService {
             {
                 // The result is a decimal coming from the data layer. Zero stands for failure here
                 // as well.
-                return CapaPresentacionDAL.MenuResetUserOrderMenu(idMenu, idUsuario, Order);
+                return new Common().MenuResetUserOrderMenu(idMenu, idUsuario, Order);
             }
             catch (Exception e)
             {
@@ -301,7 +301,7 @@ namespace Lansazo.WcfService {
             {
                 // active sets the favourite state for this menu and user pair rather than toggling
                 // it.
-                return CapaPresentacionDAL.MenuUpdateFavourite(false, idMenu, idUsuario, active);
+                return new Common().MenuUpdateFavourite(idMenu, idUsuario, active);
             }
             catch (Exception e)
             {
@@ -317,7 +317,7 @@ namespace Lansazo.WcfService {
             {
                 // The menu name and image file are stored with the favourite, so the favourite
                 // carries its own display data. Zero is returned on failure.
-                return MenuDAL.MenuAddFavourite(_IdMenu, _IdUsuario, NomMenu, Imagefile, Active);
+                return new Common().MenuAddFavourite(_IdMenu, _IdUsuario, NomMenu, Imagefile, Active);
             }
             catch (Exception e)
             {
@@ -329,14 +329,14 @@ namespace Lansazo.WcfService {
         {
             // Unlike the other endpoints, this call has no try/catch. Any exception from the data
             // layer reaches the WCF caller as a fault instead of being logged here.
-            MenuDAL.MenuRemoveFavourite(idMenu, idUsuario);
+            new Common().MenuRemoveFavourite(idMenu, idUsuario);
         }
         public List<VMenuUserSelect> MenuSelectFavourite(int idUsuario)
         {
             try
             {
                 // Null on failure. An empty list means the user has no favourites.
-                return MenuDAL.MenuSelectFavourite(idUsuario);
+                return new Common().MenuSelectFavourite(idUsuario);
             }
             catch (Exception e)
             {
@@ -350,7 +350,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Zero is the failure default, so it cannot be told apart from a zero role value.
-                return CapaPresentacionDAL.MenuRolesetforUser(idUsuario, idMenu);
+                return new Common().MenuRolesetforUser(idUsuario, idMenu);
             }
             catch (Exception e)
             {
@@ -364,7 +364,7 @@ namespace Lansazo.WcfService {
             {
                 // Looks up a form id from a button tag. Null means either no match or a logged
                 // failure.
-                return CapaPresentacionDAL.GetIdFormByButtonTag(Tag);
+                return new Common().GetIdFormByButtonTag(Tag);
             }
             catch (Exception e)
             {
@@ -376,7 +376,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaTiposContratosDAL.NominaTiposContratosFind(false, todos, idtipo, descripcion);
+                return new Common().NominaTiposContratosFind(todos, idtipo, descripcion);
             }
             catch (Exception e)
             {
@@ -390,7 +390,7 @@ namespace Lansazo.WcfService {
             {
                 // On failure this answers false, meaning "not duplicated". A caller that trusts it
                 // may then try to save a duplicate id.
-                return NominaTiposContratosDAL.NominaTiposContratosDuplicada(IdTipo);
+                return new Common().NominaTiposContratosDuplicada(IdTipo);
             }
             catch (Exception e)
             {
@@ -404,7 +404,7 @@ namespace Lansazo.WcfService {
             {
                 // Only the Tipo part of the save result is returned. The _V2 endpoint below
                 // returns the whole result from the same save.
-                return NominaTiposContratosDAL.NominaTiposContratosSaveChanges(tipo).Tipo;
+                return new Common().NominaTiposContratosSaveChanges(tipo).Tipo;
             }
             catch (Exception e)
             {
@@ -418,7 +418,7 @@ namespace Lansazo.WcfService {
             {
                 // Same save as the endpoint above, but the caller receives the full modification
                 // result.
-                return NominaTiposContratosDAL.NominaTiposContratosSaveChanges(tipo);
+                return new Common().NominaTiposContratosSaveChanges(tipo);
             }
             catch (Exception e)
             {
@@ -433,7 +433,7 @@ namespace Lansazo.WcfService {
                 // This is the highest existing id as reported by the data layer. For example, if
                 // it is 12, a client would propose 13. On failure it returns 0, so a client adding
                 // 1 would propose 1.
-                return NominaTiposContratosDAL.NominaTiposContratosMaxima(false);
+                return new Common().NominaTiposContratosMaxima();
             }
             catch (Exception e)
             {
@@ -446,7 +446,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // ids selects which contract types to load. The array is passed as given.
-                return NominaTiposContratosDAL.NominaTiposContratosGet(false, ids);
+                return new Common().NominaTiposContratosGet(ids);
             }
             catch (Exception e)
             {
@@ -460,7 +460,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // A failure answers false, which reads the same as "not duplicated".
-                return NominaContratosDAL.NominaContratoDuplicada(IdCont);
+                return new Common().NominaContratoDuplicada(IdCont);
             }
             catch (Exception e)
             {
@@ -474,7 +474,7 @@ namespace Lansazo.WcfService {
             {
                 // This and ContratosMaxima below both call NominaContratosDAL. They are separate
                 // data-layer methods, with separate names.
-                return NominaContratosDAL.NominaContratoMaxima(false);
+                return new Common().NominaContratoMaxima();
             }
             catch (Exception e)
             {
@@ -486,7 +486,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaContratosDAL.NominaContratosGet(false, ids);
+                return new Common().NominaContratosGet(ids);
             }
             catch (Exception e)
             {
@@ -502,7 +502,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Zero is the failure default for the maximum id.
-                return Nomina_BasesItemsDAL.Nomina_BasesItemsMaxima(false);
+                return new Common().Nomina_BasesItemsMaxima();
             }
             catch (Exception e)
             {
@@ -516,7 +516,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Only Tipo is returned. Use the _V2 endpoint to get the full save result.
-                return Nomina_BasesItemsDAL.Nomina_BasesItemsSaveChanges(bitems).Tipo;
+                return new Common().Nomina_BasesItemsSaveChanges(bitems).Tipo;
             }
             catch (Exception e)
             {
@@ -530,7 +530,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return Nomina_BasesItemsDAL.Nomina_BasesItemsSaveChanges(bitems);
+                return new Common().Nomina_BasesItemsSaveChanges(bitems);
             }
             catch (Exception e)
             {
@@ -544,7 +544,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // A failure answers false, which reads the same as "no duplicate".
-                return Nomina_BasesItemsDAL.Nomina_BasesItemsDuplicada(IdBaseItem);
+                return new Common().Nomina_BasesItemsDuplicada(IdBaseItem);
             }
             catch (Exception e)
             {
@@ -557,7 +557,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return Nomina_BasesItemsDAL.Nomina_BasesItemsFind(false, todos, idbase);
+                return new Common().Nomina_BasesItemsFind(todos, idbase);
             }
             catch (Exception e)
             {
@@ -572,7 +572,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaContratosDAL.NominaContratosFind(false, todos, empleado, activo);
+                return new Common().NominaContratosFind(todos, empleado, activo);
             }
             catch (Exception e)
             {
@@ -585,7 +585,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaContratosDAL.ContratosMaxima(false);
+                return new Common().ContratosMaxima();
             }
             catch (Exception e)
             {
@@ -600,7 +600,7 @@ namespace Lansazo.WcfService {
             {
                 // A separate duplicate check from NominaContratoDuplicada, backed by a different
                 // data-layer method.
-                return NominaContratosDAL.ContratosDuplicada(IdCont);
+                return new Common().ContratosDuplicada(IdCont);
             }
             catch (Exception e)
             {
@@ -615,7 +615,7 @@ namespace Lansazo.WcfService {
             {
                 // Contracts pass false as the first save argument, unlike the other payroll saves
                 // shown here. Only Tipo is returned.
-                return NominaContratosDAL.NominaContratosSaveChanges(false, contrato).Tipo;
+                return new Common().NominaContratosSaveChanges(contrato).Tipo;
             }
             catch (Exception e)
             {
@@ -628,7 +628,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaContratosDAL.NominaContratosSaveChanges(false, contrato);
+                return new Common().NominaContratosSaveChanges(contrato);
             }
             catch (Exception e)
             {
@@ -645,7 +645,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Returns the salaries of one contract. Null on failure.
-                return NominaSueldosDAL.NominaSueldosGet(false, IdContrato);
+                return new Common().NominaSueldosGet(IdContrato);
             }
             catch (Exception e)
             {
@@ -660,7 +660,7 @@ namespace Lansazo.WcfService {
             {
                 // The int result comes from the data layer. Zero means failure, so zero should not
                 // be read as a saved id.
-                return NominaSueldosDAL.NominaSueldosSaveChanges(sueldo);
+                return new Common().NominaSueldosSaveChanges(sueldo);
             }
             catch (Exception e)
             {
@@ -675,7 +675,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaCargosDAL.NominaCargosFillsCombos(false);
+                return new Common().NominaCargosFillsCombos();
             }
             catch (Exception e)
             {
@@ -688,7 +688,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaTiposContratosDAL.NominaTiposContratosFillsCombos(false);
+                return new Common().NominaTiposContratosFillsCombos();
             }
             catch (Exception e)
             {
@@ -701,7 +701,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaGruposDAL.NominaGruposFillCombos(false);
+                return new Common().NominaGruposFillCombos();
             }
             catch (Exception e)
             {
@@ -729,7 +729,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Both item and configuration ids are needed to select the per-contract bases.
-                return Nomina_BasesDAL.NominaBasesPorContratosGetByIdItemIdConfig(false, IdItem, IdConfig);
+                return new Common().NominaBasesPorContratosGetByIdItemIdConfig(IdItem, IdConfig);
             }
             catch (Exception e)
             {
@@ -744,7 +744,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaCargosDAL.NominaCargosGet(false, ids);
+                return new Common().NominaCargosGet(ids);
             }
             catch (Exception e)
             {
@@ -758,7 +758,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Zero on failure, the same as the other maximum-id endpoints.
-                return NominaCargosDAL.NominaCargosMaxima(false);
+                return new Common().NominaCargosMaxima();
             }
             catch (Exception e)
             {
@@ -772,7 +772,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Only Tipo is returned. The _V2 endpoint gives the full result.
-                return NominaCargosDAL.NominaCargosSaveChanges(cargo).Tipo;
+                return new Common().NominaCargosSaveChanges(cargo).Tipo;
             }
             catch (Exception e)
             {
@@ -785,7 +785,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaCargosDAL.NominaCargosSaveChanges(cargo);
+                return new Common().NominaCargosSaveChanges(cargo);
             }
             catch (Exception e)
             {
@@ -798,7 +798,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // A failure answers false, the same as "not duplicated".
-                return NominaCargosDAL.NominaCargosDuplicada(false, idCargo);
+                return new Common().NominaCargosDuplicada(idCargo);
             }
             catch (Exception e)
             {
@@ -810,7 +810,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaCargosDAL.NominaCargosFind(false, todos, codigo, descripcion);
+                return new Common().NominaCargosFind(todos, codigo, descripcion);
             }
             catch (Exception e)
             {
@@ -825,7 +825,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaItemsDAL.NominaItemsGet(false, ids);
+                return new Common().NominaItemsGet(ids);
             }
             catch (Exception e)
             {
@@ -837,7 +837,7 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                return NominaItemsDAL.NominaItemsMaxima(false);
+                return new Common().NominaItemsMaxima();
             }
             catch (Exception e)
             {
@@ -851,7 +851,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // A failure answers false, the same as "not duplicated".
-                return NominaItemsDAL.NominaItemsDuplicada(false, idItem);
+                return new Common().NominaItemsDuplicada(idItem);
             }
             catch (Exception e)
             {
@@ -865,7 +865,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Concepts have no _V2 save endpoint here, so only Tipo is available to callers.
-                return NominaItemsDAL.NominaItemsSaveChanges(item).Tipo;
+                return new Common().NominaItemsSaveChanges(item).Tipo;
             }
             catch (Exception e)
             {

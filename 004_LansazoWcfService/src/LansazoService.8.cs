@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Clasificacion.NominaGetResult(IdEncab);
+                return new Common().NominaGetResult(IdEncab);
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Movimientos.NominaMovimientosSaveChanges(nMov);
+                return new Common().NominaMovimientosSaveChanges(nMov);
             }
             catch (Exception ex)
             {
@@ -229,7 +229,7 @@ namespace Lansazo.WcfService
             {
                 // idContrato is a string and diasNomina a decimal; both are forwarded unchanged
                 // with the date range. A failure returns null.
-                return TblContratos.GetCalcularDiasLiquidados(fechaIni, fechaFin, idContrato, diasNomina);
+                return new Common().GetCalcularDiasLiquidados(fechaIni, fechaFin, idContrato, diasNomina);
             }
             catch (Exception ex)
             {
@@ -442,7 +442,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Bases.NominaBasesGet(IdBases);
+                return new Common().NominaBasesGet(IdBases);
             }
             catch (Exception ex)
             {
@@ -455,7 +455,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Bases.NominaBasesMaxima();
+                return new Common().NominaBasesMaxima();
             }
             catch (Exception ex)
             {
@@ -643,7 +643,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Movimientos.NominaMovimientosDeleteALL(Cliente, IdEncab, IdEncabMovNom);
+                return new Common().NominaMovimientosDeleteALL(Cliente, IdEncab, IdEncabMovNom);
             }
             catch (Exception ex)
             {
@@ -673,7 +673,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return TblContratos.NominaTiposFillCombos();
+                return new Common().NominaTiposFillCombos();
             }
             catch (Exception ex)
             {
@@ -686,7 +686,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return TblContratos.NominaContratosDeleteALL(Contrato);
+                return new Common().NominaContratosDeleteALL(Contrato);
             }
             catch (Exception ex)
             {
@@ -701,7 +701,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return TblContratos.ContratoClienteDuplicado(IdClient, idEmpresa);
+                return new Common().ContratoClienteDuplicado(IdClient, idEmpresa);
             }
             catch (Exception ex)
             {
@@ -716,7 +716,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return TblContratos.NominaARPTarifasFillCombos();
+                return new Common().NominaARPTarifasFillCombos();
             }
             catch (Exception ex)
             {
@@ -729,7 +729,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Nomina_Movimientos> NominaMovimientosGet(int IdEncab) {
             try
             {
-                return Nomina_Movimientos.NominaMovimientosGet(IdEncab);
+                return new Common().NominaMovimientosGet(IdEncab);
             }
             catch (Exception ex)
             {
@@ -744,7 +744,7 @@ namespace Lansazo.WcfService
             {
                 // IdContratos is passed as a single string; the data layer decides how it is
                 // split.
-                return TblContratos.DesprendibleNominaGet(IdEncab, IdContratos, idEmpresa);
+                return new Common().DesprendibleNominaGet(IdEncab, IdContratos, idEmpresa);
             }
             catch (Exception ex)
             {
@@ -759,7 +759,7 @@ namespace Lansazo.WcfService
             {
                 // esNominaElectronica defaults to false, so callers that leave it out keep the
                 // non-electronic query.
-                return TblContratos.IdEncabForDesprendibleNominaGet(FeIni, FeFin, IdContratos, idEmpresa, esNominaElectronica);
+                return new Common().IdEncabForDesprendibleNominaGet(FeIni, FeFin, IdContratos, idEmpresa, esNominaElectronica);
             }
             catch (Exception ex)
             {
@@ -772,7 +772,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Clasificacion.NominaClasifGet(ids);
+                return new Common().NominaClasifGet(ids);
             }
             catch (Exception ex)
             {
@@ -816,7 +816,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Clasificacion.NominaClasifMaxima();
+                return new Common().NominaClasifMaxima();
             }
             catch (Exception ex)
             {
@@ -831,7 +831,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Nomina_Clasificacion.NominaClasifDuplicada(idClasf);
+                return new Common().NominaClasifDuplicada(idClasf);
             }
             catch (Exception ex)
             {
@@ -848,7 +848,7 @@ namespace Lansazo.WcfService
             {
                 // A failure returns null, not an empty sequence, so callers must check for null
                 // before enumerating.
-                return Nomina_Clasificacion.NominaClasifFind(todos, codigo, descripcion);
+                return new Common().NominaClasifFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {

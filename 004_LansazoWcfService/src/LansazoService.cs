@@ -694,7 +694,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.Find(true, todos, codigo, descripcion);
+                return new Common().ClientesProspectosProductosCompFind(todos, codigo, descripcion);
             }
             catch (Exception exc)
             {
@@ -707,7 +707,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.FillCombos(true);
+                return new Common().ClientesProspectosProductosCompFillsCombos();
             }
             catch (Exception exc)
             {
@@ -724,7 +724,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Find(true, todos, encargado, descripcion, abreviatura);
+                return new Common().BodegasFind(todos, encargado, descripcion, abreviatura);
             }
             catch (Exception exc)
             {
@@ -737,7 +737,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Get(true, ids);
+                return new Common().BodegasGet(ids);
             }
             catch (Exception exc)
             {
@@ -752,7 +752,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the converted base result, whereas BodegasSaveChanges_V2 returns the
                 // full ModificacionUI_V2 from the same save call.
-                return BodegasF.SaveChanges(true, bodega).ConvertTo();
+                return new Common().BodegasSaveChanges(bodega);
             }
             catch (Exception exc)
             {
@@ -767,7 +767,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Validate(true, bodega);
+                return new Common().BodegasValidate(bodega);
             }
             catch (Exception exc)
             {
@@ -782,7 +782,7 @@ namespace Lansazo.WcfService
             {
                 // Unlike every other call in this class, which passes true, this one passes
                 // Constantes.generarVersion, so its behaviour follows that setting.
-                return BodegasF.SaveChanges(Constantes.generarVersion, bodega);
+                return new Common().BodegasSaveChanges(bodega);
             }
             catch (Exception exc)
             {
@@ -797,7 +797,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Duplicada(true, IdBod);
+                return new Common().BodegasDuplicada(IdBod);
             }
             catch (Exception exc)
             {
@@ -810,7 +810,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.FillCombos(true);
+                return new Common().BodegasFillsCombos();
             }
             catch (Exception exc)
             {
@@ -824,7 +824,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Maximo(true);
+                return new Common().BodegasMaxima();
             }
             catch (Exception exc)
             {
@@ -838,7 +838,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.FillCombosById(true, idBodega);
+                return new Common().BodegasFillsCombosById(idBodega);
             }
             catch (Exception exc)
             {

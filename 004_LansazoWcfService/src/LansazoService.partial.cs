@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
             // an empty result, except by reading the log.
             try
             {
-                return bmMonedas.Get(Context, ids);
+                return new Common().MonedasGet(ids);
             }
             catch (Exception ex)
             {
@@ -42,7 +42,7 @@ namespace Lansazo.WcfService
                 // The member access runs inside the try. If SaveChanges returns null, the
                 // resulting NullReferenceException is caught and logged like any other error, and
                 // the endpoint returns null.
-                return bmMonedas.SaveChanges(Context, moneda).entidad;
+                return new Common().MonedasSaveChanges(moneda);
             }
             catch (Exception ex)
             {
@@ -60,7 +60,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.SaveChanges(Context, moneda);
+                return new Common().MonedasSaveChanges(moneda);
             }
             catch (Exception ex)
             {
@@ -78,7 +78,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.Maxima(Context);
+                return new Common().MonedasMaxima();
             }
             catch (Exception ex)
             {
@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.Duplicada(Context, idMon);
+                return new Common().MonedasDuplicada(idMon);
             }
             catch (Exception ex)
             {
@@ -108,7 +108,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.FindMonedas(Context, todos, codigo, descripcion, abrev);
+                return new Common().MonedasFind(todos, codigo, descripcion, abrev);
             }
             catch (Exception ex)
             {
@@ -130,7 +130,7 @@ namespace Lansazo.WcfService
             // Task.Run executes the synchronous lookup on a thread-pool thread, and the lambda
             // captures Context. The same context instance is then used from a thread other than
             // the request's.
-            return await Task.Run(() => bmMonedas.MonedaTRMActualGet(Context, idMoneda, idTipoDocumento, fecha));
+            return await Task.Run(() => new Common().MonedaTRMActualGet(idMoneda, idTipoDocumento, fecha));
         }
 
         //FormasPago
@@ -138,7 +138,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmFormasPago.FillsCombos(Context);
+                return new Common().FormasPagoFillsCombos();
             }
             catch (Exception ex)
             {
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmFormasPago.FillsCombosDocs(Context, formasPagos, disable);
+                return new Common().FormasPagoFillsCombosDocs(formasPagos, disable);
             }
             catch (Exception ex)
             {
@@ -163,7 +163,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.FillCombos(Context);
+                return new Common().Encabezados_PagosDet_FormasPagoFillCombos();
             }
             catch (Exception ex)
             {
@@ -176,7 +176,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.BuscarPorIdEncab(Context, idencab);
+                return new Common().EncPagoDetByIdEncab(idencab);
             }
             catch (Exception ex)
             {
@@ -193,7 +193,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.SaveChanges(Context, encP);
+                return new Common().EncPagoSaveChanges(encP);
             }
             catch (Exception ex)
             {
@@ -210,7 +210,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.SaveChangesFactPos(Context, encP);
+                return new Common().EncPagoSaveChangesFactPos(encP);
             }
             catch (Exception ex)
             {
@@ -223,7 +223,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.Get(Context, ids);
+                return new Common().Encabezados_PagosDet_FormasPagoGet(ids);
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.Maxima(Context);
+                return new Common().Encabezados_PagosDet_FormasPagoMaxima();
             }
             catch (Exception ex)
             {
@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.SaveChanges(Context, forPag);
+                return new Common().Encabezados_PagosDet_FormasPagoSaveChanges(forPag);
             }
             catch (Exception ex)
             {
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.Duplicada(Context, IdPag);
+                return new Common().Encabezados_PagosDet_FormasPagoDuplicada(IdPag);
             }
             catch (Exception ex)
             {
@@ -279,7 +279,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.FillCombos(Context);
+                return new Common().Encabezados_PagoDet_AgrupacionFillCombos();
             }
             catch (Exception ex)
             {
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.FillCombosTiposTarj(Context);
+                return new Common().Encabezados_PagoDet_TiposTarjFillCombos();
             }
             catch (Exception ex)
             {
@@ -307,7 +307,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.FindFormasPagos(Context, todos, agrupacion, tipoTarj, codigo, descripcion);
+                return new Common().Encabezados_PagosDet_FormasPagoFind(todos, agrupacion, tipoTarj, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -321,7 +321,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.Maxima(Context);
+                return new Common().Encabezados_PagosDet_AgrupacionMaxima();
             }
             catch (Exception ex)
             {
@@ -334,7 +334,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.SaveChanges(Context, forPag);
+                return new Common().Encabezados_PagosDet_AgrupacionSaveChanges(forPag);
             }
             catch (Exception ex)
             {
@@ -347,7 +347,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.Duplicada(Context, IdAgrp);
+                return new Common().Encabezados_PagosDet_AgrupacionDuplicada(IdAgrp);
             }
             catch (Exception ex)
             {
@@ -359,7 +359,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.FindAgrupaciones(Context, todos, codigo, descripcion);
+                return new Common().Encabezados_PagosDet_AgrupacionFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -371,7 +371,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.Get(Context, ids);
+                return new Common().Encabezados_PagosDet_AgrupacionGet(ids);
             }
             catch (Exception ex)
             {
@@ -400,7 +400,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.TotalFormasPago(Context, idEncab);
+                return new Common().EncPagoTotalFormasPago(idEncab);
             }
             catch (Exception ex)
             {
@@ -414,7 +414,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.FindEncabezados(Context, todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal);
+                return new Common().EncabezadosFind(todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal);
             }
             catch (Exception ex)
             {
@@ -430,7 +430,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.FindEncabezadosByMovDetBodega(Context, todos, inventario, bodegas, clientes, lote, ccostos, documentos, fechaini, fechafin, empleado, NumSerial);
+                return new Common().EncabezadosMovFind(todos, inventario, bodegas, clientes, lote, ccostos, documentos, fechaini, fechafin, empleado, NumSerial);
             }
             catch (Exception ex)
             {
@@ -447,7 +447,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.FindEncabezadosByContDet(Context, todos, cuentas, clientes, cbancos, ccostos, documentos, deducible, rangoini, rangofin, fechaini, fechafin);
+                return new Common().EncabezadosContFind(todos, cuentas, clientes, cbancos, ccostos, documentos, deducible, rangoini, rangofin, fechaini, fechafin);
             }
             catch (Exception ex)
             {
@@ -461,7 +461,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.Get(Context, ids);
+                return new Common().EncabezadosGet(ids);
             }
             catch (Exception ex)
             {
@@ -479,7 +479,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChanges(Context, enc);
+                return new Common().EncabezadosSaveChanges(enc);
             }
             catch (Exception ex)
             {
@@ -494,7 +494,7 @@ namespace Lansazo.WcfService
             {
                 // The conversion runs inside the try, so an exception thrown by the converter is
                 // logged and turned into a null result as well.
-                return EntidadBaseUI_To_ModificacionUI(bmEncabezados.SaveChanges(Context, Encabezado));
+                return EntidadBaseUI_To_ModificacionUI(new Common().EncabezadosSaveChanges(Encabezado));
             }
             catch (Exception ex)
             {
@@ -512,7 +512,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChangeConceptos(Context, notasIds, idConcepto);
+                return new Common().EncabezadosSaveChangeConceptos(notasIds, idConcepto);
             }
             catch (Exception ex)
             {
@@ -530,7 +530,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChangesByCampo(Context, idEncab, campo, value);
+                return new Common().EncabezadosSaveChangesByCampo(idEncab, campo, value);
             }
             catch (Exception ex)
             {
@@ -547,7 +547,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.IsNumeracionDuplicada(Context, empresa, prefijo, numDocumento, tipDocumento);
+                return new Common().EncabezadoNumeracionDuplicado(empresa, prefijo, numDocumento, tipDocumento);
             }
             catch (Exception ex)
             {
@@ -566,7 +566,7 @@ namespace Lansazo.WcfService
             {
                 // An error reports false, meaning "not duplicated". A save that relies on this
                 // check can therefore proceed with a repeated number after a failure.
-                return bmEncabezados.IsNumeracionDuplicada(Context, empresa, prefijo, numDocumento, tipDocumento, IdEncab);
+                return new Common().EncabezadoNumeracionDuplicado_V2(empresa, prefijo, numDocumento, tipDocumento, IdEncab);
             }
             catch (Exception ex)
             {
@@ -583,7 +583,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.DeleteAll(Context, idEncab);
+                return new Common().EncabezadosDeleteAll(idEncab);
             }
             catch (Exception ex)
             {
@@ -600,7 +600,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.Get(Context, idEncab);
+                return new Common().VEncabezadosGet(idEncab);
             }
             catch (Exception ex)
             {
@@ -612,7 +612,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.Get(Context, idEncab);
+                return new Common().VEncabezadosGetVarios(idEncab);
             }
             catch (Exception ex)
             {
@@ -625,7 +625,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.GetEmails(Context, idEncab);
+                return new Common().VEncabezadosGetEmails(idEncab);
             }
             catch (Exception ex)
             {
@@ -639,7 +639,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.GetEncabezadosEspecial(Context, idEncab);
+                return new Common().EncabezadosEspecialGet(idEncab);
             }
             catch (Exception ex)
             {
@@ -655,7 +655,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChangesEncabezadosEspecial(Context, enc);
+                return new Common().EncabezadosEspecialSaveChanges(enc);
             }
             catch (Exception ex)
             {
@@ -669,7 +669,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.FillCombos(Context);
+                return new Common().EstadosFillCombos();
             }
             catch (Exception ex)
             {
@@ -682,7 +682,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.FillComboByID(Context, IdEstado);
+                return new Common().EstadosFillCombosById(IdEstado);
             }
             catch (Exception ex)
             {
@@ -694,7 +694,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.FindEstados(Context, todos, codigo, descripcion);
+                return new Common().EstadosFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -711,7 +711,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.EstadosDocsUpdate(Context, iddocumento, estados);
+                return new Common().EstadosDocsUpdate(iddocumento, estados);
             }
             catch (Exception ex)
             {
@@ -724,7 +724,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.EncabezadosEstadosSelect(Context, idDocumento);
+                return new Common().EncabezadosEstadosSelect(idDocumento);
             }
             catch (Exception ex)
             {
@@ -741,7 +741,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.EncabezadosEstadosSelectString(Context, idDocumento);
+                return new Common().EncabezadosEstadosSelectString(idDocumento);
             }
             catch (Exception ex)
             {
@@ -754,7 +754,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.Get(Context, ids);
+                return new Common().EstadosGet(ids);
             }
             catch (Exception ex)
             {
@@ -771,7 +771,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.Maxima(Context);
+                return new Common().EstadosMaxima();
             }
             catch (Exception ex)
             {
@@ -788,7 +788,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.Duplicada(Context, IdEst);
+                return new Common().EstadoDuplicado(IdEst);
             }
             catch (Exception ex)
             {
@@ -804,7 +804,7 @@ namespace Lansazo.WcfService
                 // The SaveChanges result is passed through EntidadBaseUI_To_ModificacionUI and
                 // then reduced to its entidad. A null from either step throws inside the try and
                 // ends as a logged null.
-                return EntidadBaseUI_To_ModificacionUI(bmEncabezados_Estados.SaveChanges(Context, estado)).entidad;
+                return EntidadBaseUI_To_ModificacionUI(new Common().EstadosSaveChanges(estado)).entidad;
             }
             catch (Exception ex)
             {
@@ -821,7 +821,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.SaveChanges(Context, estado);
+                return new Common().EstadosSaveChanges(estado);
             }
             catch (Exception ex)
             {

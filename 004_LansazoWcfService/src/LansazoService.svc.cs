@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
             // A null result means the save threw. The caller cannot tell that apart from a facade
             // that returned null on purpose, so the log is the only record of what failed.
             try
-            { return BRFachada.GetInstance(!asesor).NominaMotivosRetiroSaveChanges(NomMotRet); }
+            { return new Common().NominaMotivosRetiroSaveChanges(NomMotRet); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
         public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_V2(Nomina_Motivos_Retiro NomMotRet)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaMotivosRetiroSaveChanges_V2(NomMotRet); }
+            { return new Common().NominaMotivosRetiroSaveChanges(NomMotRet); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -72,7 +72,7 @@ namespace Lansazo.WcfService
         public bool NominaMotRetiroDuplicado(int IdMotRet) 
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaMotRetiroDuplicado(IdMotRet); }
+            { return new Common().NominaMotRetiroDuplicado(IdMotRet); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Nomina_Motivos_Retiro> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaMotivosRetiroFind(todos, codigo, descripcion); }
+            { return new Common().NominaMotivosRetiroFind(todos, codigo, descripcion); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Nomina_Comisiones_Configuracion> NominaConfiguracionComisionesGet()
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesGet(); }
+            { return new Common().NominaConfiguracionComisionesGet(); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -114,7 +114,7 @@ namespace Lansazo.WcfService
         public bool NominaConfiguracionComisionesDuplicada(int IdComi)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesDuplicada(IdComi); }
+            { return new Common().NominaConfiguracionComisionesDuplicada(IdComi); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -126,7 +126,7 @@ namespace Lansazo.WcfService
         public EntidadBaseUI NominaConfiguracionComisionesSaveChanges(Nomina_Comisiones_Configuracion comi)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesSaveChanges(comi); }
+            { return new Common().NominaConfiguracionComisionesSaveChanges(comi); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -141,7 +141,7 @@ namespace Lansazo.WcfService
         public int NominaConfiguracionComisionesMaxima()
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesMaxima(); }
+            { return new Common().NominaConfiguracionComisionesMaxima(); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
         public bool NominaConfiguracionComisionesEmpleadosUpdate(int IdNomComision, string IdClientes)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesEmpleadosUpdate(IdNomComision, IdClientes); }
+            { return new Common().NominaConfiguracionComisionesEmpleadosUpdate(IdNomComision, IdClientes); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
         public IEnumerable<EntidadBaseUI> NominaConfiguracionComisionesEmpleadosSelect(int IdNomComision)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesEmpleadosSelect(IdNomComision); }
+            { return new Common().NominaConfiguracionComisionesEmpleadosSelect(IdNomComision); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -182,7 +182,7 @@ namespace Lansazo.WcfService
         public bool NominaConfiguracionComisionesDeleteAll(int idcomi)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaConfiguracionComisionesDeleteAll(idcomi); }
+            { return new Common().NominaConfiguracionComisionesDeleteAll(idcomi); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -199,7 +199,7 @@ namespace Lansazo.WcfService
         public bool LiquidarNominaHijos(int idEncab, int IdEmpresa, string idEmpleado, string idNomMov) 
         {
             try
-            { return BRFachada.GetInstance(!asesor).LiquidarNominaHijos(idEncab, IdEmpresa, idEmpleado, idNomMov); }
+            { return new Common().LiquidarNominaHijos(idEncab, IdEmpresa, idEmpleado, idNomMov); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -217,7 +217,7 @@ namespace Lansazo.WcfService
         public bool DispersarNomina(int idEncab, string idNomMov)
         {
             try
-            { return BRFachada.GetInstance(!asesor).DispersarNomina(idEncab, idNomMov); }
+            { return new Common().DispersarNomina(idEncab, idNomMov); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
         public bool NominaNotasSaveChanges(Nomina_Notas NomNot)
         {
             try
-            { return BRFachada.GetInstance(!asesor).NominaNotasSaveChanges(NomNot); }
+            { return new Common().NominaNotasSaveChanges(NomNot); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",
@@ -248,7 +248,7 @@ namespace Lansazo.WcfService
         // fechaini is not later than fechafin.
         public IEnumerable<VNomina_NE_Encabezados> EncabezadosNominaElectronicaFind(bool todos, string empresa, string numDocumento, DateTime fechaini, DateTime fechafin)
         {
-            try{ return BRFachada.GetInstance(!asesor).EncabezadosNominaElectronicaFind(todos, empresa, numDocumento, fechaini, fechafin); }
+            try{ return new Common().EncabezadosNominaElectronicaFind(todos, empresa, numDocumento, fechaini, fechafin); }
             catch (Exception ex){
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
                 return null;}
@@ -258,7 +258,7 @@ namespace Lansazo.WcfService
         // handle a null response as well as any error state the response itself carries.
         public RespuestaDocumentos DescargarNomina(int idDetalle)
         {
-            try{ return BRFachada.GetInstance(!asesor).DescargarNomina(idDetalle); }
+            try{ return new Common().DescargarNomina(idDetalle); }
             catch (Exception ex){
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
                 return null;}
@@ -275,7 +275,7 @@ namespace Lansazo.WcfService
         public DateTime? SelectEncabezadoFecha(int IdEmpresa, int IdDoc, int NumDoc, string Prefijo, DateTime FechaNew)
         {
             try
-            { return BRFachada.GetInstance(!asesor).SelectEncabezadoFecha(IdEmpresa, IdDoc, NumDoc, Prefijo, FechaNew); }
+            { return new Common().SelectEncabezadoFecha(IdEmpresa, IdDoc, NumDoc, Prefijo, FechaNew); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -294,7 +294,7 @@ namespace Lansazo.WcfService
         public List<Encabezados> ImportarEncabezados(List<Encabezados> liEnc, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarEncabezados(liEnc, out arreglo); }
+            { return new Common().ImportarEncabezados(liEnc, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -312,7 +312,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BRFachada.GetInstance(!asesor).EncabezadoImport_ValidateFactElec(encImp);
+                return new Common().EncabezadoImport_ValidateFactElec(encImp);
             }
             catch (Exception ex)
             {
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
         public List<Encabezados_Cont> ImportarEncabezadosContables(List<Encabezados_Cont> liEncCont, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarEncabezadosContables(liEncCont, out arreglo); }
+            { return new Common().ImportarEncabezadosContables(liEncCont, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -338,7 +338,7 @@ namespace Lansazo.WcfService
         public List<Encabezados_Mov> ImportarEncabezadosMovimientos(List<Encabezados_Mov> liEncMov, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarEncabezadosMovimientos(liEncMov, out arreglo); }
+            { return new Common().ImportarEncabezadosMovimientos(liEncMov, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -354,7 +354,7 @@ namespace Lansazo.WcfService
         public List<Encabezados_MovEspecial> ImportarEncMovEspeciales(List<Encabezados_MovEspecial> liEncMovEsp, List<Encabezados_Mov> liEncMov)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarEncMovEspeciales(liEncMovEsp, liEncMov); }
+            { return new Common().ImportarEncMovEspeciales(liEncMovEsp, liEncMov); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -366,7 +366,7 @@ namespace Lansazo.WcfService
         public List<Clientes> ImportarClientes(List<Clientes> liCli, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarClientes(liCli, out arreglo); }
+            { return new Common().ImportarClientes(liCli, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -379,7 +379,7 @@ namespace Lansazo.WcfService
         public List<Clientes_Direcciones> ImportarClientesDirecciones(List<Clientes_Direcciones> liCliDir, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarClientesDirecciones(liCliDir, out arreglo); }
+            { return new Common().ImportarClientesDirecciones(liCliDir, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -395,7 +395,7 @@ namespace Lansazo.WcfService
         public Dictionary<int, decimal> InventariosexistentesRutasGet(int[] ids)
         {
             try
-            { return BRFachada.GetInstance(!asesor).InventariosExistentesRutasGet(ids); }
+            { return new Common().InventariosexistentesRutasGet(ids); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",
@@ -409,7 +409,7 @@ namespace Lansazo.WcfService
         public Dictionary<int, string> ImportarInventariosIdInventariosGet(string[] codigos)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarInventariosIdInventariosGet(codigos); }
+            { return new Common().ImportarInventariosIdInventariosGet(codigos); }
             catch (Exception ex) {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",
                     BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
@@ -420,7 +420,7 @@ namespace Lansazo.WcfService
         public List<Inventarios_RutasProduccion> ImportarInventariosRutasProd(List<Inventarios_RutasProduccion> liInvRut, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarInventariosRutasProd(liInvRut, out arreglo); }
+            { return new Common().ImportarInventariosRutasProd(liInvRut, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",
@@ -433,7 +433,7 @@ namespace Lansazo.WcfService
         public List<Clientes_Contactos> ImportarClientesContactos(List<Clientes_Contactos> liCliCont, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarClientesContactos(liCliCont, out arreglo); }
+            { return new Common().ImportarClientesContactos(liCliCont, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -446,7 +446,7 @@ namespace Lansazo.WcfService
         public List<EntidadBaseUI> ImportarClientesAsociacion(List<EntidadBaseUI> liCliAs, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarClientesAsociacion(liCliAs, out arreglo); }
+            { return new Common().ImportarClientesAsociacion(liCliAs, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -462,7 +462,7 @@ namespace Lansazo.WcfService
         public List<Clientes_Especial> ImportarClientesEspecial(List<Clientes_Especial> liCliEsp, List<Clientes> liCli)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarClientesEspecial(liCliEsp, liCli); }
+            { return new Common().ImportarClientesEspecial(liCliEsp, liCli); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -476,7 +476,7 @@ namespace Lansazo.WcfService
         public List<Clientes_Empleados> ImportarClientesEmpleado(List<Clientes_Empleados> liCliEmp, List<string> liCli, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarClientesEmpleado(liCliEmp, liCli, out arreglo); }
+            { return new Common().ImportarClientesEmpleado(liCliEmp, liCli, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -489,7 +489,7 @@ namespace Lansazo.WcfService
         public List<Inventarios> ImportarInventarios(List<Inventarios> liInv, out string arreglo)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarInventarios(liInv, out arreglo); }
+            { return new Common().ImportarInventarios(liInv, out arreglo); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -504,7 +504,7 @@ namespace Lansazo.WcfService
         public List<Inventarios_Precios> ImportarInventariosPrecios(List<Inventarios_Precios> liInvPre)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarInventariosPrecios(liInvPre); }
+            { return new Common().ImportarInventariosPrecios(liInvPre); }
             catch (Exception ex) {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
                     BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
@@ -515,7 +515,7 @@ namespace Lansazo.WcfService
         public List<Inventarios_Especial> ImportarInventariosEspeciales(List<Inventarios_Especial> liInvEsp, List<Inventarios> liInv)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarInventariosEspeciales(liInvEsp, liInv); }
+            { return new Common().ImportarInventariosEspeciales(liInvEsp, liInv); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
@@ -527,7 +527,7 @@ namespace Lansazo.WcfService
         public List<Inventarios_MaximosYMinimos> ImportarMaximosyMinimos(List<Inventarios_MaximosYMinimos> liMaxMin, List<Inventarios> liInv)
         {
             try
-            { return BRFachada.GetInstance(!asesor).ImportarMaximosyMinimos(liMaxMin, liInv); }
+            { return new Common().ImportarMaximosyMinimos(liMaxMin, liInv); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",
@@ -544,7 +544,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Audit_Encabezados> AuditoriaEncabezadosGet(int IdEncab)
         {
             try
-            { return BRFachada.GetInstance(!asesor).AuditoriaEncabezadosGet(IdEncab); }
+            { return new Common().AuditoriaEncabezadosGet(IdEncab); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",

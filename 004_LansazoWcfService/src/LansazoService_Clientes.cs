@@ -36,7 +36,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // validarCupo is passed straight to the DAL. Whether the limit is enforced is
                 // decided there, not in this wrapper.
                 return dal.ClientesCupoInvCheckSaveChanges(idCli, validarCupo);
@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Returns null on failure. Callers must null-check the result before reading any
                 // of its fields.
                 return dal.ClientesSaveChanges(cliente);
@@ -75,11 +75,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The _V2 variant has the same flow but a richer result type. The logged message
                 // and source text match the non-V2 method, so log entries from the two cannot be
                 // told apart.
-                return dal.ClientesSaveChanges_V2(cliente);
+                return dal.ClientesSaveChanges(cliente);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // esClin is forwarded without interpretation. Returns null when the save throws.
                 return dal.ClientesEmpleadosSaveChanges(cliente, esClin);
             }
@@ -111,10 +111,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Logs under the same message as ClientesEmpleadosSaveChanges, so failures from
                 // either entry point appear identical in ExceptionList.
-                return dal.ClientesEmpleadosSaveChanges_V2(cliente, esClin);
+                return dal.ClientesEmpleadosSaveChanges(cliente, esClin);
             }
             catch (Exception ex)
             {
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The try block covers only the DAL call and the return. If the DAL returns a
                 // lazily evaluated sequence, it is enumerated later, after this method has
                 // returned. Any exception raised at that point is outside this handler and is not
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // tipos is passed as a single string. Its format is whatever the DAL expects, and
                 // this wrapper does not check it. Returns false on an exception.
                 return dal.ClientesTiposUpdate(idCliente, tipos);
@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // respon is forwarded unchanged. A false result may come from the DAL or from a
                 // logged exception.
                 return dal.ClientesRespFiscalUpdate(idCliente, respon);
@@ -186,10 +186,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The public name differs from the DAL method it calls, but the log text uses the
                 // DAL name. Search the logs for ClientesTributosUpdate when tracing this endpoint.
-                return dal.ClientesTributosUpdate(idCliente, trib);
+                return dal.ClientesTributoslUpdate(idCliente, trib);
             }
             catch (Exception ex)
             {
@@ -204,7 +204,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Returns null on failure, not an empty sequence, so callers must guard before
                 // enumerating.
                 return dal.ClientesTributos(idCliente);
@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Uses the fully qualified CombosUI4 type from Lansazo.DataAccess. The using list
                 // imports more than one namespace, so this qualification avoids an ambiguous type
                 // reference.
@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // A false result is ambiguous. It is returned both when the identification is not
                 // a duplicate and when the lookup threw, so a caller that treats false as "safe to
                 // insert" will also proceed after a failed check.
@@ -260,7 +260,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // IdCliente and IdEstablec default to 0 and are passed on as given. How the DAL
                 // treats 0, for example as "no record to exclude", is decided there. As with
                 // ClienteDuplicado, false also means the check failed.
@@ -280,7 +280,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // All filter arguments, including clitipo, are forwarded as given. How null or
                 // empty filters are handled depends on the DAL.
                 return dal.ClientesFind(todos, regimen, tipoIdentificacion, ciudad, identificacion, nombre, clitipo);
@@ -298,7 +298,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The optional parameters keep older callers that omit esOcul, EsPerso or
                 // idCliente working. They receive false, false and null.
                 return dal.ClientesFillsCombos(tipoClientes, disable, esOcul, EsPerso, idCliente);
@@ -318,7 +318,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Shares its log text with ClientesFillsCombos, so an entry does not show which of
                 // the two failed.
                 return dal.ClientesFillsCombosbyBasic(tipoClientes, disable, esOcul);
@@ -336,7 +336,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // campo is forwarded as a string. Its allowed values are set by the DAL.
                 return dal.ClientesFillCombosDocs(tipoClientes, campo);
             }
@@ -353,7 +353,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesFillCombosEmps();
             }
             catch (Exception ex)
@@ -371,7 +371,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // idCliente is a string in this method, unlike most methods here, which take an
                 // int. Any parsing happens in the DAL.
                 return dal.ClientesDireccionesFillCombos(idCliente);
@@ -389,7 +389,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // idCliente is taken as a string and forwarded without parsing.
                 return dal.ClientesContactosFillCombos(idCliente);
             }
@@ -406,7 +406,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesFillCombosDocsById(idCliente, disable);
             }
             catch (Exception ex)
@@ -422,7 +422,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Accepts an array of ids. Null or empty arrays are forwarded as is.
                 return dal.ClientesFillCombosById(idCliente, disable);
             }
@@ -439,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesEmpleadosFillCombos(TipoCliente, disable);
             }
             catch (Exception ex)
@@ -455,7 +455,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Logs under the ClientesEmpleadosFillCombos name, the same as the method above.
                 return dal.ClientesEmpleadosFillCombosById(idCliente);
             }
@@ -472,7 +472,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // esdisable defaults to false for callers that omit it.
                 return dal.EmpleadosNominaFillCombos(esdisable);
             }
@@ -489,7 +489,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // idEmpresa may be null and is forwarded unchanged.
                 return dal.EmpleadosNominaFillCombosByDesprendible(idEmpresa);
             }
@@ -506,7 +506,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesTiposFillsCombos();
             }
             catch (Exception ex)
@@ -522,7 +522,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesTiposSelect(idCliente);
             }
             catch (Exception ex)
@@ -538,7 +538,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesResFiscalSelect(idCliente);
             }
             catch (Exception ex)
@@ -554,7 +554,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Uses the qualified CombosUI4 type for the same reason as
                 // ClientesResponsabilidades.
                 return dal.ClientesTipoTributoSelect(idCliente);
@@ -572,7 +572,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The array of type ids is forwarded unchanged.
                 return dal.ClientesTiposFind(idTipoCliente);
             }
@@ -589,7 +589,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The boolean result is true only when the DAL result equals 0, so this overload
                 // reports only that outcome and drops any other detail. On an exception it returns
                 // false, the same value as a non-zero result.
@@ -608,7 +608,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // This overload returns the DAL result itself instead of collapsing it to a
                 // boolean. That gives callers more detail than ClientesDeleteAll, and the method
                 // returns null when an exception was logged.
@@ -627,7 +627,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesEspecialGet(idCliente);
             }
             catch (Exception ex)
@@ -643,7 +643,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The log text names ClientesEspecialGet, so failures here are recorded under
                 // another method's name.
                 return dal.ClientesContactosGet(idCliente);
@@ -661,7 +661,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Returns null when the save throws.
                 return dal.ClientesContactosSaveChanges(cliCont);
             }
@@ -678,9 +678,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Logs under the same text as the non-V2 contact save.
-                return dal.ClientesContactosSaveChanges_V2(cliCont);
+                return dal.ClientesContactosSaveChanges(cliCont);
             }
             catch (Exception ex)
             {
@@ -695,7 +695,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var datos = new Clientes_DAL(GetContext());
+                var datos = new Common();
                 // The dates are passed as strings, not DateTime values. Their format and parsing
                 // depend on the DAL. Returns false on an exception.
                 return datos.CrearCuposProductos(idCliente, fechaIni, fechaFin, cantidad);
@@ -714,7 +714,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesDireccionesFind(todos, codigo, clitipos);
             }
             catch (Exception ex)
@@ -731,7 +731,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The customer and product ids are strings here and are forwarded without
                 // conversion.
                 return dal.ClientesInventariosCuposFind(todos, idCli, idInv);
@@ -749,7 +749,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Returns null when the save throws.
                 return dal.ClientesDirSaveChanges(dir);
             }
@@ -766,9 +766,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Shares its log text with ClientesDirSaveChanges.
-                return dal.ClientesDirSaveChanges_V2(dir);
+                return dal.ClientesDirSaveChanges(dir);
             }
             catch (Exception ex)
             {
@@ -783,7 +783,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Returns null when the save throws.
                 return dal.ClientesInvCupSaveChanges(cup);
             }
@@ -800,9 +800,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Shares its log text with ClientesInvCupSaveChanges.
-                return dal.ClientesInvCupSaveChanges_V2(cup);
+                return dal.ClientesInvCupSaveChanges(cup);
             }
             catch (Exception ex)
             {
@@ -817,7 +817,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The fallback of 0 on failure cannot be told apart from a customer whose credit
                 // limit really is 0. Any caller that checks limits against this value sees an
                 // error as "no credit".
@@ -836,7 +836,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // The fallback of 0 on failure reads the same as "no overdue days". A caller that
                 // blocks overdue customers would let one through when the lookup throws.
                 // fechaActDoc may be null and is passed as is.
@@ -855,7 +855,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesProfesionesFillCombos();
             }
             catch (Exception ex)
@@ -871,7 +871,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // ids is forwarded unchanged. How null or empty arrays are handled depends on the
                 // DAL.
                 return dal.ClientesEmpleadosGet(ids);
@@ -889,7 +889,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.TiposProductosBancosGet();
             }
             catch (Exception ex)
@@ -905,7 +905,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.CodigosBancosGet(IdBancoEmp);
             }
             catch (Exception ex)
@@ -921,7 +921,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.CuentasEmpleadosFillCombos(idcliente);
             }
             catch (Exception ex)
@@ -938,7 +938,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 return dal.ClientesDireccionesAllFillCombos();
             }
             catch (Exception ex)
@@ -956,7 +956,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // Returns null when the save throws.
                 return dal.CuentasBancosSaveChanges(cuenta);
             }
@@ -973,8 +973,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
-                return dal.CuentasBancosSaveChanges_V2(cuenta);
+                var dal = new Common();
+                return dal.CuentasBancosSaveChanges(cuenta);
             }
             catch (Exception ex)
             {
@@ -989,7 +989,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // idCli may be null. It is passed on together with disable.
                 return dal.ClientesInvCuposFillCombos(idCli,disable);
             }
@@ -1006,7 +1006,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // On failure this returns null, not a digit. Callers must handle null before using
                 // the result as part of an identification.
                 return dal.CalculateCheckDigitChile(identificacion);
@@ -1024,7 +1024,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var dal = new Clientes_DAL(GetContext());
+                var dal = new Common();
                 // As in CalculateCheckDigitChile, null stands for "calculation failed". The
                 // identification string is passed through without any checks here.
                 return dal.CalculateCheckDigit(identificacion);

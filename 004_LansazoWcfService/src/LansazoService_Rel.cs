@@ -102,7 +102,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosGet(Program.GetConexionByKey(), ids);
+                return new Common().InventariosGet(ids);
             }
             catch (Exception err)
             {
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosSaveChanges(Program.GetConexionByKey(), producto);
+                return new Common().ProductosSaveChanges(producto);
             }
             catch (Exception err)
             {
@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosSaveChanges_V2(Program.GetConexionByKey(), producto);
+                return new Common().ProductosSaveChanges(producto);
             }
             catch (Exception err)
             {
@@ -153,7 +153,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombos(Program.GetConexionByKey(), disable, campo, TiposInv);
+                return new Common().InventariosFillsCombos(disable, campo, TiposInv);
             }
             catch (Exception err)
             {
@@ -169,7 +169,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.CuposProductosGet(Program.GetConexionByKey(), idCliente, fecha, idInv);
+                return new Common().CuposProductosGet(idCliente, fecha, idInv);
             }
             catch (Exception err)
             {
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ImpuestosSaludablesTiposFillsCombos(Program.GetConexionByKey());
+                return new Common().ImpuestosSaludablesTiposFillsCombos();
             }
             catch (Exception err)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ImpuestosSaludablesValoresGet(Program.GetConexionByKey());
+                return new Common().ImpuestosSaludablesValoresGet();
             }
             catch (Exception err)
             {
@@ -211,7 +211,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombosById(Program.GetConexionByKey(), idInventario, disable, campo);
+                return new Common().InventariosFillsCombosById(idInventario, disable, campo);
             }
             catch (Exception err)
             {
@@ -227,7 +227,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosFind(Program.GetConexionByKey(), todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude);
+                return new Common().ProductosFind(todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude);
             }
             catch (Exception err)
             {
@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosImageFind(Program.GetConexionByKey(), todos, agrupacion1, agrupacion2, nombre, codigo);
+                return new Common().ProductosImageFind(todos, agrupacion1, agrupacion2, nombre, codigo);
             }
             catch (Exception err)
             {
@@ -255,7 +255,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductoImagenGet(Program.GetConexionByKey(), idInv);
+                return new Common().ProductoImagenGet(idInv);
             }
             catch (Exception err)
             {
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDeleteALL(Program.GetConexionByKey(), idInv) > 0;
+                return new Common().InventariosDeleteALL(idInv) > 0;
             }
             catch (Exception err)
             {
@@ -288,7 +288,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDeleteALL_V2(Program.GetConexionByKey(), idInv);
+                return new Common().InventariosDeleteALL(idInv);
             }
             catch (Exception err)
             {
@@ -303,7 +303,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.Inventarios_EspecialSaveChanges(Program.GetConexionByKey(), inv);
+                return new Common().Inventarios_EspecialSaveChanges(inv);
             }
             catch (Exception err)
             {
@@ -317,7 +317,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.Inventarios_EspecialGet(Program.GetConexionByKey(), idinv);
+                return new Common().Inventarios_EspecialGet(idinv);
             }
             catch (Exception err)
             {
@@ -334,7 +334,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosFillsCombos(Program.GetConexionByKey(), esOcul);
+                return new Common().ProductosFillsCombos(esOcul);
             }
             catch (Exception err)
             {
@@ -348,7 +348,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosUnidadesFillCombos(Program.GetConexionByKey());
+                return new Common().InventariosUnidadesFillCombos();
             }
             catch (Exception err)
             {
@@ -362,7 +362,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombosBaseUI(Program.GetConexionByKey(), TiposInv, esOcul);
+                return new Common().InventariosFillsCombosBaseUI(TiposInv, esOcul);
             }
             catch (Exception err)
             {
@@ -376,7 +376,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFormulasSaveChanges(Program.GetConexionByKey(), invKit);
+                return new Common().InventariosFormulasSaveChanges(invKit);
             }
             catch (Exception err)
             {
@@ -390,7 +390,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFormulasSaveChanges_V2(Program.GetConexionByKey(), invKit);
+                return new Common().InventariosFormulasSaveChanges(invKit);
             }
             catch (Exception err)
             {
@@ -404,7 +404,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFormulasFind(Program.GetConexionByKey(), todos, producto);
+                return new Common().InventariosFormulasFind(todos, producto);
             }
             catch (Exception err)
             {
@@ -418,7 +418,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.serialesFillCombos(Program.GetConexionByKey(), idInventario, disable, EsExist);
+                return new Common().serialesFillCombos(idInventario, disable, EsExist);
             }
             catch (Exception err)
             {
@@ -432,7 +432,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.serialesFillCombosById(Program.GetConexionByKey(), NumSerial);
+                return new Common().serialesFillCombosById(NumSerial);
             }
             catch (Exception err)
             {
@@ -448,7 +448,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventarioSeriales(Program.GetConexionByKey(), IdEncMov, IdInven);
+                return new Common().InventarioSeriales(IdEncMov, IdInven);
             }
             catch (Exception err)
             {
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillCombosByIdTipo(Program.GetConexionByKey(), includeDisabledItems, idTipoInv);
+                return new Common().InventariosFillCombosByIdTipo(includeDisabledItems, idTipoInv);
             }
             catch (Exception err)
             {
@@ -478,7 +478,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosFillTopFive(Program.GetConexionByKey(), startStr, invExt);
+                return new Common().ProductosFillTopFive(startStr, invExt);
             }
             catch (Exception err)
             {
@@ -492,7 +492,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDctosSaveChanges(Program.GetConexionByKey(), invDcto);
+                return new Common().InventariosDctosSaveChanges(invDcto);
             }
             catch (Exception err)
             {
@@ -506,7 +506,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDctosSaveChanges_V2(Program.GetConexionByKey(), invDcto);
+                return new Common().InventariosDctosSaveChanges(invDcto);
             }
             catch (Exception err)
             {
@@ -520,7 +520,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ClientesInventariosCuposSaveChanges(Program.GetConexionByKey(), cliCup);
+                return new Common().ClientesInventariosCuposSaveChanges(cliCup);
             }
             catch (Exception err)
             {
@@ -534,7 +534,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ClientesInventariosCuposSaveChanges_V2(Program.GetConexionByKey(), cliCup);
+                return new Common().ClientesInventariosCuposSaveChanges(cliCup);
             }
             catch (Exception err)
             {
@@ -550,7 +550,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.GetDctoProducto(Program.GetConexionByKey(), IdInventario, cantidad, valor);
+                return new Common().GetDctoProducto(IdInventario, cantidad, valor);
             }
             catch (Exception err)
             {
@@ -565,7 +565,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.BeginInventariosFillsCombos_Async(Program.GetConexionByKey(), disable, campo, TiposInv, callback, asyncStatus);
+                return new Common().BeginInventariosFillsCombos_Async(disable, campo, TiposInv, callback, asyncStatus);
             }
             catch (Exception err)
             {
@@ -581,7 +581,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                return ZSInventarios.EndInventariosFillsCombos_Async(Program.GetConexionByKey(), result);
+                return new Common().EndInventariosFillsCombos_Async(result);
             }
             catch (Exception err)
             {
@@ -597,7 +597,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDctosGet(Program.GetConexionByKey(), idInventario);
+                return new Common().InventariosDctosGet(idInventario);
             }
             catch (Exception err)
             {
@@ -613,7 +613,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventarioDetalladoGet(Program.GetConexionByKey(), idInventario, idCliente);
+                return new Common().InventarioDetalladoGet(idInventario, idCliente);
             }
             catch (Exception err)
             {
@@ -629,7 +629,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombosByAgrup(Program.GetConexionByKey(), TiposInv, esOcul, idAgrup);
+                return new Common().InventariosFillsCombosByAgrup(TiposInv, esOcul, idAgrup);
             }
             catch (Exception err)
             {
