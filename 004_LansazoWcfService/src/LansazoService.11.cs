@@ -13,7 +13,7 @@ using System.Security.Permissions;
 using System.Security;
 using System.Collections;
 using System.Net.Mail;
-using E = Lansazo.DataAccess.E;
+using E = Lansazo.DataAccess;
 using System.Net.Security;
 using System.Xml.Serialization;
 using Lansazo.FacturacionElectronica;
@@ -134,12 +134,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncTablaMaximo();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -148,12 +147,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncTablasFillsCombos(esRango);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -162,12 +160,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncParametrosSaveChanges(par);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -176,12 +173,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncParametrosFind(todos, codigo, esActivo);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -190,12 +186,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncParametrosFindOrDefault(codigo, defaultValue);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -204,12 +199,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosGet(ids);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -217,12 +211,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosGetAll();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -230,12 +223,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosFind(todos, IdServidor, IdTabla);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -243,12 +235,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosSaveChanges(ServidoresRangos);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -256,12 +247,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosMaximo();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -269,12 +259,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosDuplicado(IdServRang);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -282,12 +271,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosActivo(IdServ, IdTabla, idRango);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -295,12 +283,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosGetConnWC();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -313,7 +300,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -321,12 +308,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresValidarRango(idRango, idtabla, IdentRangoInf, IdentRangoSup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -334,12 +320,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncServidoresRangosValidarAplicar(Rangos);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -352,7 +337,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -365,7 +350,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -377,7 +362,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -385,12 +370,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SynParametrosSaveIndividualChange(par);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -402,7 +386,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -414,7 +398,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -427,7 +411,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -436,12 +420,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SyncEstadosMaximo();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -473,7 +456,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -493,7 +476,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -503,12 +486,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().InterfazPosItemsGet(idUsuario, tipo, idAgrup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -517,12 +499,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().InterfazPosItemsGetImagen(idUsuario, tipo, idAgrup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -531,12 +512,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().InterfazPosItemsSaveChanges(item);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -545,12 +525,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().InterfazPosItemsOrdenMaxima(Usu, Tipo, idAgrup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -559,13 +538,12 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().UpdateItemPos(item);
 
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -574,14 +552,13 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
 
                 return new Common().ItemPosDeleteALL(item);
 
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -589,7 +566,6 @@ namespace Lansazo.WcfService
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         public void UpdateEstadosAllFactElectronica(string diasSincronizacion)
         {
-            var db = GetLansazoContext();
             new Common().UpdateEstadosAllFactElectronica(diasSincronizacion);
         }
 
@@ -603,7 +579,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -618,7 +594,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -632,7 +608,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -642,12 +618,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SendDocSoporteElectronico(idEncab, idVersion);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -657,12 +632,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SendDocRadian(idEncab, idVersion);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -671,12 +645,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SendDocRadian2(idEncab);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -685,12 +658,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().SendDocRadian3(idEncab);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -699,12 +671,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().GetXmlByCUFE(idEmp, cufe);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -714,12 +685,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().ConsultarDocumentoRadian(idEncab, idVersion);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -728,12 +698,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().ConsultarDocumentoRadian2(idEncab);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -742,12 +711,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
                 return new Common().NomElectronicaEncabezadosSaveChanges(encabezado);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }

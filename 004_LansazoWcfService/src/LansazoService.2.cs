@@ -11,10 +11,7 @@ using Lansazo.General;
 using System.Reflection;
 using System.Data.SqlClient;
 using Lansazo.FacturacionElectronica;
-using Lansazo.Backup.Servicios;
-using Lansazo.Sync;
 using Lansazo.Utilidades;
-using Lansazo.Logeo;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.IO.Compression;
@@ -84,7 +81,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().BalanzasSaveChanges(balanza);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().BalanzasSaveChanges(balanza));
             }
             catch (Exception ex)
             {
@@ -230,7 +227,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().UnidadesSaveChanges(unidad);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().UnidadesSaveChanges(unidad));
             }
             catch (Exception ex)
             {
@@ -422,7 +419,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().UnidadesTiposSaveChanges(Tipounidad);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().UnidadesTiposSaveChanges(Tipounidad));
             }
             catch (Exception ex)
             {
@@ -559,7 +556,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().EmpresasSaveChanges(empresa);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EmpresasSaveChanges(empresa));
             }
             catch (Exception ex)
             {
@@ -805,7 +802,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().LotesSaveChanges(lote);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().LotesSaveChanges(lote));
             }
             catch (Exception ex)
             {

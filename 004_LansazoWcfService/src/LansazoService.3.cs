@@ -14,7 +14,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
-using Lansazo.DAL;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
@@ -25,9 +24,6 @@ using Microsoft.SqlServer;
 using Microsoft.SqlServer.Server;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Runtime.Caching;
 using System.Web.Configuration;
 using System.Runtime.Serialization.Json;
@@ -36,7 +32,6 @@ using System.Runtime.Serialization.Json;
 
 namespace Lansazo.WcfService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos,
         IZS_Lotes, IZS_Clientes, IZS_Productos, IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3,
         IZS_InventariosListas, IZS_ClientesAgrup1, IZS_ClientesAgrup2, IZS_ClientesAgrup3, IZS_Servicios,
@@ -67,7 +62,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesZona3.Maxima(Bdd, false);
+                return new Common().ClientesZona3Maxima();
             }
             catch (Exception ex)
             {
@@ -85,7 +80,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesZona3.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().ClientesZona3Find(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -100,7 +95,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesZona3.FillsCombos(Bdd, false);
+                return new Common().ClientesZona3FillsCombos();
             }
             catch (Exception ex)
             {
@@ -137,7 +132,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().InventariosListasSaveChanges(InventarioLista);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosListasSaveChanges(InventarioLista));
             }
             catch (Exception ex)
             {
@@ -290,7 +285,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Get(Bdd, false, ids);
+                return new Common().ClientesAgrup1Get(ids);
             }
             catch (Exception ex)
             {
@@ -303,7 +298,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.SaveChanges(Bdd, false, ClienteAgrup1).DevolverEntidadBaseUI();
+                return new Common().ClientesAgrup1SaveChanges(ClienteAgrup1);
             }
             catch (Exception ex)
             {
@@ -316,7 +311,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.SaveChanges(Bdd, false, ClienteAgrup1);
+                return new Common().ClientesAgrup1SaveChanges(ClienteAgrup1);
             }
             catch (Exception ex)
             {
@@ -331,7 +326,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Duplicada(Bdd, false, CliAgrup1);
+                return new Common().ClientesAgrup1Duplicada(CliAgrup1);
             }
             catch (Exception ex)
             {
@@ -345,7 +340,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Maxima(Bdd, false);
+                return new Common().ClientesAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -360,7 +355,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Find(Bdd, false, todos, codigo, descripcion, IdMetMora);
+                return new Common().ClientesAgrup1Find(todos, codigo, descripcion, IdMetMora);
             }
             catch (Exception ex)
             {
@@ -373,7 +368,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.FillsCombos(Bdd, false);
+                return new Common().ClientesAgrup1FillsCombos();
             }
             catch (Exception ex)
             {
@@ -390,7 +385,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Get(Bdd, false, ids);
+                return new Common().ClientesAgrup2Get(ids);
             }
             catch (Exception ex)
             {
@@ -403,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.SaveChanges(Bdd, false, ClienteAgrup2).DevolverEntidadBaseUI();
+                return new Common().ClientesAgrup2SaveChanges(ClienteAgrup2);
             }
             catch (Exception ex)
             {
@@ -416,7 +411,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.SaveChanges(Bdd, false, ClienteAgrup2);
+                return new Common().ClientesAgrup2SaveChanges(ClienteAgrup2);
             }
             catch (Exception ex)
             {
@@ -430,7 +425,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Duplicada(Bdd, false, CliAgrup2);
+                return new Common().ClientesAgrup2Duplicada(CliAgrup2);
             }
             catch (Exception ex)
             {
@@ -444,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Maxima(Bdd, false);
+                return new Common().ClientesAgrup2Maxima();
             }
             catch (Exception ex)
             {
@@ -457,7 +452,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().ClientesAgrup2Find(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -470,7 +465,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.FillsCombos(Bdd, false);
+                return new Common().ClientesAgrup2FillsCombos();
             }
             catch (Exception ex)
             {
@@ -487,7 +482,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Get(Bdd, false, ids);
+                return new Common().ClientesAgrup3Get(ids);
             }
             catch (Exception ex)
             {
@@ -500,7 +495,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.SaveChanges(Bdd, false, ClienteAgrup3).DevolverEntidadBaseUI();
+                return new Common().ClientesAgrup3SaveChanges(ClienteAgrup3);
             }
             catch (Exception ex)
             {
@@ -512,7 +507,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.SaveChanges(Bdd, false, ClienteAgrup3);
+                return new Common().ClientesAgrup3SaveChanges(ClienteAgrup3);
             }
             catch (Exception ex)
             {
@@ -526,7 +521,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Duplicada(Bdd, false, CliAgrup3);
+                return new Common().ClientesAgrup3Duplicada(CliAgrup3);
             }
             catch (Exception ex)
             {
@@ -540,7 +535,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Maxima(Bdd, false);
+                return new Common().ClientesAgrup3Maxima();
             }
             catch (Exception ex)
             {
@@ -553,7 +548,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().ClientesAgrup3Find(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -566,7 +561,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.FillsCombos(Bdd, false);
+                return new Common().ClientesAgrup3FillsCombos();
             }
             catch (Exception ex)
             {
@@ -599,7 +594,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ServiciosSaveChanges(servicio);
+                return General.ConvertFromNewV2ToModificacionUI(new Common().ServiciosSaveChanges(servicio));
             }
             catch (Exception ex)
             {
@@ -644,7 +639,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Get(Bdd, false, ids);
+                return new Common().InventariosAgrup1Get(ids);
             }
             catch (Exception ex)
             {
@@ -657,7 +652,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.SaveChanges(Bdd, false, InvenAgr1).DevolverEntidadBaseUI();
+                return new Common().InventariosAgrup1SaveChanges(InvenAgr1);
             }
             catch (Exception ex)
             {
@@ -670,7 +665,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.SaveChanges(Bdd, false, InvenAgr1);
+                return new Common().InventariosAgrup1SaveChanges(InvenAgr1);
             }
             catch (Exception ex)
             {
@@ -684,7 +679,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Duplicada(Bdd, false, InvenAgr1);
+                return new Common().InventariosAgrup1Duplicada(InvenAgr1);
             }
             catch (Exception ex)
             {
@@ -697,7 +692,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Find(Bdd, false, todos, id, codigo, descripcion);
+                return new Common().InventariosAgrup1Find(todos, id, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -711,7 +706,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Maxima(Bdd, false);
+                return new Common().InventariosAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -727,7 +722,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Agrupacion1FillsCombos(Bdd, false);
+                return new Common().Agrupacion1FillsCombos();
             }
             catch (Exception ex)
             {
@@ -744,7 +739,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Get(Bdd, false, ids);
+                return new Common().InventariosAgrup2Get(ids);
             }
             catch (Exception ex)
             {
@@ -757,7 +752,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.SaveChanges(Bdd, false, InvenAgr2).DevolverEntidadBaseUI();
+                return new Common().InventariosAgrup2SaveChanges(InvenAgr2);
             }
             catch (Exception ex)
             {
@@ -769,7 +764,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.SaveChanges(Bdd, false, InvenAgr2);
+                return new Common().InventariosAgrup2SaveChanges(InvenAgr2);
             }
             catch (Exception ex)
             {
@@ -783,7 +778,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Duplicada(Bdd, false, InvenAgr2);
+                return new Common().InventariosAgrup2Duplicada(InvenAgr2);
             }
             catch (Exception ex)
             {
@@ -796,7 +791,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Find(Bdd, false, todos, id, codigo, descripcion);
+                return new Common().InventariosAgrup2Find(todos, id, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -810,7 +805,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Maxima(Bdd, false);
+                return new Common().InventariosAgrup2Maxima();
             }
             catch (Exception ex)
             {
@@ -825,7 +820,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Agrupacion2FillsCombos(Bdd, false);
+                return new Common().Agrupacion2FillsCombos();
             }
             catch (Exception ex)
             {
@@ -858,7 +853,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().EmpresasActivSaveChanges(EmpreAct);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EmpresasActivSaveChanges(EmpreAct));
             }
             catch (Exception ex)
             {

@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
                 var btickets = new Common();
                 // Only the first entry of the save result is returned. If the result is empty,
                 // FirstOrDefault gives null, which looks the same as an error.
-                return btickets.TicketsAgrup1SaveChanges(TicketsAgr1);
+                return General.ConvertFromNewV2ToEntidadBaseUI(btickets.TicketsAgrup1SaveChanges(TicketsAgr1));
             }
             catch (Exception e)
             {
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
                 var btickets = new Common();
                 // Only the first entry of the save result is returned. An empty result also gives
                 // null.
-                return btickets.TicketsAgrup2SaveChanges(TicketsAgr2);
+                return General.ConvertFromNewV2ToEntidadBaseUI(btickets.TicketsAgrup2SaveChanges(TicketsAgr2));
             }
             catch (Exception e)
             {

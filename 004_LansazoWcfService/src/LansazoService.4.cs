@@ -15,9 +15,9 @@ namespace Lansazo.WcfService
     public partial class LansazoService : ILansazoService
     {
         /// <summary>
-        /// Every public method in this class follows one shape. It creates a fresh context with
-        /// ConnectionFactory.Create(false), delegates to one static *Impl helper, and on any
-        /// exception logs and returns a neutral value instead of throwing. Errors therefore never
+        /// Every public method in this class follows one shape. It delegates to the Common method
+        /// of the same name, and on any exception logs and returns a neutral value instead of
+        /// throwing. Errors therefore never
         /// reach the WCF caller as faults: null means failed for reference results, 0 for int,
         /// false for bool, DateTime.MinValue for dates.
         /// </summary>
@@ -27,7 +27,7 @@ namespace Lansazo.WcfService
             {
                 // The date range and company list travel as strings and are passed through
                 // unchanged. Any parsing or validation happens inside the helper, not here.
-                return ConsecutivosFaltantesQuery.GetConsecutivosFaltantesImpl(ConnectionFactory.Create(false), fechaIni, fechaFin, idEmpresas);
+                return new Common().GetConsecutivosFaltantes(fechaIni, fechaFin, idEmpresas);
             }
             catch (Exception ex)
             {
@@ -52,7 +52,7 @@ namespace Lansazo.WcfService
             {
                 // The nullable cost center and accounting-basis flags are forwarded as given. null
                 // is passed through, not replaced with a default.
-                return EstadoResultadosCentroCostoQuery.GetEstadoResultadosPorCentroCostoImpl(ConnectionFactory.Create(false), fechaIni, fechaFin, detallar, empresas, docsExc, IdCentroCosto, esNotGAAP, esIFRS);
+                return new Common().GetEstadoResultadosPorCentroCosto(fechaIni, fechaFin, detallar, empresas, docsExc, IdCentroCosto, esNotGAAP, esIFRS);
             }
             catch (Exception ex)
             {
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
             {
                 // There is no start date here, unlike the income statement and trial balance. Only
                 // fechaFin bounds the balance sheet.
-                return BalanceGeneralCentroCostoQuery.GetBalanceGeneralPorCentroCostoImpl(ConnectionFactory.Create(false), fechaFin, detallar, empresas, docsExc, IdCentroCosto, esNotGAAP, esIFRS);
+                return new Common().GetBalanceGeneralPorCentroCosto(fechaFin, detallar, empresas, docsExc, IdCentroCosto, esNotGAAP, esIFRS);
             }
             catch (Exception ex)
             {
@@ -84,7 +84,7 @@ namespace Lansazo.WcfService
             {
                 // Arguments must keep this exact order. Several neighbouring parameters share a
                 // type (string/string, bool?/bool?), so a swap would still compile.
-                return BalancePruebaCentroCostoQuery.GetBalancePruebaPorCentroCostoImpl(ConnectionFactory.Create(false), fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, IdCentroCosto, esNotGAAP, esIFRS, idCliente);
+                return new Common().GetBalancePruebaPorCentroCosto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, IdCentroCosto, esNotGAAP, esIFRS, idCliente);
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
             {
                 // IdEncab identifies the document header to validate. A null result means the
                 // validation itself failed, not that it found no issues.
-                return ContabilizarDocValidarQuery.GetContabValidarImpl(ConnectionFactory.Create(false), IdEncab);
+                return new Common().GetContabValidar(IdEncab);
             }
             catch (Exception ex)
             {
@@ -118,7 +118,7 @@ namespace Lansazo.WcfService
             {
                 // A failure partway through the helper still ends in a logged null here. The
                 // caller gets no indication of how much, if anything, was posted.
-                return GenerarCrucesContQuery.GenerarCruceContImpl(ConnectionFactory.Create(false), IdEncabs, esOverride);
+                return new Common().GenerarCruceCont(IdEncabs, esOverride);
             }
             catch (Exception ex)
             {
@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
             DateTime resultado = new DateTime();
             try
             {
-                resultado = FechaNowQuery.GetFechaNowImpl( ConnectionFactory.Create(false) );
+                resultado = new Common().GetFechaNow();
             }
             catch (Exception ex)
             {
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
             {
                 // The order of the trailing nullable arguments matters. IdTercero comes before
                 // esAgrupIFRS, and both go after esIFRS.
-                return PresupuestoQuery.GetPresupuestoImpl(ConnectionFactory.Create(false), fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, IdCentroCosto, esNotGAAP, esIFRS, IdTercero, esAgrupIFRS);
+                return new Common().GetPresupuesto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, IdCentroCosto, esNotGAAP, esIFRS, IdTercero, esAgrupIFRS);
             }
             catch (Exception ex)
             {
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VEncabezadosJsonSerializer.SerializeJsonImpl( ConnectionFactory.Create(false), VEnc, esFactura, IdDocElect );
+                return new Common().SerializeJson(VEnc, esFactura, IdDocElect);
             }
             catch (Exception ex)
             {
@@ -194,7 +194,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagAgrupacionesQuery.MediosMag_AgrupacionesGetImpl( ConnectionFactory.Create(false), ids );
+                return new Common().MediosMag_AgrupacionesGet(ids);
             }
             catch (Exception ex)
             {
@@ -206,7 +206,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagAgrupacionesFinder.MediosMag_AgrupacionesFindImpl( ConnectionFactory.Create(false), todos, codigo, descripcion );
+                return new Common().MediosMag_AgrupacionesFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -225,7 +225,7 @@ namespace Lansazo.WcfService
             {
                 // The entity is handed over as received from the client. No checks happen at this
                 // layer before saving.
-                return MediosMagAgrupacionesSaver.MediosMag_AgrupacionesSaveChangesImpl( ConnectionFactory.Create(false), MMAgrup );
+                return new Common().MediosMag_AgrupacionesSaveChanges(MMAgrup);
             }
             catch (Exception ex)
             {
@@ -242,7 +242,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagAgrupacionesMaxQuery.MediosMag_AgrupacionesMaximaImpl( ConnectionFactory.Create(false) );
+                return new Common().MediosMag_AgrupacionesMaxima();
             }
             catch (Exception ex)
             {
@@ -262,7 +262,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagAgrupacionesDuplicateChecker.MediosMag_AgrupacionesDuplicadaImpl( ConnectionFactory.Create(false), IdAgrup );
+                return new Common().MediosMag_AgrupacionesDuplicada(IdAgrup);
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagConceptosFinder.MediosMagConceptosFindImpl(ConnectionFactory.Create(false), todos, CodConcepto, NomConcepto, Formato);
+                return new Common().MediosMagConceptosFind(todos, CodConcepto, NomConcepto, Formato);
             }
             catch (Exception ex)
             {
@@ -289,7 +289,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagConvencionesFinder.MediosMag_ConvencionesFindImpl(ConnectionFactory.Create(false), todos, idconvencion, tipo);
+                return new Common().MediosMag_ConvencionesFind(todos, idconvencion, tipo);
             }
             catch (Exception ex)
             {
@@ -317,7 +317,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagCuentasFormatoSaver.MediosMag_CuentasFormatoSaveChangesImpl(ConnectionFactory.Create(false), medCuen);
+                return new Common().MediosMag_CuentasFormatoSaveChanges(medCuen);
             }
             catch (Exception ex)
             {
@@ -333,7 +333,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosConceptosComboQuery.MediosConceptosFillCombosImpl(ConnectionFactory.Create(false), idFormato);
+                return new Common().MediosConceptosFillCombos(idFormato);
             }
             catch (Exception ex)
             {
@@ -348,7 +348,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosConceptosByIdComboQuery.MediosConceptosFillCombosByIdImpl(ConnectionFactory.Create(false), idConceptos);
+                return new Common().MediosConceptosFillCombosById(idConceptos);
             }
             catch (Exception ex)
             {
@@ -360,7 +360,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagCuentasFormatosFinder.MediosMag_CuentasFormatosFindImpl(ConnectionFactory.Create(false), todos, IdVersion);
+                return new Common().MediosMag_CuentasFormatosFind(todos, IdVersion);
             }
             catch (Exception ex)
             {
@@ -372,7 +372,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagCuentasEspecialesFinder.MediosMag_CuentasEspecialesFindImpl(ConnectionFactory.Create(false), todos, IdVersion);
+                return new Common().MediosMag_CuentasEspecialesFind(todos, IdVersion);
             }
             catch (Exception ex)
             {
@@ -385,7 +385,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagCuentasEspecialesSaver.MediosMag_CuentasEspecialesSaveChangesImpl(ConnectionFactory.Create(false), cuenEsp);
+                return new Common().MediosMag_CuentasEspecialesSaveChanges(cuenEsp);
             }
             catch (Exception ex)
             {
@@ -397,7 +397,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosFormatosComboQuery.MediosFormatosFillCombosImpl(ConnectionFactory.Create(false));
+                return new Common().MediosFormatosFillCombos();
             }
             catch (Exception ex)
             {
@@ -413,7 +413,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return VMediosMagCuentasQuery.VMediosMagnet_CuentasGetImpl(ConnectionFactory.Create(false), idCuenta);
+                return new Common().VMediosMagnet_CuentasGet(idCuenta);
             }
             catch (Exception ex)
             {
@@ -431,7 +431,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagneticosQuery.GetMediosMagneticosImpl(ConnectionFactory.Create(false), IdVersion, fechaIni, fechaFin, empresas, docsExc, tercero, IdCliEx, detallar);
+                return new Common().GetMediosMagneticos(IdVersion, fechaIni, fechaFin, empresas, docsExc, tercero, IdCliEx, detallar);
             }
             catch (Exception ex)
             {
@@ -450,7 +450,7 @@ namespace Lansazo.WcfService
             {
                 // Unlike the format-specific builders below, this one also receives the dates,
                 // year and concept. The format-specific ones take only the result rows.
-                return MediosXmlBuilder.GetMediosXMLImpl(ConnectionFactory.Create(false), res, Version, fechaIni, fechaFin, fechaEnv, year, concept);
+                return new Common().GetMediosXML(res, Version, fechaIni, fechaFin, fechaEnv, year, concept);
             }
             catch (Exception ex)
             {
@@ -470,7 +470,7 @@ namespace Lansazo.WcfService
                 // res is the row list produced by GetMediosMagneticos. If that call failed it is
                 // null, and whatever the builder does with null ends up logged and returned as
                 // null here.
-                return MediosXml1001V8Builder.GetMediosXML1001V8Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1001V8(res);
             }
             catch (Exception ex)
             {
@@ -485,7 +485,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1001V9Builder.GetMediosXML1001V9Impl( ConnectionFactory.Create(false), res );
+                return new Common().GetMediosXML1001V9(res);
             }
             catch (Exception ex)
             {
@@ -501,7 +501,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1001V10Builder.GetMediosXML1001V10Impl( ConnectionFactory.Create(false), res );
+                return new Common().GetMediosXML1001V10(res);
             }
             catch (Exception ex)
             {
@@ -516,7 +516,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1003Builder.GetMediosXML1003Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1003(res);
             }
             catch (Exception ex)
             {
@@ -531,7 +531,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1004Builder.GetMediosXML1004Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1004(res);
             }
             catch (Exception ex)
             {
@@ -543,7 +543,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1004V7Builder.GetMediosXML1004V7Impl( ConnectionFactory.Create(false), res );
+                return new Common().GetMediosXML1004V7(res);
             }
             catch (Exception ex)
             {
@@ -555,7 +555,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1004V8Builder.GetMediosXML1004V8Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1004V8(res);
             }
             catch (Exception ex)
             {
@@ -567,7 +567,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1005Builder.GetMediosXML1005Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1005(res);
             }
             catch (Exception ex)
             {
@@ -583,7 +583,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1005V8Builder.GetMediosXML1005V8Impl( ConnectionFactory.Create(false), res );
+                return new Common().GetMediosXML1005V8(res);
             }
             catch (Exception ex)
             {
@@ -596,7 +596,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1006Builder.GetMediosXML1006Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1006(res);
             }
             catch (Exception ex)
             {
@@ -612,7 +612,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1006V8Builder.GetMediosXML1006V8Impl( ConnectionFactory.Create(false), res );
+                return new Common().GetMediosXML1006V8(res);
             }
             catch (Exception ex)
             {
@@ -625,7 +625,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1007Builder.GetMediosXML1007Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1007(res);
             }
             catch (Exception ex)
             {
@@ -637,7 +637,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1007V9Builder.GetMediosXML1007V9Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1007V9(res);
             }
             catch (Exception ex)
             {
@@ -649,7 +649,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1008Builder.GetMediosXML1008Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1008(res);
             }
             catch (Exception ex)
             {
@@ -662,7 +662,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1009Builder.GetMediosXML1009Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1009(res);
             }
             catch (Exception ex)
             {
@@ -674,7 +674,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1010Builder.GetMediosXML1010Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1010(res);
             }
             catch (Exception ex)
             {
@@ -686,7 +686,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1011Builder.GetMediosXML1011Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1011(res);
             }
             catch (Exception ex)
             {
@@ -699,7 +699,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosXml1012Builder.GetMediosXML1012Impl(ConnectionFactory.Create(false), res);
+                return new Common().GetMediosXML1012(res);
             }
             catch (Exception ex)
             {
@@ -730,7 +730,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosIncludeAccountingMovesLoader.MediosMag_IncluirMovContablesSaveChangesImpl(ConnectionFactory.Create(false), movCont);
+                return new Common().MediosMag_IncluirMovContablesSaveChanges(movCont);
             }
             catch (Exception ex)
             {
@@ -745,7 +745,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosMagIncluirMovContablesQuery.MediosMag_IncluirMovContablesGetImpl(ConnectionFactory.Create(false), idVers);
+                return new Common().MediosMag_IncluirMovContablesGet(idVers);
             }
             catch (Exception ex)
             {
@@ -758,7 +758,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MediosAgrupacionesComboQuery.MediosAgrupacionesFillCombosImpl(ConnectionFactory.Create(false));
+                return new Common().MediosAgrupacionesFillCombos();
             }
             catch (Exception ex)
             {
@@ -774,7 +774,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ConceptosAgrupacionLoader.MediosMag_ConceptosAgrupSaveChangesImpl(ConnectionFactory.Create(false), medConpAgrup);
+                return new Common().MediosMag_ConceptosAgrupSaveChanges(medConpAgrup);
             }
             catch (Exception ex)
             {

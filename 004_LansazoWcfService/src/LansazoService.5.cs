@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
                 // The helper result is a ModificacionUI_V2, as PaisesSaveChanges_V2 shows by
                 // returning it directly. Here it is converted into an EntidadBaseUI for clients
                 // that expect the older shape.
-                return BusinessEntity.MensajeToEntidadBaseUI(new Common().PaisesSaveChanges(Pais));
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().PaisesSaveChanges(Pais));
             }
             catch (Exception ex)
             {
@@ -685,7 +685,7 @@ namespace Lansazo.WcfService
             {
                 // This is the older save form, like PaisesSaveChanges. The same helper result is
                 // converted by MensajeToEntidadBaseUI.
-                return BusinessEntity.MensajeToEntidadBaseUI(new Common().PlantillasDocsTiposSaveChanges(tipo));
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().PlantillasDocsTiposSaveChanges(tipo));
             }
             catch (Exception ex)
             {
@@ -753,7 +753,7 @@ namespace Lansazo.WcfService
             {
                 // The older form converts the helper result with MensajeToModificacionUI, where
                 // the other older save operations use MensajeToEntidadBaseUI.
-                return BusinessEntity.MensajeToModificacionUI(new Common().AutomotoresSaveChanges(Automotor));
+                return General.ConvertFromNewV2ToModificacionUI(new Common().AutomotoresSaveChanges(Automotor));
             }
             catch (Exception ex)
             {
@@ -876,7 +876,7 @@ namespace Lansazo.WcfService
             {
                 // The older form converts the result with MensajeToEntidadBaseUI. The V2 form
                 // below returns the same helper result directly.
-                return BusinessEntity.MensajeToEntidadBaseUI(new Common().ReparacionMarcasSaveChanges(marca));
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ReparacionMarcasSaveChanges(marca));
             }
             catch (Exception ex)
             {

@@ -3,22 +3,16 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using Lansazo.GestionBaseDeDatos;
 using Microsoft.Web.Administration;
 using Lansazo.General;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using System.ServiceProcess;
 using Lansazo.Utilidades;
-using Lansazo.Clients;
-using Lansazo.FacturacionElectronica.Clients;
-using Lansazo.FacturacionElectronica.Properties;
-using Lansazo.Impresoras;
 using System.Media;
 
 namespace Lansazo.WcfService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public partial class LansazoService : ILansazoService,
                                                     IZS_Bodegas,
                                                     IZS_Unidades,
@@ -401,7 +395,7 @@ namespace Lansazo.WcfService
         #region BeginPruebaNewDB
         public void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest)
         {
-            ((this as IZS_GestionBaseDeDatos).BeginPruebaNewDB(DBName, TxtFile, NumFile, data, EsParticionado, valParMsg, valRest));
+            new Common().BeginPruebaNewDB(DBName, TxtFile, NumFile, data, EsParticionado, valParMsg, valRest);
         }
         #endregion
 

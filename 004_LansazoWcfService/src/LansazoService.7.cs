@@ -1,5 +1,4 @@
 using Lansazo.BusinessEntity;
-using Lansazo.DAL;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -8,10 +7,8 @@ using System.Data.Entity;
 using Lansazo.DataAccess;
 using System.Net.Http;
 using System.Data.Common;
-using Settings = Lansazo.Utilidades.Settings;
 
 namespace Lansazo.WcfService {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas
         , IZS_UnidadesTipos, IZS_Lotes, IZS_Clientes, IZS_Productos
         , IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3

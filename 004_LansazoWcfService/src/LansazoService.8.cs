@@ -4,8 +4,6 @@ using System.ServiceModel;
 using System.Web;
 using System.Data.SqlClient;
 using lp = Lansazo.DataAccess;
-using LangPress;
-using lp2;
 using Lansazo.DataAccess;
 using System.Data.Entity.Infrastructure;
 using Newtonsoft.Json;
@@ -37,10 +35,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The item saves itself through its instance method. The literal true is passed
-                // as-is to NominaItemsSaveChanges_V2, and this wrapper adds no validation before
-                // the save.
-                return item.NominaItemsSaveChanges_V2(true);
+                // Common saves the item; this wrapper adds no validation before the save.
+                return new Common().NominaItemsSaveChanges(item);
             }
             catch (Exception ex)
             {
@@ -63,7 +59,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Items.NominaItemsFind(todos, codigo, descripcion);
+                return new Common().NominaItemsFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -81,7 +77,7 @@ namespace Lansazo.WcfService
             {
                 // esNe defaults to false, so existing callers that pass only esTercero get the
                 // same lookup as before.
-                return lp.Nomina_Clasificacion.NominaClasificacionesFillsCombos(esTercero, esNe);
+                return new Common().NominaClasificacionesFillsCombos(esTercero, esNe);
             }
             catch (Exception ex)
             {
@@ -97,7 +93,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Clasificacion.NominaTipoAporteFillsCombos();
+                return new Common().NominaTipoAporteFillsCombos();
             }
             catch (Exception ex)
             {
@@ -127,7 +123,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Items.NominaHorasExtraGet(IdEncab, idcliente);
+                return new Common().NominaHorasExtraGet(IdEncab, idcliente);
             }
             catch (Exception ex)
             {
@@ -139,7 +135,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Items.NominaHorasExtraGetTarifas();
+                return new Common().NominaHorasExtraGetTarifas();
             }
             catch (Exception ex)
             {
@@ -152,7 +148,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Clasificacion.NominaHorasExtraSaveChanges(nomMov);
+                return new Common().NominaHorasExtraSaveChanges(nomMov);
             }
             catch (Exception ex)
             {
@@ -169,7 +165,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Clasificacion.NominaItemsFillCombos(idclasif);
+                return new Common().NominaItemsFillCombos(idclasif);
             }
             catch (Exception ex)
             {
@@ -250,8 +246,7 @@ namespace Lansazo.WcfService
                 // Argument order has to match lp.Nomina_Bases.GetLiquidarNomina exactly. fecha,
                 // fechaIni and fechFin are all DateTime, and the bool flags sit side by side, so a
                 // reordering still compiles.
-                return lp.Nomina_Bases.GetLiquidarNomina(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, fechaIni, fechFin,
-                    idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
+                return new Common().GetLiquidarNomina(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, fechaIni, fechFin, idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
             }
             catch (Exception ex)
             {
@@ -275,10 +270,7 @@ namespace Lansazo.WcfService
                 // Argument order has to match lp.Nomina_Bases.GetLiquidarNominaAndUpdatePlantilla
                 // exactly. Many neighbouring parameters share a type (bool, bool?, DateTime), so a
                 // swap would still compile.
-                return lp.Nomina_Bases.GetLiquidarNominaAndUpdatePlantilla(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, 
-                    fechaIni, fechFin,
-                    idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos,
-                    esIdPlantillaQuincenal);
+                return new Common().GetLiquidarNominaAndUpdatePlantilla(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, fechaIni, fechFin, idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos, esIdPlantillaQuincenal);
             }
             catch (Exception ex)
             {
@@ -307,7 +299,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Plantillas.NominaPlantillasFillsCombos();
+                return new Common().NominaPlantillasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -320,7 +312,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Contratos_TipoSalario.NominaTipoSalarioFillsCombos();
+                return new Common().NominaTipoSalarioFillsCombos();
             }
             catch (Exception ex)
             {
@@ -333,7 +325,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Contratos_TipoSalario.NominaTipoSalarioGet(IdTipoSalario);
+                return new Common().NominaTipoSalarioGet(IdTipoSalario);
             }
             catch (Exception ex)
             {
@@ -348,7 +340,7 @@ namespace Lansazo.WcfService
             {
                 // A failure returns false, just as an unsuccessful insert does. IdPlantillaBase
                 // may be null and is forwarded unchanged.
-                return lp.Nomina_Plantillas.NominaPlantillasInsert(IdPlantillaNuevo, NomPlantillaNuevo, IdPlantillaBase);
+                return new Common().NominaPlantillasInsert(IdPlantillaNuevo, NomPlantillaNuevo, IdPlantillaBase);
             }
             catch (Exception ex)
             {
@@ -361,7 +353,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Plantillas.NominaPlantillasGet(IdPlantillas);
+                return new Common().NominaPlantillasGet(IdPlantillas);
             }
             catch (Exception ex)
             {
@@ -374,7 +366,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Plantillas.NominaPlantillasDelete(idPlantilla);
+                return new Common().NominaPlantillasDelete(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -387,7 +379,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Plantillas.NominaPlantillasMaxima();
+                return new Common().NominaPlantillasMaxima();
             }
             catch (Exception ex)
             {
@@ -403,7 +395,7 @@ namespace Lansazo.WcfService
             try
             {
                 // A failure returns false. IdNominaBase may be null and is forwarded unchanged.
-                return lp.Nomina_Bases.NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, IdNominaBase);
+                return new Common().NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, IdNominaBase);
             }
             catch (Exception ex)
             {
@@ -416,7 +408,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases.NominaBasesDelete(idBase);
+                return new Common().NominaBasesDelete(idBase);
             }
             catch (Exception ex)
             {
@@ -429,7 +421,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases.NominaBasesSaveChanges(nb);
+                return new Common().NominaBasesSaveChanges(nb);
             }
             catch (Exception ex)
             {
@@ -471,7 +463,7 @@ namespace Lansazo.WcfService
             try
             {
                 // esDias is forwarded unchanged; a failure returns false.
-                return lp.Nomina_Movimientos.NominaMovimientosItemsSaveChanges(nomMov, esDias);
+                return new Common().NominaMovimientosItemsSaveChanges(nomMov, esDias);
             }
             catch (Exception ex)
             {
@@ -484,7 +476,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Configuracion.NominaConfiguracionFind(todos, idPlantilla, idBase, idItem);
+                return new Common().NominaConfiguracionFind(todos, idPlantilla, idBase, idItem);
             }
             catch (Exception ex)
             {
@@ -498,7 +490,7 @@ namespace Lansazo.WcfService
             try
             {
                 // A failure returns null instead of a ModificacionUI.
-                return lp.Nomina_Configuracion.NominaConfiguracionSaveChanges(nc);
+                return new Common().NominaConfiguracionSaveChanges(nc);
             }
             catch (Exception ex)
             {
@@ -513,7 +505,7 @@ namespace Lansazo.WcfService
             {
                 // A failure returns false, so the caller cannot tell from the result whether
                 // configuration rows were removed.
-                return lp.Nomina_Configuracion.NominaConfiguracionesDeleteAll(IdConfig);
+                return new Common().NominaConfiguracionesDeleteAll(IdConfig);
             }
             catch (Exception ex)
             {
@@ -527,7 +519,7 @@ namespace Lansazo.WcfService
             try
             {
                 // A failure returns null instead of a ModificacionUI.
-                return lp.Nomina_Configuracion_Cuentas.NominaConfiguracionCuentasSaveChanges(nc);
+                return new Common().NominaConfiguracionCuentasSaveChanges(nc);
             }
             catch (Exception ex)
             {
@@ -543,7 +535,7 @@ namespace Lansazo.WcfService
             {
                 // IdBase and operacion may be null and are forwarded unchanged; a failure returns
                 // null.
-                return lp.Nomina_Bases_Personalizadas.NominaBasesItemsPersonalizadaGet(IdBase, IdConfig, idPlantilla, operacion);
+                return new Common().NominaBasesItemsPersonalizadaGet(IdBase, IdConfig, idPlantilla, operacion);
             }
             catch (Exception ex)
             {
@@ -556,7 +548,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases_PorContrato.NominaBasesPorContratoGet(idConfig);
+                return new Common().NominaBasesPorContratoGet(idConfig);
             }
             catch (Exception ex)
             {
@@ -569,7 +561,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases.NominaBasesFillCombos();
+                return new Common().NominaBasesFillCombos();
             }
             catch (Exception ex)
             {
@@ -585,7 +577,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases_Personalizadas.NominaBasesPersonalizadasMaximo();
+                return new Common().NominaBasesPersonalizadasMaximo();
             }
             catch (Exception ex)
             {
@@ -600,7 +592,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases_Personalizadas.NominaBasesPersonalizadasSaveChanges(nbp);
+                return new Common().NominaBasesPersonalizadasSaveChanges(nbp);
             }
             catch (Exception ex)
             {
@@ -613,7 +605,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases_PorContrato.NominaBasesPorContratoSaveChanges(nbp);
+                return new Common().NominaBasesPorContratoSaveChanges(nbp);
             }
             catch (Exception ex)
             {
@@ -628,7 +620,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Configuracion.NominaValoresGet();
+                return new Common().NominaValoresGet();
             }
             catch (Exception ex)
             {
@@ -658,7 +650,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Bases.contabilizarNom(idEncab); ;
+                return new Common().contabilizarNom(idEncab); ;
             }
             catch (Exception ex)
             {
@@ -788,7 +780,7 @@ namespace Lansazo.WcfService
                 // This reuses the V2 save and reduces its ModificacionUI_V2 result to an
                 // EntidadBaseUI, so this method and NominaClasifSaveChanges_V2 run the same save
                 // path. If the save throws, null is returned before any conversion happens.
-                return clasf.NominaClasifSaveChanges_V2().ToEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().NominaClasifSaveChanges(clasf));
             }
             catch (Exception ex)
             {
@@ -803,7 +795,7 @@ namespace Lansazo.WcfService
             {
                 // This returns the full ModificacionUI_V2 from the save. The older
                 // NominaClasifSaveChanges returns only its EntidadBaseUI conversion.
-                return clasf.NominaClasifSaveChanges_V2();
+                return new Common().NominaClasifSaveChanges(clasf);
             }
             catch (Exception ex)
             {

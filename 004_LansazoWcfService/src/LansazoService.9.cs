@@ -13,7 +13,7 @@ namespace Lansazo.WcfService
 
         public IEnumerable<PH_Inmuebles> PHInmueblesFind(bool todos, string conjunto, string matricula, string Propietario, string Inquilino)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles.Find(VerificarClave(), todos, conjunto, matricula, Propietario, Inquilino); }
+            try { return new Common().PHInmueblesFind(todos, conjunto, matricula, Propietario, Inquilino); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -23,19 +23,19 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool InmueblesParametrosRecursosSaveChanges(PH_Inmuebles_DocRecursos para, bool delete = false)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_DocRecursos.SaveChanges(VerificarClave(), para, delete); }
+            try { return new Common().InmueblesParametrosRecursosSaveChanges(para, delete); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
         public IEnumerable<EntidadBaseUI> PHInquilinosSelect(int IdInmueble)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Inquilinos.PHInquilinosSelect(VerificarClave(), IdInmueble); }
+            try { return new Common().PHInquilinosSelect(IdInmueble); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<PH_Inmuebles_Propietarios> PHPropietarioSelect(int IdInmueble)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Propietarios.PHPropietarioSelect(VerificarClave(), IdInmueble); }
+            try { return new Common().PHPropietarioSelect(IdInmueble); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool PHInquilinosUpdate(int IdInmueble, string Inquilinos)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Inquilinos.PHInquilinosUpdate(VerificarClave(), IdInmueble, Inquilinos); }
+            try { return new Common().PHInquilinosUpdate(IdInmueble, Inquilinos); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -55,7 +55,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool PHPropietariosUpdate(int IdInmueble, string Propietarios)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Propietarios.PHPropietariosUpdate(VerificarClave(), IdInmueble, Propietarios); }
+            try { return new Common().PHPropietariosUpdate(IdInmueble, Propietarios); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -65,7 +65,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public EntidadBaseUI PHInmueblesPropietariosSaveChanges(PH_Inmuebles_Propietarios pHInmueblesPropietarios)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Propietarios.PHInmueblesPropietariosSaveChanges(VerificarClave(), pHInmueblesPropietarios); }
+            try { return new Common().PHInmueblesPropietariosSaveChanges(pHInmueblesPropietarios); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -76,7 +76,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool PHInmueblesPropietariosDuplicado(int idPropietario, int idInmueble)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Propietarios.PHInmueblesPropietariosDuplicado(VerificarClave(), idPropietario, idInmueble); }
+            try { return new Common().PHInmueblesPropietariosDuplicado(idPropietario, idInmueble); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -86,7 +86,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<PHTercerosUI> PHInmueblesByInqFillsCombos(int IdInqilino)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles.FillsComboInqilino(VerificarClave(), IdInqilino); }
+            try { return new Common().PHInmueblesByInqFillsCombos(IdInqilino); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
 
         public IEnumerable<EntidadBaseUI> PHCodeudorSelect(int IdInmueble)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Codeudor.PHCodeudorSelect(VerificarClave(), IdInmueble); }
+            try { return new Common().PHCodeudorSelect(IdInmueble); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -108,7 +108,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool PHCodeudoresUpdate(int IdInmueble, string Codeudores)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Codeudor.PHCodeudoresUpdate(VerificarClave(), IdInmueble, Codeudores); }
+            try { return new Common().PHCodeudoresUpdate(IdInmueble, Codeudores); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -118,7 +118,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool GenerarInmuebleInqi(int idInmueble, int IdCliente, DateTime fecha, int idEncab)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Inquilinos.GenerarInmuebleInqi(VerificarClave(), idInmueble, IdCliente, fecha, idEncab); }
+            try { return new Common().GenerarInmuebleInqi(idInmueble, IdCliente, fecha, idEncab); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -133,13 +133,13 @@ namespace Lansazo.WcfService
 
         public IEnumerable<EntidadBaseUI> PHInmueblesFillsCombos()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles.FillsCombos(VerificarClave()); }
+            try { return new Common().PHInmueblesFillsCombos(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> PHTiposViviFillsCombos()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles.PH_Inmuebles_TiposFillsCombos(VerificarClave()); }
+            try { return new Common().PHTiposViviFillsCombos(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool PHInmueblesDeleteALL(int idInmueble)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles.PHInmueblesDeleteALL(VerificarClave(), idInmueble); }
+            try { return new Common().PHInmueblesDeleteALL(idInmueble); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -162,7 +162,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<Encabezados_Mesas> EncabezadosMesasGet(int[] ids)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Encabezados_Mesas.Get(VerificarClave(), ids); }
+            try { return new Common().EncabezadosMesasGet(ids); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -173,7 +173,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public int EncabezadosMesaMaxima()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Encabezados_Mesas.Maximo(VerificarClave()); }
+            try { return new Common().EncabezadosMesaMaxima(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return 0; }
         }
 
@@ -183,13 +183,13 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool EncabezadosMesasDuplicada(int idMes)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Encabezados_Mesas.EncabezadosMesasDuplicada(VerificarClave(), idMes); }
+            try { return new Common().EncabezadosMesasDuplicada(idMes); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
         public IEnumerable<Encabezados_Mesas> EncabezadosMesasFind(bool todos, string codigo, string descripcion)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Encabezados_Mesas.EncabezadosMesasFind(VerificarClave(), todos, codigo, descripcion); }
+            try { return new Common().EncabezadosMesasFind(todos, codigo, descripcion); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -208,13 +208,13 @@ namespace Lansazo.WcfService
         /// </summary>
         public ModificacionUI_V2 EncabezadosMesasSaveChanges_V2(Encabezados_Mesas encMesas)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Encabezados_Mesas.SaveChanges(VerificarClave(), encMesas); }
+            try { return new Common().EncabezadosMesasSaveChanges(encMesas); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<VMesasEnc> MesasFillsCombos()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Encabezados_Mesas.FillsCombos(VerificarClave()); }
+            try { return new Common().MesasFillsCombos(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -229,31 +229,31 @@ namespace Lansazo.WcfService
         /// </summary>
         public Dictionary<int, decimal> ValorImpto(string fechaIni, string fechaFin, string Empresas, Dictionary<int, string> renglones, string funcion, string version, string idCliExc, string idCiudad, int? IdCliente, int? idEmpresa, int factor)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos.ValorImpto(VerificarClave(), fechaIni, fechaFin, Empresas, renglones, funcion, version, idCliExc, idCiudad, IdCliente, idEmpresa, factor); }
+            try { return new Common().ValorImpto(fechaIni, fechaFin, Empresas, renglones, funcion, version, idCliExc, idCiudad, IdCliente, idEmpresa, factor); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<Impuestos_Renglones> GetImptos(int idVersion)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Renglones.Get(VerificarClave(), idVersion); }
+            try { return new Common().GetImptos(idVersion); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> ImptosVersionesFillCombos()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.ImptosVersionesFillCombos(VerificarClave()); }
+            try { return new Common().ImptosVersionesFillCombos(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public EntidadBaseUI ImptosRenglonesSaveChanges(Impuestos_Renglones impto)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Renglones.SaveChanges(VerificarClave(), impto); }
+            try { return new Common().ImptosRenglonesSaveChanges(impto); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<Impuestos_Versiones> ImpuestosVersionesGet(int[] ids)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.Get(VerificarClave(), ids); }
+            try { return new Common().ImpuestosVersionesGet(ids); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -263,13 +263,13 @@ namespace Lansazo.WcfService
         /// </summary>
         public int ImpuestosVersionesMaxima()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.Maximo(VerificarClave()); }
+            try { return new Common().ImpuestosVersionesMaxima(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return 0; }
         }
 
         public EntidadBaseUI ImpuestosVersionesSaveChanges(Impuestos_Versiones imp)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.SaveChanges(VerificarClave(), imp); }
+            try { return new Common().ImpuestosVersionesSaveChanges(imp); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -279,19 +279,19 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool ImpuestosVersionesDuplicada(int Imp)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.ImpuestosVersionesDuplicada(VerificarClave(), Imp); }
+            try { return new Common().ImpuestosVersionesDuplicada(Imp); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
         public IEnumerable<EntidadBaseUI> ImpuestosTiposFillsCombos()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.ImpuestosTiposFillsCombos(VerificarClave()); }
+            try { return new Common().ImpuestosTiposFillsCombos(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<Impuestos_Versiones> ImpuestosVersionesFind(bool todos, string codigo, string descripcion)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos_Versiones.ImpuestosVersionesFind(VerificarClave(), todos, codigo, descripcion); }
+            try { return new Common().ImpuestosVersionesFind(todos, codigo, descripcion); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -310,55 +310,55 @@ namespace Lansazo.WcfService
 
         public IEnumerable<ConciliacionBanc_Encabezados> ConciliacionEncFind(bool todos, string banco, string descripcion, string codigo)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Encabezados.ConciliacionEncFind(VerificarClave(), todos, banco, descripcion, codigo); }
+            try { return new Common().ConciliacionEncFind(todos, banco, descripcion, codigo); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public EntidadBaseUI ConciliacionEncSaveChanges(ConciliacionBanc_Encabezados ConEnc)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Encabezados.ConciliacionEncSaveChanges(VerificarClave(), ConEnc); }
+            try { return new Common().ConciliacionEncSaveChanges(ConEnc); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<ConciliacionBanc_Encabezados> ConciliacionEncGet(int[] ids)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Encabezados.ConciliacionEncGet(VerificarClave(), ids); }
+            try { return new Common().ConciliacionEncGet(ids); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<ConciliacionBanc_MovExtracto> ConciliacionMovGet(int idConci)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Movimientos.ConciliacionMovGet(VerificarClave(), idConci); }
+            try { return new Common().ConciliacionMovGet(idConci); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public EntidadBaseUI ConciliacionMovSaveChanges(ConciliacionBanc_MovExtracto ConMov)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Movimientos.ConciliacionMovSaveChanges(VerificarClave(), ConMov); }
+            try { return new Common().ConciliacionMovSaveChanges(ConMov); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<CombosUI> ConciliacionTiposFillsCombos()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Encabezados.ConciliacionTiposFillsCombos(VerificarClave()); }
+            try { return new Common().ConciliacionTiposFillsCombos(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<VContablesConcil> VContablesConcilGet(int idConcil)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.ContablesConciliacion.VContablesConcilGet(VerificarClave(), idConcil); }
+            try { return new Common().VContablesConcilGet(idConcil); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public EntidadBaseUI ConciliacionContabSaveChanges(ConciliacionBanc_MovContable ConContab)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.ContablesConciliacion.ConciliacionContabSaveChanges(VerificarClave(), ConContab); }
+            try { return new Common().ConciliacionContabSaveChanges(ConContab); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<ConciliacionBanc_Tipos> ConciliacionTipoGet(int[] ids)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.Get(VerificarClave(), ids); }
+            try { return new Common().ConciliacionTipoGet(ids); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -368,7 +368,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<ConciliacionBanc_Tipos> ConciliacionTipoBusquedaID(int[] ids)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.Busqueda(VerificarClave(), ids); }
+            try { return new Common().ConciliacionTipoBusquedaID(ids); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -378,13 +378,13 @@ namespace Lansazo.WcfService
         /// </summary>
         public int ConciliacionTipoMaxima()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.Maximo(VerificarClave()); }
+            try { return new Common().ConciliacionTipoMaxima(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return 0; }
         }
 
         public EntidadBaseUI ConciliacionTipoSaveChanges(ConciliacionBanc_Tipos con_tipo)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.ConciliacionTipoSaveChanges(VerificarClave(), con_tipo); }
+            try { return new Common().ConciliacionTipoSaveChanges(con_tipo); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -394,13 +394,13 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool ConciliacionTipoValidarCodigo(long id)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.ConciliacionTipoValidarCodigo(VerificarClave(), id); }
+            try { return new Common().ConciliacionTipoValidarCodigo(id); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
         public IEnumerable<ConciliacionBanc_Tipos> ConciliacionTipoFind(bool todos, string codigo, string descripcion)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.ConciliacionTipoFind(VerificarClave(), todos, codigo, descripcion); }
+            try { return new Common().ConciliacionTipoFind(todos, codigo, descripcion); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -409,25 +409,25 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool ConciliacionTipoCampoEspecial(int id)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Tipos.ConciliacionTipoCampoEspecial(VerificarClave(), id); }
+            try { return new Common().ConciliacionTipoCampoEspecial(id); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
         public IEnumerable<ConciliacionBanc_Config_Cuentas> ConciliacionBancariaConfigurarCuentasGet(int[] ids)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.ConfigurarCuentas.ConciliacionBancariaConfigurarCuentasGet(VerificarClave(), ids); }
+            try { return new Common().ConciliacionBancariaConfigurarCuentasGet(ids); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public EntidadBaseUI ConciliacionBancariaConfigurarCuentasSaveChanges(ConciliacionBanc_Config_Cuentas conciliacion)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.ConfigurarCuentas.ConciliacionBancariaConfigurarCuentasSaveChanges(VerificarClave(), conciliacion); }
+            try { return new Common().ConciliacionBancariaConfigurarCuentasSaveChanges(conciliacion); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> ConciliacionBancariaConfigurarCuentasFillComboCuenta()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.ConfigurarCuentas.ConciliacionBancariaConfigurarCuentasFillComboCuenta(VerificarClave()); }
+            try { return new Common().ConciliacionBancariaConfigurarCuentasFillComboCuenta(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -436,7 +436,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<ConciliacionBanc_Config_Cuentas> ConciliacionBancariaConfigurarCuentaFind(bool todos, string PalabraClave, string IdAgrup)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.ConfigurarCuentas.ConciliacionBancariaConfigurarCuentaFind(VerificarClave(), todos, PalabraClave, IdAgrup); }
+            try { return new Common().ConciliacionBancariaConfigurarCuentaFind(todos, PalabraClave, IdAgrup); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -446,7 +446,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool ConciliacionAgrupacionDuplicado(int IdAgrup)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Agrupacion.ConciliacionAgrupacionDuplicado(VerificarClave(), IdAgrup); }
+            try { return new Common().ConciliacionAgrupacionDuplicado(IdAgrup); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -455,7 +455,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public int ConciliacionAgrupacionMaxima()
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.ConciliacionBancaria.Agrupacion.ConciliacionAgrupacionMaxima(VerificarClave()); }
+            try { return new Common().ConciliacionAgrupacionMaxima(); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return 0; }
         }
         #endregion

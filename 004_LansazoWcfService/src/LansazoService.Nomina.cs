@@ -16,9 +16,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The receipt field is passed first to every business-layer call in this class.
-                // Each endpoint only adds its own arguments after it.
-                return BLNomina.Instance.NominaGenerarARP(receipt, idContrato, ParteSup, parteInf, idPlantilla);
+                // Every endpoint in this class forwards its own arguments to Common.
+                return new Common().NominaGenerarARP(idContrato, ParteSup, parteInf, idPlantilla);
             }
             catch (Exception ex)
             {
@@ -38,7 +37,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.AportesNominaGet(receipt, IdEncab, tipoAporte);
+                return new Common().AportesNominaGet(IdEncab, tipoAporte);
             }
             catch (Exception ex)
             {
@@ -86,7 +85,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaItemsFillCombosById(receipt, idItems);
+                return new Common().NominaItemsFillCombosById(idItems);
             }
             catch (Exception ex)
             {
@@ -99,7 +98,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.ComisionesGet(receipt, opc);
+                return new Common().ComisionesGet(opc);
             }
             catch (Exception ex)
             {
@@ -114,7 +113,7 @@ namespace Lansazo.WcfService
             {
                 // The int returned is whatever BLNomina.ComisionesConfigSaveChanges produces. This
                 // endpoint does not interpret it.
-                return BLNomina.Instance.ComisionesConfigSaveChanges(receipt, comi);
+                return new Common().ComisionesConfigSaveChanges(comi);
             }
             catch (Exception ex)
             {
@@ -129,7 +128,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.ComisionesConfigDetSaveChanges(receipt, comi);
+                return new Common().ComisionesConfigDetSaveChanges(comi);
             }
             catch (Exception ex)
             {
@@ -161,7 +160,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaContratosFillsCombos(receipt, IdContratos);
+                return new Common().NominaContratosFillsCombos(IdContratos);
             }
             catch (Exception ex)
             {
@@ -174,7 +173,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaContratosFillsCombosTotal(receipt);
+                return new Common().NominaContratosFillsCombosTotal();
             }
             catch (Exception ex)
             {
@@ -187,7 +186,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaContratosFillsCombosById(receipt, IdCliente);
+                return new Common().NominaContratosFillsCombosById(IdCliente);
             }
             catch (Exception ex)
             {
@@ -204,7 +203,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaContratosFillsByIdsContratos(receipt, idContratos);
+                return new Common().NominaContratosFillsByIdsContratos(idContratos);
             }
             catch (Exception ex)
             {
@@ -217,7 +216,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.EmpleadosPrestacionesGet(receipt, empresa);
+                return new Common().EmpleadosPrestacionesGet(empresa);
             }
             catch (Exception ex)
             {
@@ -234,7 +233,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.LiqPrestacionesNomina(receipt, idContrato, fechaIni, fechaFin, IdItem);
+                return new Common().LiqPrestacionesNomina(idContrato, fechaIni, fechaFin, IdItem);
             }
             catch (Exception ex)
             {
@@ -251,7 +250,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.LiqVacacionesNominaByControl(receipt, idContrato, fechaFin, IdEncab);
+                return new Common().LiqVacacionesNominaByControl(idContrato, fechaFin, IdEncab);
             }
             catch (Exception ex)
             {
@@ -268,7 +267,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.LiqVacacionesNomina(receipt, idContrato, fechaFin);
+                return new Common().LiqVacacionesNomina(idContrato, fechaFin);
             }
             catch (Exception ex)
             {
@@ -283,7 +282,7 @@ namespace Lansazo.WcfService
             {
                 // The vacaciones list, the terceros array and the nullable dates are forwarded as
                 // given. Null or empty inputs are handled, or not, by the business layer.
-                return BLNomina.Instance.GenerarMovVacaciones(receipt, vacaciones, terceros, IdItem, FechaIni, FechaFin, IdEncab);
+                return new Common().GenerarMovVacaciones(vacaciones, terceros, IdItem, FechaIni, FechaFin, IdEncab);
             }
             catch (Exception ex)
             {
@@ -298,7 +297,7 @@ namespace Lansazo.WcfService
             {
                 // The whole list goes to the business layer in one call. False can mean a
                 // business-level refusal or an exception caught below.
-                return BLNomina.Instance.NominaSaveChangesArray(receipt, movs);
+                return new Common().NominaSaveChangesArray(movs);
             }
             catch (Exception ex)
             {
@@ -311,7 +310,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.PrestacionesLiqByCli(receipt, idEncab);
+                return new Common().PrestacionesLiqByCli(idEncab);
             }
             catch (Exception ex)
             {
@@ -326,7 +325,7 @@ namespace Lansazo.WcfService
             {
                 // idCliente is a string here, while NominaVacacionesGet takes an int for the same
                 // kind of id.
-                return BLNomina.Instance.NominaPrestacionesDeleteAll(receipt, idEncab,idCliente);
+                return new Common().NominaPrestacionesDeleteAll(idEncab, idCliente);
             }
             catch (Exception ex)
             {
@@ -339,7 +338,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaVacacionesGet(receipt, idEncab, idCliente);
+                return new Common().NominaVacacionesGet(idEncab, idCliente);
             }
             catch (Exception ex)
             {
@@ -355,7 +354,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.VNominaContratosGet(receipt, ids);
+                return new Common().VNominaContratosGet(ids);
             }
             catch (Exception ex)
             {
@@ -372,7 +371,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetLiquidacionPrestaciones(receipt, fechaIni, fechaFin, IdEmpresa, IdItems, IdEmpleado);
+                return new Common().GetLiquidacionPrestaciones(fechaIni, fechaFin, IdEmpresa, IdItems, IdEmpleado);
             }
             catch (Exception ex)
             {
@@ -385,7 +384,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.TiposCotizanteFillsCombos(receipt);
+                return new Common().TiposCotizanteFillsCombos();
             }
             catch (Exception ex)
             {
@@ -398,7 +397,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.TiposCotizanteFind(receipt, todos, id);
+                return new Common().TiposCotizanteFind(todos, id);
             }
             catch (Exception ex)
             {
@@ -411,7 +410,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.SubTiposCotizanteFillsCombos(receipt);
+                return new Common().SubTiposCotizanteFillsCombos();
             }
             catch (Exception ex)
             {
@@ -427,7 +426,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.SubTiposCotizanteFind(receipt, todos, id);
+                return new Common().SubTiposCotizanteFind(todos, id);
             }
             catch (Exception ex)
             {
@@ -444,7 +443,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetArchivoPagoSeguridad(receipt, fechaIni, fechaFin, idEmpresas, idCentroCosto);
+                return new Common().GetArchivoPagoSeguridad(fechaIni, fechaFin, idEmpresas, idCentroCosto);
             }
             catch (Exception ex)
             {
@@ -460,7 +459,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetAportantePagoSeguridad(receipt, fechaIni, idtercero);
+                return new Common().GetAportantePagoSeguridad(fechaIni, idtercero);
             }
             catch (Exception ex)
             {
@@ -473,7 +472,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaCantDet(receipt, idCliente, fechaIni, fechaFin);
+                return new Common().NominaCantDet(idCliente, fechaIni, fechaFin);
             }
             catch (Exception ex)
             {
@@ -490,7 +489,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaFacturaGet(receipt, idEncab, esVend, EsCentro, CantDet);
+                return new Common().NominaFacturaGet(idEncab, esVend, EsCentro, CantDet);
             }
             catch (Exception ex)
             {
@@ -503,7 +502,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaCentrosCostosSaveChanges(receipt, NCentro);
+                return new Common().NominaCentrosCostosSaveChanges(NCentro);
             }
             catch (Exception ex)
             {
@@ -518,7 +517,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaCentrosCostosDuplicada(receipt, idCentroCosto, idContrato);
+                return new Common().NominaCentrosCostosDuplicada(idCentroCosto, idContrato);
             }
             catch (Exception ex)
             {
@@ -533,7 +532,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaCentroCostosGet(receipt, idContrato);
+                return new Common().NominaCentroCostosGet(idContrato);
             }
             catch (Exception ex)
             {
@@ -549,7 +548,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaItemsProgramadosGet(receipt, ids);
+                return new Common().NominaItemsProgramadosGet(ids);
             }
             catch (Exception ex)
             {
@@ -565,7 +564,7 @@ namespace Lansazo.WcfService
                 #pragma warning disable 0618
                 // Warning 0618 is the compiler's use-of-obsolete-member warning. It is switched
                 // off only around this call, so any other obsolete use in the file still warns.
-                return BLNomina.Instance.NominaItemsProgramadosSaveChanges(receipt, item).ToBaseUI();
+                return new Common().NominaItemsProgramadosSaveChanges(item).ToBaseUI();
                 #pragma warning restore 0618
             }
             catch (Exception ex)
@@ -581,7 +580,7 @@ namespace Lansazo.WcfService
             {
                 // This returns the business-layer result unchanged. It is the same save as the
                 // overload above, without the ToBaseUI conversion.
-                return BLNomina.Instance.NominaItemsProgramadosSaveChanges(receipt, item);               
+                return new Common().NominaItemsProgramadosSaveChanges(item);               
             }
             catch (Exception ex)
             {
@@ -597,7 +596,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaItemsProgramadosFind(receipt, todos, contrato, tipo);
+                return new Common().NominaItemsProgramadosFind(todos, contrato, tipo);
             }
             catch (Exception ex)
             {
@@ -614,7 +613,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetNominaItemsProgramados(receipt, idContrato, fechaIni, fechaFin, esSinFiltro);
+                return new Common().GetNominaItemsProgramados(idContrato, fechaIni, fechaFin, esSinFiltro);
             }
             catch (Exception ex)
             {
@@ -631,7 +630,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetReteFteDet(receipt, idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2);
+                return new Common().GetReteFteDet(idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2);
             }
             catch (Exception ex)
             {
@@ -644,7 +643,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetReteFteTotal(receipt, idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2);
+                return new Common().GetReteFteTotal(idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2);
             }
             catch (Exception ex)
             {
@@ -661,7 +660,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.ItemsReteFteSaveChanges(receipt, nomMov, IdEncab, esDelete, column);
+                return new Common().ItemsReteFteSaveChanges(nomMov, IdEncab, esDelete, column);
             }
             catch (Exception ex)
             {
@@ -674,7 +673,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaReteSaveChanges(receipt, nomMov);
+                return new Common().NominaReteSaveChanges(nomMov);
             }
             catch (Exception ex)
             {
@@ -703,7 +702,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaTiposReteFteFillsCombos(receipt);
+                return new Common().NominaTiposReteFteFillsCombos();
             }
             catch (Exception ex)
             {
@@ -720,7 +719,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetArchivoUgpp(receipt, fechaIni, fechaFin, idEmpresas);
+                return new Common().GetArchivoUgpp(fechaIni, fechaFin, idEmpresas);
             }
             catch (Exception ex)
             {
@@ -733,7 +732,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetAportanteUgpp(receipt, idtercero);
+                return new Common().GetAportanteUgpp(idtercero);
             }
             catch (Exception ex)
             {
@@ -746,7 +745,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.TiposAportantesUgppFillCombos(receipt);
+                return new Common().TiposAportantesUgppFillCombos();
             }
             catch (Exception ex)
             {
@@ -759,7 +758,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.TiposPagosUgppFillCombos(receipt);
+                return new Common().TiposPagosUgppFillCombos();
             }
             catch (Exception ex)
             {
@@ -776,7 +775,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetNominaCuentasItems(receipt, IdItem);
+                return new Common().GetNominaCuentasItems(IdItem);
             }
             catch (Exception ex)
             {
@@ -789,7 +788,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaMotivosRetiroFillCombos(receipt);
+                return new Common().NominaMotivosRetiroFillCombos();
             }
             catch (Exception ex)
             {
@@ -805,7 +804,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.GetNominaMotivosRetiro(receipt, ids);
+                return new Common().GetNominaMotivosRetiro(ids);
             }
             catch (Exception ex)
             {
@@ -818,7 +817,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaMovRetMaxima(receipt);
+                return new Common().NominaMovRetMaxima();
             }
             catch (Exception ex)
             {

@@ -752,7 +752,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the converted base result, whereas BodegasSaveChanges_V2 returns the
                 // full ModificacionUI_V2 from the same save call.
-                return new Common().BodegasSaveChanges(bodega);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().BodegasSaveChanges(bodega));
             }
             catch (Exception exc)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
-using Lansazo.BusinessLogic;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
@@ -42,7 +41,7 @@ namespace Lansazo.WcfService
                 // The member access runs inside the try. If SaveChanges returns null, the
                 // resulting NullReferenceException is caught and logged like any other error, and
                 // the endpoint returns null.
-                return new Common().MonedasSaveChanges(moneda);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().MonedasSaveChanges(moneda));
             }
             catch (Exception ex)
             {
@@ -124,13 +123,8 @@ namespace Lansazo.WcfService
         /// </summary>
         public async Task<decimal> MonedaTRMActualGet(int idMoneda, DateTime fecha)
         {
-            // The fixed -1 is forwarded unchanged as the document type argument; this endpoint
-            // gives callers no way to supply one.
-            int idTipoDocumento = -1;
-            // Task.Run executes the synchronous lookup on a thread-pool thread, and the lambda
-            // captures Context. The same context instance is then used from a thread other than
-            // the request's.
-            return await Task.Run(() => new Common().MonedaTRMActualGet(idMoneda, idTipoDocumento, fecha));
+            // Task.Run starts Common's lookup on a thread-pool thread.
+            return await Task.Run(() => new Common().MonedaTRMActualGet(idMoneda, fecha));
         }
 
         //FormasPago
@@ -472,7 +466,7 @@ namespace Lansazo.WcfService
 
         /// <summary>
         /// This returns the raw ModificacionUI_V2 from SaveChanges. EncabezadosSaveChanges below
-        /// wraps the same call through EntidadBaseUI_To_ModificacionUI for clients of the older
+        /// wraps the same call through General.ConvertFromNewV2ToModificacionUI for clients of the older
         /// contract.
         /// </summary>
         public ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados enc)
@@ -494,7 +488,7 @@ namespace Lansazo.WcfService
             {
                 // The conversion runs inside the try, so an exception thrown by the converter is
                 // logged and turned into a null result as well.
-                return EntidadBaseUI_To_ModificacionUI(new Common().EncabezadosSaveChanges(Encabezado));
+                return General.ConvertFromNewV2ToModificacionUI(new Common().EncabezadosSaveChanges(Encabezado));
             }
             catch (Exception ex)
             {
@@ -801,10 +795,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The SaveChanges result is passed through EntidadBaseUI_To_ModificacionUI and
-                // then reduced to its entidad. A null from either step throws inside the try and
-                // ends as a logged null.
-                return EntidadBaseUI_To_ModificacionUI(new Common().EstadosSaveChanges(estado)).entidad;
+                // The SaveChanges result is converted to an EntidadBaseUI. A null from either step
+                // throws inside the try and ends as a logged null.
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EstadosSaveChanges(estado));
             }
             catch (Exception ex)
             {

@@ -8,9 +8,6 @@ using Lansazo.DataAccess;
 using System.Security.Cryptography;
 using System.ServiceModel.Activation;
 using System.Web;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
-using Microsoft.Synchronization;
 using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
@@ -46,7 +43,7 @@ namespace Lansazo.WcfService
             // A null result means the save threw. The caller cannot tell that apart from a facade
             // that returned null on purpose, so the log is the only record of what failed.
             try
-            { return new Common().NominaMotivosRetiroSaveChanges(NomMotRet); }
+            { return General.ConvertFromNewV2ToEntidadBaseUI(new Common().NominaMotivosRetiroSaveChanges(NomMotRet)); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 

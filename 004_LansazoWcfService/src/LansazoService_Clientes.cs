@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Lansazo.BusinessEntity;
-using Lansazo.DAL;
 using Lansazo.Utilidades;
 using Lansazo.General;
 using System.Data.Entity;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity.Properties;
-using Lansazo.Properties;
 using System.Net.Mail;
 
 namespace Lansazo.WcfService
@@ -60,7 +57,7 @@ namespace Lansazo.WcfService
                 var dal = new Common();
                 // Returns null on failure. Callers must null-check the result before reading any
                 // of its fields.
-                return dal.ClientesSaveChanges(cliente);
+                return General.ConvertFromNewV2ToModificacionUI(dal.ClientesSaveChanges(cliente));
             }
             catch (Exception ex)
             {
@@ -96,7 +93,7 @@ namespace Lansazo.WcfService
             {
                 var dal = new Common();
                 // esClin is forwarded without interpretation. Returns null when the save throws.
-                return dal.ClientesEmpleadosSaveChanges(cliente, esClin);
+                return General.ConvertFromNewV2ToEntidadBaseUI(dal.ClientesEmpleadosSaveChanges(cliente, esClin));
             }
             catch (Exception ex)
             {
@@ -663,7 +660,7 @@ namespace Lansazo.WcfService
             {
                 var dal = new Common();
                 // Returns null when the save throws.
-                return dal.ClientesContactosSaveChanges(cliCont);
+                return General.ConvertFromNewV2ToEntidadBaseUI(dal.ClientesContactosSaveChanges(cliCont));
             }
             catch (Exception ex)
             {
@@ -751,7 +748,7 @@ namespace Lansazo.WcfService
             {
                 var dal = new Common();
                 // Returns null when the save throws.
-                return dal.ClientesDirSaveChanges(dir);
+                return General.ConvertFromNewV2ToEntidadBaseUI(dal.ClientesDirSaveChanges(dir));
             }
             catch (Exception ex)
             {
@@ -785,7 +782,7 @@ namespace Lansazo.WcfService
             {
                 var dal = new Common();
                 // Returns null when the save throws.
-                return dal.ClientesInvCupSaveChanges(cup);
+                return General.ConvertFromNewV2ToEntidadBaseUI(dal.ClientesInvCupSaveChanges(cup));
             }
             catch (Exception ex)
             {
@@ -958,7 +955,7 @@ namespace Lansazo.WcfService
             {
                 var dal = new Common();
                 // Returns null when the save throws.
-                return dal.CuentasBancosSaveChanges(cuenta);
+                return General.ConvertFromNewV2ToEntidadBaseUI(dal.CuentasBancosSaveChanges(cuenta));
             }
             catch (Exception ex)
             {

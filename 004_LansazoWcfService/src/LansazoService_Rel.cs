@@ -1,12 +1,9 @@
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
 using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using Lansazo.FacturacionElectronica;
-using Lansazo.FacturacionElectronica.QAry3;
 
 namespace Lansazo.WcfService
 {
@@ -121,7 +118,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ProductosSaveChanges(producto);
+                return General.ConvertFromNewV2ToModificacionUI(new Common().ProductosSaveChanges(producto));
             }
             catch (Exception err)
             {
@@ -376,7 +373,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().InventariosFormulasSaveChanges(invKit);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosFormulasSaveChanges(invKit));
             }
             catch (Exception err)
             {
@@ -492,7 +489,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().InventariosDctosSaveChanges(invDcto);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosDctosSaveChanges(invDcto));
             }
             catch (Exception err)
             {
@@ -520,7 +517,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesInventariosCuposSaveChanges(cliCup);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesInventariosCuposSaveChanges(cliCup));
             }
             catch (Exception err)
             {
@@ -644,7 +641,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Get(Program.GetConexionByKey(), ids);
+                return new Common().ClientesZona1Get(ids);
             }
             catch (Exception err)
             {
@@ -658,7 +655,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1SaveChanges(Program.GetConexionByKey(), ClienteZona1);
+                return new Common().ClientesZona1SaveChanges(ClienteZona1);
             }
             catch (Exception err)
             {
@@ -672,7 +669,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1SaveChanges_V2(Program.GetConexionByKey(), ClienteZona1);
+                return new Common().ClientesZona1SaveChanges(ClienteZona1);
             }
             catch (Exception err)
             {
@@ -688,7 +685,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Duplicada(Program.GetConexionByKey(), IdZon1);
+                return new Common().ClientesZona1Duplicada(IdZon1);
             }
             catch (Exception err)
             {
@@ -704,7 +701,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Maxima(Program.GetConexionByKey());
+                return new Common().ClientesZona1Maxima();
             }
             catch (Exception err)
             {
@@ -718,7 +715,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Find(Program.GetConexionByKey(), todos, codigo, descripcion);
+                return new Common().ClientesZona1Find(todos, codigo, descripcion);
             }
             catch (Exception err)
             {
@@ -732,7 +729,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1FillsCombos(Program.GetConexionByKey());
+                return new Common().ClientesZona1FillsCombos();
             }
             catch (Exception err)
             {
@@ -746,7 +743,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Get(Program.GetConexionByKey(), ids);
+                return new Common().ClientesZona2Get(ids);
             }
             catch (Exception err)
             {
@@ -760,7 +757,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2SaveChanges(Program.GetConexionByKey(), ClienteZona2);
+                return new Common().ClientesZona2SaveChanges(ClienteZona2);
             }
             catch (Exception err)
             {
@@ -774,7 +771,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2SaveChanges_V2(Program.GetConexionByKey(), ClienteZona2);
+                return new Common().ClientesZona2SaveChanges(ClienteZona2);
             }
             catch (Exception err)
             {
@@ -790,7 +787,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Duplicada(Program.GetConexionByKey(), IdZon2);
+                return new Common().ClientesZona2Duplicada(IdZon2);
             }
             catch (Exception err)
             {
@@ -805,7 +802,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Maxima(Program.GetConexionByKey());
+                return new Common().ClientesZona2Maxima();
             }
             catch (Exception err)
             {
@@ -819,7 +816,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Find(Program.GetConexionByKey(), todos, codigo, descripcion);
+                return new Common().ClientesZona2Find(todos, codigo, descripcion);
             }
             catch (Exception err)
             {
@@ -833,7 +830,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2FillsCombos(Program.GetConexionByKey());
+                return new Common().ClientesZona2FillsCombos();
             }
             catch (Exception err)
             {
@@ -847,7 +844,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3Get(Program.GetConexionByKey(), ids);
+                return new Common().ClientesZona3Get(ids);
             }
             catch (Exception err)
             {
@@ -861,7 +858,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3SaveChanges(Program.GetConexionByKey(), ClienteZona3);
+                return new Common().ClientesZona3SaveChanges(ClienteZona3);
             }
             catch (Exception err)
             {
@@ -875,7 +872,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3SaveChanges_V2(Program.GetConexionByKey(), ClienteZona3);
+                return new Common().ClientesZona3SaveChanges(ClienteZona3);
             }
             catch (Exception err)
             {
@@ -891,7 +888,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3Duplicada(Program.GetConexionByKey(), IdZon3);
+                return new Common().ClientesZona3Duplicada(IdZon3);
             }
             catch (Exception err)
             {
