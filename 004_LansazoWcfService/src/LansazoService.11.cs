@@ -13,7 +13,6 @@ using System.Security.Permissions;
 using System.Security;
 using System.Collections;
 using System.Net.Mail;
-using E = Lansazo.DataAccess;
 using System.Net.Security;
 using System.Xml.Serialization;
 using Lansazo.FacturacionElectronica;
@@ -296,7 +295,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.GetIdentificadorServidor;
+                return new Common().SyncServidoresRangosIdServidorActual();
             }
             catch (Exception exc)
             {
@@ -433,26 +432,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                bool success = true;
-                var db = GetLansazoContext();
-                int idParam = MGeneral.ToInteger(id);
-                var obj = db.Parametros.FirstOrDefault(e => e.IdParametro == idParam);
-                if (obj == null)
-                {
-                    obj = new E.Parametros()
-                    {
-                        IdParametro = idParam,
-                        Valor = value,
-                        Detalle = null
-                    };
-                    db.Parametros.Add(obj);
-                }
-                else
-                {
-                    obj.Valor = value;
-                }
-                db.SaveChanges();
-                return success;
+                return new Common().ParamControlSync(id, value);
             }
             catch (Exception exc)
             {
@@ -465,14 +445,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                if (File.Exists(MGenerales.ruta + "\\SIFERE_SYNC_LOG.txt"))
-                {
-                    return File.ReadAllBytes(MGenerales.ruta + "\\SIFERE_SYNC_LOG.txt");
-                }
-                else
-                {
-                    return null;
-                }
+                return new Common().OpenFileSyncLog();
             }
             catch (Exception exc)
             {

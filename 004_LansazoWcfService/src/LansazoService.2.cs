@@ -862,7 +862,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().LotesDuplicado_V2(AlmacenarConexion(), lot);
+                return new Common().LotesDuplicado_V2(lot);
             }
             catch (Exception ex)
             {

@@ -298,7 +298,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesAgrup1SaveChanges(ClienteAgrup1);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesAgrup1SaveChanges(ClienteAgrup1));
             }
             catch (Exception ex)
             {
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesAgrup2SaveChanges(ClienteAgrup2);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesAgrup2SaveChanges(ClienteAgrup2));
             }
             catch (Exception ex)
             {
@@ -495,7 +495,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesAgrup3SaveChanges(ClienteAgrup3);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesAgrup3SaveChanges(ClienteAgrup3));
             }
             catch (Exception ex)
             {
@@ -652,7 +652,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().InventariosAgrup1SaveChanges(InvenAgr1);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosAgrup1SaveChanges(InvenAgr1));
             }
             catch (Exception ex)
             {
@@ -752,7 +752,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().InventariosAgrup2SaveChanges(InvenAgr2);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosAgrup2SaveChanges(InvenAgr2));
             }
             catch (Exception ex)
             {

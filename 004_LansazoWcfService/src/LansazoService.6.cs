@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Usuarios).HistoricoConexionesGet());
+                return (new Common().HistoricoConexionesGet());
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).ParticionDownloadBackupL(fileName));
+                return (new Common().ParticionDownloadBackupL(fileName));
             }
             catch (Exception ex)
             {
@@ -142,7 +142,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).SendFileL(fileName, NumFile));
+                return (new Common().SendFileL(fileName, NumFile));
             }
             catch (Exception ex)
             {
@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginDownloadFileToClient(fileNames, callback, asyncState));
+                return (new Common().BeginDownloadFileToClient(fileNames, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -172,7 +172,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndDownloadFileToClient(result));
+                return (new Common().EndDownloadFileToClient(result));
             }
             catch (Exception ex)
             {
@@ -187,7 +187,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginGetBDNames(callback, asyncState));
+                return (new Common().BeginGetBDNames(callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -202,7 +202,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndGetBDNames(result));
+                return (new Common().EndGetBDNames(result));
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginGetLocalBackUps(bdNames, callback, asyncState));
+                return (new Common().BeginGetLocalBackUps(bdNames, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -232,7 +232,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndGetLocalBackUps(result));
+                return (new Common().EndGetLocalBackUps(result));
             }
             catch (Exception ex)
             {
@@ -247,7 +247,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginBackUpLocal(dbNames, callback, asyncState));
+                return (new Common().BeginBackUpLocal(dbNames, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -262,7 +262,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndBackUpLocal(result));
+                return (new Common().EndBackUpLocal(result));
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginGetDBsOnCloud(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
+                return (new Common().BeginGetDBsOnCloud(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -292,7 +292,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndGetDBsOnCloud(result));
+                return (new Common().EndGetDBsOnCloud(result));
             }
             catch (Exception ex)
             {
@@ -307,7 +307,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginBackUpNube(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
+                return (new Common().BeginBackUpNube(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndBackUpNube(result));
+                return (new Common().EndBackUpNube(result));
             }
             catch (Exception ex)
             {
@@ -337,7 +337,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginDownloadNube(Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
+                return (new Common().BeginDownloadNube(Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -352,7 +352,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndDownloadNube(result));
+                return (new Common().EndDownloadNube(result));
             }
             catch (Exception ex)
             {
@@ -367,7 +367,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginCreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado, callback, asyncState));
+                return (new Common().BeginCreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -382,7 +382,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndCreateNewDB(result));
+                return (new Common().EndCreateNewDB(result));
             }
             catch (Exception ex)
             {
@@ -404,7 +404,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).BeginDeleteDB(DBNames, CreateBackUp, Lic, callback, asyncState));
+                return (new Common().BeginDeleteDB(DBNames, CreateBackUp, Lic, callback, asyncState));
             }
             catch (Exception ex)
             {
@@ -419,7 +419,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_GestionBaseDeDatos).EndDeleteDB(result));
+                return (new Common().EndDeleteDB(result));
             }
             catch (Exception ex)
             {
@@ -434,7 +434,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).fillInfoVersion());
+                return (new Common().fillInfoVersion());
             }
             catch (Exception ex)
             {
@@ -449,7 +449,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).GetModifiedFilesToUpdate(ld));
+                return (new Common().GetModifiedFilesToUpdate(ld));
             }
             catch (Exception ex)
             {
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).GetFileDlls());
+                return (new Common().GetFileDlls());
             }
             catch (Exception ex)
             {
@@ -479,7 +479,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).UploadFile(path, data));
+                return (new Common().UploadFile(path, data));
             }
             catch (Exception ex)
             {
@@ -494,7 +494,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).UploadFileList(fileList));
+                return (new Common().UploadFileList(fileList));
             }
             catch (Exception ex)
             {
@@ -509,7 +509,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).ReplaceTempFiles(tempfilename, filename));
+                return (new Common().ReplaceTempFiles(tempfilename, filename));
             }
             catch (Exception ex)
             {
@@ -524,7 +524,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).updateWebConfigBindings());
+                return (new Common().updateWebConfigBindings());
             }
             catch (Exception ex)
             {
@@ -539,7 +539,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).StartAllLansazoServices());
+                return (new Common().StartAllLansazoServices());
             }
             catch (Exception ex)
             {
@@ -554,7 +554,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityCreateRandomPassword(passwordLenght));
+                return (new Common().SecurityCreateRandomPassword(passwordLenght));
             }
             catch (Exception ex)
             {
@@ -569,7 +569,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityEncodePassword(clearText, salt));
+                return (new Common().SecurityEncodePassword(clearText, salt));
             }
             catch (Exception ex)
             {
@@ -584,7 +584,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityEncryptAES(clearText));
+                return (new Common().SecurityEncryptAES(clearText));
             }
             catch (Exception ex)
             {
@@ -599,7 +599,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityDecryptAES(encryptText));
+                return (new Common().SecurityDecryptAES(encryptText));
             }
             catch (Exception ex)
             {
@@ -614,7 +614,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityLogin3(user, password, nomEquipo, idProcess));
+                return (new Common().SecurityLogin3(user, password, nomEquipo, idProcess));
             }
             catch (Exception ex)
             {
@@ -629,7 +629,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityLogin2(user, password, nomEquipo, token, idProcess));
+                return (new Common().SecurityLogin2(user, password, nomEquipo, token, idProcess));
             }
             catch (Exception ex)
             {
@@ -644,7 +644,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).SecurityChangePassword(user, oldPassword, newPassword, nomEquipo, idProcess));
+                return (new Common().SecurityChangePassword(user, oldPassword, newPassword, nomEquipo, idProcess));
             }
             catch (Exception ex)
             {
@@ -660,7 +660,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).GetModifiedWinService(ld));
+                return (new Common().GetModifiedWinService(ld));
             }
             catch (Exception ex)
             {
@@ -675,7 +675,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).StartOrStopLansazoService(user, password, EsStart));
+                return (new Common().StartOrStopLansazoService(user, password, EsStart));
             }
             catch (Exception ex)
             {
@@ -690,7 +690,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).UpdateFileLansazoService(path, file, user, password));
+                return (new Common().UpdateFileLansazoService(path, file, user, password));
             }
             catch (Exception ex)
             {
@@ -705,7 +705,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).GetInstanceNameFromWebConfig(out messageResult));
+                return (new Common().GetInstanceNameFromWebConfig(out messageResult));
             }
             catch (Exception ex)
             {
@@ -721,7 +721,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_Utilidades).VerifySqlInstance(out machineName, out instanceName, out messageResult, esAdmin));
+                return (new Common().VerifySqlInstance(out machineName, out instanceName, out messageResult, esAdmin));
             }
             catch (Exception ex)
             {
@@ -739,7 +739,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ParametrosGrupos());
+                return (new Common().ParametrosGrupos());
             }
             catch (Exception ex)
             {
@@ -754,7 +754,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ParametrosRecursosMaxima());
+                return (new Common().ParametrosRecursosMaxima());
             }
             catch (Exception ex)
             {
@@ -769,7 +769,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ParametrosRecursosSaveChanges(para));
+                return (new Common().ParametrosRecursosSaveChanges(para));
             }
             catch (Exception ex)
             {
@@ -784,7 +784,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ParametrosRecursosFind(todos, idRecurso, idTipo, descripcion));
+                return (new Common().ParametrosRecursosFind(todos, idRecurso, idTipo, descripcion));
             }
             catch (Exception ex)
             {
@@ -799,7 +799,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ParametrosRecursosGet(ids));
+                return (new Common().ParametrosRecursosGet(ids));
             }
             catch (Exception ex)
             {
@@ -814,7 +814,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ParametrosRecursosDisenadorGet(ids));
+                return (new Common().ParametrosRecursosDisenadorGet(ids));
             }
             catch (Exception ex)
             {
@@ -829,7 +829,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).TablaRecursosGet(idValor, idInterfaz, idvalorcad));
+                return (new Common().TablaRecursosGet(idValor, idInterfaz, idvalorcad));
             }
             catch (Exception ex)
             {
@@ -845,7 +845,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ContratosParametrosRecursosSaveChanges(para, delete));
+                return (new Common().ContratosParametrosRecursosSaveChanges(para, delete));
             }
             catch (Exception ex)
             {
@@ -860,7 +860,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ClientesParametrosRecursosSaveChanges(para, delete));
+                return (new Common().ClientesParametrosRecursosSaveChanges(para, delete));
             }
             catch (Exception ex)
             {
@@ -875,7 +875,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).ClientesParametrosRecursos2SaveChanges(para, delete));
+                return (new Common().ClientesParametrosRecursos2SaveChanges(para, delete));
             }
             catch (Exception ex)
             {
@@ -890,7 +890,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ((this as IZS_ParametrosRecursos).InventariosParametrosRecursosSaveChanges(para, delete));
+                return (new Common().InventariosParametrosRecursosSaveChanges(para, delete));
             }
             catch (Exception ex)
             {

@@ -40,10 +40,9 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                // The first argument is always passed as false in this class. The delete flag is
-                // handed on unchanged, so this one endpoint serves both saving and removing the
-                // settings.
-                return para.EmpresasParametrosSaveChanges(false, delete);
+                // The delete flag is handed on unchanged, so this one endpoint serves both saving
+                // and removing the settings.
+                return new Common().EmpresasParametrosRecursosSaveChanges(para, delete);
             }
             catch (Exception e)
             {
@@ -59,9 +58,9 @@ namespace Lansazo.WcfService {
         {
             try
             {
-                // Same contract as the company variant: false is passed as the first argument,
-                // delete passes straight through, and failure becomes false.
-                return para.Reparacion_AutomotoresParametrosSaveChanges(false, delete);
+                // Same contract as the company variant: delete passes straight through, and
+                // failure becomes false.
+                return new Common().Reparacion_AutomotoresParametrosRecursosSaveChanges(para, delete);
             }
             catch (Exception e)
             {
@@ -74,7 +73,7 @@ namespace Lansazo.WcfService {
             try
             {
                 // Same contract as the company variant, applied to header document settings.
-                return para.EncabezadosParametrosSaveChanges(false, delete);
+                return new Common().EncabezadosParametrosRecursosSaveChanges(para, delete);
             }
             catch (Exception e)
             {
@@ -102,7 +101,7 @@ namespace Lansazo.WcfService {
             {
                 // This variant returns the full modification result rather than a bool. Null tells
                 // the caller that an exception was logged, not that nothing changed.
-                return para.DocElectronicosParametrosSaveChanges(false, delete);
+                return new Common().DocElectronicosParametrosRecursosSaveChanges(para, delete);
             }
             catch (Exception e)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.Transactions;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Collections.Generic;
-using System.Transactions;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

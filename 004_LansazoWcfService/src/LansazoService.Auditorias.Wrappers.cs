@@ -1,10 +1,6 @@
 using System;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using System.Collections.Generic;
-using System.Security.Cryptography;
-using System.Timers;
-using System.Transactions;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

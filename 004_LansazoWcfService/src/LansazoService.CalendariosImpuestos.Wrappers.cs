@@ -1,8 +1,5 @@
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using System.Messaging;
 using Lansazo.DataAccess;
 using System;
 

@@ -1,9 +1,6 @@
 using System;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using System.Messaging;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

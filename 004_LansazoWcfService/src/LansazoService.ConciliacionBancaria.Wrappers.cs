@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using System.ServiceModel.Configuration;
-using System.ServiceModel.Web;
-using System.Collections;
 using System;
 
 namespace Lansazo.WcfService

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Security;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 

@@ -1,7 +1,5 @@
-using Lansazo.DataAccess;
 using Lansazo.DataAccess.ChatGPT;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using System;
 
 namespace Lansazo.WcfService

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Security.Policy;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using System;
 

@@ -1,6 +1,4 @@
 using System;
-using System.ServiceModel.Web;
-using Lansazo.DataAccess;
 using System.ServiceModel;
 
 namespace Lansazo.WcfService

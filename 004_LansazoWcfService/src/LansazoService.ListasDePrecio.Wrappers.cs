@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using System.ServiceModel;
 using System;

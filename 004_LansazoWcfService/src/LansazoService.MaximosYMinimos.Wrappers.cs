@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using System.ServiceModel;
 

@@ -564,7 +564,7 @@ namespace Lansazo.WcfService
                 #pragma warning disable 0618
                 // Warning 0618 is the compiler's use-of-obsolete-member warning. It is switched
                 // off only around this call, so any other obsolete use in the file still warns.
-                return new Common().NominaItemsProgramadosSaveChanges(item).ToBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().NominaItemsProgramadosSaveChanges(item));
                 #pragma warning restore 0618
             }
             catch (Exception ex)

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.Transactions;
 using Lansazo.DataAccess;
 using System;
 

@@ -1,7 +1,6 @@
 using System;
 using Lansazo.DataAccess;
 using System.Collections.Generic;
-using System.Linq.Expressions;
 using System.ServiceModel;
 
 namespace Lansazo.WcfService

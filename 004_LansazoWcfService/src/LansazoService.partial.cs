@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
                 // MethodInfo.GetCurrentMethod() is evaluated inside this method, so the log entry
                 // is tagged with this endpoint's name. Copying the catch block elsewhere keeps the
                 // tag correct without editing it.
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 // A null return here means either that the lookup failed or that the business
                 // object itself returned null. The client must treat null as "no data", not as an
                 // empty list.
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -81,7 +81,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -136,7 +136,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -247,7 +247,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -264,7 +264,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -277,7 +277,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -293,7 +293,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -305,7 +305,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -319,7 +319,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -332,7 +332,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -345,7 +345,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -357,7 +357,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -369,7 +369,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -382,7 +382,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -428,7 +428,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -445,7 +445,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -459,7 +459,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -477,7 +477,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -492,7 +492,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -510,7 +510,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -528,7 +528,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -545,7 +545,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -564,7 +564,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -581,7 +581,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -598,7 +598,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -610,7 +610,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -623,7 +623,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -637,7 +637,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -653,7 +653,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -667,7 +667,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -680,7 +680,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -692,7 +692,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -709,7 +709,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -722,7 +722,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -739,7 +739,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -752,7 +752,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -769,7 +769,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -786,7 +786,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -801,7 +801,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -818,7 +818,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }

@@ -655,7 +655,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesZona1SaveChanges(ClienteZona1);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona1SaveChanges(ClienteZona1));
             }
             catch (Exception err)
             {
@@ -757,7 +757,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesZona2SaveChanges(ClienteZona2);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona2SaveChanges(ClienteZona2));
             }
             catch (Exception err)
             {
@@ -858,7 +858,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesZona3SaveChanges(ClienteZona3);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona3SaveChanges(ClienteZona3));
             }
             catch (Exception err)
             {
