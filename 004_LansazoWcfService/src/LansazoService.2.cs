@@ -34,16 +34,13 @@ namespace Lansazo.WcfService
         IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
     {
         #region "Inventarios_Balanzas"
-        // Region of service operations for scales. Each operation forwards to the inner service
-        // with the connection from AlmacenarConexion and turns any exception into a log entry plus
-        // a fallback value, so no exception reaches the WCF caller. A filtered search: the flag
+        // Region of service operations for scales. Each operation forwards to Common (the inner
+        // service) and turns any exception into a log entry plus a fallback value, so no exception reaches the WCF caller. A filtered search: the flag
         // and the three filters are passed through unchanged.
         public IEnumerable<Inventarios_Balanzas> BalanzasFind(bool todos, string nombre, int codigo, string descripcion)
         {
             try
             {
-                // AlmacenarConexion runs inside the try, so a failure to obtain the connection is
-                // logged and answered the same way as a failure in the query itself.
                 return new Common().BalanzasFind(todos, nombre, codigo, descripcion);
             }
             catch (Exception ex)

@@ -238,10 +238,7 @@ namespace Lansazo.WcfService
             }
         }
 
-        // This is the only operation in the region that does not pass the false argument to the
-        // data layer. Its signature takes Bdd followed directly by the ids, so adding the flag
-        // here changes which overload is called. idSucursal is nullable and is passed on
-        // unchanged. The result pairs an array of nullable decimals with an array of bools, and
+        // idSucursal is nullable and is passed on unchanged. The result pairs an array of nullable decimals with an array of bools, and
         // null replaces the whole tuple on failure.
         public Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, int? idSucursal, int idCliente)
         {

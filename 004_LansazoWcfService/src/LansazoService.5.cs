@@ -78,9 +78,8 @@ namespace Lansazo.WcfService
         //////////////MEDIOS MAGNÉTICOS///////
         public IEnumerable<MediosMag_ConceptosAgrupacion> MediosMag_ConcenptosAgrupFind(bool todos, int IdVersion)
         {
-            // Every operation in this class follows the same shape: it forwards its arguments to a
-            // helper along with the session from GlobalData.getInstance(false), and catches every
-            // exception. A failure is logged and turned into a default return value (null, false
+            // Every operation in this class follows the same shape: it forwards its arguments to
+            // Common, and catches every exception. A failure is logged and turned into a default return value (null, false
             // or 0) rather than reaching the client. Callers therefore see a failure only as that
             // default, so any new operation added here should pick a default that callers already
             // treat as "nothing came back".

@@ -243,7 +243,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // Argument order has to match lp.Nomina_Bases.GetLiquidarNomina exactly. fecha,
+                // Argument order has to match Common.GetLiquidarNomina exactly. fecha,
                 // fechaIni and fechFin are all DateTime, and the bool flags sit side by side, so a
                 // reordering still compiles.
                 return new Common().GetLiquidarNomina(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, fechaIni, fechFin, idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
@@ -267,7 +267,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // Argument order has to match lp.Nomina_Bases.GetLiquidarNominaAndUpdatePlantilla
+                // Argument order has to match Common.GetLiquidarNominaAndUpdatePlantilla
                 // exactly. Many neighbouring parameters share a type (bool, bool?, DateTime), so a
                 // swap would still compile.
                 return new Common().GetLiquidarNominaAndUpdatePlantilla(idEmpresa, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, fecha, fechaIni, fechFin, idMoneda, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos, esIdPlantillaQuincenal);

@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The int returned is whatever BLNomina.ComisionesConfigSaveChanges produces. This
+                // The int returned is whatever Common.ComisionesConfigSaveChanges produces. This
                 // endpoint does not interpret it.
                 return new Common().ComisionesConfigSaveChanges(comi);
             }
@@ -154,7 +154,7 @@ namespace Lansazo.WcfService
 
         /// <summary>
         /// The contract id array is forwarded as given. Behavior for a null or empty array depends
-        /// on BLNomina.
+        /// on Common.
         /// </summary>
         public IEnumerable<EntidadBaseUI> NominaContratosFillsCombos(int[] IdContratos)
         {

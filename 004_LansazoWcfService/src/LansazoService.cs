@@ -74,8 +74,8 @@ namespace Lansazo.WcfService
         #region Prospectos Combos
 
         #region Interface Field
-        // Every operation in this class follows one pattern: it delegates with true as the first
-        // argument, logs any exception, and returns null, false or 0 in place of a fault.
+        // Every operation in this class follows one pattern: it delegates to its back end, logs any
+        // exception, and returns null, false or 0 in place of a fault.
         public IEnumerable<EntidadBaseUI> ProspectosFillsCombos(int? idUsuario)
         {
             try

@@ -12,8 +12,8 @@ namespace Lansazo.WcfService
         //Monedas
         public System.Collections.Generic.IEnumerable<Monedas> MonedasGet(int[] ids)
         {
-            // Every endpoint in this class uses the same shape: forward to the business object
-            // with the shared Context, and on any exception log it and return a default instead of
+            // Every endpoint in this class uses the same shape: forward to Common (the business
+            // object), and on any exception log it and return a default instead of
             // letting a fault reach the WCF client. A caller therefore cannot tell a failure from
             // an empty result, except by reading the log.
             try
@@ -775,7 +775,7 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>
-        /// The result comes from bmEncabezados_Estados.Duplicada, and an error also yields false
+        /// The result comes from Common.EstadoDuplicado, and an error also yields false
         /// here.
         /// </summary>
         public bool EstadoDuplicado(int IdEst)

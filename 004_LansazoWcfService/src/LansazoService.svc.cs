@@ -34,8 +34,8 @@ namespace Lansazo.WcfService
     {
         #region IZS_Nomina
 
-        // Every operation in this partial class has the same shape: forward to the BRFachada
-        // instance built with !asesor, and on any exception log the method name, message and stack
+        // Every operation in this partial class has the same shape: forward to Common (the
+        // facade), and on any exception log the method name, message and stack
         // trace through BLUtilidades.Error, then return a neutral value. No exception crosses the
         // service boundary, so callers only ever see the neutral value.
         public EntidadBaseUI NominaMotivosRetiroSaveChanges(Nomina_Motivos_Retiro NomMotRet)

@@ -91,8 +91,8 @@ namespace Lansazo.WcfService
         }
 
 
-        // This and the methods below follow one pattern. Each call gets its own connection from
-        // Program.GetConexionByKey, passes the arguments on unchanged, and on any exception logs
+        // This and the methods below follow one pattern. Each call goes to Common, passes the
+        // arguments on unchanged, and on any exception logs
         // it and returns a neutral value instead of throwing to the WCF client. For list results,
         // null means failure. An empty sequence is a real result with no rows.
         public IEnumerable<Lansazo.DataAccess.Inventarios> InventariosGet(int[] ids)
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
 
 
         // The date is passed on as received. Any time-of-day or time zone handling happens in
-        // ZSInventarios.
+        // Common.
         public IEnumerable<Lansazo.DataAccess.Clientes_Inventarios_Cupos> CuposProductosGet(int idCliente, DateTime fecha, int idInv)
         {
             try
@@ -219,7 +219,7 @@ namespace Lansazo.WcfService
 
 
         // The filters are passed on as given, including null strings. How empty or null filters
-        // are treated is decided in ZSInventarios.
+        // are treated is decided in Common.
         public IEnumerable<Lansazo.DataAccess.Inventarios> ProductosFind(bool todos, string agrupacion1, string agrupacion2, string nombre, string codigo, bool EsInclude)
         {
             try
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
         }
 
 
-        // False means either a failed save reported by ZSInventarios or an exception logged here.
+        // False means either a failed save reported by Common or an exception logged here.
         public bool Inventarios_EspecialSaveChanges(Lansazo.DataAccess.Inventarios_Especial inv)
         {
             try
@@ -571,8 +571,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // This gets a connection again instead of reusing the one from the Begin call. Both calls
-        // go through the same Program.GetConexionByKey call.
         public IEnumerable<Lansazo.DataAccess.ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result)
         {
 
@@ -620,7 +618,7 @@ namespace Lansazo.WcfService
         }
 
 
-        // When idAgrup is null, it is passed on as null, and ZSInventarios decides whether that
+        // When idAgrup is null, it is passed on as null, and Common decides whether that
         // means no grouping filter.
         public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> InventariosFillsCombosByAgrup(int[] TiposInv, bool esOcul = false, int? idAgrup = null)
         {
