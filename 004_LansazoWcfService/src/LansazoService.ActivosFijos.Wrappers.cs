@@ -258,5 +258,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ActivosContabDelete", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI ActivosFijosSaveChanges(Inventarios_ActivosFijos activoFijo)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ActivosFijosSaveChanges(activoFijo));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ActivosFijosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -115,5 +115,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CalendariosImpuestosIdPeriodoDigitonitGet", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI PermisosAlertasSaveChanges(Permisos_Alertas Alert, int Del)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().PermisosAlertasSaveChanges(Alert, Del));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "PermisosAlertasSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

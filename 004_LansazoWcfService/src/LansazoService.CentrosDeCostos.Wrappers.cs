@@ -128,5 +128,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CentroCostosFillsCombosById", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI CentroCSaveChanges(CentroCostos cc)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().CentroCSaveChanges(cc));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CentroCSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

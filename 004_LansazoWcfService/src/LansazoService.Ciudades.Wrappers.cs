@@ -102,5 +102,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CiudadesFillsCombos", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI CiudadesSaveChanges(Ciudades ciud)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().CiudadesSaveChanges(ciud));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CiudadesSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

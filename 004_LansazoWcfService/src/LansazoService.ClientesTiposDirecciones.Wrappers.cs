@@ -76,5 +76,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ClientesTiposDireccionesFind", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI ClientesTiposDireccionesSaveChanges(Clientes_TiposDireccion TipoDireccion)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesTiposDireccionesSaveChanges(TipoDireccion));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ClientesTiposDireccionesSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -154,5 +154,31 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizarForzarElim", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI ContabilizacionesSaveChanges(Contabilizaciones Con)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ContabilizacionesSaveChanges(Con));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizacionesSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public EntidadBaseUI ContabilizacionesDetSaveChanges(Contabilizaciones_Det ConD)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ContabilizacionesDetSaveChanges(ConD));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizacionesDetSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -336,5 +336,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CuentasTiposPucFind", exc.StackTrace), exc.Message);
             }
         }
+
+        public ModificacionUI CuentasSaveChanges(Cuentas cuen)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToModificacionUI(new Common().CuentasSaveChanges(cuen));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CuentasSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

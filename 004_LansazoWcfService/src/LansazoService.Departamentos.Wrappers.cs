@@ -89,5 +89,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DepartamentosFind", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI DepartamentosSaveChanges(Departamentos Deps)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().DepartamentosSaveChanges(Deps));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DepartamentosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -167,5 +167,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosEquivalenciasGet", exc.StackTrace), exc.Message);
             }
         }
+
+        public ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToModificacionUI(new Common().DocElectronicosSaveChanges(doc));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -115,5 +115,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosClientesUpdate", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI EncabezadosLLavesSaveChanges(Encabezados_Llaves llave)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EncabezadosLLavesSaveChanges(llave));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosLLavesSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -206,5 +206,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "LoadRegistroOrden", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI EncabezadosMovSaveChanges(Encabezados_Mov encMov)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EncabezadosMovSaveChanges(encMov));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosMovSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

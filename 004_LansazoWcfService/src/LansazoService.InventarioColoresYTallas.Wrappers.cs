@@ -102,5 +102,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "InventariosTallasSelect", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI InventariosTallasSaveChanges(Inventarios_Colores_Tallas talla)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosTallasSaveChanges(talla));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "InventariosTallasSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

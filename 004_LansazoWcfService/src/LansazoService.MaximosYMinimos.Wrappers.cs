@@ -115,5 +115,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "MaxMinPrincipal", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI MaximosyMinimosSaveChanges(Inventarios_MaximosYMinimos maximo)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().MaximosyMinimosSaveChanges(maximo));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "MaximosyMinimosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

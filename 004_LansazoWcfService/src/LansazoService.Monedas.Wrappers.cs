@@ -89,5 +89,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "MonedasTRMFind", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI Moneda_TRMSaveChanges(Monedas_TRM monedaTRM)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().Moneda_TRMSaveChanges(monedaTRM));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "Moneda_TRMSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

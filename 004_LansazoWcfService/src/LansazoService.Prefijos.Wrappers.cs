@@ -89,5 +89,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "PrefijosSaveChanges_V2", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI PrefijosSaveChanges(Prefijos prefijo)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().PrefijosSaveChanges(prefijo));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "PrefijosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -271,5 +271,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "VIngresoProductoGet", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI InventariosRutasSaveChanges(Inventarios_RutasProduccion ruta)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosRutasSaveChanges(ruta));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "InventariosRutasSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

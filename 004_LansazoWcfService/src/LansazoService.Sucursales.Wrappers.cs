@@ -76,5 +76,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesMaximo", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI SucursalesSaveChanges(Sucursales Sucursal)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().SucursalesSaveChanges(Sucursal));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -219,5 +219,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosFillsCombosByActivo", exc.StackTrace), exc.Message);
             }
         }
+
+        public EntidadBaseUI UsuariosSaveChanges(Usuarios usua)
+        {
+            try
+            {
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().UsuariosSaveChanges(usua));
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }
