@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 using System.Linq;
@@ -64,6 +66,12 @@ namespace Lansazo.WcfService
             return LansazoLog.ChainMessages(ex);
         }
 
+        /// <summary>The messages of a failed save, the exception's and each inner one's, outermost first (Common.163).</summary>
+        public string ObtenerPreMensajes(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
         /// <summary>An exception in full, messages and stack trace, for the log (Common.185).</summary>
         public static string TraceException(Exception ex)
         {
@@ -118,6 +126,15 @@ namespace Lansazo.WcfService
             get { return Configuracion.TimeOut; }
         }
 
+        // Moved here from Common.211.cs, which stays out of the build, because Common's files all
+        // over call it.
+        private ObjectSet<T> CreateNoTrackingSet<T>(DbContext dbContext) where T : class
+        {
+            ObjectSet<T> obj = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)dbContext).ObjectContext.CreateObjectSet<T>();
+            obj.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
+            return obj;
+        }
+
         /// <summary>
         /// Saves one self-tracking entity in its own context, as its change state says (insert,
         /// update or delete): true when a row was written (Common.146).
@@ -135,6 +152,37 @@ namespace Lansazo.WcfService
         public bool Save<TEntity>(TEntity entity) where TEntity : class, IObjectWithEstate
         {
             return SaveEntity(entity);
+        }
+    }
+
+    /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
+    public static class CommonObjectSetExtensions
+    {
+        /// <summary>
+        /// Runs a SQL query over the set's table (Common.182): the rows come back as the set's
+        /// entities, tracked as the set's merge option says; each named parameter is bound to
+        /// the @name of the SQL text.
+        /// </summary>
+        public static ObjectResult<T> FromSqlQuery<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parametros) where T : class
+        {
+            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, valores);
+        }
+    }
+
+    /// <summary>What Common's files ask of a caught exception as if it were its own member.</summary>
+    public static class CommonExceptionExtensions
+    {
+        /// <summary>The messages of the exception and of each inner one, outermost first (Common.191).</summary>
+        public static string ObtenerExMessages(this Exception ex, Common common)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
+        /// <summary>The stack trace of the exception (Common.196 writes it to the event log).</summary>
+        public static string GetStackTrace(this Exception ex)
+        {
+            return global::StackTraceReader.GetStackTrace(ex);
         }
     }
 }
