@@ -587,10 +587,10 @@ namespace Lansazo.WcfService
             try
             {
                 var dal = new Common();
-                // The boolean result is true only when the DAL result equals 0, so this overload
-                // reports only that outcome and drops any other detail. On an exception it returns
-                // false, the same value as a non-zero result.
-                return (dal.ClientesDeleteAll(idCli) == 0);
+                // The boolean result is true only when the result code (Cod) equals 0, so this
+                // overload reports only that outcome and drops any other detail. On an exception it
+                // returns false, the same value as a non-zero code.
+                return (dal.ClientesDeleteAll(idCli).Cod == 0);
             }
             catch(Exception ex)
             {

@@ -262,14 +262,13 @@ namespace Lansazo.WcfService
         }
 
 
-        // Returns true only when the delete reports more than zero affected items. Deleting
-        // nothing and failing with an exception both give false, so the two cannot be told apart
-        // here.
+        // Returns true only when the delete reports Estado 0 (deleted). A refused delete and an
+        // exception both give false, so the two cannot be told apart here.
         public bool InventariosDeleteALL(int idInv)
         {
             try
             {
-                return new Common().InventariosDeleteALL(idInv) > 0;
+                return new Common().InventariosDeleteALL(idInv).Estado == 0;
             }
             catch (Exception err)
             {
