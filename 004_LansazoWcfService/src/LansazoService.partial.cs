@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
-using Lansazo.BusinessLogic;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;
@@ -13,20 +12,20 @@ namespace Lansazo.WcfService
         //Monedas
         public System.Collections.Generic.IEnumerable<Monedas> MonedasGet(int[] ids)
         {
-            // Every endpoint in this class uses the same shape: forward to the business object
-            // with the shared Context, and on any exception log it and return a default instead of
+            // Every endpoint in this class uses the same shape: forward to Common (the business
+            // object), and on any exception log it and return a default instead of
             // letting a fault reach the WCF client. A caller therefore cannot tell a failure from
             // an empty result, except by reading the log.
             try
             {
-                return bmMonedas.Get(Context, ids);
+                return new Common().MonedasGet(ids);
             }
             catch (Exception ex)
             {
                 // MethodInfo.GetCurrentMethod() is evaluated inside this method, so the log entry
                 // is tagged with this endpoint's name. Copying the catch block elsewhere keeps the
                 // tag correct without editing it.
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 // A null return here means either that the lookup failed or that the business
                 // object itself returned null. The client must treat null as "no data", not as an
                 // empty list.
@@ -42,11 +41,11 @@ namespace Lansazo.WcfService
                 // The member access runs inside the try. If SaveChanges returns null, the
                 // resulting NullReferenceException is caught and logged like any other error, and
                 // the endpoint returns null.
-                return bmMonedas.SaveChanges(Context, moneda).entidad;
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().MonedasSaveChanges(moneda));
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -60,11 +59,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.SaveChanges(Context, moneda);
+                return new Common().MonedasSaveChanges(moneda);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -78,11 +77,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.Maxima(Context);
+                return new Common().MonedasMaxima();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -95,11 +94,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.Duplicada(Context, idMon);
+                return new Common().MonedasDuplicada(idMon);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -108,11 +107,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmMonedas.FindMonedas(Context, todos, codigo, descripcion, abrev);
+                return new Common().MonedasFind(todos, codigo, descripcion, abrev);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -124,13 +123,8 @@ namespace Lansazo.WcfService
         /// </summary>
         public async Task<decimal> MonedaTRMActualGet(int idMoneda, DateTime fecha)
         {
-            // The fixed -1 is forwarded unchanged as the document type argument; this endpoint
-            // gives callers no way to supply one.
-            int idTipoDocumento = -1;
-            // Task.Run executes the synchronous lookup on a thread-pool thread, and the lambda
-            // captures Context. The same context instance is then used from a thread other than
-            // the request's.
-            return await Task.Run(() => bmMonedas.MonedaTRMActualGet(Context, idMoneda, idTipoDocumento, fecha));
+            // Task.Run starts Common's lookup on a thread-pool thread.
+            return await Task.Run(() => new Common().MonedaTRMActualGet(idMoneda, fecha));
         }
 
         //FormasPago
@@ -138,11 +132,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmFormasPago.FillsCombos(Context);
+                return new Common().FormasPagoFillsCombos();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -151,11 +145,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmFormasPago.FillsCombosDocs(Context, formasPagos, disable);
+                return new Common().FormasPagoFillsCombosDocs(formasPagos, disable);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -163,11 +157,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.FillCombos(Context);
+                return new Common().Encabezados_PagosDet_FormasPagoFillCombos();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -176,11 +170,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.BuscarPorIdEncab(Context, idencab);
+                return new Common().EncPagoDetByIdEncab(idencab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -193,11 +187,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.SaveChanges(Context, encP);
+                return new Common().EncPagoSaveChanges(encP);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -210,11 +204,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.SaveChangesFactPos(Context, encP);
+                return new Common().EncPagoSaveChangesFactPos(encP);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -223,11 +217,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.Get(Context, ids);
+                return new Common().Encabezados_PagosDet_FormasPagoGet(ids);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -236,11 +230,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.Maxima(Context);
+                return new Common().Encabezados_PagosDet_FormasPagoMaxima();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -249,11 +243,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.SaveChanges(Context, forPag);
+                return new Common().Encabezados_PagosDet_FormasPagoSaveChanges(forPag);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -266,11 +260,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.Duplicada(Context, IdPag);
+                return new Common().Encabezados_PagosDet_FormasPagoDuplicada(IdPag);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -279,11 +273,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.FillCombos(Context);
+                return new Common().Encabezados_PagoDet_AgrupacionFillCombos();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -295,11 +289,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.FillCombosTiposTarj(Context);
+                return new Common().Encabezados_PagoDet_TiposTarjFillCombos();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -307,11 +301,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_FormasPago.FindFormasPagos(Context, todos, agrupacion, tipoTarj, codigo, descripcion);
+                return new Common().Encabezados_PagosDet_FormasPagoFind(todos, agrupacion, tipoTarj, codigo, descripcion);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -321,11 +315,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.Maxima(Context);
+                return new Common().Encabezados_PagosDet_AgrupacionMaxima();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -334,11 +328,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.SaveChanges(Context, forPag);
+                return new Common().Encabezados_PagosDet_AgrupacionSaveChanges(forPag);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -347,11 +341,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.Duplicada(Context, IdAgrp);
+                return new Common().Encabezados_PagosDet_AgrupacionDuplicada(IdAgrp);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -359,11 +353,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.FindAgrupaciones(Context, todos, codigo, descripcion);
+                return new Common().Encabezados_PagosDet_AgrupacionFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -371,11 +365,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet_Agrupacion.Get(Context, ids);
+                return new Common().Encabezados_PagosDet_AgrupacionGet(ids);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -388,7 +382,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -400,11 +394,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.TotalFormasPago(Context, idEncab);
+                return new Common().EncPagoTotalFormasPago(idEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
@@ -414,11 +408,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.FindEncabezados(Context, todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal);
+                return new Common().EncabezadosFind(todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -430,11 +424,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.FindEncabezadosByMovDetBodega(Context, todos, inventario, bodegas, clientes, lote, ccostos, documentos, fechaini, fechafin, empleado, NumSerial);
+                return new Common().EncabezadosMovFind(todos, inventario, bodegas, clientes, lote, ccostos, documentos, fechaini, fechafin, empleado, NumSerial);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -447,11 +441,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.FindEncabezadosByContDet(Context, todos, cuentas, clientes, cbancos, ccostos, documentos, deducible, rangoini, rangofin, fechaini, fechafin);
+                return new Common().EncabezadosContFind(todos, cuentas, clientes, cbancos, ccostos, documentos, deducible, rangoini, rangofin, fechaini, fechafin);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -461,29 +455,29 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.Get(Context, ids);
+                return new Common().EncabezadosGet(ids);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
 
         /// <summary>
         /// This returns the raw ModificacionUI_V2 from SaveChanges. EncabezadosSaveChanges below
-        /// wraps the same call through EntidadBaseUI_To_ModificacionUI for clients of the older
+        /// wraps the same call through General.ConvertFromNewV2ToModificacionUI for clients of the older
         /// contract.
         /// </summary>
         public ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados enc)
         {
             try
             {
-                return bmEncabezados.SaveChanges(Context, enc);
+                return new Common().EncabezadosSaveChanges(enc);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -494,11 +488,11 @@ namespace Lansazo.WcfService
             {
                 // The conversion runs inside the try, so an exception thrown by the converter is
                 // logged and turned into a null result as well.
-                return EntidadBaseUI_To_ModificacionUI(bmEncabezados.SaveChanges(Context, Encabezado));
+                return General.ConvertFromNewV2ToModificacionUI(new Common().EncabezadosSaveChanges(Encabezado));
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -512,11 +506,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChangeConceptos(Context, notasIds, idConcepto);
+                return new Common().EncabezadosSaveChangeConceptos(notasIds, idConcepto);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -530,11 +524,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChangesByCampo(Context, idEncab, campo, value);
+                return new Common().EncabezadosSaveChangesByCampo(idEncab, campo, value);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -547,11 +541,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.IsNumeracionDuplicada(Context, empresa, prefijo, numDocumento, tipDocumento);
+                return new Common().EncabezadoNumeracionDuplicado(empresa, prefijo, numDocumento, tipDocumento);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -566,11 +560,11 @@ namespace Lansazo.WcfService
             {
                 // An error reports false, meaning "not duplicated". A save that relies on this
                 // check can therefore proceed with a repeated number after a failure.
-                return bmEncabezados.IsNumeracionDuplicada(Context, empresa, prefijo, numDocumento, tipDocumento, IdEncab);
+                return new Common().EncabezadoNumeracionDuplicado_V2(empresa, prefijo, numDocumento, tipDocumento, IdEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -583,11 +577,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.DeleteAll(Context, idEncab);
+                return new Common().EncabezadosDeleteAll(idEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -600,11 +594,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.Get(Context, idEncab);
+                return new Common().VEncabezadosGet(idEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -612,11 +606,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.Get(Context, idEncab);
+                return new Common().VEncabezadosGetVarios(idEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -625,11 +619,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.GetEmails(Context, idEncab);
+                return new Common().VEncabezadosGetEmails(idEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -639,11 +633,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.GetEncabezadosEspecial(Context, idEncab);
+                return new Common().EncabezadosEspecialGet(idEncab);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -655,11 +649,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados.SaveChangesEncabezadosEspecial(Context, enc);
+                return new Common().EncabezadosEspecialSaveChanges(enc);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -669,11 +663,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.FillCombos(Context);
+                return new Common().EstadosFillCombos();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -682,11 +676,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.FillComboByID(Context, IdEstado);
+                return new Common().EstadosFillCombosById(IdEstado);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -694,11 +688,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.FindEstados(Context, todos, codigo, descripcion);
+                return new Common().EstadosFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -711,11 +705,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.EstadosDocsUpdate(Context, iddocumento, estados);
+                return new Common().EstadosDocsUpdate(iddocumento, estados);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -724,11 +718,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.EncabezadosEstadosSelect(Context, idDocumento);
+                return new Common().EncabezadosEstadosSelect(idDocumento);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -741,11 +735,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.EncabezadosEstadosSelectString(Context, idDocumento);
+                return new Common().EncabezadosEstadosSelectString(idDocumento);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -754,11 +748,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.Get(Context, ids);
+                return new Common().EstadosGet(ids);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -771,28 +765,28 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.Maxima(Context);
+                return new Common().EstadosMaxima();
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return 0;
             }
         }
 
         /// <summary>
-        /// The result comes from bmEncabezados_Estados.Duplicada, and an error also yields false
+        /// The result comes from Common.EstadoDuplicado, and an error also yields false
         /// here.
         /// </summary>
         public bool EstadoDuplicado(int IdEst)
         {
             try
             {
-                return bmEncabezados_Estados.Duplicada(Context, IdEst);
+                return new Common().EstadoDuplicado(IdEst);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return false;
             }
         }
@@ -801,14 +795,13 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The SaveChanges result is passed through EntidadBaseUI_To_ModificacionUI and
-                // then reduced to its entidad. A null from either step throws inside the try and
-                // ends as a logged null.
-                return EntidadBaseUI_To_ModificacionUI(bmEncabezados_Estados.SaveChanges(Context, estado)).entidad;
+                // The SaveChanges result is converted to an EntidadBaseUI. A null from either step
+                // throws inside the try and ends as a logged null.
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EstadosSaveChanges(estado));
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }
@@ -821,11 +814,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_Estados.SaveChanges(Context, estado);
+                return new Common().EstadosSaveChanges(estado);
             }
             catch (Exception ex)
             {
-                _logger.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), GeneralLansazo.ERROR_WCF, ex.ToString());
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
                 return null;
             }
         }

@@ -1,12 +1,9 @@
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
 using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using Lansazo.FacturacionElectronica;
-using Lansazo.FacturacionElectronica.QAry3;
 
 namespace Lansazo.WcfService
 {
@@ -94,15 +91,15 @@ namespace Lansazo.WcfService
         }
 
 
-        // This and the methods below follow one pattern. Each call gets its own connection from
-        // Program.GetConexionByKey, passes the arguments on unchanged, and on any exception logs
+        // This and the methods below follow one pattern. Each call goes to Common, passes the
+        // arguments on unchanged, and on any exception logs
         // it and returns a neutral value instead of throwing to the WCF client. For list results,
         // null means failure. An empty sequence is a real result with no rows.
         public IEnumerable<Lansazo.DataAccess.Inventarios> InventariosGet(int[] ids)
         {
             try
             {
-                return ZSInventarios.InventariosGet(Program.GetConexionByKey(), ids);
+                return new Common().InventariosGet(ids);
             }
             catch (Exception err)
             {
@@ -121,7 +118,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosSaveChanges(Program.GetConexionByKey(), producto);
+                return General.ConvertFromNewV2ToModificacionUI(new Common().ProductosSaveChanges(producto));
             }
             catch (Exception err)
             {
@@ -137,7 +134,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosSaveChanges_V2(Program.GetConexionByKey(), producto);
+                return new Common().ProductosSaveChanges(producto);
             }
             catch (Exception err)
             {
@@ -153,7 +150,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombos(Program.GetConexionByKey(), disable, campo, TiposInv);
+                return new Common().InventariosFillsCombos(disable, campo, TiposInv);
             }
             catch (Exception err)
             {
@@ -164,12 +161,12 @@ namespace Lansazo.WcfService
 
 
         // The date is passed on as received. Any time-of-day or time zone handling happens in
-        // ZSInventarios.
+        // Common.
         public IEnumerable<Lansazo.DataAccess.Clientes_Inventarios_Cupos> CuposProductosGet(int idCliente, DateTime fecha, int idInv)
         {
             try
             {
-                return ZSInventarios.CuposProductosGet(Program.GetConexionByKey(), idCliente, fecha, idInv);
+                return new Common().CuposProductosGet(idCliente, fecha, idInv);
             }
             catch (Exception err)
             {
@@ -183,7 +180,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ImpuestosSaludablesTiposFillsCombos(Program.GetConexionByKey());
+                return new Common().ImpuestosSaludablesTiposFillsCombos();
             }
             catch (Exception err)
             {
@@ -197,7 +194,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ImpuestosSaludablesValoresGet(Program.GetConexionByKey());
+                return new Common().ImpuestosSaludablesValoresGet();
             }
             catch (Exception err)
             {
@@ -211,7 +208,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombosById(Program.GetConexionByKey(), idInventario, disable, campo);
+                return new Common().InventariosFillsCombosById(idInventario, disable, campo);
             }
             catch (Exception err)
             {
@@ -222,12 +219,12 @@ namespace Lansazo.WcfService
 
 
         // The filters are passed on as given, including null strings. How empty or null filters
-        // are treated is decided in ZSInventarios.
+        // are treated is decided in Common.
         public IEnumerable<Lansazo.DataAccess.Inventarios> ProductosFind(bool todos, string agrupacion1, string agrupacion2, string nombre, string codigo, bool EsInclude)
         {
             try
             {
-                return ZSInventarios.ProductosFind(Program.GetConexionByKey(), todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude);
+                return new Common().ProductosFind(todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude);
             }
             catch (Exception err)
             {
@@ -241,7 +238,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosImageFind(Program.GetConexionByKey(), todos, agrupacion1, agrupacion2, nombre, codigo);
+                return new Common().ProductosImageFind(todos, agrupacion1, agrupacion2, nombre, codigo);
             }
             catch (Exception err)
             {
@@ -255,7 +252,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductoImagenGet(Program.GetConexionByKey(), idInv);
+                return new Common().ProductoImagenGet(idInv);
             }
             catch (Exception err)
             {
@@ -265,14 +262,13 @@ namespace Lansazo.WcfService
         }
 
 
-        // Returns true only when the delete reports more than zero affected items. Deleting
-        // nothing and failing with an exception both give false, so the two cannot be told apart
-        // here.
+        // Returns true only when the delete reports Estado 0 (deleted). A refused delete and an
+        // exception both give false, so the two cannot be told apart here.
         public bool InventariosDeleteALL(int idInv)
         {
             try
             {
-                return ZSInventarios.InventariosDeleteALL(Program.GetConexionByKey(), idInv) > 0;
+                return new Common().InventariosDeleteALL(idInv).Estado == 0;
             }
             catch (Exception err)
             {
@@ -288,7 +284,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDeleteALL_V2(Program.GetConexionByKey(), idInv);
+                return new Common().InventariosDeleteALL(idInv);
             }
             catch (Exception err)
             {
@@ -298,12 +294,12 @@ namespace Lansazo.WcfService
         }
 
 
-        // False means either a failed save reported by ZSInventarios or an exception logged here.
+        // False means either a failed save reported by Common or an exception logged here.
         public bool Inventarios_EspecialSaveChanges(Lansazo.DataAccess.Inventarios_Especial inv)
         {
             try
             {
-                return ZSInventarios.Inventarios_EspecialSaveChanges(Program.GetConexionByKey(), inv);
+                return new Common().Inventarios_EspecialSaveChanges(inv);
             }
             catch (Exception err)
             {
@@ -317,7 +313,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.Inventarios_EspecialGet(Program.GetConexionByKey(), idinv);
+                return new Common().Inventarios_EspecialGet(idinv);
             }
             catch (Exception err)
             {
@@ -334,7 +330,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosFillsCombos(Program.GetConexionByKey(), esOcul);
+                return new Common().ProductosFillsCombos(esOcul);
             }
             catch (Exception err)
             {
@@ -348,7 +344,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosUnidadesFillCombos(Program.GetConexionByKey());
+                return new Common().InventariosUnidadesFillCombos();
             }
             catch (Exception err)
             {
@@ -362,7 +358,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombosBaseUI(Program.GetConexionByKey(), TiposInv, esOcul);
+                return new Common().InventariosFillsCombosBaseUI(TiposInv, esOcul);
             }
             catch (Exception err)
             {
@@ -376,7 +372,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFormulasSaveChanges(Program.GetConexionByKey(), invKit);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosFormulasSaveChanges(invKit));
             }
             catch (Exception err)
             {
@@ -390,7 +386,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFormulasSaveChanges_V2(Program.GetConexionByKey(), invKit);
+                return new Common().InventariosFormulasSaveChanges(invKit);
             }
             catch (Exception err)
             {
@@ -404,7 +400,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFormulasFind(Program.GetConexionByKey(), todos, producto);
+                return new Common().InventariosFormulasFind(todos, producto);
             }
             catch (Exception err)
             {
@@ -418,7 +414,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.serialesFillCombos(Program.GetConexionByKey(), idInventario, disable, EsExist);
+                return new Common().serialesFillCombos(idInventario, disable, EsExist);
             }
             catch (Exception err)
             {
@@ -432,7 +428,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.serialesFillCombosById(Program.GetConexionByKey(), NumSerial);
+                return new Common().serialesFillCombosById(NumSerial);
             }
             catch (Exception err)
             {
@@ -448,7 +444,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventarioSeriales(Program.GetConexionByKey(), IdEncMov, IdInven);
+                return new Common().InventarioSeriales(IdEncMov, IdInven);
             }
             catch (Exception err)
             {
@@ -464,7 +460,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosFillCombosByIdTipo(Program.GetConexionByKey(), includeDisabledItems, idTipoInv);
+                return new Common().InventariosFillCombosByIdTipo(includeDisabledItems, idTipoInv);
             }
             catch (Exception err)
             {
@@ -478,7 +474,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ProductosFillTopFive(Program.GetConexionByKey(), startStr, invExt);
+                return new Common().ProductosFillTopFive(startStr, invExt);
             }
             catch (Exception err)
             {
@@ -492,7 +488,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDctosSaveChanges(Program.GetConexionByKey(), invDcto);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosDctosSaveChanges(invDcto));
             }
             catch (Exception err)
             {
@@ -506,7 +502,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDctosSaveChanges_V2(Program.GetConexionByKey(), invDcto);
+                return new Common().InventariosDctosSaveChanges(invDcto);
             }
             catch (Exception err)
             {
@@ -520,7 +516,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ClientesInventariosCuposSaveChanges(Program.GetConexionByKey(), cliCup);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesInventariosCuposSaveChanges(cliCup));
             }
             catch (Exception err)
             {
@@ -534,7 +530,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.ClientesInventariosCuposSaveChanges_V2(Program.GetConexionByKey(), cliCup);
+                return new Common().ClientesInventariosCuposSaveChanges(cliCup);
             }
             catch (Exception err)
             {
@@ -550,7 +546,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.GetDctoProducto(Program.GetConexionByKey(), IdInventario, cantidad, valor);
+                return new Common().GetDctoProducto(IdInventario, cantidad, valor);
             }
             catch (Exception err)
             {
@@ -565,7 +561,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.BeginInventariosFillsCombos_Async(Program.GetConexionByKey(), disable, campo, TiposInv, callback, asyncStatus);
+                return new Common().BeginInventariosFillsCombos_Async(disable, campo, TiposInv, callback, asyncStatus);
             }
             catch (Exception err)
             {
@@ -574,14 +570,12 @@ namespace Lansazo.WcfService
             }
         }
 
-        // This gets a connection again instead of reusing the one from the Begin call. Both calls
-        // go through the same Program.GetConexionByKey call.
         public IEnumerable<Lansazo.DataAccess.ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result)
         {
 
             try
             {
-                return ZSInventarios.EndInventariosFillsCombos_Async(Program.GetConexionByKey(), result);
+                return new Common().EndInventariosFillsCombos_Async(result);
             }
             catch (Exception err)
             {
@@ -597,7 +591,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventariosDctosGet(Program.GetConexionByKey(), idInventario);
+                return new Common().InventariosDctosGet(idInventario);
             }
             catch (Exception err)
             {
@@ -613,7 +607,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSInventarios.InventarioDetalladoGet(Program.GetConexionByKey(), idInventario, idCliente);
+                return new Common().InventarioDetalladoGet(idInventario, idCliente);
             }
             catch (Exception err)
             {
@@ -623,13 +617,13 @@ namespace Lansazo.WcfService
         }
 
 
-        // When idAgrup is null, it is passed on as null, and ZSInventarios decides whether that
+        // When idAgrup is null, it is passed on as null, and Common decides whether that
         // means no grouping filter.
         public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> InventariosFillsCombosByAgrup(int[] TiposInv, bool esOcul = false, int? idAgrup = null)
         {
             try
             {
-                return ZSInventarios.InventariosFillsCombosByAgrup(Program.GetConexionByKey(), TiposInv, esOcul, idAgrup);
+                return new Common().InventariosFillsCombosByAgrup(TiposInv, esOcul, idAgrup);
             }
             catch (Exception err)
             {
@@ -644,7 +638,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Get(Program.GetConexionByKey(), ids);
+                return new Common().ClientesZona1Get(ids);
             }
             catch (Exception err)
             {
@@ -658,7 +652,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1SaveChanges(Program.GetConexionByKey(), ClienteZona1);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona1SaveChanges(ClienteZona1));
             }
             catch (Exception err)
             {
@@ -672,7 +666,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1SaveChanges_V2(Program.GetConexionByKey(), ClienteZona1);
+                return new Common().ClientesZona1SaveChanges(ClienteZona1);
             }
             catch (Exception err)
             {
@@ -688,7 +682,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Duplicada(Program.GetConexionByKey(), IdZon1);
+                return new Common().ClientesZona1Duplicada(IdZon1);
             }
             catch (Exception err)
             {
@@ -704,7 +698,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Maxima(Program.GetConexionByKey());
+                return new Common().ClientesZona1Maxima();
             }
             catch (Exception err)
             {
@@ -718,7 +712,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1Find(Program.GetConexionByKey(), todos, codigo, descripcion);
+                return new Common().ClientesZona1Find(todos, codigo, descripcion);
             }
             catch (Exception err)
             {
@@ -732,7 +726,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona1FillsCombos(Program.GetConexionByKey());
+                return new Common().ClientesZona1FillsCombos();
             }
             catch (Exception err)
             {
@@ -746,7 +740,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Get(Program.GetConexionByKey(), ids);
+                return new Common().ClientesZona2Get(ids);
             }
             catch (Exception err)
             {
@@ -760,7 +754,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2SaveChanges(Program.GetConexionByKey(), ClienteZona2);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona2SaveChanges(ClienteZona2));
             }
             catch (Exception err)
             {
@@ -774,7 +768,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2SaveChanges_V2(Program.GetConexionByKey(), ClienteZona2);
+                return new Common().ClientesZona2SaveChanges(ClienteZona2);
             }
             catch (Exception err)
             {
@@ -790,7 +784,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Duplicada(Program.GetConexionByKey(), IdZon2);
+                return new Common().ClientesZona2Duplicada(IdZon2);
             }
             catch (Exception err)
             {
@@ -805,7 +799,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Maxima(Program.GetConexionByKey());
+                return new Common().ClientesZona2Maxima();
             }
             catch (Exception err)
             {
@@ -819,7 +813,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2Find(Program.GetConexionByKey(), todos, codigo, descripcion);
+                return new Common().ClientesZona2Find(todos, codigo, descripcion);
             }
             catch (Exception err)
             {
@@ -833,7 +827,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona2FillsCombos(Program.GetConexionByKey());
+                return new Common().ClientesZona2FillsCombos();
             }
             catch (Exception err)
             {
@@ -847,7 +841,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3Get(Program.GetConexionByKey(), ids);
+                return new Common().ClientesZona3Get(ids);
             }
             catch (Exception err)
             {
@@ -861,7 +855,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3SaveChanges(Program.GetConexionByKey(), ClienteZona3);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona3SaveChanges(ClienteZona3));
             }
             catch (Exception err)
             {
@@ -875,7 +869,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3SaveChanges_V2(Program.GetConexionByKey(), ClienteZona3);
+                return new Common().ClientesZona3SaveChanges(ClienteZona3);
             }
             catch (Exception err)
             {
@@ -891,7 +885,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZSClientesZonas.ClientesZona3Duplicada(Program.GetConexionByKey(), IdZon3);
+                return new Common().ClientesZona3Duplicada(IdZon3);
             }
             catch (Exception err)
             {
