@@ -45,8 +45,10 @@ namespace Lansazo.WcfService
                 var tar = ent.Usuarios_Tareas.Where(ds => ds.IdTarea == idtarea).Single();
                 // Convert.ToInt32 turns a null field into 0, so 0 in any of the ref outputs can
                 // mean the task has no value there.
-                idcliente = Convert.ToInt32(tar.IdCliente);
-                idejecutor = Convert.ToInt32(tar.IdEjecutor);
+                // The task's second client link is the appointment's client and its first the
+                // staff member who carries it out (as the availability check in Common.xml.cs reads it).
+                idcliente = Convert.ToInt32(tar.IdCliente2);
+                idejecutor = Convert.ToInt32(tar.IdCliente1);
                 idEstado = Convert.ToInt32(tar.IdEstado);
 
             }
