@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
             using (MainEntities mainEntities = new MainEntities())
             {
                 ObjectParameter salida = new ObjectParameter("RESULTADO_PARAM", typeof(int));
-                mainEntities.ConciliacionMatchDeleteAll(IdMovExt, IdMovCont, salida);
+                mainEntities.ConciliacionMatchDeleteALL(IdMovExt, IdMovCont, salida);
                 // The result is true only when the procedure reports success through
                 // RESULTADO_PARAM, not when rows are found.
                 if (Convert.ToBoolean(salida.Value))
