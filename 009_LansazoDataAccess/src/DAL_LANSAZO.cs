@@ -167,7 +167,7 @@ namespace Lansazo.DataAccess
 
     ////Clase que devuelve respuesta al login
     [DataContract]
-    public class LoginResponse
+    public partial class LoginResponse
     {
         [DataMember]
         public Usuarios Usuario { get; set; }
@@ -192,7 +192,7 @@ namespace Lansazo.DataAccess
         public LoginStatus Estado { get; set; }
     }
     [DataContract]
-    public class LoginResponse2
+    public partial class LoginResponse2
     {
         [DataMember]
         public Usuarios Usuario { get; set; }

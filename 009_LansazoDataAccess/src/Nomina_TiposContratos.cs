@@ -136,6 +136,8 @@ namespace Lansazo.DataAccess
 		
 		// Common reads and sets the change tracker's state under this name (as Nomina_Bases_PorContrato.cs does).
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
+		// Common.117 checks the type's name under this name.
+		[System.ComponentModel.DataAnnotations.Schema.NotMapped] public string Descripcion { get { return NomTipo; } set { NomTipo = value; } }
 
 		[DataMember]
 		public ObjectChangeTracker ChangeTracker

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Result of a document request; Url carries the document link.
     /// </summary>
-    public class RespuestaDocumentos
+    public partial class RespuestaDocumentos
     {
         [DataMember]
         public int ErrorCode { get; set; }
