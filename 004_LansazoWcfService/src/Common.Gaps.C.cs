@@ -66,6 +66,12 @@ namespace Lansazo.WcfService
             return LansazoLog.ChainMessages(ex);
         }
 
+        /// <summary>The messages of a failed save, the exception's and each inner one's, outermost first (Common.163).</summary>
+        public string ObtenerPreMensajes(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+
         /// <summary>An exception in full, messages and stack trace, for the log (Common.185).</summary>
         public static string TraceException(Exception ex)
         {
@@ -146,6 +152,21 @@ namespace Lansazo.WcfService
         public bool Save<TEntity>(TEntity entity) where TEntity : class, IObjectWithEstate
         {
             return SaveEntity(entity);
+        }
+    }
+
+    /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
+    public static class CommonObjectSetExtensions
+    {
+        /// <summary>
+        /// Runs a SQL query over the set's table (Common.182): the rows come back as the set's
+        /// entities, tracked as the set's merge option says; each named parameter is bound to
+        /// the @name of the SQL text.
+        /// </summary>
+        public static ObjectResult<T> FromSqlQuery<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parametros) where T : class
+        {
+            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, valores);
         }
     }
 

@@ -18,7 +18,7 @@ namespace Lansazo.DataAccess
 
         private long size;
 
-        private string fileVersion;
+        public string version; // public: Common reads and sets the version under this name
 
         /// <summary>
         /// The modification date is a string, not a DateTime. No format is enforced, so consumers
@@ -63,11 +63,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.fileVersion;
+                return this.version;
             }
             set
             {
-                this.fileVersion = value;
+                this.version = value;
             }
         }
 
