@@ -114,7 +114,7 @@ namespace Lansazo.WcfService
                 {
                     // Total filters on Orden, not on a count of rows; results are ordered by
                     // IdMenu.
-                    List<Menu> list = context.MenuS.Where<Menu>((Menu e) => e.Orden == Total).OrderBy<Menu, int>((Menu e) => e.IdMenu).ToList<Menu>();
+                    List<Menu> list = context.Menu.Where<Menu>((Menu e) => e.Orden == Total).OrderBy<Menu, int>((Menu e) => e.IdMenu).ToList<Menu>();
                     return list;
                 }
             }

@@ -74,7 +74,7 @@ namespace Lansazo.WcfService
             {
                 context.Database.ExecuteSqlCommand("EXEC VIdAbonaDoc_02");
 
-                var Rows = context.VIdAbonaCrucesSet.Where(F => F.IdEncab == IdEncab).OrderBy(F=>F.IdEncabContAbona);
+                var Rows = context.VIdAbonaCruces.Where(F => F.IdEncab == IdEncab).OrderBy(F=>F.IdEncabContAbona);
 
                 // A document with no linked rows returns 0 instead of failing on First.
                 if (Rows.Count() == 0)

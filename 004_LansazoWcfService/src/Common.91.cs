@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
                 {
                     // The context is disposed on leaving the block, so ToList must run inside it;
                     // the untracked rows are read-only copies.
-                    return mainEntities.MediosMag_CuentasFormatoes.AsNoTracking().OrderBy(f => f.IdVersion).ToList();
+                    return mainEntities.MediosMag_CuentasFormato.AsNoTracking().OrderBy(f => f.IdVersion).ToList();
                 }
             }
             else
@@ -148,7 +148,7 @@ namespace Lansazo.WcfService
                 // Runs the session command on this context's connection before the view query,
                 // inside the same using block.
                 mainEntities.Database.ExecuteSqlCommand("/* SESSION_COMMAND */");
-                return mainEntities.VMediosMag_Cuents.AsNoTracking().Where(f => f.IdCuenta == idCuenta).ToList();
+                return mainEntities.VMediosMag_Cuent.AsNoTracking().Where(f => f.IdCuenta == idCuenta).ToList();
             }
         }
 
