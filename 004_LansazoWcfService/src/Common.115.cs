@@ -16,8 +16,8 @@ namespace Lansazo.WcfService
             bool result = false;
             using (var context = new MainEntities())
             {
-                ObjectParameter status = new ObjectParameter("status", typeof(int));
-                context.DocElectronicos_spParametrosRecursosDelete(idRecurso, status);
+                ObjectParameter status = new ObjectParameter("exito", typeof(int));
+                context.ParametrosRecursosDelete(idRecurso, status);
                 // The procedure reports its outcome through the status output parameter; a nonzero
                 // status means the delete succeeded.
                 if (Convert.ToBoolean(status.Value))

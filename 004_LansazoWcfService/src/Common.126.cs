@@ -98,9 +98,9 @@ namespace Lansazo.WcfService
             bool retorno = false;
             using (Lansazo.DataAccess.MainEntities cn = new Lansazo.DataAccess.MainEntities())
             {
-                var result = new ObjectParameter("Result1",typeof(int));
-                cn.NominaGenerarARP(idContrato, ParteSup, parteInf, idPlantilla, result);
-                // The procedure reports success through the Result1 output parameter rather than a
+                var result = new ObjectParameter("exito",typeof(int));
+                cn.GenerarARP(idContrato, ParteSup, parteInf, idPlantilla, result);
+                // The procedure reports success through the exito output parameter rather than a
                 // return value; a nonzero value means the entries were generated.
                 if (Convert.ToBoolean(result.Value))
                 {

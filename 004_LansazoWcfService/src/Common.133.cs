@@ -267,8 +267,8 @@ namespace Lansazo.WcfService
                 {
                     // The procedure settles the child employees; the output value tells whether it
                     // succeeded.
-                    ObjectParameter Numero = new ObjectParameter(((char)37322).ToString(), typeof(int));
-                    bd.LiquidarNominaHijos(idEncab, IdEmpresa, idEmpleado, idNomMov, Numero);
+                    ObjectParameter Numero = new ObjectParameter("exito", typeof(int));
+                    bd.GetLiquidarNominaHijos(idEncab, IdEmpresa, idEmpleado, idNomMov, Numero);
                     if (Convert.ToBoolean(Numero.Value))
                     {
                         ret = true;

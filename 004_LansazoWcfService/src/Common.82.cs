@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
         {
             using (MainEntities entities = new MainEntities())
             {
-                var query = entities.vwClientesTiposIdent.AsNoTracking();
+                var query = entities.Clientes_TiposIdent.AsNoTracking();
                 return query.Select(t => new TiposIdentificacionUI()
                 {
                     IdTipo = t.IdTipoIdent,
@@ -43,7 +43,7 @@ namespace Lansazo.WcfService
             {
                 // With no filter built, the whole view is returned as it is.
                 if (todos || filtro.Length == 0)
-                    return entities.vwClientesTiposIdent.AsNoTracking().ToList();
+                    return entities.Clientes_TiposIdent.AsNoTracking().ToList();
                 var ef = CreateNoTrackingSet<Clientes_TiposIdent>(entities);
                 ef.MergeOption = MergeOption.NoTracking;
                 // The filter is Entity SQL, so "it" is the row alias and @IdTipoIdent binds to the

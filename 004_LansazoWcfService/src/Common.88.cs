@@ -27,7 +27,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 // A row must match the printer name exactly and the driver name ignoring case.
-                var clientes = context.CodigosImpresoraSet.Where(f => (f.NomImpresora == NomImpresora) && (f.NomDriver.ToLower() == Driver.ToLower()) && (Driver.ToLower().Contains(f.NomDriver.ToLower())));
+                var clientes = context.Codigos_Impresoras.Where(f => (f.NomImpresora == NomImpresora) && (f.NomDriver.ToLower() == Driver.ToLower()) && (Driver.ToLower().Contains(f.NomDriver.ToLower())));
 
                 // Yields "" when nothing matches, or null when the stored code is null. The check
                 // below treats both as empty.

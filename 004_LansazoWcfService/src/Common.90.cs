@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
                 }
             }
 
-            var db = Lansazo.DataAccess.MainEntities.CreateNew();
+            var db = new Lansazo.DataAccess.MainEntities();
 
             try
             {
@@ -85,7 +85,7 @@ namespace Lansazo.WcfService
             // Result starts false and is not set to true here.
             rs.Result = false;
 
-            var db = Lansazo.DataAccess.MainEntities.CreateNew();
+            var db = new Lansazo.DataAccess.MainEntities();
 
             try
             {
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
           /// <returns></returns>
         public IEnumerable<Lansazo.DataAccess.VersionesMediosUI> MediosConceptosFillCombos(int idFormato)
         {
-            var db = Lansazo.DataAccess.MainEntities.CreateNew();
+            var db = new Lansazo.DataAccess.MainEntities();
 
             try
             {
@@ -148,7 +148,7 @@ namespace Lansazo.WcfService
           /// <returns></returns>
         public IEnumerable<Lansazo.DataAccess.VersionesMediosUI> MediosConceptosFillCombosById(int[] idConceptos)
         {
-            var db = Lansazo.DataAccess.MainEntities.CreateNew();
+            var db = new Lansazo.DataAccess.MainEntities();
 
             try
             {
