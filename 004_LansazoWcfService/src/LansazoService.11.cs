@@ -13,7 +13,6 @@ using System.Security.Permissions;
 using System.Security;
 using System.Collections;
 using System.Net.Mail;
-using E = Lansazo.DataAccess.E;
 using System.Net.Security;
 using System.Xml.Serialization;
 using Lansazo.FacturacionElectronica;
@@ -134,12 +133,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncTablaMaximo(db);
+                return new Common().SyncTablaMaximo();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -148,12 +146,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncTablasFillCombo(db, esRango);
+                return new Common().SyncTablasFillsCombos(esRango);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -162,12 +159,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncParametrosSaveChanges(db, par);
+                return new Common().SyncParametrosSaveChanges(par);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -176,12 +172,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncParametrosFind(db, todos, codigo, esActivo);
+                return new Common().SyncParametrosFind(todos, codigo, esActivo);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -190,12 +185,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncParametrosFindOrDefault(db, codigo, defaultValue);
+                return new Common().SyncParametrosFindOrDefault(codigo, defaultValue);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -204,12 +198,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosGet(db, ids);
+                return new Common().SyncServidoresRangosGet(ids);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -217,12 +210,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosGetAll(db);
+                return new Common().SyncServidoresRangosGetAll();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -230,12 +222,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosFind(db, todos, IdServidor, IdTabla);
+                return new Common().SyncServidoresRangosFind(todos, IdServidor, IdTabla);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -243,12 +234,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosSaveChanges(db, ServidoresRangos);
+                return new Common().SyncServidoresRangosSaveChanges(ServidoresRangos);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -256,12 +246,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosMaximo(db);
+                return new Common().SyncServidoresRangosMaximo();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -269,12 +258,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosDuplicado(db, IdServRang);
+                return new Common().SyncServidoresRangosDuplicado(IdServRang);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -282,12 +270,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosActivo(db, IdServ, IdTabla, idRango);
+                return new Common().SyncServidoresRangosActivo(IdServ, IdTabla, idRango);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -295,12 +282,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosGetConnWC(db);
+                return new Common().SyncServidoresRangosGetConnWC();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -309,11 +295,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.GetIdentificadorServidor;
+                return new Common().SyncServidoresRangosIdServidorActual();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -321,12 +307,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresValidarRango(db, idRango, idtabla, IdentRangoInf, IdentRangoSup);
+                return new Common().SyncServidoresValidarRango(idRango, idtabla, IdentRangoInf, IdentRangoSup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -334,12 +319,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncServidoresRangosValidarAplicar(db, Rangos);
+                return new Common().SyncServidoresRangosValidarAplicar(Rangos);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -348,11 +332,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
+                return new Common().SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -361,11 +345,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
+                return new Common().SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -373,11 +357,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
+                return new Common().SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -385,12 +369,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SynParametrosSaveIndividualChange(db, par);
+                return new Common().SynParametrosSaveIndividualChange(par);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -398,11 +381,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.LoadConstraintsEsRangos(esCheck, NomTabla);
+                return new Common().LoadConstraintsEsRangos(esCheck, NomTabla);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -410,11 +393,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.UpdateConstraintsRangoTabla(Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
+                return new Common().UpdateConstraintsRangoTabla(Valor, NomTabla, connectionString, esBeforeSync, primaryKey, ident, server);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -423,11 +406,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return MSync.SincronizacionLoad(idRemoteServer, localServers, tablasSync, idEncMax);
+                return new Common().SincronizacionLoad(idRemoteServer, localServers, tablasSync, idEncMax);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -436,12 +419,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MSync.SyncEstadosMaximo(db);
+                return new Common().SyncEstadosMaximo();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -450,30 +432,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                bool success = true;
-                var db = GetLansazoContext();
-                int idParam = MGeneral.ToInteger(id);
-                var obj = db.Parametros.FirstOrDefault(e => e.IdParametro == idParam);
-                if (obj == null)
-                {
-                    obj = new E.Parametros()
-                    {
-                        IdParametro = idParam,
-                        Valor = value,
-                        Detalle = null
-                    };
-                    db.Parametros.Add(obj);
-                }
-                else
-                {
-                    obj.Valor = value;
-                }
-                db.SaveChanges();
-                return success;
+                return new Common().ParamControlSync(id, value);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -482,18 +445,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                if (File.Exists(MGenerales.ruta + "\\SIFERE_SYNC_LOG.txt"))
-                {
-                    return File.ReadAllBytes(MGenerales.ruta + "\\SIFERE_SYNC_LOG.txt");
-                }
-                else
-                {
-                    return null;
-                }
+                return new Common().OpenFileSyncLog();
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -503,12 +459,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MPos.InterfazPosItemsGet(db, idUsuario, tipo, idAgrup);
+                return new Common().InterfazPosItemsGet(idUsuario, tipo, idAgrup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -517,12 +472,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MPos.InterfazPosItemsGetImagen(db, idUsuario, tipo, idAgrup);
+                return new Common().InterfazPosItemsGetImagen(idUsuario, tipo, idAgrup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -531,12 +485,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MPos.InterfazPosItemsSaveChanges(db, item);
+                return new Common().InterfazPosItemsSaveChanges(item);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -545,12 +498,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MPos.InterfazPosItemsOrdenMaxima(db, Usu, Tipo, idAgrup);
+                return new Common().InterfazPosItemsOrdenMaxima(Usu, Tipo, idAgrup);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return 0;
             }
         }
@@ -559,13 +511,12 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MPos.UpdateItemPos(db, item);
+                return new Common().UpdateItemPos(item);
 
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -574,14 +525,13 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
 
-                return MPos.ItemPosDeleteALL(db, item);
+                return new Common().ItemPosDeleteALL(item);
 
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return false;
             }
         }
@@ -589,8 +539,7 @@ namespace Lansazo.WcfService
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         public void UpdateEstadosAllFactElectronica(string diasSincronizacion)
         {
-            var db = GetLansazoContext();
-            MFactElectronica.UpdateEstadosAllFactElectronica(db, diasSincronizacion);
+            new Common().UpdateEstadosAllFactElectronica(diasSincronizacion);
         }
 
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
@@ -603,7 +552,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -618,7 +567,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -632,7 +581,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -642,12 +591,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocSoporteElectronico(db, idEncab, idVersion);
+                return new Common().SendDocSoporteElectronico(idEncab, idVersion);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -657,12 +605,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocRadian(db, idEncab, idVersion);
+                return new Common().SendDocRadian(idEncab, idVersion);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -671,12 +618,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocRadian2(db, idEncab);
+                return new Common().SendDocRadian2(idEncab);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -685,12 +631,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocRadian3(db, idEncab);
+                return new Common().SendDocRadian3(idEncab);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -699,12 +644,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.GetXmlByCUFE(db, idEmp, cufe);
+                return new Common().GetXmlByCUFE(idEmp, cufe);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -714,12 +658,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.ConsultarDocumentoRadian(db, idEncab, idVersion);
+                return new Common().ConsultarDocumentoRadian(idEncab, idVersion);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -728,12 +671,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.ConsultarDocumentoRadian2(db, idEncab);
+                return new Common().ConsultarDocumentoRadian2(idEncab);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }
@@ -742,12 +684,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.NomElectronicaEncabezadosSaveChanges(db, encabezado);
+                return new Common().NomElectronicaEncabezadosSaveChanges(encabezado);
             }
             catch (Exception exc)
             {
-                MLogger.LogError(MTrad.trad("Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
         }

@@ -11,10 +11,7 @@ using Lansazo.General;
 using System.Reflection;
 using System.Data.SqlClient;
 using Lansazo.FacturacionElectronica;
-using Lansazo.Backup.Servicios;
-using Lansazo.Sync;
 using Lansazo.Utilidades;
-using Lansazo.Logeo;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.IO.Compression;
@@ -37,17 +34,14 @@ namespace Lansazo.WcfService
         IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
     {
         #region "Inventarios_Balanzas"
-        // Region of service operations for scales. Each operation forwards to the inner service
-        // with the connection from AlmacenarConexion and turns any exception into a log entry plus
-        // a fallback value, so no exception reaches the WCF caller. A filtered search: the flag
+        // Region of service operations for scales. Each operation forwards to Common (the inner
+        // service) and turns any exception into a log entry plus a fallback value, so no exception reaches the WCF caller. A filtered search: the flag
         // and the three filters are passed through unchanged.
         public IEnumerable<Inventarios_Balanzas> BalanzasFind(bool todos, string nombre, int codigo, string descripcion)
         {
             try
             {
-                // AlmacenarConexion runs inside the try, so a failure to obtain the connection is
-                // logged and answered the same way as a failure in the query itself.
-                return _LansazoService.BalanzasFind(AlmacenarConexion(), todos, nombre, codigo, descripcion);
+                return new Common().BalanzasFind(todos, nombre, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -69,7 +63,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasGet(AlmacenarConexion(), ids);
+                return new Common().BalanzasGet(ids);
             }
             catch (Exception ex)
             {
@@ -84,7 +78,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasSaveChanges(AlmacenarConexion(), balanza);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().BalanzasSaveChanges(balanza));
             }
             catch (Exception ex)
             {
@@ -99,7 +93,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasSaveChanges_V2(AlmacenarConexion(), balanza);
+                return new Common().BalanzasSaveChanges(balanza);
             }
             catch (Exception ex)
             {
@@ -115,7 +109,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasDuplicada(AlmacenarConexion(), IdBal);
+                return new Common().BalanzasDuplicada(IdBal);
             }
             catch (Exception ex)
             {
@@ -133,7 +127,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasMaxima(AlmacenarConexion());
+                return new Common().BalanzasMaxima();
             }
             catch (Exception ex)
             {
@@ -151,7 +145,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasTramasMaxima(AlmacenarConexion());
+                return new Common().BalanzasTramasMaxima();
             }
             catch (Exception ex)
             {
@@ -167,7 +161,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasTramasGet(AlmacenarConexion(), ids);
+                return new Common().BalanzasTramasGet(ids);
             }
             catch (Exception ex)
             {
@@ -183,7 +177,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.InventariosBalanzasSaveChanges(AlmacenarConexion(), BalTra);
+                return new Common().InventariosBalanzasSaveChanges(BalTra);
             }
             catch (Exception ex)
             {
@@ -198,7 +192,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.BalanzasTramasSaveChanges(AlmacenarConexion(), BalTra);
+                return new Common().BalanzasTramasSaveChanges(BalTra);
             }
             catch (Exception ex)
             {
@@ -215,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesGet(AlmacenarConexion(), ids);
+                return new Common().UnidadesGet(ids);
             }
             catch (Exception ex)
             {
@@ -230,7 +224,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesSaveChanges(AlmacenarConexion(), unidad);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().UnidadesSaveChanges(unidad));
             }
             catch (Exception ex)
             {
@@ -246,7 +240,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesValidate(AlmacenarConexion(), unidad);
+                return new Common().UnidadesValidate(unidad);
             }
             catch (Exception ex)
             {
@@ -262,7 +256,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesSaveChanges_V2(AlmacenarConexion(), unidad);
+                return new Common().UnidadesSaveChanges(unidad);
             }
             catch (Exception ex)
             {
@@ -277,7 +271,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesMaxima(AlmacenarConexion());
+                return new Common().UnidadesMaxima();
             }
             catch (Exception ex)
             {
@@ -292,7 +286,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesDuplicada(AlmacenarConexion(), idUni);
+                return new Common().UnidadesDuplicada(idUni);
             }
             catch (Exception ex)
             {
@@ -309,7 +303,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFind(AlmacenarConexion(), todos, codigo, descripcion, tipoUnidad);
+                return new Common().UnidadesFind(todos, codigo, descripcion, tipoUnidad);
             }
             catch (Exception ex)
             {
@@ -324,7 +318,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ProdProcesosFillCombos(AlmacenarConexion());
+                return new Common().ProdProcesosFillCombos();
             }
             catch (Exception ex)
             {
@@ -341,7 +335,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFillsCombos(AlmacenarConexion());
+                return new Common().UnidadesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -356,7 +350,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFillsCombosDocs(AlmacenarConexion(), uniTip);
+                return new Common().UnidadesFillsCombosDocs(uniTip);
             }
             catch (Exception ex)
             {
@@ -371,7 +365,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesFillsCombosDocsById(AlmacenarConexion(), idUni);
+                return new Common().UnidadesFillsCombosDocsById(idUni);
             }
             catch (Exception ex)
             {
@@ -388,7 +382,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EncabezadosMovUnidadEquivalente(AlmacenarConexion(), idinventario, docs, idunidad, idempresa);
+                return new Common().EncabezadosMovUnidadEquivalente(idinventario, docs, idunidad, idempresa);
             }
             catch (Exception ex)
             {
@@ -406,7 +400,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposGet(AlmacenarConexion(), ids);
+                return new Common().UnidadesTiposGet(ids);
             }
             catch (Exception ex)
             {
@@ -422,7 +416,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposSaveChanges(AlmacenarConexion(), Tipounidad);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().UnidadesTiposSaveChanges(Tipounidad));
             }
             catch (Exception ex)
             {
@@ -436,7 +430,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposValidate(AlmacenarConexion(), tipounidad);
+                return new Common().UnidadesTiposValidate(tipounidad);
             }
             catch (Exception ex)
             {
@@ -451,7 +445,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposSaveChanges_V2(AlmacenarConexion(), Tipounidad);
+                return new Common().UnidadesTiposSaveChanges(Tipounidad);
             }
             catch (Exception ex)
             {
@@ -466,7 +460,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposMaxima(AlmacenarConexion());
+                return new Common().UnidadesTiposMaxima();
             }
             catch (Exception ex)
             {
@@ -481,7 +475,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposDuplicada(AlmacenarConexion(), idTipoUni);
+                return new Common().UnidadesTiposDuplicada(idTipoUni);
             }
             catch (Exception ex)
             {
@@ -497,7 +491,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposFind(AlmacenarConexion(), todos, codigo, descripcion);
+                return new Common().UnidadesTiposFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -511,7 +505,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesTiposFillsCombos(AlmacenarConexion());
+                return new Common().UnidadesTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -526,7 +520,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.UnidadesDIANFillsCombos(AlmacenarConexion());
+                return new Common().UnidadesDIANFillsCombos();
             }
             catch (Exception ex)
             {
@@ -543,7 +537,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasGet(AlmacenarConexion(), ids);
+                return new Common().EmpresasGet(ids);
             }
             catch (Exception ex)
             {
@@ -559,7 +553,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasSaveChanges(AlmacenarConexion(), empresa);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EmpresasSaveChanges(empresa));
             }
             catch (Exception ex)
             {
@@ -573,7 +567,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasValidate(AlmacenarConexion(), empresa);
+                return new Common().EmpresasValidate(empresa);
             }
             catch (Exception ex)
             {
@@ -587,7 +581,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasSaveChanges_V2(AlmacenarConexion(), empresa);
+                return new Common().EmpresasSaveChanges(empresa);
             }
             catch (Exception ex)
             {
@@ -602,7 +596,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresaDuplicada(AlmacenarConexion(), idEmpresad);
+                return new Common().EmpresaDuplicada(idEmpresad);
             }
             catch (Exception ex)
             {
@@ -618,7 +612,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresaRepresentanteContador(AlmacenarConexion(), IdEmpresa);
+                return new Common().EmpresaRepresentanteContador(IdEmpresa);
             }
             catch (Exception ex)
             {
@@ -634,7 +628,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFind(AlmacenarConexion(), todos, nit, descripcion);
+                return new Common().EmpresasFind(todos, nit, descripcion);
             }
             catch (Exception ex)
             {
@@ -649,7 +643,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasMaxima(AlmacenarConexion());
+                return new Common().EmpresasMaxima();
             }
             catch (Exception ex)
             {
@@ -665,7 +659,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFillsCombos(AlmacenarConexion(), esOcul);
+                return new Common().EmpresasFillsCombos(esOcul);
             }
             catch (Exception ex)
             {
@@ -680,7 +674,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFillsCombosById(AlmacenarConexion(), idEmpresa);
+                return new Common().EmpresasFillsCombosById(idEmpresa);
             }
             catch (Exception ex)
             {
@@ -695,7 +689,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresaCondEspFillsCombos(AlmacenarConexion());
+                return new Common().EmpresaCondEspFillsCombos();
             }
             catch (Exception ex)
             {
@@ -710,7 +704,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFactElectProve(AlmacenarConexion());
+                return new Common().EmpresasFactElectProve();
             }
             catch (Exception ex)
             {
@@ -726,7 +720,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.EmpresasFactElectEnvio(AlmacenarConexion(), idProveedor, idTipoResol);
+                return new Common().EmpresasFactElectEnvio(idProveedor, idTipoResol);
             }
             catch (Exception ex)
             {
@@ -741,7 +735,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.FacturacionElectronica_TipoEnvioFind(AlmacenarConexion(), todos, idTipoEnvio);
+                return new Common().FacturacionElectronica_TipoEnvioFind(todos, idTipoEnvio);
             }
             catch (Exception ex)
             {
@@ -756,7 +750,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.Empresas_FeEspecialGet(AlmacenarConexion(), id);
+                return new Common().Empresas_FeEspecialGet(id);
             }
             catch (Exception ex)
             {
@@ -772,7 +766,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.Empresas_EspecialSaveChanges(AlmacenarConexion(), espEmp);
+                return new Common().Empresas_EspecialSaveChanges(espEmp);
             }
             catch (Exception ex)
             {
@@ -790,7 +784,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesGet(AlmacenarConexion(), ids);
+                return new Common().LotesGet(ids);
             }
             catch (Exception ex)
             {
@@ -805,7 +799,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesSaveChanges(AlmacenarConexion(), lote);
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().LotesSaveChanges(lote));
             }
             catch (Exception ex)
             {
@@ -819,7 +813,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesValidate(AlmacenarConexion(), lote);
+                return new Common().LotesValidate(lote);
             }
             catch (Exception ex)
             {
@@ -834,7 +828,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesSaveChanges_V2(AlmacenarConexion(), lote);
+                return new Common().LotesSaveChanges(lote);
             }
             catch (Exception ex)
             {
@@ -849,7 +843,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesDuplicado(AlmacenarConexion(), lot);
+                return new Common().LotesDuplicado(lot);
             }
             catch (Exception ex)
             {
@@ -865,7 +859,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesDuplicado_V2(AlmacenarConexion(), lot);
+                return new Common().LotesDuplicado_V2(lot);
             }
             catch (Exception ex)
             {
@@ -879,7 +873,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesFind(AlmacenarConexion(), todos, codigo, descripcion, cliente);
+                return new Common().LotesFind(todos, codigo, descripcion, cliente);
             }
             catch (Exception ex)
             {
@@ -894,7 +888,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesFillsCombos(AlmacenarConexion(), act, disable);
+                return new Common().LotesFillsCombos(act, disable);
             }
             catch (Exception ex)
             {
@@ -909,7 +903,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.LotesFillsCombosById(AlmacenarConexion(), idLotes);
+                return new Common().LotesFillsCombosById(idLotes);
             }
             catch (Exception ex)
             {
@@ -927,7 +921,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ClientesIdenExistentesGet(AlmacenarConexion());
+                return new Common().ClientesIdenExistentesGet();
             }
             catch (Exception ex)
             {
@@ -942,7 +936,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ClientesGet(AlmacenarConexion(), ids);
+                return new Common().ClientesGet(ids);
             }
             catch (Exception ex)
             {
@@ -957,7 +951,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _LansazoService.ClientesInvCuposGet(AlmacenarConexion(), id);
+                return new Common().ClientesInvCuposGet(id);
             }
             catch (Exception ex)
             {

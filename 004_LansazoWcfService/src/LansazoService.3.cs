@@ -14,7 +14,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
-using Lansazo.DAL;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
@@ -25,9 +24,6 @@ using Microsoft.SqlServer;
 using Microsoft.SqlServer.Server;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.Synchronization;
-using Microsoft.Synchronization.Data;
-using Microsoft.Synchronization.Data.SqlServer;
 using System.Runtime.Caching;
 using System.Web.Configuration;
 using System.Runtime.Serialization.Json;
@@ -36,7 +32,6 @@ using System.Runtime.Serialization.Json;
 
 namespace Lansazo.WcfService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas, IZS_UnidadesTipos,
         IZS_Lotes, IZS_Clientes, IZS_Productos, IZS_ClientesZona1, IZS_ClientsZona2, IZS_ClientsZona3,
         IZS_InventariosListas, IZS_ClientesAgrup1, IZS_ClientesAgrup2, IZS_ClientesAgrup3, IZS_Servicios,
@@ -67,7 +62,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesZona3.Maxima(Bdd, false);
+                return new Common().ClientesZona3Maxima();
             }
             catch (Exception ex)
             {
@@ -85,7 +80,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesZona3.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().ClientesZona3Find(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -100,7 +95,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesZona3.FillsCombos(Bdd, false);
+                return new Common().ClientesZona3FillsCombos();
             }
             catch (Exception ex)
             {
@@ -120,7 +115,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Get(Bdd, false, ids);
+                return new Common().InventariosListasGet(ids);
             }
             catch (Exception ex)
             {
@@ -137,7 +132,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.SaveChanges(Bdd, false, InventarioLista).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosListasSaveChanges(InventarioLista));
             }
             catch (Exception ex)
             {
@@ -153,7 +148,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.SaveChanges(Bdd, false, InventarioLista);
+                return new Common().InventariosListasSaveChanges(InventarioLista);
             }
             catch (Exception ex)
             {
@@ -170,7 +165,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Duplicada(Bdd, false, InvList);
+                return new Common().InventariosListasDuplicada(InvList);
             }
             catch (Exception ex)
             {
@@ -188,7 +183,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Maxima(Bdd, false);
+                return new Common().InventariosListaMaxima();
             }
             catch (Exception ex)
             {
@@ -206,7 +201,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().InventariosListaFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -219,7 +214,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.FillsCombos(Bdd, false);
+                return new Common().InventariosListaFillsCombos();
             }
             catch (Exception ex)
             {
@@ -234,7 +229,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosListas.GetListasPropiedades(Bdd, false, idLista);
+                return new Common().GetListasPropiedades(idLista);
             }
             catch (Exception ex)
             {
@@ -243,16 +238,13 @@ namespace Lansazo.WcfService
             }
         }
 
-        // This is the only operation in the region that does not pass the false argument to the
-        // data layer. Its signature takes Bdd followed directly by the ids, so adding the flag
-        // here changes which overload is called. idSucursal is nullable and is passed on
-        // unchanged. The result pairs an array of nullable decimals with an array of bools, and
+        // idSucursal is nullable and is passed on unchanged. The result pairs an array of nullable decimals with an array of bools, and
         // null replaces the whole tuple on failure.
         public Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, int? idSucursal, int idCliente)
         {
             try
             {
-                return _InventariosListas.GetListasPropiedadesAll(Bdd, idInventario, idLista, idSucursal, idCliente);
+                return new Common().GetListasPropiedadesAll(idInventario, idLista, idSucursal, idCliente);
             }
             catch (Exception ex)
             {
@@ -271,7 +263,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosTipos.FillsCombos(Bdd, false);
+                return new Common().InventariosTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -290,7 +282,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Get(Bdd, false, ids);
+                return new Common().ClientesAgrup1Get(ids);
             }
             catch (Exception ex)
             {
@@ -303,7 +295,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.SaveChanges(Bdd, false, ClienteAgrup1).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesAgrup1SaveChanges(ClienteAgrup1));
             }
             catch (Exception ex)
             {
@@ -316,7 +308,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.SaveChanges(Bdd, false, ClienteAgrup1);
+                return new Common().ClientesAgrup1SaveChanges(ClienteAgrup1);
             }
             catch (Exception ex)
             {
@@ -331,7 +323,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Duplicada(Bdd, false, CliAgrup1);
+                return new Common().ClientesAgrup1Duplicada(CliAgrup1);
             }
             catch (Exception ex)
             {
@@ -345,7 +337,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Maxima(Bdd, false);
+                return new Common().ClientesAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -360,7 +352,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.Find(Bdd, false, todos, codigo, descripcion, IdMetMora);
+                return new Common().ClientesAgrup1Find(todos, codigo, descripcion, IdMetMora);
             }
             catch (Exception ex)
             {
@@ -373,7 +365,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup1.FillsCombos(Bdd, false);
+                return new Common().ClientesAgrup1FillsCombos();
             }
             catch (Exception ex)
             {
@@ -390,7 +382,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Get(Bdd, false, ids);
+                return new Common().ClientesAgrup2Get(ids);
             }
             catch (Exception ex)
             {
@@ -403,7 +395,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.SaveChanges(Bdd, false, ClienteAgrup2).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesAgrup2SaveChanges(ClienteAgrup2));
             }
             catch (Exception ex)
             {
@@ -416,7 +408,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.SaveChanges(Bdd, false, ClienteAgrup2);
+                return new Common().ClientesAgrup2SaveChanges(ClienteAgrup2);
             }
             catch (Exception ex)
             {
@@ -430,7 +422,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Duplicada(Bdd, false, CliAgrup2);
+                return new Common().ClientesAgrup2Duplicada(CliAgrup2);
             }
             catch (Exception ex)
             {
@@ -444,7 +436,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Maxima(Bdd, false);
+                return new Common().ClientesAgrup2Maxima();
             }
             catch (Exception ex)
             {
@@ -457,7 +449,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().ClientesAgrup2Find(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -470,7 +462,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup2.FillsCombos(Bdd, false);
+                return new Common().ClientesAgrup2FillsCombos();
             }
             catch (Exception ex)
             {
@@ -487,7 +479,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Get(Bdd, false, ids);
+                return new Common().ClientesAgrup3Get(ids);
             }
             catch (Exception ex)
             {
@@ -500,7 +492,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.SaveChanges(Bdd, false, ClienteAgrup3).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesAgrup3SaveChanges(ClienteAgrup3));
             }
             catch (Exception ex)
             {
@@ -512,7 +504,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.SaveChanges(Bdd, false, ClienteAgrup3);
+                return new Common().ClientesAgrup3SaveChanges(ClienteAgrup3);
             }
             catch (Exception ex)
             {
@@ -526,7 +518,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Duplicada(Bdd, false, CliAgrup3);
+                return new Common().ClientesAgrup3Duplicada(CliAgrup3);
             }
             catch (Exception ex)
             {
@@ -540,7 +532,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Maxima(Bdd, false);
+                return new Common().ClientesAgrup3Maxima();
             }
             catch (Exception ex)
             {
@@ -553,7 +545,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().ClientesAgrup3Find(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -566,7 +558,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _ClientesAgrup3.FillsCombos(Bdd, false);
+                return new Common().ClientesAgrup3FillsCombos();
             }
             catch (Exception ex)
             {
@@ -583,7 +575,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.Get(Bdd, false, ids);
+                return new Common().ServiciosGet(ids);
             }
             catch (Exception ex)
             {
@@ -599,7 +591,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.SaveChanges(Bdd, false, servicio).DevolverModificacionUI();
+                return General.ConvertFromNewV2ToModificacionUI(new Common().ServiciosSaveChanges(servicio));
             }
             catch (Exception ex)
             {
@@ -613,7 +605,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.SaveChanges(Bdd, false, servicio);
+                return new Common().ServiciosSaveChanges(servicio);
             }
             catch (Exception ex)
             {
@@ -627,7 +619,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _Servicios.Find(Bdd, false, todos, codigo, descripcion, contabilidad, tipoident);
+                return new Common().ServiciosFind(todos, codigo, descripcion, contabilidad, tipoident);
             }
             catch (Exception ex)
             {
@@ -644,7 +636,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Get(Bdd, false, ids);
+                return new Common().InventariosAgrup1Get(ids);
             }
             catch (Exception ex)
             {
@@ -657,7 +649,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.SaveChanges(Bdd, false, InvenAgr1).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosAgrup1SaveChanges(InvenAgr1));
             }
             catch (Exception ex)
             {
@@ -670,7 +662,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.SaveChanges(Bdd, false, InvenAgr1);
+                return new Common().InventariosAgrup1SaveChanges(InvenAgr1);
             }
             catch (Exception ex)
             {
@@ -684,7 +676,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Duplicada(Bdd, false, InvenAgr1);
+                return new Common().InventariosAgrup1Duplicada(InvenAgr1);
             }
             catch (Exception ex)
             {
@@ -697,7 +689,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Find(Bdd, false, todos, id, codigo, descripcion);
+                return new Common().InventariosAgrup1Find(todos, id, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -711,7 +703,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Maxima(Bdd, false);
+                return new Common().InventariosAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -727,7 +719,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup1.Agrupacion1FillsCombos(Bdd, false);
+                return new Common().Agrupacion1FillsCombos();
             }
             catch (Exception ex)
             {
@@ -744,7 +736,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Get(Bdd, false, ids);
+                return new Common().InventariosAgrup2Get(ids);
             }
             catch (Exception ex)
             {
@@ -757,7 +749,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.SaveChanges(Bdd, false, InvenAgr2).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().InventariosAgrup2SaveChanges(InvenAgr2));
             }
             catch (Exception ex)
             {
@@ -769,7 +761,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.SaveChanges(Bdd, false, InvenAgr2);
+                return new Common().InventariosAgrup2SaveChanges(InvenAgr2);
             }
             catch (Exception ex)
             {
@@ -783,7 +775,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Duplicada(Bdd, false, InvenAgr2);
+                return new Common().InventariosAgrup2Duplicada(InvenAgr2);
             }
             catch (Exception ex)
             {
@@ -796,7 +788,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Find(Bdd, false, todos, id, codigo, descripcion);
+                return new Common().InventariosAgrup2Find(todos, id, codigo, descripcion);
             }
             catch (Exception ex)
             {
@@ -810,7 +802,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Maxima(Bdd, false);
+                return new Common().InventariosAgrup2Maxima();
             }
             catch (Exception ex)
             {
@@ -825,7 +817,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _InventariosAgrup2.Agrupacion2FillsCombos(Bdd, false);
+                return new Common().Agrupacion2FillsCombos();
             }
             catch (Exception ex)
             {
@@ -843,7 +835,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Get(Bdd, false, ids);
+                return new Common().EmpresasActivGet(ids);
             }
             catch (Exception ex)
             {
@@ -858,7 +850,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.SaveChanges(Bdd, false, EmpreAct).DevolverEntidadBaseUI();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().EmpresasActivSaveChanges(EmpreAct));
             }
             catch (Exception ex)
             {
@@ -870,7 +862,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.SaveChanges(Bdd, false, EmpreAct);
+                return new Common().EmpresasActivSaveChanges(EmpreAct);
             }
             catch (Exception ex)
             {
@@ -884,7 +876,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Duplicada(Bdd, false, idActiv);
+                return new Common().EmpresasActivDuplicada(idActiv);
             }
             catch (Exception ex)
             {
@@ -898,7 +890,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Maxima(Bdd, false);
+                return new Common().EmpresasActivMaxima();
             }
             catch (Exception ex)
             {
@@ -913,7 +905,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return _EmpresasActividades.Find(Bdd, false, todos, codigo, descripcion);
+                return new Common().EmpresasActivFind(todos, codigo, descripcion);
             }
             catch (Exception ex)
             {
