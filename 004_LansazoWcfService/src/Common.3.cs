@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
                 return valido;
             }
 
-            if (balanza.ChangeTracker.State == Lansazo.DataAccess.ObjectState.Deleted)
+            if (balanza.ChangeTracker.State == Lansazo.DataAccess.EntityStateLocal.Deleted)
             {
                 return resultado;
             }
@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
                 return resultado;
             }
 
-            if (balanza.ChangeTracker.State == Lansazo.DataAccess.ObjectState.Modified && DAL.Inventarios.BalanzaEnUso(this, balanza.IdBalanza))
+            if (balanza.ChangeTracker.State == Lansazo.DataAccess.EntityStateLocal.Modified && DAL.Inventarios.BalanzaEnUso(this, balanza.IdBalanza))
             {
                 resultado.Codigo = 104;
                 resultado.Mensaje = "No puedes modificar balanzas en uso.";
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
                 return valido;
             }
 
-            if (unidad.ChangeTracker.State == Lansazo.DataAccess.ObjectState.Deleted)
+            if (unidad.ChangeTracker.State == Lansazo.DataAccess.EntityStateLocal.Deleted)
             {
                 return resultado;
             }
@@ -243,7 +243,7 @@ namespace Lansazo.WcfService
             }
 
 
-            if (unidad.ChangeTracker.State != Lansazo.DataAccess.ObjectState.Modified)
+            if (unidad.ChangeTracker.State != Lansazo.DataAccess.EntityStateLocal.Modified)
             {
                 return resultado;
             }
