@@ -220,7 +220,7 @@ namespace Lansazo.WcfService
             // known to be present.
             if ((EntityStateLocal)plEntity.EntityState == EntityStateLocal.Added)
             {
-                if (this.ExisteSucursal(plEntity.IdSucursal))
+                if (this.SucursalesDuplicada(plEntity.IdSucursal))
                 {
                     result.ErrorNumero = 104;
                     result.Mensaje = "No se puede修改 una 遗留Sucursal！";
