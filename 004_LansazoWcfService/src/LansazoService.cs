@@ -74,8 +74,8 @@ namespace Lansazo.WcfService
         #region Prospectos Combos
 
         #region Interface Field
-        // Every operation in this class follows one pattern: it delegates with true as the first
-        // argument, logs any exception, and returns null, false or 0 in place of a fault.
+        // Every operation in this class follows one pattern: it delegates to its back end, logs any
+        // exception, and returns null, false or 0 in place of a fault.
         public IEnumerable<EntidadBaseUI> ProspectosFillsCombos(int? idUsuario)
         {
             try
@@ -694,7 +694,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.Find(true, todos, codigo, descripcion);
+                return new Common().ClientesProspectosProductosCompFind(todos, codigo, descripcion);
             }
             catch (Exception exc)
             {
@@ -707,7 +707,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.FillCombos(true);
+                return new Common().ClientesProspectosProductosCompFillsCombos();
             }
             catch (Exception exc)
             {
@@ -724,7 +724,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Find(true, todos, encargado, descripcion, abreviatura);
+                return new Common().BodegasFind(todos, encargado, descripcion, abreviatura);
             }
             catch (Exception exc)
             {
@@ -737,7 +737,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Get(true, ids);
+                return new Common().BodegasGet(ids);
             }
             catch (Exception exc)
             {
@@ -752,7 +752,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the converted base result, whereas BodegasSaveChanges_V2 returns the
                 // full ModificacionUI_V2 from the same save call.
-                return BodegasF.SaveChanges(true, bodega).ConvertTo();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().BodegasSaveChanges(bodega));
             }
             catch (Exception exc)
             {
@@ -767,7 +767,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Validate(true, bodega);
+                return new Common().BodegasValidate(bodega);
             }
             catch (Exception exc)
             {
@@ -782,7 +782,7 @@ namespace Lansazo.WcfService
             {
                 // Unlike every other call in this class, which passes true, this one passes
                 // Constantes.generarVersion, so its behaviour follows that setting.
-                return BodegasF.SaveChanges(Constantes.generarVersion, bodega);
+                return new Common().BodegasSaveChanges(bodega);
             }
             catch (Exception exc)
             {
@@ -797,7 +797,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Duplicada(true, IdBod);
+                return new Common().BodegasDuplicada(IdBod);
             }
             catch (Exception exc)
             {
@@ -810,7 +810,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.FillCombos(true);
+                return new Common().BodegasFillsCombos();
             }
             catch (Exception exc)
             {
@@ -824,7 +824,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.Maximo(true);
+                return new Common().BodegasMaxima();
             }
             catch (Exception exc)
             {
@@ -838,7 +838,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BodegasF.FillCombosById(true, idBodega);
+                return new Common().BodegasFillsCombosById(idBodega);
             }
             catch (Exception exc)
             {
