@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
                 extraAssignment(uDt);
                 // Price changes build Common with true. The electronic-document endpoints below
                 // use false, so keep each group consistent when adding endpoints.
-                uDtOut = WEB_UI.PreciosPerSaveChanges_V2(new Common(true), uDt);
+                uDtOut = WEB_UI.PreciosPerSaveChanges_V2(new Common(), uDt);
 
             }
             catch (Exception e)
@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return EncabezadosCont.SaldoPuntosGet(new Common(true), idCliente);
+                return EncabezadosCont.SaldoPuntosGet(new Common(), idCliente);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return 0; }
         }
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
                 int? idCli = (idCliente.EsNuloOVacio() ? null as int? : idCliente.A_Int());
                 // Each result is cast to GetClientesPuntos_Result before mapping. An element of
                 // another type throws, and the method then returns null.
-                return EncabezadosCont.GetClientesPuntos(new Common(true), fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
+                return EncabezadosCont.GetClientesPuntos(new Common(), fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -123,7 +123,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return WEB_UI.GetResourceById(new Common(true), idRecurso);
+                return WEB_UI.GetResourceById(new Common(), idRecurso);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -131,7 +131,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return WEB_UI.GetResourceByIdInventario(new Common(true), idInventario);
+                return WEB_UI.GetResourceByIdInventario(new Common(), idInventario);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
                 // converted with A_Int.
                 int? idBod = (bodega.EsNuloOVacio() ? null as int? : bodega.A_Int());
                 int? idLis = (idLista.EsNuloOVacio() ? null as int? : idLista.A_Int());
-                res = WEB_UI.GetExistenciasPorInventariosMasRecursos(new Common(true), idBod, idLis, filter, page, pageSize, esSinExist);
+                res = WEB_UI.GetExistenciasPorInventariosMasRecursos(new Common(), idBod, idLis, filter, page, pageSize, esSinExist);
             }
             catch (Exception e)
             { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
@@ -159,7 +159,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return WEB_UI.VInventariosByExistencias(new Common(true));
+                return WEB_UI.VInventariosByExistencias(new Common());
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -172,7 +172,7 @@ namespace Lansazo.WcfService
             KeyValuePair<int, List<VEncabezados>> res = new KeyValuePair<int, List<VEncabezados>>();
             try
             {
-                res = WEB_UI.EncabezadosFindByWeb(new Common(true), todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
+                res = WEB_UI.EncabezadosFindByWeb(new Common(), todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
             return res;
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IA.GetAnswerFromChatGpt(new Common(true), prompt);
+                return IA.GetAnswerFromChatGpt(new Common(), prompt);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
 
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IA.GetImageFromChatGpt(new Common(true), prompt);
+                return IA.GetImageFromChatGpt(new Common(), prompt);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -203,7 +203,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IA.GetImageFromVelvilin(new Common(true), prompt);
+                return IA.GetImageFromVelvilin(new Common(), prompt);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -223,7 +223,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common c = new Common(false);
+                Common c = new Common();
                 // A null or empty ids string passes a null list rather than an empty array. A
                 // value like "3,8,15" becomes {3, 8, 15}. A segment that is empty or not an
                 // integer, as in "3,,8" or "3,a", makes int.Parse throw. The catch then returns
@@ -252,7 +252,7 @@ namespace Lansazo.WcfService
                 // in the payload.
                 extraAssignment(uDt);
 
-                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(false), uDt);
+                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(), uDt);
             }
             catch (Exception e)
             { General.Utils.ExceptionLog(e); uDtOut = null; }
@@ -306,7 +306,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
+                return DocElectronicos.DuplicarYBorrar(new Common(), idDoc);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -318,7 +318,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
+                return DocElectronicos.DuplicarYBorrarExiste(new Common(), idDoc);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return false; }
         }
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common c = new Common(false);
+                Common c = new Common();
 
                 // Each null or empty text filter becomes an empty string. The query therefore
                 // always receives non-null strings, and blank filters are all sent the same way.

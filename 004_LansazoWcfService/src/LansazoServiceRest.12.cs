@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 List<Lansazo.DataAccess.Parametros> finalString = new List<Parametros>();
                 foreach (Lansazo.DataAccess.Parametros_NoRef itemParametro in ParametrosList)
                 {
@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
                     act(val);
                     finalString.Add(val);
                 }
-                return new Common().Parametros_SaveChanges(finalString);
+                return MyConnec.Parametros_SaveChanges(finalString);
             }
             catch (Exception ex)
             {
@@ -62,8 +62,8 @@ namespace Lansazo.WcfService
                 // The entity is always marked as added here, whatever the summary says; grupo and
                 // descripcion go to the data layer unchanged and may be null.
                 MarkObjectTracker.MarkAsAdded(parNuevoAct);
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                resultado = new Common().ParametrosSaveIndividualChange(parNuevoAct, grupo, descripcion);
+                Common MyConnec = new Common();
+                resultado = MyConnec.ParametrosSaveIndividualChange(parNuevoAct, grupo, descripcion);
             }
             catch (Exception ex)
             {
@@ -86,8 +86,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return new Common().PrefijosFillsCombos();
+                Common MyConnec = new Common();
+                return MyConnec.PrefijosFillsCombos();
             }
             catch (Exception ex)
             {
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // Uses PrefijosFillsCombos2 with the raw idPrefijo string; no splitting is done
                 // here.
                 return new Common().PrefijosFillsCombos2(idPrefijo);
@@ -123,8 +123,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return new Common().PrefijosDuplicado(IdPrefijo);
+                Common MyConnec = new Common();
+                return MyConnec.PrefijosDuplicado(IdPrefijo);
             }
             catch (Exception ex)
             {
@@ -144,10 +144,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // ToList runs the query and the copy inside the try, so errors there are logged
                 // and turned into null.
-                return new Common().PrefijosFind(todos, IdPrefijo, NomPrefijo).Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
+                return MyConnec.PrefijosFind(todos, IdPrefijo, NomPrefijo).Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {
@@ -163,11 +163,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // Split keeps empty entries, so "A||B" sends {"A", "", "B"}. A null ids throws
                 // here, which is logged and returns null.
                 var tmp_ids_alt = ids.Split('|');
-                var tmp_result = new Common().PrefijosGet(tmp_ids_alt);
+                var tmp_result = MyConnec.PrefijosGet(tmp_ids_alt);
                 // The result is copied into Prefijos_NoRef objects before returning, so the
                 // service hands out the copies and not the entities.
                 var tmp_result_alt = tmp_result.Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
@@ -196,8 +196,8 @@ namespace Lansazo.WcfService
                 // Act must run before PrefijosSaveCahnges so the entity reaches the data layer
                 // already marked.
                 Act(Prefijo2);
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return new Common().PrefijosSaveCahnges(Prefijo2);
+                Common MyConnec = new Common();
+                return MyConnec.PrefijosSaveCahnges(Prefijo2);
             }
             catch (Exception ex)
             {
@@ -262,8 +262,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                return new Common().MonedasFillsCombos();
+                Common MyConnec = new Common();
+                return MyConnec.MonedasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -279,12 +279,12 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // A null or empty idMonedas becomes a null array rather than an empty one. "3|7"
                 // gives {3, 7}, while "3||7" or "3|x" makes int.Parse throw, which is logged and
                 // returns null.
                 int[] tmp_ids = string.IsNullOrEmpty(idMonedas) ? null : idMonedas.Split('|').Select(int.Parse).ToArray();
-                return new Common().MonedasFillsCombosById(tmp_ids);
+                return MyConnec.MonedasFillsCombosById(tmp_ids);
             }
             catch (Exception ex)
             {
@@ -300,11 +300,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // fecha is parsed by ApiProdMiddleware.ConvertirFecha, not by DateTime.TryParse as
                 // in MonedasTRMFind, so the two methods may accept different text.
                 DateTime tmp_fecha = ApiProdMiddleware.ConvertirFecha(this, fecha); // Parsear fecha
-                return new Common().Moneda_TRMDuplicado(idMoneda, tmp_fecha);
+                return MyConnec.Moneda_TRMDuplicado(idMoneda, tmp_fecha);
             }
             catch (Exception ex)
             {
@@ -331,8 +331,8 @@ namespace Lansazo.WcfService
                 Act(tmp_moneda);
 
                 // Mandar a guardar
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                r = new Common().Moneda_TRMSaveChanges(tmp_moneda);
+                Common MyConnec = new Common();
+                r = MyConnec.Moneda_TRMSaveChanges(tmp_moneda);
             }
             catch (Exception ex)
             {
@@ -390,13 +390,13 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // Same '|' format as PrefijosGet, with the ids kept as strings and not parsed to
                 // numbers.
                 var tmp_ids_alt = ids.Split('|');
                 // There is no ToList here, unlike the other getters, so the copy to
                 // Monedas_TRM_NoRef runs only when the caller enumerates the result.
-                return new Common().MonedasTRMGet(tmp_ids_alt).Select(x => x.ACopy_Monedas_TRM_NoRef(x));
+                return MyConnec.MonedasTRMGet(tmp_ids_alt).Select(x => x.ACopy_Monedas_TRM_NoRef(x));
             }
             catch (Exception ex)
             {
@@ -412,12 +412,12 @@ namespace Lansazo.WcfService
             DateTime tmp_fecha = DateTime.MinValue;
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // A null fecha is replaced by "" so TryParse fails. A failed parse leaves
                 // tmp_fecha at DateTime.MinValue, because the out parameter is reset, and that
                 // value is still sent as the filter.
                 DateTime.TryParse(fecha == null ? "" : fecha, out tmp_fecha);
-                return new Common().MonedasTRMFind(todos: todos, idmoneda: idmoneda, fecha: tmp_fecha).Select(p => p.ACopy_Monedas_TRM_NoRef(p)).ToList();
+                return MyConnec.MonedasTRMFind(todos: todos, idmoneda: idmoneda, fecha: tmp_fecha).Select(p => p.ACopy_Monedas_TRM_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {
@@ -430,11 +430,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
+                Common MyConnec = new Common();
                 // This parses ids the same way as MonedasFillsCombosById: null or empty gives a
                 // null array, and any segment that is not an integer ends the call with null.
                 int[] tmp_ids = string.IsNullOrEmpty(ids) ? null : ids.Split('|').Select(int.Parse).ToArray();
-                return new Common().MonedasGet(tmp_ids).Select(p => p.ACopyMonedas_NoRef(p)).ToList();
+                return MyConnec.MonedasGet(tmp_ids).Select(p => p.ACopyMonedas_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {
@@ -459,8 +459,8 @@ namespace Lansazo.WcfService
                 act(tmp_moneda);
 
                 // Mandar a guardar
-                Common MyConnec = Conexiones.ConnectionConsultaOOModificar(true);
-                r = new Common().MonedasSaveCahnges(tmp_moneda);
+                Common MyConnec = new Common();
+                r = MyConnec.MonedasSaveCahnges(tmp_moneda);
             }
             catch (Exception ex)
             {

@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 // The state must be set before SaveChanges, because the save acts on whatever
                 // state the entity has been marked with.
                 marcar(encabMov);
-                resultado = EncabezadosMovCreator.SaveChanges(new Common(true), encabMov);
+                resultado = EncabezadosMovCreator.SaveChanges(new Common(), encabMov);
             }
             catch (Exception exc)
             {
@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common(true);
+                CommonLansazo xc = new Common();
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;
                 // ToList runs the query inside the try, so errors while reading rows are logged
                 // here.
@@ -105,7 +105,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common(true);
+                CommonLansazo xc = new Common();
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;
                 // This projection is not materialized. The query runs when the caller enumerates
                 // the result, after this method has returned and outside its try block.
@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
             {
                 // As with the other unmaterialized results, reading happens when the caller
                 // enumerates the result.
-                return AMovGeneral.EncabezadosGet(new Common(true), idEncab).Select(a => (Encabezados_Mov_NoRef)a);
+                return AMovGeneral.EncabezadosGet(new Common(), idEncab).Select(a => (Encabezados_Mov_NoRef)a);
             }
             catch (Exception exc)
             {
@@ -138,7 +138,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common(true);
+                CommonLansazo xc = new Common();
                 return AMovGeneral.EncabezadosGetByEmpresa(xc, ids).Select(a => (Encabezados_Mov_NoRef)a);
             }
             catch (Exception exc)
@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
             try
             {
                 return OperDocumentos.CopiarEncabezadosYMovs(                   
-                    new Common(true),
+                    new Common(),
                     idEncabBasado,
                     idMoneda,
                     Nota,
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common(true);
+                CommonLansazo xc = new Common();
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;
                 // The result is deferred, as in EncabezadosMovGet. The pipe-separated ids follow
                 // the same format as in VEncabezadosMovGet.
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
                 // The save works on a new entity filled from the wire object.
                 encMovEsp.CopyProperties(encabMovEsp);
                 marcar(encabMovEsp);
-                resultado = EncabezadosMovEspecialSaver.SaveChanges(new Common(true), encabMovEsp);
+                resultado = EncabezadosMovEspecialSaver.SaveChanges(new Common(), encabMovEsp);
             }
             catch (Exception exc)
             {
@@ -264,7 +264,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.Encabezado_MovCruzado(new Common(true), idEncabMov, ref docOrig);
+                return OperDocumentos.Encabezado_MovCruzado(new Common(), idEncabMov, ref docOrig);
             }
             catch (Exception exc)
             {
@@ -279,7 +279,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.Encabezado_MovCruzadosList(new Common(true), idEncab);
+                return OperDocumentos.Encabezado_MovCruzadosList(new Common(), idEncab);
             }
             catch (Exception exc)
             {
@@ -293,7 +293,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarInventario.GenerarFormulaPorInventario(new Common(true), idInv, idEncabMov, idEncab);
+                return OperarInventario.GenerarFormulaPorInventario(new Common(), idInv, idEncabMov, idEncab);
             }
             catch (Exception exc)
             {
@@ -313,7 +313,7 @@ namespace Lansazo.WcfService
                 Encabezados_Mov EncabMovNew = new Encabezados_Mov();
                 EncabMovOr.CopyProperties(EncabMovNew);
                 MarkObjectTracker.MarkAsAdded(EncabMovNew);
-                r = ConfigurarDocumentos_Filtro.EncabezadosMovSerialesUpdate(new Common(true), EncabMovNew,valor, paramKit, tipoVenta, valorOrig);
+                r = ConfigurarDocumentos_Filtro.EncabezadosMovSerialesUpdate(new Common(), EncabMovNew,valor, paramKit, tipoVenta, valorOrig);
             }
             catch (Exception exc)
             {
@@ -331,7 +331,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.IdEncabMov3FillsCombos(new Common(true), idEncab);
+                return OperDocumentos.IdEncabMov3FillsCombos(new Common(), idEncab);
             }
             catch (Exception exc)
             {
@@ -344,7 +344,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.IdEncabMov2FillsCombos(new Common(true), idEncab);
+                return OperDocumentos.IdEncabMov2FillsCombos(new Common(), idEncab);
             }
             catch (Exception exc)
             {
@@ -357,7 +357,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.IdEncabMov2FillsCombosByMovs(new Common(true), idMov);
+                return OperDocumentos.IdEncabMov2FillsCombosByMovs(new Common(), idMov);
             }
             catch (Exception exc)
             {
@@ -371,7 +371,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ConfigurarDocumentos_Filtro.UpdateEscluirMov(new Common(true), IdEncabMov);
+                return ConfigurarDocumentos_Filtro.UpdateEscluirMov(new Common(), IdEncabMov);
             }
             catch (Exception exc)
             {
@@ -385,7 +385,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarInventario.validateCruceKit(new Common(true), IdEncabMov);
+                return OperarInventario.validateCruceKit(new Common(), IdEncabMov);
             }
             catch (Exception exc)
             {
@@ -399,7 +399,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarMovimientos.LoadRegistroOrden(new Common(true), idmov);
+                return OperarMovimientos.LoadRegistroOrden(new Common(), idmov);
             }
             catch (Exception exc)
             {
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common(true);
+                CommonLansazo xc = new Common();
                 // The ids follow the same pipe-separated format as VEncabezadosMovGet, and the
                 // result is materialized inside the try.
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;

@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 // ids is a list of numeric codes separated by the letter 't', e.g. "12t40t7" gives
                 // [12, 40, 7]. A null or empty string passes null on instead of an empty array.
                 // Any segment that is not an integer makes int.Parse throw, so the method logs and
@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 // Same 't'-separated format as in TercerosGetEmail: "5t9" gives [5, 9], and null
                 // or empty gives null. A non-numeric segment ends in the catch below and a null
                 // result.
@@ -75,7 +75,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 // Same 't'-separated format as in the other GetEmail lookups. A stray character or
                 // a trailing 't' leaves a segment int.Parse cannot read, and the call returns
                 // null.
@@ -104,9 +104,8 @@ namespace Lansazo.WcfService
                 prDoc.CopyTo(createEntity);
                 action(createEntity);
 
-                // Uses a Common instance created with noTracking set to true, like the read
-                // methods above.
-                return Common.Instance(true).ProspectosRecursosSaveChanges(createEntity);
+                // Uses a new Common instance, like the read methods above.
+                return new Common().ProspectosRecursosSaveChanges(createEntity);
             }
             catch (Exception e)
             {
@@ -169,7 +168,7 @@ namespace Lansazo.WcfService
                 prEmail.CopyTo(createEntity);
                 action(createEntity);
 
-                return Common.Instance(true).EmailsRecursosSaveChanges(createEntity);
+                return new Common().EmailsRecursosSaveChanges(createEntity);
             }
             catch (Exception e)
             {
@@ -226,7 +225,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 return cmm.EmailDeleteAll();
             }
             catch (Exception e)
@@ -241,7 +240,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 return cmm.replacePdfName(IdEncabs);
             }
             catch (Exception e)
@@ -258,7 +257,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 return cmm.FinanciarMov(list, fechaIni, CuotaAct);
             }
             catch (Exception e)
@@ -274,7 +273,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 // Each row is converted with an explicit cast to the _NoRef type. The list is
                 // built here, inside the try, so a failure while reading rows is logged and turns
                 // into a null result.
@@ -297,7 +296,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 return cmm.DocCuotaPaga(IdEncabMov);
             }
             catch (Exception e)
@@ -312,7 +311,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 // Each entity is cast to its _NoRef counterpart before it is returned.
                 return cmm.EncabezadosAportesFijosGet(idEncab)
                     .Select(ea => (Encabezados_Aportes_Fijos_NoRef)ea);
@@ -337,7 +336,7 @@ namespace Lansazo.WcfService
                 aporte.CopyTo(createEntity);
                 action(createEntity);
 
-                return Common.Instance(true).EncabezadosAportesFijosSaveChanges(createEntity);
+                return new Common().EncabezadosAportesFijosSaveChanges(createEntity);
             }
             catch (Exception e)
             {
@@ -395,7 +394,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 return cmm.BalanzaGetDatosConfiguracion(nomEquipo, macAdress)
                     .Select(inv => (Inventarios_Balanzas_NoRef) inv).ToList();
             }
@@ -412,7 +411,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 return cmm.BalanzasFillsCombos();
             }
             catch (Exception e)
@@ -427,7 +426,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common(noTracking);
+                var cmm = new Common();
                 // Each row is cast to Inventarios_Balanzas_PorEquipo_NoRef.
                 return cmm.BalanzasPorEquipoGet().Select(inBalE => (Inventarios_Balanzas_PorEquipo_NoRef) inBalE);
             }
@@ -451,7 +450,7 @@ namespace Lansazo.WcfService
                 balanzaPorEquipo.CopyTo(createEntity);
                 action(createEntity);
 
-                return Common.Instance(true).BalanzasPorEquipoSaveChanges(createEntity);
+                return new Common().BalanzasPorEquipoSaveChanges(createEntity);
             }
             catch (Exception e)
             {

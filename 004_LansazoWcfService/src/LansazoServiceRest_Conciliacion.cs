@@ -18,7 +18,7 @@ namespace Lansazo.WcfService
                 // Every operation builds its data context for the current user's company, so all
                 // reads and writes are scoped to UserData.Empresa. The context is not shared
                 // between calls.
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // Select is deferred, so the mapping runs only when the caller enumerates the
                 // result, which may be during serialization after this method has returned. An
                 // exception thrown then is not caught or logged by this handler.
@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 var value = new ConciliacionBanc_Configuracion();
                 confi.ToConciliacionConfi(value);
                 accion(value);
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 result = oData.ConciliacionConfiSaveChanges(value);
             }
             catch (Exception ex)
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 return oData.ConciliacionAgrupacionesFillsCombos();
             }
             catch (Exception ex)
@@ -126,7 +126,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 return oData.ConciliacionConcordanciaFillsCombos();
             }
             catch (Exception ex)
@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
                 var value = new ConciliacionBanc_Config_Agrup();
                 concil.ToConciliacionAgrup(value);
                 accion(value);
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 result = oData.ConciliacionAgrupacionSaveChanges(value);
             }
             catch (Exception ex)
@@ -206,7 +206,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // IdAgrups is passed through as a single string, and this layer does not split or
                 // validate it.
                 return oData.UpdateConciliacionAgrups(Idconcil, IdAgrups);
@@ -226,7 +226,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 var confi = oData.ConciliacionBancComodinesGet(idConcil);
                 // The Select is deferred here as well, so mapping errors that occur while the
                 // caller enumerates the result fall outside this try block.
@@ -243,7 +243,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // Tipo is forwarded as is to the data layer, which decides what true and false
                 // select.
                 return oData.ConciliacionComodinesUpdate(Idconcil, IdConfig, Tipo);
@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
                 var value = new ConciliacionBanc_Config_Cuentas();
                 conCuen.ToConcilCuentas(value);
                 accion(value);
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 result = oData.ConciliacionConCuenSaveChanges(value, IdConcil);
             }
             catch (Exception ex)
@@ -324,7 +324,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 return oData.ConciliacionAsociarCuentas(Idconcil);
             }
             catch (Exception ex)
@@ -339,7 +339,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // Both identifiers are passed as strings without checks, and a failure is reported
                 // only as false.
                 return oData.ConciliacionMatchDeleteAll(IdMovExt, IdMovCont);
@@ -367,7 +367,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // The cast to int? is needed so that both branches of the conditional have the
                 // same type, null or the parsed number.
                 return oData.GetSaldoCuenta(fechaFin ,cuentaIni, cuentaFin, IdEmpresas,   IFRS.IsNull() ? null : (int?)IFRS.ToInteger());
@@ -390,7 +390,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // The alert refresh runs for the user id supplied by the caller, not for one taken
                 // from the session.
                 return oData.UpdateAlertResolFactuPorNumeracion( CurrentUser);
@@ -414,7 +414,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 return oData.UsuariosTareasGet(idU, idT.IsNull() ? null : (int?)idT.ToInteger()).Select(x => x.ToUsuariosTareasResultNoRef()).ToList();
             }
             catch (Exception ex)
@@ -428,7 +428,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // The result is returned as the entity type, not as a NoRef copy, and null means
                 // an error was logged.
                 return oData.RecordatorioTareasUsuario(idU);
@@ -444,7 +444,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 // tipos is a pipe-separated list of integer type codes. For example, "1|3|7"
                 // becomes {1, 3, 7}. A null tipos sends null, meaning no type filter. Any part
                 // that is not an integer makes int.Parse throw, and the method then returns null.
@@ -470,7 +470,7 @@ namespace Lansazo.WcfService
                 var value = new Usuarios_Tareas();
                 tareas.ToUsuariosTareas(value);
                 accion(value);
-                Common oData = new Common(UserData.Empresa);
+                Common oData = new Common();
                 result = oData.UsuariosTareasSaveChanges(value);
             }
             catch (Exception ex)
