@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
                 extraAssignment(uDt);
                 // Price changes build Common with true. The electronic-document endpoints below
                 // use false, so keep each group consistent when adding endpoints.
-                uDtOut = WEB_UI.PreciosPerSaveChanges_V2(new Common(), uDt);
+                uDtOut = new Common().PreciosPerSaveChanges_V2(uDt);
 
             }
             catch (Exception e)
@@ -123,7 +123,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return WEB_UI.GetResourceById(new Common(), idRecurso);
+                return new Common().GetResourceById(idRecurso);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -131,7 +131,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return WEB_UI.GetResourceByIdInventario(new Common(), idInventario);
+                return new Common().GetResourceByIdInventario(idInventario);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
                 // converted with A_Int.
                 int? idBod = (bodega.EsNuloOVacio() ? null as int? : bodega.A_Int());
                 int? idLis = (idLista.EsNuloOVacio() ? null as int? : idLista.A_Int());
-                res = WEB_UI.GetExistenciasPorInventariosMasRecursos(new Common(), idBod, idLis, filter, page, pageSize, esSinExist);
+                res = new Common().GetExistenciasPorInventariosMasRecursos(idBod, idLis, filter, page, pageSize, esSinExist);
             }
             catch (Exception e)
             { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
@@ -159,7 +159,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return WEB_UI.VInventariosByExistencias(new Common());
+                return new Common().VInventariosByExistencias();
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -172,7 +172,7 @@ namespace Lansazo.WcfService
             KeyValuePair<int, List<VEncabezados>> res = new KeyValuePair<int, List<VEncabezados>>();
             try
             {
-                res = WEB_UI.EncabezadosFindByWeb(new Common(), todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
+                res = new Common().EncabezadosFindByWeb(todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
             return res;
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IA.GetAnswerFromChatGpt(new Common(), prompt);
+                return new Common().GetAnswerFromChatGpt(prompt);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
 
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IA.GetImageFromChatGpt(new Common(), prompt);
+                return new Common().GetImageFromChatGpt(prompt);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -203,7 +203,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IA.GetImageFromVelvilin(new Common(), prompt);
+                return new Common().GetImageFromVelvilin(prompt);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }

@@ -36,15 +36,15 @@ namespace Lansazo.WcfService
         /// (0, false or null) is returned instead of rethrowing.
         /// </summary>
         public int MonedasMaxima()
-        { try { return Monedas.MonedasMaxima(GetCommon(true)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
+        { try { return new Common().MonedasMaxima(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
         public bool MonedasDuplicada(int idMon)
-        { try { return Monedas.MonedasDuplicada(GetCommon(true), idMon); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
+        { try { return new Common().MonedasDuplicada(idMon); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
         /// <summary>
         /// ToList runs the query inside the try, so database errors are logged here and not during
         /// serialization.
         /// </summary>
         public IEnumerable<Monedas_NoRef> MonedasFind(bool todos, string codigo, string descripcion, string abrev)
-        { try { return Monedas.MonedasFind(GetCommon(true), todos, codigo, descripcion, abrev).Select(x => x.MonedasNoRef).ToList<Monedas_NoRef>(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().MonedasFind(todos, codigo, descripcion, abrev).Select(x => x.MonedasNoRef).ToList<Monedas_NoRef>(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         #endregion
 
         #region Bodegas Eliminado

@@ -156,8 +156,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.CopiarEncabezadosYMovs(                   
-                    new Common(),
+                return new Common().CopiarEncabezadosYMovs(
                     idEncabBasado,
                     idMoneda,
                     Nota,
@@ -264,7 +263,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.Encabezado_MovCruzado(new Common(), idEncabMov, ref docOrig);
+                return new Common().Encabezado_MovCruzado(idEncabMov, ref docOrig);
             }
             catch (Exception exc)
             {
@@ -279,7 +278,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.Encabezado_MovCruzadosList(new Common(), idEncab);
+                return new Common().Encabezado_MovCruzadosList(idEncab);
             }
             catch (Exception exc)
             {
@@ -331,7 +330,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.IdEncabMov3FillsCombos(new Common(), idEncab);
+                return new Common().IdEncabMov3FillsCombos(idEncab);
             }
             catch (Exception exc)
             {
@@ -344,7 +343,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.IdEncabMov2FillsCombos(new Common(), idEncab);
+                return new Common().IdEncabMov2FillsCombos(idEncab);
             }
             catch (Exception exc)
             {
@@ -357,7 +356,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperDocumentos.IdEncabMov2FillsCombosByMovs(new Common(), idMov);
+                return new Common().IdEncabMov2FillsCombosByMovs(idMov);
             }
             catch (Exception exc)
             {

@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
                 int[] idsParseados = string.IsNullOrWhiteSpace(ids) ? null : ids.Split('^').Select(Int32.Parse).ToArray();
                 // The Select is deferred, so the conversion to ConciliacionBanc_Tipos_NoRef runs
                 // while the caller enumerates the result, after this try block has ended.
-                return BLLConciliacionBancaria.GetConciliacionTipoPaginados(companiaActual, idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
+                return companiaActual.GetConciliacionTipoPaginados(idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
             }
             catch (Exception ex)
             {
@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 int[] idsParseados = string.IsNullOrWhiteSpace(ids) ? null : ids.Split('^').Select(Int32.Parse).ToArray();
                 // As in ConciliacionTipoGet, the projection is deferred until the caller
                 // enumerates it.
-                return BLLConciliacionBancaria.GetConciliacionTipoPaginadosIds(companiaActual, idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
+                return companiaActual.GetConciliacionTipoPaginadosIds(idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
             }
             catch (Exception ex)
             {
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The business layer chooses the maximum code, scoped to the current company.
-                return BLLConciliacionBancaria.GetConciliacionTipoMaximoCodigo(GetCompania());
+                return new Common().GetConciliacionTipoMaximoCodigo();
             }
             catch (Exception ex)
             {
@@ -96,7 +96,7 @@ namespace Lansazo.WcfService
                 // The action passed in sets the entity state, and that state decides whether
                 // GuardarConciliacionTipo adds, updates or deletes.
                 marcarEstado(entidad);
-                return BLLConciliacionBancaria.GuardarConciliacionTipo(GetCompania(), entidad);
+                return new Common().GuardarConciliacionTipo(entidad);
             }
             catch (Exception ex)
             {
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
             {
                 // The check is scoped to the current company. If it throws, false is returned,
                 // which is the same as not found.
-                return BLLConciliacionBancaria.ConciliacionTipoValidarCodigo(GetCompania(), id);
+                return new Common().ConciliacionTipoValidarCodigo(id);
             }
             catch (Exception ex)
             {
@@ -193,7 +193,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                IEnumerable<ConciliacionBanc_Tipos> detalles = BLLConciliacionBancaria.ConciliacionTipoFind(GetCompania(), todos,
+                IEnumerable<ConciliacionBanc_Tipos> detalles = new Common().ConciliacionTipoFind(todos,
                     codigo, descripcion);
                 // ToList runs the projection here, so errors raised while converting are caught by
                 // this handler.
@@ -217,7 +217,7 @@ namespace Lansazo.WcfService
             {
                 // false is returned both on error and for a type that is not special, so the
                 // caller cannot tell them apart.
-                return BLLConciliacionBancaria.ConciliacionTipoCampoEspecial(GetCompania(), id);
+                return new Common().ConciliacionTipoCampoEspecial(id);
             }
             catch (Exception ex)
             {

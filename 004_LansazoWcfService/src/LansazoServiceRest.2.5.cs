@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 // null goes to the business layer in place of an id array. A non-numeric part
                 // makes int.Parse throw inside ToArray, which is caught below. The outer ToNoRef
                 // mapping is lazy and runs only when the result is enumerated.
-                return SyncTablasWcfBR.SyncTablasGet(_selectedDatabase, !ids.Esta() ? null : ids.Split('-').Select(int.Parse).ToArray(), ConSincro)
+                return _selectedDatabase.SyncTablasGet(!ids.Esta() ? null : ids.Split('-').Select(int.Parse).ToArray(), ConSincro)
                     .Select(x => x.ToNoRef());
             }
             catch (Exception ex)
@@ -48,7 +48,7 @@ namespace Lansazo.WcfService
             {
                 // The mapping is deferred, so an error while enumerating the result is not caught
                 // by this block.
-                return SyncTablasWcfBR.SyncTablasGetAll(_selectedDatabase)
+                return _selectedDatabase.SyncTablasGetAll()
                     .Select(x => x.ToNoRef());
             }
             catch (Exception ex)
@@ -76,7 +76,7 @@ namespace Lansazo.WcfService
                 // The state must be applied before SyncTablasSaveChanges, which persists according
                 // to that mark.
                 method(SyncTablasToSave);
-                ret = SyncTablasWcfBR.SyncTablasSaveChanges(_selectedDatabase, SyncTablasToSave);
+                ret = _selectedDatabase.SyncTablasSaveChanges(SyncTablasToSave);
             }
             catch (Exception ex)
             {
@@ -162,7 +162,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The filter values are passed on as strings, including Id.
-                var SyncTablass = SyncTablasWcfBR.SyncTablasFind(_selectedDatabase,todos,Id,Nombre);
+                var SyncTablass = _selectedDatabase.SyncTablasFind(todos,Id,Nombre);
                 // ToList makes the mapping run inside the try block.
                 return SyncTablass.Select(x => x.ToNoRef()).ToList();
             }
@@ -180,7 +180,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SyncTablasWcfBR.SyncTablaDuplicado(_selectedDatabase, IdTab);
+                return _selectedDatabase.SyncTablaDuplicado(IdTab);
             }
             catch (Exception ex)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SyncTablasWcfBR.SyncTablaMaximo(_selectedDatabase);
+                return _selectedDatabase.SyncTablaMaximo();
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace Lansazo.WcfService
             {
                 // esRango is passed straight to the business layer, which decides which combo
                 // lists are built.
-                return SyncTablasWcfBR.SyncTablasFillsCombos(_selectedDatabase,esRango);
+                return _selectedDatabase.SyncTablasFillsCombos(esRango);
             }
             catch (Exception ex)
             {

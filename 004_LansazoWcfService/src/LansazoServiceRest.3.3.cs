@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
                 int[] idsParseados = string.IsNullOrWhiteSpace(ids) ? null : ids.Split('^').Select(Int32.Parse).ToArray();
                 // The Select is deferred, so the conversion runs while the caller enumerates the
                 // result, outside this try.
-                return BLLConciliacionBancaria.GetConciliacionCuentasPaginados(companiaActual, idsParseados).Select(t => new ConciliacionBanc_Config_Cuentas_NoRef(t));
+                return companiaActual.GetConciliacionCuentasPaginados(idsParseados).Select(t => new ConciliacionBanc_Config_Cuentas_NoRef(t));
             }
             catch (Exception ex)
             {
@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 // The marked state tells GuardarCuentasConfigConciliacion whether to insert,
                 // update or delete.
                 marcarEstado(entidad);
-                return BLLConciliacionBancaria.GuardarCuentasConfigConciliacion(GetCompania(), entidad);
+                return new Common().GuardarCuentasConfigConciliacion(entidad);
             }
             catch (Exception ex)
             {
@@ -125,7 +125,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The combo values come from the business layer, scoped to the current company.
-                return BLLConciliacionBancaria.ConciliacionBancariaConfigurarCuentasFillComboCuenta(GetCompania());
+                return new Common().ConciliacionBancariaConfigurarCuentasFillComboCuenta();
             }
             catch (Exception ex)
             {
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
             {
                 // PalabraClave and IdAgrup are passed to the business layer without parsing, even
                 // though IdAgrup is a string here.
-                IEnumerable<ConciliacionBanc_Config_Cuentas> detalles = BLLConciliacionBancaria.ConciliacionBancariaConfigurarCuentaFind(GetCompania(), todos,
+                IEnumerable<ConciliacionBanc_Config_Cuentas> detalles = new Common().ConciliacionBancariaConfigurarCuentaFind(todos,
                     PalabraClave, IdAgrup);
                 // ToList runs the projection inside the try, so conversion errors come back as
                 // null.
@@ -166,7 +166,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLConciliacionBancaria.ConciliacionAgrupacionDuplicado(GetCompania(), IdAgrup);
+                return new Common().ConciliacionAgrupacionDuplicado(IdAgrup);
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
             try
             {
                 // 0 is returned on failure, which is the same value as when there are no codes.
-                return BLLConciliacionBancaria.GetConciliacionAgrupacionMaximoCodigo(GetCompania());
+                return new Common().GetConciliacionAgrupacionMaximoCodigo();
             }
             catch (Exception ex)
             {
@@ -200,7 +200,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLConciliacionBancaria.ConciliacionBancariaTipoDebitoCredito(GetCompania());
+                return new Common().ConciliacionBancariaTipoDebitoCredito();
             }
             catch (Exception ex)
             {
@@ -220,7 +220,7 @@ namespace Lansazo.WcfService
             {
                 // The current company is always passed first, so every query is scoped to that
                 // company.
-                return BLLConciliacionBancaria.GetConciliacionContable(GetCompania(), empresas, fechaIni, fechaFin, cuentas, docs, idConcil, EsAntiguosContab, IdEncab, EsAntiguosExt, ReInit);
+                return new Common().GetConciliacionContable(empresas, fechaIni, fechaFin, cuentas, docs, idConcil, EsAntiguosContab, IdEncab, EsAntiguosExt, ReInit);
             }
             catch (Exception ex)
             {
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
             {
                 // Aprox is passed through as a string. AproximacionesConcilGet returns the options
                 // from the business layer.
-                return BLLConciliacionBancaria.ConciliacionMatch(GetCompania(), idconcil, Aprox);
+                return new Common().ConciliacionMatch(idconcil, Aprox);
             }
             catch (Exception ex)
             {
@@ -257,7 +257,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLLConciliacionBancaria.ConciliacionManual(GetCompania(), idconcil, movExt, movContab);
+                return new Common().ConciliacionManual(idconcil, movExt, movContab);
             }
             catch (Exception ex)
             {
@@ -273,7 +273,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return (BLLConciliacionBancaria.AproximacionesConcilGet(GetCompania()));
+                return (new Common().AproximacionesConcilGet());
             }
             catch (Exception ex)
             {

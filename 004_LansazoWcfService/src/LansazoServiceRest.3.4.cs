@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
                 // The state action must run before SyncParametrosSaveChanges. A null list makes
                 // Select throw, and that becomes false.
                 crudAction(paramsToSave);
-                ret = SyncParametrosWcfBR.SyncParametrosSaveChanges(_selectedDatabase, paramsToSave);
+                ret = _selectedDatabase.SyncParametrosSaveChanges(paramsToSave);
             }
             catch (Exception ex)
             {
@@ -119,7 +119,7 @@ namespace Lansazo.WcfService
                 // used.
                 Id.To().Boolean(out bool EsActivo);
 
-                return SyncParametrosWcfBR.SyncParametrosFind(_selectedDatabase,todos,codigo,EsActivo)
+                return _selectedDatabase.SyncParametrosFind(todos,codigo,EsActivo)
                     .Select(x => x.ToNoRef())
                     .ToList();
             }
@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
             {
                 // defaultValue is handed on to the business layer, but on an exception this method
                 // returns null instead of defaultValue.
-                return SyncParametrosWcfBR.SyncParametrosFindOrDefault(_selectedDatabase, codigo, defaultValue);
+                return _selectedDatabase.SyncParametrosFindOrDefault(codigo, defaultValue);
             }
             catch (Exception ex)
             {
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
                 // Same id format as SyncTablasGet: "1-4" becomes [1, 4]. When Esta() is false,
                 // null is passed, and bad numbers are caught below. The ToNoRef mapping stays
                 // deferred until enumeration.
-                return SyncParametrosWcfBR.SyncServidoresRangosGet(_selectedDatabase, !ids.Esta() ? null : ids.Split('-').Select(int.Parse).ToArray())
+                return _selectedDatabase.SyncServidoresRangosGet(!ids.Esta() ? null : ids.Split('-').Select(int.Parse).ToArray())
                     .Select(x => x.ToNoRef());
             }
             catch (Exception ex)

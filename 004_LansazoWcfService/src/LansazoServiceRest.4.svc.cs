@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
 
                 // Ids arrive as one string with the letter 't' as the separator, so "4t17t9"
                 // becomes [4, 17, 9]. A blank or whitespace string sends null instead of an array.
@@ -188,12 +188,12 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
 
                 // The same 't'-separated format applies here. A blank string passes null to
                 // AbonaDocFillsCombos.
                 int[] selectedIds = (idAbonaDoc.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? idAbonaDoc.Split('t').Select(int.Parse).ToArray() : null;
-                return AbonaDocDAO.AbonaDocFillsCombos(com, selectedIds);
+                return com.AbonaDocFillsCombos(selectedIds);
             }
             catch (Exception e)
             {
@@ -207,8 +207,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
-                return AbonaDocDAO.AbonaDocFillsCombosById(com, idCliente);
+                Common com = new Common();
+                return com.AbonaDocFillsCombosById(idCliente);
             }
             catch (Exception e)
             {
@@ -225,8 +225,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
-                return AbonaDocDAO.AbonaDocGetPagos(com, idencabcont);
+                Common com = new Common();
+                return com.AbonaDocGetPagos(idencabcont);
             }
             catch (Exception e)
             {
@@ -239,10 +239,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
                 // ToList forces the query and the conversion inside the try, so errors here are
                 // logged and give null, unlike the lazy Select results above.
-                return AbonaDocDAO.AbonaDocEstaPago(com, idencab).Select(cc => cc.VIdAbonaDoc_02_NoRefGet()).ToList();
+                return com.AbonaDocEstaPago(idencab).Select(cc => cc.VIdAbonaDoc_02_NoRefGet()).ToList();
             }
             catch (Exception e)
             {
@@ -259,7 +259,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
 
                 // Unlike the other id parsers in this class, a blank or whitespace string here
                 // gives an empty array rather than null. AbonaChequeDAO always receives a non-null
@@ -279,7 +279,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
                 return AbonaChequeDAO.AbonaChequeFillsCombosById(com, idCliente);
             }
             catch (Exception e)
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
                 return Encabezados_ContDAO.Encabezados_ContDeleteALL(com, idEncab);
             }
             catch (Exception e)
@@ -310,7 +310,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
 
                 int[] selectedIds = (ids.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? ids.Split('t').Select(int.Parse).ToArray() : null;
                 // The projection is deferred here too, so conversion errors are raised by the
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
                 // The list is materialised inside the try, so any failure while generating or
                 // converting the withholdings is logged and returns null.
                 return com.GenerarRetenciones(idEncab).Select(cc => cc.GenerarRetenciones_ResultGet_NoRef()).ToList();
@@ -417,7 +417,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
                 List<Encabezados_Cont> encabezados_Cont = new List<Encabezados_Cont>();
 
                 foreach (Encabezados_Cont_NoRef ec in encCont)
@@ -512,7 +512,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common com = ConfigurationSurvey.Default.Common;
+                Common com = new Common();
                 // Materialised inside the try, like GenerarRetenciones. A failure returns null
                 // rather than a partial list.
                 return com.EncabezadosCont_CopiarEstadoCuenta(idencab).Select(cc => cc.GetEstadoCuenta_ResultGet_NoRef()).ToList();

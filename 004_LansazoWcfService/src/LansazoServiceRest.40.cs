@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 // The state is marked before saving, so whether the save adds, updates or deletes
                 // comes only from the action passed in.
                 marcarEstado(entidad);
-                return BLLConciliacionBancaria.GuardarConciliacionContab(GetCompania(), entidad);
+                return new Common().GuardarConciliacionContab(entidad);
             }
             catch (Exception ex)
             {

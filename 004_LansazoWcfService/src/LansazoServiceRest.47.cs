@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
             // result. Errors in that mapping surface outside this try block.
             try
             {
-                return SyncEstadoWcfBR.SyncEstadoGet(_selectedDatabase, id)
+                return _selectedDatabase.SyncEstadoGet(id)
                     .Select(x => x.ToNoRef());
             }
             catch (Exception ex)
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
             // SyncEstadoWcfBR is covered by this catch.
             try
             {
-                return SyncEstadoWcfBR.SyncEstadoGetAll(_selectedDatabase)
+                return _selectedDatabase.SyncEstadoGetAll()
                     .Select(x => x.ToNoRef());
             }
             catch (Exception ex)
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
                 // The state must be set before SaveChanges. Without it the save has no add, modify
                 // or delete mark to act on.
                 method(syncEstadoToSave);
-                ret = SyncEstadoWcfBR.SyncEstadoSaveChanges(_selectedDatabase, syncEstadoToSave);
+                ret = _selectedDatabase.SyncEstadoSaveChanges(syncEstadoToSave);
             }
             catch (Exception ex)
             {
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
             {
                 // ToList forces the mapping inside the try, so errors from ToNoRef are caught
                 // here, unlike in the Get methods.
-                var syncEstados = SyncEstadoWcfBR.SyncEstadoFind(_selectedDatabase,todos,IdSync,TablaNombre);
+                var syncEstados = _selectedDatabase.SyncEstadoFind(todos,IdSync,TablaNombre);
                 return syncEstados.Select(x => x.ToNoRef()).ToList();
             }
             catch (Exception ex)
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SyncEstadoWcfBR.SyncEstadoDuplicado(_selectedDatabase, IdEst);
+                return _selectedDatabase.SyncEstadoDuplicado(IdEst);
             }
             catch (Exception ex)
             {
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SyncEstadoWcfBR.SyncEstadoMaximo(_selectedDatabase);
+                return _selectedDatabase.SyncEstadoMaximo();
             }
             catch (Exception ex)
             {
@@ -213,7 +213,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return SyncEstadoWcfBR.SyncEstadoFillsCombos(_selectedDatabase);
+                return _selectedDatabase.SyncEstadoFillsCombos();
             }
             catch (Exception ex)
             {
@@ -233,7 +233,7 @@ namespace Lansazo.WcfService
             {
                 // IdServPrinc is passed through unchanged, and a single EntidadBaseUI comes back
                 // rather than a list.
-                return SyncEstadoWcfBR.SyncServidorTablesFills(_selectedDatabase, IdServPrinc);
+                return _selectedDatabase.SyncServidorTablesFills(IdServPrinc);
             }
             catch(Exception ex)
             {

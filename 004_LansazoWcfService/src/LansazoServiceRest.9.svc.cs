@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
         public void UpdateEstadosAllFactElectronica(string diasSincronizacion)
         {
-            ServiceFacturacionElectronica.UpdateEstadosAllFactElectronica(_dataBaseContext, diasSincronizacion);
+            _dataBaseContext.UpdateEstadosAllFactElectronica(diasSincronizacion);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.SendDocFactElectronica(_dataBaseContext, idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
+                return _dataBaseContext.SendDocFactElectronica(idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
             }
             catch (Exception ex)
             {
@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
             try
             {
                 int? id = (!string.IsNullOrEmpty(idProv)) ? Convert.ToInt32(idProv) : new Nullable<int>();
-                return ServiceFacturacionElectronica.SendDocFactElectronica_v3(_dataBaseContext, idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, id, FeVer);
+                return _dataBaseContext.SendDocFactElectronica_v3(idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, id, FeVer);
             }
             catch (Exception ex)
             {
@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return await ServiceFacturacionElectronica.SendDocElectronico(_dataBaseContext, idEncab, idVersion);
+                return await _dataBaseContext.SendDocElectronico(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return await ServiceFacturacionElectronica.SendDocElectronico_V1(_dataBaseContext, idEncab, idVersion);
+                return await _dataBaseContext.SendDocElectronico_V1(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -192,7 +192,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return await ServiceFacturacionElectronica.SendDocElectronico_V2(_dataBaseContext, idEncab, idVersion);
+                return await _dataBaseContext.SendDocElectronico_V2(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return await ServiceFacturacionElectronica.SendDocElectronico_V3(_dataBaseContext, idEncab);
+                return await _dataBaseContext.SendDocElectronico_V3(idEncab);
             }
             catch (Exception ex)
             {
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
                 Common ecnt = _dataBaseContext;
                 int[] vs = (!string.IsNullOrEmpty(idDetalles)) ? vs = idDetalles.Split('\\').Select(int.Parse).ToArray() : vs = null;
 
-                return ServiceFacturacionElectronica.SendDocNominaElectronica(ecnt, idNomina, vs, idTipo);
+                return ecnt.SendDocNominaElectronica(idNomina, vs, idTipo);
             }
             catch (Exception ex)
             {
@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return await ServiceFacturacionElectronica.SendDocSoporteElectronico(_dataBaseContext, idEncab, idVersion);
+                return await _dataBaseContext.SendDocSoporteElectronico(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.SendDocSoporteElectronico_V1(_dataBaseContext, idEncab, idVersion);
+                return _dataBaseContext.SendDocSoporteElectronico_V1(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -286,7 +286,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return await ServiceFacturacionElectronica.SendDocSoporteElectronico_V2(_dataBaseContext, idEncab, idVersion);
+                return await _dataBaseContext.SendDocSoporteElectronico_V2(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -304,7 +304,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.SendDocRadian(_dataBaseContext, idEncab, idVersion);
+                return _dataBaseContext.SendDocRadian(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -321,7 +321,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.SendDocRadian2(_dataBaseContext, idEncab);
+                return _dataBaseContext.SendDocRadian2(idEncab);
             }
             catch (Exception ex)
             {
@@ -338,7 +338,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.SendDocRadian3(_dataBaseContext, idEncab);
+                return _dataBaseContext.SendDocRadian3(idEncab);
             }
             catch (Exception ex)
             {
@@ -354,7 +354,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.GetZipByCUFE(_dataBaseContext, idEmp, cufe);
+                return _dataBaseContext.GetZipByCUFE(idEmp, cufe);
             }
             catch (Exception ex)
             {
@@ -370,7 +370,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.ConsultarDocumentoRadian(_dataBaseContext, idEncab, idVersion);
+                return _dataBaseContext.ConsultarDocumentoRadian(idEncab, idVersion);
             }
             catch (Exception ex)
             {
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.ConsultarDocumentoRadian2(_dataBaseContext, idEncab);
+                return _dataBaseContext.ConsultarDocumentoRadian2(idEncab);
             }
             catch (Exception ex)
             {
@@ -468,7 +468,7 @@ namespace Lansazo.WcfService
                 var ecnt = _dataBaseContext;
                 int[] vs = (!string.IsNullOrEmpty(ids)) ? vs = ids.Split(';').Select(int.Parse).ToArray() : vs = null;
 
-                return ServiceFacturacionElectronica.NomElectronicaEncabezadosGet(ecnt, vs).Select(x => x.ToObject_NoRef<Nomina_NE_Encabezados, Nomina_NE_Encabezados_NoRef>());
+                return ecnt.NomElectronicaEncabezadosGet(vs).Select(x => x.ToObject_NoRef<Nomina_NE_Encabezados, Nomina_NE_Encabezados_NoRef>());
             }
             catch (Exception ex)
             {
@@ -484,7 +484,7 @@ namespace Lansazo.WcfService
                 var ecnt = _dataBaseContext;
                 int[] vs = (!string.IsNullOrEmpty(ids)) ? vs = ids.Split(';').Select(int.Parse).ToArray() : vs = null;
 
-                return ServiceFacturacionElectronica.NomElectronicaDetallesGet(ecnt, vs).Select(x => x.ToObject_NoRef<Nomina_NE_Detalles, Nomina_NE_Detalles_NoRef>());
+                return ecnt.NomElectronicaDetallesGet(vs).Select(x => x.ToObject_NoRef<Nomina_NE_Detalles, Nomina_NE_Detalles_NoRef>());
             }
             catch (Exception ex)
             {
@@ -497,7 +497,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceFacturacionElectronica.NomElectronicaDetallesGetByNomina(_dataBaseContext, idNomina).Select(x => x.ToObject_NoRef<Nomina_NE_Detalles, Nomina_NE_Detalles_NoRef>());
+                return _dataBaseContext.NomElectronicaDetallesGetByNomina(idNomina).Select(x => x.ToObject_NoRef<Nomina_NE_Detalles, Nomina_NE_Detalles_NoRef>());
             }
             catch (Exception ex)
             {

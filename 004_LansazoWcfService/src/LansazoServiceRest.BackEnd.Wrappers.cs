@@ -49,5 +49,14 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.2.cs (this.ContextoUTB())
         private Common ContextoUTB() => new Common();
+
+        // LansazoServiceRest.2.5.cs, LansazoServiceRest.3.4.cs, LansazoServiceRest.47.cs
+        private Common _selectedDatabase => new Common();
+
+        // LansazoServiceRest2.cs
+        private Common siigo => new Common();
+
+        // LansazoServiceRest.9.svc.cs
+        private Common _dataBaseContext => new Common();
     }
 }

@@ -488,7 +488,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Param_Rec.ParametrosGrupos(siigo);
+                return siigo.ParametrosGrupos();
             }
             catch (Exception ex)
             {
@@ -500,7 +500,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Param_Rec.ParametrosRecursosMaxima(siigo);
+                return siigo.ParametrosRecursosMaxima();
             }
             catch (Exception ex)
             {
@@ -516,7 +516,7 @@ namespace Lansazo.WcfService
                 Parametros_Recursos_NoRef.FillFromEntity(para, ns);
                 action(ns);
 
-                return Param_Rec.ParametrosRecursosSaveChanges(siigo, ns);
+                return siigo.ParametrosRecursosSaveChanges(ns);
             }
             catch (Exception ex)
             {
@@ -564,7 +564,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var parent = Param_Rec.ParametrosRecursosFind(siigo, todos, idRecurso, idTipo, descripcion);
+                var parent = siigo.ParametrosRecursosFind(todos, idRecurso, idTipo, descripcion);
 
                 return parent.Select(p_ =>
                 {
@@ -591,7 +591,7 @@ namespace Lansazo.WcfService
                     arr = ids.Split(',').Select(int.Parse).ToArray();
                 }
 
-                var parent = Param_Rec.ParametrosRecursosGet(cm_, arr);
+                var parent = cm_.ParametrosRecursosGet(arr);
 
                 return parent.Select(p_ =>
                 {

@@ -77,7 +77,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ActivosConta.ActivosMatchManual(new Common(), idProy, idContab);
+                return new Common().ActivosMatchManual(idProy, idContab);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ActivosConta.ActivosMatchDeleteAll(new Common(), idProy, idContab);
+                return new Common().ActivosMatchDeleteAll(idProy, idContab);
             }
             catch (Exception ex)
             {
@@ -110,7 +110,7 @@ namespace Lansazo.WcfService
                 // FechasPendientes and ComprasPendientes arrive as XML text and are deserialized
                 // row by row into typed lists. One malformed XML value makes the whole call log
                 // and return null instead of a partial list.
-                return ActivosConta.GetProyeccionesActivosPend(new Common(), IdActivos, Fecha).Select(x => new GetProyeccionesActivosPend_Result_NoRef()
+                return new Common().GetProyeccionesActivosPend(IdActivos, Fecha).Select(x => new GetProyeccionesActivosPend_Result_NoRef()
                 {
                     Activos = x.Activos,
                     Preoperativos = x.Preoperativos,
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ActivosConta.ActivosFijosMatchPendientes(new Common(), Proy, IdEncab, IdCliente);
+                return new Common().ActivosFijosMatchPendientes(Proy, IdEncab, IdCliente);
             }
             catch (Exception ex)
             {
@@ -188,7 +188,7 @@ namespace Lansazo.WcfService
                 // reconciliation receives.
                 enc.CopyTo(newEnc);
 
-                return ActivosConta.ActivosFijosMatchPendientesByAgrup(new Common(), encContList, newEnc);
+                return new Common().ActivosFijosMatchPendientesByAgrup(encContList, newEnc);
             }
             catch (Exception ex)
             {
@@ -206,7 +206,7 @@ namespace Lansazo.WcfService
                 // only after conversion.
                 var id_act_temp = idActivo.Esta_NuloOVacio() ? null : (int?)idActivo.ToInt();
 
-                return ActivosConta.GetActivosFijosAgrup(new Common(), fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosAgrup_Result_NoRef()
+                return new Common().GetActivosFijosAgrup(fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosAgrup_Result_NoRef()
                 {
                     Fecha = x.Fecha,
                     Agrupador = x.Agrupador,
@@ -246,7 +246,7 @@ namespace Lansazo.WcfService
                 // filter.
                 var id_act_temp = idActivo.Esta_NuloOVacio() ? null : (int?)idActivo.ToInt();
 
-                return ActivosConta.GetActivosFijosDet(new Common(), fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosDet_Result_NoRef()
+                return new Common().GetActivosFijosDet(fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosDet_Result_NoRef()
                 {
                     idCuenta = x.idCuenta,
                     nitcuenta = x.nitcuenta,
@@ -404,7 +404,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ActivosConta.ActivosContabDelete(new Common(), contab);
+                return new Common().ActivosContabDelete(contab);
             }
             catch (Exception ex)
             {

@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
                     // final values with the chosen state.
                     actionChangesInContext(act);
                 } while (false);
-                resultado = InventarioCommonLayer.ActivosFijosSaveChanges(new Common(), act);
+                resultado = new Common().ActivosFijosSaveChanges(act);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InventarioCommonLayer.ActivosFijosAgrupFillCombos(new Common());
+                return new Common().ActivosFijosAgrupFillCombos();
             }
             catch (Exception ex)
             {
@@ -106,7 +106,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InventarioCommonLayer.ActivosFijosFillCombos(new Common());
+                return new Common().ActivosFijosFillCombos();
             }
             catch (Exception ex)
             {
@@ -123,7 +123,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                var act = InventarioCommonLayer.ActivosFijosGet(vcr, idinv);
+                var act = vcr.ActivosFijosGet(idinv);
                 var res = ConversorJsonTipos.ReferenciaActivoFijo();
                 ConversorJsonTipos.ReferenciaActivoFijo(act, res);
                 return res;
@@ -138,7 +138,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InventarioCommonLayer.ActivosFijosMetodosFillCombos(new Common());
+                return new Common().ActivosFijosMetodosFillCombos();
             }
             catch (Exception ex)
             {
@@ -153,7 +153,7 @@ namespace Lansazo.WcfService
                 Common vcr = new Common();
                 // ToList runs the search and the conversion inside the try, so errors are logged
                 // here.
-                return InventarioCommonLayer.ActivosFijosFind(vcr, todos, codigo, descripcion, contabilidad).Select(i => i.ToJSONref()).ToList();
+                return vcr.ActivosFijosFind(todos, codigo, descripcion, contabilidad).Select(i => i.ToJSONref()).ToList();
             }
             catch (Exception ex)
             {
@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
                 else unidd = null;
                 // Returns false both when generation is refused and when it throws, so the caller
                 // cannot tell the two apart.
-                return InventarioCommonLayer.GenerarDepreciacion(vcr, facTiempo, Idtipo, idActivo, idSecuencia, ValorCuota, unidd, esRecal, Valorizacion);
+                return vcr.GenerarDepreciacion(facTiempo, Idtipo, idActivo, idSecuencia, ValorCuota, unidd, esRecal, Valorizacion);
             }
             catch (Exception ex)
             {
@@ -190,7 +190,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                var resultados = InventarioCommonLayer.ActivosProyeccionesGet(vcr, idAct, idTipo);
+                var resultados = vcr.ActivosProyeccionesGet(idAct, idTipo);
                 // The Select is deferred, so conversion errors occur during serialization, outside
                 // this catch.
                 return resultados.Select(i => i.ToJSONref());
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                return InventarioCommonLayer.GetActivosFijosContable(vcr, idInventario);
+                return vcr.GetActivosFijosContable(idInventario);
             }
             catch (Exception ex)
             {
@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                var resultadosEnt = InventarioCommonLayer.VActivosFijosContablesGet(vcr, idInventario);
+                var resultadosEnt = vcr.VActivosFijosContablesGet(idInventario);
                 return resultadosEnt.Select(i => i.ToJSONref()).ToList();
             }catch(Exception ex)
             {
@@ -245,7 +245,7 @@ namespace Lansazo.WcfService
                     ConversorJsonTipos.ReferenciaToActivoFijoCompo(actAct, act);
                     actionChangesInContext(act);
                 } while (false);
-                resultado = InventarioCommonLayer.ActivosFijosContablesSaveChanges(new Common(), act);
+                resultado = new Common().ActivosFijosContablesSaveChanges(act);
             }
             catch (Exception ex)
             {

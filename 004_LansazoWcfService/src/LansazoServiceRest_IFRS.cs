@@ -75,7 +75,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                return IFRSCommonLayer.IFRSRiesgosMaxima(vcr);
+                return vcr.IFRSRiesgosMaxima();
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                return IFRSCommonLayer.IFRSRiesgosDuplicada(vcr, ries);
+                return vcr.IFRSRiesgosDuplicada(ries);
             }
             catch (Exception ex)
             {
@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
                 int[] idarray = string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray();
                 // The Select is lazy, so the conversion to the JSON shape runs when the response
                 // is serialized, outside this try block.
-                return IFRSCommonLayer.IFRSRiesgosGet(vcr, idarray).Select(i => i.ToJSONref());
+                return vcr.IFRSRiesgosGet(idarray).Select(i => i.ToJSONref());
             }
             catch (Exception ex)
             {
@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return IFRSCommonLayer.IFRSRiesgosFillsCombos(new Common());
+                return new Common().IFRSRiesgosFillsCombos();
             }
             catch (Exception ex)
             {
@@ -141,7 +141,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vcr = new Common();
-                return IFRSCommonLayer.IFRSIntervalosFind(vcr, todos, riesgo).Select(i => i.ToJSONref()).ToList();
+                return vcr.IFRSIntervalosFind(todos, riesgo).Select(i => i.ToJSONref()).ToList();
             }
             catch (Exception ex)
             {
@@ -164,7 +164,7 @@ namespace Lansazo.WcfService
                     ConversorJsonTipos.ReferenciaToIFRSIntervalo(det, inter);
                     actionChangesInContext(inter);
                 } while (false);
-                return IFRSCommonLayer.IFRSIntervalosSaveChanges(new Common(), inter);
+                return new Common().IFRSIntervalosSaveChanges(inter);
             }
             catch (Exception ex)
             {
@@ -220,7 +220,7 @@ namespace Lansazo.WcfService
                 // Same 't' separated id format as IFRSRiesgosGet, for example "5t9" gives [5, 9].
                 // The projection below is also deferred until serialization.
                 int[] idarray = string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray();
-                var resultadosEnt = IFRSCommonLayer.IFRSIntervalosGet(vcr, idarray);
+                var resultadosEnt = vcr.IFRSIntervalosGet(idarray);
                 return resultadosEnt.Select(i => i.ToJSONref());
             }
             catch (Exception ex)

@@ -16,16 +16,16 @@ namespace Lansazo.WcfService
         #region Produccion_Procesos
 
         /// <summary>
-        /// Each operation gets its context from Ent.GetContexto() rather than holding one in a
+        /// Each operation gets its context from new Common() rather than holding one in a
         /// field.
         /// </summary>
         public bool ProduccionProcesoDuplicado(int IdProceso)
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                return CommonBitacora.ProduccionProcesoDuplicado(Context, IdProceso);
+                return Context.ProduccionProcesoDuplicado(IdProceso);
             }
             catch (Exception ex)
             {
@@ -41,11 +41,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // ToList forces the conversion to run here, so any failure in it is logged by this
                 // catch.
-                return CommonBitacora.ProduccionProcesosFind(Context, todos, codigo, descripcion, tipo).Select(x => new Produccion_Procesos_NoRef(x)).ToList();
+                return Context.ProduccionProcesosFind(todos, codigo, descripcion, tipo).Select(x => new Produccion_Procesos_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -60,9 +60,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                return CommonBitacora.ProduccionProcesosFillCombos(Context);
+                return Context.ProduccionProcesosFillCombos();
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
                 // created or modified marks out of what is written.
                 action(irp);
 
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 resultado = CommonInventarios.InventariosRutasSaveChanges_IFace(Context, irp);
             }
@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // The catch returns 0, so a failure looks the same as an item with no routes yet.
                 // If the caller adds 1 to get the next order, that order becomes 1 on error.
@@ -178,10 +178,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // A failure gives 0, the same value as a document with no routes.
-                return CommonMovimientos.MovimientosInvRutasOrdenMaxima(Context, idMov);
+                return Context.MovimientosInvRutasOrdenMaxima(idMov);
             }
             catch (Exception ex)
             {
@@ -207,9 +207,9 @@ namespace Lansazo.WcfService
                 // Stamps are applied before the save so that they are persisted with the record.
                 action(emrp);
 
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                resultado = CommonMovimientos.MovimientosInvRutasSaveChanges_IFace(Context, emrp);
+                resultado = Context.MovimientosInvRutasSaveChanges_IFace(emrp);
             }
             catch (Exception ex)
             {
@@ -263,13 +263,13 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // The Select has no ToList, so the NoRef conversion runs only when the caller
                 // enumerates the result, after this method has returned. Exceptions raised then
                 // are not caught or logged here, unlike the materialized results returned by the
                 // Find methods.
-                return CommonMovimientos.MovimientosInvRutasGet(Context, idMov).Select(x => new Encabezados_Mov_RutasProduccion_NoRef(x));
+                return Context.MovimientosInvRutasGet(idMov).Select(x => new Encabezados_Mov_RutasProduccion_NoRef(x));
             }
             catch (Exception ex)
             {
@@ -290,11 +290,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // False covers both a calculation that reports false and any exception. Only the
                 // log tells them apart.
-                return CommonMovimientos.CalcularRutasProduccionMov(Context, idencabMov, idInventario);
+                return Context.CalcularRutasProduccionMov(idencabMov, idInventario);
             }
             catch (Exception ex)
             {
@@ -307,9 +307,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                return CommonMovimientos.MovRutasProduccionFillCombosByMov(Context, idMov);
+                return Context.MovRutasProduccionFillCombosByMov(idMov);
             }
             catch (Exception ex)
             {
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // Splits a pipe-separated id list, so "4|7|12" becomes [4, 7, 12]. A null or empty
                 // string sends a null array rather than an empty one, and that is a different
@@ -333,7 +333,7 @@ namespace Lansazo.WcfService
 
                 // A null rutas array is passed on as is. How null is read is decided by
                 // MovRutasProduccionFillCombos.
-                return CommonMovimientos.MovRutasProduccionFillCombos(Context, rutas);
+                return Context.MovRutasProduccionFillCombos(rutas);
             }
             catch (Exception ex)
             {
@@ -346,9 +346,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                return CommonMovimientos.InvRutasProduccionFillCombosByInv(Context, idInv);
+                return Context.InvRutasProduccionFillCombosByInv(idInv);
             }
             catch (Exception ex)
             {
@@ -365,11 +365,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // The projection is deferred, as in MovimientosInvRutasGet. Conversion errors
                 // appear during enumeration, outside this try block.
-                return CommonMovimientos.VProduccionGet(Context, idEnc).Select(x => new VProduccion_NoRef(x));
+                return Context.VProduccionGet(idEnc).Select(x => new VProduccion_NoRef(x));
             }
             catch (Exception ex)
             {
@@ -386,11 +386,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // The projection is deferred, so the conversion runs when the result is enumerated
                 // rather than inside this try block.
-                return CommonMovimientos.VIngresoProductoGet(Context, idMov).Select(x => new VIngresoProducto_NoRef(x));
+                return Context.VIngresoProductoGet(idMov).Select(x => new VIngresoProducto_NoRef(x));
             }
             catch (Exception ex)
             {
@@ -407,7 +407,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // Same pipe-separated parsing as the route ids: "4|7|12" gives [4, 7, 12], null or
                 // empty input gives a null array, and a malformed segment makes the whole call
@@ -416,7 +416,7 @@ namespace Lansazo.WcfService
 
                 // The projection is deferred. Parse errors are caught here, but conversion errors
                 // appear later, while the caller enumerates.
-                return CommonBitacora.ProduccionAgrup1Get(Context, idsArray).Select(x => new Produccion_Agrup1_NoRef(x));
+                return Context.ProduccionAgrup1Get(idsArray).Select(x => new Produccion_Agrup1_NoRef(x));
             }
             catch (Exception ex)
             {
@@ -441,9 +441,9 @@ namespace Lansazo.WcfService
                 // The created or modified marks must be set before the save reads the entity.
                 action(treg);
 
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                resultado = CommonBitacora.ProduccionAgrup1SaveChanges_IFace(Context, treg);
+                resultado = Context.ProduccionAgrup1SaveChanges_IFace(treg);
             }
             catch (Exception ex)
             {
@@ -497,9 +497,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                return CommonBitacora.ProduccionAgrup1Duplicada(Context, IdAgr1);
+                return Context.ProduccionAgrup1Duplicada(IdAgr1);
             }
             catch (Exception ex)
             {
@@ -514,11 +514,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // ToList materializes the conversion inside the try, so its failures are caught
                 // and logged here.
-                return CommonBitacora.ProduccionAgrup1Find(Context, todos, id, codigo, descripcion).Select(x => new Produccion_Agrup1_NoRef(x)).ToList();
+                return Context.ProduccionAgrup1Find(todos, id, codigo, descripcion).Select(x => new Produccion_Agrup1_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -531,10 +531,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
                 // A failure returns 0, which a caller cannot tell apart from a real maximum of 0.
-                return CommonBitacora.ProduccionAgrup1Maxima(Context);
+                return Context.ProduccionAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -547,9 +547,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common Context = Ent.GetContexto();
+                Common Context = new Common();
 
-                return CommonBitacora.ProduccionAgrupacion1FillsCombos(Context);
+                return Context.ProduccionAgrupacion1FillsCombos();
             }
             catch (Exception ex)
             {
