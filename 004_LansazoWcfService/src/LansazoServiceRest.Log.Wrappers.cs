@@ -21,5 +21,11 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.cs
         private static void MostrarMensajeExcepcion(string mensaje) => Log.Write(mensaje);
+
+        // LansazoServiceRest_Nomina.cs
+        private static void LogFatal(Exception ex) => Log.Fatal(Lansazo.General.LansazoLog.DescribeException(ex));
+
+        // LansazoServiceRest.44.cs
+        private static void EscribirLog(string mensaje) => Log.Write(mensaje);
     }
 }
