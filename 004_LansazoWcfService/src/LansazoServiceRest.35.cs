@@ -223,7 +223,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Lansazo.DataAccess.Common Common = Password.OpenConnection();
+                Common Common = new Common();
 
                 int? _idencab = string.IsNullOrWhiteSpace(idencab) ? (int?)null : int.Parse(idencab);
                 int[] arrExl = string.IsNullOrWhiteSpace(idsExcluded) ? null : (from o in idsExcluded.Split('~') select int.Parse(o)).ToArray();
@@ -262,7 +262,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Lansazo.DataAccess.Common Common = Password.OpenConnection();
+                Common Common = new Common();
 
                 int.TryParse(idPaciente ?? "", out int idPaciente_);
                 int.TryParse(idMedico ?? "", out int idMedico_);
@@ -399,7 +399,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var Common = Password.OpenConnection();
+                var Common = new Common();
 
                 int[] arrUsuaiio = string.IsNullOrEmpty(idsUsuario) ? null : (from o in idsUsuario.Split('~') select int.Parse(o)).ToArray();
 
@@ -419,7 +419,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var Common = Password.OpenConnection();
+                var Common = new Common();
 
                 int[] arrEmail = string.IsNullOrEmpty(idsEmail) ? null : (from o in idsEmail.Split('~') select int.Parse(o)).ToArray();
 
@@ -439,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var Common = Password.OpenConnection();
+                var Common = new Common();
 
                 int[] arrids = string.IsNullOrEmpty(ids) ? null : (from o in ids.Split('~') select int.Parse(o)).ToArray();
 

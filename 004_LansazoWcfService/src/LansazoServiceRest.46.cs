@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 int[] ids = !string.IsNullOrEmpty(IdEncabs) ? IdEncabs.Split(new char[] { ',' }).Select(int.Parse).ToArray() : null;
                 var ln = ZNS_EncabezadosCierresFormasPago_V2.GetData(vDat, ids).Select(
                         dat => new Encabezados_Cierres_FormasPago_NoRef
@@ -52,7 +52,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZNS_Encabezado_V2.ZAP_CierresDocsUpdate(vDat, IdEncabs, IdCierre);
             }
             catch (Exception ex)
@@ -66,7 +66,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 var ln = ZNS_Encabezado_V2.ZAP_CierresDocsGet(vDat, idCierre).Select(
                         dat => new VCierresDocs_NoRef
                         {
@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 var ln = ZNS_EncabezadosMov_V2.ZAP_CierresDocsContGet(vDat, idCierre).Select(
                         dat => new VCierresDocsCont_NoRef
                         {
@@ -158,7 +158,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZNS_EncabezadosCierres_V2.ZAP_EncabezadosCierresDeleteAll(vDat, idEncabCierre);
             }
             catch (Exception ex)
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 int[] vids = !string.IsNullOrEmpty(ids) ? ids.Split(new char[] { ',' }).Select(int.Parse).ToArray() : null;
                 var ln = ZNS_Inventarios_Colores_Tallas_V2.GetData(vDat, vids).Select(
                         dat => new Inventarios_Colores_Tallas_NoRef
@@ -260,7 +260,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZNS_Inventarios_Colores_Tallas_V2.Duplicada(vDat, codTal);
             }
             catch (Exception ex)
@@ -274,7 +274,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 var ln = ZNS_Inventarios_Colores_Tallas_V2.Find(vDat, todos, codigo, descripcion).Select(
                             dat => new Inventarios_Colores_Tallas_NoRef
                             {
@@ -298,7 +298,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_InventariosTallasFillsCombos(vDat);
             }
             catch (Exception ex)
@@ -312,7 +312,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_InventariosTallasSelect(vDat, idcliente);
             }
             catch (Exception ex)
@@ -326,7 +326,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZNS_Inventario_V2.ZAP_InventariosTiposUpdate(vDat, idInven, tallas);
             }
             catch (Exception ex)
@@ -344,7 +344,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 int[] vids = !string.IsNullOrEmpty(ids) ? ids.Split(new char[] { ',' }).Select(int.Parse).ToArray() : null;
                 var ln = ZAP_SyncServidorGet(vDat, vids).Select(
                         dat => new SyncServidor_NoRef
@@ -376,7 +376,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 var ln = ZAP_SyncServidorGetAll(vDat).Select(
                         dat => new SyncServidor_NoRef
                         {
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 var ln = ZAP_SyncServidorFind(vDat, todos, IdServidor, Servidor_Nombre).Select(
                         dat => new SyncServidor_NoRef
                         {
@@ -495,7 +495,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_SyncServidorDuplicado(vDat, IdServ);
             }
             catch (Exception ex)
@@ -509,7 +509,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_SyncServidorMaximo(vDat);
             }
             catch (Exception ex)
@@ -523,7 +523,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_SyncServidorPrincipalFillsCombos(vDat);
             }
             catch (Exception ex)
@@ -537,7 +537,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_SyncServidorDatabasesFillsCombos(vDat, IdServ);
             }
             catch (Exception ex)
@@ -551,7 +551,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common vDat = LansazoWSData.DataModel;
+                Common vDat = new Common();
                 return ZAP_PuedeSyncServidorFillsCombos(vDat, IdServ);
             }
             catch (Exception ex)

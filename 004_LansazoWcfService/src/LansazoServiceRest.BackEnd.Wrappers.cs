@@ -58,5 +58,11 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.9.svc.cs
         private Common _dataBaseContext => new Common();
+
+        // LansazoServiceRest.25.cs
+        private Common ConexionV2(bool proxy) => new Common();
+
+        // LansazoServiceRest.28.cs
+        private Common _ctxRep(bool proxy) => new Common();
     }
 }
