@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
 
         #region Clientes Agrupación 1
         /// <summary>
-        /// Creates a record through ApplyClientesAgrup1Change with ClientesAgrup1.Crear as the
+        /// Creates a record through ApplyClientesAgrup1Change with MarkAsAdded as the
         /// action. On any exception it logs and returns null, so callers must treat null as a
         /// failed save.
         /// </summary>
@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyClientesAgrup1Change(ClienteAgrup1, ClientesAgrup1.Crear);
+                return ApplyClientesAgrup1Change(ClienteAgrup1, x => x.MarkAsAdded());
             }
             catch (Exception ex)
             {
@@ -29,13 +29,13 @@ namespace Lansazo.WcfService
         }
         /// <summary>
         /// Updates a record. It shares the create path and differs only in passing
-        /// ClientesAgrup1.Actualizar as the action.
+        /// MarkAsModified as the action.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup1SaveChanges_UPDATE(Clientes_Agrup1_NoRef ClienteAgrup1)
         {
             try
             {
-                return ApplyClientesAgrup1Change(ClienteAgrup1, ClientesAgrup1.Actualizar);
+                return ApplyClientesAgrup1Change(ClienteAgrup1, x => x.MarkAsModified());
             }
             catch (Exception ex)
             {
@@ -44,13 +44,13 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Deletes a record. It uses the same save path with ClientesAgrup1.Eliminar as the action.
+        /// Deletes a record. It uses the same save path with MarkAsDeleted as the action.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup1SaveChanges_DELETE(Clientes_Agrup1_NoRef ClienteAgrup1)
         {
             try
             {
-                return ApplyClientesAgrup1Change(ClienteAgrup1, ClientesAgrup1.Eliminar);
+                return ApplyClientesAgrup1Change(ClienteAgrup1, x => x.MarkAsDeleted());
             }
             catch (Exception ex)
             {
@@ -66,7 +66,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup1.Duplicada(BD_Selected(), CliAgrup1);
+                return BD_Selected().ClientesAgrup1Duplicada(CliAgrup1);
             }
             catch (Exception ex)
             {
@@ -75,14 +75,14 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Gives the value from ClientesAgrup1.Maxima for the selected database. On error it
+        /// Gives the value from Common.ClientesAgrup1Maxima for the selected database. On error it
         /// returns 0, which is indistinguishable from a real 0.
         /// </summary>
         public int ClientesAgrup1Maxima()
         {
             try
             {
-                return ClientesAgrup1.Maxima(BD_Selected());
+                return BD_Selected().ClientesAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -96,7 +96,7 @@ namespace Lansazo.WcfService
             {
                 // IdMetMora is an extra filter that only this grouping level takes. Levels 2 and 3
                 // search by code and description alone.
-                var ClasifContables = ClientesAgrup1.Find(BD_Selected(), todos, codigo, descripcion, IdMetMora);
+                var ClasifContables = BD_Selected().ClientesAgrup1Find(todos, codigo, descripcion, IdMetMora);
                 // ToList runs the query inside the try, so database errors raised during
                 // enumeration are logged here instead of reaching the service layer.
                 return ClasifContables.Select(cl => (Clientes_Agrup1_NoRef)cl).ToList();
@@ -114,7 +114,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup1.FillsCombos(BD_Selected());
+                return BD_Selected().ClientesAgrup1FillsCombos();
             }
             catch (Exception ex)
             {

@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
                 var id1 = string.IsNullOrEmpty(ids) ? null : ids.Split(new char[] { 't' }).Select(int.Parse).ToArray();
                 // ToList forces the query and the casts to run inside the try, so failures here
                 // are logged as well.
-                return Lansazo.DataAccess.ClientesAgrup2.Get(BD, id1).Select(c => (Clientes_Agrup2_NoRef)c).ToList();
+                return BD.ClientesAgrup2Get(id1).Select(c => (Clientes_Agrup2_NoRef)c).ToList();
             }
             catch (Exception ex)
             {
@@ -36,7 +36,7 @@ namespace Lansazo.WcfService
         /// <summary>
         /// Shared create, update and delete path. The DTO is copied onto a new entity, then the
         /// operation action is applied, then the entity is persisted. The action runs after the
-        /// copy, so anything it sets is not overwritten by Save. Salvar is the only step that
+        /// copy, so anything it sets is not overwritten by Save. SaveChanges of Common is the only step that
         /// touches the database.
         /// </summary>
         private ModificacionUI_V2 ApplyClientesAgrup2Change(Clientes_Agrup2_NoRef ca, Action<Lansazo.DataAccess.Clientes_Agrup2> func)
@@ -48,11 +48,11 @@ namespace Lansazo.WcfService
             {
                 var obj = new Lansazo.DataAccess.Clientes_Agrup2();
                 // Copies the incoming DTO onto the new entity. The entity starts empty, so every
-                // field Salvar needs must come from this copy.
+                // field SaveChanges of Common needs must come from this copy.
                 DataAccess.ClientesAgrup2.Save(ca, obj);
                 func(obj);
                 // BD_Selected is resolved at save time rather than when the entity is built.
-                mod = Lansazo.DataAccess.ClientesAgrup2.Salvar(BD_Selected(), obj);
+                mod = BD_Selected().ClientesAgrup2SaveChanges(obj);
             }
             catch (Exception ex)
             {
@@ -63,13 +63,13 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>
-        /// Creates a level 2 record with ClientesAgrup2.Crear. Returns null if the save failed.
+        /// Creates a level 2 record with MarkAsAdded. Returns null if the save failed.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup2SaveChanges_CREATE(Clientes_Agrup2_NoRef ClienteAgrup2)
         {
             try
             {
-                return ApplyClientesAgrup2Change(ClienteAgrup2, ClientesAgrup2.Crear);
+                return ApplyClientesAgrup2Change(ClienteAgrup2, x => x.MarkAsAdded());
             }
             catch (Exception ex)
             {
@@ -78,13 +78,13 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Updates a level 2 record with ClientesAgrup2.Actualizar.
+        /// Updates a level 2 record with MarkAsModified.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup2SaveChanges_UPDATE(Clientes_Agrup2_NoRef ClienteAgrup2)
         {
             try
             {
-                return ApplyClientesAgrup2Change(ClienteAgrup2, ClientesAgrup2.Actualizar);
+                return ApplyClientesAgrup2Change(ClienteAgrup2, x => x.MarkAsModified());
             }
             catch (Exception ex)
             {
@@ -93,14 +93,14 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Deletes a level 2 record with ClientesAgrup2.Eliminar. The full DTO is still copied onto
+        /// Deletes a level 2 record with MarkAsDeleted. The full DTO is still copied onto
         /// the entity first.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup2SaveChanges_DELETE(Clientes_Agrup2_NoRef ClienteAgrup2)
         {
             try
             {
-                return ApplyClientesAgrup2Change(ClienteAgrup2, ClientesAgrup2.Eliminar);
+                return ApplyClientesAgrup2Change(ClienteAgrup2, x => x.MarkAsDeleted());
             }
             catch (Exception ex)
             {
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup2.Duplicada(BD_Selected(), CliAgrup2);
+                return BD_Selected().ClientesAgrup2Duplicada(CliAgrup2);
             }
             catch (Exception ex)
             {
@@ -132,7 +132,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup2.Maxima(BD_Selected());
+                return BD_Selected().ClientesAgrup2Maxima();
             }
             catch (Exception ex)
             {
@@ -145,7 +145,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ClasifContables = ClientesAgrup2.Find(BD_Selected(), todos, codigo, descripcion);
+                var ClasifContables = BD_Selected().ClientesAgrup2Find(todos, codigo, descripcion);
                 // The list is materialised before returning, so a lazy query never runs outside
                 // this try.
                 return ClasifContables.Select(cl => (Clientes_Agrup2_NoRef)cl).ToList();
@@ -164,7 +164,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup2.FillsCombos(BD_Selected());
+                return BD_Selected().ClientesAgrup2FillsCombos();
             }
             catch (Exception ex)
             {
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
                 var BD = BD_Selected();
                 // Any non-integer part makes the whole request fail and return null.
                 var id1 = string.IsNullOrEmpty(ids) ? null : ids.Split(new char[] { 't' }).Select(int.Parse).ToArray();
-                return Lansazo.DataAccess.ClientesAgrup3.Get(BD, id1).Select(c => (Clientes_Agrup3_NoRef)c).ToList();
+                return BD.ClientesAgrup3Get(id1).Select(c => (Clientes_Agrup3_NoRef)c).ToList();
             }
             catch (Exception ex)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
 
         /// <summary>
         /// Same three-step order as the level 2 helper: copy the DTO, apply the action, then
-        /// persist with Salvar. Errors are logged and give null.
+        /// persist with SaveChanges of Common. Errors are logged and give null.
         /// </summary>
         private ModificacionUI_V2 ApplyClientesAgrup3Change(Lansazo.DataAccess.Clientes_Agrup3_NoRef ca, Action<Lansazo.DataAccess.Clientes_Agrup3> func)
         {
@@ -207,7 +207,7 @@ namespace Lansazo.WcfService
                 var obj = new Lansazo.DataAccess.Clientes_Agrup3();
                 DataAccess.ClientesAgrup3.Save(ca, obj);
                 func(obj);
-                mod = Lansazo.DataAccess.ClientesAgrup3.Salvar(BD_Selected(), obj);
+                mod = BD_Selected().ClientesAgrup3SaveChanges(obj);
             }
             catch (Exception ex)
             {
@@ -218,13 +218,13 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>
-        /// Creates a level 3 record with ClientesAgrup3.Crear.
+        /// Creates a level 3 record with MarkAsAdded.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup3SaveChanges_CREATE(Lansazo.DataAccess.Clientes_Agrup3_NoRef ClienteAgrup3)
         {
             try
             {
-                return ApplyClientesAgrup3Change(ClienteAgrup3, ClientesAgrup3.Crear);
+                return ApplyClientesAgrup3Change(ClienteAgrup3, x => x.MarkAsAdded());
             }
             catch (Exception ex)
             {
@@ -233,13 +233,13 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Updates a level 3 record with ClientesAgrup3.Actualizar.
+        /// Updates a level 3 record with MarkAsModified.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup3SaveChanges_UPDATE(Lansazo.DataAccess.Clientes_Agrup3_NoRef ClienteAgrup3)
         {
             try
             {
-                return ApplyClientesAgrup3Change(ClienteAgrup3, ClientesAgrup3.Actualizar);
+                return ApplyClientesAgrup3Change(ClienteAgrup3, x => x.MarkAsModified());
             }
             catch (Exception ex)
             {
@@ -248,13 +248,13 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Deletes a level 3 record with ClientesAgrup3.Eliminar.
+        /// Deletes a level 3 record with MarkAsDeleted.
         /// </summary>
         public ModificacionUI_V2 ClientesAgrup3SaveChanges_DELETE(Lansazo.DataAccess.Clientes_Agrup3_NoRef ClienteAgrup3)
         {
             try
             {
-                return ApplyClientesAgrup3Change(ClienteAgrup3, ClientesAgrup3.Eliminar);
+                return ApplyClientesAgrup3Change(ClienteAgrup3, x => x.MarkAsDeleted());
             }
             catch (Exception ex)
             {
@@ -269,7 +269,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup3.Duplicada(BD_Selected(), CliAgrup3);
+                return BD_Selected().ClientesAgrup3Duplicada(CliAgrup3);
             }
             catch (Exception ex)
             {
@@ -285,7 +285,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup3.Maxima(BD_Selected());
+                return BD_Selected().ClientesAgrup3Maxima();
             }
             catch (Exception ex)
             {
@@ -298,7 +298,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ClasifContables = ClientesAgrup3.Find(BD_Selected(), todos, codigo, descripcion);
+                var ClasifContables = BD_Selected().ClientesAgrup3Find(todos, codigo, descripcion);
                 return ClasifContables.Select(cl => (Clientes_Agrup3_NoRef)cl).ToList();
             }
             catch (Exception ex)
@@ -315,7 +315,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClientesAgrup3.FillsCombos(BD_Selected());
+                return BD_Selected().ClientesAgrup3FillsCombos();
             }
             catch (Exception ex)
             {
