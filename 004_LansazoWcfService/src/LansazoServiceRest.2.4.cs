@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
                 int[] idsParseados = string.IsNullOrWhiteSpace(ids) ? null : ids.Split('^').Select(Int32.Parse).ToArray();
                 // The Select is deferred, so the conversion to ConciliacionBanc_Tipos_NoRef runs
                 // while the caller enumerates the result, after this try block has ended.
-                return companiaActual.GetConciliacionTipoPaginados(idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
+                return companiaActual.ConciliacionTipoGet(idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
             }
             catch (Exception ex)
             {
@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 int[] idsParseados = string.IsNullOrWhiteSpace(ids) ? null : ids.Split('^').Select(Int32.Parse).ToArray();
                 // As in ConciliacionTipoGet, the projection is deferred until the caller
                 // enumerates it.
-                return companiaActual.GetConciliacionTipoPaginadosIds(idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
+                return companiaActual.ConciliacionTipoBusquedaID(idsParseados).Select(t => new ConciliacionBanc_Tipos_NoRef(t));
             }
             catch (Exception ex)
             {
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The business layer chooses the maximum code, scoped to the current company.
-                return new Common().GetConciliacionTipoMaximoCodigo();
+                return new Common().ConciliacionTipoMaxima();
             }
             catch (Exception ex)
             {
@@ -94,9 +94,9 @@ namespace Lansazo.WcfService
                 ConciliacionBanc_Tipos entidad = new ConciliacionBanc_Tipos();
                 con_tipo.CopyTo(entidad);
                 // The action passed in sets the entity state, and that state decides whether
-                // GuardarConciliacionTipo adds, updates or deletes.
+                // ConciliacionTipoSaveChanges adds, updates or deletes.
                 marcarEstado(entidad);
-                return new Common().GuardarConciliacionTipo(entidad);
+                return new Common().ConciliacionTipoSaveChanges(entidad);
             }
             catch (Exception ex)
             {

@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
                 int[] idsParseados = string.IsNullOrWhiteSpace(ids) ? null : ids.Split('^').Select(Int32.Parse).ToArray();
                 // The Select is deferred, so the conversion runs while the caller enumerates the
                 // result, outside this try.
-                return companiaActual.GetConciliacionCuentasPaginados(idsParseados).Select(t => new ConciliacionBanc_Config_Cuentas_NoRef(t));
+                return companiaActual.ConciliacionBancariaConfigurarCuentasGet(idsParseados).Select(t => new ConciliacionBanc_Config_Cuentas_NoRef(t));
             }
             catch (Exception ex)
             {
@@ -47,10 +47,10 @@ namespace Lansazo.WcfService
                 // unchanged.
                 ConciliacionBanc_Config_Cuentas entidad = new ConciliacionBanc_Config_Cuentas();
                 conciliacion.CopyTo(entidad);
-                // The marked state tells GuardarCuentasConfigConciliacion whether to insert,
+                // The marked state tells ConciliacionBancariaConfigurarCuentasSaveChanges whether to insert,
                 // update or delete.
                 marcarEstado(entidad);
-                return new Common().GuardarCuentasConfigConciliacion(entidad);
+                return new Common().ConciliacionBancariaConfigurarCuentasSaveChanges(entidad);
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
             try
             {
                 // 0 is returned on failure, which is the same value as when there are no codes.
-                return new Common().GetConciliacionAgrupacionMaximoCodigo();
+                return new Common().ConciliacionAgrupacionMaxima();
             }
             catch (Exception ex)
             {

@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 // The state is marked before saving, so whether the save adds, updates or deletes
                 // comes only from the action passed in.
                 marcarEstado(entidad);
-                return new Common().GuardarConciliacionContab(entidad);
+                return new Common().ConciliacionContabSaveChanges(entidad);
             }
             catch (Exception ex)
             {

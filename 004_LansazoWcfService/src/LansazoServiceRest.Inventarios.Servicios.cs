@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
                 // A null or empty string gives a null id array. A malformed part throws, and the
                 // call returns null.
                 var id1 = string.IsNullOrEmpty(ids) ? null : ids.Split(new char[] { 't' }).Select(int.Parse).ToArray();
-                return Lansazo.DataAccess.ServiciosData.Get(BD, id1).Select(c => (Lansazo.DataAccess.Inventarios_NoRef)c).ToList();
+                return BD.ServiciosGet(id1).Select(c => (Lansazo.DataAccess.Inventarios_NoRef)c).ToList();
             }
             catch (Exception ex)
             {
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
                 // The new entity holds only what ServiciosData.Save copies from the DTO.
                 ServiciosData.Save(servicio, obj);
                 func(obj);
-                ret = ServiciosData.Salvar(BD_Selected(), obj);
+                ret = BD_Selected().ServiciosSaveChanges(obj);
             }
             catch (Exception ex)
             {
@@ -56,13 +56,13 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>
-        /// Creates a service item with ServiciosData.Crear. Returns null on failure.
+        /// Creates a service item marked with MarkAsAdded. Returns null on failure.
         /// </summary>
         public ModificacionUI_V2 ServiciosSaveChanges_CREATE(Inventarios_NoRef servicio)
         {
             try
             {
-                return ApplyServiciosChange(servicio, ServiciosData.Crear);
+                return ApplyServiciosChange(servicio, x => x.MarkAsAdded());
             }
             catch (Exception ex)
             {
