@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
             {
                 // The entity is marked added, so the save inserts the row.
                 return ProcessSyncTablas(Tabla,
-                                                      (SyncTablasToSave) => SyncTablasToSave.SetAdded());
+                                                      (SyncTablasToSave) => SyncTablasToSave.MarkAsAdded());
                                                       
             }
             catch (Exception ex)
@@ -122,7 +122,7 @@ namespace Lansazo.WcfService
                 // The entity is marked modified, so the save updates the row matched by the copied
                 // key.
                 return ProcessSyncTablas(Tabla,
-                                                      (SyncTablasToSave) => SyncTablasToSave.SetModified());
+                                                      (SyncTablasToSave) => SyncTablasToSave.MarkAsModified());
                                                       
             }
             catch (Exception ex)
@@ -144,7 +144,7 @@ namespace Lansazo.WcfService
                 // The entity is marked deleted, so the save removes the row matched by the copied
                 // key.
                 return ProcessSyncTablas(Tabla,
-                                                      (SyncTablasToSave) => SyncTablasToSave.SetDeleted());
+                                                      (SyncTablasToSave) => SyncTablasToSave.MarkAsDeleted());
                                                       
             }
             catch (Exception ex)

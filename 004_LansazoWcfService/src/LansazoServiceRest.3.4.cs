@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
             {
                 // Every parameter in the list is marked added before the single save.
                 return ProcessSyncParametros(parametros,
-                                                      (paramsToSave) => paramsToSave.Each(p => p.SetAdded()));
+                                                      (paramsToSave) => paramsToSave.Each(p => p.MarkAsAdded()));
                                                       
             }
             catch (Exception ex)
@@ -74,7 +74,7 @@ namespace Lansazo.WcfService
             {
                 // Every parameter in the list is marked modified before the single save.
                 return ProcessSyncParametros(parametros,
-                                                      (paramsToSave) => paramsToSave.Each(p => p.SetModified()));
+                                                      (paramsToSave) => paramsToSave.Each(p => p.MarkAsModified()));
                                                       
             }
             catch (Exception ex)
@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
             {
                 // Every parameter in the list is marked deleted before the single save.
                 return ProcessSyncParametros(parametros,
-                                                      (paramsToSave) => paramsToSave.Each(p => p.SetDeleted()));
+                                                      (paramsToSave) => paramsToSave.Each(p => p.MarkAsDeleted()));
                                                       
             }
             catch (Exception ex)

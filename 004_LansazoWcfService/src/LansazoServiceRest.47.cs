@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
                 // ProcessSyncEstado catches its own errors, so this outer catch handles only what
                 // escapes it.
                 return ProcessSyncEstado(estado,
-                                                      (syncEstadoToSave) => syncEstadoToSave.SetAdded());
+                                                      (syncEstadoToSave) => syncEstadoToSave.MarkAsAdded());
                                                       
             }
             catch (Exception ex)
@@ -120,7 +120,7 @@ namespace Lansazo.WcfService
                 // Same flow as create, except the entity is marked modified so the save updates
                 // the existing row.
                 return ProcessSyncEstado(estado,
-                                                      (syncEstadoToSave) => syncEstadoToSave.SetModified());
+                                                      (syncEstadoToSave) => syncEstadoToSave.MarkAsModified());
                                                       
             }
             catch (Exception ex)
@@ -142,7 +142,7 @@ namespace Lansazo.WcfService
                 // Delete still copies every property across, because the save works from the
                 // entity built from the client's record.
                 return ProcessSyncEstado(estado,
-                                                      (syncEstadoToSave) => syncEstadoToSave.SetDeleted());
+                                                      (syncEstadoToSave) => syncEstadoToSave.MarkAsDeleted());
                                                       
             }
             catch (Exception ex)

@@ -27,5 +27,9 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.44.cs
         private static void EscribirLog(string mensaje) => Log.Write(mensaje);
+
+        // LansazoServiceRest.2.5.cs, LansazoServiceRest.3.4.cs, LansazoServiceRest.47.cs: the prefix
+        // of their log entries (BusinessExceptions.RegistrarError(ErrorGeneralApp + ". " + ...)).
+        private const string ErrorGeneralApp = "Error general de la aplicación (LansazoServiceRest)";
     }
 }
