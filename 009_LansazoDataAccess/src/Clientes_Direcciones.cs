@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     /// don't duplicate or loop.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Clientes_Direcciones: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Direcciones: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// history's collection points back to this note.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Clientes_Historia_Clinica_Evolucion : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Historia_Clinica_Evolucion : IObjectWithEstate, INotifyPropertyChanged
     {
 
         

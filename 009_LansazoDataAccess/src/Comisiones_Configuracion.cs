@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// No Metadata Documentation available.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Comisiones_Configuracion: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Comisiones_Configuracion: IObjectWithEstate, INotifyPropertyChanged
     {
         #region>0		Primitive Properties
         /// <summary>

@@ -16,7 +16,7 @@ namespace Lansazo.DataAccess
     /// no longer matches. Skipped while deserializing so the graph is rebuilt as sent.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Comisiones_ConfiguracionDet: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Comisiones_ConfiguracionDet: IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdComisDet;
         private int _IdComision;

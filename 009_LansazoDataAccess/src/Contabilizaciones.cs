@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// between parent and children across serialization.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Contabilizaciones: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Contabilizaciones: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess {
     /// sent once and referenced after that.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Cuentas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Cuentas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged {
         private int _idCuenta;
         private string _codCuenta;
         private string _nomCuenta;

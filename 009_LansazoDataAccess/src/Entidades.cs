@@ -15,7 +15,7 @@ namespace Lansazo.DataAccess
     /// kept two-sided by the Fixup methods below.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Usuarios : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Usuarios : IObjectWithEstate, INotifyPropertyChanged
     {
         private int idUsuario;
         private string nomUsuario;

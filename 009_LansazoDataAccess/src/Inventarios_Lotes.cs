@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// collections.
     /// </summary>
     [DataContractAttribute(IsReference = true)]
-    public class Inventarios_Lotes : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Lotes : IObjectWithEstate, INotifyPropertyChanged
     {
         public Inventarios_Lotes()
         {

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     #region Clientes_Tipos
     // Entity named Clientes_Tipos
     [DataContract(IsReference = true)]
-    public class Clientes_Tipos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Tipos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Simple Properties
         // Simple Properties, Complex Properties
@@ -183,7 +183,7 @@ namespace Lansazo.DataAccess
 {
     // Entity named Clientes_TiposDireccion
     [DataContract(IsReference = true)]
-    public class Clientes_TiposDireccion : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_TiposDireccion : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Simple Properties
         // Simple Properties, Complex Properties

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// written once and shared after deserializing.
     /// </summary>
     [DataContractAttribute(IsReference = true)]
-    public class SyncParametros : IObjectWithEstate, INotifyPropertyChanged {
+    public partial class SyncParametros : IObjectWithEstate, INotifyPropertyChanged {
         private int _CodParametro;
         private string _NomParametro;
         private string _ValParametro;

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// back-references set by the fixup handlers do not loop forever during serialization.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class SyncServidor : IObjectWithEstate, INotifyPropertyChanged
+    public partial class SyncServidor : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess {
   /// round-trips without duplicating it or looping forever.
   /// </summary>
   [DataContract(IsReference = true)]
-  public class Tickets_Agrup1 : IObjectWithEstate, INotifyPropertyChanged {
+  public partial class Tickets_Agrup1 : IObjectWithEstate, INotifyPropertyChanged {
     private int _IdAgrup1;
     private string _CodigoAgrup1;
     private string _NomAgrup1;

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 	/// arrives as one object and cycles do not repeat without end.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	public class VHistoriaClinica_Datos : IObjectWithEstate, INotifyPropertyChanged
+	public partial class VHistoriaClinica_Datos : IObjectWithEstate, INotifyPropertyChanged
 	{
 		/// <summary>
 		/// A new instance is left with the tracker's default state. The tracker itself is only
