@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// than one path is written once and restored as one shared object.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Audit_Automotores : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Audit_Automotores : IObjectWithEstate, INotifyPropertyChanged
     {
         int _IdAudit_Automotor;
         string _IdAutomotor;

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// any real change marks the record as modified for the change tracker.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Empresas : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Empresas : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

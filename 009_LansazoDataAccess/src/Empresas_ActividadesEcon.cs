@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
 	/// serialize.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	public class Empresas_ActividadesEcon : IObjectWithEstate, INotifyPropertyChanged
+	public partial class Empresas_ActividadesEcon : IObjectWithEstate, INotifyPropertyChanged
 	{
 		private int _idActividad;
 		private string _nomActividad;

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// as single references instead of duplicating them.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Empresas_ResolucionesFacturacion : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Empresas_ResolucionesFacturacion : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

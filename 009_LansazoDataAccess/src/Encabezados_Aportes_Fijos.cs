@@ -15,7 +15,7 @@ namespace Lansazo.DataAccess
     /// between them, survive a round trip without being duplicated or looping.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Encabezados_Aportes_Fijos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Aportes_Fijos : IObjectWithEstate, INotifyPropertyChanged
     {        
         #region Primitive Properties
     

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// back to it are written once instead of looping forever.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Encabezados_Mesas: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Mesas: IObjectWithEstate, INotifyPropertyChanged
     {
         public Encabezados_Mesas()
         {

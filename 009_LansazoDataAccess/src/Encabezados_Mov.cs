@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Encabezados_Mov : IObjectWithEstate, INotifyPropertyChanged {
+    public partial class Encabezados_Mov : IObjectWithEstate, INotifyPropertyChanged {
         #region Primitive Properties
         /// <summary>
         /// The DataMember attributes make every property part of the WCF contract. Renaming one

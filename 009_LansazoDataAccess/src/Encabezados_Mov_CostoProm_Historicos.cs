@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// one object when the graph crosses the service boundary.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Encabezados_Mov_CostoProm_Historicos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Mov_CostoProm_Historicos : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _idEncabMov;
 

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// cycle back through each customer's own collection, serializes as references.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class FacturacionElectronica_ResponsabilidadFiscal : IObjectWithEstate, INotifyPropertyChanged
+    public partial class FacturacionElectronica_ResponsabilidadFiscal : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// derived code.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class FacturacionElectronica_TipoEnvio : IObjectWithEstate, INotifyPropertyChanged
+    public partial class FacturacionElectronica_TipoEnvio : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// written once and cycles between the two sides do not recurse.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Impuestos_Tipos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Impuestos_Tipos : IObjectWithEstate, INotifyPropertyChanged
     {
         private int idTipo;
         private string codTipo;

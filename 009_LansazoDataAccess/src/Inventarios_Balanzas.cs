@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// through the back-references.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Inventarios_Balanzas : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Balanzas : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

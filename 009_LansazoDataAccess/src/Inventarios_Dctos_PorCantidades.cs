@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// across a service call.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Inventarios_Dctos_PorCantidades : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Dctos_PorCantidades : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

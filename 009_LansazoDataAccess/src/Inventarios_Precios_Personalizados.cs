@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
 /// objects' collections serializes without looping.
 /// </summary>
 [DataContractAttribute(IsReference=true)]
-public class Inventarios_Precios_Personalizados : IObjectWithEstate, INotifyPropertyChanged
+public partial class Inventarios_Precios_Personalizados : IObjectWithEstate, INotifyPropertyChanged
 {
     int _idPrecioPer;
     int _idLista;

@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     /// because every collection item here points back to this unit.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Inventarios_Unidades: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Unidades: IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdUnidad;
         private string _NomUnidad;

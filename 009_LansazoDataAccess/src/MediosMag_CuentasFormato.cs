@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// concept and version survive serialization without duplicate copies.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class MediosMag_CuentasFormato : IObjectWithEstate, INotifyPropertyChanged
+    public partial class MediosMag_CuentasFormato : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

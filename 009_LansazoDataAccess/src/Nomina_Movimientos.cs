@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// movement appearing in its base movement's Nomina_Movimientos1.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_Movimientos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_Movimientos : IObjectWithEstate, INotifyPropertyChanged
     {
         int _IdEncabNomMov;
         int _IdEncab;

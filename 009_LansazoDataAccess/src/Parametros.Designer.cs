@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Parametros : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
+    public partial class Parametros : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
     {
         private int _CodParametro;
         

@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     /// that point back at this row serialize without looping forever.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Permisos_InterfacesPorUsuario : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Permisos_InterfacesPorUsuario : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess {
     /// to this vehicle serialize as references rather than as endless nested copies.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Reparacion_Automotores : IObjectWithEstate, INotifyPropertyChanged {
+    public partial class Reparacion_Automotores : IObjectWithEstate, INotifyPropertyChanged {
         private string _IdAutomotor;
 
         private string _NumPlaca;

@@ -9,7 +9,7 @@ using System.ServiceModel.Web;
 namespace Lansazo.DataAccess
 {
     [DataContract(IsReference=true)]
-    public class Sucursales : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Sucursales : IObjectWithEstate, INotifyPropertyChanged
     {
         #region "Default Constructor"
         public Sucursales()

@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess
 {
     // SyncServidoresRangos
     [DataContract(IsReference=true)]
-    public class SyncServidoresRangos: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class SyncServidoresRangos: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
 /// <summary>
 /// Identity range reserved for one server and one table; change-tracked, reference-preserving

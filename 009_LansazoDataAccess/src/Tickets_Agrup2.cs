@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess {
   /// round-trips without duplicating it or looping forever.
   /// </summary>
   [DataContract(IsReference = true)]
-  public class Tickets_Agrup2 : IObjectWithEstate, INotifyPropertyChanged {
+  public partial class Tickets_Agrup2 : IObjectWithEstate, INotifyPropertyChanged {
     private int _IdAgrup2;
     private string _CodigoAgrup2;
     private string _NomAgrup2;

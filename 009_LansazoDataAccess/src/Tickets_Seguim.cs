@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// There are no comments for Tickets_Seguim in the schema.
     /// </summary>
     [DataContract(IsReference=true)]
-    public   class Tickets_Seguim: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public   partial class Tickets_Seguim: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         public Tickets_Seguim()
         {

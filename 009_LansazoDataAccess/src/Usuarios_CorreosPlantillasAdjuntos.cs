@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
 {
     // Usuarios_CorreosPlantillasAdjuntos
     [DataContract(IsReference = true)]
-    public class Usuarios_CorreosPlantillasAdjuntos: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Usuarios_CorreosPlantillasAdjuntos: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// appointments all point at each other, and those cycles would otherwise repeat without end.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Usuarios_Tareas : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Usuarios_Tareas : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
         [DataMember]

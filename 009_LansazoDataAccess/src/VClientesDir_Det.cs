@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// record changed.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class VClientesDir_Det : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VClientesDir_Det : IObjectWithEstate, INotifyPropertyChanged
     {
         private int idClienteDirField;
         

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// reached twice in one graph.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class VEncabezadoFactElectronica : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VEncabezadoFactElectronica : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// one graph.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class VEncabezados : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VEncabezados : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Names under which Common reads or sets columns of Empresas_ActividadesEcon that the generated part does not hold.
+    /// </summary>
+    public partial class Empresas_ActividadesEcon
+    {
+        /// <summary>Common.40.cs: the activity name.</summary>
+        [NotMapped] public string Descr_ActEcon { get { return NomActividad; } set { NomActividad = value; } }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Names under which Common reads or sets columns of Inventarios_Precios_Personalizados that the generated part does not hold.
+    /// </summary>
+    public partial class Inventarios_Precios_Personalizados
+    {
+        /// <summary>Common.16.svc.cs: the key.</summary>
+        [NotMapped] public int Id { get { return IdPrecioPer; } set { IdPrecioPer = value; } }
+    }
+}

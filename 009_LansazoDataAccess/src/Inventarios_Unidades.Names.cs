@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Names under which Common reads or sets columns of Inventarios_Unidades that the generated part does not hold.
+    /// </summary>
+    public partial class Inventarios_Unidades
+    {
+        /// <summary>Common.3.cs: the unit symbol.</summary>
+        [NotMapped] public string Simbolo { get { return Abreviatura; } set { Abreviatura = value; } }
+    }
+}
