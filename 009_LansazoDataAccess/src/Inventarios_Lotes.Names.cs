@@ -9,6 +9,12 @@ namespace Lansazo.DataAccess
     /// </summary>
     public partial class Inventarios_Lotes
     {
+        /// <summary>Global.asax.cs: the lot code (checked for duplicates).</summary>
+        [NotMapped] public string Lote { get { return CodLote; } set { CodLote = value; } }
+
+        /// <summary>Global.asax.cs: the lot description.</summary>
+        [NotMapped] public string Descripcion { get { return NomLote; } set { NomLote = value; } }
+
         /// <summary>Global.asax.cs requires the lot's entry date before saving (FechaVence is the expiry date).</summary>
         [DataMember]
         public Nullable<System.DateTime> FechaIngreso
