@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.121.cs: the payroll header of the movement.</summary>
         [NotMapped] public int IdEncabNom { get { return IdEncab; } set { IdEncab = value; } }
+
+        /// <summary>Common.128.cs: the payroll header of the movement.</summary>
+        [NotMapped] public int IdEncabezado { get { return IdEncab; } set { IdEncab = value; } }
     }
 }

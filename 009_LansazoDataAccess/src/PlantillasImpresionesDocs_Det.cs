@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
 	/// step with its navigation property.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	public class PlantillasImpresionesDocs_Det : IObjectWithEstate, INotifyPropertyChanged
+	public partial class PlantillasImpresionesDocs_Det : IObjectWithEstate, INotifyPropertyChanged
 	{
 		private System.Int32 _IdPlantillaDet;
 		private System.Nullable<System.Int32> _IdPlantilla;

@@ -17,5 +17,8 @@ namespace Lansazo.DataAccess
 
         /// <summary>Common.171.cs: the task state.</summary>
         [NotMapped] public Nullable<int> Estado { get { return IdEstado; } set { IdEstado = value; } }
+
+        /// <summary>Common.171.cs: the user the task is assigned to.</summary>
+        [NotMapped] public int IdUs { get { return IdUsuario; } set { IdUsuario = value; } }
     }
 }
