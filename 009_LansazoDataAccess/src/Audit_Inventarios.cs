@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
 	/// graph is written once and restored as a single instance.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	public class Audit_Inventarios : IObjectWithEstate, INotifyPropertyChanged
+	public partial class Audit_Inventarios : IObjectWithEstate, INotifyPropertyChanged
 	{
 		private int _idAudit_Inv;
 		

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// shared instance, not two copies.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Audit_Mantenimientos_Registros : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class Audit_Mantenimientos_Registros : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         #region Domain Properties
     

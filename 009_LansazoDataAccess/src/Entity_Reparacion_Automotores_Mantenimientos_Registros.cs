@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// records point to stays a single object after the round trip.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Reparacion_Automotores_Mantenimientos_Registros : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Reparacion_Automotores_Mantenimientos_Registros : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

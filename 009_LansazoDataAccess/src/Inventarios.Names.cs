@@ -11,5 +11,14 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.35.cs: the product or service code (checked for duplicates).</summary>
         [NotMapped] public string Codigo { get { return CodInventario; } set { CodInventario = value; } }
+
+        /// <summary>Common.141.cs: the first product grouping.</summary>
+        [NotMapped] public Nullable<int> Idagrup1 { get { return IdAgrup1; } set { IdAgrup1 = value; } }
+
+        /// <summary>Common.141.cs: the second product grouping.</summary>
+        [NotMapped] public Nullable<int> Idagrup2 { get { return IdAgrup2; } set { IdAgrup2 = value; } }
+
+        /// <summary>Common.141.cs: the product remarks.</summary>
+        [NotMapped] public string Observaciones { get { return Observacion; } set { Observacion = value; } }
     }
 }
