@@ -1,0 +1,31 @@
+using System.IO;
+using Lansazo.General;
+using Lansazo.WcfService;
+using Xunit;
+
+namespace Lansazo.Tests
+{
+    public class CommonTests
+    {
+        static string ReadLog()
+        {
+            if (!File.Exists(LansazoLog.FilePath)) return "";
+            using (var stream = new FileStream(LansazoLog.FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                return new StreamReader(stream).ReadToEnd();
+        }
+
+        [Fact]
+        public void AQueryThatCannotReachItsDatabaseLogsTheErrorAndReturnsNull()
+        {
+            var before = ReadLog().Length;
+
+            // The test host names no MainEntities connection, so the context fails inside the query's try.
+            var cuentas = new Common().CuentasFillsCombosAll(1);
+
+            Assert.Null(cuentas);
+            var added = ReadLog().Substring(before);
+            Assert.Contains("[ERROR]", added);
+            Assert.Contains("MainEntities", added);
+        }
+    }
+}
