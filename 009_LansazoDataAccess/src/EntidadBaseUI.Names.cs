@@ -46,6 +46,7 @@ namespace Lansazo.DataAccess
         public int Updated { get => Codigo; set => Codigo = value; }
         public int Operacion { get => Codigo; set => Codigo = value; }
         public int id { get => Codigo; set => Codigo = value; }
+        public int EntidadGuardada { get => Codigo; set => Codigo = value; }
         // Text under the names the callers use.
         public string Mensaje { get => Descripcion; set => Descripcion = value; }
         public string Description { get => Descripcion; set => Descripcion = value; }
@@ -64,6 +65,7 @@ namespace Lansazo.DataAccess
         public string MsgErrorInterno { get => Descripcion; set => Descripcion = value; }
         public string DescripcionNom { get => Descripcion; set => Descripcion = value; }
         public string Message { get => Descripcion; set => Descripcion = value; }
+        public string Errores { get => Descripcion; set => Descripcion = value; }
         public bool Activo { get => VActiva; set => VActiva = value; }
         public bool EsActivo { get => VActiva; set => VActiva = value; }
         public bool esActual { get => VActiva; set => VActiva = value; }

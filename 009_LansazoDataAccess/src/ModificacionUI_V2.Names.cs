@@ -131,6 +131,7 @@ namespace Lansazo.DataAccess
         public string strMensaje { get => ErrorMessage; set => ErrorMessage = value; }
         public string uimodif_valorinicial { get => ErrorMessage; set => ErrorMessage = value; }
         public string Documento { get => ErrorMessage; set => ErrorMessage = value; }
+        public string Excepciones { get => ErrorMessage; set => ErrorMessage = value; }
         // Id of the saved record (IdNumber1) and its second number (IdNumber2).
         public int Id { get => IdNumber1; set => IdNumber1 = value; }
         public int id { get => IdNumber1; set => IdNumber1 = value; }
@@ -140,9 +141,11 @@ namespace Lansazo.DataAccess
         public int ModelObject { get => IdNumber1; set => IdNumber1 = value; }
         public int PkId { get => IdNumber1; set => IdNumber1 = value; }
         public int VCodigoModUI { get => IdNumber1; set => IdNumber1 = value; }
+        public int EntidadGuardada { get => IdNumber1; set => IdNumber1 = value; }
         public int IdDireccion { get => IdNumber2; set => IdNumber2 = value; }
         public int idListaMater { get => IdNumber2; set => IdNumber2 = value; }
         public int NumeroDocumento { get => IdNumber2; set => IdNumber2 = value; }
+        public int ValoresBD { get => IdNumber2; set => IdNumber2 = value; }
         // Dates of the saved record.
         public DateTime? FechaCreacion_ModificacionRegistro { get => FechaCreacion; set => FechaCreacion = value; }
         public DateTime? AddedOn { get => FechaCreacion; set => FechaCreacion = value; }
