@@ -63,9 +63,9 @@ namespace Lansazo.WcfService
 					nomMov.MarkAsUnchanged();
 					try
 					{
-						var p = new ObjectParameter("ValorHrExtra", typeof(int));
+						var p = new ObjectParameter("exito", typeof(int));
 
-						dm.GetCalcularValHrExtras(nomMov.IdEncabNom, nomMov.IdCliente, nomMov.IdEncabNomMov, p);
+						dm.RecalcNominaHorasExtra(nomMov.IdCliente, nomMov.IdEncabNom, nomMov.IdEncabNomMov, p);
 
 						// The amount is read only when the procedure reports 1; it is Cantidad
 						// times ValorUnit, or times ValorUnitInferior when ValorUnit is 0, e.g. 2

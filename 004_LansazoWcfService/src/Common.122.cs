@@ -20,11 +20,11 @@ namespace Lansazo.WcfService
             Int32 retVal = -1;
             try
             {
-                ObjectParameter nuevoId = new ObjectParameter("id", typeof(Int32));
+                ObjectParameter nuevoId = new ObjectParameter("idEncabNuevo", typeof(Int32));
                 using (MainEntities cx = new MainEntities())
                 {
-                    ObjectParameter ReferenceNumeroDoc = new ObjectParameter("ReferenceNumeroDoc", typeof(Int32));
-                    cx.spNomina_Liquidacion_Insert(idMoneda, fecha, fechaIni, fechFin, idEmpresa, 0, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, Environment.UserDomainName + "\\" + Environment.UserName, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esFondoSolid, esAuxDed, EsHorasExt, esNew, ReferenceNumeroDoc, nuevoId);
+                    ObjectParameter ReferenceNumeroDoc = new ObjectParameter("exito", typeof(Int32));
+                    cx.GetLiquidarNomina(idMoneda, fecha, fechaIni, fechFin, idEmpresa, 0, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, Environment.UserDomainName + "\\" + Environment.UserName, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esFondoSolid, esAuxDed, EsHorasExt, esNew, ReferenceNumeroDoc, nuevoId);
                     // The output parameter is only filled once the procedure has run, so its value
                     // is read after the call and not before.
                     if (nuevoId.Value != null)
@@ -48,19 +48,19 @@ namespace Lansazo.WcfService
             // Unlike GetLiquidarNomina, this method has no try/catch, so database errors reach the
             // caller instead of turning into -1.
             Int32 retVal = -1;
-            ObjectParameter nuevoId = new ObjectParameter("id", typeof(Int32));
+            ObjectParameter nuevoId = new ObjectParameter("idEncabNuevo", typeof(Int32));
             using (MainEntities cx = new MainEntities())
             {
-                ObjectParameter ReferenceNumeroDocPlantilla = new ObjectParameter("ReferenceNumeroDoc", typeof(Int32));
-                ObjectParameter ReferenceNumeroDoc = new ObjectParameter("ReferenceNumeroDoc", typeof(Int32));
-                cx.spNomina_Liquidacion_Insert(idMoneda, fecha, fechaIni, fechFin, idEmpresa, 0, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, Environment.UserDomainName + "\\" + Environment.UserName, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esFondoSolid, esAuxDed, EsHorasExt, esNew, ReferenceNumeroDoc, nuevoId);
+                ObjectParameter ReferenceNumeroDocPlantilla = new ObjectParameter("exito", typeof(Int32));
+                ObjectParameter ReferenceNumeroDoc = new ObjectParameter("exito", typeof(Int32));
+                cx.GetLiquidarNomina(idMoneda, fecha, fechaIni, fechFin, idEmpresa, 0, idCliente1, esAnulado, esBloqueado, esRevisado, esImpreso, Environment.UserDomainName + "\\" + Environment.UserName, Cantidad, IdEncab, IdEmpleado, ValorBase, AuxTransporte, diasLiquidar, esFondoSolid, esAuxDed, EsHorasExt, esNew, ReferenceNumeroDoc, nuevoId);
                 if (nuevoId.Value != null)
                 {
                     retVal = (int)nuevoId.Value;
                 }
                 if (Convert.ToInt32(ReferenceNumeroDocPlantilla.Value) == 1)
                 {
-                    cx.spNomina_Contratos_UpdatePlantilla(idContratos, esIdPlantillaQuincenal, ReferenceNumeroDocPlantilla);
+                    cx.UpdateNomina_ContratosIdPlantilla(idContratos, esIdPlantillaQuincenal, ReferenceNumeroDocPlantilla);
                 }
             }
             return retVal;
@@ -74,14 +74,14 @@ namespace Lansazo.WcfService
         {
             using (MainEntities ctx = new MainEntities())
             {
-                return ctx.spNomina_Plantillas_IComboxBox().Select(q => new Lansazo.DataAccess.EntidadBaseUI { Codigo = q.IdPlantilla, Descripcion = q.NomPlantilla, VActiva = q.EsEspecial }).ToList();
+                return ctx.Nomina_Plantillas.Select(q => new Lansazo.DataAccess.EntidadBaseUI { Codigo = q.IdPlantilla, Descripcion = q.NomPlantilla, VActiva = q.EsEspecial }).ToList();
             }
         }
         public IEnumerable<EntidadBaseUI> NominaTipoSalarioFillsCombos()
         {
             using (MainEntities ctx = new MainEntities())
             {
-                return ctx.spNomina_Contratos_TipoSalario_IComboxBox().Select(q => new Lansazo.DataAccess.EntidadBaseUI { Codigo = q.IdTipoSalario, Descripcion = q.DesTipoSalario }).ToList();
+                return ctx.Nomina_Contratos_TipoSalario.Select(q => new Lansazo.DataAccess.EntidadBaseUI { Codigo = q.IdTipoSalario, Descripcion = q.DesTipoSalario }).ToList();
             }
         }
         public List<Nomina_Contratos_TipoSalario> NominaTipoSalarioGet(Int32[] IdTipoSalario)
@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
                 // The procedure returns every salary type, and the id filter runs in memory
                 // afterwards. An empty array gives an empty list, and a null array throws when the
                 // query is enumerated.
-                return db.spNomina_Contratos_TipoSalario_IGet().Where(p => IdTipoSalario.Contains(p.IdTipoSalario)).ToList();
+                return db.Nomina_Contratos_TipoSalario.Where(p => IdTipoSalario.Contains(p.IdTipoSalario)).ToList();
             }
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
             {
                 using (MainEntities ctx = new MainEntities())
                 {
-                    ctx.spNomina_Plantillas_Insert(IdPlantillaNuevo, IdPlantillaBase, NomPlantillaNuevo);
+                    ctx.NominaPlantillasCopiar(IdPlantillaNuevo, IdPlantillaBase, NomPlantillaNuevo);
                     return true;
                 }
             }
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
         {
             using (MainEntities db = new MainEntities())
             {
-                return db.spNomina_Plantillas_IGet().Where(p => IdPlantillas.Contains(p.IdPlantilla)).ToList();
+                return db.Nomina_Plantillas.Where(p => IdPlantillas.Contains(p.IdPlantilla)).ToList();
             }
         }
         public Boolean NominaPlantillasDelete(Int32 idPlantilla)
@@ -132,8 +132,8 @@ namespace Lansazo.WcfService
 
                 // The procedure must assign this output parameter. If it is left null, the Int32
                 // cast below throws instead of returning false.
-                ObjectParameter countRegDetails = new ObjectParameter("countRegDetails", typeof(Int32));
-                                                ctx.spNomina_Plantillas_Delete(idPlantilla, countRegDetails);
+                ObjectParameter countRegDetails = new ObjectParameter("exito", typeof(Int32));
+                                                ctx.NominaPlantillasDelete(idPlantilla, countRegDetails);
                 // Only a count of exactly 1 counts as success. Any other count yields false.
                 switch ((Int32)countRegDetails.Value)
                 {
@@ -154,7 +154,7 @@ namespace Lansazo.WcfService
                 // DefaultIfEmpty(0) lets an empty table produce 1 instead of throwing in Max. For
                 // example, existing ids 3 and 7 give 8. The next id is only a suggestion, since
                 // two callers reading at the same time get the same value.
-                return ctx.spNomina_Plantillas_IGet().Select(q => q.IdPlantilla).DefaultIfEmpty(0).Max() + 1;
+                return ctx.Nomina_Plantillas.Select(q => q.IdPlantilla).DefaultIfEmpty(0).Max() + 1;
             }
         }
 
@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
             {
                 using (MainEntities ctx = new MainEntities())
                 {
-                    ctx.spNomina_Nominas_Insert(IdNominaBaseNuevo, IdNominaBase, NomNominaBaseNuevo);
+                    ctx.NominaBasesItemsCopiar(IdNominaBaseNuevo, IdNominaBase, NomNominaBaseNuevo);
                     return true;
                 }
             }
@@ -187,9 +187,9 @@ namespace Lansazo.WcfService
             using (MainEntities ctx = new MainEntities())
             {
 
-                ObjectParameter countRegDetails = new ObjectParameter("countRegDetails", typeof(Int32));
+                ObjectParameter countRegDetails = new ObjectParameter("exito", typeof(Int32));
 
-                ctx.spNomina_Nominas_Delete(idBase, countRegDetails);
+                ctx.NominaBasesDelete(idBase, countRegDetails);
                 // As with template deletion, success means the procedure reported a count of
                 // exactly 1. A null output value throws on the cast.
                 switch ((Int32)countRegDetails.Value)

@@ -178,8 +178,8 @@ namespace Lansazo.WcfService
             bool cc = false;
             using (var dbContext = new MainEntities())
             {
-                ObjectParameter idGenerado = new ObjectParameter("cant", typeof(int));
-                dbContext.NominaConfiguracionIngresosDescuentosDeleteAll(IdConfig, idGenerado);
+                ObjectParameter idGenerado = new ObjectParameter("exito", typeof(int));
+                dbContext.NominaConfiguracionesDeleteAll(IdConfig, idGenerado);
                 // The procedure reports a count through its output parameter; only a count of
                 // exactly 1 counts as success.
                 if (idGenerado.Value == null)

@@ -15,8 +15,8 @@ namespace Lansazo.WcfService
         {
             using (var db = new MainEntities())
             {
-                ObjectParameter errores = new ObjectParameter("Resultado", typeof(int));
-                db.Nomina_ContabilizarGenerar(idEncab, UserWS, errores);
+                ObjectParameter errores = new ObjectParameter("exito", typeof(int));
+                db.ContabilizarNomina(idEncab, UserWS, errores);
                 // Only a boxed int equal to 1 counts as success; a null or any other value gives
                 // false.
                 if(object.Equals(errores.Value, 1)){
@@ -47,8 +47,8 @@ namespace Lansazo.WcfService
             bool error = false;
             using (MainEntities db = new MainEntities())
             {
-                ObjectParameter ErrorB = new ObjectParameter("Cuantos", typeof(int));
-                db.Nomina_ContratosDeleteALL(Contrato, ErrorB);
+                ObjectParameter ErrorB = new ObjectParameter("exito", typeof(int));
+                db.NominaContratosDeleteALL(Contrato, ErrorB);
                 // Any nonzero count returns true and a null output gives false, so true here means
                 // rows were reported, not necessarily a failure.
                 if (Convert.ToBoolean(ErrorB.Value))

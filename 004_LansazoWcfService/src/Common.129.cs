@@ -34,10 +34,10 @@ namespace Lansazo.WcfService
             bool rta = false;
             using (MainEntities ctx=new MainEntities())
             {
-                ObjectParameter opRet = new ObjectParameter("Respuesta", typeof(int));
+                ObjectParameter opRet = new ObjectParameter("exito", typeof(int));
 
                 //Ejecutar procedimiento almacenado
-                ctx.sp_Nomina_PrestacionesSocialesDeleteAll(idEncab,idCliente, opRet);
+                ctx.NominaPrestacionesDeleteALL(idEncab,idCliente, opRet);
 
                 // Only a returned value of 0 counts as success. Any other value leaves rta false.
                 if (Convert.ToInt32(opRet.Value) == 0)

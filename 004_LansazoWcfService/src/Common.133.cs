@@ -124,14 +124,14 @@ namespace Lansazo.WcfService
             using (MainEntities mainEntities = new MainEntities())
             {
 
-                // The change state carried by comi decides whether SaveChangesSD inserts, updates
+                // The change state carried by comi decides whether SaveChanges inserts, updates
                 // or deletes.
                 mainEntities.ApplyChanges(comi);
 
                 try
                 {
                     // If no rows are written, Estado stays false and Descripcion stays unset.
-                    if (mainEntities.SaveChangesSD() > 0) ret.Estado = true;
+                    if (mainEntities.SaveChanges() > 0) ret.Estado = true;
                 }
                 catch (Exception ex)
                 {
@@ -176,8 +176,8 @@ namespace Lansazo.WcfService
             {
                 // Output-only parameter of type int. It is filled by the stored procedure and read
                 // only after the call returns.
-                ObjectParameter Numero = new ObjectParameter(((char)37322).ToString(), typeof(int));
-                bd.NominaConfiguracionComisionesEmpleadosUpdate(IdNomComision, IdClientes, Numero);
+                ObjectParameter Numero = new ObjectParameter("exito", typeof(int));
+                bd.NominaComiConfiguracionEmpleadosUpdate(IdNomComision, IdClientes, Numero);
                 // The procedure reports its result through the int output parameter.
                 // Convert.ToBoolean maps any nonzero value to true and 0 to false.
                 if (Convert.ToBoolean(Numero.Value))
@@ -240,8 +240,8 @@ namespace Lansazo.WcfService
             {
                 // Same output-parameter contract as in the update. A nonzero value means the
                 // procedure reported the deletion as done.
-                ObjectParameter Numero = new ObjectParameter(((char)37322).ToString(), typeof(int));
-                bd.NominaConfiguracionComisionesDeleteAll(idcomi, Numero);
+                ObjectParameter Numero = new ObjectParameter("exito", typeof(int));
+                bd.NominaComisionesConfiguracionDeleteALL(idcomi, Numero);
                 if (Convert.ToBoolean(Numero.Value))
                 {
                     ret = true;

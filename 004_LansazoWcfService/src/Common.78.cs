@@ -94,12 +94,12 @@ namespace Lansazo.WcfService
                 db.Database.CommandTimeout = 600;
 
                 ObjectParameter pRes;
-                pRes = new ObjectParameter("pRes", typeof(Int32));
+                pRes = new ObjectParameter("exito", typeof(Int32));
                 ObjectParameter pdescrip;
-                pdescrip = new ObjectParameter("pdescrip", typeof(string));
+                pdescrip = new ObjectParameter("error", typeof(string));
                 ObjectParameter pResEmp;
-                pResEmp = new ObjectParameter("pResEmp", typeof(int));
-                db.Encabezados_ContEliminarTodo(idEncab, pRes, pdescrip, pResEmp);
+                pResEmp = new ObjectParameter("codigo", typeof(int));
+                db.Encabezados_ContDeleteALL(idEncab, GetUsuarioAplicacion(), pRes, pdescrip, pResEmp);
                 // The output code is compared as text, so a null result converts to an empty
                 // string and counts as a failure rather than success.
                 if (Convert.ToString(pRes.Value) == "0")

@@ -186,14 +186,14 @@ namespace Lansazo.WcfService
         public int contabilizarDoc(int idEncab)
         {
             int valor;
-            var pars = new ObjectParameter("SqlMsg", typeof(int));
+            var pars = new ObjectParameter("exito", typeof(int));
 
 
             Lansazo.DataAccess.MainEntities db = new Lansazo.DataAccess.MainEntities();
             try
             {
                 db.Database.CommandTimeout = 300;
-                db.credencontagiro_V3(idEncab, pars, GetUsuarioAplicacion());
+                db.ContabilizarDoc(idEncab, pars, GetUsuarioAplicacion());
 
                 valor = ((int)pars.Value);
             }
@@ -214,9 +214,9 @@ namespace Lansazo.WcfService
             {
 
 
-                var pars = new ObjectParameter("SqlMsg", typeof(int));
+                var pars = new ObjectParameter("exito", typeof(int));
 
-                db.forzar_elim_conta(idEncabContRela, GetUsuarioAplicacion(), pars);
+                db.ContabilizarForzarElim(idEncabContRela, GetUsuarioAplicacion(), pars);
 
                 if (object.Equals(pars.Value, 1))
                 {

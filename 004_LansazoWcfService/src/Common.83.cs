@@ -171,8 +171,8 @@ namespace Lansazo.WcfService
                 // Convert.ToDecimal. A zero or null value returns 0. idTarifa is read back but
                 // discarded.
                 valorUnitario.Value = (decimal)0;
-                ObjectParameter idTarifa = new ObjectParameter("IdTarifa", typeof(int));
-                context.GetValorUnitarioPorProductoYTercero(idDocumento, idCliente1, idInventario, valorUnitario, idTarifa);
+                ObjectParameter idTarifa = new ObjectParameter("exito", typeof(int));
+                context.UltimoValorUnitario(idDocumento, idCliente1, idInventario, valorUnitario, idTarifa);
                 if (Convert.ToDecimal(valorUnitario.Value) != 0)
                     valor = Convert.ToDecimal(valorUnitario.Value);
                 return valor;
@@ -186,10 +186,10 @@ namespace Lansazo.WcfService
                 decimal valor = 0;
                 ObjectParameter valorUnitario = new ObjectParameter("ValorUnitario", typeof(decimal));
                 valorUnitario.Value = (decimal)0;
-                ObjectParameter idBodega = new ObjectParameter("IdBodega", typeof(int));
+                ObjectParameter idBodega = new ObjectParameter("exito", typeof(int));
                 // The IdBodega output is filled by the procedure but not returned. Only the unit
                 // price is used, and 0 means none was found.
-                context.GetValorUnitarioPorCostoPromedio(idInventario, fechaCorte, valorUnitario, idBodega);
+                context.ValorUnitarioPorCostoPromedio(idInventario, fechaCorte, valorUnitario, idBodega);
                 if (Convert.ToDecimal(valorUnitario.Value) != 0)
                     valor = Convert.ToDecimal(valorUnitario.Value);
                 return valor;

@@ -19,8 +19,8 @@ namespace Lansazo.WcfService
                 ((IObjectContextAdapter)db).ObjectContext.CommandTimeout = VariablesWCF.TIMEOUT_SP;
                 // The procedure fills this output parameter, and its value is read only after the
                 // call returns.
-                ObjectParameter defeCierre = new ObjectParameter("DefeCierre", typeof(string));
-                db.AlmacenamientoCierreInv(fechaCort, idCliente, idLote, ajuste, idBodega, idInventario, idEmpresas, Tipo, Agrup1, Agrup2, defeCierre);
+                ObjectParameter defeCierre = new ObjectParameter("idGenerado", typeof(string));
+                db.GenerarCierreInventario(fechaCort, idCliente, idLote, ajuste, idBodega, idInventario, idEmpresas, Tipo, Agrup1, Agrup2, defeCierre);
                 return defeCierre.Value.ToStringEN();
             }
         }
@@ -117,8 +117,8 @@ namespace Lansazo.WcfService
             using (MainEntities db = new MainEntities())
             {
                 // The procedure reports its outcome through this output parameter.
-                ObjectParameter id = new System.Data.Entity.Core.Objects.ObjectParameter("Identificador", typeof(int));
-                db.AbonaDoc(idEncab, Tipo, id);
+                ObjectParameter id = new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int));
+                db.ActualizarAbonaDoc(idEncab, Tipo, id);
                 // A null output value converts to false, so the method then reports no update.
                 if (Convert.ToBoolean(id.Value))
                     resultado = true;

@@ -123,9 +123,9 @@ namespace Lansazo.WcfService
         {
             using (var context = new MainEntities())
             {
-                ObjectParameter result = new ObjectParameter("Actualizados", typeof(int));
+                ObjectParameter result = new ObjectParameter("exito", typeof(int));
                 // Passes the current user value along with the field names and filters.
-                context.ActualizarCampoProducto(campoBase, campoUpd, fechaIni, fechaFin, idDocs, idCuentas, this.GetUserValue(), result);
+                context.ActualizarCampos(campoBase, campoUpd, fechaIni, fechaFin, idDocs, idCuentas, this.GetUserValue(), result);
                 // The cast assumes the procedure always sets the output; a DBNull value would
                 // throw InvalidCastException here.
                 return (int)result.Value;

@@ -213,14 +213,14 @@ namespace Lansazo.WcfService
             using (MainEntities ctx = new MainEntities())
             {
                 var output = new System.Data.Entity.Core.Objects.ObjectParameter("resultado", typeof(decimal));
-                var output2 = new System.Data.Entity.Core.Objects.ObjectParameter("resultado", typeof(decimal));
+                var output2 = new System.Data.Entity.Core.Objects.ObjectParameter("valorTotal", typeof(decimal));
 
                 // With an inventory id, weekly-payment commissions are computed and an indirect
                 // amount is returned as well. Without one, only the direct sales commission is
                 // read, and the indirect amount stays 0.
                 if (IdIventario.HasValue)
                 {
-                    ctx.ProcesaComisionesPagoSemanales(idEncab, IdIventario.Value, output, GetCompanyName(), output2);
+                    ctx.ComisionesPorDoc(idEncab, IdIventario.Value, output, GetCompanyName(), output2);
 
                     comIndirecta = Convert.ToDecimal(output2.Value);
                 }

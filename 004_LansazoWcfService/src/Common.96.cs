@@ -23,8 +23,8 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    var spResult = new System.Data.Entity.Core.Objects.ObjectParameter("SpResult", typeof(int));
-                    ctx.ExcluirDocumentoCruce(idEncabMov, spResult);
+                    var spResult = new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int));
+                    ctx.ExcluirCruce(idEncabMov, spResult);
                     if (spResult.Value != DBNull.Value)
                         res = true;
                     else
@@ -56,10 +56,10 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    var spResult = new System.Data.Entity.Core.Objects.ObjectParameter("SpResult", typeof(int));
-                    var outPut = new System.Data.Entity.Core.Objects.ObjectParameter("Output", typeof(string));
-                    var cancelValidation = new System.Data.Entity.Core.Objects.ObjectParameter("Cancel", typeof(int));
-                    ctx.DocumentoCruceValidacionesDelete(idEncabMov, outPut, cancelValidation, spResult);
+                    var spResult = new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int));
+                    var outPut = new System.Data.Entity.Core.Objects.ObjectParameter("error", typeof(string));
+                    var cancelValidation = new System.Data.Entity.Core.Objects.ObjectParameter("codigo", typeof(int));
+                    ctx.CrucesDocumentosDeleteALL(idEncabMov, GetUsuarioAplicacion(), spResult, outPut, cancelValidation);
                     if (spResult.Value != DBNull.Value)
                     {
                         // The Cancel output is read only after SpResult came back non-null. Zero
@@ -117,13 +117,13 @@ namespace Lansazo.WcfService
             decimal existencia = 0m;
             using (var ctx = new MainEntities())
             {
-                var spResult = new System.Data.Entity.Core.Objects.ObjectParameter("SpResult", typeof(decimal));
+                var spResult = new System.Data.Entity.Core.Objects.ObjectParameter("sumExist", typeof(decimal));
 
                 // The output starts at 0m before the call. The procedure's return replaces it.
                 spResult.Value = 0m;
                 // A lot id of 0 is sent as null, so 0 and null both reach the procedure as "no
                 // lot".
-                ctx.ObtenerExistenciasGenerica(
+                ctx.GetExistenciasPorProducto(
                     fechaCorte,
                     idInventario,
                     (idLote == 0 ? (int?) null : idLote),

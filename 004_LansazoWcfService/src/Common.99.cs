@@ -115,8 +115,8 @@ namespace Lansazo.WcfService
             bool res = false;
             using (var MainEntities = new MainEntities())
             {
-                ObjectParameter Resultado = new ObjectParameter("Resultado", typeof(int));
-                MainEntities.spu_PlantillaEliminar(idPlantilla, Resultado);
+                ObjectParameter Resultado = new ObjectParameter("exito", typeof(int));
+                MainEntities.PlantillasDeleteALL(idPlantilla, Resultado);
                 // Resultado is typed as int, so any nonzero result counts as success and zero as
                 // failure.
                 if (Convert.ToBoolean(Resultado.Value) != false) 
@@ -130,10 +130,10 @@ namespace Lansazo.WcfService
             bool res = false;
             using (var MainEntities = new MainEntities())
             {
-                ObjectParameter Resultado = new ObjectParameter("Resultado", typeof(int));
+                ObjectParameter Resultado = new ObjectParameter("exito", typeof(int));
                 // The procedure copies the detail rows of idPlantillaBase into idPlantillaNuevo.
                 // The new template must already exist, since only its id is passed in.
-                MainEntities.spu_PlantillaDetInsertar(idPlantillaNuevo, idPlantillaBase, Resultado);
+                MainEntities.PlantillasDetInsertar(idPlantillaNuevo, idPlantillaBase, Resultado);
                 if (Convert.ToBoolean(Resultado.Value) != false)
                     res = true;
             }
