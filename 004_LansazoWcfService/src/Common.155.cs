@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
                 try
                 {
                     ObjectParameter objParam = new ObjectParameter(ResourceStrings.GetString(22953), typeof(Int32));
-                    db.CommonSP_DeleteAll(objParam);
+                    db.EmailRecursosDeleteAll(objParam);
 
                     // The stored procedure reports through this output parameter; any nonzero
                     // value means the queue was cleared. Exceptions are not caught here and reach

@@ -84,7 +84,7 @@ namespace Lansazo.WcfService
                 // ErrorNum is an output parameter filled by the procedure; any non-zero value is
                 // read as an error.
                 var r = new System.Data.Entity.Core.Objects.ObjectParameter("ErrorNum", typeof(int));
-                context.PH_Nomina_Inquilinos_Update(IdInmueble, Inquilinos, r);
+                context.PHInquilinosUpdate(IdInmueble, Inquilinos, r);
 
                 // Returns true on error, so a caller checks for true to detect failure.
                 if (Convert.ToBoolean(r.Value))
@@ -101,7 +101,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 var r = new System.Data.Entity.Core.Objects.ObjectParameter("ErrorNum", typeof(int));
-                context.PH_Nomina_Propietarios_Update(IdInmueble, Propietarios, r);
+                context.PHPropietariosUpdate(IdInmueble, Propietarios, r);
 
                 if (Convert.ToBoolean(r.Value))
                     error = true;

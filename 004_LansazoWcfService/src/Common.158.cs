@@ -77,7 +77,7 @@ namespace Lansazo.WcfService
             using (Lansazo.DataAccess.MainEntities db = new DataAccess.MainEntities())
             {
                 var respuesta = new System.Data.Entity.Core.Objects.ObjectParameter("Result", typeof(int));
-                db.PH_CodeudoresUpdate(IdInmueble, Codeudores, respuesta);
+                db.PHCodeudoresUpdate(IdInmueble, Codeudores, respuesta);
                 // The procedure reports through its output parameter. Any non-zero value counts as
                 // success, and a null value gives false.
                 if (Convert.ToBoolean(respuesta.Value))

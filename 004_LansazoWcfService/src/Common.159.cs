@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
             {
                 ObjectParameter msjError = new ObjectParameter("msjError", typeof(int));
 
-                int retorno = context.usp_Lansazo_PH_DelAllPHInmuebles_V2(idInmueble, msjError);
+                int retorno = context.PHInmueblesDeleteALL(idInmueble, msjError);
 
                 // The stored procedure reports its result through the output parameter; a non-zero
                 // value is read as success and the procedure's return value is ignored.

@@ -131,7 +131,7 @@ namespace Lansazo.WcfService
 
                             // Output parameters: ValorCalculado is preset to 0 so that a missing
                             // value takes the zero branch below.
-                            ctx.ImptosValorConsular(kv.Key, fechaFin, fechaIni, Empresas, parametros, version, idCliExc, idCiudad, IdCliente, idEmpresa, newval, newOut);
+                            ctx.GenerarImptos(kv.Key, fechaFin, fechaIni, Empresas, parametros, version, idCliExc, idCiudad, IdCliente, idEmpresa, newval, newOut);
 
                             if (Convert.ToDecimal(newval.Value) != 0m)
                             {

@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
                 // The EsAntiguosExt and IdEncab arguments go to the procedure in the opposite
                 // order from this method's own parameter list; the procedure's signature decides
                 // which value lands where.
-                context.exec_ConciliacionBanc_ImportarDatosContabilidad(empresas, fechaIni, fechaFin, cuentas, docs, idConcil, EsAntiguosContab, EsAntiguosExt, IdEncab, ReInit, userProductAmountInitializedCode);
+                context.GetConciliacionContable(empresas, fechaIni, fechaFin, cuentas, docs, idConcil, EsAntiguosContab, EsAntiguosExt, IdEncab, ReInit, userProductAmountInitializedCode);
                 // Convert.ToInt32 turns a DBNull or null output into 0 instead of throwing, so a
                 // procedure that never sets the code reads the same as a zero code.
                 result = Convert.ToInt32(userProductAmountInitializedCode.Value);
@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 ObjectParameter userProductAmountInitializedCode = new ObjectParameter(StringTraductor.TraducirTexto(22953), typeof(int));
-                context.exec_ConciliacionBanc_Match(idconcil, Aprox, userProductAmountInitializedCode);
+                context.ConciliacionMatch(idconcil, Aprox, userProductAmountInitializedCode);
 
                 // A code of 0 counts as success and any other value counts as failure. int.Parse
                 // on Value.ToString() throws if the procedure leaves the output unset, because
@@ -81,7 +81,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 ObjectParameter userProductAmountInitializedCode = new ObjectParameter(StringTraductor.TraducirTexto(22953), typeof(int));
-                context.exec_ConciliacionBanc_Manual(idconcil, movExt, movContab, userProductAmountInitializedCode);
+                context.ConciliacionManual(idconcil, movExt, movContab, userProductAmountInitializedCode);
 
                 if (int.Parse(userProductAmountInitializedCode.Value.ToString()) == 0)
                 {
@@ -188,7 +188,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 ObjectParameter userProductAmountInitializedCode = new ObjectParameter(StringTraductor.TraducirTexto(22953), typeof(int));
-                context.exec_ConciliacionBanc_CambioAgrup(Idconcil, IdAgrups, userProductAmountInitializedCode);
+                context.UpdateConciliacionAgrups(Idconcil, IdAgrups, userProductAmountInitializedCode);
 
                 if (int.Parse(userProductAmountInitializedCode.Value.ToString()) == 0)
                 {
@@ -230,7 +230,7 @@ namespace Lansazo.WcfService
                 ObjectParameter userProductAmountInitializedCode = new ObjectParameter(StringTraductor.TraducirTexto(22953), typeof(int));
                 // Tipo is passed to the procedure unchanged, and success follows the same rule as
                 // the other calls, where only a code of 0 counts.
-                context.exec_ConciliacionBanc_CambioComodinCuenta(Idconcil, IdConfig, Tipo, userProductAmountInitializedCode);
+                context.ConciliacionComodinesUpdate(Idconcil, IdConfig, Tipo, userProductAmountInitializedCode);
 
                 if (int.Parse(userProductAmountInitializedCode.Value.ToString()) == 0)
                 {

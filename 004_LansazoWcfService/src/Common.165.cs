@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
             using (MainEntities mainEntities = new MainEntities())
             {
                 ObjectParameter salida = new ObjectParameter("RESULTADO_PARAM", typeof(int));
-                mainEntities.UpdateAlertResolFactuPorNumeracion(CurrentUser, salida);
+                mainEntities.GenerarAlertaResolucionPorNumeracion(CurrentUser, salida);
                 // Success is read from the procedure's output value; the alerts themselves are
                 // updated inside the procedure.
                 if (Convert.ToBoolean(salida.Value))

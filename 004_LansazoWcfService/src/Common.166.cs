@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
 			using (MainEntities db = new MainEntities())
 			{
 				ObjectParameter result = new ObjectParameter("SQLerror", typeof(int));
-				db.UsuariosTareasMaximoDeleteTarea(idtarea,idgenerico,idusuario, result);
+				db.UsuariosTareasDeleteALL(idtarea,idgenerico,idusuario, result);
 				if (Convert.ToBoolean(result.Value))
 				{
 					contex = true;

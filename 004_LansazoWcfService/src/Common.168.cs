@@ -70,7 +70,7 @@ namespace Lansazo.WcfService
           using (MainEntities ctx = new MainEntities())
           {
               System.Data.Entity.Core.Objects.ObjectParameter parameter = new System.Data.Entity.Core.Objects.ObjectParameter("Resultado", typeof(int));
-              ctx.Citas_ClientesUpdateCollection(IdTarea, Clientes, parameter);
+              ctx.CitasClientesUpdate(IdTarea, Clientes, parameter);
               // The procedure reports success through the Resultado output parameter. Any nonzero
               // value counts as true, and a null value counts as false.
               if (Convert.ToBoolean(parameter.Value))

@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
                     {
                         // User links are removed through the stored procedure in the same context
                         // before SaveChanges, so a delete drops the alert together with its links.
-                        contex.Permisos_Alertas_Usuarios_Maestro_Delete(0, Alert.IdPermAlerta, 0);
+                        contex.Permisos_AlertasUsuarios(0, Alert.IdPermAlerta, 0);
                     }
                     // Zero affected rows counts as failure, even when the procedure call above has
                     // already run.
@@ -87,10 +87,10 @@ namespace Lansazo.WcfService
             {
                 // All existing links for the alert are cleared first, then one link is added per
                 // id. An empty Ids array leaves the alert with no users.
-                contex.Permisos_Alertas_Usuarios_Maestro_Delete(0, Alert, 0);
+                contex.Permisos_AlertasUsuarios(0, Alert, 0);
                 for (int i = 0; i < Ids.Length; i++)
                 {
-                    contex.Permisos_Alertas_Usuarios_Maestro_Delete(Ids[i], Alert, 1);
+                    contex.Permisos_AlertasUsuarios(Ids[i], Alert, 1);
                 }
             }
         }

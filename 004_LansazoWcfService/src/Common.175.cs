@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
                     // comma left in place; a null code becomes ''.
                     ins += "'" + (Diags[d].CodDiagnostico ?? "").Replace("'", "''") + "',";
                 }
-                Context.fun_Historia_Rips_InsertByDiags(IdHistoria, ins);
+                Context.HistDiagnosticoUpdate(IdHistoria, ins);
             }
         }
 
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
         /// max IdHistoriaClinica plus one, so an empty table yields 1; two callers running at once
         /// can get the same number.
         /// </summary>
-        public bool HistoriaClinicaDeleteALL(int IdHist) { var ParamRet = new ObjectParameter("ParamRet", typeof(int)); ObjectParameter dt = ParamRet; bool rst = false; using (var Context = new MainEntities()) { Context.fn_HCPaciente_Delete_ByIdHistClinica((int?)IdHist, dt); if (Convert.ToBoolean(dt.Value)) rst = true; } return rst; } public int HistoriaClinicaObtenerMaximo() { using (var Context = new MainEntities()) { return Context.Clientes_Historia_Clinica.Select(s => s.IdHistoriaClinica).DefaultIfEmpty(0).Max() + 1; } } public bool ContactoHistClinicaSaveChange(Lansazo.DataAccess.Clientes_Historia_Clinica_Contactos cont, bool esDelete) {
+        public bool HistoriaClinicaDeleteALL(int IdHist) { var ParamRet = new ObjectParameter("ParamRet", typeof(int)); ObjectParameter dt = ParamRet; bool rst = false; using (var Context = new MainEntities()) { Context.HistoriaClinicaDeleteALL((int?)IdHist, dt); if (Convert.ToBoolean(dt.Value)) rst = true; } return rst; } public int HistoriaClinicaObtenerMaximo() { using (var Context = new MainEntities()) { return Context.Clientes_Historia_Clinica.Select(s => s.IdHistoriaClinica).DefaultIfEmpty(0).Max() + 1; } } public bool ContactoHistClinicaSaveChange(Lansazo.DataAccess.Clientes_Historia_Clinica_Contactos cont, bool esDelete) {
             var dt = new { cont};
             bool rst = default;
             using (var Context = new MainEntities()) {

@@ -22,8 +22,7 @@ namespace Lansazo.WcfService
         {
             using (MainEntitiesViews context = new MainEntitiesViews())
             {
-                context.LogSet();
-                return context.VHistoriaClinica_Email_View.Where(i => i.IdHistoriaClinica == idHistoriaClinica).ToList();              
+                return context.VHistoriaClinica_Email.Where(i => i.IdHistoriaClinica == idHistoriaClinica).ToList();              
             }
         }
 
@@ -34,16 +33,14 @@ namespace Lansazo.WcfService
         {
             using (MainEntitiesViews context = new MainEntitiesViews())
             {
-                context.LogSet();
-                return context.VCostoProm_Historico_Agrup_View.Select(i => i).ToList();
+                return context.VCostoProm_Historico_Agrup.Select(i => i).ToList();
             }
         }
         public List<VInventariosHistoricoCosto> InventariosByHistCosto(DateTime fechaCorte)
         {
             using (MainEntitiesViews context = new MainEntitiesViews())
             {
-                context.LogSet();
-                return context.VInventarios_Historico_Costo_View.Where(i => i.FechaCorteFin == fechaCorte).Distinct().ToList();
+                return context.VInventariosHistoricoCosto.Where(i => i.FechaCorteFin == fechaCorte).Distinct().ToList();
             }
         }
 
@@ -85,7 +82,7 @@ namespace Lansazo.WcfService
         {
             using (MainEntities context = new MainEntities())
             {
-               context.spCalcularCostoVentaPromedio(FechaFin, IdInventario, esTodos);
+               context.CalcularCostoPromedio(FechaFin, IdInventario, esTodos);
             }            
         }
 
@@ -98,7 +95,7 @@ namespace Lansazo.WcfService
             using (MainEntities context = new MainEntities())
             {
                 ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
-                context.spCostoProm_Hist_Clear(FechaFin);
+                context.CostoPromHistoDeleteALL(FechaFin);
             }
             
         }

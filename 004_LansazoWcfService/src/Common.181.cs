@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
             try
             {
                 ObjectParameter val = new ObjectParameter("mensaje", typeof(int));
-                blEnt.Calcular_DepreciacionActivos(facTiempo, Idtipo, idActivo, ValorCuota, Valorizacion, UnidProducidas, idSecuencia, esRecal, val);
+                blEnt.GenerarDepreciacion(facTiempo, Idtipo, idActivo, ValorCuota, Valorizacion, UnidProducidas, idSecuencia, esRecal, val);
                 if (val.Value.ToInt() != 0)
                 {
                     result = true;
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
             {
                 ObjectParameter val = new ObjectParameter("mensaje", typeof(int));
                 blEnt = new MainEntities();
-                blEnt.Calcular_ByIdInventario(idInventario, val);
+                blEnt.GetActivosFijosContable(idInventario, val);
                 result = val.Value.ToInt();
             }
             finally
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
             {
                 ObjectParameter val = new ObjectParameter("mensaje", typeof(int));
                 blEnt = new MainEntities();
-                blEnt.Activos_MatchManual(idProy, idContab, val);
+                blEnt.ActivosMatchManual(idProy, idContab, val);
                 if (val.Value.ToInt() != 0)
                 {
                     result = true;
@@ -289,7 +289,7 @@ namespace Lansazo.WcfService
             {
                 ObjectParameter val = new ObjectParameter("mensaje", typeof(int));
                 blEnt = new MainEntities();
-                blEnt.Activos_MatchDeleteAll(idProy, idContab, val);
+                blEnt.ActivosMatchDeleteALL(idProy, idContab, val);
                 if (val.Value.ToInt() != 0)
                 {
                     result = true;

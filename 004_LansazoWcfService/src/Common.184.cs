@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
             {
                 contextoEntidad = new MainEntities();
                 ObjectParameter outBit = new ObjectParameter("iBit", typeof(Int32));
-                contextoEntidad.usp_CalcularRutasProduccionMov(idencabMov, idInventario, outBit);
+                contextoEntidad.CalcularRutasProduccionMov(idencabMov, idInventario, outBit);
                 // An exception from the procedure call is not caught here, so it reaches the
                 // caller after the context is disposed.
                 if (General.funNUMtoBOOL(outBit.Value) == false) return false;

@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
                     // ID_CALC. A failing call throws out of the method instead of retrying.
                     while (true)
                     {
-                        db.EncabezadosCierresDeleteAll(idEncabCierre, ID_CALC);
+                        db.EncabezadosCierreDeleteALL(idEncabCierre, ID_CALC);
 
                         if (!ID_CALC.IsNull())
                         {

@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
                 // The stored procedure reports its outcome through the output parameter
                 // "Returned". Any non-zero value counts as success, and zero means false.
                 var returnNIT = new System.Data.Entity.Core.Objects.ObjectParameter("Returned", typeof(int));
-                DbContext.Inventarios_UpdateTallas(idInven, tallas, returnNIT);
+                DbContext.InventariosTallasUpdate(idInven, tallas, returnNIT);
 
                 int returnedValue = Convert.ToInt32(returnNIT.Value);
                 if (returnedValue != 0)

@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
         {
             using (MainEntities context = new MainEntities())
             {
-                return (context.SyncEstados.Select(r => (Int32?)r.IdSyncEnc).DefaultIfEmpty().Max() ?? 0) + 1;
+                return (context.SyncEstado.Select(r => (Int32?)r.IdSyncEnc).DefaultIfEmpty().Max() ?? 0) + 1;
             }
 
         }

@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
                 // success, and any other value, or a null that Convert.ToInt32 turns into 0,
                 // decides the result.
                 var l = new ObjectParameter("Error", typeof(int));
-                db.spCloneTableCodeBarPlantillas_DetG(idPlantilla, l);
+                db.PlantillasImpresionCodeBarDeleteALL(idPlantilla, l);
                 if (Convert.ToInt32(l.Value) == 0)
                 {
                     Salida = true;

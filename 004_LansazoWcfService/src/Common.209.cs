@@ -141,7 +141,7 @@ namespace Lansazo.WcfService
                         // Output parameter filled by the stored procedure; its value is only read
                         // after the call returns.
                         var _IdMaximo = new ObjectParameter("RES", typeof(int));
-                        context.Pn_MaximosYMinimos_DeleteALL(IdMaximo, _IdMaximo);
+                        context.MaximosYMinimosDeleteALL(IdMaximo, _IdMaximo);
                         if (Convert.ToBoolean(_IdMaximo.Value))
                             eliminado = true;
                     }
@@ -181,7 +181,7 @@ namespace Lansazo.WcfService
                 try
                 {
                     var _res = new ObjectParameter("RES", typeof(int));
-                    context.P_UsuariosMaximosYMinimos_Update(idmaximo, usuarios, esRol, _res);
+                    context.UsuariosMaximosYMinimosUpdate(idmaximo, usuarios, esRol, _res);
                     if (Convert.ToBoolean(_res.Value)) res = true;
                 }
                 finally

@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
                 ((IObjectContextAdapter)mainEntities).ObjectContext.CommandTimeout = 360;
                 ObjectParameter errorNumber = new ObjectParameter("ConsecPrefijoAnomalia", typeof(Int32));
 
-                mainEntities.AuditoriaUpdate(errorNumber);
+                mainEntities.ActualizarAudit(errorNumber);
 
                 // The output parameter comes back as a number; any nonzero value is read as true.
                 // A null value converts to false.
@@ -204,7 +204,7 @@ namespace Lansazo.WcfService
                 DateTime? endfechain = (int.Equals(DateTime.Compare(fechafin, DateTime.MinValue), 0)) ? (DateTime?)null : fechafin;
                 int? intIdSucursal = (int.Parse(sucursal.Length.ToString())) == 0 ? null : (int?)int.Parse(sucursal);
 
-                var listTodos = context.Encabezados_Find_By_Web2(intIdEnc, intIdEncDoctoTipo, intNum, intIdCliente1, inifechain, endfechain, intIdSucursal)
+                var listTodos = context.GetVEncabezados(intIdEnc, intIdEncDoctoTipo, intNum, intIdCliente1, inifechain, endfechain, intIdSucursal)
                     .ToList();
 
                 // Only documents whose EstatusTrans is one of 0, 1, 7, 11, 12, 13, 14, 15 or 20

@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
                     resultadoDoc = new ObjectParameter("Resultado", typeof(int));
                     cufeDoc = new ObjectParameter("Cufe", typeof(string));
 
-                    entities.DocumentosAEnviar_Generacion_v2(idDoc, tipoImplementacion, prefijoSelec, 
+                    entities.GenerarDocumentos(idDoc, tipoImplementacion, prefijoSelec, 
                         idFormaPagoSelec , idCentroCostoSelec, numeroDoc, resultadoDoc, cufeDoc);
                     
                     // A DBNull output number is reported as 0 rather than cast, which would throw.
@@ -172,7 +172,7 @@ namespace Lansazo.WcfService
                     cufeDoc = new ObjectParameter("Cufe", typeof(string));
 
                     // Same contract as GenerarDocumento, except no document number is returned.
-                    entities.EquivalenciasAEnviar_Generacion_v2(idDoc, resultadoDoc, cufeDoc);
+                    entities.GenerarEquivalencia(idDoc, resultadoDoc, cufeDoc);
 
                     modificacion.CodigoDevuelto = ((int)resultadoDoc.Value == 0 ? -1 : 0);
                     modificacion.MensajeDevuelto = cufeDoc.Value?.ToString();
