@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
             {
                 // The move is stamped with this.GetFecha(), passed as its own argument next to the
                 // date range.
-                contexto.TransladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo, this.GetFecha(), pMsgError);
+                contexto.TrasladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo, this.GetFecha(), pMsgError);
                 // The cast runs after the procedure returns. If msgError comes back null, it
                 // throws instead of returning the initial 0.
                 retVal = (int)pMsgError.Value;

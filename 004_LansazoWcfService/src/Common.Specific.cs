@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Lansazo.Utilidades;
 using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
@@ -43,7 +44,7 @@ namespace Lansazo.WcfService
                 // ordered by id.
                 if (todos || string.IsNullOrEmpty(query))
                 {
-                    return mainEntities.IFRSRiesgosDeterioro.OrderBy(p => p.IdRiesgo).ToList();
+                    return mainEntities.IFRS_Riesgos_Deterioro.OrderBy(p => p.IdRiesgo).ToList();
                 }
 
                 // Each filter starts with " AND", so both conditions must hold; only values go in
@@ -78,8 +79,8 @@ namespace Lansazo.WcfService
                 catch (Exception ex)
                 {
                     // Errors come back in the result rather than being thrown, so OK stays false
-                    // and the caller must read ID.
-                    common.ID = GetError(ex);
+                    // and the caller must read MensajeError.
+                    common.MensajeError = GetError(ex);
                 }
             }
             finally
@@ -96,7 +97,7 @@ namespace Lansazo.WcfService
             {
                 // The cast to int? makes an empty table yield null, so the first proposed code is
                 // 1; with ids 3 and 7 it proposes 8.
-                return (mainEntities.IFRSRiesgosDeterioro.Select(o => (int?)o.IdRiesgo).DefaultIfEmpty().Max() ?? 0) + 1;
+                return (mainEntities.IFRS_Riesgos_Deterioro.Select(o => (int?)o.IdRiesgo).DefaultIfEmpty().Max() ?? 0) + 1;
             }
             finally
             {
@@ -112,7 +113,7 @@ namespace Lansazo.WcfService
             {
                 // True when any category already uses this id; the value is checked alone, without
                 // excluding the record being edited.
-                if ((from p in mainEntities.IFRSRiesgosDeterioro
+                if ((from p in mainEntities.IFRS_Riesgos_Deterioro
                      where p.IdRiesgo == ries
                      select p).Count() > 0)
                 {
@@ -133,7 +134,7 @@ namespace Lansazo.WcfService
             {
                 // Ids missing from the table are skipped silently, and an empty array returns an
                 // empty list.
-                return mainEntities.IFRSRiesgosDeterioro.Where(o => ids.Contains(o.IdRiesgo)).ToList();
+                return mainEntities.IFRS_Riesgos_Deterioro.Where(o => ids.Contains(o.IdRiesgo)).ToList();
             }
             finally
             {
@@ -147,7 +148,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Unordered; the list keeps whatever order the database returns.
-                return mainEntities.IFRSRiesgosDeterioro.Select(o => new EntidadBaseUI { Codigo = o.IdRiesgo, Descripcion = o.NomRiesgo }).ToList();
+                return mainEntities.IFRS_Riesgos_Deterioro.Select(o => new EntidadBaseUI { Codigo = o.IdRiesgo, Descripcion = o.NomRiesgo }).ToList();
             }
             finally
             {
@@ -174,7 +175,7 @@ namespace Lansazo.WcfService
             {
                 if (todos || string.IsNullOrEmpty(query))
                 {
-                    return mainEntities.IFRSIntervalosDeterioro.OrderBy(p => p.IdIntervalo).ToList();
+                    return mainEntities.IFRS_Intervalos_Deterioro.OrderBy(p => p.IdIntervalo).ToList();
                 }
 
                 return CreateNoTrackingSet<IFRS_Intervalos_Deterioro>(mainEntities).Where(query, @params.ToArray()).OrderBy(p => p.IdIntervalo).ToList();
@@ -205,7 +206,7 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    common.ID = GetError(ex);
+                    common.MensajeError = GetError(ex);
                 }
             }
             finally

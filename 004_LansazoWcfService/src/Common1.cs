@@ -188,7 +188,7 @@ namespace Lansazo.WcfService
                 // The stored procedure writes its result into return1, and a nonzero value counts
                 // as success.
                 var return1 = new System.Data.Entity.Core.Objects.ObjectParameter("return1", typeof(Int32));
-                db.NominaMovimientosDeleteALL(Cliente, IdEncab, IdEncabMovNom, false, return1);
+                db.Nomina_MovDeleteALL(Cliente, IdEncab, IdEncabMovNom, false, return1);
                 if (Convert.ToBoolean(return1.Value))
                 {
                     flag = true;

@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
 				// The procedure reports its outcome through the Result output parameter; only 0
 				// counts as success.
 				ObjectParameter pResult = new ObjectParameter("Result", typeof(int));
-				context.SP_Empresas_ResolucionesFacturacionDeleteAll(idResolFac, idEmpresa, pResult);
+				context.EmpresasResolucionDeleteALL(idResolFac, idEmpresa, pResult);
 
 				if (Convert.ToInt32(pResult.Value) == 0)
 				{
@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
 				ObjectParameter pResult = new ObjectParameter("Result", typeof(int));
 				// usuarios goes to the procedure as one string, and esDeleteRol is passed through
 				// with it; a Result of 0 means success.
-				context.SP_Empresas_ResolucionesFacturacion_UsuariosUpdate(idResol, usuarios, esDeleteRol, pResult);
+				context.EmpresasResolucionUsuriosUpdate(idResol, usuarios, esDeleteRol, pResult);
 
 				if (Convert.ToInt32(pResult.Value) == 0)
 				{

@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
             try
             {
                 ObjectParameter retVal = new ObjectParameter("retVal", typeof(int));
-                nwObj.InterfazPos_ItemsUpd(item.IdUsuario, item.Codigo, item.IdTipo, item.Orden, retVal);
+                nwObj.UpdateItemPos(item.IdUsuario, item.Codigo, item.IdTipo, item.Orden, retVal);
                 // The procedure reports its outcome through retVal, and any nonzero value counts
                 // as success.
                 if (Convert.ToBoolean(retVal.Value))
@@ -101,7 +101,7 @@ namespace Lansazo.WcfService
             {
                 ObjectParameter retVal = new ObjectParameter("retVal", typeof(int));
                 // Unlike the update, this procedure also takes item.Tipo alongside IdTipo.
-                nwObj.InterfazPos_ItemsDeleteALL(item.IdUsuario, item.Tipo, item.Codigo, item.IdTipo, item.Orden, retVal);
+                nwObj.ItemPosDeleteALL(item.IdUsuario, item.Tipo, item.Codigo, item.IdTipo, item.Orden, retVal);
                 if (Convert.ToBoolean(retVal.Value))
                 {
                     blnRetorno = true;

@@ -1,0 +1,17 @@
+using System.Globalization;
+
+namespace Lansazo.Utilidades
+{
+    public partial class Tools
+    {
+        /// <summary>
+        /// The code typed in a search box as a whole number (Common.Specific reads the IFRS risk code this way);
+        /// 0 when the text is empty or not a whole number.
+        /// </summary>
+        public static int Int32(string value)
+        {
+            int result;
+            return int.TryParse(value == null ? null : value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : 0;
+        }
+    }
+}
