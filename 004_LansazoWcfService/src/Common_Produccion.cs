@@ -147,7 +147,7 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Saves a closing header and returns its key in Codigo, or the error text in Error.
+        /// Saves a closing header and returns its key in Codigo, or the error text in MensajeError.
         /// </summary>
         public EntidadBaseUI EncabezadosCierresSaveChanges(Encabezados_Cierres EncCierre)
         {
@@ -170,8 +170,8 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    // Failures are reported through Error instead of being thrown to the caller.
-                    result.Error = GetExceptionMessage(ex);
+                    // Failures are reported through MensajeError instead of being thrown to the caller.
+                    result.MensajeError = GetExceptionMessage(ex);
                 }
             }
             return result;
@@ -190,7 +190,7 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Saves a payment-method line and returns its IdMov in Codigo, or the error text in Error.
+        /// Saves a payment-method line and returns its IdMov in Codigo, or the error text in MensajeError.
         /// </summary>
         public EntidadBaseUI CierresFormasPagoSaveChanges(Encabezados_Cierres_FormasPago ConMov)
         {
@@ -211,7 +211,7 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    result.Error = GetExceptionMessage(ex);
+                    result.MensajeError = GetExceptionMessage(ex);
                 }
             }
             return result;
