@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
             {
                 // The error is logged and swallowed, so the async pair still completes without
                 // faulting.
-                Log.EscribirSQL(1, "ERROR", "Common.ExistenciasPorInventariosFind_Async " + Log.CrearMensajeError(ex.Message) + "\r\nDetalle: " + ex.ToString());
+                Log.EscribirSQL(1, "ERROR", "Common.ExistenciasPorInventariosFind_Async " + Log.CreateMessage(ex.Message) + "\r\nDetalle: " + ex.ToString());
             }
             // The work has already run synchronously by this point. The callback and asyncStatus
             // are never invoked or stored.
