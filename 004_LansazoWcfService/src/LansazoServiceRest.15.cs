@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -101,7 +101,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex);
+                Log.Error(ex);
                 return false;
             }
         }
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return false;
             }
         }
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return false;
             }
         }
@@ -142,7 +142,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return false;
             }
         }
@@ -159,7 +159,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return false;
             }
         }
@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -235,7 +235,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -253,7 +253,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -267,7 +267,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return 0;
             }
         }
@@ -281,7 +281,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return false;
             }
         }
@@ -299,7 +299,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex);
+                Log.Error(ex);
                 return null;
             }
         }
@@ -312,7 +312,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -338,7 +338,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -374,7 +374,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -393,7 +393,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex);
+                Log.Error(ex);
                 return null;
             }
         }
@@ -406,7 +406,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex);
+                Log.Error(ex);
                 return null;
             }
         }
@@ -431,7 +431,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -448,7 +448,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }
@@ -466,7 +466,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex);
+                Log.Error(ex);
                 return null;
             }
         }
@@ -479,7 +479,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Depurador.Escribir(ex, "");
+                Log.Error(ex, "");
                 return null;
             }
         }

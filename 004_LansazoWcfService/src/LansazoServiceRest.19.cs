@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 // Callers get null, not an empty list, when the query or mapping fails; an empty
                 // list means the query ran and found no rows. The exception is only logged, so a
                 // caller that does not check for null will fail later with a
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -261,7 +261,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -299,7 +299,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -315,7 +315,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -345,7 +345,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -425,7 +425,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -439,7 +439,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
             }
         }
 
@@ -453,7 +453,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
             }
         }
         // Unlike most methods here, the dates arrive as DateTime, not text. The returned headers
@@ -518,7 +518,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }
@@ -539,7 +539,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                logger.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
+                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
                 return null;
             }
         }

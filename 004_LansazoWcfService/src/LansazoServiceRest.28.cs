@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
                 // message, then ConstantesGlobales.SeparadorMensajes, then the stack trace.
                 // GetBaseException picks the innermost message, which for Entity Framework errors
                 // is usually the one that names the database cause.
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
             {
                 // AccessSrv_TrackError formats the error for the helpers. The public endpoints use
                 // the inline "route:" format instead.
-                lgr.Error(AccessSrv_TrackError(e));
+                Log.Error(AccessSrv_TrackError(e));
                 return false;
             }
         }
@@ -83,7 +83,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -132,7 +132,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                lgr.Error(AccessSrv_TrackError(e));
+                Log.Error(AccessSrv_TrackError(e));
                 // This marker object is the only failure result this helper produces, and it is
                 // always non-null.
                 _result = new ModificacionUI_V2 { isValid = false, uimodif_valorinicial = "ERROR" };
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -194,7 +194,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -210,7 +210,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -287,7 +287,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -306,7 +306,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -343,7 +343,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -359,7 +359,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -377,7 +377,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -394,7 +394,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -410,7 +410,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -426,7 +426,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -445,7 +445,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -463,7 +463,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -480,7 +480,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -507,7 +507,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -523,7 +523,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );
@@ -541,7 +541,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception _e)
             {
-                lgr.Error(
+                Log.Error(
                      "route: " + _e.GetBaseException().Message
                     + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
                 );

@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
             {
                 // Logs the message and the stack as one line. Callers get null, never the
                 // exception.
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -55,7 +55,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -89,7 +89,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores(e.ToString());
+                Log.Error(e.ToString());
                 r = null;
             }
 
@@ -106,7 +106,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -136,7 +136,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -173,7 +173,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -214,7 +214,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return 0;
             }
         }
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -245,7 +245,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -259,7 +259,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -273,7 +273,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -290,7 +290,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -314,7 +314,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -340,7 +340,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -371,7 +371,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores(e.ToString());
+                Log.Error(e.ToString());
                 bOr = false;
             }
 
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -399,7 +399,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -445,7 +445,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -475,7 +475,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores(e.ToString());
+                Log.Error(e.ToString());
                 r = null;
             }
 
@@ -492,7 +492,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -505,7 +505,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -518,7 +518,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -539,7 +539,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -556,7 +556,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -573,7 +573,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return false;
             }
         }
@@ -589,7 +589,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }
@@ -606,7 +606,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                UtilidadesServiciosWcf.Errores("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
+                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
                 return null;
             }
         }

@@ -55,7 +55,7 @@ namespace Lansazo.WcfService
                 // other calls.
                 item = invDctoOby.SaveChanges_V2(OpenCnn());
             } catch (Exception ex) {
-                log.Add(ex.ToString());
+                Log.Error(ex.ToString());
                 item = null;
             }
 
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessInventariosDctos(invDcto, (p) => p.DoCreate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -77,7 +77,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessInventariosDctos(invDcto, (p) => p.DoUpdate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -86,7 +86,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessInventariosDctos(invDcto, (p) => p.DoDelete());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -119,7 +119,7 @@ namespace Lansazo.WcfService
 
                 return cli_Inv_Cup.SaveChanges_V2(commonOpen);
             } catch (Exception ex) {
-                log.Add(ex.ToString());
+                Log.Error(ex.ToString());
                 return null;
             }
         }
@@ -128,7 +128,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesInventariosCupos(cliCup, (p) => p.DoCreate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesInventariosCupos(cliCup, (p) => p.DoUpdate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesInventariosCupos(cliCup, (p) => p.DoDelete());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
             try {
                 return Inventarios.GetDctoProducto(OpenCnn(), IdInventario, cantidad, valor);
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return 0;
             }
         }
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
                 return Inventarios.BeginInventariosFillsCombos_Async(cnn, disable, campo,
                                                                      tiposInv, callback, asyncStatus);
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -194,7 +194,7 @@ namespace Lansazo.WcfService
             try {
                 return Inventarios.EndInventariosFillsCombos_Async(OpenCnn(), result);
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -205,7 +205,7 @@ namespace Lansazo.WcfService
             try {
                 return Inventarios.InventariosDctosGet(OpenCnn(), idInventario).Select(p => p.ToNoRef());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -216,7 +216,7 @@ namespace Lansazo.WcfService
             try {
                 return Inventarios.InventarioDetalladoGet(OpenCnn(), idInventario, idCliente);
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -235,7 +235,7 @@ namespace Lansazo.WcfService
                 // throws and the method returns null.
                 return Inventarios.InventariosFillsCombosByAgrup(cnn, tiposInv, esOcul, string.IsNullOrWhiteSpace(idAgrup) ? (int?)null : int.Parse(idAgrup));
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -260,7 +260,7 @@ namespace Lansazo.WcfService
                 // logged here instead of reaching the caller while it enumerates.
                 return items.Select(p => p.ToNoRef()).ToList();
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -280,7 +280,7 @@ namespace Lansazo.WcfService
 
                 item = clienteZona1.SaveChanges_V2(OpenCnn());
             } catch (Exception ex) {
-                log.Add(ex.ToString());
+                Log.Error(ex.ToString());
                 item = null;
             }
 
@@ -291,7 +291,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesZona1(ClienteZona1, (p) => p.DoCreate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -300,7 +300,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesZona1(ClienteZona1, (p) => p.DoUpdate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesZona1(ClienteZona1, (p) => p.DoDelete());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -319,7 +319,7 @@ namespace Lansazo.WcfService
             try {
                 return Clientes_Zona1.ClientesZona1Duplicada(OpenCnn(), IdZon1);
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return false;
             }
         }
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
             try {
                 return Clientes_Zona1.ClientesZona1Maxima(OpenCnn());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return 0;
             }
         }
@@ -340,7 +340,7 @@ namespace Lansazo.WcfService
                 var items = Clientes_Zona1.ClientesZona1Find(OpenCnn(), todos, codigo, descripcion);
                 return items.Select(p => p.ToNoRef()).ToList();
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -349,7 +349,7 @@ namespace Lansazo.WcfService
             try {
                 return Clientes_Zona1.ClientesZona1FillsCombos(OpenCnn());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -370,7 +370,7 @@ namespace Lansazo.WcfService
                 var items = Clientes_Zona2.Get(cnn, idsZona);
                 return items.Select(p => p.ToNoRef()).ToList();
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }
@@ -390,7 +390,7 @@ namespace Lansazo.WcfService
 
                 item = clienteZona2.SaveChanges_V2(OpenCnn());
             } catch (Exception ex) {
-                log.Add(ex.ToString());
+                Log.Error(ex.ToString());
                 item = null;
             }
 
@@ -401,7 +401,7 @@ namespace Lansazo.WcfService
             try {
                 return ProcessClientesZona2(ClienteZona2, (p) => p.DoCreate());
             } catch (Exception ex) {
-                log.Add("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
+                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
             }
         }

@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return false;
             }
         }
@@ -154,7 +154,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -173,7 +173,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido(e.Format());
+                Log.Error(e.Format());
                 ent = null;
             }
 
@@ -213,7 +213,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -228,7 +228,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -242,7 +242,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return false;
             }
         }
@@ -270,7 +270,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return 0;
             }
         }
@@ -288,7 +288,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -307,7 +307,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido(e.Format());
+                Log.Error(e.Format());
                 mod = null;
             }
             return mod;
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -336,7 +336,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -350,7 +350,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -364,7 +364,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -378,7 +378,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -397,7 +397,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido(e.Format());
+                Log.Error(e.Format());
             }
             // Reached only after the catch has logged the failure. The success path returns inside
             // the try.
@@ -414,7 +414,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return 0;
             }
         }
@@ -427,7 +427,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return 0;
             }
         }
@@ -440,7 +440,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return 0;
             }
         }
@@ -457,7 +457,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -471,7 +471,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return false;
             }
         }
@@ -486,7 +486,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }
@@ -503,7 +503,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Comun.AgregarMensajeFallido("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                Log.Error("Excepción: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
                 return null;
             }
         }

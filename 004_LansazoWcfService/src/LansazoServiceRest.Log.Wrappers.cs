@@ -33,3 +33,29 @@ namespace Lansazo.WcfService
         private const string ErrorGeneralApp = "Error general de la aplicación (LansazoServiceRest)";
     }
 }
+
+namespace Lansazo.WcfService
+{
+    using System;
+
+    // The exception helpers that the LansazoServiceRest files call on an exception under the names
+    // of their versions, joined to the logging facility (Lansazo.General.LansazoLog, Log).
+    internal static class LansazoServiceRestExceptionExtensions
+    {
+        // LansazoServiceRest.3.cs: the messages and the stack of the exception, for the log entry.
+        internal static string ParaMensaje(this Exception ex) => Lansazo.General.LansazoLog.ChainMessages(ex);
+        internal static string ParaPila(this Exception ex) => ex.StackTrace;
+
+        // LansazoServiceRest.19.cs
+        internal static string GetMessage(this Exception ex) => Log.GetMessage(ex);
+
+        // LansazoServiceRest.8.svc.cs
+        internal static string Format(this Exception ex) => Lansazo.General.LansazoLog.DescribeException(ex);
+
+        // LansazoServiceRest.21.cs: the exception goes to the log.
+        internal static void DepurarException(this Exception ex) => Log.Error(ex);
+
+        // LansazoServiceRestpartialHistoriaClinica.cs, LansazoServiceRestpartialempresasresolucionesfacturacion.cs
+        internal static void WriteLog(this Exception ex) => Log.Error(ex);
+    }
+}
