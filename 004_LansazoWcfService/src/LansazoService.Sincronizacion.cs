@@ -34,7 +34,7 @@ namespace Lansazo.WcfService
                 if (ucPlant.Eliminar) tipo = 3;
                 else if (ucPlant.Modificar) tipo = 2;
 
-                md = BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().SaveChanges2(new Common(), ent, tipo);
+                md = BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().SaveChanges2(new Common(true), ent, tipo);
             }
             catch (Exception exc)
             {
@@ -105,7 +105,7 @@ namespace Lansazo.WcfService
                 if (ucPlantAdj.Eliminar) tipo = 3;
                 else if (ucPlantAdj.Modificar) tipo = 2;
 
-                md = BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillasAdjuntos>().SaveChanges(new Common(), ent, tipo);
+                md = BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillasAdjuntos>().SaveChanges(new Common(true), ent, tipo);
             }
             catch (Exception exc)
             {
@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
                 // null.
                 int[] arr = ids.EmpIsNullOrEmpty() ? null : ids.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().GetConfiguracion(new Common(), arr).Select(s => s.CastObject<Usuarios_CorreosPlantillas_NoRef>()).ToList();
+                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().GetConfiguracion(new Common(true), arr).Select(s => s.CastObject<Usuarios_CorreosPlantillas_NoRef>()).ToList();
             }
             catch (Exception exc)
             {
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().FillComboBox(new Common(), idTipo);
+                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().FillComboBox(new Common(true), idTipo);
             }
             catch (Exception exc)
             {
@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().GetByteArrayByIdCorreoPlantilla(new Common(), idPlantilla);
+                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().GetByteArrayByIdCorreoPlantilla(new Common(true), idPlantilla);
             }
             catch (Exception exc)
             {
@@ -215,7 +215,7 @@ namespace Lansazo.WcfService
 
                 int[] arradjs = IdAdjuntos.EmpIsNullOrEmpty() ? null : IdAdjuntos.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().SendMails(new Common(), idTipoEnvio, mailToStringEbUI, idPlantilla, arr, Asunto, Copia, CopiaOculta, From, EsAgrup, plantilla, arradjs, idemps, fecha);
+                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().SendMails(new Common(true), idTipoEnvio, mailToStringEbUI, idPlantilla, arr, Asunto, Copia, CopiaOculta, From, EsAgrup, plantilla, arradjs, idemps, fecha);
             }
             catch (Exception exc)
             {
@@ -232,7 +232,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().replaceTagsOnWebBrowser(new Common(), mail, idTipoEnvio, plantilla, idemps, fechaFin);
+                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().replaceTagsOnWebBrowser(new Common(true), mail, idTipoEnvio, plantilla, idemps, fechaFin);
             }
             catch (Exception exc)
             {
@@ -247,7 +247,7 @@ namespace Lansazo.WcfService
             {
                 int[] arr = ids.EmpIsNullOrEmpty() ? null : ids.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Clientes>().GetEmail(new Common(), arr);
+                return BusinessComponentAdapter.DbAdapter<Clientes>().GetEmail(new Common(true), arr);
             }
             catch (Exception exc)
             {
@@ -260,7 +260,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BusinessComponentAdapter.DbAdapter<Parametros_Recursos>().Recursos(new Common(), id).Select(s => s.CastObject<Parametros_Recursos_NoRef>()).ToList();
+                return BusinessComponentAdapter.DbAdapter<Parametros_Recursos>().Recursos(new Common(true), id).Select(s => s.CastObject<Parametros_Recursos_NoRef>()).ToList();
             }
             catch (Exception exc)
             {
@@ -273,7 +273,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BusinessComponentAdapter.DbAdapter<Empresas>().TerceroByEmpresa(new Common());
+                return BusinessComponentAdapter.DbAdapter<Empresas>().TerceroByEmpresa(new Common(true));
             }
             catch (Exception exc)
             {
@@ -292,7 +292,7 @@ namespace Lansazo.WcfService
             {
                 int[] arr = ids.EmpIsNullOrEmpty() ? null : ids.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Clientes>().GetEmail(new Common(), arr, idTipo);
+                return BusinessComponentAdapter.DbAdapter<Clientes>().GetEmail(new Common(true), arr, idTipo);
             }
             catch (Exception exc)
             {
@@ -309,7 +309,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().Find(new Common(), todos, idTipo).Select(s => s.CastObject<Usuarios_CorreosPlantillas_NoRef>()).ToList();
+                return BusinessComponentAdapter.DbAdapter<Usuarios_CorreosPlantillas>().Find(new Common(true), todos, idTipo).Select(s => s.CastObject<Usuarios_CorreosPlantillas_NoRef>()).ToList();
             }
             catch (Exception exc)
             {
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
                 // Despite the singular name, idProspecto may hold several pipe-separated ids.
                 int[] arr = idProspecto.EmpIsNullOrEmpty() ? null : idProspecto.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Clientes_Prospectos_DocRecursos2>().GetByIdProspecto(new Common(), arr).Select(s => s.CastObject<Clientes_Prospectos_DocRecursos2_NoRef>()).ToList();
+                return BusinessComponentAdapter.DbAdapter<Clientes_Prospectos_DocRecursos2>().GetByIdProspecto(new Common(true), arr).Select(s => s.CastObject<Clientes_Prospectos_DocRecursos2_NoRef>()).ToList();
             }
             catch (Exception exc)
             {
@@ -344,7 +344,7 @@ namespace Lansazo.WcfService
             {
                 int[] arr = idCodigo.EmpIsNullOrEmpty() ? null : idCodigo.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Emails_DocRecursos>().GetByIdCodigo(new Common(), arr, tipo).Select(s => s.CastObject<Emails_DocRecursos_NoRef>()).ToList();
+                return BusinessComponentAdapter.DbAdapter<Emails_DocRecursos>().GetByIdCodigo(new Common(true), arr, tipo).Select(s => s.CastObject<Emails_DocRecursos_NoRef>()).ToList();
             }
             catch (Exception exc)
             {
@@ -362,7 +362,7 @@ namespace Lansazo.WcfService
             {
                 int[] arr = IdEncabs.EmpIsNullOrEmpty() ? null : IdEncabs.Split('|').Select(int.Parse).ToArray();
 
-                return BusinessComponentAdapter.DbAdapter<Encabezados_DocRecursos>().GetByIdEncab(new Common(), arr).Select(s => s.CastObject<Encabezados_DocRecursos_NoRef>()).ToList();
+                return BusinessComponentAdapter.DbAdapter<Encabezados_DocRecursos>().GetByIdEncab(new Common(true), arr).Select(s => s.CastObject<Encabezados_DocRecursos_NoRef>()).ToList();
             }
             catch (Exception exc)
             {

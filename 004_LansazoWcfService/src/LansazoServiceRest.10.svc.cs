@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return EncabezadosCont.SaldoPuntosGet(new Common(), idCliente);
+                return EncabezadosCont.SaldoPuntosGet(new Common(true), idCliente);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return 0; }
         }
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
                 int? idCli = (idCliente.EsNuloOVacio() ? null as int? : idCliente.A_Int());
                 // Each result is cast to GetClientesPuntos_Result before mapping. An element of
                 // another type throws, and the method then returns null.
-                return EncabezadosCont.GetClientesPuntos(new Common(), fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
+                return EncabezadosCont.GetClientesPuntos(new Common(true), fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -223,7 +223,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common c = new Common();
+                Common c = new Common(false);
                 // A null or empty ids string passes a null list rather than an empty array. A
                 // value like "3,8,15" becomes {3, 8, 15}. A segment that is empty or not an
                 // integer, as in "3,,8" or "3,a", makes int.Parse throw. The catch then returns
@@ -252,7 +252,7 @@ namespace Lansazo.WcfService
                 // in the payload.
                 extraAssignment(uDt);
 
-                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(), uDt);
+                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(false), uDt);
             }
             catch (Exception e)
             { General.Utils.ExceptionLog(e); uDtOut = null; }
@@ -306,7 +306,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrar(new Common(), idDoc);
+                return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }
@@ -318,7 +318,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrarExiste(new Common(), idDoc);
+                return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return false; }
         }
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common c = new Common();
+                Common c = new Common(false);
 
                 // Each null or empty text filter becomes an empty string. The query therefore
                 // always receives non-null strings, and blank filters are all sent the same way.

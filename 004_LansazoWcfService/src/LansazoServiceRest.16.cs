@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
             {
                 // The DTO is turned into an Encabezados entity first, because the BO check takes
                 // the entity and not the DTO.
-                Common ctx = new Common();
+                Common ctx = new Common(true);
                 Encabezados enc_ = EncabezadosBO.Instance.Create();
                 EncabezadosBO.Instance.Convert(enc, enc_);
                 return EncabezadosBO.Instance.EncRestringidoPorLLave(ctx, enc_);
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
             {
                 // Applies the Clientes value to every header id in ListEncab in one BO call; false
                 // means either that call returned false or it threw and the error was logged.
-                return EncabezadosBO.Instance.EncabezadosClientesUpdate(new Common(), ListEncab, Clientes);
+                return EncabezadosBO.Instance.EncabezadosClientesUpdate(new Common(true), ListEncab, Clientes);
             }
             catch (Exception ex)
             {
@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common ctx = new Common();
+                Common ctx = new Common(true);
 
                 // The ids arrive as one string joined by the letter 't', e.g. "3t7t12" gives {3,
                 // 7, 12}; a null or empty string gives a null array, which is passed on as is, and
@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common ctx = new Common();
+                Common ctx = new Common(true);
 
                 // An empty or null flag becomes null and goes to DocumentosFillsCombos as "no
                 // filter"; any other text goes through ToBoolean.
@@ -126,7 +126,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common ctx = new Common();
+                Common ctx = new Common(true);
                 List<Documentos> docs = new List<Documentos>();
                 foreach (Documentos_NoRef item in list)
                 {
@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocumentosBO.Instance.CopiarDocFillsCombos(new Common(), idDocumento);
+                return DocumentosBO.Instance.CopiarDocFillsCombos(new Common(true), idDocumento);
             }
             catch (Exception ex)
             {
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
         // to the caller.
         public void CopiarDocReplaceTags(IEnumerable<CopiarDocumentosBasados_Result> resultcdb)
         {
-            DocumentosBO.Instance.CopiarDocReplaceTags(new Common(), resultcdb);
+            DocumentosBO.Instance.CopiarDocReplaceTags(new Common(true), resultcdb);
         }
 
         #endregion
@@ -189,7 +189,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common ctx = new Common();
+                Common ctx = new Common(true);
 
                 // Same 't'-separated id format as DocumentosGet: "1t4" gives {1, 4}; a null or
                 // empty string gives a null array rather than an empty one.
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-              Common ctx = new Common();
+              Common ctx = new Common(true);
 
               int? id = (String.IsNullOrEmpty(idDocumento)) ? (int?)null : (idDocumento.ToInt32());
 
@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
             int.TryParse(idDocumento ?? "", out id);
             // ToList forces the BO query and conversion inside the try; the Where after it is
             // still deferred but only filters the list already held in memory.
-            var lst = DocumentosBloqueosBO.Instance.Get(new Common(), id)
+            var lst = DocumentosBloqueosBO.Instance.Get(new Common(true), id)
               .Select(dblq => DocumentosBloqueosBO.Instance.Convert(dblq)).ToList()
               .Where(dblq => dblq.Documentos_id == id);
             return lst;
@@ -255,7 +255,7 @@ namespace Lansazo.WcfService
             // The entity has to be marked Added before ContextOperation, which uses the state to
             // choose the insert. On failure this method returns 0.
             Lansazo.DataAccess.MarkObjectTracker.MarkAsAdded(dblq_);
-            return DocumentosBloqueosBO.Instance.ContextOperation(new Common(), dblq_);
+            return DocumentosBloqueosBO.Instance.ContextOperation(new Common(true), dblq_);
           }
           catch (Exception ex)
           {
@@ -271,7 +271,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common ctx = new Common();
+                Common ctx = new Common(true);
 
                 // Each optional id follows the same rule: empty or null becomes null, otherwise
                 // ToInt32 converts it. idencabStr, idPrefijo, the dates and the note pass through
@@ -300,7 +300,7 @@ namespace Lansazo.WcfService
             {
                 // porvalor and porPorcentaje are passed to the BO unchanged; any failure gives
                 // false.
-                return ListasDePreciosBO.Instance.ListasPreciosActPrecios(new Common(), productos, listas, porvalor, porPorcentaje);
+                return ListasDePreciosBO.Instance.ListasPreciosActPrecios(new Common(true), productos, listas, porvalor, porPorcentaje);
             }
             catch (Exception ex)
             {
@@ -313,7 +313,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.ListasPreciosGet(new Common(), idInventario, idLista);
+                var lst = ListasDePreciosBO.Instance.ListasPreciosGet(new Common(true), idInventario, idLista);
                 // ToList makes the query and the conversion run inside the try, so failures here
                 // are logged and give null.
                 return lst.Select(r => ListasDePreciosBO.Instance.Convert(r)).ToList();
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.ListasPreciosFind(new Common(), todos, agrup1, agrup2, NomInventario, IdTiposInv);
+                var lst = ListasDePreciosBO.Instance.ListasPreciosFind(new Common(true), todos, agrup1, agrup2, NomInventario, IdTiposInv);
                 // ToList keeps the conversion inside the try, as in ListasPreciosGet.
                 return lst.Select(i => ListasDePreciosBO.Instance.Convert(i)).ToList();
             }
@@ -353,7 +353,7 @@ namespace Lansazo.WcfService
                 // The action must mark the state before ContextOperation runs, because that call
                 // acts on the state it finds.
                 action(_precio);
-                ui = ListasDePreciosBO.Instance.ContextOperation(new Common(), _precio);
+                ui = ListasDePreciosBO.Instance.ContextOperation(new Common(true), _precio);
             }
             catch (Exception ex)
             {
@@ -408,7 +408,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.GetlistasPreciosPorInventario(new Common(), idInventario);
+                var lst = ListasDePreciosBO.Instance.GetlistasPreciosPorInventario(new Common(true), idInventario);
                 // ToList keeps the conversion inside the try, as in ListasPreciosGet.
                 return lst.Select(r => ListasDePreciosBO.Instance.Convert(r)).ToList();
             }

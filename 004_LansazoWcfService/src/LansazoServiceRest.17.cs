@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 // The state must be set before SaveChanges, because the save acts on whatever
                 // state the entity has been marked with.
                 marcar(encabMov);
-                resultado = EncabezadosMovCreator.SaveChanges(new Common(), encabMov);
+                resultado = EncabezadosMovCreator.SaveChanges(new Common(true), encabMov);
             }
             catch (Exception exc)
             {
@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common();
+                CommonLansazo xc = new Common(true);
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;
                 // ToList runs the query inside the try, so errors while reading rows are logged
                 // here.
@@ -105,7 +105,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common();
+                CommonLansazo xc = new Common(true);
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;
                 // This projection is not materialized. The query runs when the caller enumerates
                 // the result, after this method has returned and outside its try block.
@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
             {
                 // As with the other unmaterialized results, reading happens when the caller
                 // enumerates the result.
-                return AMovGeneral.EncabezadosGet(new Common(), idEncab).Select(a => (Encabezados_Mov_NoRef)a);
+                return AMovGeneral.EncabezadosGet(new Common(true), idEncab).Select(a => (Encabezados_Mov_NoRef)a);
             }
             catch (Exception exc)
             {
@@ -138,7 +138,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common();
+                CommonLansazo xc = new Common(true);
                 return AMovGeneral.EncabezadosGetByEmpresa(xc, ids).Select(a => (Encabezados_Mov_NoRef)a);
             }
             catch (Exception exc)
@@ -182,7 +182,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common();
+                CommonLansazo xc = new Common(true);
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;
                 // The result is deferred, as in EncabezadosMovGet. The pipe-separated ids follow
                 // the same format as in VEncabezadosMovGet.
@@ -207,7 +207,7 @@ namespace Lansazo.WcfService
                 // The save works on a new entity filled from the wire object.
                 encMovEsp.CopyProperties(encabMovEsp);
                 marcar(encabMovEsp);
-                resultado = EncabezadosMovEspecialSaver.SaveChanges(new Common(), encabMovEsp);
+                resultado = EncabezadosMovEspecialSaver.SaveChanges(new Common(true), encabMovEsp);
             }
             catch (Exception exc)
             {
@@ -292,7 +292,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarInventario.GenerarFormulaPorInventario(new Common(), idInv, idEncabMov, idEncab);
+                return OperarInventario.GenerarFormulaPorInventario(new Common(true), idInv, idEncabMov, idEncab);
             }
             catch (Exception exc)
             {
@@ -312,7 +312,7 @@ namespace Lansazo.WcfService
                 Encabezados_Mov EncabMovNew = new Encabezados_Mov();
                 EncabMovOr.CopyProperties(EncabMovNew);
                 MarkObjectTracker.MarkAsAdded(EncabMovNew);
-                r = ConfigurarDocumentos_Filtro.EncabezadosMovSerialesUpdate(new Common(), EncabMovNew,valor, paramKit, tipoVenta, valorOrig);
+                r = ConfigurarDocumentos_Filtro.EncabezadosMovSerialesUpdate(new Common(true), EncabMovNew,valor, paramKit, tipoVenta, valorOrig);
             }
             catch (Exception exc)
             {
@@ -370,7 +370,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ConfigurarDocumentos_Filtro.UpdateEscluirMov(new Common(), IdEncabMov);
+                return ConfigurarDocumentos_Filtro.UpdateEscluirMov(new Common(true), IdEncabMov);
             }
             catch (Exception exc)
             {
@@ -384,7 +384,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarInventario.validateCruceKit(new Common(), IdEncabMov);
+                return OperarInventario.validateCruceKit(new Common(true), IdEncabMov);
             }
             catch (Exception exc)
             {
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarMovimientos.LoadRegistroOrden(new Common(), idmov);
+                return OperarMovimientos.LoadRegistroOrden(new Common(true), idmov);
             }
             catch (Exception exc)
             {
@@ -411,7 +411,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                CommonLansazo xc = new Common();
+                CommonLansazo xc = new Common(true);
                 // The ids follow the same pipe-separated format as VEncabezadosMovGet, and the
                 // result is materialized inside the try.
                 int[] lerrrr = !ids.IsEmpty() ? ids.Split('|').Select(s => int.Parse(s)).ToArray() : null;

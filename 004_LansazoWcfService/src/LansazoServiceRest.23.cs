@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = new Common();
+                Common context = new Common(true);
                 List<PlantillasImpresionesDocs_Det> entities = new List<PlantillasImpresionesDocs_Det>();
                 foreach (PlantillasImpresionesDocs_Det_NoRef control in controls)
                 {
@@ -299,7 +299,7 @@ namespace Lansazo.WcfService
                 action(entity);
                 // This always inserts, even when action is an Actualizar or Borrar call, so the
                 // UPDATE and DELETE wrappers also end in this insert.
-                result = new Common().PlantillasImpresionesDocsInsert(entity);
+                result = new Common(true).PlantillasImpresionesDocsInsert(entity);
             }
             catch (Exception ex)
             {
@@ -360,7 +360,7 @@ namespace Lansazo.WcfService
                 PlantillasImpresionesDocs entity = new PlantillasImpresionesDocs();
                 plantilla.CopyTo(entity);
                 action(entity);
-                result = new Common().PlantillasImpresionesDocsUpdate(entity);
+                result = new Common(true).PlantillasImpresionesDocsUpdate(entity);
             }
             catch (Exception ex)
             {

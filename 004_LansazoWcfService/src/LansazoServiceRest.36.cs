@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 // ids is a list of numeric codes separated by the letter 't', e.g. "12t40t7" gives
                 // [12, 40, 7]. A null or empty string passes null on instead of an empty array.
                 // Any segment that is not an integer makes int.Parse throw, so the method logs and
@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 // Same 't'-separated format as in TercerosGetEmail: "5t9" gives [5, 9], and null
                 // or empty gives null. A non-numeric segment ends in the catch below and a null
                 // result.
@@ -75,7 +75,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 // Same 't'-separated format as in the other GetEmail lookups. A stray character or
                 // a trailing 't' leaves a segment int.Parse cannot read, and the call returns
                 // null.
@@ -104,8 +104,9 @@ namespace Lansazo.WcfService
                 prDoc.CopyTo(createEntity);
                 action(createEntity);
 
-                // Uses a new Common instance, like the read methods above.
-                return new Common().ProspectosRecursosSaveChanges(createEntity);
+                // Uses a Common instance created with noTracking set to true, like the read
+                // methods above.
+                return Common.Instance(true).ProspectosRecursosSaveChanges(createEntity);
             }
             catch (Exception e)
             {
@@ -168,7 +169,7 @@ namespace Lansazo.WcfService
                 prEmail.CopyTo(createEntity);
                 action(createEntity);
 
-                return new Common().EmailsRecursosSaveChanges(createEntity);
+                return Common.Instance(true).EmailsRecursosSaveChanges(createEntity);
             }
             catch (Exception e)
             {
@@ -225,7 +226,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 return cmm.EmailDeleteAll();
             }
             catch (Exception e)
@@ -240,7 +241,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 return cmm.replacePdfName(IdEncabs);
             }
             catch (Exception e)
@@ -257,7 +258,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 return cmm.FinanciarMov(list, fechaIni, CuotaAct);
             }
             catch (Exception e)
@@ -273,7 +274,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 // Each row is converted with an explicit cast to the _NoRef type. The list is
                 // built here, inside the try, so a failure while reading rows is logged and turns
                 // into a null result.
@@ -296,7 +297,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 return cmm.DocCuotaPaga(IdEncabMov);
             }
             catch (Exception e)
@@ -311,7 +312,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 // Each entity is cast to its _NoRef counterpart before it is returned.
                 return cmm.EncabezadosAportesFijosGet(idEncab)
                     .Select(ea => (Encabezados_Aportes_Fijos_NoRef)ea);
@@ -336,7 +337,7 @@ namespace Lansazo.WcfService
                 aporte.CopyTo(createEntity);
                 action(createEntity);
 
-                return new Common().EncabezadosAportesFijosSaveChanges(createEntity);
+                return Common.Instance(true).EncabezadosAportesFijosSaveChanges(createEntity);
             }
             catch (Exception e)
             {
@@ -394,7 +395,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 return cmm.BalanzaGetDatosConfiguracion(nomEquipo, macAdress)
                     .Select(inv => (Inventarios_Balanzas_NoRef) inv).ToList();
             }
@@ -411,7 +412,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 return cmm.BalanzasFillsCombos();
             }
             catch (Exception e)
@@ -426,7 +427,7 @@ namespace Lansazo.WcfService
             const bool noTracking = true;
             try
             {
-                var cmm = new Common();
+                var cmm = Common.Instance(noTracking);
                 // Each row is cast to Inventarios_Balanzas_PorEquipo_NoRef.
                 return cmm.BalanzasPorEquipoGet().Select(inBalE => (Inventarios_Balanzas_PorEquipo_NoRef) inBalE);
             }
@@ -450,7 +451,7 @@ namespace Lansazo.WcfService
                 balanzaPorEquipo.CopyTo(createEntity);
                 action(createEntity);
 
-                return new Common().BalanzasPorEquipoSaveChanges(createEntity);
+                return Common.Instance(true).BalanzasPorEquipoSaveChanges(createEntity);
             }
             catch (Exception e)
             {

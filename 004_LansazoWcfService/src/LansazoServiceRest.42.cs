@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
 
                 // Each call builds its own Common(false). No connection object is kept on the
                 // service instance.
-                return Business.Interfaces.InterfaceRestringidoPorLLaveValor(new Common(), columns, IdKey, obj, propDyn, tipo);
+                return Business.Interfaces.InterfaceRestringidoPorLLaveValor(new Common(false), columns, IdKey, obj, propDyn, tipo);
 
             }
             catch (Exception ex)
@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
 				O?.Invoke((Permisos_Alertas)Data);
 
 				// Del is passed through unchanged; the endpoint docs list 0 to 3 as its values.
-				return Business.Alertas.saveChanges(new Common(), (Permisos_Alertas)Data, Del);
+				return Business.Alertas.saveChanges(new Common(false), (Permisos_Alertas)Data, Del);
 			}
 			catch (Exception ex)
 			{
@@ -410,7 +410,7 @@ namespace Lansazo.WcfService
 				// A null callback is skipped, leaving Data as cloned.
 				O?.Invoke((Calendarios_Festivos)Data);
 
-				return Business.Alertas.CalendariosFestivosSaveChanges(new Common(), (Calendarios_Festivos)Data);
+				return Business.Alertas.CalendariosFestivosSaveChanges(new Common(false), (Calendarios_Festivos)Data);
 			}
 			catch (Exception ex)
 			{

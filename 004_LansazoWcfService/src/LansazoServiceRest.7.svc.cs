@@ -21,26 +21,26 @@ namespace Lansazo.WcfService
             // Each request builds its own Common(true) context; results are mapped to the
             // reference-free NoRef form and materialised before returning so serialisation does
             // not touch the data layer.
-            try { var res = BLNomina_ItemsProgramados.Find(new Common(), todos, contrato, tipo); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = BLNomina_ItemsProgramados.Find(new Common(true), todos, contrato, tipo); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public List<GetNominaItemsProgramados_Result_NoRef> GetNominaItemsProgramados(int idContrato, string fechaIni, string fechaFin, bool esSinFiltro)
         {
-            try { var res = BLGetNominaItemsProgramados_Result.GetNominaItemsProgramados(new Common(), idContrato, fechaIni, fechaFin, esSinFiltro); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = BLGetNominaItemsProgramados_Result.GetNominaItemsProgramados(new Common(true), idContrato, fechaIni, fechaFin, esSinFiltro); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         //*************  NÓMINA RETE FUENTE *************
         public List<GetReteFteDet_Result_NoRef> GetReteFteDet(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2)
         {
-            try { var res = BLGetReteFteDet_Result.GetReteFteDet(new Common(), idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = BLGetReteFteDet_Result.GetReteFteDet(new Common(true), idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public List<GetReteFteTotal_Result_NoRef> GetReteFteTotal(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2)
         {
-            try { var res = BLGetReteFteTotal_Result.GetReteFteTotal(new Common(), idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = BLGetReteFteTotal_Result.GetReteFteTotal(new Common(true), idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -48,7 +48,7 @@ namespace Lansazo.WcfService
         // the only place the cause is kept.
         public bool ItemsReteFteSaveChanges(GetReteFteDet_Result nomMov, int IdEncab, bool esDelete, int column)
         {
-            try { return BLNomina_ReteFte.ItemsReteFteSaveChanges(new Common(), nomMov, IdEncab, esDelete, column); }
+            try { return BLNomina_ReteFte.ItemsReteFteSaveChanges(new Common(true), nomMov, IdEncab, esDelete, column); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return false; }
         }
 
@@ -66,7 +66,7 @@ namespace Lansazo.WcfService
                 nomMov.CopyTo(nomMovSave);
                 actSave(nomMovSave);
 
-                Common oUser = new Common();
+                Common oUser = new Common(true);
                 resp = BLNomina_ReteFte.NominaReteSaveChanges(oUser, nomMovSave);
             }
             catch(Exception ex) { LogService.LogError(ex.ToString()); resp = -1; }
@@ -93,13 +93,13 @@ namespace Lansazo.WcfService
 
         public List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab,  bool disable)
         {
-            try { return BLNomina_ReteFte.NominaItemsFillCombosByRete(new Common(), idcontrato, IdEncab, disable); }
+            try { return BLNomina_ReteFte.NominaItemsFillCombosByRete(new Common(true), idcontrato, IdEncab, disable); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> NominaTiposReteFteFillsCombos()
         {
-            try { return BLNomina_ReteFte.NominaTiposReteFteFillsCombos(new Common()); }
+            try { return BLNomina_ReteFte.NominaTiposReteFteFillsCombos(new Common(true)); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
                 // non-empty value must be a single number; the parameter name suggests a list, but
                 // only one id is ever passed on.
                 int? idEmp = (idEmpresas.IsEmpty()) ? null as int? : idEmpresas.ToInt();
-                var res = BLGetInformeUGPP_Result.GetArchivoUgpp(new Common(), fechaIni, fechaFin, idEmp); return res.Select(x => x.G2_To_NoRef()).ToList();
+                var res = BLGetInformeUGPP_Result.GetArchivoUgpp(new Common(true), fechaIni, fechaFin, idEmp); return res.Select(x => x.G2_To_NoRef()).ToList();
             }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
@@ -124,20 +124,20 @@ namespace Lansazo.WcfService
                 // Empty idtercero becomes null so the contributor query is not limited to one
                 // third party.
                 int? idterc = (idtercero.IsEmpty()) ? null as int? : idtercero.ToInt();
-                var res = BLGetAportanteUgpp_Result.GetAportanteUgpp(new Common(), idterc); return res.Select(x => x.G2_To_NoRef()).ToList();
+                var res = BLGetAportanteUgpp_Result.GetAportanteUgpp(new Common(true), idterc); return res.Select(x => x.G2_To_NoRef()).ToList();
             }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> TiposAportantesUgppFillCombos()
         {
-            try { return BLAportantes_Tipos_Ugpp.TiposAportantesUgppFillCombos(new Common()); }
+            try { return BLAportantes_Tipos_Ugpp.TiposAportantesUgppFillCombos(new Common(true)); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> TiposPagosUgppFillCombos()
         {
-            try { return BLPagos_Tipos_Ugpp.TiposPagosUgppFillCombos(new Common()); }
+            try { return BLPagos_Tipos_Ugpp.TiposPagosUgppFillCombos(new Common(true)); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -145,13 +145,13 @@ namespace Lansazo.WcfService
 
         public string GetNominaCuentasItems(int IdItem)
         {
-            try { return BLNomina_ItemsProgramados.GetNominaCuentasItems(new Common(), IdItem); }
+            try { return BLNomina_ItemsProgramados.GetNominaCuentasItems(new Common(true), IdItem); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos()
         {
-            try { return BLNomina_Motivos_Retiro.NominaMotivosRetiroFillCombos(new Common()); }
+            try { return BLNomina_Motivos_Retiro.NominaMotivosRetiroFillCombos(new Common(true)); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -159,7 +159,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common common = new Common();
+                Common common = new Common(true);
                 // A null array is passed when ids is empty, so the lookup is unfiltered rather
                 // than matching nothing. Ids are '~'-separated, e.g. "3~7~12" gives {3,7,12}; a
                 // non-numeric piece makes int.Parse throw, which lands in the catch and returns
@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
         public int NominaMovRetMaxima()
         {
             // Returns 0 on failure, which callers cannot tell apart from a genuine zero.
-            try { return BLNomina_Movimientos.GetNominaMovRetMaxima(new Common()); }
+            try { return BLNomina_Movimientos.GetNominaMovRetMaxima(new Common(true)); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return 0; }
         }
 
@@ -192,7 +192,7 @@ namespace Lansazo.WcfService
                 NomMotRet.CopyTo(nomMotRet);
                 actSave(nomMotRet);
 
-                Common oUser = new Common();
+                Common oUser = new Common(true);
                 resp = BLNomina_Motivos_Retiro.NominaMotivosRetiroSaveChanges(oUser, nomMotRet);
             }
             catch (Exception ex) { LogService.LogError(ex.ToString()); resp = new ModificacionUI_V2(0, ex.GetDetail()); }
@@ -221,13 +221,13 @@ namespace Lansazo.WcfService
         // block duplicates would let the save go ahead.
         public bool NominaMotRetiroDuplicado(int IdMotRet)
         {
-            try { return BLNomina_Motivos_Retiro.NominaMotRetiroDuplicado(new Common(), IdMotRet); }
+            try { return BLNomina_Motivos_Retiro.NominaMotRetiroDuplicado(new Common(true), IdMotRet); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return false; }
         }
 
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion)
         {
-            try { var res = BLNomina_Motivos_Retiro.Find(new Common(), todos, codigo, descripcion); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = BLNomina_Motivos_Retiro.Find(new Common(true), todos, codigo, descripcion); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
     }

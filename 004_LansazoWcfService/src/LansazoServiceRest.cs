@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
             System.Collections.Generic.Dictionary<int, DateTime?> resultado = null;
             try
             {
-                Common common = new Common();
+                Common common = new Common(true);
 
                 // idEstado is a '|'-separated list of status ids, e.g. "3|7|12" becomes [3, 7,
                 // 12]. An empty value passes null, not an empty list, down to the query. A
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common common = new Common();
+                Common common = new Common(true);
                 int[] idArray = ids.esVacio() 
                     ? null 
                     : ids.Split('|').ToArray().Select(int.Parse).ToArray();
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
                 Clientes_Prospectos_Medios entidad = new Clientes_Prospectos_Medios();
                 RNGeneral.LlenarEntidad(prospectoMedio, entidad);
                 accion(entidad);
-                resultado = new Common().ClientesProspectosMedios_SaveChanges(entidad);
+                resultado = new Common(true).ClientesProspectosMedios_SaveChanges(entidad);
             }
             catch (Exception exp) 
             { 
@@ -178,7 +178,7 @@ namespace Lansazo.WcfService
         // apart from "not duplicate".
         public bool ClientesProspectosMediosDuplicada(int ProsMed)
         {
-            try { return (new Common().ClientesProspectosMediosDuplicada(ProsMed)); }
+            try { return (new Common(true).ClientesProspectosMediosDuplicada(ProsMed)); }
             catch (Exception exp)
             { 
                 MostrarMensajeExcepcion("internalAppMessages"
@@ -193,7 +193,7 @@ namespace Lansazo.WcfService
         // so a caller that adds 1 would propose 1.
         public int ClientesProspectosMediosMaximo()
         {
-            try { return (new Common().ClientesProspectosMediosMaximo()); }
+            try { return (new Common(true).ClientesProspectosMediosMaximo()); }
             catch (Exception exp)
             { 
                 MostrarMensajeExcepcion("internalAppMessages"
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesProspectosMediosFind(todos, codigo, descripcion)
+                return new Common(true).ClientesProspectosMediosFind(todos, codigo, descripcion)
                     .Select(x => new Clientes_Prospectos_Medios_NoRef(x)).ToList();
             }
             catch (Exception exp)
@@ -225,7 +225,7 @@ namespace Lansazo.WcfService
         // any deferred enumeration would happen outside the try.
         public System.Collections.Generic.IEnumerable<EntidadBaseUI> ClientesProspectosMediosFillsCombos()
         {
-            try { return new Common().ClientesProspectosMediosFillCombos(); }
+            try { return new Common(true).ClientesProspectosMediosFillCombos(); }
             catch (Exception exp)
             { 
                 MostrarMensajeExcepcion("internalAppMessages"
@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common common = new Common();
+                Common common = new Common(true);
                 int[] idArray = ids.esVacio() 
                     ? null 
                     : ids.Split('|').ToArray().Select(int.Parse).ToArray();
@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
                 Clientes_Prospectos_Estados entidad = new Clientes_Prospectos_Estados();
                 RNGeneral.LlenarEntidad(prospectoEstado, entidad);
                 accion(entidad);
-                resultado = new Common().ClientesProspectosEstados_SaveChanges(entidad);
+                resultado = new Common(true).ClientesProspectosEstados_SaveChanges(entidad);
             }
             catch (Exception exp) 
             { 
@@ -338,7 +338,7 @@ namespace Lansazo.WcfService
         // A failure returns false, which reads as "not duplicate".
         public bool ClientesProspectosEstadoDuplicada(int ProsEst)
         {
-            try { return (new Common().ClientesProspectosEstadosDuplicada(ProsEst)); }
+            try { return (new Common(true).ClientesProspectosEstadosDuplicada(ProsEst)); }
             catch (Exception exp)
             { 
                 MostrarMensajeExcepcion("internalAppMessages"
@@ -352,7 +352,7 @@ namespace Lansazo.WcfService
         // A failure returns 0.
         public int ClientesProspectosEstadosMaximo()
         {
-            try { return (new Common().ClientesProspectosEstadosMaximo()); }
+            try { return (new Common(true).ClientesProspectosEstadosMaximo()); }
             catch (Exception exp)
             { 
                 MostrarMensajeExcepcion("internalAppMessages"
@@ -368,7 +368,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().ClientesProspectosEstadosFind(todos, codigo, descripcion)
+                return new Common(true).ClientesProspectosEstadosFind(todos, codigo, descripcion)
                     .Select(x => new Clientes_Prospectos_Estados_NoRef(x)).ToList();
             }
             catch (Exception exp)
@@ -384,7 +384,7 @@ namespace Lansazo.WcfService
         // Not materialized here, so deferred enumeration would run outside the try.
         public System.Collections.Generic.IEnumerable<EntidadBaseUI> ClientesProspectosEstadosFillsCombos()
         {
-            try { return new Common().ClientesProspectosEstadosFillCombos(); }
+            try { return new Common(true).ClientesProspectosEstadosFillCombos(); }
             catch (Exception exp)
             { 
                 MostrarMensajeExcepcion("internalAppMessages"
@@ -400,7 +400,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common common = new Common();
+                Common common = new Common(true);
                 int[] idArray = ids.esVacio() 
                     ? null 
                     : ids.Split('|').ToArray().Select(int.Parse).ToArray();
@@ -427,7 +427,7 @@ namespace Lansazo.WcfService
                 Clientes_Prospectos_Productos_Comp entidad = new Clientes_Prospectos_Productos_Comp();
                 RNGeneral.LlenarEntidad(productoComp, entidad);
                 accion(entidad);
-                resultado = new Common().ClientesProspectosProductosComp_SaveChanges(entidad);
+                resultado = new Common(true).ClientesProspectosProductosComp_SaveChanges(entidad);
             }
             catch (Exception exp) 
             { 
