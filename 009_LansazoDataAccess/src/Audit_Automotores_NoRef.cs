@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// check nothing, so the length and range limits listed on each property are enforced only by
     /// whatever writes the row.
     /// </summary>
-    public class Audit_Automotores_NoRef
+    public partial class Audit_Automotores_NoRef
     {
         //table columns   
         private int idAudit_Automotor;

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// IdAudit_ClientePros, every member is nullable or a reference type, so a fresh instance
     /// reports null for all of them.
     /// </summary>
-    public class Audit_ClientesProspectos_NoRef
+    public partial class Audit_ClientesProspectos_NoRef
     {
         /// <summary>
         /// A non-nullable int, so an instance that has not been assigned reads 0 rather than null.

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 	/// with no validation, trimming or cross-field checks. Any rule between fields has to be kept
 	/// by whoever fills the object.
 	/// </summary>
-	public class Audit_Clientes_NoRef
+	public partial class Audit_Clientes_NoRef
 	{
 		/// <summary>
 		/// Non-nullable value fields start at 0 or false when left unset. Those defaults cannot be

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess {
     /// checks, no change tracking and no notifications, so nothing here marks the record dirty or
     /// tells bound views about changes.
     /// </summary>
-    public class Audit_Cuentas_NoRef {
+    public partial class Audit_Cuentas_NoRef {
         
         private int _IdAudit_Cuentas;
         

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// may exceed CantMaxima, or ValorIva may be negative, and the object will still accept it. Any
     /// such rule has to live in the code that fills or reads this record.
     /// </summary>
-    public class Audit_Inventarios_NoRef
+    public partial class Audit_Inventarios_NoRef
     {
 
         /// <summary>

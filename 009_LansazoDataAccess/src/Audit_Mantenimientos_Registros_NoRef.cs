@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// The same fields with no change tracking, notifications or data contract attributes. No state
     /// is kept, so assignments are never recorded or reported.
     /// </summary>
-    public class Audit_Mantenimientos_Registros_NoRef
+    public partial class Audit_Mantenimientos_Registros_NoRef
     {
     
         public int IdAudit_MantReg

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain audit row for one ticket change. It holds no change tracking, raises no notifications
     /// and carries no serialization attributes, so every setter just stores the value it is given.
     /// </summary>
-    public class Audit_Tickets_NoRef
+    public partial class Audit_Tickets_NoRef
     {
         private int m_IdAudit_Ticket;
         private int m_IdTicket;

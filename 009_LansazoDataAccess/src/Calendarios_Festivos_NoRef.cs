@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of a holiday record, without tracking, notification or serialization attributes.
     /// Setters store the value as given.
     /// </summary>
-    public class Calendarios_Festivos_NoRef
+    public partial class Calendarios_Festivos_NoRef
     {
         private int m_IdFestivo;
         /// <summary>

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain entity for one city; navigation members are virtual, so an Entity Framework proxy can
     /// load them lazily, and the collections start null because the constructor sets nothing.
     /// </summary>
-    public class Ciudades_NoRef
+    public partial class Ciudades_NoRef
     {
         public Ciudades_NoRef()
         {

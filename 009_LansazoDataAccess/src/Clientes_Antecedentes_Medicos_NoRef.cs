@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// serialization attributes. Setters store values as given and check nothing for range, length
     /// or consistency between fields.
     /// </summary>
-    public class Clientes_Antecedentes_Medicos_NoRef
+    public partial class Clientes_Antecedentes_Medicos_NoRef
     {
         private int _idAntMedicos;
         /// <summary>

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// relate lives in the code that builds or reads it. Collection properties are never
     /// initialized here, so a new instance has null collections until a caller assigns them.
     /// </summary>
-    public class Clientes_Historia_Clinica_NoRef
+    public partial class Clientes_Historia_Clinica_NoRef
     {
         public int IdHistoriaClinica { get; set; }
 

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// A plain property bag with no validation. Every rule below is up to the code that fills or
     /// saves it, because nothing here enforces one field against another.
     /// </summary>
-    public class Clientes_NoRef
+    public partial class Clientes_NoRef
     {
         /// <summary>
         /// The constructor leaves every collection null. Code that adds to Citas_Clientes,

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain projection of a state with no change tracking or fixups; the prospect collection may
     /// be null.
     /// </summary>
-    public class Clientes_Prospectos_Estados_NoRef
+    public partial class Clientes_Prospectos_Estados_NoRef
     {
         public int IdEstado { get; set; }
 

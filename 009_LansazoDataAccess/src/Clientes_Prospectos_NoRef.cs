@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
 	/// Plain prospect record with no change tracking or notification; related records are exposed
 	/// only as navigation properties, so nothing here keeps the two sides of a link in step.
 	/// </summary>
-	public class Clientes_Prospectos_NoRef
+	public partial class Clientes_Prospectos_NoRef
 	{
 		public Clientes_Prospectos_NoRef()
 		{

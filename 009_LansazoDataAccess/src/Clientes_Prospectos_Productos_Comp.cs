@@ -206,7 +206,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Plain copy of the same data without tracking or fixup; links must be kept by hand.
     /// </summary>
-    public class Clientes_Prospectos_Productos_Comp_NoRef
+    public partial class Clientes_Prospectos_Productos_Comp_NoRef
     {
         #region Primitive Properties
     
@@ -237,7 +237,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Plain product record with the same shape, keyed by IdProducto.
     /// </summary>
-    public class Clientes_Prospectos_Productos_NoRef
+    public partial class Clientes_Prospectos_Productos_NoRef
     {
         #region Primitive Properties
     

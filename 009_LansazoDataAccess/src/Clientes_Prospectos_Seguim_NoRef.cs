@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the same columns without change tracking, notifications or association fixup;
     /// nothing keeps the keys and navigations consistent.
     /// </summary>
-    public class Clientes_Prospectos_Seguim_NoRef
+    public partial class Clientes_Prospectos_Seguim_NoRef
     {
         #pragma warning disable 1591
     

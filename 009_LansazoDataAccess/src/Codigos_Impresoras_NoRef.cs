@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the printer settings with no change tracking, notification or serialization
     /// attributes; setters assign unconditionally, including equal values.
     /// </summary>
-    public class Codigos_Impresoras_NoRef
+    public partial class Codigos_Impresoras_NoRef
     {
         #region local members
         private int idDriver;

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Commission rule row. Every match key except IdComision is nullable, so a rule may leave any
     /// of them unset; nothing here enforces which combination must be filled.
     /// </summary>
-    public class Comisiones_Configuracion_NoRef
+    public partial class Comisiones_Configuracion_NoRef
     {
         public int IdComision { get; set; }
         public Nullable<int> IdClase { get; set; }

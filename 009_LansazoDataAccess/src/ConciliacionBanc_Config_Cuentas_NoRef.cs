@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess
     using System;
     using System.Collections.Generic;
 
-    public class ConciliacionBanc_Config_Cuentas_NoRef
+    public partial class ConciliacionBanc_Config_Cuentas_NoRef
     {
         public int IdConfig { get; set; }
         public string PalabraClave { get; set; }

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public class ConciliacionBanc_Tipos_NoRef
+        public partial class ConciliacionBanc_Tipos_NoRef
         {
 		
 			

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain data version with no change tracking, no events and no link fixup. Setting an id does
     /// not touch the matching account object, and setting an account does not update the id.
     /// </summary>
-    public class Contabilizaciones_Costos_NoRef
+    public partial class Contabilizaciones_Costos_NoRef
     {
         private System.Int32 _IdContCosto;
         private System.String _NomContCosto;

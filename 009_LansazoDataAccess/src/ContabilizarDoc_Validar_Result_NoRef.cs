@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Same fields as ContabilizarDoc_Validar_Result with plain properties and no serialization
     /// attributes.
     /// </summary>
-    public class ContabilizarDoc_Validar_Result_NoRef
+    public partial class ContabilizarDoc_Validar_Result_NoRef
     {
         #region Primitive Properties
     

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess {
     /// <remarks>
     /// Type: Cuentas
     /// </remarks>
-    public  class Cuentas_NoRef {
+    public partial class Cuentas_NoRef {
         private int _idCuenta;
         private string _codCuenta;
         private string _nomCuenta;

@@ -437,7 +437,7 @@ public class Clientes_Prospectos_Medios : global::System.ComponentModel.INotifyP
 /// <summary>
 /// No Metadata Documentation available.
 /// </summary>
-public class Clientes_Prospectos_Medios_NoRef
+public partial class Clientes_Prospectos_Medios_NoRef
 {
     #region Primitive Properties
 

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// attributes. Nullable tariffs and links stay null when unset, so callers must not treat null
     /// as zero.
     /// </summary>
-    public class Empresas_ActividadesEcon_NoRef
+    public partial class Empresas_ActividadesEcon_NoRef
     {
         public int IdActividad { get; set; }
         public string NomActividad { get; set; }

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain data holder for a company's invoice numbering resolution; it has no validation, so
     /// nothing here enforces that NumeroInicial is below NumeroFinal or that dates are ordered.
     /// </summary>
-    public class Empresas_ResolucionesFacturacion_NoRef
+    public partial class Empresas_ResolucionesFacturacion_NoRef
     {
 
         public Empresas_ResolucionesFacturacion_NoRef()

@@ -442,7 +442,7 @@ namespace Lansazo.DataAccess
     #region FacturacionElectronica_Proveedores_Estados_NoRef
     
     // FacturacionElectronica_Proveedores_Estados (No Reference to Graph)
-    public  class FacturacionElectronica_Proveedores_Estados_NoRef
+    public partial class FacturacionElectronica_Proveedores_Estados_NoRef
     {
         #region Primitive Properties
     

@@ -410,7 +410,7 @@ namespace Lansazo.DataAccess
     /// A plain copy of the record's shape, with no change tracking, fixup or serialization
     /// attributes. Its navigation properties point to the other _NoRef types.
     /// </summary>
-    public class Reparacion_Automotores_Mantenimientos_Registros_NoRef
+    public partial class Reparacion_Automotores_Mantenimientos_Registros_NoRef
     {
         #region Primitive Properties
     

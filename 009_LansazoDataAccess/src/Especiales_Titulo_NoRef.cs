@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
 
     // Version of Especiales_Titulo that is independent of 
     // POCO infrastructure such as EntityObject, IEntityWithChangeTracker, and IEntityWithRelationships
-    public class Especiales_Titulo_NoRef
+    public partial class Especiales_Titulo_NoRef
     {
         #region Primitive Properties
     

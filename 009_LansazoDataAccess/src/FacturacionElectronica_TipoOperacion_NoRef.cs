@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
 	/// Plain copy of the entity's data with no change tracking, events or DataContract. Collections
 	/// are not created automatically and can be null.
 	/// </summary>
-	public class FacturacionElectronica_TipoOperacion_NoRef
+	public partial class FacturacionElectronica_TipoOperacion_NoRef
     {
         public int IdOperacion { get; set; }
         public int CodOperacion { get; set; }

@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Untracked copy of the cross-match row with the same two fields.
     /// </summary>
-    public class GenerarCrucesCont_Result_NoRef
+    public partial class GenerarCrucesCont_Result_NoRef
     {
         #region Primitive Properties
         public int IdEncab

@@ -1,5 +1,5 @@
 namespace Lansazo.DataAccess {
-	public class GetAportantePagoSeguridad_Result_NoRef {
+	public partial class GetAportantePagoSeguridad_Result_NoRef {
 		
 		
 		private string _nombre;

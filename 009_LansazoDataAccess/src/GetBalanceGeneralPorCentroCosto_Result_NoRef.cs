@@ -7,7 +7,7 @@ using System;
 /// GetBalanceGeneralPorCentroCosto_Result, but without DataContract attributes or reference
 /// tracking. Values are set and read directly, with no equality check.
 /// </summary>
-public class GetBalanceGeneralPorCentroCosto_Result_NoRef
+public partial class GetBalanceGeneralPorCentroCosto_Result_NoRef
 {
 
     public string CodCentroCosto { get; set; }

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// serializer falls back to default member handling, so this shape does not preserve references
     /// and a row shared by two parents is written twice.
     /// </summary>
-    public class GetBalancePruebaPorCentroCosto_Result_NoRef
+    public partial class GetBalancePruebaPorCentroCosto_Result_NoRef
     {
         /// <summary>
         /// The setters here assign unconditionally; repeating a set with an equal value still

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
 	/// DataContract and no comparison in the setters. Keep the two member lists in step when a
 	/// column is added or retyped.
 	/// </summary>
-	public class GetCarteraMovimientos_Result_NoRef
+	public partial class GetCarteraMovimientos_Result_NoRef
 	{
 		private int idEncabCont;
 

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 	/// as a plain type: every public read/write property is written, and a row reached twice is
 	/// written twice with no reference ids.
 	/// </summary>
-	public class GetComisiones_Result_NoRef
+	public partial class GetComisiones_Result_NoRef
 	{
 		
 		/// <summary>

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Holds values only, with no validation or defaults, so callers must handle every nullable
     /// property being null.
     /// </summary>
-    public class GetInvKardexPorLote_Result_NoRef
+    public partial class GetInvKardexPorLote_Result_NoRef
     {
         public int IdInventario { get; set; }
 

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// logic and no validation, so any totals or conversions must be done by the code that reads
     /// it.
     /// </summary>
-    public class GetKardexInventarioPorAgrupaciones_Result_NoRef
+    public partial class GetKardexInventarioPorAgrupaciones_Result_NoRef
     {
         /// <summary>
         /// Every decimal? member may be null when the source row has no value. Callers must handle

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// code assigned. Nullable members can be null, while non-nullable ones read as zero when never
     /// set.
     /// </summary>
-    public class GetKardexInventario_Result_NoRef
+    public partial class GetKardexInventario_Result_NoRef
     {
         public Nullable<decimal> CantMaxima { get; set; }
         public Nullable<decimal> CantMinima { get; set; }

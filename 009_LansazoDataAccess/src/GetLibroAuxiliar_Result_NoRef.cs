@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess {
     /// derives a value. Every property is independent, so a caller can fill the row in any order
     /// and an unset nullable column stays null rather than zero.
     /// </summary>
-    public class GetLibroAuxiliar_Result_NoRef {
+    public partial class GetLibroAuxiliar_Result_NoRef {
         
         private int orden;
         /// <summary>

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// with no DataContract attributes and no reference tracking. It suits uses where object
     /// identity need not survive serialization.
     /// </summary>
-    public class GetLiquidarPrestaciones_Result_NoRef
+    public partial class GetLiquidarPrestaciones_Result_NoRef
     {
 
         /// <summary>

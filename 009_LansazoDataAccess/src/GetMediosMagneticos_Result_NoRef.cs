@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// identity plus every format's amounts, so only the columns of the format being generated are
     /// meaningful on a given row.
     /// </summary>
-    public class GetMediosMagneticos_Result_NoRef
+    public partial class GetMediosMagneticos_Result_NoRef
     {
         #region Identificacion
         /// <summary>

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// tracking; every field starts at its type default, with nullable members null and IdEncab
     /// zero.
     /// </summary>
-    public class GetNominaFacturar_Result_NoRef
+    public partial class GetNominaFacturar_Result_NoRef
     {
         public GetNominaFacturar_Result_NoRef()
         {

@@ -1,6 +1,6 @@
 namespace Lansazo.DataAccess
 {
-    public class GetPagoSeguridadSocial_Result_NoRef
+    public partial class GetPagoSeguridadSocial_Result_NoRef
     {
         public long? Row { get; set; }
         /// <summary>

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// attributes, so it carries no object-reference identity. Every setter stores its value
     /// unconditionally.
     /// </summary>
-    public class GetPresupuesto_Result_NoRef
+    public partial class GetPresupuesto_Result_NoRef
     {
         private string _CodCuenta;
 

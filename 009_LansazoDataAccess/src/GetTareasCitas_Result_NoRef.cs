@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 	/// Row of the task and appointment query. Each property maps to the column named in its field
 	/// comment, so renaming a property breaks the mapping to that column.
 	/// </summary>
-	public class GetTareasCitas_Result_NoRef
+	public partial class GetTareasCitas_Result_NoRef
 	{
 	
 		private string _nomTarea; // NomTarea -> [NomTarea]

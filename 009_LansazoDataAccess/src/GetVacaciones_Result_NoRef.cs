@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 	/// Same columns as GetVacaciones_Result, but without serialization attributes or reference
 	/// tracking. Both classes must be updated together when a column changes.
 	/// </summary>
-	public class GetVacaciones_Result_NoRef
+	public partial class GetVacaciones_Result_NoRef
 	{
 	
 		private string _nomCompleto; // NomCompleto -> [NomCompleto]

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// relationship fixup. IdKey and Interfaces_Llaves are independent here, and callers must keep
     /// them consistent themselves.
     /// </summary>
-    public class Interfaces_LlavesValores_NoRef
+    public partial class Interfaces_LlavesValores_NoRef
     {
         private int idKeyValue;
         private int idKey;

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// ordinary fields that start as null, and nothing here keeps them in sync with the children's
     /// IdKey.
     /// </summary>
-    public class Interfaces_Llaves_NoRef
+    public partial class Interfaces_Llaves_NoRef
     {
         private int idKey;
         private int idInterface;

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Plain copy of the grouping with no change tracking, notices or back-reference upkeep.
     /// </summary>
-    public class Inventarios_Agrup1_NoRef
+    public partial class Inventarios_Agrup1_NoRef
     {
         #region Primitive Properties
     

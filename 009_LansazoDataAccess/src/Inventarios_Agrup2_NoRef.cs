@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// Plain copy with no change tracking or fixup; nested items are also plain copies, so the
     /// graph can be handed around without the tracking links.
     /// </summary>
-    public class Inventarios_Agrup2_NoRef
+    public partial class Inventarios_Agrup2_NoRef
     {
         // Primitive Properties
         public int IdAgrup2

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess {
     /// agreement or nulls, so any rule about this item, such as a minimum below the maximum, has to
     /// be enforced by the caller.
     /// </summary>
-    public class Inventarios_NoRef {
+    public partial class Inventarios_NoRef {
         private int idInventario;
         private string codInventario;
         private string codigoBarras;

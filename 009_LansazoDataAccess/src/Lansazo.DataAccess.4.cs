@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
 	/// range, sign, null or consistency between fields. Any rule tying one field to another has to
 	/// be kept by whatever code fills the row.
 	/// </summary>
-	public class VProduccion_NoRef
+	public partial class VProduccion_NoRef
 	{
 		/// <summary>
 		/// Not nullable, so 0 is what an unset row holds. IdEncabMov2 and IdEncabMov3 are nullable

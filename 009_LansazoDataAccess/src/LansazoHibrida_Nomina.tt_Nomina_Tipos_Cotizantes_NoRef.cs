@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the contributor type with the same fields but no change tracking, notification
     /// or serialization contract.
     /// </summary>
-    public class Nomina_Tipos_Cotizantes_NoRef
+    public partial class Nomina_Tipos_Cotizantes_NoRef
     {
 
         private int _IdTipoCot;

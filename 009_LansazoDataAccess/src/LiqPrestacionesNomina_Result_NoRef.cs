@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of LiqPrestacionesNomina_Result with no data contract, so it serializes by public
     /// members without reference tracking and cannot keep shared instances shared.
     /// </summary>
-    public class LiqPrestacionesNomina_Result_NoRef
+    public partial class LiqPrestacionesNomina_Result_NoRef
     {
         public Nullable<int> IdContrato
         {

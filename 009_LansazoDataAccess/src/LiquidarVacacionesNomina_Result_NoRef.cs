@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Contract-free copy of LiquidarVacacionesNomina_Result, without reference tracking or change
     /// checks.
     /// </summary>
-    public class LiquidarVacacionesNomina_Result_NoRef
+    public partial class LiquidarVacacionesNomina_Result_NoRef
     {
         public Nullable<int> IdContrato
         {

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// MediosMag_Agrupaciones_NoRef, the plain copy held beside its entity in MediosMag_Agrupaciones.cs, which stays out of the build
     /// (it hides its strings).
     /// </summary>
-    public class MediosMag_Agrupaciones_NoRef
+    public partial class MediosMag_Agrupaciones_NoRef
     {
         public int IdAgrup { get; set; }
         public string NomAgrup { get; set; }

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Concept entity without change tracking; nothing here reacts to property changes.
     /// </summary>
-    public class MediosMag_Conceptos_NoRef
+    public partial class MediosMag_Conceptos_NoRef
     {
         /// <summary>
         /// Collections are not created here, so both stay null until assigned and callers must

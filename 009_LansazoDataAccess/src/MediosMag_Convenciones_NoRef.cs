@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Lightweight copy of the convention with the same fields, without serialization attributes,
     /// change notices or tracking.
     /// </summary>
-    public class MediosMag_Convenciones_NoRef
+    public partial class MediosMag_Convenciones_NoRef
     {
         private int _IdConvencion;
         private string _CodConvencion;

@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {
     // MediosMag_CuentasFormato_NoRef
-    public class MediosMag_CuentasFormato_NoRef
+    public partial class MediosMag_CuentasFormato_NoRef
     {
 
         public int IdPrincipal { get; set; } // IdPrincipal

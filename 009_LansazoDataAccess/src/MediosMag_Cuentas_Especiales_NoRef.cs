@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {
     // MediosMag_Cuentas_Especiales_NoRef
-    public class MediosMag_Cuentas_Especiales_NoRef
+    public partial class MediosMag_Cuentas_Especiales_NoRef
     {
 
         public int IdAuto { get; set; } // IdAuto

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Result row; nullable fields can come back null and need checks before use.
     /// </summary>
-    public class NominaCantDet_Result_NoRef
+    public partial class NominaCantDet_Result_NoRef
     {
         public int idcliente { get; set; }
         public Nullable<decimal> Cantidad { get; set; }

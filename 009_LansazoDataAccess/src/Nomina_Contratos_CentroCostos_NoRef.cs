@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess {
     /// One share of a contract's payroll cost assigned to a cost center. The related contract and
     /// cost center records are linked without back references from their side.
     /// </summary>
-    public class Nomina_Contratos_CentroCostos_NoRef {
+    public partial class Nomina_Contratos_CentroCostos_NoRef {
 
         private int idAuto;
 

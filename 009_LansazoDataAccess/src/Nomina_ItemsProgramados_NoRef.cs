@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// A concept scheduled against one employment contract, tying the contract to a payroll item
     /// with a unit value, an optional cap and an optional date range.
     /// </summary>
-    public class Nomina_ItemsProgramados_NoRef
+    public partial class Nomina_ItemsProgramados_NoRef
     {
         public int IdProg { get; set; }
         public int IdContrato { get; set; }

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Flat data class with no logic; nullable fields can be absent on a movement line, while the
     /// non-nullable ones always carry a value, so a missing amount or flag reads as zero or false.
     /// </summary>
-    public class Nomina_Movimientos_NoRef
+    public partial class Nomina_Movimientos_NoRef
     {
         public int IdEncabNomMov { get; set; }
         public int IdEncab { get; set; }

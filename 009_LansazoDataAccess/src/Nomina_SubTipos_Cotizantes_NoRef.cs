@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the subtype with no change tracking, notifications or link fixup; assigning
     /// its properties keeps nothing else consistent.
     /// </summary>
-    public class Nomina_SubTipos_Cotizantes_NoRef
+    public partial class Nomina_SubTipos_Cotizantes_NoRef
     {
         public int IdSubTipoCot { get; set; }
         public string NomSubTipoCot { get; set; }

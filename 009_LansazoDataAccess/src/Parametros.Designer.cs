@@ -238,7 +238,7 @@ namespace Lansazo.DataAccess
         #endregion
     }
     
-    public class Parametros_NoRef
+    public partial class Parametros_NoRef
     {
         private int _CodParametro;
         

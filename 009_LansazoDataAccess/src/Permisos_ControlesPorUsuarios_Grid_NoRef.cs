@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// notifications and no link fixup. The keys and the navigation properties are not kept in
     /// step, so it falls to the caller to set both consistently.
     /// </summary>
-    public class Permisos_ControlesPorUsuarios_Grid_NoRef
+    public partial class Permisos_ControlesPorUsuarios_Grid_NoRef
     {
         public int IdPersonalizado { get; set; }
 

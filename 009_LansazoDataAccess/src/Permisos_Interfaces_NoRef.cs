@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain data record for one screen; it has no behaviour or validation, so every rule about its
     /// values lives in whoever fills it.
     /// </summary>
-    public class Permisos_Interfaces_NoRef
+    public partial class Permisos_Interfaces_NoRef
     {
         public Permisos_Interfaces_NoRef()
         {

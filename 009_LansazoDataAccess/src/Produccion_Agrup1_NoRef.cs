@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain grouping record with no change tracking, no change notification and no link fixup;
     /// setting a property only stores the value.
     /// </summary>
-    public class Produccion_Agrup1_NoRef
+    public partial class Produccion_Agrup1_NoRef
     {
         private int idAgrup1;
         private string codigoAgrup1;

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the same fields with no change tracking, events or fixup; links between
     /// objects are not kept in step.
     /// </summary>
-    public class Produccion_Procesos_NoRef
+    public partial class Produccion_Procesos_NoRef
     {
         public int IdProceso {get; set;}
         public string NomProceso {get; set;}

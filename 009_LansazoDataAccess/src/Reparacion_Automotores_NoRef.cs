@@ -8,7 +8,7 @@ using System.Collections.Generic;
     /// Plain vehicle record with no change tracking; it is filled and read as given, with no
     /// validation.
     /// </summary>
-    public class Reparacion_Automotores_NoRef
+    public partial class Reparacion_Automotores_NoRef
     {
     	#region Primitive Properties
     

@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {	
 	// SyncServidoresRangos_NoRef
-	public class SyncServidoresRangos_NoRef
+	public partial class SyncServidoresRangos_NoRef
 	{
 		// Primitives
 		private int _IdServidoresRangos;

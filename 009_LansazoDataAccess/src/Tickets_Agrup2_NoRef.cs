@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess {
   /// Holds the same fields with no tracking, notifications or link fixup; changes here set no
   /// state.
   /// </summary>
-  public class Tickets_Agrup2_NoRef  {
+  public partial class Tickets_Agrup2_NoRef  {
     public Tickets_Agrup2_NoRef() {}
     #region Primitive Properties
     public int IdAgrup2 {

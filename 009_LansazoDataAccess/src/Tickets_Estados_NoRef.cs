@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the state with no change tracking or notifications; tickets are held as
     /// Tickets_NoRef.
     /// </summary>
-    public class Tickets_Estados_NoRef
+    public partial class Tickets_Estados_NoRef
     {
         public int IdEstado { get; set; }
         

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain ticket record without tracking; nullable fields may be absent, for example FechaCierre
     /// while the ticket remains open.
     /// </summary>
-    public class Tickets_NoRef
+    public partial class Tickets_NoRef
     {
         public int IdTicket { get; set; }
         

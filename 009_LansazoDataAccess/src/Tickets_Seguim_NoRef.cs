@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// There are no comments for BD_LANSAZOEntities.Tickets_Seguim in the schema.
     /// </summary>
-    public class Tickets_Seguim_NoRef
+    public partial class Tickets_Seguim_NoRef
     {
     	public Tickets_Seguim_NoRef()
         {

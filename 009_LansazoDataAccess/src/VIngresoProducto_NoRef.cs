@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// One result row with no logic; every property is a plain get and set with no checks.
     /// </summary>
-    public class VIngresoProducto_NoRef
+    public partial class VIngresoProducto_NoRef
     {
         private string movBase;
         public string MovBase

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of VItemsPosImagen with no data contract, change tracking or notifications;
     /// setters always overwrite, even with an equal value.
     /// </summary>
-    public class VItemsPosImagen_NoRef
+    public partial class VItemsPosImagen_NoRef
     {
         private int _idItem;
 

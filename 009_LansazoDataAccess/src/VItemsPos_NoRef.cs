@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of VItemsPos with no data contract, tracker or change events, so edits here are
     /// never marked as modified.
     /// </summary>
-    public class VItemsPos_NoRef
+    public partial class VItemsPos_NoRef
     {
         private int _idItem;
 

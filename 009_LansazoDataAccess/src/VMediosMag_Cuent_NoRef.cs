@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// Setters store the value directly with no equality check, so assigning never alters any state
     /// beyond the field.
     /// </summary>
-    public class VMediosMag_Cuent_NoRef
+    public partial class VMediosMag_Cuent_NoRef
     {
         private Nullable<int> _IdFormato;
         private Nullable<int> _IdVersion;

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// columns that may be empty; value-type members always carry a value, defaulting to zero or
     /// false when never set.
     /// </summary>
-    public class VNominaContratos_NoRef
+    public partial class VNominaContratos_NoRef
     {
         /// <summary>
         /// Parameterless constructor lets query projections and object initializers create

@@ -313,7 +313,7 @@ namespace Lansazo.DataAccess
     }
 
     // VNominaCorte without reference to another instance of VNominaCorte
-    public class VNominaCorte_NoRef
+    public partial class VNominaCorte_NoRef
     {
         public string NomCompleto { get; set; }
         public int IdContrato { get; set; }

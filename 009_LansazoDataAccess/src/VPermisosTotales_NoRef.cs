@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
 	/// Plain counterpart with the same fourteen members but no change tracking, notification or
 	/// reference-preserving contract, for use where only the values matter.
 	/// </summary>
-	public class VPermisosTotales_NoRef
+	public partial class VPermisosTotales_NoRef
 	{
 		public int? IdPermiso { get; set; }
 

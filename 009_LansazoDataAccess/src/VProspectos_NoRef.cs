@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Flat row with no change tracking or property notification; setting a property has no side
     /// effects. Nullable members mean no value was recorded, not zero or the minimum date.
     /// </summary>
-    public class VProspectos_NoRef
+    public partial class VProspectos_NoRef
     {
         
         public int IdProspecto

@@ -1359,7 +1359,7 @@ namespace Lansazo.DataAccess
     /// Plain form of GetPermisosUsuarios_Result without attributes or change checks. Its member
     /// names, including the lowercase esPorVersion, match the contract form.
     /// </summary>
-    public class GetPermisosUsuarios_Result_NoRef
+    public partial class GetPermisosUsuarios_Result_NoRef
     {
         private int _idInterface;
         /// <summary>
