@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of Clientes_TiposIdent with the same fields, but with no change tracking, no
     /// notification and no back-reference upkeep.
     /// </summary>
-    public class Clientes_TiposIdent_NoRef
+    public partial class Clientes_TiposIdent_NoRef
     {
         public int IdTipoIdent { get; set; }
         public string NomTipoIdent { get; set; }

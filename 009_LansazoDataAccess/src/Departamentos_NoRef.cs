@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of a region with no change tracking, notification or link fixup; setting Paises
     /// does not update IdPais.
     /// </summary>
-    public class Departamentos_NoRef
+    public partial class Departamentos_NoRef
     {
         private int _idDpto;
 private string _nomDpto;

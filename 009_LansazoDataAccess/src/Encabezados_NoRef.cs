@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess {
     /// checks ranges, date order, or whether an id agrees with the matching reference property.
     /// Callers must enforce those rules.
     /// </summary>
-    public class Encabezados_NoRef {
+    public partial class Encabezados_NoRef {
         private int idEncab;
         private int idEmpresa;
         private int idDocumento;

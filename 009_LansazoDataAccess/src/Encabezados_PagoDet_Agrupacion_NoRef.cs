@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the grouping: no change tracking, notifications or back-link upkeep, and no
     /// serialization attributes.
     /// </summary>
-    public class Encabezados_PagoDet_Agrupacion_NoRef
+    public partial class Encabezados_PagoDet_Agrupacion_NoRef
     {
         private int idAgrup;
         

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// a second copy or looping forever.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Inventarios_Especial : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Especial : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
         private int _idInventario;

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// looping forever.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Inventarios_MaximosYMinimos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_MaximosYMinimos : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdMaximo;
         private int _IdInventario;

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// duplicated when several records point to it.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class MediosMag_IncluirMovContables : IObjectWithEstate, INotifyPropertyChanged
+    public partial class MediosMag_IncluirMovContables : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdAuto;
         private int _IdVersion;

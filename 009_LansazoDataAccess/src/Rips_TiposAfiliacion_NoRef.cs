@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Values only, with no tracking or link fixup; callers keep both sides of a link.
     /// </summary>
-    public class Rips_TiposAfiliacion_NoRef
+    public partial class Rips_TiposAfiliacion_NoRef
     {
         #region Primitive Properties
     

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// its servers' collections is sent once, and the back references do not loop forever.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class SyncEstado : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class SyncEstado : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         private int _IdSync;
         private int _IdServidorRemoto;

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// it survive a round trip over WCF without looping or being duplicated.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class SyncTablas: IObjectWithEstate, INotifyPropertyChanged
+    public partial class SyncTablas: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

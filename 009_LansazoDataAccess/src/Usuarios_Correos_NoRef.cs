@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
 /// Plain SMTP account shape. IdUsuario is nullable, so an account may belong to no user; PuertoSMTP
 /// has no default beyond zero.
 /// </summary>
-public class Usuarios_Correos_NoRef
+public partial class Usuarios_Correos_NoRef
 {
 
     public int IdEmail { get; set; }

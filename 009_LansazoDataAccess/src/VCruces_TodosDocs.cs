@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess {
     /// graph is written once and restored as one shared instance rather than as two copies.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class VCruces_TodosDocs : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged {
+    public partial class VCruces_TodosDocs : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged {
         
         private int _idEncab;
         

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// gets it implicitly because no other constructor is declared. Adding a constructor with
     /// parameters would need an explicit parameterless one as well.
     /// </summary>
-    public class VEncabezadosCont_Det_NoRef
+    public partial class VEncabezadosCont_Det_NoRef
     {
         /// <summary>
         /// Se declaran las variables.

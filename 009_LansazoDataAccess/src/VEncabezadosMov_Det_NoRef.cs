@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
 	/// validation, conversion or change notification, so any value is stored as given, including
 	/// null strings and negative numbers.
 	/// </summary>
-	public class VEncabezadosMov_Det_NoRef
+	public partial class VEncabezadosMov_Det_NoRef
 	{
 		/// <summary>
 		/// IdEncab is a non-nullable int, so an unset row reads 0 here and cannot be told apart
