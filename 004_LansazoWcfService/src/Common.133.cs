@@ -20,7 +20,6 @@ namespace Lansazo.WcfService
     using System.Web.UI.WebControls;
     using System.Web.UI;
     using System.Data.Entity.Core.Objects;
-    using static Lansazo.General.Webhooks.WcfWebhooks;
     using System.Linq.Expressions;
 
     /// <summary>
@@ -137,7 +136,7 @@ namespace Lansazo.WcfService
                 {
                     // The exception is turned into a message and not rethrown, so callers must
                     // check Estado. Id is always 0 on return.
-                    ret.Descripcion = this.Mensajes(ex);
+                    ret.Descripcion = this.SQLMensajeError(ex);
                 }
             }
 
