@@ -130,10 +130,10 @@ namespace Lansazo.WcfService
 
                 using (MainEntities de = new MainEntities())
                 {
-                    var sqlRet = new ObjectParameter("Mensaje", typeof(Int32));
-                    de.BusquedaSimple_Clientes_Delete(idCli, this.IdUsuario, sqlRet);
+                    var sqlRet = new ObjectParameter("exito", typeof(Int32));
+                    de.ClientesDeleteALL(idCli, this.IdUsuario, sqlRet);
 
-                    // The procedure writes its result into the "Mensaje" output parameter; any
+                    // The procedure writes its result into the "exito" output parameter; any
                     // nonzero value counts as success, zero or a failed conversion leaves valido
                     // false.
                     if (Convert.ToBoolean(sqlRet.Value)) { valido = true; }

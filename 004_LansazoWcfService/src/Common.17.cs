@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
             using (var dbContext = new MainEntities())
             {
 
-                IEnumerable<Inventarios> get = dbContext.VInventarios_Info_V2s.
+                IEnumerable<Inventarios> get = dbContext.Inventarios.
                                                         Where(x => ids.Contains(x.IdInventario)).ToList();
 
                 return get;

@@ -238,9 +238,9 @@ namespace Lansazo.WcfService
                 {
                     // Output parameter filled by the stored procedure. A nonzero value counts as
                     // success.
-                    ObjectParameter pError = new ObjectParameter("mensaje", typeof(int));
+                    ObjectParameter pError = new ObjectParameter("exito", typeof(int));
 
-                    ctx.stp_InventariosDeleteAll(new int?(idInv), this.IdUsuario, pError);
+                    ctx.InventariosDeleteALL(new int?(idInv), this.IdUsuario, pError);
 
                     // A null output value converts to false, so it is reported as a failed delete.
                     if (Convert.ToBoolean(pError.Value)) { Resultado = true; }

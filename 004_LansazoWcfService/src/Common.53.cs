@@ -100,11 +100,11 @@ namespace Lansazo.WcfService
 
             using (var ctx = DataAccessCommon.GetMainEntities())
             {
-                ObjectParameter pLogRetVal = new ObjectParameter("LogRetVal", typeof(int));
+                ObjectParameter pLogRetVal = new ObjectParameter("exito", typeof(int));
 
-                ctx.V_UsuariosRolesPerteneceDeleteAll(idUsuario, pLogRetVal);
+                ctx.UsuariosRolesPerteneceDeleteALL(idUsuario, pLogRetVal);
 
-                // The procedure reports through the LogRetVal output parameter. Any non-zero value
+                // The procedure reports through the exito output parameter. Any non-zero value
                 // counts as success.
                 if (Convert.ToBoolean(pLogRetVal.Value))
                 {
@@ -162,11 +162,11 @@ namespace Lansazo.WcfService
 
             using (var ctx = DataAccessCommon.GetMainEntities())
             {
-                ObjectParameter pLogRetVal = new ObjectParameter("LogRetVal", typeof(int));
+                ObjectParameter pLogRetVal = new ObjectParameter("exito", typeof(int));
 
-                ctx.V_UsuariosRolesPerteneceUpdate(idUsuario, roles, pLogRetVal);
+                ctx.UsuariosRolesPerteneceUpdate(idUsuario, roles, pLogRetVal);
 
-                // Returns true only when the procedure sets LogRetVal to a non-zero value.
+                // Returns true only when the procedure sets exito to a non-zero value.
                 if (Convert.ToBoolean(pLogRetVal.Value))
                 {
                     result = true;

@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
                 }
             }
 
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 if (todos || strCriteria.Length <= 0)
@@ -97,7 +97,7 @@ namespace Lansazo.WcfService
 
         public int Encabezados_PagosDet_AgrupacionMaxima()
         {
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 // DefaultIfEmpty makes an empty table yield 0, so the first code is 1. If the
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
             EntidadBaseUI retVal = new EntidadBaseUI();
             retVal.IdEntidad = 0;
             retVal.Error = 0 != 0;
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 // ApplyChanges takes the entity as sent by the client. SaveChanges then writes
@@ -145,7 +145,7 @@ namespace Lansazo.WcfService
         {
             bool retVal = 0 != 0;
             var ctxPar = new { id = IdAgrp };
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 // True when at least one group already has this IdAgrup.
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
                 }
             }
 
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 if (todos || strCriteria.Length <= 0)
@@ -210,7 +210,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Encabezados_PagoDet_Agrupacion> Encabezados_PagosDet_AgrupacionGet(int[] ids)
         {
             var ctxPar = new { ids = ids };
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 // Ids not found are skipped, and an empty array gives an empty list. The order is
@@ -232,7 +232,7 @@ namespace Lansazo.WcfService
         public decimal EncPagoTotalFormasPago(int idEncab)
         {
             var ctxPar = new { count = idEncab };
-            Lansazo.DataAccess.MainEntities ctx = DataAccess.MainEntities.GetMainEntities();
+            Lansazo.DataAccess.MainEntities ctx = GetMainEntities();
             try
             {
                 // Each line adds ValorPago times FactorSuma. A missing ValorPago counts as 0 and a

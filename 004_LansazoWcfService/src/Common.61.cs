@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
                 ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand("");
                 // ToList runs the query while the context is still open. A lazy sequence returned
                 // here would fail after the context is disposed.
-                return context.EncabezadosFind(idempresa, idDoc, numDoc, idCliente, fechaIni1, fechaFin1, idSuc).ToList();
+                return context.GetVEncabezados(idempresa, idDoc, numDoc, idCliente, fechaIni1, fechaFin1, idSuc).ToList();
             }
         }
 

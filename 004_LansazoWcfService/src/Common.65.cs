@@ -66,9 +66,9 @@ namespace Lansazo.WcfService
             using (var ctx = new MainEntities())
             {
                 System.Data.Entity.Core.Objects.ObjectParameter objOpt =
-                    new System.Data.Entity.Core.Objects.ObjectParameter("ResultadoTransaccion", typeof(System.Int32));
+                    new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(System.Int32));
                 //estado
-                ctx.spUpdateEstadoDocuments(iddocumento, estados, objOpt);
+                ctx.EstadosDocsUpdate(iddocumento, estados, objOpt);
 
                 // Convert.ToBoolean treats any nonzero output as success; a null output value
                 // gives false.

@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
                 }
                 else
                 {
-                    DbQuery<VEncabezadosCont> jvalores = dbview.V_EncabezadosCont.AsNoTracking();
+                    DbQuery<VEncabezadosCont> jvalores = dbview.VEncabezadosCont.AsNoTracking();
                     list = jvalores.OrderBy(con_t => con_t.IdEncab).ToList();
                 }
             }

@@ -161,8 +161,8 @@ namespace Lansazo.WcfService
                 var ctx = new MainEntities();
                 try
                 {
-                    System.Data.Entity.Core.Objects.ObjectParameter tot = new System.Data.Entity.Core.Objects.ObjectParameter(WS_ERROR.Out, typeof(int));
-                    ctx.ClientesBatch_EncabezadosUpdate(va, Clientes, tot);
+                    System.Data.Entity.Core.Objects.ObjectParameter tot = new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int));
+                    ctx.EncabezadosClientesUpdate(va, Clientes, tot);
 
                     if (Convert.ToBoolean(tot.Value))
                     {

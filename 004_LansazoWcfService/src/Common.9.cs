@@ -210,9 +210,9 @@ namespace Lansazo.WcfService
 
             using (var db = new MainEntities())
             {
-                ObjectParameter codErr = new ObjectParameter("codErr", typeof(int));
+                ObjectParameter codErr = new ObjectParameter("exito", typeof(int));
                 // The procedure reports failure through the codErr output parameter.
-                db.Actualizar_clientes_Tipos(idCliente, tipos, codErr);
+                db.ClientesTiposUpdate(idCliente, tipos, codErr);
                 // Success is signalled only by codErr coming back as a database null. Any returned
                 // value, even 0, makes this method return false.
                 if (codErr.Value == System.DBNull.Value)
@@ -228,8 +228,8 @@ namespace Lansazo.WcfService
 
             using (var db = new MainEntities())
             {
-                ObjectParameter codErr = new ObjectParameter("codErr", typeof(int));
-                db.Actualizar_clientes_Resp_Fiscal(idCliente, respon, codErr);
+                ObjectParameter codErr = new ObjectParameter("exito", typeof(int));
+                db.ClientesRespFiscalUpdate(idCliente, respon, codErr);
                 if (codErr.Value == System.DBNull.Value)
                     res = true;
             }
@@ -246,8 +246,8 @@ namespace Lansazo.WcfService
 
             using (var db = new MainEntities())
             {
-                ObjectParameter codErr = new ObjectParameter("codErr", typeof(int));
-                db.Actualizar_clientes_Tributos(idCliente, trib, codErr);
+                ObjectParameter codErr = new ObjectParameter("exito", typeof(int));
+                db.ClientesTributosUpdate(idCliente, trib, codErr);
                 if (codErr.Value == System.DBNull.Value)
                     res = true;
             }
@@ -261,7 +261,7 @@ namespace Lansazo.WcfService
             using (var db = new MainEntitiesViews())
             {
                 ((IObjectContextAdapter)db).ObjectContext.ExecuteStoreCommand("COMANDO_TRIBUTOS_FACT_ELECTRONICA", Array.Empty<object>());
-                var result = db.V_TributosFactElectronica.AsNoTracking()
+                var result = db.VTributosFactElectronica.AsNoTracking()
                                     .Where(c => c.IdCliente == idCliente)
                                             .Select(c => new EntidadBaseUI { Descripcion = c.CodTipo })
                                                   .Distinct()

@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
                 using (MainEntities ContextTran = new MainEntities())
                 {
                     CommandText = "select * from CursosProgramacion where CursosProgramacion.FechaFin >= getdate() ";
-                    return ((System.Data.Entity.Core.Objects.ObjectContext)ContextTran).ExecuteStoreQuery<Lansazo.DataAccess.CursosProgramacion>(CommandText).ToList();
+                    return ContextTran.ObjectContext.ExecuteStoreQuery<Lansazo.DataAccess.CursosProgramacion>(CommandText).ToList();
                 }
 
             }
@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
                     {
                         CommandText = @"delete from dbo.CursosProgramacion where CursosProgramacionId= {0} and SucursalId= {12} and CodigoGrupo= {2} and CodigoDisciplina= {11} " +
                                         @" and CodigoCurso= {1}  and CodigoSubGrupo={3} and CursosProgramacionId= {0} ";
-                        ((System.Data.Entity.Core.Objects.ObjectContext)ContextTran).ExecuteStoreCommand(CommandText, new object[] {
+                        ContextTran.ObjectContext.ExecuteStoreCommand(CommandText, new object[] {
                         (row["CursosProgramacionId"]),
                         (row["CodigoCurso"]),
                         (row["CodigoGrupo"]),
@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
             using (MainEntities ContextTran = new MainEntities())
             {
                 CommandText = "SELECT max(CursosProgramacion.CursosProgramacionId) as CursosProgramacionId FROM  CursosProgramacion";
-                return ((System.Data.Entity.Core.Objects.ObjectContext)ContextTran).ExecuteStoreQuery<Int32>(CommandText).ToList().FirstOrDefault();
+                return ContextTran.ObjectContext.ExecuteStoreQuery<Int32>(CommandText).ToList().FirstOrDefault();
 
             }
         }
@@ -110,7 +110,7 @@ namespace Lansazo.WcfService
                                 ServerName = ServerName + "/ " + Usr.UserName;
 
                             CommandText = "insert into HistoricoConexiones (Fecha, Nombre,Usuario) values (getdate(), {0}, {1})";
-                            ((System.Data.Entity.Core.Objects.ObjectContext)ContextTran).ExecuteStoreCommand(CommandText, DatabaseName, ServerName);
+                            ContextTran.ObjectContext.ExecuteStoreCommand(CommandText, DatabaseName, ServerName);
                         }
                     }
                 }
@@ -143,7 +143,7 @@ namespace Lansazo.WcfService
                         ServerName = SimpleAES.Encrypt(Configuracion.NombreCompletoDelServidor());
                     }
                     CommandText = "select HistoricoConexiones.* from HistoricoConexiones where HistoricoConexiones.Nombre = @Nombre and HistoricoConexiones.Usuario = @Usuario ";
-                    return ((System.Data.Entity.Core.Objects.ObjectContext)ContextTran).ExecuteStoreQuery<Lansazo.DataAccess.Licencias>(CommandText, DatabaseName, ServerName).ToList().Count() > 0;
+                    return ContextTran.ObjectContext.ExecuteStoreQuery<Lansazo.DataAccess.Licencias>(CommandText, DatabaseName, ServerName).ToList().Count() > 0;
                 }
 
                 

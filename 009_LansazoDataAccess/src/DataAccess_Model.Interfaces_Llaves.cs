@@ -9,7 +9,7 @@ using System.Linq;
 namespace Lansazo.DataAccess
 {
     [DataContract(IsReference = true)]
-    public class Interfaces_Llaves : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Interfaces_Llaves : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Ctors
 

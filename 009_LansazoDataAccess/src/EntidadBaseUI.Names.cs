@@ -69,6 +69,7 @@ namespace Lansazo.DataAccess
         public bool Activo { get => VActiva; set => VActiva = value; }
         public bool EsActivo { get => VActiva; set => VActiva = value; }
         public bool esActual { get => VActiva; set => VActiva = value; }
+        public bool flagB { get => VActiva; set => VActiva = value; }
         // The error flag, and its inverse under the names that tell of success.
         public bool HayError { get => Error; set => Error = value; }
         public bool HuboError { get => Error; set => Error = value; }

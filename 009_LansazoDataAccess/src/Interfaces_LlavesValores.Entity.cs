@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// hides its strings and constants (StringLookup, ConstantProvider) and stays out of the build.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Interfaces_LlavesValores : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Interfaces_LlavesValores : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.41.cs: the branch address.</summary>
         [NotMapped] public string Direccion { get { return DirSucursal; } set { DirSucursal = value; } }
+
+        /// <summary>Common.41.cs: the tracker's state.</summary>
+        [NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.DataAccess
     /// tracker state as it was.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class VInventarios : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class VInventarios : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         private int _idInventario;
         private string _codInventario;
