@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess {
 	/// cycles intact.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	public class Clientes_Zona1: INotifyPropertyChanged, IObjectWithEstate
+	public partial class Clientes_Zona1: INotifyPropertyChanged, IObjectWithEstate
     {
 		private int _IdZona1;
 		private string _NomZona1;

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// identity, so a customer that points back to this zone is written once and not looped.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Clientes_Zona2 : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Zona2 : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
         [DataMember()]

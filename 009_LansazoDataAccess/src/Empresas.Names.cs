@@ -23,5 +23,8 @@ namespace Lansazo.DataAccess
 
         /// <summary>Common.171.cs: the active flag.</summary>
         [NotMapped] public bool EmpresaActiva { get { return EsActivo; } set { EsActivo = value; } }
+
+        /// <summary>Common.6.cs: the tracker's state.</summary>
+        public EntityStateLocal EstadoLocal() => ChangeTracker.State;
     }
 }

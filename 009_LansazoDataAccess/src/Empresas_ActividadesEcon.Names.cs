@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.40.cs: the activity name.</summary>
         [NotMapped] public string Descr_ActEcon { get { return NomActividad; } set { NomActividad = value; } }
+
+        /// <summary>Common.38.cs: the tracker's state.</summary>
+        public EntityStateLocal GetObjectState() => ChangeTracker.State;
     }
 }

@@ -41,5 +41,8 @@ namespace Lansazo.DataAccess
 
         /// <summary>Common.partial.Envio.cs: the date of the provider's final answer.</summary>
         [NotMapped] public System.DateTime? FechaResFE { get { return FeFechaAutorizacion; } set { FeFechaAutorizacion = value; } }
+
+        /// <summary>Common.62.cs: the tracker's state.</summary>
+        [NotMapped] public EntityStateLocal EntityStateLocal { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
     }
 }

@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
 	[DataContract(IsReference=true)]
-    public class Encabezados_Llaves : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Llaves : IObjectWithEstate, INotifyPropertyChanged
     {
 		private int _idKey;
 		private Nullable<int> _idEncab;

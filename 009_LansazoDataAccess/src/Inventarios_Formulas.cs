@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// serialized.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Inventarios_Formulas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class Inventarios_Formulas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -15,7 +15,7 @@ namespace Lansazo.DataAccess
     /// recurse forever or come back as duplicate copies.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Inventarios_Listas : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Listas : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
         [DataMemberAttribute()]

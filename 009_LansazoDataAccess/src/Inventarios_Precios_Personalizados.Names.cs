@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.16.svc.cs: the key.</summary>
         [NotMapped] public int Id { get { return IdPrecioPer; } set { IdPrecioPer = value; } }
+
+        /// <summary>Common.16.svc.cs: the tracker's state.</summary>
+        [NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
     }
 }

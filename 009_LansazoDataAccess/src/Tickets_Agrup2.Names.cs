@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.15.svc.cs: the group code.</summary>
         [NotMapped] public string CdgAgrup2 { get { return CodigoAgrup2; } set { CodigoAgrup2 = value; } }
+
+        /// <summary>Common.15.svc.cs: the tracker's state.</summary>
+        public EntityStateLocal EntityState() => ChangeTracker.State;
     }
 }
