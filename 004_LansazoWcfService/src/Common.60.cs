@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
                     var stronglyTypedSet = CreateNoTrackingSet<Encabezados_PagoDet_FormasPago>(ctx);
                     stronglyTypedSet.MergeOption = MergeOption.NoTracking;
                     IEnumerable<Encabezados_PagoDet_FormasPago> retVal =
-                        stronglyTypedSet.ConsultarParametrosEn(strCriteria, oParams.ToArray())
+                        stronglyTypedSet.Where(strCriteria, oParams.ToArray())
                             .OrderBy(dfor => dfor.IdFormaPago).ToList();
 
                     return retVal;
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
                     var stronglyTypedSet = CreateNoTrackingSet<Encabezados_PagoDet_Agrupacion>(ctx);
                     stronglyTypedSet.MergeOption = MergeOption.NoTracking;
                     IEnumerable<Encabezados_PagoDet_Agrupacion> retVal =
-                        stronglyTypedSet.ConsultarParametrosEn(strCriteria, oParams.ToArray())
+                        stronglyTypedSet.Where(strCriteria, oParams.ToArray())
                             .OrderBy(agr => agr.IdAgrup).ToList();
                     return retVal;
                 }

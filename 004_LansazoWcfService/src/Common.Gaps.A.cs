@@ -43,3 +43,26 @@ namespace Lansazo.WcfService
         }
     }
 }
+
+namespace Lansazo.WcfService
+{
+    /// <summary>Helpers that Common.60.cs calls on strings and on its context and that no file held.</summary>
+    public static class CommonGapsAExtensions
+    {
+        /// <summary>The text as a whole number, the same reading as <see cref="CommonTextExtensions.aInt"/> (0 when it is no number).</summary>
+        public static int ToIntX(this string text)
+        {
+            return text.aInt();
+        }
+
+        /// <summary>
+        /// Writes a failed save of the context to the service log (the caller's class and the whole exception)
+        /// and gives back the innermost message, the text the client is shown.
+        /// </summary>
+        public static string LogError(this MainEntities context, object origen, Exception ex)
+        {
+            Log.Error("[" + (origen == null ? "Common" : origen.GetType().Name) + "]", Lansazo.General.LansazoLog.DescribeException(ex));
+            return ex.GetBaseException().Message;
+        }
+    }
+}
