@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class CentroCostos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class CentroCostos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

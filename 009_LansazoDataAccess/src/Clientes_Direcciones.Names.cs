@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.8.cs: the address key.</summary>
         [NotMapped] public int IdDireccion { get { return IdClienteDir; } set { IdClienteDir = value; } }
+
+        /// <summary>Common.15.cs: the address's note.</summary>
+        [NotMapped] public string Observacion { get { return Nota; } set { Nota = value; } }
     }
 }

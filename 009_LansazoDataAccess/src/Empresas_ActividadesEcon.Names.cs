@@ -14,5 +14,8 @@ namespace Lansazo.DataAccess
 
         /// <summary>Common.38.cs: the tracker's state.</summary>
         public EntityStateLocal GetObjectState() => ChangeTracker.State;
+
+        /// <summary>Common.40.cs: the activity code.</summary>
+        [NotMapped] public int Cod_ActEcon { get { return IdActividad; } set { IdActividad = value; } }
     }
 }

@@ -11,5 +11,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.3.cs: the unit symbol.</summary>
         [NotMapped] public string Simbolo { get { return Abreviatura; } set { Abreviatura = value; } }
+
+        /// <summary>Common.3.cs, Common.17.cs: the unit's name.</summary>
+        [NotMapped] public string Descripcion { get { return NomUnidad; } set { NomUnidad = value; } }
     }
 }

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// attribute.
     /// </summary>
     [DataContract()]
-    public class UnidadesUI
+    public partial class UnidadesUI
     {
                 
         [DataMember()]
