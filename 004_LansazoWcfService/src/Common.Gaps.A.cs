@@ -41,6 +41,48 @@ namespace Lansazo.WcfService
                 return string.Empty;
             return metodo.DeclaringType == null ? metodo.Name : metodo.DeclaringType.FullName + "." + metodo.Name;
         }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.5.svc uses.</summary>
+        private string ErrorEnExcepcion(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.40 uses.</summary>
+        private string ValidateException(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.2 uses.</summary>
+        private string FillError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.13 uses.</summary>
+        private string MensajeFinalDelUsuario(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.3 uses.</summary>
+        private string GetValidExceptionForClient(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.22 uses.</summary>
+        private string WebExceptionMensaje(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.15.svc uses.</summary>
+        private string handleExceptionSave(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
     }
 }
 

@@ -92,5 +92,6 @@ namespace Lansazo.DataAccess
         public bool EsResultadoExitoso { get => !Error; set => Error = !value; }
         public bool BaseObject { get => !Error; set => Error = !value; }
         public bool Resultado { get => !Error; set => Error = !value; }
+        public bool HayDatos { get => !Error; set => Error = !value; }
     }
 }
