@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
+using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
