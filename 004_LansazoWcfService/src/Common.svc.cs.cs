@@ -27,8 +27,8 @@ namespace Lansazo.WcfService
                     // Each entry must be "currency,date"; an entry without a comma leaves no
                     // second part and indexing it throws.
                     var id = ids[i].Split(',');
-                    int idMoneda = ToInt(id[0]);
-                    DateTime fecha = ToDateTime(id[1]);
+                    int idMoneda = Comunes.ToInt(id[0]);
+                    DateTime fecha = Comunes.ToDateTime(id[1]);
 
                     // Each key runs its own query; results are appended in key order and matches
                     // are not deduplicated, so a repeated key returns its rows twice.
@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 // An empty currency string skips the currency filter; a null one throws here.
                 if (idmoneda.Length > 0)
                 {
-                    int idMon = ToInt(idmoneda);
+                    int idMon = Comunes.ToInt(idmoneda);
                     where += "(it.IdMoneda = @idmoneda)";
                     values.Add(new ObjectParameter("idmoneda", idMon));
                 }
@@ -176,7 +176,7 @@ namespace Lansazo.WcfService
             using (var cn = new MainEntities())
             {
                 // DefaultIfEmpty makes an empty table give 0, so the first number offered is 1.
-                return ToInt((int?)cn.Monedas.Select(x => x.IdMoneda).DefaultIfEmpty().Max()) + 1;
+                return Comunes.ToInt((int?)cn.Monedas.Select(x => x.IdMoneda).DefaultIfEmpty().Max()) + 1;
             }
         }
 
