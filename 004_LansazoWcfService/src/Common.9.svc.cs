@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
             {
                 using (MainEntities sv = new MainEntities())
                 {
-                    using (SqlConnection con = (SqlConnection)((System.Data.Entity.Core.EntityClient.EntityConnection)((System.Data.Entity.Core.Objects.ObjectContext)sv).Connection).StoreConnection)
+                    using (SqlConnection con = (SqlConnection)((System.Data.Entity.Core.EntityClient.EntityConnection)sv.ObjectContext.Connection).StoreConnection)
                     {
                         server = new Server(new ServerConnection(con));
                         string FechaHora = DateTime.Now.ToString("dd-MM-yyy-HH-mm-ss");
