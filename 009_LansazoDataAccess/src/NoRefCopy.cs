@@ -41,7 +41,12 @@ namespace Lansazo.DataAccess
         public static TTarget CopyTo<TSource, TTarget>(this TSource source, TTarget target) where TSource : class where TTarget : class => CopyProperties(source, target);
         public static TTarget CopyPropertiesTo<TSource, TTarget>(this TSource source, TTarget target) where TSource : class where TTarget : class => CopyProperties(source, target);
         public static TTarget PReLlenado<TSource, TTarget>(this TSource source, TTarget target) where TSource : class where TTarget : class => CopyProperties(source, target);
+        public static TTarget CopyToEntity<TSource, TTarget>(this TSource source, TTarget target) where TSource : class where TTarget : class => CopyProperties(source, target);
+        public static TTarget MapModel<TSource, TTarget>(this TSource source, TTarget target) where TSource : class where TTarget : class => CopyProperties(source, target);
         public static TTarget CopyFrom<TTarget>(this TTarget target, object source) where TTarget : class => CopyProperties(source, target);
         public static TTarget setValues<TTarget>(this TTarget target, object source) where TTarget : class => CopyProperties(source, target);
+        public static TTarget AssignPropertiesFrom<TTarget>(this TTarget target, object source) where TTarget : class => CopyProperties(source, target);
+        public static TTarget ConvertFromNoref<TTarget>(this TTarget target, object source) where TTarget : class => CopyProperties(source, target);
+        public static TTarget ParseFromNoRef<TTarget>(this TTarget target, object source) where TTarget : class => CopyProperties(source, target);
     }
 }
