@@ -69,6 +69,7 @@ namespace Lansazo.DataAccess
         public bool Activo { get => VActiva; set => VActiva = value; }
         public bool EsActivo { get => VActiva; set => VActiva = value; }
         public bool esActual { get => VActiva; set => VActiva = value; }
+        public bool flagB { get => VActiva; set => VActiva = value; }
         // The error flag, and its inverse under the names that tell of success.
         public bool HayError { get => Error; set => Error = value; }
         public bool HuboError { get => Error; set => Error = value; }
@@ -91,5 +92,6 @@ namespace Lansazo.DataAccess
         public bool EsResultadoExitoso { get => !Error; set => Error = !value; }
         public bool BaseObject { get => !Error; set => Error = !value; }
         public bool Resultado { get => !Error; set => Error = !value; }
+        public bool HayDatos { get => !Error; set => Error = !value; }
     }
 }
