@@ -215,7 +215,7 @@ namespace Lansazo.Disenador
             arriba.BorderStyleOuter = UIElementBorderStyle.Solid;
             arriba.Appearance.BorderColor = unselected;
             arriba.Cursor = Cursors.SizeNS;
-            // Tag names the edge the handle belongs to: 1 top, 4 bottom, 17 right, 5 left.
+            // Tag names the edge the handle belongs to, as HandleControlDrag reads it: 1 top, 2 bottom, 4 right, 3 left.
             arriba.Tag = 1;
             arriba.Location = new Point(c.Left + c.Width / 4, c.Top - 5);
             arriba.MouseUp += new MouseEventHandler(this.HandleMouseUpToggle);
@@ -233,7 +233,7 @@ namespace Lansazo.Disenador
             abajo.BorderStyleOuter = UIElementBorderStyle.Solid;
             abajo.Appearance.BorderColor = unselected;
             abajo.Cursor = Cursors.SizeNS;
-            abajo.Tag = 4;
+            abajo.Tag = 2;
             abajo.Location = new Point(c.Left + c.Width / 4, c.Bottom - 5);
             abajo.MouseUp += new MouseEventHandler(this.HandleMouseUpToggle);
             this.VisibleControls.Add(abajo);
@@ -250,7 +250,7 @@ namespace Lansazo.Disenador
             derecha.BorderStyleOuter = UIElementBorderStyle.Solid;
             derecha.Appearance.BorderColor = unselected;
             derecha.Cursor = Cursors.SizeWE;
-            derecha.Tag = 17;
+            derecha.Tag = 4;
             // The handles are 15 px squares. They sit a quarter of the way along the edge and
             // overlap it by about 5 px. The right handle sits 17 px in from the right edge.
             derecha.Location = new Point(c.Right - 0x11, c.Top + c.Height / 4 - 5);
@@ -268,7 +268,7 @@ namespace Lansazo.Disenador
             izquierda.Visible = true;
             izquierda.BorderStyleOuter = UIElementBorderStyle.Solid;
             izquierda.Appearance.BorderColor = unselected;
-            izquierda.Tag = 5;
+            izquierda.Tag = 3;
             izquierda.Cursor = Cursors.SizeWE;
             izquierda.Location = new Point(c.Left - 5, c.Top + c.Height / 4 - 5);
             izquierda.MouseUp += new MouseEventHandler(this.HandleMouseUpToggle);

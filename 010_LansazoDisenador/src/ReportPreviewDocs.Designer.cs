@@ -43,12 +43,20 @@ namespace Lansazo.Disenador
             // barra: the template and element pickers
             //
             this.barra.Dock = DockStyle.Top;
-            this.barra.Height = 32;
+            this.barra.Height = 66;
             this.barra.Padding = new Padding(4);
             this.barra.Controls.Add(new Label { Text = "Plantilla", AutoSize = true, Margin = new Padding(3, 6, 3, 0) });
             this.barra.Controls.Add(this.PlantillasDocs);
             this.barra.Controls.Add(new Label { Text = "Control", AutoSize = true, Margin = new Padding(12, 6, 3, 0) });
             this.barra.Controls.Add(this.cboControles);
+            this.barra.Controls.Add(Boton("Zoom +", this.HandleZoomIn));
+            this.barra.Controls.Add(Boton("Zoom -", this.HandleZoomOut));
+            this.barra.Controls.Add(Boton("Ajustar", this.HandleFitClick));
+            this.barra.Controls.Add(Boton("Recargar", this.HandleReloadClick));
+            this.barra.Controls.Add(Boton("Imprimir", this.HandlePrintClick));
+            this.barra.Controls.Add(Boton("Distribuir", this.HandleDistributeClick));
+            this.barra.Controls.Add(Boton("Espaciado", this.HandleSpacingReset));
+            this.barra.Controls.Add(Boton("Ajuste al texto", this.HandleSnapToggle));
             this.PlantillasDocs.Name = "PlantillasDocs";
             this.PlantillasDocs.Width = 260;
             this.PlantillasDocs.DisplayMember = "Descripcion";
@@ -105,9 +113,18 @@ namespace Lansazo.Disenador
             this.Controls.Add(this.propiedades);
             this.Controls.Add(this.barra);
             this.KeyPreview = true;
+            this.Shown += new System.EventHandler(this.HandleReloadAndRefresh);
             this.Name = "ReportPreviewDocs";
             this.Text = "Diseño de documentos";
             this.ResumeLayout(false);
+        }
+
+        /// <summary>A button of the tool bar.</summary>
+        private static Button Boton(string texto, System.EventHandler click)
+        {
+            Button boton = new Button { Text = texto, AutoSize = true, Height = 24 };
+            boton.Click += click;
+            return boton;
         }
     }
 }
