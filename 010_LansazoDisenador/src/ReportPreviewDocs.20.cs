@@ -59,14 +59,14 @@ namespace Lansazo.Disenador
                             // page at the converted size.
                             g.DrawImage(XImage.FromStream(memoryStream),
                             0, 0,
-                            ConvertirAPuntoX(PageWidth), ConvertirAPuntoY(PageHeight));
+                            ToPoints(PageWidth), ToPointsAlternate(PageHeight));
                         }
                         else
                         {
                             e.Graphics.DrawImage(image, pb.Location.X + ColumnOffsetX, pb.Location.Y + posicionVertical + margenVertical, pb.Size.Width, pb.Size.Height);
                             g.DrawImage(XImage.FromStream(memoryStream),
-                                ConvertirAPuntoX(pb.Location.X + ColumnOffsetX), ConvertirAPuntoY(pb.Location.Y + posicionVertical + margenVertical),
-                                ConvertirAPuntoX(pb.Size.Width), ConvertirAPuntoY(pb.Size.Height));
+                                ToPoints(pb.Location.X + ColumnOffsetX), ToPointsAlternate(pb.Location.Y + posicionVertical + margenVertical),
+                                ToPoints(pb.Size.Width), ToPointsAlternate(pb.Size.Height));
                         }
                     }
                 }
@@ -86,7 +86,7 @@ namespace Lansazo.Disenador
                         XImage img = XImage.FromStream(strm);
                         g.DrawImage(img,
                             0, 0,
-                            ConvertirAPuntoX(PageWidth), ConvertirAPuntoY(PageHeight));
+                            ToPoints(PageWidth), ToPointsAlternate(PageHeight));
                     }
                 }
                 else
@@ -97,9 +97,9 @@ namespace Lansazo.Disenador
                         image.Save(strm, System.Drawing.Imaging.ImageFormat.Bmp);
                         XImage img = XImage.FromStream(strm);
                         g.DrawImage(img,
-                            ConvertirAPuntoX(pb.Location.X + ColumnOffsetX),
-                            ConvertirAPuntoY(pb.Location.Y + posicionVertical + margenVertical),
-                            ConvertirAPuntoX(pb.Size.Width), ConvertirAPuntoY(pb.Size.Height));
+                            ToPoints(pb.Location.X + ColumnOffsetX),
+                            ToPointsAlternate(pb.Location.Y + posicionVertical + margenVertical),
+                            ToPoints(pb.Size.Width), ToPointsAlternate(pb.Size.Height));
                     }
                 }
             }
@@ -134,7 +134,7 @@ namespace Lansazo.Disenador
                 rectangle = MeasureLabelText(g, xg, rectangle, ul, linea, interlineado, sangria, espacioParrafo, pdf);
                 // Stops once the remaining rectangle cannot hold one more line of text, so surplus
                 // words are dropped instead of drawn below the label.
-                if (rectangle.Height < (pdf ? FontPDF(ul.Font).Height : ul.Font.Height))
+                if (rectangle.Height < (pdf ? CreatePdfFont(ul.Font).Height : ul.Font.Height))
                 {
                     break;
                 }
@@ -160,7 +160,7 @@ namespace Lansazo.Disenador
                 {
                     String prueba = linea + " " + palabras[siguiente];
                     sf = gr.MeasureString(prueba, ul.Font);
-                    xs = xg.MeasureString(prueba, FontPDF(ul.Font));
+                    xs = xg.MeasureString(prueba, CreatePdfFont(ul.Font));
                     if ((pdf ? xs.Width : sf.Width) >
                         rectangle.Width)
                     {
@@ -184,10 +184,10 @@ namespace Lansazo.Disenador
                 }
                 // Line advance is font height times the spacing factor, e.g. 12 pt height and
                 // interlineado 1.5 moves top by 18.
-                top += (pdf ? (float)FontPDF(ul.Font).GetHeight() : ul.Font.GetHeight()) * interlineado;
+                top += (pdf ? (float)CreatePdfFont(ul.Font).GetHeight() : ul.Font.GetHeight()) * interlineado;
                 // This compares against the incoming rectangle height, not the space left, so a
                 // paragraph is not cut off midway by the height check here.
-                if ((pdf ? FontPDF(ul.Font).Height : ul.Font.Height) > rectangle.Height)
+                if ((pdf ? CreatePdfFont(ul.Font).Height : ul.Font.Height) > rectangle.Height)
                 {
                     break;
                 }
@@ -203,7 +203,7 @@ namespace Lansazo.Disenador
             // marker, e.g. height 12 and espacioParrafo 0.5 adds 6.
             if (line.Contains("feci"))
             {
-                top += (pdf ? (float)FontPDF(ul.Font).GetHeight() : ul.Font.GetHeight()) * espacioParrafo;
+                top += (pdf ? (float)CreatePdfFont(ul.Font).GetHeight() : ul.Font.GetHeight()) * espacioParrafo;
             }
             // Returned rectangle is the space remaining below the text; it is clamped to zero so
             // callers never see a negative height.
@@ -220,7 +220,7 @@ namespace Lansazo.Disenador
             RectangleF rectangle = new RectangleF(left, top, ancho, ul.Font.GetHeight());
             if (pdf)
             {
-                rectangle = new RectangleF(left, top, ancho, ConvertirAPuntoY(ul.Font.GetHeight()));
+                rectangle = new RectangleF(left, top, ancho, ToPointsAlternate(ul.Font.GetHeight()));
             }
             if (ultimaLinea == 0)
             {
@@ -238,7 +238,7 @@ namespace Lansazo.Disenador
                 }
                 else
                 {
-                    xg.DrawString(line, FontPDF(ul.Font), new XSolidBrush(XColor.FromArgb(ul.Appearance.ForeColor.ToArgb())),
+                    xg.DrawString(line, CreatePdfFont(ul.Font), new XSolidBrush(XColor.FromArgb(ul.Appearance.ForeColor.ToArgb())),
                     left, top, XStringFormats.TopLeft);
                 }
             }
@@ -256,7 +256,7 @@ namespace Lansazo.Disenador
             for (Int32 i = 0; i < palabras.Length; i++)
             {
                 SizeF sf = g.MeasureString(palabras[i], ul.Font);
-                XSize xs = xg.MeasureString(palabras[i], FontPDF(ul.Font));
+                XSize xs = xg.MeasureString(palabras[i], CreatePdfFont(ul.Font));
                 anchos[i] = pdf ? (float)xs.Width : sf.Width;
                 anchoPalabras += anchos[i];
             }
@@ -278,7 +278,7 @@ namespace Lansazo.Disenador
                 }
                 else
                 {
-                    xg.DrawString(palabras[i], FontPDF(ul.Font), new XSolidBrush(XColor.FromArgb(ul.Appearance.ForeColor.ToArgb())),
+                    xg.DrawString(palabras[i], CreatePdfFont(ul.Font), new XSolidBrush(XColor.FromArgb(ul.Appearance.ForeColor.ToArgb())),
                     left, top, XStringFormats.TopLeft);
                 }
                 left += anchos[i] + espacio;

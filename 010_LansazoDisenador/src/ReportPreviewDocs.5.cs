@@ -53,7 +53,7 @@ namespace Lansazo.Disenador
 			{
 				if (ImagenFondo.Image != null)
 				{
-					EstablecerPropiedadesCeldaHojas(e, xGraphics, ImagenFondo, "Control", true);
+					DrawPictureBox(e, xGraphics, ImagenFondo, "Control", true);
 				}
 			}
 			if (ShowHeaderBlock)
@@ -160,8 +160,8 @@ namespace Lansazo.Disenador
 			if (!FooterDrawn)
 			{
 				FooterY = PageHeight - (int)BottomMargin.Value;
-				FooterYf = EscalarY(PageHeight - (int)BottomMargin.Value);
-				printFooter(FooterY, FooterYf, e, xGraphics);
+				FooterYf = ToPointsAlternate(PageHeight - (int)BottomMargin.Value);
+				DrawOverlays(FooterY, FooterYf, e, xGraphics);
 			}
 			// Cleared so the primary-header branches only apply to the first page.
 			HasPrimaryHeader = false;
@@ -193,13 +193,13 @@ namespace Lansazo.Disenador
 		}
 
 		/// <summary>
-		/// The PDF counterpart of the method above, with coordinates scaled through EscalarX and
-		/// EscalarY.
+		/// The PDF counterpart of the method above, with coordinates scaled through ToPoints and
+		/// ToPointsAlternate.
 		/// </summary>
 		private void DrawLabelValue(XGraphics graphics, string text, ultraLabelDiseño label)
 		{
 			XSolidBrush brush = new XSolidBrush(XColor.FromArgb(label.Appearance.ForeColor.ToArgb()));
-			graphics.DrawString(text, ConvertirFuente(label.Font), brush, new XPoint(EscalarX(label.Location.X), EscalarY(CurrentY2 + label.Location.Y)), XStringFormats.TopLeft);
+			graphics.DrawString(text, CreatePdfFont(label.Font), brush, new XPoint(ToPoints(label.Location.X), ToPointsAlternate(CurrentY2 + label.Location.Y)), XStringFormats.TopLeft);
 		}
 
 		private void PrintControls(PrintPageEventArgs e, UltraExpandableGroupBoxPanel uegbp, XGraphics graph)
@@ -231,7 +231,7 @@ namespace Lansazo.Disenador
 					UltraPictureBox ctr_pic = (UltraPictureBox)objectControlDiseño;
 					if (ctr_pic.Image == null)
 						continue;
-					EstablecerPropiedadesCeldaHojas(e, graph, ctr_pic, "Control", false);
+					DrawPictureBox(e, graph, ctr_pic, "Control", false);
 					continue;
 				}
 				if (!(objectControlDiseño is ultraLabelDiseño))
@@ -290,8 +290,8 @@ namespace Lansazo.Disenador
 				}
 
 				RectangleF rectanglePantalla = new RectangleF(ultraLbl.Location.X + ColumnOffsetX, ultraLbl.Location.Y, ultraLbl.MinimumSize.Width, ultraLbl.MinimumSize.Height);
-				rectangleEstatico = new RectangleF(EscalarX(ultraLbl.Location.X + ColumnOffsetX), EscalarY(ultraLbl.Location.Y), EscalarX(ultraLbl.MinimumSize.Width), EscalarY(ultraLbl.MinimumSize.Height));
-				rectangle = new XRect(EscalarX(ultraLbl.Location.X + ColumnOffsetX), EscalarY(ultraLbl.Location.Y), EscalarX(ultraLbl.MinimumSize.Width), EscalarY(ultraLbl.MinimumSize.Height));
+				rectangleEstatico = new RectangleF(ToPoints(ultraLbl.Location.X + ColumnOffsetX), ToPointsAlternate(ultraLbl.Location.Y), ToPoints(ultraLbl.MinimumSize.Width), ToPointsAlternate(ultraLbl.MinimumSize.Height));
+				rectangle = new XRect(ToPoints(ultraLbl.Location.X + ColumnOffsetX), ToPointsAlternate(ultraLbl.Location.Y), ToPoints(ultraLbl.MinimumSize.Width), ToPointsAlternate(ultraLbl.MinimumSize.Height));
 				// The background is filled before the text so the text stays on top.
 				e.Graphics.FillRectangle(new SolidBrush(ultraLbl.Appearance.BackColor), rectanglePantalla);
 				graph.DrawRectangle(new XSolidBrush(XColor.FromArgb(ultraLbl.Appearance.BackColor.ToArgb())), rectangle);
@@ -300,14 +300,14 @@ namespace Lansazo.Disenador
 				// the PDF.
 				if (ultraLbl.Appearance.TextHAlign == HAlign.Default)
 				{
-					DibujarTextoAlineado(e.Graphics, graph, ultraLbl, rectanglePantalla, mensaje, 4f, 4f, 4f, false);
-					DibujarTextoAlineado(e.Graphics, graph, ultraLbl, rectangleEstatico, mensaje, 4f, 4f, 4f, true);
+					FitLabelText(e.Graphics, graph, ultraLbl, rectanglePantalla, mensaje, 4f, 4f, 4f, false);
+					FitLabelText(e.Graphics, graph, ultraLbl, rectangleEstatico, mensaje, 4f, 4f, 4f, true);
 				}
 				else
 				{
 					e.Graphics.DrawString(mensaje, ultraLbl.Font, new SolidBrush(ultraLbl.Appearance.ForeColor), rectanglePantalla, ObtenerFormatoTexto(ultraLbl));
-					XTextFormatter formatter = CrearFormateador(graph, ultraLbl);
-					formatter.DrawString(mensaje, ConvertirFuente(ultraLbl.Font), new XSolidBrush(XColor.FromArgb(ultraLbl.Appearance.ForeColor.ToArgb())), rectangle, XStringFormats.TopLeft);
+					XTextFormatter formatter = CreateTextFormatter(graph, ultraLbl);
+					formatter.DrawString(mensaje, CreatePdfFont(ultraLbl.Font), new XSolidBrush(XColor.FromArgb(ultraLbl.Appearance.ForeColor.ToArgb())), rectangle, XStringFormats.TopLeft);
 				}
 
 				if (!string.IsNullOrEmpty(ultraLbl.Hipervinculo))

@@ -230,7 +230,7 @@ namespace Lansazo.Disenador
             }
 
             // The returned ids are read by the same index as detalles and layoutControls.
-            controlesGuardados = DataDBContext.InsertaoEditaPlantillasImpresionesDocs(detalles);
+            controlesGuardados = LansazoService.PlantillaUpdate(detalles);
             for (int i = 0; i < layoutControls.Count; i++)
             {
                 int? idControl = detalles[i].IdControl;
