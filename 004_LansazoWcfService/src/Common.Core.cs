@@ -1,4 +1,8 @@
 using System;
+using System.Globalization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Web;
 
 namespace Lansazo.WcfService
 {
@@ -52,5 +56,89 @@ namespace Lansazo.WcfService
         {
             return SQLMensajeError(ex);
         }
+
+        /// <summary>
+        /// The current user, as the stored procedures take it (their <c>infoUsuario</c>): the user the
+        /// request names. A SOAP call names it in the header "Usuario" (no namespace), which Common.193
+        /// looks up; a REST call in the HTTP header X-Forwarded-For as "idUsuario:nombre" (Common.193,
+        /// ReadWebRequestToken). A request that names none is "(Usuario Desconocido)"; with no request
+        /// (Common called in-process), the Windows account that runs the service (Common.122).
+        /// </summary>
+        public static string UsuarioActual
+        {
+            get
+            {
+                string usuario = UsuarioDeLaPeticion();
+                if (usuario != null) return usuario;
+                if (OperationContext.Current == null && WebOperationContext.Current == null)
+                    return Environment.UserDomainName + "\\" + Environment.UserName;
+                return "(Usuario Desconocido)";
+            }
+        }
+
+        /// <summary>The user the current request names (see <see cref="UsuarioActual"/>), or null when it names none.</summary>
+        private static string UsuarioDeLaPeticion()
+        {
+            try
+            {
+                MessageHeaders headers = OperationContext.Current?.IncomingMessageHeaders;
+                int index = headers == null ? -1 : headers.FindHeader(nameof(Usuario), "");
+                if (index >= 0)
+                {
+                    string header = headers.GetHeader<string>(index);
+                    return string.IsNullOrWhiteSpace(header) ? null : header;
+                }
+
+                string headerValue = WebOperationContext.Current?.IncomingRequest?.Headers?.Get("X-Forwarded-For");
+                if (string.IsNullOrEmpty(headerValue)) return null;
+
+                int endIndex = headerValue.IndexOf(':');
+                int idUsuario;
+                if (!int.TryParse((endIndex < 0 ? headerValue : headerValue.Substring(0, endIndex)).Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out idUsuario))
+                    return null;
+                if (idUsuario <= 0) return null;
+
+                string nombre = endIndex >= 0 ? Uri.UnescapeDataString(headerValue.Substring(endIndex + 1)).Trim() : string.Empty;
+                return string.Concat(idUsuario.ToString(CultureInfo.InvariantCulture), ":", nombre);
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>The id of the current user: the number before ':' in the user the request names; 0 when it names none.</summary>
+        public int IdUsuario
+        {
+            get
+            {
+                string usuario = UsuarioDeLaPeticion();
+                if (usuario == null) return 0;
+                int endIndex = usuario.IndexOf(':');
+                int idUsuario;
+                return int.TryParse((endIndex < 0 ? usuario : usuario.Substring(0, endIndex)).Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out idUsuario) ? idUsuario : 0;
+            }
+        }
+
+        /// <summary>Whether the current request names its user (Common.94 checks duplicates only then).</summary>
+        public bool UsuarioIniciado() => UsuarioDeLaPeticion() != null;
+
+        /// <summary><see cref="UsuarioActual"/> under the name Common.74 uses (and Common.193 names the SOAP header after).</summary>
+        public string Usuario => UsuarioActual;
+
+        /// <summary><see cref="UsuarioActual"/> under the name Common.78, 81 and 96 use.</summary>
+        public string GetUsuarioAplicacion() => UsuarioActual;
+
+        /// <summary><see cref="UsuarioActual"/> under the name Common.125 uses.</summary>
+        public string UserWS => UsuarioActual;
+
+        /// <summary><see cref="UsuarioActual"/> under the name Common.86 uses.</summary>
+        public string GetUserValue() => UsuarioActual;
+
+        /// <summary><see cref="UsuarioActual"/> under the name Common.84 uses.</summary>
+        public string UsuarioEnSistema() => UsuarioActual;
+
+        /// <summary><see cref="UsuarioActual"/> under the name Common.72 uses.</summary>
+        public string CurContext => UsuarioActual;
     }
 }
