@@ -8,8 +8,8 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// Members of Common that the files of several Common helpers (and the service wrappers) call
-    /// and no file holds: the ways to build a Common, and the inner-exception text under the
-    /// names its callers use.
+    /// and no file holds: the ways to build a Common, the inner-exception text under the
+    /// names its callers use, and the current user under the names its callers use.
     /// </summary>
     public partial class Common
     {
