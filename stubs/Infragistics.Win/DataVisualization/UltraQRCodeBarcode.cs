@@ -1,9 +1,6 @@
 // Stands in for Infragistics.Win.DataVisualization.UltraQRCodeBarcode (Infragistics' UI library, not
-// served): a QR code control. The code is made by ZXing.Net (served), shown on the control and saved as an
-// image to a stream.
+// served): a QR code control. The code is made by ZXing.Net (served) and shown on the control.
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
 using System.Windows.Forms;
 using ZXing;
 using ZXing.QrCode;
@@ -33,13 +30,6 @@ namespace Infragistics.Win.DataVisualization
                 Options = new QrCodeEncodingOptions { Width = width, Height = height, Margin = 1, CharacterSet = "UTF-8" }
             };
             return writer.Write(data);
-        }
-
-        /// <summary>Writes the code, at the control's size, to the stream in the given format.</summary>
-        public void SaveTo(Stream stream, ImageFormat format)
-        {
-            using (var bmp = ToBitmap(Width, Height))
-                bmp?.Save(stream, format);
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -1,6 +1,6 @@
 // Stands in for Infragistics.Win.UltraWinGrid.UltraCombo and Infragistics.Win.UltraWinEditors' editor events
 // (Infragistics' UI library, not served): a WinForms ComboBox over a list, with grid rows (UltraGridRow), a
-// Value picked through ValueMember, an optional check column (EditorCheckedListSettings) and an edit button.
+// Value picked through ValueMember, an optional check column (EditorCheckedListSettings) and the edit button's event arguments.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -32,18 +32,6 @@ namespace Infragistics.Win.UltraWinGrid
         public EditorCheckedListSettings CheckedListSettings { get; }
 
         public event RowSelectedEventHandler RowSelected;
-
-        /// <summary>Raised by the buttons beside the list.</summary>
-        public event EditorButtonEventHandler EditorButtonClick;
-
-        /// <summary>The buttons beside the list, by key; a click raises EditorButtonClick.</summary>
-        public void AddEditorButton(string key, string text)
-        {
-            var button = new EditorButton(key);
-            var b = new Button { Text = text, Width = 24, Dock = DockStyle.Right, FlatStyle = FlatStyle.Flat };
-            b.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button));
-            Controls.Add(b);
-        }
 
         public new object DataSource
         {
@@ -118,8 +106,6 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButtonEventArgs(EditorButton button) { Button = button; }
         public EditorButton Button { get; }
     }
-
-    public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
 
     /// <summary>The check column of a combo: names the column that holds the check, and tells when one changes.</summary>
     public class EditorCheckedListSettings
