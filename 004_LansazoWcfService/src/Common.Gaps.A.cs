@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
         public static string LogError(this MainEntities context, object origen, Exception ex)
         {
             Log.Error("[" + (origen == null ? "Common" : origen.GetType().Name) + "]", Lansazo.General.LansazoLog.DescribeException(ex));
-            return ex.GetBaseException().Message;
+            return Log.GetMessage(ex);
         }
     }
 }

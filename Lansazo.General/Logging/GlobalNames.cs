@@ -336,7 +336,7 @@ public static class LansazoExceptionTextExtensions
 /// </summary>
 public static class ExceptionManager
 {
-    public static string GetExceptionMessage(Exception ex) => ex.GetBaseException().Message;
+    public static string GetExceptionMessage(Exception ex) => Log.GetMessage(ex);
     public static string GetExceptionMessage(object origen, Exception ex) => GetExceptionMessage(ex);
     public static string GetFullException(Exception ex) => LansazoLog.DescribeException(ex);
 
@@ -354,7 +354,7 @@ public static class HandleException
 
 public static class ExceptionHelper
 {
-    public static string GetMessage(Exception ex) => ex.GetBaseException().Message;
+    public static string GetMessage(Exception ex) => Log.GetMessage(ex);
     public static string GetStackTrace(Exception ex) => ex.StackTrace;
     public static void ThrowDiosMio(string message) => LansazoLog.WriteEntry("ERROR", message);
     public static string ToReturn(object origen, Exception ex) => GetMessage(ex);

@@ -44,7 +44,7 @@ namespace Lansazo.General
 
     public static class ExceptionEX
     {
-        public static string GetInnerMessage(object origen, Exception ex) => ex.GetBaseException().Message;
+        public static string GetInnerMessage(object origen, Exception ex) => global::Log.GetMessage(ex);
     }
 
     public class EventLogger : LansazoLog
@@ -103,7 +103,7 @@ namespace Lansazo.General
         public static string ExMessage(Exception ex, string clase, string metodo)
         {
             LansazoLog.WriteEntry("ERROR", LansazoLog.JoinParts(clase + "." + metodo, ex));
-            return ex.GetBaseException().Message;
+            return global::Log.GetMessage(ex);
         }
     }
 
@@ -171,7 +171,7 @@ namespace Lansazo.General
     public static class GestionDeError
     {
         public const string Error = "ERROR";
-        public static string SolicitarError(Exception ex) => ex.GetBaseException().Message;
+        public static string SolicitarError(Exception ex) => global::Log.GetMessage(ex);
         public static string MensajeInterno(Exception ex) => LansazoLog.DescribeException(ex);
     }
 
@@ -215,7 +215,7 @@ namespace Lansazo.General
 
     public static class LansazoGeneralExceptionExtensions
     {
-        public static string GetMensaje(this Exception ex) => ex.GetBaseException().Message;
+        public static string GetMensaje(this Exception ex) => global::Log.GetMessage(ex);
         public static string GetTrace(this Exception ex) => ex.StackTrace;
         public static string FormatearExcepcion(this Exception ex) => LansazoLog.DescribeException(ex);
         public static string LogError(this Exception ex) => LansazoLog.DescribeException(ex);
@@ -262,7 +262,7 @@ namespace Lansazo.Utilidades
 
     public static class HelperExceptions
     {
-        public static string GetBaseException(Exception ex) => ex.GetBaseException().Message;
+        public static string GetBaseException(Exception ex) => global::Log.GetMessage(ex);
         public static string GetInnerException(Exception ex) => ex.InnerException != null ? Lansazo.General.LansazoLog.ChainMessages(ex.InnerException) : string.Empty;
     }
 }
