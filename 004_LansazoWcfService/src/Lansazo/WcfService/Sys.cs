@@ -8,10 +8,10 @@ namespace Lansazo.WcfService
     /// </summary>
     public static class Sys
     {
-        /// <summary>A new context on the main database (connection string name=MainEntities); the caller disposes it.</summary>
+        /// <summary>A new context on the main database (the one ContextFactory creates); the caller disposes it.</summary>
         public static MainEntities Context()
         {
-            return new MainEntities();
+            return ContextFactory.CreateContext();
         }
 
         /// <summary>The pattern that matches any text containing <paramref name="texto"/> in a "like @param" condition.</summary>
