@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
-        /// <summary>The messages of the exception and its inner ones, for the caller's reply (Common.xml.cs).</summary>
+        /// <summary>The innermost exception's message (SQLMensajeError), for the caller's reply (Common.xml.cs).</summary>
         public string GetErrorMessage(Exception ex)
         {
             return GetMessage(ex);
