@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
 
                 // Validation runs only when ValidarDatos allows it. A nonzero Resultado is
                 // returned as is, and nothing is saved.
-                if (this.ValidarDatos())
+                if (this.ValidarDatos)
                 {
                     response = this.NominaCargosValidar(cargo);
                     if (response.Resultado != 0)
@@ -180,7 +180,7 @@ namespace Lansazo.WcfService
 
                 // Validation runs only when ValidarDatos allows it. A nonzero Resultado is
                 // returned as is, and nothing is saved.
-                if (this.ValidarDatos())
+                if (this.ValidarDatos)
                 {
                     response = this.NominaItemsValidar(item);
                     if (response.Resultado != 0)

@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
             {
                 var res = Modificacion.OKResult((int)ResultadosEnum.OK, String.Empty);
                 #region Validaciones
-                if (ValidarDatos())
+                if (ValidarDatos)
                 {
                     res = ValidarEncabezadosMesas(encMesas);
                     if (res.Codigo != (int)ResultadosEnum.OK)

@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
 
                 using (var entities = new MainEntities())
                 {
-                    ((IObjectContextAdapter)entities).ObjectContext.SavingChanges += EventHandler;
+                    ((IObjectContextAdapter)entities).ObjectContext.SavingChanges += OnSavingChanges;
                     entities.ApplyChanges(ticket);
                     // SaveChanges returns the number of entries written; zero means nothing was
                     // stored, so code 105 is returned without the names.

@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
                 var Resultado = inicial;
                 // Field checks run only when ValidarDatos returns true. Otherwise the entity goes
                 // straight to ApplyChanges without them.
-                if (this.ValidarDatos())
+                if (this.ValidarDatos)
                 {
                     var existe = this.BuildAgrup3Result(clienteAgrup3);
                     if (existe.NumErr != 0)
