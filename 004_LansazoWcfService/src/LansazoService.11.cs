@@ -547,8 +547,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocFactElectronica(db, idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
+                return new Common().SendDocFactElectronica(idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
             }
             catch (Exception exc)
             {
@@ -562,8 +561,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocFactElectronica_v3(db, idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, idProv, FeVer);
+                return new Common().SendDocFactElectronica_v3(idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, idProv, FeVer);
             }
             catch (Exception exc)
             {
@@ -576,8 +574,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocNominaElectronica(db, idNomina, idDetalles, idTipo);
+                return new Common().SendDocNominaElectronica(idNomina, idDetalles, idTipo);
             }
             catch (Exception exc)
             {

@@ -328,9 +328,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // This operation belongs to the matching section but delegates to GeneralEncab,
-                // not AppCrucesDocsHelper.
-                return GeneralEncab.MovCrucesSaveChanges(GlobalData.getInstance(false), cruc);
+                // This operation belongs to the matching section but delegates to Common's
+                // MovCrucesSaveChanges, not AppCrucesDocsHelper.
+                return new Common().MovCrucesSaveChanges(cruc);
             }
             catch (Exception ex)
             {

@@ -711,7 +711,7 @@ namespace Lansazo.WcfService {
             {
                 // esActivo is nullable, and null is forwarded as is. The data layer decides
                 // whether null means every contract.
-                return NominaContratosDAL.NominaClientesContratosFillCombos(false, esActivo);
+                return new Common().NominaClientesContratosFillCombos(false, esActivo);
             }
             catch (Exception e)
             {

@@ -92,7 +92,7 @@ namespace Lansazo.WcfService
 
         public IEnumerable<PHTercerosUI> PHInmueblesByPropFillsCombos(int IdPropietario)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles.FillsComboPropietario(VerificarClave(), IdPropietario); }
+            try { return new Common().PHInmueblesByPropFillsCombos(IdPropietario); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
 
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool GenerarInmuebleProp(int idInmueble, int IdCliente, DateTime fecha, int idEncab)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.PH_Inmuebles_Propietarios.GenerarInmuebleProp(VerificarClave(), idInmueble, IdCliente, fecha, idEncab); }
+            try { return new Common().GenerarInmuebleProp(idInmueble, IdCliente, fecha, idEncab); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return false; }
         }
 
@@ -301,7 +301,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public List<GenerarImptosDet_Result> ValorImptoDet(string txrfechaIni, string txtfechaFin, string txtEmpresas, string funcion, string txtIdCliExc, string txtCiud, int? idcli)
         {
-            try { return DataAccess.DAL.PropiedadHorizontal.Impuestos.ValorImptoDet(VerificarClave(), txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli); }
+            try { return new Common().ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli); }
             catch (Exception eR) { LogWCF.Escribir(eR.TargetSite.Name, GetExceptionMessage(eR), eR.StackTrace, HttpContext.Current.Trace); return null; }
         }
         #endregion

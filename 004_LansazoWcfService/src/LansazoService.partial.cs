@@ -378,7 +378,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.BuscarPorPlantillas(Context, idencab);
+                return new Common().EncPagoDetByPlantillas(idencab);
             }
             catch (Exception ex)
             {

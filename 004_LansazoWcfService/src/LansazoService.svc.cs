@@ -555,7 +555,7 @@ namespace Lansazo.WcfService
         public List<Encabezados> AuditoriaEncabezadosGetCast(int[] IdEncabs)
         {
             try
-            { return BRFachada.GetInstance(!asesor).AuditoriaEncabezadosGetCast(IdEncabs); }
+            { return new Common().AuditoriaEncabezadosGetCast(IdEncabs); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",

@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return EncabezadosCont.SaldoPuntosGet(new Common(true), idCliente);
+                return new Common().SaldoPuntosGet(idCliente);
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return 0; }
         }
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
                 int? idCli = (idCliente.EsNuloOVacio() ? null as int? : idCliente.A_Int());
                 // Each result is cast to GetClientesPuntos_Result before mapping. An element of
                 // another type throws, and the method then returns null.
-                return EncabezadosCont.GetClientesPuntos(new Common(true), fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
+                return new Common().GetClientesPuntos(fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
             }
             catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
         }

@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
 			{
 				// A new Usuarios is built on the shared connection for every call. No instance
 				// state is kept between requests.
-				return new Usuarios(ZBKEY.GlobalConecction()).UsuariosFillsCombos(todos, esRol, esEspecial);
+				return new Common().UsuariosFillsCombos(todos, esRol, esEspecial);
 			}
 			catch (Exception ex)
 			{
@@ -32,7 +32,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).UsuariosFillsCombosByActivo();
+				return new Common().UsuariosFillsCombosByActivo();
 			}
 			catch (Exception ex)
 			{
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var aux = new Usuarios(ZBKEY.GlobalConecction()).UsuariosRolesPerteneceSelect(idUsuarios);
+				var aux = new Common().UsuariosRolesPerteneceSelect(idUsuarios);
 				// ToList runs the conversion inside the try block. A conversion error is therefore
 				// logged here instead of surfacing in the caller.
 				return aux.Select(x => new UsuariosRolesPerteneceSelect_Result_NoRef(x)).ToList();
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
 			{
 				// Returns false both when the update reports false and when it throws. Callers
 				// cannot tell these two cases apart.
-				return new Usuarios(ZBKEY.GlobalConecction()).UsuariosActualizarFacConIvaIncl(idUsuario);
+				return new Common().UsuariosActualizarFacConIvaIncl(idUsuario);
 			}
 			catch (Exception ex)
 			{
@@ -76,7 +76,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).UsuariosRolesGet();
+				return new Common().UsuariosRolesGet();
 			}
 			catch (Exception ex)
 			{
@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
 			{
 				// The returned sequence is passed through as is. If it is lazy, any error during
 				// enumeration happens outside this try.
-				return new Usuarios(ZBKEY.GlobalConecction()).UsuariosFindFacConIvaIncl(estado);
+				return new Common().UsuariosFindFacConIvaIncl(estado);
 			}
 			catch (Exception ex)
 			{
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var aux = new Usuarios(ZBKEY.GlobalConecction()).GetPermisosUsuarios_Result(IdUsuario);
+				var aux = new Common().GetPermisosUsuarios_Result(IdUsuario);
 				// There is no ToList here, so the conversion runs only when the caller enumerates.
 				// An error at that point is not caught or logged by this method.
 				return aux.Select(x => new GetPermisosUsuarios_Result_NoRef(x));
@@ -120,7 +120,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var aux = new Usuarios(ZBKEY.GlobalConecction()).PermisosUsuariosFind(todos, idUsuario, esEspecial);
+				var aux = new Common().PermisosUsuariosFind(todos, idUsuario, esEspecial);
 				// ToList forces the conversion now, so failures land in the catch below.
 				return aux.Select(x => new VPermisosTotales_NoRef(x)).ToList();
 			}
@@ -142,7 +142,7 @@ namespace Lansazo.WcfService
 				MarkObjectTracker.MarkAsAdded(_per);
 				permisosUsuarios.CopyToEntity(_per);
 				// Returns the EntidadBaseUI from the data layer. On an exception it returns null.
-				return new Usuarios(ZBKEY.GlobalConecction()).PermisosUsuariosSaveChange(_per);
+				return new Common().PermisosUsuariosSaveChange(_per);
 			}
 			catch (Exception ex)
 			{
@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).getInterfazVideo(numinterfaz);
+				return new Common().getInterfazVideo(numinterfaz);
 			}
 			catch (Exception ex)
 			{
@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).getNomClaseInterfaz(id);
+				return new Common().getNomClaseInterfaz(id);
 			}
 			catch (Exception ex)
 			{
@@ -181,7 +181,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).GetPermisosControlesPorUsuarioeInterface(idusuario);
+				return new Common().GetPermisosControlesPorUsuarioeInterface(idusuario);
 			}
 			catch (Exception ex)
 			{
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
 			{
 				// The data layer result is converted to a NoRef list inside the try, so conversion
 				// errors are logged here.
-				var aux = new Usuarios(ZBKEY.GlobalConecction()).GetPermisosControlesPorUsuarioGrid(idusuario);
+				var aux = new Common().GetPermisosControlesPorUsuarioGrid(idusuario);
 				return aux.Select(x => new Permisos_ControlesPorUsuarios_Grid_NoRef(x)).ToList();
 			}
 			catch (Exception ex)
@@ -212,7 +212,7 @@ namespace Lansazo.WcfService
 			{
 				// The entity is passed directly to the data layer without a NoRef conversion. The
 				// data layer's result is returned, or null if it throws.
-				return new Usuarios(ZBKEY.GlobalConecction()).verifUsuariosGrid(liPer);
+				return new Common().verifUsuariosGrid(liPer);
 			}
 			catch (Exception ex)
 			{
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
 				// ones, with the state chosen by the caller.
 				propDefinerLogic(_per);
 
-				return new Usuarios(ZBKEY.GlobalConecction()).PermisosUsuariosGridSaveChanges(_per);
+				return new Common().PermisosUsuariosGridSaveChanges(_per);
 			}
 			catch (Exception ex)
 			{
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).GetPermisosPorUsuarioeInterface(idusuario, idcontrol, idinterface);
+				return new Common().GetPermisosPorUsuarioeInterface(idusuario, idcontrol, idinterface);
 			}
 			catch (Exception ex)
 			{
@@ -311,7 +311,7 @@ namespace Lansazo.WcfService
 			{
 				// The UI object goes directly to the data layer. This returns false both on
 				// failure and when the update itself returns false.
-				return new Usuarios(ZBKEY.GlobalConecction()).PermisosPorControlSaveChanges_UPDATE(perCon);
+				return new Common().PermisosPorControlSaveChanges_UPDATE(perCon);
 			}
 			catch (Exception ex)
 			{
@@ -324,7 +324,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var aux = new Usuarios(ZBKEY.GlobalConecction()).PermisosInterfacesFind();
+				var aux = new Common().PermisosInterfacesFind();
 
 				// ToList forces the conversion inside the try block.
 				return aux.Select(x => new Permisos_Interfaces_NoRef(x)).ToList();
@@ -340,7 +340,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).PermisosInterfacesFillsCombos();
+				return new Common().PermisosInterfacesFillsCombos();
 			}
 			catch (Exception ex)
 			{
@@ -363,7 +363,7 @@ namespace Lansazo.WcfService
 
 				propDefinerLogic(_int);
 
-				return new Usuarios(ZBKEY.GlobalConecction()).PermisosInterfacesSaveChanges(_int);
+				return new Common().PermisosInterfacesSaveChanges(_int);
 			}
 			catch (Exception ex)
 			{
@@ -391,7 +391,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Usuarios(ZBKEY.GlobalConecction()).PermisosInterfacesFillsCombosByKeys();
+				return new Common().PermisosInterfacesFillsCombosByKeys();
 			}
 			catch (Exception ex)
 			{

@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
             {
                 // As with the other unmaterialized results, reading happens when the caller
                 // enumerates the result.
-                return AMovGeneral.EncabezadosGet(new Common(true), idEncab).Select(a => (Encabezados_Mov_NoRef)a);
+                return new Common().EncabezadosGet(idEncab).Select(a => (Encabezados_Mov_NoRef)a);
             }
             catch (Exception exc)
             {
@@ -292,7 +292,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarInventario.GenerarFormulaPorInventario(new Common(true), idInv, idEncabMov, idEncab);
+                return new Common().GenerarFormulaPorInventario(idInv, idEncabMov, idEncab);
             }
             catch (Exception exc)
             {
@@ -312,7 +312,7 @@ namespace Lansazo.WcfService
                 Encabezados_Mov EncabMovNew = new Encabezados_Mov();
                 EncabMovOr.CopyProperties(EncabMovNew);
                 MarkObjectTracker.MarkAsAdded(EncabMovNew);
-                r = ConfigurarDocumentos_Filtro.EncabezadosMovSerialesUpdate(new Common(true), EncabMovNew,valor, paramKit, tipoVenta, valorOrig);
+                r = new Common().EncabezadosMovSerialesUpdate(EncabMovNew, valor, paramKit, tipoVenta, valorOrig);
             }
             catch (Exception exc)
             {
@@ -370,7 +370,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ConfigurarDocumentos_Filtro.UpdateEscluirMov(new Common(true), IdEncabMov);
+                return new Common().UpdateEscluirMov(IdEncabMov);
             }
             catch (Exception exc)
             {
@@ -384,7 +384,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarInventario.validateCruceKit(new Common(true), IdEncabMov);
+                return new Common().validateCruceKit(IdEncabMov);
             }
             catch (Exception exc)
             {
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return OperarMovimientos.LoadRegistroOrden(new Common(true), idmov);
+                return new Common().LoadRegistroOrden(idmov);
             }
             catch (Exception exc)
             {

@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
 				// allowed, gives true. Anything else, including "1", filters as false.
 				Boolean.TryParse(esActivoaux, out Estado);
 
-				var paraux = new Parametros(ZBKEY.GlobalConecction()).ParametrosFind(todos, descripcion, (Boolean)Estado);
+				var paraux = new Common().ParametrosFind(todos, descripcion, (Boolean)Estado);
 
 				return paraux.Select(x => new Parametros_NoRef(x)).ToList();
 
@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Parametros(ZBKEY.GlobalConecction()).ParametrosFindOrDefault(codigo, defaultValue);
+				return new Common().ParametrosFindOrDefault(codigo, defaultValue);
 			}
 			catch (Exception ex)
 			{
@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var Conection = new Parametros(ZBKEY.GlobalConecction());
+				var Conection = new Common();
 				// Codes are separated by tabs. For example, "3\t17" becomes [3, 17]. A null or
 				// empty string gives a null array. Any part that is not a number makes int.Parse
 				// throw, which is logged here and returns null.
@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Parametros(ZBKEY.GlobalConecction()).ParametrosFindAll();
+				return new Common().ParametrosFindAll();
 			}
 			catch (Exception ex)
 			{
@@ -84,7 +84,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				var Conection = new Parametros(ZBKEY.GlobalConecction());
+				var Conection = new Common();
 				// Uses the same tab-separated parsing as the sync version. Only errors raised
 				// while starting the call are caught here. Errors that happen while the call is
 				// pending surface in the End method.
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
 			{
 				// The End call runs on a new Parametros instance, not the one that began the
 				// operation. The result is taken from the IAsyncResult passed in.
-				return new Parametros(ZBKEY.GlobalConecction()).EndParametrosFindorDefaultByDocs_Async(result);
+				return new Common().EndParametrosFindorDefaultByDocs_Async(result);
 			}
 			catch (Exception ex)
 			{

@@ -280,7 +280,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Utilidades.Mensajes.ExcepcionInmediata(e);
+                Mensajes.ExcepcionInmediata(e);
                 resultado = null;
             }
             return resultado;
@@ -446,7 +446,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Utilidades.Mensajes.ExcepcionInmediata(e);
+                Mensajes.ExcepcionInmediata(e);
                 resultado = null;
             }
             return resultado;

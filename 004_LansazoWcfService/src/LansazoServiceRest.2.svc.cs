@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
             {
                 // This is deferred like CuposProductosGet. The query runs when the caller
                 // enumerates the result, outside this try block.
-                return BInventarios.ProductoImagenGet(GetDB(true), idInv).Select(e => e.VInventariosImagen_NoRef);
+                return new Common().ProductoImagenGet(idInv).Select(e => e.VInventariosImagen_NoRef);
             }
             catch (Exception ex)
             {
@@ -432,7 +432,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InventariosSeriales.InventarioSeriales(GetDB(true), IdEncMov, IdInven);
+                return new Common().InventarioSeriales(IdEncMov, IdInven);
             }
             catch (Exception ex)
             {

@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
                 Common context = Common.EntityFrameworkCreate();
                 // The list depends on the template type id passed in. A failed query gives null,
                 // not an empty list.
-                return PlantillasImpresionesDocs_Ctrl.PlantillasImpresionesControlesFillCombos(context, IdTipoPlantilla);
+                return new Common().PlantillasImpresionesControlesFillCombos(IdTipoPlantilla);
             }
             catch (Exception ex)
             {
@@ -613,7 +613,7 @@ namespace Lansazo.WcfService
                 Common context = Common.EntityFrameworkCreate();
                 // Returns CombosUI, while the other catalog lookups return CombosUI2 or
                 // EntidadBaseUI, so clients bind to a different item type here.
-                return AutomotoresAgrup.AutomotoresAgrupFillsCombos(context);
+                return new Common().AutomotoresAgrupFillsCombos();
             }
             catch (Exception ex)
             {

@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
             {
                 List<Inventarios_Especial> liInvEspRef = liInvEsp.Select(es => es.ToRef()).ToList();
                 List<Inventarios> liInvRef = liInv.Select(es => es.ToRef()).ToList();
-                List<Inventarios_Especial> res = _binventarios_Especial.ImportarInventariosEspeciales(Common, liInvEspRef, liInvRef);
+                List<Inventarios_Especial> res = new Common().ImportarInventariosEspeciales(liInvEspRef, liInvRef);
                 return res.Select(es => es.ToNoRef()).ToList();
             }
             catch (Exception ex)
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
             {
                 List<Inventarios_MaximosYMinimos> liMaxMinRef = liMaxMin.Select(es => es.ToRef()).ToList();
                 List<Inventarios> liInvRef = liInv.Select(es => es.ToRef()).ToList();
-                List<Inventarios_MaximosYMinimos> res = _binventarios_MaximosYMinimos.ImportarMaximosyMinimos(Common, liMaxMinRef, liInvRef);
+                List<Inventarios_MaximosYMinimos> res = new Common().ImportarMaximosyMinimos(liMaxMinRef, liInvRef);
                 return res.Select(x => x.ToNoRef()).ToList();
             }
             catch (Exception ex)
@@ -60,7 +60,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var auditencabs = _baudit_Encabezados.AuditoriaEncabezadosGet(Common, IdEncab);
+                var auditencabs = new Common().AuditoriaEncabezadosGet(IdEncab);
                 var response = auditencabs.Select(a => a.ToNoRef()).ToList();
                 return response;
             }
@@ -83,7 +83,7 @@ namespace Lansazo.WcfService
                 // array. Any entry that is not an integer, including a blank one from a trailing
                 // comma such as "4,7,", makes int.Parse throw, and the whole call returns null.
                 var I_IdEncabs = IdEncabs.IsNot_NullOrVacio() ? IdEncabs.Split(',').Select(int.Parse).ToArray() : null;
-                var response = _baudit_Encabezados.AuditoriaEncabezadosGetCast(Common, I_IdEncabs);
+                var response = new Common().AuditoriaEncabezadosGetCast(I_IdEncabs);
                 return response.Select(a => a.ToNoRef()).ToList(); ;
             }
             catch (Exception ex)
@@ -97,7 +97,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var response = _baudit_Encabezados_Mov.AuditoriaEncabezadosMovGetCast(Common, IdEncab);
+                var response = new Common().AuditoriaEncabezadosMovGetCast(IdEncab);
                 return response.Select(x => x.ToNoRef()).ToList(); ;
             }
             catch (Exception ex)
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var response = _baudit_Encabezados_Cont.AuditoriaEncabezadosContGetCast(Common, IdEncab);
+                var response = new Common().AuditoriaEncabezadosContGetCast(IdEncab);
                 return response.Select(x => x.ToNoRef()).ToList(); 
             }
             catch (Exception ex)
@@ -125,7 +125,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var mov = _bvEncabezadosMov.Select(Common, IdEncab);
+                var mov = new Common().AuditoriaEncabezadosMovFind(IdEncab);
                 var res = mov.Select(x => x.ToNoRef()).ToList(); 
                 return res;
             }
@@ -144,7 +144,7 @@ namespace Lansazo.WcfService
                 // that is not an integer throws and the method returns null.
                 int? i_IdEncabMov = IdEncabMov.IsNot_NullOrVacio() ? new int?(int.Parse(IdEncabMov)) : new int?();
                 int? i_IdEncab = IdEncab.IsNot_NullOrVacio() ? new int?(int.Parse(IdEncab)) : new int?();
-                var auditencmov = _baudit_Encabezados_Mov.AuditoriaEncabezadosMovGet(Common, i_IdEncabMov, i_IdEncab);
+                var auditencmov = new Common().AuditoriaEncabezadosMovGet(i_IdEncabMov, i_IdEncab);
                 // Select is lazy and this is not materialized, so ToNoRef runs when the caller
                 // enumerates the result, after this method has returned. A failure in a conversion
                 // then escapes this catch and is not logged here, unlike the sibling methods that
@@ -163,7 +163,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var cont = _bvEncabezadosCont.Select(Common, IdEncab);
+                var cont = new Common().AuditoriaEncabezadosContFind(IdEncab);
                 var res = cont.Select(x => x.ToNoRef()).ToList();
                 return res;
             }
@@ -180,7 +180,7 @@ namespace Lansazo.WcfService
             {
                 int? i_IdEncabCont = IdEncabCont.IsNot_NullOrVacio() ? new int?(int.Parse(IdEncabCont)): new int?();
                 int? i_IdEncab = IdEncab.IsNot_NullOrVacio() ? new int?(int.Parse(IdEncab)) : new int?();
-                var auditencab = _baudit_Encabezados_Cont.AuditoriaEncabezadosContGet(Common, i_IdEncabCont, i_IdEncab);
+                var auditencab = new Common().AuditoriaEncabezadosContGet(i_IdEncabCont, i_IdEncab);
                 // Left lazy like the Mov variant: conversion errors surface during enumeration by
                 // the caller, outside this try block, and are not written to the error log.
                 var response = auditencab.Select(x => x.ToNoRef());
@@ -214,7 +214,7 @@ namespace Lansazo.WcfService
                 // and yields null instead of reaching the client as a fault.
                 dtiniRes = ConvertirStringAFecha(fechaini);
                 dtfinRes = ConvertirStringAFecha(fechafin);
-                var enc = _bvEncabezados.AuditoriaEncabezadosFind(Common, todos, opera, documentos, empresa, numDocumento, idCliente1, dtiniRes, dtfinRes, sucursal);
+                var enc = new Common().AuditoriaEncabezadosFind(todos, opera, documentos, empresa, numDocumento, idCliente1, dtiniRes, dtfinRes, sucursal);
                 var res = enc.Select(x => x.ToNoRef()).ToList(); 
                 return res;
             }

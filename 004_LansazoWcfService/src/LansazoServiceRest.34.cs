@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
             {
                 // The lookup rows are returned exactly as the data layer gives them, scoped to the
                 // current user's company. This method does no mapping of its own.
-                return clsAuditoria.NominaTiemposFillCombos(Zc.B.UsuarioActual.IdEmpresa);
+                return new Common().NominaTiemposFillCombos();
             }
             catch (Exception ex)
             {
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
             {
                 // The history is fetched for the current company only. An IdInv from another
                 // company cannot widen the query past that scope.
-                var r = clsAuditoria.AuditoriaProductosGet(Zc.B.UsuarioActual.IdEmpresa, IdInv);
+                var r = new Common().AuditoriaProductosGet(IdInv);
 
                 // Each row is mapped to its NoRef counterpart and materialized inside the try, so
                 // mapping errors are logged.
@@ -93,7 +93,7 @@ namespace Lansazo.WcfService
             {
                 // The prospect history is limited to the current company and materialized before
                 // return.
-                var r = clsAuditoria.AuditoriaClientesProspectosGet(Zc.B.UsuarioActual.IdEmpresa, IdProspecto);
+                var r = new Common().AuditoriaClientesProspectosGet(IdProspecto);
 
                 return (from c in r select (new Audit_ClientesProspectos_NoRef(c))).ToList();
             }
@@ -111,7 +111,7 @@ namespace Lansazo.WcfService
             {
                 // The account history is read for the current company only, and ToList keeps any
                 // read errors inside the try.
-                var r = clsAuditoria.AuditoriaCuentasGet(Zc.B.UsuarioActual.IdEmpresa, Idcuent);
+                var r = new Common().AuditoriaCuentasGet(Idcuent);
 
                 return (from c in r select (new Audit_Cuentas_NoRef(c))).ToList();
             }
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
             {
                 // The customer history is scoped to the current company and fully built before
                 // leaving the try.
-                var r = clsAuditoria.AuditoriaClientesGet(Zc.B.UsuarioActual.IdEmpresa, IdCli);
+                var r = new Common().AuditoriaClientesGet(IdCli);
 
                 return (from c in r select (new Audit_Clientes_NoRef(c))).ToList();
             }
@@ -164,7 +164,7 @@ namespace Lansazo.WcfService
 
                 // opera is not normalized in this method, unlike IdInventario and the other text
                 // filters, so a null opera reaches the data layer unchanged.
-                var r = clsAuditoria.AuditoriaInventariosFind(Zc.B.UsuarioActual.IdEmpresa, todos, opera, IdInventario, NomInventario, CodInventario, IdAgrup1, IdAgrup2, contabilidad, legad);
+                var r = new Common().AuditoriaInventariosFind(todos, opera, IdInventario, NomInventario, CodInventario, IdAgrup1, IdAgrup2, contabilidad, legad);
 
                 return (from c in r select (new Inventarios_NoRef(c))).ToList();
             }
@@ -192,7 +192,7 @@ namespace Lansazo.WcfService
                     if (Nombre == null) Nombre = string.Empty;
                 #endregion
 
-                var r = clsAuditoria.AuditoriaClientesFind(Zc.B.UsuarioActual.IdEmpresa, todos, opera, IdCliente, IdTipoRegimen, IdTipoIdent, IdCiudad, Identificacion, Nombre);
+                var r = new Common().AuditoriaClientesFind(todos, opera, IdCliente, IdTipoRegimen, IdTipoIdent, IdCiudad, Identificacion, Nombre);
 
                 return (from c in r select (new Clientes_NoRef(c))).ToList();
             }
@@ -211,7 +211,7 @@ namespace Lansazo.WcfService
 
                 // No null normalization is done here, so missing filters are passed to the data
                 // layer as null.
-                var r = clsAuditoria.AuditoriaCuentasFind(Zc.B.UsuarioActual.IdEmpresa, todos, opera, IdCuenta, IdGrupoCuenta, IdCuentaTipo, IdClasif);
+                var r = new Common().AuditoriaCuentasFind(todos, opera, IdCuenta, IdGrupoCuenta, IdCuentaTipo, IdClasif);
 
                 return (from c in r select (new Cuentas_NoRef(c))).ToList();
             }
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
             {
                 // Filters are forwarded without null normalization, unlike the customer and
                 // inventory searches.
-                var r = clsAuditoria.AuditoriaClientesProspectosFind(Zc.B.UsuarioActual.IdEmpresa, todos, opera, IdProspecto, Nombres, IdCiudad, IdEstado, IdClienteConv);
+                var r = new Common().AuditoriaClientesProspectosFind(todos, opera, IdProspecto, Nombres, IdCiudad, IdEstado, IdClienteConv);
 
                 return (from c in r select (new Clientes_Prospectos_NoRef(c))).ToList();
             }
@@ -292,7 +292,7 @@ namespace Lansazo.WcfService
 
                 // Plate, chassis and engine filters go through as received, and null is passed on
                 // unchanged.
-                var r = clsAuditoria.AuditoriaAutomotoresFind(Zc.B.UsuarioActual.IdEmpresa, todos, opera, placa, chasis, motor);
+                var r = new Common().AuditoriaAutomotoresFind(todos, opera, placa, chasis, motor);
 
                 return (from c in r select (new Reparacion_Automotores_NoRef(c))).ToList();
             }

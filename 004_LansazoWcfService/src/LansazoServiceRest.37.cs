@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ClasifImpto.ClasifImptoFillsCombos(Ambiente.GetCommon());
+                return new Common().ClasifImptoFillsCombos();
             }
             catch (Exception ex)
             {
@@ -416,7 +416,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHInmuebles.PHInquilinosSelect(Ambiente.GetCommon(), IdInmueble);
+                return new Common().PHInquilinosSelect(IdInmueble);
             }
             catch (Exception ex)
             {

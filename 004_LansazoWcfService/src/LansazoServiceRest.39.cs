@@ -74,7 +74,7 @@ namespace Lansazo.WcfService
                 // A null or empty ids string passes null to the data layer. Otherwise ids are
                 // '|'-separated integers, so "3|7|12" becomes [3, 7, 12]. A non-numeric part makes
                 // int.Parse throw, which is logged and returns null.
-                return data.ImpuestosVersionesGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_Impuestos_Versiones_NoRef());
+                return new Common().ImpuestosVersionesGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_Impuestos_Versiones_NoRef());
             }
             catch (Exception ex)
             {
@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return data.ImpuestosVersionesDuplicada(Imp);
+                return new Common().ImpuestosVersionesDuplicada(Imp);
             }
             catch (Exception ex)
             {
@@ -229,7 +229,7 @@ namespace Lansazo.WcfService
             {
                 // ToList forces the query and the copy inside the try, so their failures are
                 // logged here and turn into null.
-                return data.ImpuestosVersionesFind(todos, codigo, descripcion).Select(_ => _._CopyTo_Impuestos_Versiones_NoRef()).ToList();
+                return new Common().ImpuestosVersionesFind(todos, codigo, descripcion).Select(_ => _._CopyTo_Impuestos_Versiones_NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -271,7 +271,7 @@ namespace Lansazo.WcfService
             {
                 // The list is materialized here so that query errors are caught by this method,
                 // not by the caller.
-                return data.ConciliacionEncFind(todos, banco, descripcion, codigo).Select(dat => dat._CopyTo_ConciliacionBanc_Encabezados_NoRef()).ToList();
+                return new Common().ConciliacionEncFind(todos, banco, descripcion, codigo).Select(dat => dat._CopyTo_ConciliacionBanc_Encabezados_NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -297,7 +297,7 @@ namespace Lansazo.WcfService
                 // This runs after the copy so that a caller's adjustments win over the incoming
                 // values.
                 actualizarInstanciaCallBack(ConEncTMP);
-                resultado = data.ConciliacionEncSaveChanges(ConEncTMP);
+                resultado = new Common().ConciliacionEncSaveChanges(ConEncTMP);
             }
             catch (Exception e)
             {
@@ -365,7 +365,7 @@ namespace Lansazo.WcfService
                 // The id handling is the same as in ImpuestosVersionesGet: null or empty passes
                 // null, and "1|2" becomes [1, 2]. The copy runs lazily, when the caller enumerates
                 // the result, outside this try.
-                return data.ConciliacionEncGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_ConciliacionBanc_Encabezados_NoRef());
+                return new Common().ConciliacionEncGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_ConciliacionBanc_Encabezados_NoRef());
             }
             catch (Exception ex)
             {
@@ -388,7 +388,7 @@ namespace Lansazo.WcfService
             {
                 // The copy is not materialized here, so errors raised while the caller enumerates
                 // are not caught or logged by this method.
-                return data.ConciliacionMovGet(idConci).Select(x => x._CopyTo_ConciliacionBanc_MovExtracto_NoRef()); 
+                return new Common().ConciliacionMovGet(idConci).Select(x => x._CopyTo_ConciliacionBanc_MovExtracto_NoRef()); 
             }
             catch (Exception ex)
             {
@@ -415,7 +415,7 @@ namespace Lansazo.WcfService
                 // The callback is applied after copying, so it can overwrite copied fields before
                 // saving.
                 actualizarInstanciaCallBack(ConMovTmp);
-                resultado = data.ConciliacionMovSaveChanges(ConMovTmp);
+                resultado = new Common().ConciliacionMovSaveChanges(ConMovTmp);
             }
             catch (Exception e)
             {
@@ -508,7 +508,7 @@ namespace Lansazo.WcfService
             {
                 // The result is enumerated lazily, as in ConciliacionMovGet. Copy failures escape
                 // this try block.
-                return data.VContablesConcilGet(idConcil).Select(dat => dat._CopyTo_VContablesConcil_NoRef());
+                return new Common().VContablesConcilGet(idConcil).Select(dat => dat._CopyTo_VContablesConcil_NoRef());
             }
             catch (Exception ex)
             {

@@ -43,7 +43,7 @@ namespace Lansazo.WcfService
                 // Select is lazy. The conversion to VEncabezadosCont_NoRef runs only when the
                 // caller enumerates the result, after this method has returned, so an error thrown
                 // during that conversion is not caught by this try.
-                return VE_EstadoCuenta.VExtractoCuentaGet(ConfigurationSurvey.Default.Common, idInmueble, periodIni)
+                return new Common().VExtractoCuentaGet(idInmueble, periodIni)
                     .Select(cc => cc.VEncabezadosCont_NoRefGet());
             }
             catch (Exception e)
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
                             (int?)Convert.ToInt32(idEncabe)
                             : null;
 
-                return EncabezadosContDao.EncabezadosContCantidad(ConfigurationSurvey.Default.Common, id);
+                return new Common().EncabezadosContCantidad(id);
             }
             catch (Exception e)
             {
@@ -90,7 +90,7 @@ namespace Lansazo.WcfService
                 // sets overrides the value copied from the client.
                 action(encabezados_Cont);
 
-                return EncabezadosContDao.EncabezadosContSaveChanges(ConfigurationSurvey.Default.Common, encabezados_Cont);
+                return new Common().EncabezadosContSaveChanges(encabezados_Cont);
             }
             catch (Exception e)
             {
@@ -265,7 +265,7 @@ namespace Lansazo.WcfService
                 // gives an empty array rather than null. AbonaChequeDAO always receives a non-null
                 // array.
                 int[] selectedIds = (idAbonaCheque.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? idAbonaCheque.Split('t').Select(int.Parse).ToArray() : new int[0];
-                return AbonaChequeDAO.AbonaChequeFillsCombos(com, selectedIds);
+                return new Common().AbonaChequeFillsCombos(selectedIds);
             }
             catch (Exception e)
             {
@@ -280,7 +280,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common com = new Common();
-                return AbonaChequeDAO.AbonaChequeFillsCombosById(com, idCliente);
+                return new Common().AbonaChequeFillsCombosById(idCliente);
             }
             catch (Exception e)
             {
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common com = new Common();
-                return Encabezados_ContDAO.Encabezados_ContDeleteALL(com, idEncab);
+                return new Common().Encabezados_ContDeleteALL(idEncab);
             }
             catch (Exception e)
             {
@@ -335,7 +335,7 @@ namespace Lansazo.WcfService
             {
                 Encabezados_ContEspecial encabezados_ContEspecial = encContEspecial.Encabezados_ContEspecialGet();
                 action(encabezados_ContEspecial);
-                return Encabezados_ContEspecialDAO.Encabezados_ContEspecialSaveChanges(ConfigurationSurvey.Default.Common, encabezados_ContEspecial);
+                return new Common().Encabezados_ContEspecialSaveChanges(encabezados_ContEspecial);
             }
             catch (Exception e)
             {

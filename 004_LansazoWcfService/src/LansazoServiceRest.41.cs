@@ -212,7 +212,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new CentroCostos(QueryString).CentroCostosCantidadCaracteres();
+                return new Common().CentroCostosCantidadCaracteres();
             }
             catch (Exception ex)
             {
@@ -224,7 +224,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new CentroCostos(QueryString).lista_Centros();
+                return new Common().lista_Centros();
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new CentroCostos(QueryString).CentroCostoCentroNombre(ids);
+                return new Common().CentroCostoCentroNombre(ids);
             }
             catch (Exception ex)
             {
@@ -248,7 +248,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new CentroCostos(QueryString).CentroCostosNodosPadre();
+                return new Common().CentroCostosNodosPadre();
             }
             catch (Exception ex)
             {
@@ -260,7 +260,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new CentroCostos(QueryString).CentroCostosNodosHijo(ids);
+                return new Common().CentroCostosNodosHijo(ids);
             }
             catch (Exception ex)
             {
@@ -275,7 +275,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new CentroCostos(QueryString).CentroCostosCantidadNodosPermitida();
+                return new Common().CentroCostosCantidadNodosPermitida();
             }
             catch (Exception ex)
             {

@@ -27,20 +27,20 @@ namespace Lansazo.WcfService
 
         public List<GetNominaItemsProgramados_Result_NoRef> GetNominaItemsProgramados(int idContrato, string fechaIni, string fechaFin, bool esSinFiltro)
         {
-            try { var res = BLGetNominaItemsProgramados_Result.GetNominaItemsProgramados(new Common(true), idContrato, fechaIni, fechaFin, esSinFiltro); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = new Common().GetNominaItemsProgramados(idContrato, fechaIni, fechaFin, esSinFiltro); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         //*************  NÓMINA RETE FUENTE *************
         public List<GetReteFteDet_Result_NoRef> GetReteFteDet(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2)
         {
-            try { var res = BLGetReteFteDet_Result.GetReteFteDet(new Common(true), idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = new Common().GetReteFteDet(idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public List<GetReteFteTotal_Result_NoRef> GetReteFteTotal(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2)
         {
-            try { var res = BLGetReteFteTotal_Result.GetReteFteTotal(new Common(true), idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = new Common().GetReteFteTotal(idEncab, fechaIni1, fechaFin1, fechaIni2, fechaFin2); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -48,7 +48,7 @@ namespace Lansazo.WcfService
         // the only place the cause is kept.
         public bool ItemsReteFteSaveChanges(GetReteFteDet_Result nomMov, int IdEncab, bool esDelete, int column)
         {
-            try { return BLNomina_ReteFte.ItemsReteFteSaveChanges(new Common(true), nomMov, IdEncab, esDelete, column); }
+            try { return new Common().ItemsReteFteSaveChanges(nomMov, IdEncab, esDelete, column); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return false; }
         }
 
@@ -67,7 +67,7 @@ namespace Lansazo.WcfService
                 actSave(nomMovSave);
 
                 Common oUser = new Common(true);
-                resp = BLNomina_ReteFte.NominaReteSaveChanges(oUser, nomMovSave);
+                resp = new Common().NominaReteSaveChanges(nomMovSave);
             }
             catch(Exception ex) { LogService.LogError(ex.ToString()); resp = -1; }
             return resp;
@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
 
         public IEnumerable<EntidadBaseUI> NominaTiposReteFteFillsCombos()
         {
-            try { return BLNomina_ReteFte.NominaTiposReteFteFillsCombos(new Common(true)); }
+            try { return new Common().NominaTiposReteFteFillsCombos(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
                 // non-empty value must be a single number; the parameter name suggests a list, but
                 // only one id is ever passed on.
                 int? idEmp = (idEmpresas.IsEmpty()) ? null as int? : idEmpresas.ToInt();
-                var res = BLGetInformeUGPP_Result.GetArchivoUgpp(new Common(true), fechaIni, fechaFin, idEmp); return res.Select(x => x.G2_To_NoRef()).ToList();
+                var res = new Common().GetArchivoUgpp(fechaIni, fechaFin, idEmp); return res.Select(x => x.G2_To_NoRef()).ToList();
             }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
@@ -124,20 +124,20 @@ namespace Lansazo.WcfService
                 // Empty idtercero becomes null so the contributor query is not limited to one
                 // third party.
                 int? idterc = (idtercero.IsEmpty()) ? null as int? : idtercero.ToInt();
-                var res = BLGetAportanteUgpp_Result.GetAportanteUgpp(new Common(true), idterc); return res.Select(x => x.G2_To_NoRef()).ToList();
+                var res = new Common().GetAportanteUgpp(idterc); return res.Select(x => x.G2_To_NoRef()).ToList();
             }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> TiposAportantesUgppFillCombos()
         {
-            try { return BLAportantes_Tipos_Ugpp.TiposAportantesUgppFillCombos(new Common(true)); }
+            try { return new Common().TiposAportantesUgppFillCombos(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> TiposPagosUgppFillCombos()
         {
-            try { return BLPagos_Tipos_Ugpp.TiposPagosUgppFillCombos(new Common(true)); }
+            try { return new Common().TiposPagosUgppFillCombos(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -145,13 +145,13 @@ namespace Lansazo.WcfService
 
         public string GetNominaCuentasItems(int IdItem)
         {
-            try { return BLNomina_ItemsProgramados.GetNominaCuentasItems(new Common(true), IdItem); }
+            try { return new Common().GetNominaCuentasItems(IdItem); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos()
         {
-            try { return BLNomina_Motivos_Retiro.NominaMotivosRetiroFillCombos(new Common(true)); }
+            try { return new Common().NominaMotivosRetiroFillCombos(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
                 // non-numeric piece makes int.Parse throw, which lands in the catch and returns
                 // null.
                 int[] idsArray = ids.IsEmpty() ? null : ids.Split('~').Select(int.Parse).ToArray();
-                var res = BLNomina_Motivos_Retiro.GetNominaMotivosRetiro(common, idsArray);
+                var res = new Common().GetNominaMotivosRetiro(idsArray);
                 // Unlike the other finders, this result is not materialised with ToList, so the
                 // mapping runs when the caller enumerates it, outside this try block and after the
                 // method has returned.
@@ -193,7 +193,7 @@ namespace Lansazo.WcfService
                 actSave(nomMotRet);
 
                 Common oUser = new Common(true);
-                resp = BLNomina_Motivos_Retiro.NominaMotivosRetiroSaveChanges(oUser, nomMotRet);
+                resp = new Common().NominaMotivosRetiroSaveChanges(nomMotRet);
             }
             catch (Exception ex) { LogService.LogError(ex.ToString()); resp = new ModificacionUI_V2(0, ex.GetDetail()); }
             return resp;
@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
         // block duplicates would let the save go ahead.
         public bool NominaMotRetiroDuplicado(int IdMotRet)
         {
-            try { return BLNomina_Motivos_Retiro.NominaMotRetiroDuplicado(new Common(true), IdMotRet); }
+            try { return new Common().NominaMotRetiroDuplicado(IdMotRet); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return false; }
         }
 

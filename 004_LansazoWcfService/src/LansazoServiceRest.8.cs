@@ -275,7 +275,7 @@ namespace Lansazo.WcfService
         public bool[] GetListasPropiedades(int idLista)
         {
             // Returns null on error, which is distinct from an empty array.
-            try { return Inventarios_Listas_Op.GetListasPropiedades(Db.New(Connect: true), idLista); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().GetListasPropiedades(idLista); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, string idSucursal, int idCliente)
@@ -283,7 +283,7 @@ namespace Lansazo.WcfService
             // idSucursal arrives as a string so that empty means no branch: null or "" becomes a
             // null int?, while "5" becomes 5. A non-numeric value throws and the method returns
             // null.
-            try { return Inventarios_Listas_Op.GetListasPropiedadesAll(Db.New(Connect: true), idInventario, idLista, !string.IsNullOrEmpty(idSucursal) ? int.Parse(idSucursal) : (int?)null, idCliente); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().GetListasPropiedadesAll(idInventario, idLista, !string.IsNullOrEmpty(idSucursal) ? int.Parse(idSucursal) : (int?)null, idCliente); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos()

@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_CostoPromedio.ValidarCostoByFecha(TemporalParaActualizarConexion(), fechaCorte);
+                return new Common().ValidarCostoByFecha(fechaCorte);
             }
             catch (Exception e)
             {
@@ -467,7 +467,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_Tickets.TicketCodigoDuplicado(TemporalParaActualizarConexion(),CodTick);
+                return new Common().TicketCodigoDuplicado(CodTick);
             }
             catch (Exception e)
             {

@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
             try
             {
                 int? id = (!string.IsNullOrEmpty(idAgrup)) ? Convert.ToInt32(idAgrup) : new Nullable<int>();
-                return ServiceInterfazPOS.InterfazPosItemsOrdenMaxima(_dataBaseContext, Usu, Tipo, id);
+                return new Common().InterfazPosItemsOrdenMaxima(Usu, Tipo, id);
             }
             catch (Exception ex)
             {
@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceInterfazPOS.ItemPosDeleteALL(_dataBaseContext, item);
+                return new Common().ItemPosDeleteALL(item);
             }
             catch (Exception ex)
             {

@@ -317,7 +317,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Token.ValidateTokenFactElectronica(dbcon, idCliente, token, esEnvioProduccion);
+                return new Common().ValidateTokenFactElectronica(idCliente, token, esEnvioProduccion);
             }
             catch (Exception ex)
             {
@@ -331,7 +331,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Token.ValidateTokenFactElectronica_v3(dbcon, idCliente, token, tokenPass, feVersion, feIdProv);
+                return new Common().ValidateTokenFactElectronica_v3(idCliente, token, tokenPass, feVersion, feIdProv);
             }
             catch (Exception ex)
             {
@@ -345,7 +345,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Token.ValidateTokenNomElectronica(dbcon, idCliente, token, tokenPass, neVersion, neIdProv);
+                return new Common().ValidateTokenNomElectronica(idCliente, token, tokenPass, neVersion, neIdProv);
             }
             catch (Exception ex)
             {
@@ -363,7 +363,7 @@ namespace Lansazo.WcfService
                 // This variant returns a bool and takes no client id, while
                 // ValidateTokenDocSoporte2 takes one and returns a string; on failure this one
                 // gives false, the other null.
-                return APIFacturaElectronica_Envio_Factura_Electronica_Lansazo.ValidateTokenDocSoporte(dbcon, token, idVersion);
+                return new Common().ValidateTokenDocSoporte(token, idVersion);
             }
             catch (Exception ex)
             {
@@ -377,7 +377,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Token.ValidateTokenDocSoporte2(dbcon, idCliente, token, idVersion);
+                return new Common().ValidateTokenDocSoporte2(idCliente, token, idVersion);
             }
             catch (Exception ex)
             {
@@ -395,7 +395,7 @@ namespace Lansazo.WcfService
 
                 // A bool result makes an exception indistinguishable from a rejected token, since
                 // both come back false.
-                return APIFacturaElectronica_Token.ValidateTokenRadian(dbcon, token, idVersion);
+                return new Common().ValidateTokenRadian(token, idVersion);
             }
             catch (Exception ex)
             {
@@ -409,7 +409,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Token.ValidateTokenRadian2(dbcon, idCliente, token, idVersion);
+                return new Common().ValidateTokenRadian2(idCliente, token, idVersion);
             }
             catch (Exception ex)
             {
@@ -518,7 +518,7 @@ namespace Lansazo.WcfService
 
                 var idsEmpArray = idsEmp != null && !idsEmp.IsNullOrEmpty() ? idsEmp.Split('t').Select(x => int.Parse(x)).ToArray() : null;
 
-                return APIFacturaElectronica_Envio_DIAN.GetAllMsgElectronicBilling(dbcon, "localhost", idsEmpArray, tipoDoc);
+                return new Common().GetAllMsgElectronicBilling(idsEmpArray, tipoDoc);
             }
             catch (Exception ex)
             {
@@ -534,7 +534,7 @@ namespace Lansazo.WcfService
 
                 var idsEmpArray = idsEmp != null && !idsEmp.IsNullOrEmpty() ? idsEmp.Split('t').Select(x => int.Parse(x)).ToArray() : null;
 
-                return APIFacturaElectronica_Envio_DIAN.GetInfoPlanesDocsElectronicos(dbcon, "localhost", idsEmpArray, tipoDoc);
+                return new Common().GetInfoPlanesDocsElectronicos(idsEmpArray, tipoDoc);
             }
             catch (Exception ex)
             {
@@ -622,7 +622,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Envio_AttachedDocument.annexesGet(dbcon, idDoc, idEncab);
+                return new Common().annexesGet(idDoc, idEncab);
             }
             catch (Exception ex)
             {
@@ -636,7 +636,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return APIFacturaElectronica_Descarga.DescargarDocumentos(dbcon, idEncab, tipoDescarga);
+                return new Common().DescargarDocumentos(idEncab, tipoDescarga);
             }
             catch (Exception ex)
             {

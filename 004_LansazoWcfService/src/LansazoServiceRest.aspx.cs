@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
                 var item = new SyncParametros();
                 par.CloneIntoEntity(item);
                 MarkObjectTracker.MarkAsAdded(item);
-                var i = Sincronizacion.SynParametrosSaveIndividualChange(libtextos.getKey(), item);
+                var i = new Common().SynParametrosSaveIndividualChange(item);
                 return i;
             }
             catch (Exception ex)
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Sincronizacion.ParamControlSync(libtextos.getKey(), id, value);
+                return new Common().ParamControlSync(id, value);
             }
             catch (Exception ex)
             {
@@ -335,7 +335,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Sincronizacion.OpenFileSyncLog(libtextos.getKey());
+                return new Common().OpenFileSyncLog();
             }
             catch (Exception ex)
             {
@@ -352,7 +352,7 @@ namespace Lansazo.WcfService
             {
                 var _tipo = !tipo.EsVacio() ? (int?)tipo.ToInt() : (int?)null;
                 var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : (int?)idAgrup.ToInt();
-                return PuntoDeVenta.InterfazPosItemsGet(libtextos.getKey(), idUsuario, _tipo, _idAgrup).Select(c => new VItemsPos_NoRef(c));
+                return new Common().InterfazPosItemsGet(idUsuario, _tipo, _idAgrup).Select(c => new VItemsPos_NoRef(c));
             }
             catch (Exception ex)
             {
@@ -367,7 +367,7 @@ namespace Lansazo.WcfService
             {
                 var _tipo = (tipo.EsVacio()) ? (int?)null : (int?)tipo.ToInt();
                 var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : (int?)idAgrup.ToInt();
-                return PuntoDeVenta.InterfazPosItemsGetImagen(libtextos.getKey(), idUsuario, _tipo, _idAgrup).Select(c => new VItemsPosImagen_NoRef(c));
+                return new Common().InterfazPosItemsGetImagen(idUsuario, _tipo, _idAgrup).Select(c => new VItemsPosImagen_NoRef(c));
             }
             catch (Exception ex)
             {
@@ -382,7 +382,7 @@ namespace Lansazo.WcfService
             try
             {
                 action(item);
-                return PuntoDeVenta.InterfazPosItemsSaveChanges(libtextos.getKey(), item);
+                return new Common().InterfazPosItemsSaveChanges(item);
             }
             catch (Exception ex)
             {

@@ -416,7 +416,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_Seg.SecurityChangePassword(siigo, user, oldPassword, newPassword, nomEquipo, idProcess);
+                return new Common().SecurityChangePassword(user, oldPassword, newPassword, nomEquipo, idProcess);
             }
             catch (Exception ex)
             {

@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
 
                 // The catch returns 0, so a failure looks the same as an item with no routes yet.
                 // If the caller adds 1 to get the next order, that order becomes 1 on error.
-                return CommonInventarios.InventariosRutasOrdenMaxima(Context, IdInv);
+                return new Common().InventariosRutasOrdenMaxima(IdInv);
             }
             catch (Exception ex)
             {

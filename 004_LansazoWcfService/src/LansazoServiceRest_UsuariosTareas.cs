@@ -365,7 +365,7 @@ namespace Lansazo.WcfService
                     // The query and the RefObject conversion run lazily, only when the caller
                     // enumerates the result. An exception raised at that point is not caught by
                     // the catch below.
-                    return CitasEstadosManager.CitasEstadosGet(dataBase, _ids).Select(t => EncabezadosAccess.RefObject(t));
+                    return new Common().CitasEstadosGet(_ids).Select(t => EncabezadosAccess.RefObject(t));
                 }
                 catch (Exception ex)
                 {

@@ -1,0 +1,199 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    // The error-reporting names that the catch blocks of the LansazoServiceRest files call (each
+    // file from its own version, under its own name), joined to the project's one logging facility,
+    // Lansazo.General.LansazoLog (through the global Log class).
+    public partial class LansazoServiceRest
+    {
+        // LansazoServiceRest.49.cs: error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex)).
+        private static class error
+        {
+            internal static void ControlarError(string procedimiento, int id, string pila, string mensaje) => Log.Error(procedimiento, id, mensaje, pila);
+            internal static void ControlarError(Exception ex) => Log.Error(LansazoLog.DescribeException(ex));
+
+            // The method named in the first frame of the stack trace ("at Namespace.Class.Method(...)").
+            internal static string GetProcedimiento(string pila)
+            {
+                if (string.IsNullOrEmpty(pila)) return string.Empty;
+                string linea = pila.Split('\n')[0].Trim();
+                if (linea.StartsWith("at ")) linea = linea.Substring(3);
+                int parentesis = linea.IndexOf('(');
+                return parentesis > 0 ? linea.Substring(0, parentesis) : linea;
+            }
+
+            internal static int GetId(Exception ex) => ex.GetBaseException().HResult;
+            internal static string GetMensaje(Exception ex) => Log.GetMessage(ex);
+        }
+
+        // LansazoServiceRest.2.cs, LansazoServiceRest.4.svc.cs
+        private static class Mensajes
+        {
+            internal static void ExcepcionInmediata(string texto, Exception e, bool excepcionMasInterna = true, bool ocultarExcepcion = false, string urlExceptionHandlingRemoto = null)
+            {
+                Exception registrada = excepcionMasInterna ? e.GetBaseException() : e;
+                Log.Error(texto, ocultarExcepcion ? registrada.Message : LansazoLog.DescribeException(registrada), urlExceptionHandlingRemoto);
+            }
+
+            internal static void ExcepcionInmediata(Exception e) => ExcepcionInmediata(string.Empty, e);
+            internal static void ErrorExcepcion(string texto, string excepcion) => Log.Error(texto, excepcion);
+            internal static void ErrorExcepcion(string excepcion) => Log.Error(excepcion);
+        }
+
+        // LansazoServiceRest.4.svc.cs, LansazoServiceRest.44.cs: "Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "]."
+        private static class Errores
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static string ObtenerNameSpaceMetodoActual()
+            {
+                var metodo = new StackFrame(1).GetMethod();
+                return metodo == null ? string.Empty : metodo.DeclaringType?.FullName + "." + metodo.Name;
+            }
+        }
+
+        // LansazoServiceRest.14.cs, LansazoServiceRest.svc.cs: Mensaje.Concatenar("Error en: ", Mensaje.MetodoActual(2), ...),
+        // and the message that SoporteClientes.Soporte.ControlExcepciones receives (new Mensaje(titulo, texto, nivel, detalle)).
+        private class Mensaje
+        {
+            private readonly string titulo, texto, nivel, detalle;
+
+            internal Mensaje(string titulo, string texto, string nivel, string detalle)
+            {
+                this.titulo = titulo; this.texto = texto; this.nivel = nivel; this.detalle = detalle;
+            }
+
+            internal string Nivel => nivel;
+
+            public override string ToString() => LansazoLog.JoinParts(titulo, texto, detalle);
+
+            internal static string Concatenar(params object[] partes) => string.Concat(partes);
+
+            // The method "saltos" frames up the stack from the caller of MetodoActual (1: the caller itself).
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal static string MetodoActual(int saltos)
+            {
+                var metodo = new StackFrame(saltos).GetMethod();
+                return metodo == null ? string.Empty : metodo.DeclaringType?.Name + "." + metodo.Name;
+            }
+        }
+
+        // LansazoServiceRest.svc.cs
+        private static class SoporteClientes
+        {
+            internal static class Soporte
+            {
+                internal static void ControlExcepciones(string mensaje) => Log.Error(mensaje);
+                internal static void ControlExcepciones(Mensaje mensaje) => LansazoLog.WriteEntry(mensaje.Nivel, mensaje.ToString());
+            }
+        }
+
+        // LansazoServiceRest.34.cs: clsTraza.Add(clsError.GetErrorSimple(modulo, clsExcepcion.ExceptionToString(ex), fragmento, clsExcepcion.ExceptionTreeToString(ex))).
+        private static class clsTraza
+        {
+            internal static void Add(string error) => Log.Error(error);
+        }
+
+        private static class clsError
+        {
+            internal static string GetErrorSimple(string modulo, string excepcion, string fragmento, string arbol) => LansazoLog.JoinParts(modulo, excepcion, fragmento, arbol);
+        }
+
+        private static class clsExcepcion
+        {
+            internal static string ExceptionToString(Exception ex) => ex.Message;
+            internal static string ExceptionTreeToString(Exception ex) => LansazoLog.DescribeException(ex);
+        }
+
+        // LansazoServiceRest.42.cs: utilidadesServicio.HandleException("Service WARNING", texto, ex).
+        private static class utilidadesServicio
+        {
+            internal static void HandleException(string titulo, string mensaje, Exception ex) => Log.Error(titulo, mensaje, LansazoLog.ChainMessages(ex));
+        }
+
+        // LansazoServiceRest.20.cs: LogErrores.EscribirTxt(new MensajesDeError(codigo, mensaje, titulo, detalle), AMsgTypeInOut.Out).
+        private enum AMsgTypeInOut { In, Out }
+
+        private class MensajesDeError
+        {
+            internal readonly string Codigo, Mensaje, Titulo, Detalle;
+
+            internal MensajesDeError(string codigo, string mensaje, string titulo, string detalle)
+            {
+                Codigo = codigo; Mensaje = mensaje; Titulo = titulo; Detalle = detalle;
+            }
+        }
+
+        private static class LogErrores
+        {
+            internal static void EscribirTxt(MensajesDeError error, AMsgTypeInOut tipo) => Log.Error(tipo, error.Codigo, error.Titulo, error.Mensaje, error.Detalle);
+        }
+
+        // The code that LansazoServiceRest.20.cs's log entries carry where no code of their own is given.
+        private static class MGeneral
+        {
+            internal const string Clase = nameof(LansazoServiceRest);
+        }
+
+        // LansazoServiceRest.29.cs
+        private static class ClaseGeneral
+        {
+            internal static class General
+            {
+                internal static void TratamientoExcepcion(Exception ex) => Log.Error(LansazoLog.DescribeException(ex));
+            }
+        }
+
+        // LansazoServiceRest.4.cs: HttpContext.Current.Trace.Write(Metodos.Msg(ex)).
+        private static class Metodos
+        {
+            internal static string Msg(Exception ex) => LansazoLog.DescribeException(ex);
+        }
+
+        // LansazoServiceRest_Produccion.cs: CommonLog.LogError(Helpers.ConvertException2String(ex)).
+        private static class Helpers
+        {
+            internal static string ConvertException2String(Exception ex) => LansazoLog.DescribeException(ex);
+        }
+
+        // LansazoServiceRest-Medios_Magneticos.cs: WriteLog(Format.FormatException(ex)).
+        private static class Format
+        {
+            internal static string FormatException(Exception ex) => LansazoLog.DescribeException(ex);
+        }
+
+        // LansazoServiceRest.32.cs: Errors.FormatErrorForMsgBox(e, Nomina.C_ModuloNomina, ""), the module its entries name.
+        private static class Nomina
+        {
+            internal const string C_ModuloNomina = "Nomina";
+        }
+
+        // LansazoServiceRest.28.cs: the message, ConstantesGlobales.SeparadorMensajes, then the stack trace.
+        private static class ConstantesGlobales
+        {
+            internal static readonly string SeparadorMensajes = Environment.NewLine;
+        }
+
+        // LansazoServiceRest.28.cs: Log.Error(AccessSrv_TrackError(e)).
+        private static string AccessSrv_TrackError(Exception e) => LansazoLog.DescribeException(e);
+    }
+
+    // The exception helpers that the LansazoServiceRest and LansazoService files call on an
+    // exception under the names of their versions, joined to the logging facility.
+    internal static class LansazoServiceGapsExceptionExtensions
+    {
+        // LansazoServiceRest.4.svc.cs: Mensajes.ErrorExcepcion(texto, e.CrearExcepcion()).
+        internal static string CrearExcepcion(this Exception ex) => LansazoLog.DescribeException(ex);
+
+        // LansazoServiceRest.22.cs: _ = ex.LogError(origen, mensaje, pila); the entry as logged.
+        internal static string LogError(this Exception ex, string origen, string mensaje, string pila)
+        {
+            string entrada = LansazoLog.JoinParts(origen, mensaje, pila);
+            Log.Error(entrada);
+            return entrada;
+        }
+    }
+}
