@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
 
                 int[] iDs = null;
                 if (!string.IsNullOrEmpty(ids))
@@ -41,7 +41,7 @@ namespace Lansazo.WcfService
                 var nvo = new Lansazo.DataAccess.Cuentas_TiposPuc();
                 TipoPuc.YoSoy(nvo);
                 lo_de_siempre(nvo);
-                resultado = Common.getDAL.CuentasTiposPucSave(nvo);
+                resultado = new Common().CuentasTiposPucSave(nvo);
             }
             catch (Exception ex)
             {
@@ -89,7 +89,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.CuentasTiposPucFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
+                return new Common().CuentasTiposPucFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
             {

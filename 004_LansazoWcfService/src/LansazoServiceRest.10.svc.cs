@@ -40,7 +40,7 @@ namespace Lansazo.WcfService
             {
                 return ApplyCustomPriceChange(precio, c => { c.Login = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         /// <summary>
         /// Shared by the CREATE, UPDATE and DELETE price endpoints. A new entity is filled from the
@@ -65,7 +65,7 @@ namespace Lansazo.WcfService
 
             }
             catch (Exception e)
-            { General.Utils.ExceptionLog(e); uDtOut = null; }
+            { Log.Error(e); uDtOut = null; }
             return uDtOut;
         }
         public ModificacionUI_V2 PreciosPerSaveChanges_UPDATE(Inventarios_Precios_Personalizados_NoRef precio)
@@ -74,7 +74,7 @@ namespace Lansazo.WcfService
             {
                 return ApplyCustomPriceChange(precio, c => { c.LoginEdita = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         public ModificacionUI_V2 PreciosPerSaveChanges_DELETE(Inventarios_Precios_Personalizados_NoRef precio)
         {
@@ -84,7 +84,7 @@ namespace Lansazo.WcfService
                 // FechaDel with server local time and UsuarioDel with the current user.
                 return ApplyCustomPriceChange(precio, c => { c.FechaDel = DateTime.Now; c.UsuarioDel = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         #endregion IZSR_PreciosPersonalizados
 
@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().SaldoPuntosGet(idCliente);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return 0; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return 0; }
         }
         public List<GetClientesPuntos_Result_NoRef> GetClientesPuntos(string fechaFin, string idCliente)
         {
@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
                 // another type throws, and the method then returns null.
                 return new Common().GetClientesPuntos(fechaFin, idCli).Select(c => ((GetClientesPuntos_Result)c).A_GetClientesPuntos_Result_NoRef()).ToList();
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         #endregion IZSR_ClientesPuntos
 
@@ -125,7 +125,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().GetResourceById(idRecurso);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         public Stream GetResourceByIdInventario(string idInventario)
         {
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().GetResourceByIdInventario(idInventario);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         public KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> GetExistenciasPorInventariosMasRecursos(string bodega, string idLista, string filter, int page, int pageSize, bool esSinExist)
         {
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
                 res = new Common().GetExistenciasPorInventariosMasRecursos(idBod, idLis, filter, page, pageSize, esSinExist);
             }
             catch (Exception e)
-            { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
+            { Log.Error(Log.GetMessage(e)); }
             return res;
         }
         #endregion Recursos
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().VInventariosByExistencias();
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         #endregion Pedidos inventario
 
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
             {
                 res = new Common().EncabezadosFindByWeb(todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); }
             return res;
         }
         #endregion MovsColectivos
@@ -188,7 +188,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().GetAnswerFromChatGpt(prompt);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
 
         }
         public ResponseGPTImage GetImageFromChatGpt(string prompt)
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().GetImageFromChatGpt(prompt);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         public ResponseGPTImage GetImageFromVelvilin(string prompt)
         {
@@ -205,7 +205,7 @@ namespace Lansazo.WcfService
             {
                 return new Common().GetImageFromVelvilin(prompt);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         #endregion IA
 
@@ -233,7 +233,7 @@ namespace Lansazo.WcfService
                 // logged here instead of surfacing during serialization.
                 return DocElectronicos.GetDocElectronicos(c, listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         /// <summary>
         /// Same pattern as ApplyCustomPriceChange, but saved through DocElectronicos with
@@ -255,7 +255,7 @@ namespace Lansazo.WcfService
                 uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(false), uDt);
             }
             catch (Exception e)
-            { General.Utils.ExceptionLog(e); uDtOut = null; }
+            { Log.Error(e); uDtOut = null; }
             return uDtOut;
         }
         public ModificacionUI_V2 DocElectronicosSaveChanges_CREATE(DocElectronicos_NoRef doc)
@@ -264,7 +264,7 @@ namespace Lansazo.WcfService
             {
                 return ApplyElectronicDocChange(doc, c => { c.Login = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         public ModificacionUI_V2 DocElectronicosSaveChanges_UPDATE(DocElectronicos_NoRef doc)
         {
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
             {
                 return ApplyElectronicDocChange(doc, c => { c.LoginEdita = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         public ModificacionUI_V2 DocElectronicosSaveChanges_DELETE(DocElectronicos_NoRef doc)
         {
@@ -280,7 +280,7 @@ namespace Lansazo.WcfService
             {
                 return ApplyElectronicDocChange(doc, c => { c.FechaDel = DateTime.Now; c.UsuarioDel = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         /// <summary>
         /// Takes the raw request stream and deserializes it itself, as the comment inside explains.
@@ -294,7 +294,7 @@ namespace Lansazo.WcfService
                 DocElectronicos_NoRef uSave = General.DeserializeJsonBodyV2<DocElectronicos_NoRef>(body);
                 return ApplyElectronicDocChange(uSave, c => { c.Login = Common.UsuarioActual; });
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
 
         #region DuplicarYBorrar
@@ -308,7 +308,7 @@ namespace Lansazo.WcfService
             {
                 return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         /// <summary>
         /// Returns false both when no duplicate exists and when the check throws. A false answer
@@ -320,7 +320,7 @@ namespace Lansazo.WcfService
             {
                 return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return false; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return false; }
         }
         #endregion
 
@@ -350,7 +350,7 @@ namespace Lansazo.WcfService
                 return DocElectronicos.GetDocElectronicos(c, todos, DateIniRecep, DateFinRecep, DateIniEmision, DateFinEmision,
                     prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
-            catch (Exception e) { General.Utils.ExceptionLog(General.Utils.ObtenerMensajeOriginalDeException(e)); return null; }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
         #endregion EncabezadosCont
 

@@ -48,7 +48,7 @@ namespace Lansazo.WcfService
                 Common ctx = new Common(true);
                 Encabezados enc_ = EncabezadosBO.Instance.Create();
                 EncabezadosBO.Instance.Convert(enc, enc_);
-                return EncabezadosBO.Instance.EncRestringidoPorLLave(ctx, enc_);
+                return new Common().EncRestringidoPorLLave(enc_);
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
             {
                 // Applies the Clientes value to every header id in ListEncab in one BO call; false
                 // means either that call returned false or it threw and the error was logged.
-                return EncabezadosBO.Instance.EncabezadosClientesUpdate(new Common(true), ListEncab, Clientes);
+                return new Common().EncabezadosClientesUpdate(ListEncab, Clientes);
             }
             catch (Exception ex)
             {
@@ -110,7 +110,7 @@ namespace Lansazo.WcfService
                 bool? mov = String.IsNullOrEmpty(esMov) ? (bool?)null : esMov.ToBoolean();
                 bool? cont = String.IsNullOrEmpty(esCont) ? (bool?)null : esCont.ToBoolean();
 
-                return DocumentosBO.Instance.DocumentosFillsCombos(ctx, mov, cont);
+                return new Common().DocumentosFillsCombos(mov, cont);
             }
             catch (Exception ex)
             {
@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocumentosBO.Instance.CopiarDocFillsCombos(new Common(true), idDocumento);
+                return new Common().CopiarDocFillsCombos(idDocumento);
             }
             catch (Exception ex)
             {
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
                 // empty string gives a null array rather than an empty one.
                 int[] myIds = !String.IsNullOrEmpty(idtipocliente) ? idtipocliente.Split('t').Select(int.Parse).ToArray() : null;
 
-                return DocumentosBO.Instance.DocumentosPorTipoCliente(ctx, myIds);
+                return new Common().DocumentosPorTipoCliente(myIds);
             }
             catch (Exception ex)
             {
@@ -282,7 +282,7 @@ namespace Lansazo.WcfService
 
                 // Deferred Select: each result is converted when the caller enumerates it, outside
                 // this try block.
-                return DocumentosBO.Instance.CopiarDocumentosBasados(ctx, idencabStr, idCli, idElab, idPrefijo, fecha,idDoc_,fechaVence,nota).Select(r => DocumentosBO.Instance.Convert(r));
+                return new Common().CopiarDocumentosBasados(idencabStr, idCli, idElab, idPrefijo, fecha, idDoc_, fechaVence, nota).Select(r => DocumentosBO.Instance.Convert(r));
             }
             catch (Exception ex)
             {
@@ -313,7 +313,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.ListasPreciosGet(new Common(true), idInventario, idLista);
+                var lst = new Common().ListasPreciosGet(idInventario, idLista);
                 // ToList makes the query and the conversion run inside the try, so failures here
                 // are logged and give null.
                 return lst.Select(r => ListasDePreciosBO.Instance.Convert(r)).ToList();
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.ListasPreciosFind(new Common(true), todos, agrup1, agrup2, NomInventario, IdTiposInv);
+                var lst = new Common().ListasPreciosFind(todos, agrup1, agrup2, NomInventario, IdTiposInv);
                 // ToList keeps the conversion inside the try, as in ListasPreciosGet.
                 return lst.Select(i => ListasDePreciosBO.Instance.Convert(i)).ToList();
             }
@@ -408,7 +408,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.GetlistasPreciosPorInventario(new Common(true), idInventario);
+                var lst = new Common().GetlistasPreciosPorInventario(idInventario);
                 // ToList keeps the conversion inside the try, as in ListasPreciosGet.
                 return lst.Select(r => ListasDePreciosBO.Instance.Convert(r)).ToList();
             }

@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new MovimientosInventarios(SessionConn(true)).ValorUnitarioPorCostoPromedio(idInventario, fechaCorte);
+                return new Common().ValorUnitarioPorCostoPromedio(idInventario, fechaCorte);
             }
             catch (Exception ex)
             {
@@ -166,7 +166,7 @@ namespace Lansazo.WcfService
                 int? prod = (string.IsNullOrEmpty(idProducto)) ? (int?)null : Convert.ToInt32(idProducto);
 
                 // check is always forwarded as a plain bool, with no nullable form.
-                var resul = new Sistema(SessionConn(true)).GetVentasPorMes(fechaIni, fechaFin, idCli, IdEmpresas, idCCosto, idDocs, idSucur, prod, check);
+                var resul = new Common().GetVentasPorMes(fechaIni, fechaFin, idCli, IdEmpresas, idCCosto, idDocs, idSucur, prod, check);
 
                 // Each row carries one column per calendar month plus Anual. Besides the grouping
                 // and birthday columns, all monthly values are copied as they are.
@@ -351,7 +351,7 @@ namespace Lansazo.WcfService
             {
                 int? idCli = (string.IsNullOrEmpty(idCliente)) ? (int?)null : Convert.ToInt32(idCliente);
                 int? idEncab = (string.IsNullOrEmpty(IdEncab)) ? (int?)null : Convert.ToInt32(IdEncab);
-                var resul = new Sistema(SessionConn(true)).GetEstadoCuenta(idCli, idEncab, fecha);
+                var resul = new Common().GetEstadoCuenta(idCli, idEncab, fecha);
 
                 // Each row splits the balance into an overdue bucket and due-within buckets of 30,
                 // 60, 90 and 180 days, plus a bucket past 180. Saldo is the row total.

@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
 
                 int[] iDs = null;
                 if (!string.IsNullOrEmpty(ids))
@@ -43,7 +43,7 @@ namespace Lansazo.WcfService
 
                 lo_de_siempre(nvo);
 
-                resultado = Common.getDAL.ClientesTiposDireccionesSave(nvo);
+                resultado = new Common().ClientesTiposDireccionesSave(nvo);
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.ClientesTiposDireccionesMaxima();
+                return new Common().ClientesTiposDireccionesMaxima();
             }
             catch (Exception ex)
             {
@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.ClientesTiposDireccionesDuplicada(IdTipDir);
+                return new Common().ClientesTiposDireccionesDuplicada(IdTipDir);
             }
             catch (Exception ex)
             {
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
                 return ctx.ClientesTiposDireccionesFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
                 return ctx.TipoDireccionFillsCombos();
             }
             catch (Exception ex)

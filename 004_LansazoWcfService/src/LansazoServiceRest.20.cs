@@ -72,7 +72,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DALT.VRepVentasPorMovimiento.SaldoVentasClientesPorProducto(DALT.Usuario("REST", out _), fechaIni, fechaFin, idInv, idCli, idMov);
+                return new Common().SaldoVentasClientesPorProducto(fechaIni, fechaFin, idInv, idCli, idMov);
             }
             catch (Exception ex)
             {
@@ -122,7 +122,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DALT.EncabezadosMov.TrasladarInventarios(DALT.Usuario("REST", out _), idDocs, fechaIni, fechaFin, InventarioAnterior, InventarioNuevo);
+                return new Common().TrasladarInventarios(idDocs, fechaIni, fechaFin, InventarioAnterior, InventarioNuevo);
             }
             catch (Exception ex)
             {
@@ -138,7 +138,7 @@ namespace Lansazo.WcfService
             try
             {
                 int? idInv = string.IsNullOrWhiteSpace(IdIventario) ? null : (int?)Convert.ToInt32(IdIventario);
-                return DALT.EncabezadosMov.ComisionesPorDoc(DALT.Usuario("REST", out _), idEncab, idInv);
+                return new Common().ComisionesPorDoc(idEncab, idInv);
             }
             catch (Exception ex)
             {
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DALT._codigosImpresora.CodigoImpresoraGet(DALT.Usuario("REST", out _), Driver, NomImpresora);
+                return new Common().CodigoImpresoraGet(Driver, NomImpresora);
             }
             catch (Exception ex)
             {
@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DALT.EncabezadosMov.AnticipoYSalodByDoc(DALT.Usuario("REST", out _), IdEncab);
+                return new Common().AnticipoYSalodByDoc(IdEncab);
             }
             catch (Exception ex)
             {
@@ -179,7 +179,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DALT.EncabezadosMov.AnticipoFijo(DALT.Usuario("REST", out _), IdEncab);
+                return new Common().AnticipoFijo(IdEncab);
             }
             catch (Exception ex)
             {
@@ -195,7 +195,7 @@ namespace Lansazo.WcfService
             try
             {
                 int? idTer = string.IsNullOrWhiteSpace(IdTerc) ? null : (int?)Convert.ToInt32(IdTerc);
-                return DALT.EncabezadosMov.SalodByTerc(DALT.Usuario("REST", out _), TipoIdent, Identi, idTer);
+                return new Common().SalodByTerc(TipoIdent, Identi, idTer);
             }
             catch (Exception ex)
             {
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DALT.EncabezadosMov.TrasladarTerceros(DALT.Usuario("REST", out _), idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo);
+                return new Common().TrasladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo);
             }
             catch (Exception ex)
             {
@@ -227,7 +227,7 @@ namespace Lansazo.WcfService
                 int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : (int?)Convert.ToInt32(IdCliente);
                 // A blank IdCliente becomes null, giving results for all patients in the date
                 // range.
-                return DALT._historiaClinica.HistClinControlPaciente(DALT.Usuario("REST", out _), fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
+                return new Common().HistClinControlPaciente(fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
             try
             {
                 int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : (int?)Convert.ToInt32(IdCliente);
-                return DALT._historiaClinica.HistClinEvolucion(DALT.Usuario("REST", out _), fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
+                return new Common().HistClinEvolucion(fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
             {
                 // idEmpresas is passed through as a raw string; its format is whatever the data
                 // layer expects.
-                var faltantes = DALT._encabezados.GetConsecutivosFaltantes(DALT.Usuario("REST", out _), fechaIni, fechaFin, idEmpresas);
+                var faltantes = new Common().GetConsecutivosFaltantes(fechaIni, fechaFin, idEmpresas);
                 return faltantes.Select(o => o.ConvertToNoRef()).ToList();
             }
             catch (Exception ex)
@@ -278,7 +278,7 @@ namespace Lansazo.WcfService
                 int? idCCosto = string.IsNullOrWhiteSpace(IdCentroCosto) ? null : (int?)Convert.ToInt32(IdCentroCosto);
                 bool? isnotgaap = string.IsNullOrWhiteSpace(esNotGAAP) ? null : (bool?)Convert.ToBoolean(esNotGAAP);
                 bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : (bool?)Convert.ToBoolean(esIFRS);
-                return DALT._vEstadoResultados.GetEstadoResultadosPorCentroCosto(DALT.Usuario("Rest", out _), fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, isnotgaap, isIFRS)
+                return new Common().GetEstadoResultadosPorCentroCosto(fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, isnotgaap, isIFRS)
                     .Select(o=>o.ConvertToNoRef());
             }
             catch (Exception ex)

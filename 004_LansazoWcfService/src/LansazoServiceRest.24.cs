@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Each client control is converted to its entity before the batch update. A null
                 // list throws in Select, and the method then logs it and returns null, not an
                 // empty list.
@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Returns a stream built from the template and document ids. On failure the caller
                 // gets null, not an empty stream.
                 return PlantillasImpresionesDocs.ExportarPlantilla(context, idPlantilla, idDoc);
@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Returns false both when the import reports false and when it throws.
                 return PlantillasImpresionesDocs.ImportarPlantilla(context, ds);
             }
@@ -78,7 +78,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // A template that is not found and a failed lookup may both reach the client as
                 // null.
                 return PlantillasImpresionesDocs.PlantillasNombreGet(context, idPlantilla);
@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // The list depends on the template type id passed in. A failed query gives null,
                 // not an empty list.
                 return new Common().PlantillasImpresionesControlesFillCombos(IdTipoPlantilla);
@@ -119,7 +119,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return PlantillasImpresionesDocs_Tipos.PlantillasTiposFillCombos(context);
             }
             catch (Exception ex)
@@ -136,7 +136,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Only Id and Descripcion reach the client. ToList runs the query here so that
                 // failures are caught by this method.
                 return PlantillasImpresionesDocs_Tipos.PlantillasImpresionesDocsTiposFind(context, todos, encargado, descripcion).Select(x => new PlantillasImpresionesDocs_Tipos_NoRef()
@@ -169,7 +169,7 @@ namespace Lansazo.WcfService
                 if (action != null)
                     action(_tipo);
                 // Each save gets its own context instead of sharing one with other calls.
-                modificacion = PlantillasImpresionesDocs_Tipos.PlantillasDocsTipos_SaveChanges(Common.EntityFrameworkCreate(), _tipo);
+                modificacion = PlantillasImpresionesDocs_Tipos.PlantillasDocsTipos_SaveChanges(new Common(), _tipo);
             }
             catch (Exception ex)
             {
@@ -230,7 +230,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 int? temp = PlantillasImpresionesDocs.IdPlantillaPredByTipo(context, IdTipo);
                 // A template type with no default template returns 0. A failed lookup also returns
                 // 0, so callers cannot tell the two cases apart.
@@ -255,7 +255,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Every catalog lookup in this region opens its own context and returns null on
                 // error, so callers must handle null as well as an empty list.
                 return Reparacion_Automotores.MarcasFillsCombos(context);
@@ -278,7 +278,7 @@ namespace Lansazo.WcfService
                 automotor.Convert(_automotor);
                 if (action != null)
                     action(_automotor);
-                modificacion = Reparacion_Automotores.ReparacionAutomotores_SaveChanges(Common.EntityFrameworkCreate(), _automotor);
+                modificacion = Reparacion_Automotores.ReparacionAutomotores_SaveChanges(new Common(), _automotor);
             }
             catch (Exception ex)
             {
@@ -341,7 +341,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return Reparacion_Automotores.AutomotorDuplicada(context, IdAutomotor);
             }
             catch (Exception ex)
@@ -357,7 +357,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // ToList runs the query inside the try block, so database errors are logged and
                 // turned into null. Only the listed fields are copied to the DTO.
                 return Reparacion_Automotores.AutomotoresFind(context, todos, Placa, Chasis, Motor, CodInventario).Select(x => new Reparacion_Automotores_NoRef()
@@ -387,7 +387,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Automotive ids are kept as strings and split on commas with no trimming, so "A1,
                 // B2" searches for " B2" with a leading space. A null ids string throws here, and
                 // the method then logs it and returns null.
@@ -423,7 +423,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return Reparacion_Automotores.AutomotoresFillsCombos(context);
             }
             catch (Exception ex)
@@ -437,7 +437,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // A null or empty ids string passes a null array to Gets, not an empty one. An
                 // entry that is not an integer (for example "3,a") makes int.Parse throw. That
                 // exception is logged and the method returns null.
@@ -466,7 +466,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return Reparacion_Marcas.ReparacionMarcasMaxima(context);
             }
             catch (Exception ex)
@@ -489,7 +489,7 @@ namespace Lansazo.WcfService
                 marca.Convert(_marca);
                 if (action != null)
                     action(_marca);
-                modificacion = Reparacion_Marcas.ReparacionMarcas_SaveChanges(Common.EntityFrameworkCreate(), _marca);
+                modificacion = Reparacion_Marcas.ReparacionMarcas_SaveChanges(new Common(), _marca);
             }
             catch (Exception ex)
             {
@@ -546,7 +546,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return Reparacion_Marcas.ReparacionMarcasDuplicada(context, IdMarca);
             }
             catch (Exception ex)
@@ -562,7 +562,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return Reparacion_Tipos.Reparacion_TiposFillsCombos(context);
             }
             catch (Exception ex)
@@ -576,7 +576,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 return Reparacion_Clasif.Reparacion_ClasifFillsCombos(context);
             }
             catch (Exception ex)
@@ -590,7 +590,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // The query runs inside the try block because of ToList, and only IdMarca and
                 // Descripcion are sent back.
                 return Reparacion_Marcas.Reparacion_MarcasFind(context, todos, codigo, descripcion).Select(x => new Reparacion_Marcas_NoRef()
@@ -610,7 +610,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Common context = Common.EntityFrameworkCreate();
+                Common context = new Common();
                 // Returns CombosUI, while the other catalog lookups return CombosUI2 or
                 // EntidadBaseUI, so clients bind to a different item type here.
                 return new Common().AutomotoresAgrupFillsCombos();

@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuarioAutenticar(user, password);
+                return new Common().UsuarioAutenticar(user, password);
             }
             catch (Exception ex)
             {
@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
 
                 int[] iDs = null;
                 if (!string.IsNullOrEmpty(ids))
@@ -55,7 +55,7 @@ namespace Lansazo.WcfService
 
                 lo_de_siempre(nvo);
 
-                resultado = Common.getDAL.UsuariosSave(nvo);                
+                resultado = new Common().UsuariosSave(nvo);                
             }
             catch (Exception ex)
             {
@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
                 return ctx.UsuariosFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuarioDuplicado(usud);                
+                return new Common().UsuarioDuplicado(usud);                
             }
             catch (Exception ex)
             {
@@ -131,7 +131,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosMaxima();
+                return new Common().UsuariosMaxima();
             }
             catch (Exception ex)
             {
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesMaxima();
+                return new Common().UsuariosRolesMaxima();
             }
             catch (Exception ex)
             {
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesPerteneceDeleteAll(idUsuario);
+                return new Common().UsuariosRolesPerteneceDeleteAll(idUsuario);
             }
             catch (Exception ex)
             {
@@ -173,7 +173,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
+                return new Common().UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesPerteneceUpdate(idUsuario, roles);
+                return new Common().UsuariosRolesPerteneceUpdate(idUsuario, roles);
             }
             catch (Exception ex)
             {

@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_PH_Inmueble_Propietario(_myName).PHPropietarioSelect(Constantes.NatividadDB, IdInmueble).Select(x => new PH_Inmuebles_Propietarios().Convert(x));
+                return new Common().PHPropietarioSelect(IdInmueble).Select(x => new PH_Inmuebles_Propietarios().Convert(x));
             }
             catch (Exception ex)
             {
@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
             {
                 // Inquilinos is passed through as one string. Its format is decided by the
                 // business layer, and no parsing happens here.
-                return new BP_PH_Inmueble_Propietario(_myName).PHInquilinosUpdate(Constantes.NatividadDB, IdInmueble, Inquilinos);
+                return new Common().PHInquilinosUpdate(IdInmueble, Inquilinos);
             }
             catch (Exception ex)
             {
@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_PH_Inmueble_Propietario(_myName).PHPropietariosUpdate(Constantes.NatividadDB, IdInmueble, Propietarios);
+                return new Common().PHPropietariosUpdate(IdInmueble, Propietarios);
             }
             catch (Exception ex)
             {
@@ -146,7 +146,7 @@ namespace Lansazo.WcfService
                 // The answer is true when the business layer reports this owner and property pair
                 // as already present. Because false is also returned on failure, a failed check
                 // reads as "not a duplicate".
-                return new BP_PH_Inmueble_Propietario(_myName).PHInmueblesPropietariosDuplicado(Constantes.NatividadDB, idPropietario, idInmueble);
+                return new Common().PHInmueblesPropietariosDuplicado(idPropietario, idInmueble);
             }
             catch (Exception ex)
             {
@@ -159,7 +159,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_PH_Inmueble_Propietario(_myName).PHInmueblesByInqFillsCombos(Constantes.NatividadDB, IdInqilino);
+                return new Common().PHInmueblesByInqFillsCombos(IdInqilino);
             }
             catch (Exception ex)
             {
@@ -185,7 +185,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_PH_Inmueble_Propietario(_myName).PHCodeudorSelect(Constantes.NatividadDB, IdInmueble);
+                return new Common().PHCodeudorSelect(IdInmueble);
             }
             catch (Exception ex)
             {
@@ -214,7 +214,7 @@ namespace Lansazo.WcfService
             {
                 // The charges are generated for the given property, client, date and header id. A
                 // false result gives no detail; the log holds the reason.
-                return new BP_PH_Inmueble_Propietario(_myName).GenerarInmuebleInqi(Constantes.NatividadDB, idInmueble, IdCliente, fecha, idEncab);
+                return new Common().GenerarInmuebleInqi(idInmueble, IdCliente, fecha, idEncab);
             }
             catch (Exception ex)
             {
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_PH_Inmueble_Propietario(_myName).PHInmueblesFillsCombos(Constantes.NatividadDB);
+                return new Common().PHInmueblesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -253,7 +253,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_PH_Inmueble_Propietario(_myName).PHTiposViviFillsCombos(Constantes.NatividadDB);
+                return new Common().PHTiposViviFillsCombos();
             }
             catch (Exception ex)
             {
@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
             {
                 // This removes everything the business layer ties to idInmueble. False covers both
                 // a refusal and an exception.
-                return new BP_PH_Inmueble_Propietario(_myName).PHInmueblesDeleteALL(Constantes.NatividadDB, idInmueble);
+                return new Common().PHInmueblesDeleteALL(idInmueble);
             }
             catch (Exception ex)
             {
@@ -288,7 +288,7 @@ namespace Lansazo.WcfService
                 var codigos = ids.IsAllEmpty() ? null : ids.Split(',').Select(s => int.Parse(s)).ToArray();
                 // This Select is deferred too, so conversion errors surface while the caller
                 // enumerates the result.
-                return new BP_Encabezados_Mesas(_myName).EncabezadosMesasGet(Constantes.NatividadDB, codigos).Select(x => new Encabezados_Mesas().Convert(x));
+                return new Common().EncabezadosMesasGet(codigos).Select(x => new Encabezados_Mesas().Convert(x));
             }
             catch (Exception ex)
             {
@@ -301,7 +301,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_Encabezados_Mesas(_myName).EncabezadosMesaMaxima(Constantes.NatividadDB);
+                return new Common().EncabezadosMesaMaxima();
             }
             catch (Exception ex)
             {
@@ -316,7 +316,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_Encabezados_Mesas(_myName).EncabezadosMesasDuplicada(Constantes.NatividadDB, idMes);
+                return new Common().EncabezadosMesasDuplicada(idMes);
             }
             catch (Exception ex)
             {
@@ -329,7 +329,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var query = new BP_Encabezados_Mesas(_myName).EncabezadosMesasFind(Constantes.NatividadDB, todos, codigo, descripcion);
+                var query = new Common().EncabezadosMesasFind(todos, codigo, descripcion);
                 // ToList forces the query and the conversion inside the try block, so errors
                 // raised there are logged here.
                 return query.Select(x => new Encabezados_Mesas().Convert(x)).ToList();
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new BP_VMesaEnc(_myName).MesasFillsCombos(Constantes.NatividadDB).Select(x => new VMesasEnc().Convert(x));
+                return new Common().MesasFillsCombos().Select(x => new VMesasEnc().Convert(x));
             }
             catch (Exception ex)
             {
@@ -437,7 +437,7 @@ namespace Lansazo.WcfService
                 // idEmpresa follows the same rule as IdCliente. Note that the Empresas list above
                 // is passed through as raw text.
                 int? empresa = idEmpresa.IsAllEmpty() ? null : new int?(int.Parse(idEmpresa));
-                return new BP_Impuestos_Renglones(_myName).ValorImpto(Constantes.NatividadDB, fechaIni, fechaFin, Empresas, renglones, funcion, version, idCliExc, idCiudad, cliente, empresa, factor);
+                return new Common().ValorImpto(fechaIni, fechaFin, Empresas, renglones, funcion, version, idCliExc, idCiudad, cliente, empresa, factor);
             }
             catch (Exception ex)
             {
@@ -451,7 +451,7 @@ namespace Lansazo.WcfService
             try
             {
                 // The conversion to Impuestos_Renglones runs lazily when the result is enumerated.
-                return new BP_Impuestos_Renglones(_myName).GetImptos(Constantes.NatividadDB, idVersion).Select(x => new Impuestos_Renglones().Convert(x));
+                return new Common().GetImptos(idVersion).Select(x => new Impuestos_Renglones().Convert(x));
             }
             catch (Exception ex)
             {

@@ -34,7 +34,7 @@ namespace Lansazo.WcfService
             {
                 // Each list is parsed on its own, so one list can be empty (null) while the other
                 // is filtered.
-                return new Sesiones_Saldos(QueryString, true).SesionesSaldosGet(idclientes.Length == 0 ? null : idclientes.Split(',').Select(int.Parse).ToArray(), idInventarios.Length == 0 ? null : idInventarios.Split(',').Select(int.Parse).ToArray());
+                return new Common().SesionesSaldosGet(idclientes.Length == 0 ? null : idclientes.Split(',').Select(int.Parse).ToArray(), idInventarios.Length == 0 ? null : idInventarios.Split(',').Select(int.Parse).ToArray());
             }
             catch (Exception ex)
             {
@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Only the inventory list is optional here; the client is a single required id.
-                return new Sesiones_Saldos(QueryString, true).SesionesSaldosFillCombosByCli(idcliente, (idInventarios.Length == 0 ? null : idInventarios.Split(',').Select(int.Parse).ToArray()));
+                return new Common().SesionesSaldosFillCombosByCli(idcliente, (idInventarios.Length == 0 ? null : idInventarios.Split(',').Select(int.Parse).ToArray()));
 
             }
             catch (Exception ex)
@@ -81,7 +81,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Sesiones_Saldos(QueryString, true).CalcularSesion(IdEncabMovs, idTarea);
+                return new Common().CalcularSesion(IdEncabMovs, idTarea);
             }
             catch (Exception ex)
             {
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
                 int? ejecutor = (idEjecutor.IsNotEmpty()) ? ((int?)int.Parse(idEjecutor)) : (null);
                 // ToList forces the query to run inside the try, so query errors are logged here
                 // instead of surfacing during serialization.
-                return new Agendas(QueryString).GetTareasCitas(cliente, ejecutor).Select(t => new GetTareasCitas_Result_NoRef(t)).ToList();
+                return new Common().GetTareasCitas(cliente, ejecutor).Select(t => new GetTareasCitas_Result_NoRef(t)).ToList();
 
             }
             catch (Exception ex)
@@ -293,7 +293,7 @@ namespace Lansazo.WcfService
                 // Select is deferred: the conversion to Interfaces_Llaves_NoRef runs when the
                 // caller enumerates the result, outside this try, so errors raised then are not
                 // logged here.
-                return new Interfaces_LLaves(QueryString).Interfaces_LlavesGet(idInterface).Select(k => new Interfaces_Llaves_NoRef(k));
+                return new Common().Interfaces_LlavesGet(idInterface).Select(k => new Interfaces_Llaves_NoRef(k));
             }
             catch (Exception ex)
             {
@@ -480,7 +480,7 @@ namespace Lansazo.WcfService
             {
                 // Same deferred Select as Interfaces_LlavesGet: conversion errors appear during
                 // enumeration and are not logged here.
-                return new Interfaces_LLaves(QueryString).Interfaces_LlavesValoresGet(idKey).Select(k => new Interfaces_LlavesValores_NoRef(k));
+                return new Common().Interfaces_LlavesValoresGet(idKey).Select(k => new Interfaces_LlavesValores_NoRef(k));
             }
             catch (Exception ex)
             {
@@ -496,7 +496,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Interfaces_LLaves(QueryString).InterfaceRestringidoPorLLave(streamOjb, txtobj, idInterface);
+                return new Common().InterfaceRestringidoPorLLave(streamOjb, txtobj, idInterface);
             }
             catch (Exception ex)
             {

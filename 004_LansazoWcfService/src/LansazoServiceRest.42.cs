@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
 
                 // Each call builds its own Common(false). No connection object is kept on the
                 // service instance.
-                return Business.Interfaces.InterfaceRestringidoPorLLaveValor(new Common(false), columns, IdKey, obj, propDyn, tipo);
+                return new Common().InterfaceRestringidoPorLLaveValor(columns, IdKey, obj, propDyn, tipo);
 
             }
             catch (Exception ex)
@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
 			else
 				IdsList = Ids.Split(new char[] { '¬' }).Select(int.Parse).ToArray();
 
-			Business.Alertas.PermisosAlertasUsuarioMultiple(cn, Alert, IdsList);
+			new Common().PermisosAlertasUsuarioMultiple(Alert, IdsList);
 
 
 
@@ -163,7 +163,7 @@ namespace Lansazo.WcfService
 				else
 					IdsList = Ids.Split(new char[] { '¬' }).Select(int.Parse).ToArray();
 
-				List<Permisos_Alertas> data = Business.Alertas.PermisosAlertasGet(cn, IdsList);
+				List<Permisos_Alertas> data = new Common().PermisosAlertasGet(IdsList);
 
 				// Each entity is mapped to its NoRef contract type through the explicit cast. If
 				// Business returns null, Select throws and the catch returns null.
@@ -187,7 +187,7 @@ namespace Lansazo.WcfService
 			try
 			{
 				Common cn = new(false);
-				List<Permisos_Alertas> data = Business.Alertas.PermisosAlertasFind(cn, Todos, Descripcion);
+				List<Permisos_Alertas> data = new Common().PermisosAlertasFind(Todos, Descripcion);
 
 				return data.Select(x => (Permisos_Alertas_NoRef)x).ToList();
 			}
@@ -207,7 +207,7 @@ namespace Lansazo.WcfService
 			try
 			{
 				Common cn = new(false);
-				List<GetPermisosAlertas_Result> data = Business.Alertas.PermisosAlertasReminders(cn, IdUsuario);
+				List<GetPermisosAlertas_Result> data = new Common().PermisosAlertasReminders(IdUsuario);
 
 				return data.Select(x => (GetPermisosAlertas_Result_NoRef)x).ToList();
 			}
@@ -230,7 +230,7 @@ namespace Lansazo.WcfService
 				Common cn = new(false);
 				// Returns the array from Business as is, so null can mean either a Business result
 				// of null or a caught failure.
-				return Business.Alertas.PermisosAlertasUsuariosGetCheck(cn, IdPermiso);
+				return new Common().PermisosAlertasUsuariosGetCheck(IdPermiso);
 			}
 			catch (Exception ex)
 			{
@@ -263,7 +263,7 @@ namespace Lansazo.WcfService
 			else
 				EmpresasList = Empresa.Split(new char[] { '¬' }).Select(int.Parse).ToArray();
 
-			Business.Alertas.PermisosAlertasCalendarios(cn, PermisosList,	/*ids Permisos*/ EmpresasList	/*ids Empresas*/);
+			new Common().PermisosAlertasCalendarios(PermisosList, /*ids Permisos*/ EmpresasList	/*ids Empresas*/);
 
 		}
 
@@ -276,7 +276,7 @@ namespace Lansazo.WcfService
 			try
 			{
 				Common cn = new(false);
-				return Business.Alertas.PermisosAlertasCalendarioImpuestosAlertasFillCombo(cn);
+				return new Common().PermisosAlertasCalendarioImpuestosAlertasFillCombo();
 			}
 			catch (Exception ex)
 			{
@@ -302,7 +302,7 @@ namespace Lansazo.WcfService
 			try
 			{
 				Common cn = new(false);
-				List<Calendario_Impuestos> data = Business.Alertas.CalendariosImpuestosGet(cn, Todos, Codigo, Periodo, IdPermalerta, DigitoNit);
+				List<Calendario_Impuestos> data = new Common().CalendariosImpuestosGet(Todos, Codigo, Periodo, IdPermalerta, DigitoNit);
 
 				return data.Select(x => (Calendario_Impuestos_NoRef)x).ToList();
 			}
@@ -354,7 +354,7 @@ namespace Lansazo.WcfService
 				Common cn = new(false);
 				// tipo chooses the list. Per the docs, 1 returns permisos_alertas, and 22 and 31
 				// return the period head and the digit that depends on that head.
-				return Business.Alertas.CalendariosImpuestosIdPeriodoDigitonitGet(cn, tipo);
+				return new Common().CalendariosImpuestosIdPeriodoDigitonitGet(tipo);
 			}
 			catch (Exception ex)
 			{
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
 				else
 					IdsList = ids.Split(new char[] { '¬' }).Select(int.Parse).ToArray();
 
-				List<Calendarios_Festivos> data = Business.Alertas.CalendariosFestivosGet(cn, IdsList);
+				List<Calendarios_Festivos> data = new Common().CalendariosFestivosGet(IdsList);
 
 				return data.Select(x => (Calendarios_Festivos_NoRef)x).ToList();
 			}
@@ -410,7 +410,7 @@ namespace Lansazo.WcfService
 				// A null callback is skipped, leaving Data as cloned.
 				O?.Invoke((Calendarios_Festivos)Data);
 
-				return Business.Alertas.CalendariosFestivosSaveChanges(new Common(false), (Calendarios_Festivos)Data);
+				return new Common().CalendariosFestivosSaveChanges((Calendarios_Festivos)Data);
 			}
 			catch (Exception ex)
 			{

@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
                 // An empty idNomina means no payroll filter (null); otherwise it must parse as an
                 // integer or the call returns null. The projection is lazy, so conversion runs
                 // only when the caller enumerates, and errors raised then escape this catch.
-                return new NominaElectronicaDAO().NomElectronicaVDetallesGet(numArray, string.IsNullOrEmpty(idNomina) ? new int?() : new int?(int.Parse(idNomina))).Select(detalle => detalle.ConvertToNoRef());
+                return new Common().NomElectronicaVDetallesGet(numArray, string.IsNullOrEmpty(idNomina) ? new int?() : new int?(int.Parse(idNomina))).Select(detalle => detalle.ConvertToNoRef());
             }
             catch (Exception exc)
             {
@@ -190,7 +190,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new NominaElectronicaDAO().NomElectronicaPeriodosFillCombos();
+                return new Common().NomElectronicaPeriodosFillCombos();
             }
             catch (Exception exc)
             {
@@ -203,7 +203,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new NominaElectronicaDAO().NomElectronicaTiposFillCombos();
+                return new Common().NomElectronicaTiposFillCombos();
             }
             catch (Exception exc)
             {
@@ -218,7 +218,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new NominaElectronicaDAO().NomElectronicaInsertarEmpleados(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
+                return new Common().NomElectronicaInsertarEmpleados(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
             }
             catch (Exception ex)
             {
@@ -339,7 +339,7 @@ namespace Lansazo.WcfService
                 // ToList forces the query inside the try, so conversion errors are logged and
                 // returned as null instead of escaping on enumeration. Ids use the same 'T'-joined
                 // format, and an empty string means no id filter.
-                return new LansazoRadianDAO().RadianEncabezadosGet(numArray).Select(encab => encab.ConvertToNoRef()).ToList();
+                return new Common().RadianEncabezadosGet(numArray).Select(encab => encab.ConvertToNoRef()).ToList();
             }
             catch (Exception exc)
             {
@@ -356,7 +356,7 @@ namespace Lansazo.WcfService
                 // makes the whole search return null.
                 DateTime fechaIni = ConvertFromStringToDateTime(fechaini);
                 DateTime fechaFin = ConvertFromStringToDateTime(fechafin);
-                return new LansazoRadianDAO().RadianEncabezadosFind(todos, empresa, cufe, fechaIni, fechaFin).Select(encab => encab.ConvertToNoRef()).ToList();
+                return new Common().RadianEncabezadosFind(todos, empresa, cufe, fechaIni, fechaFin).Select(encab => encab.ConvertToNoRef()).ToList();
             }
             catch (Exception exc)
             {
@@ -369,7 +369,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new LansazoRadianDAO().RadianEventosFillsCombos();
+                return new Common().RadianEventosFillsCombos();
             }
             catch (Exception exc)
             {
@@ -382,7 +382,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new LansazoRadianDAO().RadianRechazosFillsCombos();
+                return new Common().RadianRechazosFillsCombos();
             }
             catch (Exception exc)
             {
@@ -397,7 +397,7 @@ namespace Lansazo.WcfService
             {
                 // Materialized with ToList so that failures while reading the events are caught
                 // here.
-                return new LansazoRadianDAO().RadianEventos_Find(todos, idEvento, codigoDian).Select(evento => evento.ConvertToNoRef()).ToList();
+                return new Common().RadianEventos_Find(todos, idEvento, codigoDian).Select(evento => evento.ConvertToNoRef()).ToList();
             }
             catch (Exception exc)
             {
@@ -414,7 +414,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new LansazoEspeciales_FE_DAO().EspecialesFe_Empresas(idEmpresa);
+                return new Common().EspecialesFe_Empresas(idEmpresa);
             }
             catch (Exception exc)
             {
@@ -427,7 +427,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new LansazoEspeciales_FE_DAO().EspecialesFe_Encabezados(idEncab);
+                return new Common().EspecialesFe_Encabezados(idEncab);
             }
             catch (Exception exc)
             {
@@ -444,7 +444,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new FacturacionElectronicaDAO().FeHkaCantDecimal();
+                return new Common().FeHkaCantDecimal();
             }
             catch (Exception exc)
             {
@@ -545,7 +545,7 @@ namespace Lansazo.WcfService
             {
                 // An empty idProveedor means no provider filter; a non-numeric value throws and
                 // the call returns null.
-                var resp = new FacturacionElectronicaDAO().ConceptosFactElectronicaFillCombos(!string.IsNullOrEmpty(idProveedor) ? (int?)int.Parse(idProveedor) : null, idDocumento);
+                var resp = new Common().ConceptosFactElectronicaFillCombos(!string.IsNullOrEmpty(idProveedor) ? (int?)int.Parse(idProveedor) : null, idDocumento);
                 return resp;
             }
             catch (Exception exc)
@@ -559,7 +559,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new FacturacionElectronicaDAO().ProveedoresFactElectronicaFillCombos();
+                return new Common().ProveedoresFactElectronicaFillCombos();
             }
             catch (Exception exc)
             {

@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
         // and 0 is passed through unchanged.
         public List<GetMayorYBalances_Result_NoRef> GetMayorYBalances(DateTime fechaInicial, DateTime fechaFinal, DateTime fechaDiario, string tipoInformacion, int consecutivoInicial = 0, int consecutivoFinal = 0)
         {
-            return ZDatos.Empresa.GetMayorYBalances(fechaInicial, fechaFinal, fechaDiario, tipoInformacion, consecutivoInicial, consecutivoFinal).Select(v => new GetMayorYBalances_Result_NoRef().setValues(v)).ToList();
+            return new Common().GetMayorYBalances(fechaFinal, fechaDiario, tipoInformacion, consecutivoInicial, consecutivoFinal).Select(v => new GetMayorYBalances_Result_NoRef().setValues(v)).ToList();
         }
         public List<GetLibroDiario_Result_NoRef> GetLibroDiario(DateTime fechaInicial, DateTime fechaFinal)
         {

@@ -43,8 +43,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest BalanzasTramasSaveChanges: " + ex.Message
-                                                        + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest BalanzasTramasSaveChanges: " + ex.Message
+                                                        + "\nStackTrace: " + ex.StackTrace);
 
                 // A failure returns 0 and not -1, and callers treat 0 as failure.
                 resp = 0; /* <- no se puede devolver un numero negativo, por la lógica del código en PHP no permite que un resultado sea negativo*/
@@ -67,8 +67,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest BalanzasTramasSaveChanges_CREATE: " + ex.Message
-                                                        + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest BalanzasTramasSaveChanges_CREATE: " + ex.Message
+                                                        + "\nStackTrace: " + ex.StackTrace);
             }
             // Reached only when an exception escaped. It keeps the same 0 failure value as the
             // helper.
@@ -88,8 +88,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest BalanzasTramasSaveChanges_UPDATE: " + ex.Message
-                                                        + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest BalanzasTramasSaveChanges_UPDATE: " + ex.Message
+                                                        + "\nStackTrace: " + ex.StackTrace);
             }
             return 0;
         }
@@ -107,8 +107,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest BalanzasTramasSaveChanges_DELETE: " + ex.Message
-                                                        + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest BalanzasTramasSaveChanges_DELETE: " + ex.Message
+                                                        + "\nStackTrace: " + ex.StackTrace);
             }
             return 0;
         }

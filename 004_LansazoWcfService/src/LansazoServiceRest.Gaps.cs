@@ -196,4 +196,10 @@ namespace Lansazo.WcfService
             return entrada;
         }
     }
+
+    // LansazoServiceRest.35.cs: Common.LogErrorFactory(texto), the catch blocks' log entry.
+    public partial class Common
+    {
+        internal static void LogErrorFactory(string mensaje) => Log.Error(mensaje);
+    }
 }

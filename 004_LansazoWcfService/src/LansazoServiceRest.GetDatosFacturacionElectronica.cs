@@ -424,7 +424,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return Funciones.Functions_Validations.esProduccionFactEle(dbcon, feVersion);
+                return new Common().esProduccionFactEle(feVersion);
             }
             catch (Exception ex)
             {

@@ -34,8 +34,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesGet: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesGet: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             // Callers get null on failure, which is distinct from an empty list for a lookup that
             // found nothing.
@@ -72,8 +72,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesSaveChanges: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesSaveChanges: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return resp;
         }
@@ -93,8 +93,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesSaveChanges_CREATE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesSaveChanges_CREATE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -112,8 +112,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesSaveChanges_UPDATE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesSaveChanges_UPDATE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -131,8 +131,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesSaveChanges_DELETE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesSaveChanges_DELETE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -154,8 +154,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesMaxima: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesMaxima: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return 0;
         }
@@ -181,8 +181,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesDuplicada: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesDuplicada: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return false;
         }
@@ -215,8 +215,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesFind: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesFind: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -239,8 +239,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest ProdProcesosFillCombos: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest ProdProcesosFillCombos: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -262,8 +262,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesFillsCombos: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesFillsCombos: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -282,8 +282,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesFillsCombosDocs: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesFillsCombosDocs: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -302,8 +302,8 @@ namespace Lansazo.WcfService
             {
                 // The log tag reads UnidadesFillsCombosDocs, so errors from this method look like
                 // errors from UnidadesFillsCombosDocs in the log.
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesFillsCombosDocs: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesFillsCombosDocs: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -325,8 +325,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest EncabezadosMovUnidadEquivalente: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest EncabezadosMovUnidadEquivalente: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }

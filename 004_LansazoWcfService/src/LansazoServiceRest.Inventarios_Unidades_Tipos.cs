@@ -33,8 +33,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposGet: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposGet: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -67,8 +67,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return resp;
         }
@@ -86,8 +86,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges_CREATE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges_CREATE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -105,8 +105,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges_UPDATE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges_UPDATE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -124,8 +124,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges_DELETE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges_DELETE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -147,8 +147,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposMaxima: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposMaxima: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return 0;
         }
@@ -174,8 +174,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposDuplicada: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposDuplicada: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return false;
         }
@@ -206,8 +206,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposFind: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposFind: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -230,8 +230,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposFillsCombos: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposFillsCombos: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }

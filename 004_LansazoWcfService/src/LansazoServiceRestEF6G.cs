@@ -409,7 +409,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the highest cost-center code; zero on error, the same value an empty
                 // table could give.
-                return (new BLCentroCostos(Conectar()).CentroCostosMaximo());
+                return (new Common().CentroCostosMaximo());
             }
             catch (Exception ex)
             {
@@ -570,7 +570,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Zero on error, the same value an empty table could give.
-                return (new BLSucursales(Conectar()).SucursalesMaximo());
+                return (new Common().SucursalesMaximo());
             }
             catch (Exception ex)
             {

@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Returns null when loading fails, so a combo-filling client must check for null.
-                return new TbxnHistoriaClinicaCombosEF(_esSQLite).HistoriaClinicaFillCombos();
+                return new Common().HistoriaClinicaFillCombos();
             }
             catch (Exception ex)
             {
@@ -106,7 +106,7 @@ namespace Lansazo.WcfService
             {
                 // Lookup uses the identification text together with its type code. Results are
                 // projected to Clientes_NoRef before returning.
-                List<Clientes> cc = new TbxnCrucesEF(_esSQLite).HistoriaClinicaDatosCliente(identificacion, TipoIdent);
+                List<Clientes> cc = new Common().HistoriaClinicaDatosCliente(identificacion, TipoIdent);
 
                 var list = cc.Select(C => new Clientes_NoRef(C)).ToList();
 
@@ -126,7 +126,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                List<Clientes_Historia_Clinica> journals = new TbxnCrucesEF(_esSQLite).HistoriaClinicaGet(Todos, Identificacion, Fecha, IdCliente1, IdCliente);
+                List<Clientes_Historia_Clinica> journals = new Common().HistoriaClinicaGet(Todos, Identificacion, Fecha, IdCliente1, IdCliente);
 
                 List<Clientes_Historia_Clinica_NoRef> rs = journals.Select(C => new Clientes_Historia_Clinica_NoRef(C)).ToList();
 
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
                 // int.Parse throw, which ends in the catch below and returns null.
                 int[] IdsHistoriaArray = Vifs.NotNull(IdsHistoria) ? IdsHistoria.Split(Vars.Separadores.CharPipe).Select(int.Parse).ToArray() : null;
 
-                List<Clientes_Historia_Clinica> journals = new TbxnCrucesEF(_esSQLite).HistoriaClinicaGetBasic(IdsHistoriaArray);
+                List<Clientes_Historia_Clinica> journals = new Common().HistoriaClinicaGetBasic(IdsHistoriaArray);
                 List<Clientes_Historia_Clinica_NoRef> rs = journals.Select(C => new Clientes_Historia_Clinica_NoRef(C)).ToList();
 
                 return rs;
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
             var listdiag = Diags.Select(C => new GetClienteHistDiag_Result(C)).ToList();
             // A null or empty IdHistoria is sent as null. Otherwise the text is converted with
             // Tfunc.ValInt.
-            new TbxnCrucesEF(_esSQLite).HistoriaClinicaRipsSaveChanges(listdiag, Vifs.NotNull(IdHistoria) ? (int?)Tfunc.ValInt(IdHistoria) : null);
+            new Common().HistoriaClinicaRipsSaveChanges(listdiag, Vifs.NotNull(IdHistoria) ? (int?)Tfunc.ValInt(IdHistoria) : null);
         }
 
         public List<Clientes_Antecedentes_Medicos_NoRef> HistoriaClinicaAntecedentesGet(int IdCliente)
@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the client's medical antecedents as _NoRef copies. Returns null on
                 // failure.
-                List<Clientes_Antecedentes_Medicos> journals = new TbxnCrucesEF(_esSQLite).HistoriaClinicaAntecedentesGet(IdCliente);
+                List<Clientes_Antecedentes_Medicos> journals = new Common().HistoriaClinicaAntecedentesGet(IdCliente);
 
                 List<Clientes_Antecedentes_Medicos_NoRef> rs = journals.Select(C => new Clientes_Antecedentes_Medicos_NoRef(C)).ToList();
 

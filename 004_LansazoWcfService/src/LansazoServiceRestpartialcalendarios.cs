@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
             // tell "no holidays" apart from "query failed".
             try
             {
-                var SelectListaJoin = new TbxnCalendariosFestivosEF(_esSQLite).CalendariosFestivosFind(Todos, Nombre, Descripcion, Fecha);
+                var SelectListaJoin = new Common().CalendariosFestivosFind(Todos, Nombre, Descripcion, Fecha);
                 // Entities are projected to the _NoRef type before returning, so the service
                 // result does not carry the EF entity graph.
                 List<Calendarios_Festivos_NoRef> rs = SelectListaJoin.Select(C => new Calendarios_Festivos_NoRef(C)).ToList();

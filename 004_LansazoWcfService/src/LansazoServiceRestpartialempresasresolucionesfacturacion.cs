@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
             {
                 // A null or empty idEmpresa is passed on as null, not as 0. Otherwise the text is
                 // converted with Tfunc.ValInt.
-                return new TbxnEmpresaResolucionEF(_esSQLite).EmpresaResolucionDeleteALL(idResolFac, Vifs.NotNull(idEmpresa) ? (int?)Tfunc.ValInt(idEmpresa) : null);
+                return new Common().EmpresaResolucionDeleteALL(idResolFac, Vifs.NotNull(idEmpresa) ? (int?)Tfunc.ValInt(idEmpresa) : null);
             }
             catch (Exception ex)
             {
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the data-layer sequence as it is, without projecting it to a _NoRef
                 // type. Returns null on failure.
-                return new TbxnEmpresaResolucionEF(_esSQLite).UsuariosResolSelect(idResol);
+                return new Common().UsuariosResolSelect(idResol);
             }
             catch (Exception ex)
             {
@@ -144,7 +144,7 @@ namespace Lansazo.WcfService
             {
                 // Arguments go straight through to the data layer. The format of usuarios and the
                 // effect of esDeleteRol are decided there.
-                return new TbxnEmpresaResolucionEF(_esSQLite).UsuariosResolUpdate(idResol, usuarios, esDeleteRol);
+                return new Common().UsuariosResolUpdate(idResol, usuarios, esDeleteRol);
             }
             catch (Exception ex)
             {
@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var emp = new TbxnEmpresaResolucionEF(_esSQLite).EmpresasResolucionGet(idEmpresa);
+                var emp = new Common().EmpresasResolucionGet(idEmpresa);
 
                 // The list is built here so that any error in the query or the projection is
                 // caught by this handler.
@@ -179,7 +179,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the EF entity itself, not a _NoRef copy. Null means either not found or
                 // an error, since both give the same result.
-                return new TbxnEmpresaResolucionEF(_esSQLite).EmpresasResolucionValidarExistencia(IdDoc, IdEmp);
+                return new Common().EmpresasResolucionValidarExistencia(IdDoc, IdEmp);
             }
             catch (Exception ex)
             {
