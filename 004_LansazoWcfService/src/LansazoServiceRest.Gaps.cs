@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using Lansazo.DataAccess;
 using Lansazo.General;
 
 namespace Lansazo.WcfService
@@ -179,6 +180,16 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.28.cs: Log.Error(AccessSrv_TrackError(e)).
         private static string AccessSrv_TrackError(Exception e) => LansazoLog.DescribeException(e);
+
+        // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
+        private static void ManejadorErrores(string mensaje, string origen, string pila) => Log.Error(mensaje, origen, pila);
+
+        // LansazoServiceRest_Nomina.cs: salida = Notification(false, "Se presentaron problemas ..."), the reply
+        // that tells the client whether the save went through (HubieronErrores 0) and why not.
+        private static ModificacionUI_V2 Notification(bool exito, string mensaje)
+        {
+            return new ModificacionUI_V2 { HubieronErrores = exito ? 0 : 1, Mensaje = mensaje };
+        }
     }
 
     // The exception helpers that the LansazoServiceRest and LansazoService files call on an
@@ -187,6 +198,9 @@ namespace Lansazo.WcfService
     {
         // LansazoServiceRest.4.svc.cs: Mensajes.ErrorExcepcion(texto, e.CrearExcepcion()).
         internal static string CrearExcepcion(this Exception ex) => LansazoLog.DescribeException(ex);
+
+        // LansazoServiceRest.10.cs, LansazoServiceRest.2.2.cs, LansazoServiceRest.3.2.cs: Utilidades.CrearLog(ex.CrearDescripcion()).
+        internal static string CrearDescripcion(this Exception ex) => LansazoLog.DescribeException(ex);
 
         // LansazoServiceRest.22.cs: _ = ex.LogError(origen, mensaje, pila); the entry as logged.
         internal static string LogError(this Exception ex, string origen, string mensaje, string pila)
