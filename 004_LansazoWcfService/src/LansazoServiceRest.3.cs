@@ -47,7 +47,7 @@ namespace Lansazo.WcfService
                 if (!String.IsNullOrEmpty(ids))
                     id = ids.Split('t').Select(Int32.Parse).ToArray();
 
-                var docs = Empresas.Get(GetDataCommon, id);
+                var docs = new Common().EmpresasGet(id);
                 // ToList runs the query and the conversion inside the try, so a failure is logged
                 // here and the caller gets null. Without it the query would run later, when WCF
                 // serializes the result, outside this catch.
@@ -85,7 +85,7 @@ namespace Lansazo.WcfService
                 // Runs after the copy, so the ESTADO it sets is the value saved, whatever the copy
                 // wrote into that field.
                 edicion(item);
-                r = Empresas.SaveChanges(GetDataCommon, item);
+                r = new Common().EmpresasSaveChanges(item);
             }
             catch (Exception e)
             {
@@ -192,7 +192,7 @@ namespace Lansazo.WcfService
                 if (descripcion == null)
                     descripcion = String.Empty;
 
-                var docs = Empresas.Find(GetDataCommon, todos, nit, descripcion);
+                var docs = new Common().EmpresasFind(todos, nit, descripcion);
                 return docs.Select(a => a.Para_NoRef()).ToList();
             }
             catch (Exception e)
@@ -269,7 +269,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = Statics.GetCommon_V4();
-                return Empresas.FactElectProve(GetDataCommon);
+                return new Common().EmpresasFactElectProve();
             }
             catch (Exception e)
             {
@@ -286,7 +286,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = Statics.GetCommon_V4();
-                return Empresas.FactElectEnvio(GetDataCommon, idProveedor, idTipoResol);
+                return new Common().EmpresasFactElectEnvio(idProveedor, idTipoResol);
             }
             catch (Exception e)
             {
@@ -306,7 +306,7 @@ namespace Lansazo.WcfService
                 var GetDataCommon = Statics.GetCommon_V4();
                 IEnumerable<Lansazo.DataAccess.FacturacionElectronica_TipoEnvio_NoRef> itemss = null;
 
-                var itemsl = Lansazo.DataAccess.FacturacionElectronica_TipoEnvio.Find(GetDataCommon, todos, idTipoEnvio);
+                var itemsl = new Common().FacturacionElectronica_TipoEnvioFind(todos, idTipoEnvio);
                 // Each record is converted with TipoDocComparativo.Generico. ToList does the
                 // conversion here, inside the try.
                 itemss = itemsl.Select(a => Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertObjectTo_NoRef(a, Lansazo.DataAccess.TipoDocComparativo.Generico)).ToList();

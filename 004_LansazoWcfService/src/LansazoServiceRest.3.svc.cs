@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Ciudades.Duplicado(this.ctx, ciud);
+                return new Common().CiudadesDuplicado(ciud);
             }
             catch (Exception ex)
             {
@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Ciudades.Maxima(this.ctx);
+                return new Common().CiudadesMaxima();
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Ciudades.FillsCombos(this.ctx, disable);
+                return new Common().CiudadesFillsCombos(disable);
             }
             catch (Exception ex)
             {
@@ -181,7 +181,7 @@ namespace Lansazo.WcfService
                 // The entities are copied into Ciudades_NoRef and the list is materialized with
                 // ToList inside the try block. Query errors surface here and are logged, and no
                 // deferred query escapes to serialization.
-                return Ciudades.Find(this.ctx, todos, idCiudad, descripcion).Select(x => new Ciudades_NoRef(x)).ToList();
+                return new Common().CiudadesFind(todos, idCiudad, descripcion).Select(x => new Ciudades_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
                    : null;
                 // ToList runs the query before returning, so database errors are caught by this
                 // try block and do not surface later during response serialization.
-                return Cuentas.Get(rc, cds).Select(x => new Cuentas_NoRef(x)).ToList();
+                return new Common().CuentasGet(cds).Select(x => new Cuentas_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -227,7 +227,7 @@ namespace Lansazo.WcfService
                 // throws here, and the call logs and returns null. An empty string yields one
                 // empty code rather than a null array.
                 string[] cds = codcuenta.Split('t');
-                return Cuentas.GetByCodCuenta(rc, cds, idtipopuc).Select(x => new Cuentas_NoRef(x)).ToList();
+                return new Common().CuentasGetByCodCuenta(cds, idtipopuc).Select(x => new Cuentas_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -253,7 +253,7 @@ namespace Lansazo.WcfService
                 // accion sets the entity state (added, modified or deleted) that SaveChanges acts
                 // on.
                 accion(cb);
-                return Cuentas.SaveChanges(this.ctx, cb);
+                return new Common().CuentasSaveChanges(cb);
             }
             catch (Exception ex)
             {
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
             {
                 // Duplicates are checked by account code within one idtipopuc. A failure returns
                 // false, which reads as "not a duplicate".
-                return Cuentas.Duplicado(this.ctx, cuen, idtipopuc);
+                return new Common().CuentasDuplicado(cuen, idtipopuc);
             }
             catch (Exception ex)
             {
@@ -342,7 +342,7 @@ namespace Lansazo.WcfService
                 grupo = grupo ?? String.Empty;
                 tipo = tipo ?? String.Empty;
                 clasificacion = clasificacion ?? String.Empty;
-                return Cuentas.Find(rc, todos, tipoPuc, grupo, tipo, clasificacion).Select(x => new Cuentas_NoRef(x)).ToList();
+                return new Common().CuentasFind(todos, tipoPuc, grupo, tipo, clasificacion).Select(x => new Cuentas_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -551,7 +551,7 @@ namespace Lansazo.WcfService
             try
             {
                 // A failure returns false, the same value as a negative answer.
-                return Cuentas.Padres(this.ctx, cuen, idtipopuc);
+                return new Common().CuentasPadres(cuen, idtipopuc);
             }
             catch (Exception ex)
             {
@@ -566,7 +566,7 @@ namespace Lansazo.WcfService
             {
                 // A failure returns false, so a caller cannot tell an error from an account with
                 // no children here.
-                return Cuentas.Hijos(this.ctx, cuen, idtipopuc);
+                return new Common().CuentasHijos(cuen, idtipopuc);
             }
             catch (Exception ex)
             {

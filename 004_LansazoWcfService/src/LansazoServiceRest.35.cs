@@ -86,7 +86,7 @@ namespace Lansazo.WcfService
                 Rips_TiposAfiliacion efObject = Rips_TiposAfiliacion.New();
                 DataAccess.Rips_TiposAfiliacion_NoRef.CopyTo(rta, efObject);
                 actionDoBeforeSaveChanges(efObject);
-                AffectedResult = Rips_TiposAfiliacion.SaveChanges(Password.OpenConnection(), efObject);
+                AffectedResult = new Common().Rips_TiposAfiliacionSaveChanges(efObject);
             }
             catch (Exception ex)
             {
@@ -341,7 +341,7 @@ namespace Lansazo.WcfService
                 Usuarios_Correos efObject = Usuarios_Correos.New();
                 DataAccess.Usuarios_Correos_NoRef.CopyTo(usuCorr, efObject);
                 actionDoBeforeSaveChanges(efObject);
-                AffectedResult = Usuarios_Correos.SaveChanges(Password.OpenConnection(), efObject);
+                AffectedResult = new Common().UsuariosCorreosSaveChanges(efObject);
             }
             catch (Exception ex)
             {
@@ -403,7 +403,7 @@ namespace Lansazo.WcfService
 
                 int[] arrUsuaiio = string.IsNullOrEmpty(idsUsuario) ? null : (from o in idsUsuario.Split('~') select int.Parse(o)).ToArray();
 
-                var listUsu = DataAccess.Usuarios_Correos.GetByIdUsuario(Common, arrUsuaiio);
+                var listUsu = new Common().UsuariosCorreosGetByIdUsuario(arrUsuaiio);
 
                 return (from o in listUsu select Usuarios_Correos_NoRef.New(o)).ToList();
             }
@@ -423,7 +423,7 @@ namespace Lansazo.WcfService
 
                 int[] arrEmail = string.IsNullOrEmpty(idsEmail) ? null : (from o in idsEmail.Split('~') select int.Parse(o)).ToArray();
 
-                var listUsu = DataAccess.Usuarios_Correos.Get(Common, arrEmail);
+                var listUsu = new Common().UsuariosCorreosGet(arrEmail);
 
                 return (from o in listUsu select Usuarios_Correos_NoRef.New(o)).ToList();
             }
@@ -461,7 +461,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DataAccess.Usuarios_CorreosPlantillas.TipoFillCombos(Password.OpenConnection());
+                return new Common().UsuariosCorreosPlantillasTipoFillCombos();
             }
             catch (Exception ex)
             {

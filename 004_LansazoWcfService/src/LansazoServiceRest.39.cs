@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return this.data.ImpuestosVersionesMaxima();
+                return new Common().ImpuestosVersionesMaxima();
             }
             catch (Exception ex)
             {

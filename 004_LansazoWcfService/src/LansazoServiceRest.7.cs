@@ -255,7 +255,7 @@ namespace Lansazo.WcfService
                       null :
                       ids.Split('t').Select(int.Parse).ToArray();
 
-                var items = Clientes_Zona1.Get(cnn, idsZona);
+                var items = new Common().ClientesZona1Get(idsZona);
                 // ToList forces the conversion inside the try block, so errors from ToNoRef are
                 // logged here instead of reaching the caller while it enumerates.
                 return items.Select(p => p.ToNoRef()).ToList();
@@ -367,7 +367,7 @@ namespace Lansazo.WcfService
                       null :
                       ids.Split('t').Select(int.Parse).ToArray();
 
-                var items = Clientes_Zona2.Get(cnn, idsZona);
+                var items = new Common().ClientesZona2Get(idsZona);
                 return items.Select(p => p.ToNoRef()).ToList();
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);

@@ -181,6 +181,14 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.28.cs: Log.Error(AccessSrv_TrackError(e)).
         private static string AccessSrv_TrackError(Exception e) => LansazoLog.DescribeException(e);
 
+        // LansazoServiceRest.50.cs: this.ReportarExepcion(operacion, tipo, mensaje, pila) and this.ReportarExepcion(ex).
+        private void ReportarExepcion(string operacion, string tipo, string mensaje, string pila) => Log.Error(operacion, tipo, mensaje, pila);
+        private void ReportarExepcion(Exception ex) => Log.Error(LansazoLog.DescribeException(ex));
+
+        // LansazoServiceRest.3.svc.cs: the back end it reaches through this.ctx (a new Common, as
+        // LansazoServiceRest.BackEnd.Wrappers.cs gives under the other versions' names).
+        private Common ctx => new Common();
+
         // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
         private static void ManejadorErrores(string mensaje, string origen, string pila) => Log.Error(mensaje, origen, pila);
 

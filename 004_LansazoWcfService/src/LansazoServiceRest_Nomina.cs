@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
         {
             // ToList forces the query inside the try, so errors while reading are logged here and
             // return null instead of reaching the caller.
-            try { return Nomina_TiposContratos.Find(Common(), todos, idtipo, descripcion).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t).ToList(); }
+            try { return new Common().NominaTiposContratosFind(todos, idtipo, descripcion).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t).ToList(); }
             catch (Exception ex) { Log.Error("NominaTiposContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
         {
             // A failed check returns false, which reads as "not duplicated"; callers relying on
             // this to block duplicates get no signal that the check did not run.
-            try { return Nomina_TiposContratos.Duplicada(Common(), IdTipo); }
+            try { return new Common().NominaTiposContratosDuplicada(IdTipo); }
             catch (Exception ex) { Log.Error("NominaTiposContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
                 Nomina_TiposContratos_NoRef.AssignEntity(tipo, elemento);
                 movimiento(elemento);
 
-                salida = Nomina_TiposContratos.SaveChanges(Common(), elemento);
+                salida = new Common().NominaTiposContratosSaveChanges(elemento);
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
             // a pipe-separated list of integers, e.g. "3|7|12" becomes [3, 7, 12]; a null or empty
             // string passes null to Get, and any non-numeric part makes int.Parse throw, which is
             // logged and returns null.
-            try { return Nomina_TiposContratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t); }
+            try { return new Common().NominaTiposContratosGet((!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t); }
             catch (Exception ex) { Log.Error("NominaTiposContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
             // Same rules as NominaTiposContratosGet: "3|7" selects ids 3 and 7, null or empty
             // passes null, a non-numeric part is logged and gives null, and the projection is lazy
             // so enumeration errors surface at the caller.
-            try { return Nomina_Contratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_Contratos, Nomina_Contratos_NoRef>((t) => t); }
+            try { return new Common().NominaContratosGet((!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_Contratos, Nomina_Contratos_NoRef>((t) => t); }
             catch (Exception ex) { Log.Error("NominaContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -153,7 +153,7 @@ namespace Lansazo.WcfService
                 Nomina_BasesItems_NoRef.AssignEntity(bitems, _bitems);
                 movimiento(_bitems);
 
-                salida = Nomina_BasesItems.SaveChanges(Common(), _bitems);
+                salida = new Common().Nomina_BasesItemsSaveChanges(_bitems);
             }
             catch (Exception ex)
             {
@@ -184,13 +184,13 @@ namespace Lansazo.WcfService
 
         public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
         {
-            try { return Nomina_BasesItems.Duplicada(Common(), IdBaseItem); }
+            try { return new Common().Nomina_BasesItemsDuplicada(IdBaseItem); }
             catch (Exception ex) { Log.Error("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         public IEnumerable<Nomina_BasesItems_NoRef> Nomina_BasesItemsFind(bool todos, string idbase)
         {
-            try { return Nomina_BasesItems.Find(Common(), todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
+            try { return new Common().Nomina_BasesItemsFind(todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
             catch (Exception ex) { Log.Error("Nomina_BasesItemsFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
                 Nomina_Contratos_NoRef.AssignEntity(contrato, cont);
                 movimiento(cont);
 
-                salida = Nomina_Contratos.SaveChanges(Common(), cont);
+                salida = new Common().NominaContratosSaveChanges(cont);
             }
             catch (Exception ex)
             {
@@ -278,7 +278,7 @@ namespace Lansazo.WcfService
         {
             // Not materialised with ToList, so errors raised while the caller enumerates are not
             // caught or logged by this method.
-            try { return Nomina_Sueldos.Get(Common(), IdContrato).Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>((t) => t); }
+            try { return new Common().NominaSueldosGet(IdContrato).Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>((t) => t); }
             catch (Exception ex) { Log.Error("NominaSueldosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
                 Nomina_Sueldos_NoRef.AssignEntity(sueldo, _sueldo);
                 movimiento(_sueldo);
 
-                return Nomina_Sueldos.SaveChanges(Common(), _sueldo);
+                return new Common().NominaSueldosSaveChanges(_sueldo);
             }
             catch (Exception ex)
             {
