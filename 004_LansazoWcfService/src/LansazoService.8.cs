@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web;
 using System.Data.SqlClient;
-using lp = Lansazo.DataAccess;
 using Lansazo.DataAccess;
 using System.Data.Entity.Infrastructure;
 using Newtonsoft.Json;
@@ -201,7 +200,7 @@ namespace Lansazo.WcfService
             // unchanged together with idCliente.
             try
             {
-                return Nomina_Movimientos.IsPayrollSettlement(idEncab, idCliente);
+                return new Common().IsPayrollSettlement(idEncab, idCliente);
             }
             catch (Exception ex)
             {
@@ -286,7 +285,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return lp.Nomina_Movimientos.NominaDeduciblesDevengadosGet(idEncab);
+                return new Common().NominaDeduciblesDevengadosGet(idEncab);
             }
             catch (Exception ex)
             {

@@ -58,8 +58,8 @@ namespace Lansazo.WcfService
             try
             {
                 // The date strings go to the business layer as received. Their format is whatever
-                // BLNomina.ContratoLiquidado expects; nothing is checked here.
-                return BLNomina.Instance.ContratoLiquidado(receipt, idContrato, fechaIni, fechaFin);
+                // Common.ContratoLiquidado expects; nothing is checked here.
+                return new Common().ContratoLiquidado(idContrato, fechaIni, fechaFin);
             }
             catch (Exception ex)
             {
@@ -72,7 +72,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaItemsFillCombosMan(receipt, IdPlantilla);
+                return new Common().NominaItemsFillCombosMan(IdPlantilla);
             }
             catch (Exception ex)
             {
@@ -143,7 +143,7 @@ namespace Lansazo.WcfService
         {
             try
             {      
-                return BLNomina.Instance.NominaMovimientosClasifGet(receipt, IdEncab, idCliente, idClasif);
+                return new Common().NominaMovimientosClasifGet(IdEncab, idCliente, idClasif);
             }
             catch (Exception ex)
             {
@@ -689,7 +689,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BLNomina.Instance.NominaItemsFillCombosByRete(receipt, idcontrato, IdEncab, disable);
+                return new Common().NominaItemsFillCombosByRete(idcontrato, IdEncab, disable);
             }
             catch (Exception ex)
             {

@@ -171,7 +171,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BInventarios.DeleteAll(GetDB(true), idInv);
+                return new Common().InventariosDeleteALL(idInv);
             }
             catch (Exception ex)
             {
@@ -194,7 +194,7 @@ namespace Lansazo.WcfService
                 // The action must run before SaveChanges. Otherwise the new entity has no pending
                 // change for SaveChanges to persist.
                 actionEntitie(invE);
-                item = BInventarios_Especial.SaveChanges(GetDB(true), invE);
+                item = new Common().Inventarios_EspecialSaveChanges(invE);
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Inventarios_Especial consulta = BInventarios_Especial.Get(GetDB(true), idinv);
+                Inventarios_Especial consulta = new Common().Inventarios_EspecialGet(idinv);
                 Inventarios_Especial_NoRef inv = new Inventarios_Especial_NoRef();
                 consulta.CopyTo(inv);
                 return inv;
@@ -287,7 +287,7 @@ namespace Lansazo.WcfService
         public IEnumerable<ProductosUnidadesUI> InventariosUnidadesFillCombos() {
             try {
                 Common DB = GetDB(true);
-                return BInventariosUnidades.FillCombos(DB);
+                return new Common().InventariosUnidadesFillCombos();
             } catch(Exception ex) {
                 XtraLog.Write(LogTexts.ErrorHeader, ExceptionHelper.GetMessage(ex), LogTexts.TraceHeader, ExceptionHelper.GetStackTrace(ex));
             } return null;
@@ -323,7 +323,7 @@ namespace Lansazo.WcfService
                 // The add, edit or delete action has to be applied before saving, for the same
                 // reason as in the special-product helper.
                 actionEntitie(invE);
-                item = BInventarios_Formulas.SaveChanges(GetDB(true), invE);
+                item = new Common().InventariosFormulasSaveChanges(invE);
             }
             catch (Exception ex)
             {
@@ -379,7 +379,7 @@ namespace Lansazo.WcfService
             {
                 // ToList materializes the formula search inside the try block, so errors are
                 // logged here.
-                return BInventarios_Formulas.Find(GetDB(true), todos, producto)
+                return new Common().InventariosFormulasFind(todos, producto)
                     .Select(e => e.Inventarios_Formulas_NoRef).ToList();
             }
             catch (Exception ex)
@@ -452,7 +452,7 @@ namespace Lansazo.WcfService
                     // idTipoInv is parsed into an int array the same way. An empty value becomes
                     // null.
                     int[] items = (idTipoInv.IsEmpty() ? null : idTipoInv.Split(',').Select(int.Parse).ToArray());
-                return BInventarios.FillCombosByIdTipo(DB, includeDisabledItems, items);
+                return new Common().InventariosFillCombosByIdTipo(includeDisabledItems, items);
 
             }
             catch (Exception ex)

@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
 
                 // The user name here is "Rest", while the other endpoints pass "REST"; keep each
                 // as is unless the lookup is known to ignore case.
-                GUID = JsonConvert.SerializeObject(DALT._vEstadoResultados.RepGenPlanCuentasComparative(DALT.Usuario("Rest", out _), fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, porMes, rango, isnotgaap, isIFRS, isAgrupIFRS, idCli), Newtonsoft.Json.Formatting.Indented);
+                GUID = JsonConvert.SerializeObject(new Common().GetEstadoResultadosComparative(fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, porMes, rango, isnotgaap, isIFRS, isAgrupIFRS, idCli), Newtonsoft.Json.Formatting.Indented);
 
                 // The serialized JSON is wrapped by GetComandoWeb with code 1 before it is
                 // written, so clients receive the wrapped form, not the bare JSON.
@@ -93,7 +93,7 @@ namespace Lansazo.WcfService
                 bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : (bool?)Convert.ToBoolean(esIFRS);
                 bool? isAgrupIFRS = string.IsNullOrWhiteSpace(esAgrupIFRS) ? null : (bool?)Convert.ToBoolean(esAgrupIFRS);
 
-                var lstGAAP = DALT.VBalanceGeneral.RepGenBalanceGenComparative(DALT.Usuario("REST", out _), ListfechaFin, detallar, empresas, docsExc, idCCosto, esRango, isnotgaap, isIFRS, isAgrupIFRS);
+                var lstGAAP = new Common().GetBalanceGeneralComparative(ListfechaFin, detallar, empresas, docsExc, idCCosto, esRango, isnotgaap, isIFRS, isAgrupIFRS);
 
                 // A DataTable is serialized as one dictionary per row, keyed by column name. For
                 // example, columns Cuenta and Saldo with two rows give

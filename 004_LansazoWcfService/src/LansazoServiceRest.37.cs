@@ -81,7 +81,7 @@ namespace Lansazo.WcfService
                     idsInt = ids.Split('t').Select(int.Parse).ToArray();
 
                 // Deferred projection, as in PHCojuntosGet.
-                return PHInmuebles.Get(db, idsInt).Select(r => (PH_Inmuebles_NoRef)r);
+                return new Common().PHInmueblesGet(idsInt).Select(r => (PH_Inmuebles_NoRef)r);
             }
             catch (Exception ex)
             {
@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
                     idsInt = ids.Split('t').Select(int.Parse).ToArray();
 
                 // Deferred projection, as in PHCojuntosGet.
-                return PHTipos.Get(db, idsInt).Select(r => (PH_Tipos_NoRef)r);
+                return new Common().PHTiposGet(idsInt).Select(r => (PH_Tipos_NoRef)r);
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHTipos.Maxima(Ambiente.GetCommon());
+                return new Common().PHTiposMaxima();
             }
             catch (Exception ex)
             {
@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
                 item.AssignPropertiesFrom(entity);
                 markAs(item);
 
-                return PHConjuntos.SaveChanges(Ambiente.GetCommon(), item);
+                return new Common().PHConjuntosSaveChanges(item);
             }
             catch (Exception ex)
             {
@@ -198,7 +198,7 @@ namespace Lansazo.WcfService
                 item.AssignPropertiesFrom(entity);
                 markAs(item);
 
-                return PHInmuebles.SaveChanges(Ambiente.GetCommon(), item);
+                return new Common().PHInmueblesSaveChanges(item);
             }
             catch (Exception ex)
             {
@@ -257,7 +257,7 @@ namespace Lansazo.WcfService
                 item.AssignPropertiesFrom(entity);
                 markAs(item);
 
-                return PHTipos.SaveChanges(Ambiente.GetCommon(), item);
+                return new Common().PHTiposSaveChanges(item);
             }
             catch (Exception ex)
             {
@@ -312,7 +312,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHTipos.Duplicada(Ambiente.GetCommon(), IdTipo);
+                return new Common().PHTiposDuplicada(IdTipo);
             }
             catch (Exception ex)
             {
@@ -353,7 +353,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHTipos.Find(Ambiente.GetCommon(), todos, codigo, descripcion).Select(r => (PH_Tipos_NoRef)r).ToList();
+                return new Common().PHTiposFind(todos, codigo, descripcion).Select(r => (PH_Tipos_NoRef)r).ToList();
             }
             catch (Exception ex)
             {
@@ -367,7 +367,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHConjuntos.Find(Ambiente.GetCommon(), todos, administrador, NomConjunto).Select(r => (PH_Conjuntos_NoRef)r).ToList();
+                return new Common().PHConjuntosFind(todos, administrador, NomConjunto).Select(r => (PH_Conjuntos_NoRef)r).ToList();
             }
             catch (Exception ex)
             {
@@ -381,7 +381,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHInmuebles.Find(Ambiente.GetCommon(), todos, conjunto, matricula, Propietario, Inquilino).Select(r => (PH_Inmuebles_NoRef)r).ToList();
+                return new Common().PHInmueblesFind(todos, conjunto, matricula, Propietario, Inquilino).Select(r => (PH_Inmuebles_NoRef)r).ToList();
             }
             catch (Exception ex)
             {

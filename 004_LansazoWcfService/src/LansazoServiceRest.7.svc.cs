@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
             // Each request builds its own Common(true) context; results are mapped to the
             // reference-free NoRef form and materialised before returning so serialisation does
             // not touch the data layer.
-            try { var res = BLNomina_ItemsProgramados.Find(new Common(true), todos, contrato, tipo); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = new Common().NominaItemsProgramadosFind(todos, contrato, tipo); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -227,7 +227,7 @@ namespace Lansazo.WcfService
 
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion)
         {
-            try { var res = BLNomina_Motivos_Retiro.Find(new Common(true), todos, codigo, descripcion); return res.Select(x => x.G2_To_NoRef()).ToList(); }
+            try { var res = new Common().NominaMotivosRetiroFind(todos, codigo, descripcion); return res.Select(x => x.G2_To_NoRef()).ToList(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
     }

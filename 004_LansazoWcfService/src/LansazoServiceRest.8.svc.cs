@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_CodigosImpresoras.Find(TemporalParaActualizarConexion(), todos, NomDriver, NomImpresora).Select(c => new Codigos_Impresoras_NoRef(c)).ToList();
+                return new Common().CodigosImpresorasFind(todos, NomDriver, NomImpresora).Select(c => new Codigos_Impresoras_NoRef(c)).ToList();
             }
             catch (Exception e)
             {
@@ -169,7 +169,7 @@ namespace Lansazo.WcfService
                 // array. A piece that is not a whole number makes int.Parse throw, which is logged
                 // below and answered with null.
                 int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
-                return BL_CodigosImpresoras.Get(cnn, arrayIds).Select(c => new Codigos_Impresoras_NoRef(c));
+                return new Common().CodigosImpresorasGet(arrayIds).Select(c => new Codigos_Impresoras_NoRef(c));
             }
             catch (Exception e)
             {
@@ -252,7 +252,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_CodigosImpresoras.Duplicada(TemporalParaActualizarConexion(), IdDriv);
+                return new Common().CodigosImpresorasDuplicada(IdDriv);
             }
             catch (Exception e)
             {
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_CodigosImpresoras.Maxima(TemporalParaActualizarConexion());
+                return new Common().CodigosImpresorasMaxima();
             }
             catch (Exception e)
             {
@@ -284,7 +284,7 @@ namespace Lansazo.WcfService
                 // becomes [5, 9]. An empty string gives null. A non-numeric piece throws and the
                 // caller receives null.
                 int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
-                return BL_Tickets.Get(cnn, arrayIds).Select(t => new Tickets_NoRef(t));
+                return new Common().TicketsGet(arrayIds).Select(t => new Tickets_NoRef(t));
             }
             catch (Exception e)
             {
@@ -453,7 +453,7 @@ namespace Lansazo.WcfService
                 // The follow-up ids use the same 't'-separated format, e.g. "12t13" becomes [12,
                 // 13]. An empty string passes null on to BL_Tickets_Seguim.Get.
                 int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
-                return BL_Tickets_Seguim.Get(cnn, arrayIds).Select(t => new Tickets_Seguim_NoRef(t));
+                return new Common().TicketsSeguimGet(arrayIds).Select(t => new Tickets_Seguim_NoRef(t));
             }
             catch (Exception e)
             {
@@ -482,7 +482,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_Tickets.Find(TemporalParaActualizarConexion(), todos, codigo, cliente, idEstado, responsable, FechaIniTick, FechaFinTick).Select(t => new Tickets_NoRef(t)).ToList();
+                return new Common().TicketsFind(todos, codigo, cliente, idEstado, responsable, FechaIniTick, FechaFinTick).Select(t => new Tickets_NoRef(t)).ToList();
             }
             catch (Exception e)
             {
