@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
                 {
                     // This Select is deferred and not materialized, so an error raised while the
                     // caller enumerates the result escapes this catch block.
-                    return Execute_MediosMag_IncluirMovContablesGet(GetCommon(), idVers).Select(m => m.ToNoRef());
+                    return new Common().MediosMag_IncluirMovContablesGet(idVers).Select(m => m.ToNoRef());
                 }
                 catch (Exception ex)
                 {
@@ -82,7 +82,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Execute_MediosAgrupacionesFillCombos(GetCommon());
+                    return new Common().MediosAgrupacionesFillCombos();
                 }
                 catch (Exception ex)
                 {
@@ -105,7 +105,7 @@ namespace Lansazo.WcfService
                 NoRefToEntity_MediosMag_ConceptosAgrupacion(medConpAgrup, medCon);
                 // Must run after the copy, so the mark applies to a fully populated entity.
                 action(medCon);
-                return Execute_MediosMag_ConceptosAgrupSaveChanges_CREATE(GetCommon(), medCon);
+                return new Common().MediosMag_ConceptosAgrupSaveChanges(medCon);
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
                     // ToList materializes inside the try, so query errors raised during
                     // enumeration are caught and logged here instead of surfacing after the method
                     // returns.
-                    return Execute_MediosMag_ConcenptosAgrupFind(GetCommon(), todos, idVersion).Select(m => m.ToNoRef()).ToList();
+                    return new Common().MediosMag_ConcenptosAgrupFind(todos, idVersion).Select(m => m.ToNoRef()).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Execute_MediosDistri_ConceptoPagoArt2(GetCommon());
+                    return new Common().MediosDistri_ConceptoPagoArt2();
                 }
                 catch (Exception ex)
                 {
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
                 int[] idsInt = ids.IsEmpty() ? null : ids.Split(SeparadoresPrincipales).Select(int.Parse).ToArray();
                 // Deferred like the method above; enumeration happens outside the try, so failures
                 // there are not logged here.
-                return Execute_PaisesGet(GetCommon(), idsInt).Select(p => p.ToNoref());
+                return new Common().PaisesGet(idsInt).Select(p => p.ToNoref());
             }catch (Exception ex)
             {
                 WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
@@ -225,7 +225,7 @@ namespace Lansazo.WcfService
                     Paises pais_ = new Paises();
                     NoRefToEntity_Paises(pais, pais_);
                     action(pais_);
-                    return Execute_PaisesSaveChanges_CREATE(GetCommon(), pais_);
+                    return new Common().PaisesSaveChanges(pais_);
                 }catch (Exception ex)
                 {
                     WriteLog(Format.FormatException(ex));
@@ -274,7 +274,7 @@ namespace Lansazo.WcfService
             {
             try
             {
-                return Execute_PaisesDuplicado(GetCommon(), Pais);
+                return new Common().PaisesDuplicado(Pais);
             }
             catch (Exception ex)
             {
@@ -288,7 +288,7 @@ namespace Lansazo.WcfService
             {
             try
             {
-                return Execute_PaisesMaxima(GetCommon());
+                return new Common().PaisesMaxima();
             } catch (Exception ex)
             {
                 WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
@@ -301,7 +301,7 @@ namespace Lansazo.WcfService
             try
             {
                 return 
-                    Execute_PaisesFind(GetCommon(), todos, idPais, codPais, nomPais, codInt, codDian, ISO3)
+                    new Common().PaisesFind(todos, idPais, codPais, nomPais, codInt, codDian, ISO3)
                     .Select(p => p.ToNoref()).ToList();
             }
             catch (Exception ex)
@@ -315,7 +315,7 @@ namespace Lansazo.WcfService
             {
             try
             {
-                return Execute_PaisesFillsCombos(GetCommon());
+                return new Common().PaisesFillsCombos();
             }catch (Exception ex)
             {
                 WriteLog(Settings.Default.MsgErrorContactoProvedor + ex.GetBaseException().Message + MsgErrorBaseDatos + ex.StackTrace);
@@ -346,7 +346,7 @@ namespace Lansazo.WcfService
                 if (!idDocumento.IsEmpty())
                     idDoc = idDocumento.Split(SeparadoresPrincipales).Select(int.Parse).ToArray();
 
-                IEnumerable<VCruces_TodosDocs> lista = Execute_VCruces_TodosDocsFind(GetCommon(),
+                IEnumerable<VCruces_TodosDocs> lista = new Common().VCruces_TodosDocsFind(
                     todos, idClienteInt, idDoc, excluirInt, idEncabInt, idCentroCInt);
                 return lista.Select(p => p.ToNoRef()).ToList();
 
@@ -372,7 +372,7 @@ namespace Lansazo.WcfService
                 int? idCliente2_ = idCliente2.IsEmpty() ? new int?() : int.Parse(idCliente2);
                 int? idVende_ = idVende.IsEmpty() ? new int?() : int.Parse(idVende);
                 int? idBodega_ = IdBodegaTras.IsEmpty() ? new int?() : int.Parse(IdBodegaTras);
-                return Execute_InsertarCruce(GetCommon(), Cruces, idEncab, idEncabBasado, idDocumento_, idCliente1_,
+                return new Common().InsertarCruce(Cruces, idEncab, idEncabBasado, idDocumento_, idCliente1_,
                     idCliente2_, fecha, fechaVence, idMoneda, nota, idVende_, esAgrup, NotaMov,idBodega_);
             }
             catch (Exception ex)
@@ -389,7 +389,7 @@ namespace Lansazo.WcfService
             {
             try
             {
-                return Execute_ExcluirCruce(GetCommon(), idEncabMov);
+                return new Common().ExcluirCruce(idEncabMov);
             }
             catch (Exception ex)
             {
@@ -402,7 +402,7 @@ namespace Lansazo.WcfService
             {
             try
             {
-                return Execute_CrucesDocumentosDeleteALL(GetCommon(), idEncabMov);
+                return new Common().CrucesDocumentosDeleteALL(idEncabMov);
             }
             catch (Exception ex)
             {

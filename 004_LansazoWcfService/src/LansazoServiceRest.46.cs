@@ -299,7 +299,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_InventariosTallasFillsCombos(vDat);
+                return new Common().InventariosTallasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -313,7 +313,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_InventariosTallasSelect(vDat, idcliente);
+                return new Common().InventariosTallasSelect(idcliente);
             }
             catch (Exception ex)
             {
@@ -346,7 +346,7 @@ namespace Lansazo.WcfService
             {
                 Common vDat = new Common();
                 int[] vids = !string.IsNullOrEmpty(ids) ? ids.Split(new char[] { ',' }).Select(int.Parse).ToArray() : null;
-                var ln = ZAP_SyncServidorGet(vDat, vids).Select(
+                var ln = new Common().SyncServidorGet(vids).Select(
                         dat => new SyncServidor_NoRef
                         {
                             IdServidor = dat.IdServidor,
@@ -377,7 +377,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                var ln = ZAP_SyncServidorGetAll(vDat).Select(
+                var ln = new Common().SyncServidorGetAll().Select(
                         dat => new SyncServidor_NoRef
                         {
                             IdServidor = dat.IdServidor,
@@ -411,7 +411,7 @@ namespace Lansazo.WcfService
                 SyncServidor tip = new SyncServidor();
                 ConvertModels.At_SyncServidor(servidor, tip);
                 action(tip);
-                envio = ZAP_SyncServidor_SaveChanges(LansazoWSData.DataModel, tip);
+                envio = new Common().SyncServidorSaveChanges(tip);
             }
             catch (Exception er)
             {
@@ -465,7 +465,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                var ln = ZAP_SyncServidorFind(vDat, todos, IdServidor, Servidor_Nombre).Select(
+                var ln = new Common().SyncServidorFind(todos, IdServidor, Servidor_Nombre).Select(
                         dat => new SyncServidor_NoRef
                         {
                             IdServidor = dat.IdServidor,
@@ -496,7 +496,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_SyncServidorDuplicado(vDat, IdServ);
+                return new Common().SyncServidorDuplicado(IdServ);
             }
             catch (Exception ex)
             {
@@ -510,7 +510,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_SyncServidorMaximo(vDat);
+                return new Common().SyncServidorMaximo();
             }
             catch (Exception ex)
             {
@@ -524,7 +524,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_SyncServidorPrincipalFillsCombos(vDat);
+                return new Common().SyncServidorPrincipalFillsCombos();
             }
             catch (Exception ex)
             {
@@ -538,7 +538,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_SyncServidorDatabasesFillsCombos(vDat, IdServ);
+                return new Common().SyncServidorDatabasesFillsCombos(IdServ);
             }
             catch (Exception ex)
             {
@@ -552,7 +552,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZAP_PuedeSyncServidorFillsCombos(vDat, IdServ);
+                return new Common().PuedeSyncServidorFillsCombos(IdServ);
             }
             catch (Exception ex)
             {
@@ -586,7 +586,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ZAP_GetConnectionString(LansazoWSData.DataModel, EsWindows, uttxtURL, uctxtDatabase, uttxtUname, uctxtPass);
+                return new Common().GetConnectionString(EsWindows, uttxtURL, uctxtDatabase, uttxtUname, uctxtPass);
             }
             catch (Exception ex)
             {

@@ -189,6 +189,17 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.BackEnd.Wrappers.cs gives under the other versions' names).
         private Common ctx => new Common();
 
+        // The date a client sends as text, under the names of each version's files (LansazoServiceRest.14.cs
+        // GetDateFromString, .10.svc.cs toDate, LansazoServiceRest.cs ConvertirFecha, .33.cs ConvertirStringAFecha,
+        // .48.cs ConvertFromStringToDateTime, .Prospectos.cs FechaDevolver). Text that is no date throws, and
+        // the callers' catch blocks log it and answer null, as their comments say.
+        private static DateTime ConvertirFecha(string fecha) => Convert.ToDateTime(fecha);
+        private static DateTime GetDateFromString(string fecha) => ConvertirFecha(fecha);
+        private static DateTime toDate(string fecha) => ConvertirFecha(fecha);
+        private static DateTime ConvertirStringAFecha(string fecha) => ConvertirFecha(fecha);
+        private static DateTime ConvertFromStringToDateTime(string fecha) => ConvertirFecha(fecha);
+        private static DateTime FechaDevolver(string fecha) => ConvertirFecha(fecha);
+
         // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
         private static void ManejadorErrores(string mensaje, string origen, string pila) => Log.Error(mensaje, origen, pila);
 
