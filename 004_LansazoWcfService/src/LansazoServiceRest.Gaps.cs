@@ -200,6 +200,25 @@ namespace Lansazo.WcfService
         private static DateTime ConvertFromStringToDateTime(string fecha) => ConvertirFecha(fecha);
         private static DateTime FechaDevolver(string fecha) => ConvertirFecha(fecha);
 
+        // LansazoServiceRest.xaml.cs: ObtenerDatos<TResultado, TRegistro>(registro, conversion) runs the
+        // conversion on the record it is given and answers its result.
+        private static TResultado ObtenerDatos<TResultado, TRegistro>(TRegistro registro, Func<TRegistro, TResultado> conversion) => conversion(registro);
+
+        // LansazoServiceRest.xaml.cs: CopiarPropiedades(origen, destino) copies, property by property, each
+        // public property of the destination that the origin also has (same name, a type the destination
+        // takes); a property that only one side has is left alone.
+        private static void CopiarPropiedades(object origen, object destino)
+        {
+            foreach (var propiedad in destino.GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+            {
+                if (!propiedad.CanWrite || propiedad.GetIndexParameters().Length > 0) continue;
+                var fuente = origen.GetType().GetProperty(propiedad.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                if (fuente == null || !fuente.CanRead || fuente.GetIndexParameters().Length > 0) continue;
+                if (!propiedad.PropertyType.IsAssignableFrom(fuente.PropertyType)) continue;
+                propiedad.SetValue(destino, fuente.GetValue(origen));
+            }
+        }
+
         // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
         private static void ManejadorErrores(string mensaje, string origen, string pila) => Log.Error(mensaje, origen, pila);
 
