@@ -392,9 +392,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // Ticket states come from BEstadosTickets, not BTickets.
+                // Ticket states come from Common.EstadosTicketsGet, not from the tickets.
                 var btickets = new Common();
-                return btickets.GetEstad(ids);
+                return btickets.EstadosTicketsGet(ids);
             }
             catch (Exception e)
             {
@@ -411,7 +411,7 @@ namespace Lansazo.WcfService
             try
             {
                 var btickets = new Common();
-                return btickets.GetMaxEstados();
+                return btickets.EstadosTicketsMaxima();
             }
             catch (Exception e)
             {
@@ -426,7 +426,7 @@ namespace Lansazo.WcfService
             {
                 var btickets = new Common();
                 // An exception yields false, which reads the same as "not duplicated".
-                return btickets.ExisteEstados(IdEst);
+                return btickets.EstadosTicketsDuplicado(IdEst);
             }
             catch (Exception e)
             {

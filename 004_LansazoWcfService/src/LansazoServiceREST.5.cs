@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.CB_Clientes_Tipos_Select(idCliente);
+                return DsObjeto.ClientesTiposSelect(idCliente);
             }
             catch (Exception ex)
             {
@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.CB_Clientes_ResFiscal_Select(idCliente);
+                return DsObjeto.ClientesResFiscalSelect(idCliente);
             }
             catch (Exception ex)
             {
@@ -235,7 +235,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.CB_Clientes_TipoTributo_Select(idCliente);
+                return DsObjeto.ClientesTipoTributoSelect(idCliente);
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
             {
                 Common ds = DsObjeto;
                 int[] idClientes = !idTipoCliente.IsNull() ? idTipoCliente.Split(',').Select(int.Parse).ToArray() : null;
-                IEnumerable<Lansazo.DataAccess.Clientes_Tipos> ent = ds.Clientes_Tipos_Find(idClientes);
+                IEnumerable<Lansazo.DataAccess.Clientes_Tipos> ent = ds.ClientesTiposFind(idClientes);
                 return ent.Select(p => p.NoRefCliTipos()).ToList();
             }
             catch (Exception ex)
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.Clientes_DeleteAll(idCli);
+                return DsObjeto.ClientesDeleteAll(idCli);
             }
             catch (Exception ex)
             {
@@ -285,7 +285,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                IEnumerable<Lansazo.DataAccess.Clientes_Especial> ce = DsObjeto.Clientes_Especial_Get(idCliente);
+                IEnumerable<Lansazo.DataAccess.Clientes_Especial> ce = DsObjeto.ClientesEspecialGet(idCliente);
                 // ToList materialises the list inside the try, so projection errors are logged.
                 return ce.Select(p => p.NoRefCliEsp()).ToList();
             }
@@ -300,7 +300,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                IEnumerable<Lansazo.DataAccess.Clientes_Contactos> cc = DsObjeto.Clientes_Contactos_Get(idCliente);
+                IEnumerable<Lansazo.DataAccess.Clientes_Contactos> cc = DsObjeto.ClientesContactosGet(idCliente);
                 // No ToList here, so the projection runs lazily while the result is enumerated,
                 // after this method has returned. Errors thrown then happen outside the catch and
                 // are not logged at this point.

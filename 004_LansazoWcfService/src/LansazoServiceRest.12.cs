@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
                     act(val);
                     finalString.Add(val);
                 }
-                return MyConnec.Parametros_SaveChanges(finalString);
+                return MyConnec.ParametrosSaveChanges(finalString);
             }
             catch (Exception ex)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
                 // already marked.
                 Act(Prefijo2);
                 Common MyConnec = new Common();
-                return MyConnec.PrefijosSaveCahnges(Prefijo2);
+                return MyConnec.PrefijosSaveChanges(Prefijo2);
             }
             catch (Exception ex)
             {
@@ -460,7 +460,7 @@ namespace Lansazo.WcfService
 
                 // Mandar a guardar
                 Common MyConnec = new Common();
-                r = MyConnec.MonedasSaveCahnges(tmp_moneda);
+                r = MyConnec.MonedasSaveChanges(tmp_moneda);
             }
             catch (Exception ex)
             {

@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
         #region Formas De Pagos
 
         public IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
-        { try { return new Common().FormasPagoFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().FormasPagoFillsCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// The disable flag is passed through unchanged to the data layer.
         /// </summary>
@@ -80,7 +80,7 @@ namespace Lansazo.WcfService
                     vFormasPagos = null;
                 else
                     vFormasPagos = formasPagos.mySplit(Sp.T).Select(int.Parse).ToArray();
-                return db.FormasPagoFillCombosDocs(vFormasPagos, disable); 
+                return db.FormasPagoFillsCombosDocs(vFormasPagos, disable); 
             } catch (Exception ex) { 
                 LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); 
                 return null; }

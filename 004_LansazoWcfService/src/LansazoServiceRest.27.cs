@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
                 // after this method has returned and outside this try block. Only the id property
                 // is renamed from the source Id; the other four fields are copied under the same
                 // names.
-                return db.spParametros_RecursosDisenadorGet(idsArray).Select(x => new Parametros_Recursos_NoRef
+                return db.ParametrosRecursosDisenadorGet(idsArray).Select(x => new Parametros_Recursos_NoRef
                 {
                     id = x.Id,
                     Nom = x.Nom,

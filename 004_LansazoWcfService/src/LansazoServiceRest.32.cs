@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
 
                 // The Select is not materialized, so the projection runs when the caller
                 // enumerates the result, outside this try block.
-                return db.VNominaContratosSel(arrayEncab).Select(x=> new VNominaContratos_NoRef(x) );
+                return db.VNominaContratosGet(arrayEncab).Select(x=> new VNominaContratos_NoRef(x) );
 
             }
             catch (Exception e)
@@ -393,7 +393,7 @@ namespace Lansazo.WcfService
                 // null array, and a non-numeric piece throws.
                 int[] arrayEncab = string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray();
 
-                return db.NominaItemsProgramadosSel(arrayEncab).Select(x=> new Nomina_ItemsProgramados_NoRef(x));
+                return db.NominaItemsProgramadosGet(arrayEncab).Select(x=> new Nomina_ItemsProgramados_NoRef(x));
 
             }
             catch (Exception e)

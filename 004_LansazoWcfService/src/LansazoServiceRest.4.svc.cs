@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
 
                 // This projection is also deferred until enumeration. An exception from
                 // Encabezados_ContGet_NoRef surfaces outside this try.
-                return com.Encabezados_ContGet(selectedIds)
+                return com.EncabezadosContGet(selectedIds)
                     .Select(c => c.Encabezados_ContGet_NoRef());
             }
             catch (Exception e)

@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 // the entity.
                 operacion(cg);
 
-                result = GetConnection().Clientes_Historia_Clinica_Odontologia_SaveChanges(cg);
+                result = GetConnection().Clientes_HistoriaClinica_Odontologia_SaveChanges(cg);
             }
             catch (Exception ex)
             {
@@ -346,7 +346,7 @@ namespace Lansazo.WcfService
             try
             {
                 // ParseNoRef runs lazily here too, when the caller enumerates the result.
-                return GetConnection().VCostoProm_Historico_Agrup().Select(ste => ste.ParseNoRef());
+                return GetConnection().VCostoPromHistoricoAgrupGet().Select(ste => ste.ParseNoRef());
             }
             catch (Exception ex)
             {
@@ -392,7 +392,7 @@ namespace Lansazo.WcfService
 
                 // The bool comes straight from the data layer. The only false this method produces
                 // itself is from the catch below, when a step throws.
-                return GetConnection().CostoPromedioHist_SaveChanges(IdEncabMov, costoProm, CostoAcum, cantAcumLocal);
+                return GetConnection().CostoPromedioHistSaveChanges(IdEncabMov, costoProm, CostoAcum, cantAcumLocal);
             }
             catch (Exception ex)
             {

@@ -112,7 +112,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetDbContext(false).Produccion_Agrup2_Duplicada(IdAgr2);
+                return GetDbContext(false).ProduccionAgrup2Duplicada(IdAgr2);
             }
             catch (Exception ex)
             {
@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetDbContext(false).Produccion_Agrupacion2_FillCombo();
+                return GetDbContext(false).ProduccionAgrupacion2FillsCombos();
             }
             catch (Exception ex)
             {

@@ -282,7 +282,7 @@ namespace Lansazo.WcfService
                 action(cc);
                 cc.CargarcEntNoFKObj2(ConD);
                 var dmt = new Common();
-                ModUI = dmt.Contabilizaciones_DetSaveChanges(cc);
+                ModUI = dmt.ContabilizacionesDetSaveChanges(cc);
             }
             catch (Exception ex)
             {

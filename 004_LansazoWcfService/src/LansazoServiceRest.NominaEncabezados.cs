@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
                 // A new entity is always marked as added, so this call only ever inserts overtime
                 // records and never updates them.
                 nomMov_LocalDB.MarkAsAdded();
-                result = InstanceDB.Nomina_HorasExtraSaveChanges(nomMov_LocalDB);
+                result = InstanceDB.NominaHorasExtraSaveChanges(nomMov_LocalDB);
             }
             catch (Exception ex)
             {
@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
             try
             {
                 // A null idclasif throws here, and the catch turns that into a null result.
-                return InstanceDB.Nomina_ItemsFillCombos(idclasif.Split('|').Select((string id) =>
+                return InstanceDB.NominaItemsFillCombos(idclasif.Split('|').Select((string id) =>
                 {
                     int value;
                     // A piece that does not parse as an int, including an empty piece from "1||2"
@@ -64,7 +64,7 @@ namespace Lansazo.WcfService
                 // The entity state must be set after MapProperties and before saving, so the save
                 // call sees it as added, modified or deleted.
                 actionBefore(nomMov_LocalDB);
-                result = InstanceDB.Nomina_MovimientosSaveChanges(nomMov_LocalDB);
+                result = InstanceDB.NominaMovimientosSaveChanges(nomMov_LocalDB);
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace Lansazo.WcfService
                 bool? flag2 = esBloqueado.HasValue() ? new bool?(esBloqueado.ToBool()) : default(bool?);
                 bool? flag3 = esRevisado.HasValue() ? new bool?(esRevisado.ToBool()) : default(bool?);
                 bool? flag4 = esImpreso.HasValue() ? new bool?(esImpreso.ToBool()) : default(bool?);
-                return InstanceDB.Nomina_GetLiquidarNominaAndUpdatePlantilla(idEmpresa2, idCliente2, flag, flag2, flag3, flag4, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos, esIdPlantillaQuincenal);
+                return InstanceDB.GetLiquidarNominaAndUpdatePlantilla(idEmpresa2, idCliente2, flag, flag2, flag3, flag4, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos, esIdPlantillaQuincenal);
             }
             catch (Exception ex)
             {
@@ -243,7 +243,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InstanceDB.Nomina_PlantillasFillsCombos();
+                return InstanceDB.NominaPlantillasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InstanceDB.Nomina_TipoSalarioFillsCombos();
+                return InstanceDB.NominaTipoSalarioFillsCombos();
             }
             catch (Exception ex)
             {
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
                 // An empty or null IdTipoSalario passes null as the filter. Any piece that is not
                 // an int, including an empty piece from a doubled '|', makes int.Parse throw, so
                 // the whole call yields null rather than a partial list.
-                return InstanceDB.Nomina_TipoSalarioGet(IdTipoSalario.HasValue() ? (from x in IdTipoSalario.Split('|')
+                return InstanceDB.NominaTipoSalarioGet(IdTipoSalario.HasValue() ? (from x in IdTipoSalario.Split('|')
                                                                                      select int.Parse(x)).ToArray() : null)
                         .Select(delegate (Nomina_Contratos_TipoSalario x)
                         {
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
                 // An empty base template id is passed as null, so the new template is created
                 // without copying from a base.
                 int? IdPlantillaBase2 = IdPlantillaBase.HasValue() ? new int?(IdPlantillaBase.GetInt()) : default(int?);
-                return InstanceDB.Nomina_PlantillasInsert(IdPlantillaNuevo, NomPlantillaNuevo, IdPlantillaBase2);
+                return InstanceDB.NominaPlantillasInsert(IdPlantillaNuevo, NomPlantillaNuevo, IdPlantillaBase2);
             }
             catch (Exception ex)
             {
@@ -313,7 +313,7 @@ namespace Lansazo.WcfService
             {
                 // This uses the same filter rule as NominaTipoSalarioGet: an empty string gives
                 // null, and any bad piece fails the whole call with a null result.
-                return InstanceDB.Nomina_PlantillasGet(IdPlantillas.HasValue() ? (from x in IdPlantillas.Split('|')
+                return InstanceDB.NominaPlantillasGet(IdPlantillas.HasValue() ? (from x in IdPlantillas.Split('|')
                                                                                    select int.Parse(x)).ToArray() : null)
                         .Select(delegate (Nomina_Plantillas p)
                         {
@@ -331,7 +331,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InstanceDB.Nomina_PlantillasDelete(idPlantilla);
+                return InstanceDB.NominaPlantillasDelete(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -344,7 +344,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InstanceDB.Nomina_PlantillasMaxima();
+                return InstanceDB.NominaPlantillasMaxima();
             }
             catch (Exception ex)
             {

@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().FillInfoVersion();
+                return new Common().fillInfoVersion();
             }
             catch (Exception ex)
             {

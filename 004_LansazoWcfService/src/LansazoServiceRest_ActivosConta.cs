@@ -442,7 +442,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().getProduccionTiposMaxima();
+                return new Common().ProduccionTiposMaxima();
             }
             catch (Exception ex)
             {

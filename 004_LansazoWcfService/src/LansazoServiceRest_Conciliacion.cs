@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
                 // Select is deferred, so the mapping runs only when the caller enumerates the
                 // result, which may be during serialization after this method has returned. An
                 // exception thrown then is not caught or logged by this handler.
-                var confi = oData.ConciliacionConfiGet(idConcil).Select(x => x.ToConciliacionConfiNoRef());
+                var confi = oData.ConciliacioConfiGet(idConcil).Select(x => x.ToConciliacionConfiNoRef());
                 return confi;
             }
             catch (Exception ex)
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
                 concil.ToConciliacionAgrup(value);
                 accion(value);
                 Common oData = new Common();
-                result = oData.ConciliacionAgrupacionSaveChanges(value);
+                result = oData.ConciliacionBancariaAgrupacionSaveChanges(value);
             }
             catch (Exception ex)
             {
