@@ -84,7 +84,7 @@ namespace Lansazo.WcfService
                     // cached copies, so each search reflects current database values.
                     ObjectSet<Nomina_Clasificacion> set = CreateNoTrackingSet<Nomina_Clasificacion>(cn);
                     set.MergeOption = System.Data.Entity.Core.Objects.MergeOption.OverwriteChanges;
-                    ObjectQuery<Nomina_Clasificacion> d = set.Name(sql, parameters.ToArray());
+                    ObjectResult<Nomina_Clasificacion> d = set.FromSqlQuery(sql, parameters.ToArray());
                     lst = d.OrderBy(x => x.IdClasif).ToList();
                 }
 
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
                 // Commission figures are recalculated before the configuration is read, so the
                 // list reflects the current state.
                 cn.Nomina_Comisiones_Actualizar();
-                retorno = cn.Comisiones_Configuracion.Name("SELECT * FROM Comisiones_configuracion").Where(x => x.IdClase == opc).ToList().ToList();
+                retorno = cn.Comisiones_Configuracion.SqlQuery("SELECT * FROM Comisiones_configuracion").Where(x => x.IdClase == opc).ToList().ToList();
             }
             return retorno;
         }
