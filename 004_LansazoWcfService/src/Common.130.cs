@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
         {
             using (var ctx = new MainEntities())
             {
-                ctx.Nomina_Contratos_CentroCostos.ApplyChanges(NCentro);
+                ctx.ApplyChanges(NCentro);
                 try
                 {
                     if (ctx.SaveChanges() > 0)
@@ -152,7 +152,7 @@ namespace Lansazo.WcfService
                 }
                 using (MainEntities ctx = new MainEntities())
                 {
-                    ctx.Nomina_ItemsProgramados.ApplyChanges(item);
+                    ctx.ApplyChanges(item);
                     // Zero rows affected is reported as error 105 rather than as an exception, and
                     // no id is added.
                     if (ctx.SaveChanges() <= 0)

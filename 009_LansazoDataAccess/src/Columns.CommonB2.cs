@@ -12,4 +12,53 @@ namespace Lansazo.DataAccess
         /// <summary>Common.125 (DesprendibleNominaGet): the contract number, by which the pay slips are listed, latest first.</summary>
         [DataMember] public Nullable<int> NumContrato { get; set; }
     }
+
+    public partial class Clientes
+    {
+        // Common.133 (NominaConfiguracionComisionesEmpleadosSelect): the employee's name, first
+        // e-mail, first mobile and address, which it lists for each commission configuration.
+        [DataMember] public string Nombre { get { return _Nombre; } set { if (!Equals(_Nombre, value)) { _Nombre = value; OnPropertyChanged("Nombre"); } } } private string _Nombre;
+        [DataMember] public string Email1 { get { return _Email1; } set { if (!Equals(_Email1, value)) { _Email1 = value; OnPropertyChanged("Email1"); } } } private string _Email1;
+        [DataMember] public string Celular1 { get { return _Celular1; } set { if (!Equals(_Celular1, value)) { _Celular1 = value; OnPropertyChanged("Celular1"); } } } private string _Celular1;
+        [DataMember] public string Direccion { get { return _Direccion; } set { if (!Equals(_Direccion, value)) { _Direccion = value; OnPropertyChanged("Direccion"); } } } private string _Direccion;
+    }
+
+    public partial class Nomina_Items
+    {
+        /// <summary>Common.130 (ValidateItemProgramado): the item's category; category 1 is the severance pay (cesantías).</summary>
+        [DataMember] public Nullable<int> IdCategoria { get { return _IdCategoria; } set { if (!Equals(_IdCategoria, value)) { _IdCategoria = value; OnPropertyChanged("IdCategoria"); } } } private Nullable<int> _IdCategoria;
+    }
+
+    public partial class Nomina_ItemsProgramados
+    {
+        /// <summary>Common.130 (ValidateItemProgramado): the programmed item's value.</summary>
+        [NotMapped] public decimal Valor { get { return ValorUnit; } set { ValorUnit = value; } }
+    }
+
+    public partial class Nomina_Retefuente
+    {
+        // Common.131 (ItemsReteFteSaveChanges): the three figures of a withholding row that the
+        // caller edits one at a time (column 1, 4 and 5), and the row's operation code.
+        [DataMember] public Nullable<decimal> PorcRetFte { get { return _PorcRetFte; } set { if (!Equals(_PorcRetFte, value)) { _PorcRetFte = value; OnPropertyChanged("PorcRetFte"); } } } private Nullable<decimal> _PorcRetFte;
+        [DataMember] public Nullable<decimal> ValorRetFte { get { return _ValorRetFte; } set { if (!Equals(_ValorRetFte, value)) { _ValorRetFte = value; OnPropertyChanged("ValorRetFte"); } } } private Nullable<decimal> _ValorRetFte;
+        [DataMember] public Nullable<decimal> ValorRetFteSalida { get { return _ValorRetFteSalida; } set { if (!Equals(_ValorRetFteSalida, value)) { _ValorRetFteSalida = value; OnPropertyChanged("ValorRetFteSalida"); } } } private Nullable<decimal> _ValorRetFteSalida;
+        [NotMapped] public short? OpReg { get { return Operacion; } set { Operacion = value; } }
+    }
+
+    public partial class GetReteFteDet_Result
+    {
+        // Common.131 (ItemsReteFteSaveChanges): the same three figures as the caller sends them.
+        [DataMember] public Nullable<decimal> PorcRetFte { get; set; }
+        [DataMember] public Nullable<decimal> ValorRetFte { get; set; }
+        [DataMember] public Nullable<decimal> ValorRetFteSalida { get; set; }
+    }
+
+    public partial class Nomina_Movimientos
+    {
+        /// <summary>Common.131 (NominaReteSaveChanges): the movement's key, which it returns after the save.</summary>
+        [NotMapped] public int Idr { get { return IdEncabNomMov; } set { IdEncabNomMov = value; } }
+
+        /// <summary>Common.131 (NominaReteSaveChanges): the movement's withholding form.</summary>
+        [DataMember] public Nullable<int> IdForma { get { return _IdForma; } set { if (!Equals(_IdForma, value)) { _IdForma = value; OnPropertyChanged("IdForma"); } } } private Nullable<int> _IdForma;
+    }
 }

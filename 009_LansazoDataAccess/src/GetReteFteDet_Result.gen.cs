@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// identity on serialization, so the same instance in a graph is sent once and then referenced.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class GetReteFteDet_Result
+    public partial class GetReteFteDet_Result
     {
         /// <summary>
         /// Nullable, so a row can exist without a contract while IdCliente, being non-nullable, is

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_Items : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_Items : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -16,7 +16,7 @@ namespace Lansazo.DataAccess
     /// diagnosis and movements intact when serialized.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_ItemsProgramados : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_ItemsProgramados : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

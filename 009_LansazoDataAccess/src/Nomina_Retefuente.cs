@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// as one instance, and the cycles through their back-collections do not loop.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Nomina_Retefuente : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_Retefuente : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdReteFte;
         private int _IdEncab;
