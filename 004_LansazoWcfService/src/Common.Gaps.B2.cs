@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.Entity.Core.EntityClient;
 using System.Linq;
 using Lansazo.DataAccess;
+using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -29,6 +33,39 @@ namespace Lansazo.WcfService
                 // can also match longer version strings that contain it.
                 return p.Version.Contains(ExpectedVersion);
             }
+        }
+    }
+
+    /// <summary>What Common B2's files ask of the views context as if it were its own member.</summary>
+    public static class CommonB2ContextExtensions
+    {
+        /// <summary>
+        /// Common.127: an information entry of the context's log channel (the operation and its
+        /// arguments), written to the service's log.
+        /// </summary>
+        public static void Info(this ContextLogChannel channel, string operacion, object[] argumentos)
+        {
+            var partes = new List<object> { channel.Context.GetType().Name, operacion };
+            if (argumentos != null) partes.AddRange(argumentos);
+            LansazoLog.WriteEntry("INFO", LansazoLog.JoinParts(partes.ToArray()));
+        }
+
+        /// <summary>
+        /// Common.116: sets the views context's store connection to the one the config file names
+        /// for it (MainEntitiesViews) before it is queried.
+        /// </summary>
+        public static void InitConnectionString(this MainEntitiesViews context)
+        {
+            var setting = ConfigurationManager.ConnectionStrings["MainEntitiesViews"];
+            if (setting == null)
+                throw new ConfigurationErrorsException("The config file holds no connection string named MainEntitiesViews.");
+            string connectionString = setting.ConnectionString;
+            // An EntityClient string carries the SQL Server string as its provider part.
+            if (connectionString.IndexOf("provider connection string", StringComparison.OrdinalIgnoreCase) >= 0)
+                connectionString = new EntityConnectionStringBuilder(connectionString).ProviderConnectionString;
+            var connection = context.Database.Connection;
+            if (connection.State == ConnectionState.Closed && connection.ConnectionString != connectionString)
+                connection.ConnectionString = connectionString;
         }
     }
 }

@@ -61,4 +61,22 @@ namespace Lansazo.DataAccess
         /// <summary>Common.131 (NominaReteSaveChanges): the movement's withholding form.</summary>
         [DataMember] public Nullable<int> IdForma { get { return _IdForma; } set { if (!Equals(_IdForma, value)) { _IdForma = value; OnPropertyChanged("IdForma"); } } } private Nullable<int> _IdForma;
     }
+
+    public partial class MainEntitiesViews
+    {
+        /// <summary>
+        /// Common.127 (NominaContratosFillsCombos ...): the channel through which a method that
+        /// opens the views context writes what it does. Its entries go to the service's log
+        /// (Info is written in 004, Common.Gaps.B2.cs, where the log facility is).
+        /// </summary>
+        public ContextLogChannel LogChannel { get { return new ContextLogChannel(this); } }
+    }
+
+    /// <summary>The log channel of a context: which context an entry comes from.</summary>
+    public sealed class ContextLogChannel
+    {
+        public ContextLogChannel(System.Data.Entity.DbContext context) { Context = context; }
+
+        public System.Data.Entity.DbContext Context { get; private set; }
+    }
 }
