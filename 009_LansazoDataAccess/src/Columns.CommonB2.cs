@@ -1,4 +1,7 @@
 using System;
+using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
+using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
@@ -78,5 +81,22 @@ namespace Lansazo.DataAccess
         public ContextLogChannel(System.Data.Entity.DbContext context) { Context = context; }
 
         public System.Data.Entity.DbContext Context { get; private set; }
+    }
+
+    /// <summary>What Common B2's files ask of an entity set as if it were its own member.</summary>
+    public static class CommonB2ObjectSetExtensions
+    {
+        /// <summary>
+        /// Common.139 (AuditoriaEncabezadosMovGet): the set's rows that the filters select. Each
+        /// filter begins with AND (its caller appends them in any order), so they follow a WHERE
+        /// that holds for every row; each named parameter is bound to the @name of its filter.
+        /// The rows come back as the set's entities, tracked as the set's merge option says.
+        /// </summary>
+        public static ObjectResult<T> ExecuteStoreQuery<T>(this ObjectSet<T> set, string filtros, params ObjectParameter[] parametros) where T : class
+        {
+            string sql = "SELECT * FROM [" + set.EntitySet.Name + "] WHERE 1 = 1" + filtros;
+            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, valores);
+        }
     }
 }
