@@ -23,8 +23,8 @@ namespace Lansazo.WcfService
             {
                 if (marca.EsNuevo())
                 {
-                    mod = ReparacionMarcasInsert(marca);
-                    // A nonzero Codigo from the insert is returned at once and the later save is
+                    mod = BuildModificacionUI(marca);
+                    // A nonzero Codigo from the check is returned at once and the later save is
                     // skipped.
                     if (mod.Codigo != 0) return mod;
                 }

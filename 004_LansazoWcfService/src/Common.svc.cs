@@ -25,11 +25,11 @@ namespace Lansazo.WcfService
 
             try
             {
-                // With validation on, any nonzero code from ValidarUnidades stops the save and is
+                // With validation on, any nonzero code from UnidadesValidate stops the save and is
                 // returned unchanged.
                 if (this.ValidarAntesDeGuardar)
                 {
-                    status = this.ValidarUnidades(unidad);
+                    status = this.UnidadesValidate(unidad);
 
                     if (status.code != 0)
                     {

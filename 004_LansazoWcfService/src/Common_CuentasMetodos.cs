@@ -64,9 +64,7 @@ namespace Lansazo.WcfService
             {
                 return mv;
             }
-            // Read before the field checks, so a non-numeric user id throws even for an account
-            // those checks would reject.
-            int UserId = int.Parse(this.User(1, "userid"));
+            int UserId = this.IdUsuario;
             if (item.IdTipoPuc == 0)
             {
                 mv.Resultado = (int)eResultadoValidacion.Rechazada;

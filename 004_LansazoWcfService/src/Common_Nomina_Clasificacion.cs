@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
+using EstadoRegistroEnum = Lansazo.DataAccess.EntityStateLocal;
 
 namespace Lansazo.WcfService
 {

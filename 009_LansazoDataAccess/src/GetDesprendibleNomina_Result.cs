@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
 	using System;
 	
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class GetDesprendibleNomina_Result
+	public partial class GetDesprendibleNomina_Result
 	{
     	private int _IdCLiente;
 

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class MenuPorUsuario : IObjectWithEstate, INotifyPropertyChanged
+    public partial class MenuPorUsuario : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

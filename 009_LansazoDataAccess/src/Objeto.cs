@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// type point at each other, and this lets those cycles serialize instead of recursing forever.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Encabezados_Cierres_FormasPago : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
+    public partial class Encabezados_Cierres_FormasPago : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
     {
         #region Primitive Properties
         [global::System.Runtime.Serialization.DataMemberAttribute()]

@@ -1,0 +1,24 @@
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the Common D files call and no file held (session 2): another name of the
+    /// validation switch, and the lookups their validations make.
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common_Nomina_Clasificacion.cs uses.</summary>
+        public bool ValidarEnArchivo() => ValidarDatos;
+
+        /// <summary>Whether a payroll classification with that number is stored (Common_Nomina_Clasificacion.cs).</summary>
+        public bool ExisteNominaClasif(int idClasif)
+        {
+            using (var db = new MainEntities())
+            {
+                return db.Nomina_Clasificacion.Any(x => x.IdClasif == idClasif);
+            }
+        }
+    }
+}
