@@ -64,7 +64,6 @@ namespace Lansazo.WcfService
             {
                 return mv;
             }
-            int UserId = this.IdUsuario;
             if (item.IdTipoPuc == 0)
             {
                 mv.Resultado = (int)eResultadoValidacion.Rechazada;
@@ -87,7 +86,7 @@ namespace Lansazo.WcfService
             if (item.CodCuenta.Length > 2)
             {
                 string cod = item.CodCuenta.Substring(0, item.CodCuenta.Length - 2);
-                if (!CuentaPadreExiste(cod, UserId))
+                if (!CuentaPadreExiste(cod, item.IdTipoPuc))
                 {
                     mv.Resultado = (int)eResultadoValidacion.Rechazada;
                     mv.Descripcion = string.Format("El código de la cuenta {0} debe corresponder a un nivel inferior a la cuenta declarada {1}", cod, item.CodCuenta);
@@ -103,7 +102,7 @@ namespace Lansazo.WcfService
             }
             if (item.ChangeTracker.State == ObjectState.Added)
             {
-                if (CuentaCodigoExiste(item.CodCuenta, UserId))
+                if (CuentaCodigoExiste(item.CodCuenta, item.IdTipoPuc))
                 {
                     mv.Resultado = (int)eResultadoValidacion.Rechazada;
                     mv.Descripcion = "La cuenta no se puede modificar, porque tiene cuentas hijas asociadas.";
@@ -115,8 +114,7 @@ namespace Lansazo.WcfService
             if (item.ChangeTracker.State == ObjectState.Modified)
             {
                 string[] cods = new string[] { item.CodCuenta };
-                // UserId is passed where CuentasGetByCodCuenta expects the chart type id.
-                List<Cuentas> cuentasHijas = CuentasGetByCodCuenta(cods, UserId).ToList();
+                List<Cuentas> cuentasHijas = CuentasGetByCodCuenta(cods, item.IdTipoPuc).ToList();
                 if (cuentasHijas.Count > 0 && cuentasHijas.Where(w => w.IdCuenta != item.IdCuenta).ToList().Count > 0)
                 {
                     mv.Resultado = (int)eResultadoValidacion.Rechazada;
