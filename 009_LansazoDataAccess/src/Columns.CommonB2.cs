@@ -12,8 +12,8 @@ namespace Lansazo.DataAccess
 
     public partial class GetDesprendibleNomina_Result
     {
-        /// <summary>Common.125 (DesprendibleNominaGet): the contract number, by which the pay slips are listed, latest first.</summary>
-        [DataMember] public Nullable<int> NumContrato { get; set; }
+        /// <summary>Common.125 (DesprendibleNominaGet): the contract of the row (IdContrato), by which the pay slips are listed, latest first.</summary>
+        [NotMapped] public Nullable<int> NumContrato { get { return IdContrato; } set { IdContrato = value; } }
     }
 
     public partial class Clientes
