@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
                 contextoEntidad.CalcularRutasProduccionMov(idencabMov, idInventario, outBit);
                 // An exception from the procedure call is not caught here, so it reaches the
                 // caller after the context is disposed.
-                if (General.funNUMtoBOOL(outBit.Value) == false) return false;
+                if (outBit.Value.ToBool() == false) return false;
             }
             finally
             {
@@ -120,7 +120,7 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    objBaseUI.MensajeError = General.GetErrorMessage(ex, this);
+                    objBaseUI.MensajeError = GetErrorMessage(ex);
                 }
             }
             finally
@@ -163,7 +163,7 @@ namespace Lansazo.WcfService
                 if (id.Length > 0)
                 {
                     filtro += " IdAgrup1=@DataBaseIdAgrup1";
-                    parameters.Add(new ObjectParameter("DataBaseIdAgrup1", DataBase.ParseInt(id)));
+                    parameters.Add(new ObjectParameter("DataBaseIdAgrup1", id.ToInt()));
                 }
                 if (codigo.Length > 0)
                 {
@@ -288,7 +288,7 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    objBaseUI.MensajeError = General.GetErrorMessage(ex, this);
+                    objBaseUI.MensajeError = GetErrorMessage(ex);
                 }
             }
             finally

@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
             string sql = "SELECT [name] FROM sys.databases ORDER BY [name];";
             // This lookup runs before the try block, so an exception raised here is not turned
             // into null.
-            EntidadBaseUI servidor = SyncServidorFind(IdServ).FirstOrDefault();
+            SyncServidor servidor = SyncServidorGet(new[] { IdServ }).FirstOrDefault();
 
             try
             {
@@ -223,7 +223,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    SyncServidor list = (SyncServidorFind(IdServ)).FirstOrDefault();
+                    SyncServidor list = (SyncServidorGet(new[] { IdServ })).FirstOrDefault();
                     if (list == null)
                     {
                         Ret.Descripcion = "Necesita seleccionar un Servidor";
@@ -285,7 +285,7 @@ namespace Lansazo.WcfService
                 {
                     // The full message is written to the log. The caller receives only the stack
                     // trace, or the fallback text when no trace exists.
-                    ErrorMessage.WriteLine("Common.PuedeSyncServidorFillsCombos " + ex.GetBaseException().Message + " " + ex.StackTrace);
+                    Log.Error("Common.PuedeSyncServidorFillsCombos " + ex.GetBaseException().Message + " " + ex.StackTrace);
                     string detalle = ex.StackTrace;
                     if (detalle == null)
                     {

@@ -27,7 +27,7 @@ namespace Lansazo.WcfService
             {
                 context.SavingChanges += new EventHandler(SavingChanges);
 
-                context.Nomina_NE_Encabezados.ApplyChanges(encabezado);
+                context.ApplyChanges(encabezado);
                 try
                 {
                     // Zero rows written returns an empty ModificacionUI, the same as a failed

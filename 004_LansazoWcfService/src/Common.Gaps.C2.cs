@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
+using System.Linq;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members of Common that the Common C2 files (Common.184 to Common.211) call and no file holds.
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>The product version of the SQL Server behind an open connection (Common.188's TestConnection).</summary>
+        public string DatabaseVersionServerSql(SqlConnection conn)
+        {
+            using (SqlCommand cmd = new SqlCommand("SELECT CAST(SERVERPROPERTY('ProductVersion') AS nvarchar(128))", conn))
+            {
+                return cmd.ExecuteScalar() as string;
+            }
+        }
+
+        /// <summary>The validation before a maximum/minimum is saved (Common.209): BuildModificacionUI's (Common.208).</summary>
+        private ModificacionUI_V2 _MaximosyMinimosSaveChanges(Inventarios_MaximosYMinimos maximo)
+        {
+            return BuildModificacionUI(maximo);
+        }
+
+        /// <summary>The check before a maximum/minimum is deleted (Common.209): CreateEmptyModification's reply, nothing refuses it.</summary>
+        private ModificacionUI_V2 _PuedeEliminarMaximosyMinimos(int IdMaximo)
+        {
+            return CreateEmptyModification(IdMaximo);
+        }
+
+        /// <summary>
+        /// True when a maximum/minimum is stored for the product at that warehouse, lot and
+        /// location (Common.208); a missing warehouse, lot or location counts as 0.
+        /// </summary>
+        public bool BuscarProductoSKUEnMaximosYMinimos(int idInventario, int idBodega, int idLote, int? idUbicacion)
+        {
+            int ubicacion = idUbicacion ?? 0;
+            using (MainEntities context = new MainEntities())
+            {
+                return context.Inventarios_MaximosYMinimos.Any(i => i.IdInventario == idInventario
+                                                                 && (i.IdBodega ?? 0) == idBodega
+                                                                 && (i.IdLote ?? 0) == idLote
+                                                                 && (i.IdUbicacion ?? 0) == ubicacion);
+            }
+        }
+
+        /// <summary>
+        /// The custom prices that meet the " AND ..." conditions of PreciosPerFind (Common.209),
+        /// each @name bound to its parameter.
+        /// </summary>
+        private IEnumerable<Inventarios_Precios_Personalizados> _PreciosPerQuery(ObjectSet<Inventarios_Precios_Personalizados> set, string condiciones, ObjectParameter[] parametros)
+        {
+            return set.Query(" WHERE 1=1" + condiciones, parametros);
+        }
+    }
+}

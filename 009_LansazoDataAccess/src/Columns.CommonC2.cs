@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    // Members that the Common C2 files (Common.184 ... Common.211) read and no DataAccess class held.
+
+    public partial class EntidadBaseUI
+    {
+        /// <summary>Whether the item is selected (a size list, Common.186) or the save succeeded (SyncServidorSaveChanges).</summary>
+        [DataMember]
+        public bool Seleccionado { get; set; }
+    }
+
+    public partial class SyncServidor
+    {
+        /// <summary>Common.188: the flag its TestConnection passes as "Windows authentication" to GetConnectionString.</summary>
+        [NotMapped] public bool UsaContraseniaAplicacion { get { return EsWindows_Autenticacion; } set { EsWindows_Autenticacion = value; } }
+    }
+
+    public partial class Inventarios_MaximosYMinimos
+    {
+        /// <summary>Common.208: the location of the product's stock, beside its warehouse and lot.</summary>
+        [DataMember]
+        public Nullable<int> IdUbicacion { get { return _IdUbicacion; } set { if (!Equals(_IdUbicacion, value)) { _IdUbicacion = value; OnPropertyChanged("IdUbicacion"); } } }
+        private Nullable<int> _IdUbicacion;
+    }
+
+    /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
+    public static class CommonC2ObjectSetExtensions
+    {
+        /// <summary>
+        /// The set's table read with the given SQL conditions appended to its base query
+        /// (Common.208: " where [IdInventario]=@IdInventario and ..."); each named parameter is
+        /// bound to the @name of the text, and the rows are tracked as the set's merge option says.
+        /// </summary>
+        public static ObjectResult<T> Query<T>(this ObjectSet<T> set, string condiciones, params ObjectParameter[] parametros) where T : class
+        {
+            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
+            return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "]" + condiciones, set.EntitySet.Name, set.MergeOption, valores);
+        }
+    }
+}
