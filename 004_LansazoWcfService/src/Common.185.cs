@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
                     // reported as not inserted.
                     if (db.SaveChanges() <= 0)
                     {
-                        return new ModificacionUI_V2(PosReturn.Fail, Message.NoRegistroInsertado);
+                        return new ModificacionUI_V2(PosReturn.Fail, NoSeHanRealizadoCambios);
                     }
 
                     // IdTalla is read after SaveChanges so that the key for a new record is

@@ -58,5 +58,35 @@ namespace Lansazo.WcfService
         {
             return set.Query(" WHERE 1=1" + condiciones, parametros);
         }
+
+        /// <summary>The validation switch (ValidarDatos) under the name Common.185 reads.</summary>
+        public bool NoTradicionalEntities => ValidarDatos;
+
+        /// <summary>
+        /// The message of a save refused for a duplicate key (Common.185): SQL Server's text of the
+        /// unique index or key violation (errors 2601, 2627) found in the chain; empty for any other failure.
+        /// </summary>
+        public string GetSeparadorPropiedadesDuplicadas(Exception ex)
+        {
+            for (Exception actual = ex; actual != null; actual = actual.InnerException)
+            {
+                SqlException sql = actual as SqlException;
+                if (sql != null && (sql.Number == 2601 || sql.Number == 2627))
+                {
+                    return sql.Message;
+                }
+            }
+            return string.Empty;
+        }
+    }
+
+    /// <summary>What Common's files ask of a procedure's output parameter as if it were its own member.</summary>
+    public static class CommonC2ParameterExtensions
+    {
+        /// <summary>True while the procedure has not set the output parameter (null or DBNull), Common.185.</summary>
+        public static bool IsNull(this ObjectParameter parametro)
+        {
+            return parametro.Value == null || parametro.Value == DBNull.Value;
+        }
     }
 }

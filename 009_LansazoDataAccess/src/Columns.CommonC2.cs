@@ -30,6 +30,21 @@ namespace Lansazo.DataAccess
         private Nullable<int> _IdUbicacion;
     }
 
+    public partial class Inventarios_Colores_Tallas
+    {
+        /// <summary>Common.185: the record's change state.</summary>
+        [NotMapped] public EntityStateLocal EntityState { get { return ChangeTracker.State; } set { ChangeTracker.State = value; } }
+
+        /// <summary>Common.185: the size's description.</summary>
+        [NotMapped] public string Talla { get { return NomTalla; } set { NomTalla = value; } }
+    }
+
+    public partial class ModificacionUI_V2
+    {
+        /// <summary>Common.185: the result code (0 accepted).</summary>
+        public int Return { get => ErrorCode; set => ErrorCode = value; }
+    }
+
     /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
     public static class CommonC2ObjectSetExtensions
     {

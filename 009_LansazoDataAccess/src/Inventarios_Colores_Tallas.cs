@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     /// objects across a service call instead of being duplicated.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Inventarios_Colores_Tallas : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Colores_Tallas : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     
