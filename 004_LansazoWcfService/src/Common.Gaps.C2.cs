@@ -59,6 +59,24 @@ namespace Lansazo.WcfService
             return set.Query(" WHERE 1=1" + condiciones, parametros);
         }
 
+        /// <summary>
+        /// The connection to a synchronization server (Common.189): its connection string in
+        /// Descripcion and its id in Codigo; failed, with the reason, when no server has that id.
+        /// </summary>
+        public EntidadBaseUI SyncServidorGetById(int IdServidor)
+        {
+            EntidadBaseUI resultado = new EntidadBaseUI { Codigo = 0, VActiva = false };
+            SyncServidor servidor = SyncServidorGet(new int[] { IdServidor }).FirstOrDefault();
+            if (servidor == null)
+            {
+                resultado.ResultadoEsError("Necesita seleccionar un Servidor");
+                return resultado;
+            }
+            resultado.Codigo = servidor.IdServidor;
+            resultado.Descripcion = Lansazo.SyncLib.SyncParameters.GetConnectionString(servidor);
+            return resultado;
+        }
+
         /// <summary>The validation switch (ValidarDatos) under the name Common.185 reads.</summary>
         public bool NoTradicionalEntities => ValidarDatos;
 
@@ -77,6 +95,25 @@ namespace Lansazo.WcfService
                 }
             }
             return string.Empty;
+        }
+    }
+
+    /// <summary>What Common's files ask of a text as if it were its own member.</summary>
+    public static class CommonC2StringExtensions
+    {
+        /// <summary>True when both texts are the same, character for character (Common.189).</summary>
+        public static bool EqualsTo(this string texto, string otro)
+        {
+            return string.Equals(texto, otro, StringComparison.Ordinal);
+        }
+
+        /// <summary>
+        /// The value, or the text it is called on (the default) when the value is empty or is the
+        /// given empty mark (Common.189 passes "''" as both).
+        /// </summary>
+        public static string DevuelveValor(this string porDefecto, string valor, string marcaVacia)
+        {
+            return string.IsNullOrEmpty(valor) || valor == marcaVacia ? porDefecto : valor;
         }
     }
 

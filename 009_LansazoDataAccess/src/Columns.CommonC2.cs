@@ -14,6 +14,12 @@ namespace Lansazo.DataAccess
         /// <summary>Whether the item is selected (a size list, Common.186) or the save succeeded (SyncServidorSaveChanges).</summary>
         [DataMember]
         public bool Seleccionado { get; set; }
+
+        /// <summary>Common.189: true when the reply read is good (no error), as the success names above.</summary>
+        public bool EsNuevo() => !Error;
+
+        /// <summary>Common.189: marks the reply failed with the text of what went wrong.</summary>
+        public void ValidarCampo(string mensaje) => ResultadoEsError(mensaje);
     }
 
     public partial class SyncServidor
