@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// collections) as single instances when serialized.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Clientes_Historia_Clinica_Diagnostico: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Historia_Clinica_Diagnostico: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// </summary>
     [DataContract(IsReference = true)]
 
-    public class Clientes_Historia_Clinica_Odontologia: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class Clientes_Historia_Clinica_Odontologia: IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         #region Instance Fields
         private int _IdHistoriaClinicaOdontologica;

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// property are kept in step on either side.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Clientes_Historia_Clinica_Odontologia_DienteDet : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Historia_Clinica_Odontologia_DienteDet : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdDienteDet;
 

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Clientes_Historia_Clinica_Odontologia_Periodontograma : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Historia_Clinica_Odontologia_Periodontograma : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// row when it is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class ConciliacionBanc_MovContable : IObjectWithEstate, INotifyPropertyChanged
+    public partial class ConciliacionBanc_MovContable : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

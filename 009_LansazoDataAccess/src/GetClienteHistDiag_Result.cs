@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
 	/// either may be null in a row.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	public class GetClienteHistDiag_Result
+	public partial class GetClienteHistDiag_Result
 	{
 		private int? idRipDiagnostico;
 
