@@ -166,7 +166,7 @@ namespace Lansazo.WcfService
             // Keeps the user's own tasks plus tasks owned by roles whose Pertenece flag is true. A
             // role task whose Idunico already appears among the user's own tasks is dropped, so
             // the user's copy wins over the role copy.
-            tareas = tareas.Where(t => t.IdUsuario == idU || (idRoles.Contains(t.IdUsuario) && !idCargadas.Contains(t.Idunico))).ToList();
+            tareas = tareas.Where(t => t.IdUsuario == idU || (idRoles.Contains(t.IdUsuario ?? 0) && !idCargadas.Contains(t.Idunico))).ToList();
             return tareas;
         }
 

@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
 					// others; failed tasks are left out of the result.
 					var verificarAdd = UsuariosTareasSaveChanges(t);
 					if (verificarAdd > 0)
-						resultado.Add(Tuple.Create(verificarAdd, t.IdTipo, t.IdGenerico));
+						resultado.Add(Tuple.Create(verificarAdd, (int)t.IdTipo, t.IdGenerico));
 				}
 
 			}

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
+using System.Linq;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -20,6 +23,39 @@ namespace Lansazo.WcfService
 
         /// <summary>Common.183 calls the route's validation (its CreateDefaultModification) under this name.</summary>
         ModificacionUI_V2 InventariosRutasValidar(Inventarios_RutasProduccion ruta) => CreateDefaultModification(ruta);
+
+        /// <summary>
+        /// Common.165: saves a new wildcard setting of the bank reconciliation and gives its key
+        /// (the setting's save, Common.163).
+        /// </summary>
+        public int ConciliacionComodinesInsert(ConciliacionBanc_Config_Cuentas conCuen)
+        {
+            return ConciliacionBancariaConfigurarCuentasSaveChanges(conCuen).Codigo;
+        }
+
+        /// <summary>
+        /// Common.165: applies (Tipo true) or removes a wildcard setting on a reconciliation through
+        /// the procedure ConciliacionComodinesUpdate; true when the procedure reports code 0.
+        /// </summary>
+        public bool ConciliacionComodinesAplicar(int Idconcil, int IdConfig, bool Tipo)
+        {
+            using (MainEntities context = new MainEntities())
+            {
+                ObjectParameter salida = new ObjectParameter("RESULTADO_PARAM", typeof(int));
+                context.ConciliacionComodinesUpdate(Idconcil, IdConfig, Tipo, salida);
+                return Convert.ToInt32(salida.Value) == 0;
+            }
+        }
+
+        /// <summary>Common.165: the roles and whether the user belongs to each (procedure UsuariosRolesPerteneceSelect).</summary>
+        public List<UsuariosRolesPerteneceSelect_Result> UsuariosRolesPertenece(int idUsuario)
+        {
+            using (MainEntities context = new MainEntities())
+            {
+                ObjectParameter outCodigo = new ObjectParameter("outCodigo", typeof(Int32));
+                return context.UsuariosRolesPerteneceSelect(idUsuario.ToString(), outCodigo).ToList();
+            }
+        }
     }
 
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// when it is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Calendario_Impuestos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Calendario_Impuestos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -102,6 +102,92 @@ namespace Lansazo.DataAccess
         [NotMapped] public int Id { get { return IdPeriodontograma; } set { IdPeriodontograma = value; } }
     }
 
+    /// <summary>Common.165: the task's id that the user's copy and the role's task share.</summary>
+    public partial class TareasUsuario_Result
+    {
+        [DataMember]
+        public int Idunico { get; set; }
+    }
+
+    /// <summary>Common.166 and Common.171: the columns of the task in the versions that hold approvals and alerts.</summary>
+    public partial class Usuarios_Tareas
+    {
+        /// <summary>Common.166: the approval type of the task, copied to the role copies.</summary>
+        [DataMember]
+        public Nullable<short> TipoAprobacion { get { return _TipoAprobacion; } set { if (!Equals(_TipoAprobacion, value)) { _TipoAprobacion = value; OnPropertyChanged("TipoAprobacion"); } } }
+        private Nullable<short> _TipoAprobacion;
+
+        /// <summary>Common.166: the role the task is for.</summary>
+        [DataMember]
+        public Nullable<int> IdRol { get { return _IdRol; } set { if (!Equals(_IdRol, value)) { _IdRol = value; OnPropertyChanged("IdRol"); } } }
+        private Nullable<int> _IdRol;
+
+        /// <summary>Common.166: when the reminder is next due.</summary>
+        [DataMember]
+        public Nullable<DateTime> AlertaMaxActiva { get { return _AlertaMaxActiva; } set { if (!Equals(_AlertaMaxActiva, value)) { _AlertaMaxActiva = value; OnPropertyChanged("AlertaMaxActiva"); } } }
+        private Nullable<DateTime> _AlertaMaxActiva;
+
+        /// <summary>Common.166: when the reminder is next due, as the minutes reminder reads it.</summary>
+        [DataMember]
+        public Nullable<DateTime> AlertaMaxMinutos { get { return _AlertaMaxMinutos; } set { if (!Equals(_AlertaMaxMinutos, value)) { _AlertaMaxMinutos = value; OnPropertyChanged("AlertaMaxMinutos"); } } }
+        private Nullable<DateTime> _AlertaMaxMinutos;
+
+        /// <summary>Common.166: the organization the task belongs to.</summary>
+        [DataMember]
+        public string ObjOrganization { get { return _ObjOrganization; } set { if (!Equals(_ObjOrganization, value)) { _ObjOrganization = value; OnPropertyChanged("ObjOrganization"); } } }
+        private string _ObjOrganization;
+
+        /// <summary>Common.171: the alert permission that made the task.</summary>
+        [DataMember]
+        public Nullable<int> IdPermAlerta { get { return _IdPermAlerta; } set { if (!Equals(_IdPermAlerta, value)) { _IdPermAlerta = value; OnPropertyChanged("IdPermAlerta"); } } }
+        private Nullable<int> _IdPermAlerta;
+
+        /// <summary>Common.171: the kind of alert (2: tax calendar).</summary>
+        [DataMember]
+        public Nullable<short> AlertaTipo { get { return _AlertaTipo; } set { if (!Equals(_AlertaTipo, value)) { _AlertaTipo = value; OnPropertyChanged("AlertaTipo"); } } }
+        private Nullable<short> _AlertaTipo;
+
+        /// <summary>Common.171: true while the task is enabled.</summary>
+        [DataMember]
+        public Nullable<bool> Habilitado { get { return _Habilitado; } set { if (!Equals(_Habilitado, value)) { _Habilitado = value; OnPropertyChanged("Habilitado"); } } }
+        private Nullable<bool> _Habilitado;
+
+        /// <summary>Common.171: the date of the task.</summary>
+        [DataMember]
+        public Nullable<DateTime> Fecha { get { return _Fecha; } set { if (!Equals(_Fecha, value)) { _Fecha = value; OnPropertyChanged("Fecha"); } } }
+        private Nullable<DateTime> _Fecha;
+
+        /// <summary>Common.171: the date the task is due by invoicing.</summary>
+        [DataMember]
+        public Nullable<DateTime> FechaPorFacturacion { get { return _FechaPorFacturacion; } set { if (!Equals(_FechaPorFacturacion, value)) { _FechaPorFacturacion = value; OnPropertyChanged("FechaPorFacturacion"); } } }
+        private Nullable<DateTime> _FechaPorFacturacion;
+
+        /// <summary>Common.171: the kept copy of the task's date.</summary>
+        [DataMember]
+        public Nullable<DateTime> FechaCopy { get { return _FechaCopy; } set { if (!Equals(_FechaCopy, value)) { _FechaCopy = value; OnPropertyChanged("FechaCopy"); } } }
+        private Nullable<DateTime> _FechaCopy;
+
+        /// <summary>Common.171: how the task was assigned.</summary>
+        [DataMember]
+        public Nullable<short> TipAsig { get { return _TipAsig; } set { if (!Equals(_TipAsig, value)) { _TipAsig = value; OnPropertyChanged("TipAsig"); } } }
+        private Nullable<short> _TipAsig;
+    }
+
+    /// <summary>Common.171: the company the tax-calendar entry is for.</summary>
+    public partial class Calendario_Impuestos
+    {
+        /// <summary>The company of the entry.</summary>
+        [DataMember]
+        public Nullable<int> IdEmpresa { get { return _IdEmpresa; } set { if (!Equals(_IdEmpresa, value)) { _IdEmpresa = value; OnPropertyChanged("IdEmpresa"); } } }
+        private Nullable<int> _IdEmpresa;
+    }
+
+    /// <summary>Common.171: the user of the alert permission under the name Usuarios_Tareas uses for it (IdUs).</summary>
+    public partial class GetPermisosAlertas_Result
+    {
+        public Nullable<int> IdUs { get { return IdUsuario; } set { IdUsuario = value; } }
+    }
+
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
     public static class CommonCEntityExtensions
     {

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Read-only result row: setters raise no notifications and nothing here tracks changes.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class TareasUsuario_Result
+    public partial class TareasUsuario_Result
     {
         [DataMember]
         public int? IdTarea

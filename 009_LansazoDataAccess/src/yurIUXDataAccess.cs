@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
      /// one shared object. Clients must use a serializer that understands these ids.
      /// </summary>
      [DataContract(IsReference = true)]
-    public class GetPermisosAlertas_Result
+    public partial class GetPermisosAlertas_Result
     {
         /// <summary>
         /// The serializer fills the fields through the setters below, so any rule added to a setter
