@@ -50,22 +50,6 @@ namespace Lansazo.WcfService
             return CodDup;
         }
 
-        /// <summary>
-        /// True when a ticket with this id already exists (the check TicketsSaveChanges makes before
-        /// inserting).
-        /// </summary>
-        public bool TicketsDuplicada(int IdTick)
-        {
-            bool Result = false;
-            using (var context = new MainEntities())
-            {
-                if (context.Tickets.Where(m => m.IdTicket == IdTick).Count() > 0)
-                    Result = true;
-            }
-
-            return Result;
-        }
-
         public IEnumerable<Tickets> TicketsFind(bool todos, string codigo, string cliente, string idEstado, string responsable, string FechaIniTick, string FechaFinTick)
         {
             var strMascara = "";

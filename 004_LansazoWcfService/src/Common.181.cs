@@ -433,7 +433,7 @@ namespace Lansazo.WcfService
             {
                 foreach (List<ProyeccionesPendientesUI> encCont in encContList)
                 {
-                    int id = ActivosFijosMatchPendientes(enc).ToInt();
+                    int id = ActivosFijosMatchPendientes(encCont, enc.IdEncab, enc.IdCliente).ToInt();
 
                     if (id != 0)
                     {

@@ -56,6 +56,23 @@ namespace Lansazo.WcfService
                 return context.UsuariosRolesPerteneceSelect(idUsuario.ToString(), outCodigo).ToList();
             }
         }
+
+        // Moved here from Common.179.cs, which stays out of the build, because Common.178 calls it.
+        /// <summary>
+        /// True when a ticket with this id already exists (the check TicketsSaveChanges makes before
+        /// inserting).
+        /// </summary>
+        public bool TicketsDuplicada(int IdTick)
+        {
+            bool Result = false;
+            using (var context = new MainEntities())
+            {
+                if (context.Tickets.Where(m => m.IdTicket == IdTick).Count() > 0)
+                    Result = true;
+            }
+
+            return Result;
+        }
     }
 
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>

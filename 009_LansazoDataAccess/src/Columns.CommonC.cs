@@ -188,6 +188,69 @@ namespace Lansazo.DataAccess
         public Nullable<int> IdUs { get { return IdUsuario; } set { IdUsuario = value; } }
     }
 
+    /// <summary>Common.181: the pending projection's accounting line.</summary>
+    public partial class ProyeccionesPendientesUI
+    {
+        [IgnoreDataMember] public Encabezados_Cont proyeccion { get => MovCont; set => MovCont = value; }
+    }
+
+    /// <summary>Common.181: the fixed asset (an inventory item) of the accounting line, and its header.</summary>
+    public partial class Encabezados_Cont
+    {
+        [NotMapped] public Nullable<int> IdActivo { get { return IdInventario; } set { IdInventario = value; } }
+
+        [NotMapped] public int IdEncabContabilidad { get { return IdEncab; } set { IdEncab = value; } }
+    }
+
+    /// <summary>Common.181: the movement's key, its accounting line and its fixed asset (an inventory item).</summary>
+    public partial class Inventarios_ActivosFijos_MovContable
+    {
+        [NotMapped] public int Id { get { return IdMovCont; } set { IdMovCont = value; } }
+
+        [NotMapped] public Nullable<int> IdEncab { get { return IdEncabCont; } set { IdEncabCont = value; } }
+
+        [NotMapped] public Nullable<int> IdActivo { get { return IdInventario; } set { IdInventario = value; } }
+    }
+
+    /// <summary>Common.178: the columns of the ticket in the version where a ticket is a printed product (PLU code, sector, price, validity).</summary>
+    public partial class Tickets
+    {
+        /// <summary>The ticket's description.</summary>
+        [DataMember]
+        public string NomTicket { get { return _NomTicket; } set { if (!Equals(_NomTicket, value)) { _NomTicket = value; OnPropertyChanged("NomTicket"); } } }
+        private string _NomTicket;
+
+        /// <summary>The manufacturing sector.</summary>
+        [DataMember]
+        public Nullable<int> IdSector { get { return _IdSector; } set { if (!Equals(_IdSector, value)) { _IdSector = value; OnPropertyChanged("IdSector"); } } }
+        private Nullable<int> _IdSector;
+
+        /// <summary>The price.</summary>
+        [DataMember]
+        public Nullable<decimal> PrecioUnitario { get { return _PrecioUnitario; } set { if (!Equals(_PrecioUnitario, value)) { _PrecioUnitario = value; OnPropertyChanged("PrecioUnitario"); } } }
+        private Nullable<decimal> _PrecioUnitario;
+
+        /// <summary>Hours the design stays valid.</summary>
+        [DataMember]
+        public Nullable<int> ValidezDisenio { get { return _ValidezDisenio; } set { if (!Equals(_ValidezDisenio, value)) { _ValidezDisenio = value; OnPropertyChanged("ValidezDisenio"); } } }
+        private Nullable<int> _ValidezDisenio;
+
+        /// <summary>Hours the print stays valid.</summary>
+        [DataMember]
+        public Nullable<int> ValidezImpresion { get { return _ValidezImpresion; } set { if (!Equals(_ValidezImpresion, value)) { _ValidezImpresion = value; OnPropertyChanged("ValidezImpresion"); } } }
+        private Nullable<int> _ValidezImpresion;
+
+        /// <summary>Start of the ticket's validity.</summary>
+        [DataMember]
+        public Nullable<DateTime> FechaInicio { get { return _FechaInicio; } set { if (!Equals(_FechaInicio, value)) { _FechaInicio = value; OnPropertyChanged("FechaInicio"); } } }
+        private Nullable<DateTime> _FechaInicio;
+
+        /// <summary>End of the ticket's validity.</summary>
+        [DataMember]
+        public Nullable<DateTime> FechaFin { get { return _FechaFin; } set { if (!Equals(_FechaFin, value)) { _FechaFin = value; OnPropertyChanged("FechaFin"); } } }
+        private Nullable<DateTime> _FechaFin;
+    }
+
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
     public static class CommonCEntityExtensions
     {

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// that a plain contract could not serialize.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Encabezados_Cont: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Cont: IObjectWithEstate, INotifyPropertyChanged
     {
         [DataMember]
         public int IdEncabCont

@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Inventarios_ActivosFijos_MovContable: IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
+    public partial class Inventarios_ActivosFijos_MovContable: IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
     [DataContract(IsReference = true)]
-    public class Tickets: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Tickets: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     	[DataMember]
