@@ -73,6 +73,19 @@ namespace Lansazo.WcfService
 
             return Result;
         }
+
+        /// <summary>
+        /// Common.158: the values of the parameters with the given codes (CodParametro to
+        /// ValParametro); the property billing reads its price lists from parameters 250 and 251.
+        /// </summary>
+        public Dictionary<int, string> obtenerListaPrecios(int[] codigos)
+        {
+            using (MainEntities dc = new MainEntities())
+            {
+                return dc.Parametros.Where(p => codigos.Contains(p.CodParametro))
+                    .ToDictionary(p => p.CodParametro, p => p.ValParametro);
+            }
+        }
     }
 
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>

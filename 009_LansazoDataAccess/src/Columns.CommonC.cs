@@ -251,6 +251,74 @@ namespace Lansazo.DataAccess
         private Nullable<DateTime> _FechaFin;
     }
 
+    /// <summary>Common.158: the columns of the movement line in the version that bills a property's rent as accounting lines.</summary>
+    public partial class Encabezados_Mov
+    {
+        /// <summary>The price list of the line.</summary>
+        [DataMember]
+        public Nullable<int> IdLista { get { return _IdLista; } set { if (!Equals(_IdLista, value)) { _IdLista = value; OnPropertyChanged("IdLista"); } } }
+        private Nullable<int> _IdLista;
+
+        /// <summary>The kind of movement.</summary>
+        [DataMember]
+        public Nullable<int> IdTipoMov { get { return _IdTipoMov; } set { if (!Equals(_IdTipoMov, value)) { _IdTipoMov = value; OnPropertyChanged("IdTipoMov"); } } }
+        private Nullable<int> _IdTipoMov;
+
+        /// <summary>The income account code of the line.</summary>
+        [DataMember]
+        public Nullable<int> IdCuenta { get { return _IdCuenta; } set { if (!Equals(_IdCuenta, value)) { _IdCuenta = value; OnPropertyChanged("IdCuenta"); } } }
+        private Nullable<int> _IdCuenta;
+
+        /// <summary>The accounting account of the line.</summary>
+        [DataMember]
+        public Nullable<int> CodigoContable { get { return _CodigoContable; } set { if (!Equals(_CodigoContable, value)) { _CodigoContable = value; OnPropertyChanged("CodigoContable"); } } }
+        private Nullable<int> _CodigoContable;
+
+        /// <summary>The auxiliary of the line.</summary>
+        [DataMember]
+        public Nullable<int> IdAuxiliar { get { return _IdAuxiliar; } set { if (!Equals(_IdAuxiliar, value)) { _IdAuxiliar = value; OnPropertyChanged("IdAuxiliar"); } } }
+        private Nullable<int> _IdAuxiliar;
+
+        /// <summary>The document prefix of the line.</summary>
+        [DataMember]
+        public Nullable<int> IdPrefijo { get { return _IdPrefijo; } set { if (!Equals(_IdPrefijo, value)) { _IdPrefijo = value; OnPropertyChanged("IdPrefijo"); } } }
+        private Nullable<int> _IdPrefijo;
+
+        /// <summary>True while the line is active.</summary>
+        [DataMember]
+        public Nullable<bool> Activo { get { return _Activo; } set { if (!Equals(_Activo, value)) { _Activo = value; OnPropertyChanged("Activo"); } } }
+        private Nullable<bool> _Activo;
+
+        /// <summary>The date the line relates to (the billed period).</summary>
+        [DataMember]
+        public Nullable<DateTime> FechaRelacionada { get { return _FechaRelacionada; } set { if (!Equals(_FechaRelacionada, value)) { _FechaRelacionada = value; OnPropertyChanged("FechaRelacionada"); } } }
+        private Nullable<DateTime> _FechaRelacionada;
+    }
+
+    /// <summary>Common.158: the property's accounting accounts, and whether it bills assistance (Asit) as a second line.</summary>
+    public partial class PH_Inmuebles
+    {
+        /// <summary>The income account of the rent.</summary>
+        [DataMember]
+        public Nullable<int> CodigoContableIngresos { get { return _CodigoContableIngresos; } set { if (!Equals(_CodigoContableIngresos, value)) { _CodigoContableIngresos = value; OnPropertyChanged("CodigoContableIngresos"); } } }
+        private Nullable<int> _CodigoContableIngresos;
+
+        /// <summary>The income account of the assistance line.</summary>
+        [DataMember]
+        public Nullable<int> CodigoContableIngresosAsit { get { return _CodigoContableIngresosAsit; } set { if (!Equals(_CodigoContableIngresosAsit, value)) { _CodigoContableIngresosAsit = value; OnPropertyChanged("CodigoContableIngresosAsit"); } } }
+        private Nullable<int> _CodigoContableIngresosAsit;
+
+        /// <summary>The accounting account of the property.</summary>
+        [DataMember]
+        public Nullable<int> CuentaContable { get { return _CuentaContable; } set { if (!Equals(_CuentaContable, value)) { _CuentaContable = value; OnPropertyChanged("CuentaContable"); } } }
+        private Nullable<int> _CuentaContable;
+
+        /// <summary>True when the property bills the assistance line.</summary>
+        [DataMember]
+        public bool TieneAsit { get { return _TieneAsit; } set { if (!Equals(_TieneAsit, value)) { _TieneAsit = value; OnPropertyChanged("TieneAsit"); } } }
+        private bool _TieneAsit;
+    }
+
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
     public static class CommonCEntityExtensions
     {

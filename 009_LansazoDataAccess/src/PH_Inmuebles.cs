@@ -17,7 +17,7 @@ namespace Lansazo.DataAccess
 	/// change is mirrored onto the other end of the relationship.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	public class PH_Inmuebles : IObjectWithEstate, INotifyPropertyChanged
+	public partial class PH_Inmuebles : IObjectWithEstate, INotifyPropertyChanged
 	{
 		// Primitive properties
 		[DataMember]
