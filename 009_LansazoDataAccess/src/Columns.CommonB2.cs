@@ -1,7 +1,5 @@
 using System;
 using System.Data.Entity.Core.Objects;
-using System.Data.SqlClient;
-using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
@@ -94,9 +92,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         public static ObjectResult<T> ExecuteStoreQuery<T>(this ObjectSet<T> set, string filtros, params ObjectParameter[] parametros) where T : class
         {
-            string sql = "SELECT * FROM [" + set.EntitySet.Name + "] WHERE 1 = 1" + filtros;
-            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
-            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, valores);
+            return set.Query(" WHERE 1 = 1" + filtros, parametros);
         }
     }
 }
