@@ -93,9 +93,9 @@ namespace Lansazo.WcfService
                 if (actLote)
                     return data
                      .Where(d => d.Actual > 0)
-                     .Select(d => new EntidadBaseUI { Id = d.IdLote, Nombre = d.Desc }).ToList();
+                     .Select(d => new EntidadBaseUI { Id = d.IdLote ?? 0, Nombre = d.Desc }).ToList();
                 else return data
-                 .Select(d => new EntidadBaseUI { Id = d.IdLote, Nombre = d.Desc }).ToList();
+                 .Select(d => new EntidadBaseUI { Id = d.IdLote ?? 0, Nombre = d.Desc }).ToList();
             }
         }
 

@@ -99,7 +99,7 @@ namespace Lansazo.WcfService
         {
             var result = new EntidadBaseUI();
 
-            result.Error = "";
+            result.MensajeError = "";
             result.EsValido = false;
 
             using (MainEntities db = new MainEntities())
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
                 }
                 catch (Exception ex)
                 {
-                    result.Error = Error(ex);
+                    result.MensajeError = Error(ex);
                 }
             }
             return result;

@@ -74,7 +74,7 @@ namespace Lansazo.WcfService
                         else
                         {
                             response.IdRta = 1;
-                            response.Resultado = outPut.Value.ToString();
+                            response.Mensaje = outPut.Value.ToString();
                             response.ErrorValidacion = true;
                             return response;
                         }

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// them.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class GetKardexInventarioPorAgrupaciones_Result
+    public partial class GetKardexInventarioPorAgrupaciones_Result
     {
         /// <summary>
         /// The backing fields carry no attributes, so the serializer never touches them directly

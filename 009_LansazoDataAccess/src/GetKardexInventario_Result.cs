@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// must read the payload with a serializer that understands these references.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class GetKardexInventario_Result
+    public partial class GetKardexInventario_Result
     {
     
         /// <summary>

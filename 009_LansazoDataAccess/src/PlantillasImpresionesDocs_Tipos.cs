@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// to template and back) intact when sent through WCF.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class PlantillasImpresionesDocs_Tipos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class PlantillasImpresionesDocs_Tipos : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdTipoPlantilla;
         private string _NomTipoPlantilla;

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess {
     /// in a graph is written once and comes back as a single shared object.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class VIdAbonaCruces : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged {
+    public partial class VIdAbonaCruces : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged {
         
         private int idencabField;
         

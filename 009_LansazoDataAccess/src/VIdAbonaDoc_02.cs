@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// in one graph.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class VIdAbonaDoc_02 : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VIdAbonaDoc_02 : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 
