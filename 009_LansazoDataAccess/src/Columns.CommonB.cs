@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
@@ -55,5 +59,31 @@ namespace Lansazo.DataAccess
         [DataMember] public DateTime? MaxFecha { get; set; }
         [DataMember] public int? IdAgrupacionPlano { get; set; }
         [DataMember] public string Desc { get; set; }
+    }
+
+    public partial class EntidadBaseUI
+    {
+        /// <summary>Common.91.cs: whether the save wrote its rows (true unless it failed), as Resultado.</summary>
+        public bool Respuesta { get => !Error; set => Error = !value; }
+    }
+
+    /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
+    public static class CommonBQueryExtensions
+    {
+        /// <summary>
+        /// Common.91.cs: runs the given store command (text and named parameters as the caller gives them)
+        /// through EF6's ObjectContext.ExecuteStoreQuery, materialising rows of the set's entity type
+        /// with the set's merge option.
+        /// </summary>
+        public static ObjectResult<T> FromSqlRaw<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parameters) where T : class
+        {
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters.ToSqlParameters());
+        }
+
+        /// <summary>The named parameters as store parameters (@name = value; null goes as DBNull).</summary>
+        public static object[] ToSqlParameters(this IEnumerable<ObjectParameter> parameters)
+        {
+            return parameters.Select(p => (object)new SqlParameter("@" + p.Name, p.Value ?? DBNull.Value)).ToArray();
+        }
     }
 }
