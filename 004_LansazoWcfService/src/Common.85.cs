@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
                 // The procedure fills this output parameter, and its value is read only after the
                 // call returns.
                 ObjectParameter defeCierre = new ObjectParameter("idGenerado", typeof(string));
-                db.GenerarCierreInventario(fechaCort, idCliente, idLote, ajuste, idBodega, idInventario, idEmpresas, Tipo, Agrup1, Agrup2, defeCierre);
+                db.GenerarCierreInventario(fechaCort, idCliente, idLote, ajuste, idBodega, idInventario, idEmpresas, UsuarioActual, Agrup1, Agrup2, defeCierre);
                 return defeCierre.Value.ToStringEN();
             }
         }
@@ -118,7 +118,7 @@ namespace Lansazo.WcfService
             {
                 // The procedure reports its outcome through this output parameter.
                 ObjectParameter id = new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int));
-                db.ActualizarAbonaDoc(idEncab, Tipo, id);
+                db.ActualizarAbonaDoc(idEncab, UsuarioActual, id);
                 // A null output value converts to false, so the method then reports no update.
                 if (Convert.ToBoolean(id.Value))
                     resultado = true;

@@ -67,6 +67,12 @@ namespace Lansazo.DataAccess
         public bool Respuesta { get => !Error; set => Error = !value; }
     }
 
+    public partial class GetCarteraMovimientos_Result
+    {
+        /// <summary>Common.85.cs: the address of the movement's client (GetCarteraMovimientos takes idDir), a sort key of another version.</summary>
+        [DataMember] public int? IdDir { get; set; }
+    }
+
     /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
     public static class CommonBQueryExtensions
     {
@@ -79,6 +85,18 @@ namespace Lansazo.DataAccess
         {
             return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters.ToSqlParameters());
         }
+
+        /// <summary>
+        /// Common.85.cs: runs the given store command with its store parameters through EF6's
+        /// ObjectContext.ExecuteStoreQuery (DbSet.SqlQuery's counterpart on an ObjectSet).
+        /// </summary>
+        public static ObjectResult<T> SqlQuery<T>(this ObjectSet<T> set, string sql, params object[] parameters) where T : class
+        {
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters);
+        }
+
+        /// <summary>Common.85.cs: <see cref="ToSqlParameters"/> under the name it calls.</summary>
+        public static object[] ToObjectParamenterStd(this List<ObjectParameter> parameters) => parameters.ToSqlParameters();
 
         /// <summary>The named parameters as store parameters (@name = value; null goes as DBNull).</summary>
         public static object[] ToSqlParameters(this IEnumerable<ObjectParameter> parameters)

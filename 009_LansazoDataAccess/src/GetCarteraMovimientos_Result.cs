@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 	/// written once and referenced after that.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	public class GetCarteraMovimientos_Result
+	public partial class GetCarteraMovimientos_Result
 	{
 		/// <summary>
 		/// The backing fields are what the DataMember properties expose; renaming a property

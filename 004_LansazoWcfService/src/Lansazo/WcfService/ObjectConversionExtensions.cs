@@ -32,6 +32,12 @@ namespace Lansazo.WcfService
             return IsEmpty(value) ? 0 : Convert.ToInt32(value, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The value as a whole number read with the invariant (English) culture (Common.85); 0 for null or DBNull.</summary>
+        public static int ToIntEN(this object value)
+        {
+            return value.ToInt();
+        }
+
         /// <summary>The value as a flag; false for null or DBNull.</summary>
         public static bool ToBool(this object value)
         {
