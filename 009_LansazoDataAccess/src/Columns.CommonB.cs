@@ -73,6 +73,74 @@ namespace Lansazo.DataAccess
         [DataMember] public int? IdDir { get; set; }
     }
 
+    public partial class GetComisiones_Result
+    {
+        // Common.86.cs: the commission row under the names of another version of GetComisiones.
+        /// <summary>The payment (abono) document the commission is paid on.</summary>
+        public int? IdAbonaReaja { get => IdAbonaDoc; set => IdAbonaDoc = value; }
+        public string CodDoc { get => CodDocumento; set => CodDocumento = value; }
+        public string PrefixDoc { get => IdPrefijo; set => IdPrefijo = value; }
+        public int? NumDoc { get => NumDocumento; set => NumDocumento = value; }
+        public DateTime? FechaDoc { get => fecha; set => fecha = value; }
+        /// <summary>The third party of the document (Cli1).</summary>
+        public string CodAux { get => Cli1Identificacion; set => Cli1Identificacion = value; }
+        public string NombreAux { get => Cli1NomCompleto; set => Cli1NomCompleto = value; }
+        /// <summary>The seller (Cli2, IdClienteVend).</summary>
+        public string NombreEmpleado { get => Cli2NomCompleto; set => Cli2NomCompleto = value; }
+        public decimal? Subtotal { get => TotSubTotal; set => TotSubTotal = value; }
+        public decimal? ValorDcto { get => TotDcto; set => TotDcto = value; }
+        public decimal? TotalIva { get => TotIva; set => TotIva = value; }
+        public decimal? ValorComision { get => ComisionVentasTotal; set => ComisionVentasTotal = value; }
+        // Columns of that version that this one does not return.
+        [DataMember] public string CodCC { get; set; }
+        [DataMember] public string NombreCC { get; set; }
+        [DataMember] public decimal? Iva { get; set; }
+        [DataMember] public decimal? Total { get; set; }
+        [DataMember] public decimal? ValorIva { get; set; }
+        [DataMember] public decimal? ValorReteIva { get; set; }
+    }
+
+    public partial class VIdAbonaComisiones
+    {
+        /// <summary>Common.86.cs: the payment's date.</summary>
+        [NotMapped] public DateTime? FechaAbonaDoc { get { return Fecha; } set { Fecha = value; } }
+
+        /// <summary>Common.86.cs: the payment's value (its credit).</summary>
+        [NotMapped] public decimal ValorAbonaDoc { get { return Credito; } set { Credito = value; } }
+
+        /// <summary>Common.86.cs: the employee the payment is credited to (a column of another version of the view).</summary>
+        [DataMember] public int? IdEmpleado { get { return _IdEmpleado; } set { if (!Equals(_IdEmpleado, value)) { _IdEmpleado = value; OnPropertyChanged("IdEmpleado"); } } }
+        private int? _IdEmpleado;
+    }
+
+    public partial class ReportComisionesDetallado
+    {
+        // Common.86.cs: the detailed commission row under the names of another version.
+        public string PrefixDoc { get => Prefijo; set => Prefijo = value; }
+        public int? NumDoc { get => NumeroDoc; set => NumeroDoc = value; }
+        public DateTime? FechaDoc { get => FechaFactura; set => FechaFactura = value; }
+        public DateTime? FechaAbono { get => FechaPago; set => FechaPago = value; }
+        public string CodAux { get => IdentificacionCliente; set => IdentificacionCliente = value; }
+        public string NombreAux { get => Cliente; set => Cliente = value; }
+        public string NombreEmpleado { get => Vendedor; set => Vendedor = value; }
+        public decimal? ValorComision { get => Valor; set => Valor = value; }
+        [DataMember] public int? IdEncab { get; set; }
+        [DataMember] public string CodDoc { get; set; }
+        [DataMember] public string CodCC { get; set; }
+        [DataMember] public string NombreCC { get; set; }
+        [DataMember] public decimal? Iva { get; set; }
+        [DataMember] public decimal? TotalIva { get; set; }
+        [DataMember] public decimal? Total { get; set; }
+        [DataMember] public decimal? Subtotal { get; set; }
+        [DataMember] public decimal? ValorDcto { get; set; }
+        [DataMember] public decimal? ValorIva { get; set; }
+        [DataMember] public decimal? ValorReteIva { get; set; }
+        [DataMember] public int? IdEmpleado { get; set; }
+        [DataMember] public decimal? ValorAbono { get; set; }
+        [DataMember] public string PrefixDocAbono { get; set; }
+        [DataMember] public int? NumDocAbono { get; set; }
+    }
+
     /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
     public static class CommonBQueryExtensions
     {

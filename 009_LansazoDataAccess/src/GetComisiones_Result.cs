@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
 	/// serialized is marked DataMember; a property without it is left out of the contract.
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class GetComisiones_Result
+	public partial class GetComisiones_Result
 	{
 		
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// One row of the detailed commission report.
     /// </summary>
     [DataContract]
-    public class ReportComisionesDetallado
+    public partial class ReportComisionesDetallado
     {
         [DataMember]
         public string Prefijo { get; set; }
