@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using Lansazo.DataAccess;
 using System.Linq;
-using static Lansazo.DataAccess.General;
 using System.Web;
 using System.Net.Http;
 using Newtonsoft.Json;

@@ -17,6 +17,25 @@ namespace Lansazo.DataAccess
         public EntityStateLocal GetFetchedState() => ChangeTracker.State;
     }
 
+    public partial class Documentos_Bloqueos
+    {
+        // Common.71.cs: a lock as DocumentosBloqueosGet2 builds it (the default locks from the parameters
+        // 120 to 125 and the document's stored ones).
+        /// <summary>Start of the locked period.</summary>
+        [NotMapped] public DateTime FHoraEstado { get { return FechaIni; } set { FechaIni = value; } }
+        /// <summary>End of the locked period.</summary>
+        [NotMapped] public DateTime Fecha { get { return FechaFin; } set { FechaFin = value; } }
+        /// <summary>The code of the lock's message (-1, 119, 125 for the default locks).</summary>
+        [DataMember] public int CodNetBloqueo { get { return _CodNetBloqueo; } set { if (!Equals(_CodNetBloqueo, value)) { _CodNetBloqueo = value; OnPropertyChanged("CodNetBloqueo"); } } }
+        private int _CodNetBloqueo;
+        /// <summary>Whether the lock is still to be processed (true for the default locks, false for the stored ones).</summary>
+        [DataMember] public bool Procesar { get { return _Procesar; } set { if (!Equals(_Procesar, value)) { _Procesar = value; OnPropertyChanged("Procesar"); } } }
+        private bool _Procesar;
+
+        /// <summary>Common.72.cs: the tracker's state.</summary>
+        public EntityStateLocal EntityState() => ChangeTracker.State;
+    }
+
     public partial class VIdAbonaDoc_02
     {
         /// <summary>Common.88.cs: the advance's value (the view's Anticipo; none counts as 0).</summary>

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// other serialize as references instead of recursing without end.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Documentos_Bloqueos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Documentos_Bloqueos : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _idDocBloqueo;
         private int? _idDocumento;
