@@ -7,7 +7,7 @@ namespace Lansazo.WcfService
     /// Helpers.SqlLog(context) (Common.86.cs): the SQL that a context sends to the database goes to the
     /// service's log (Lansazo.General.LansazoLog), one entry per piece EF6 hands to Database.Log.
     /// </summary>
-    public static class Helpers
+    public static partial class Helpers
     {
         public static void SqlLog(DbContext context)
         {
