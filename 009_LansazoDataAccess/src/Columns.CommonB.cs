@@ -80,12 +80,6 @@ namespace Lansazo.DataAccess
         [DataMember] public string Desc { get; set; }
     }
 
-    public partial class EntidadBaseUI
-    {
-        /// <summary>Common.91.cs: whether the save wrote its rows (true unless it failed), as Resultado.</summary>
-        public bool Respuesta { get => !Error; set => Error = !value; }
-    }
-
     public partial class GetCarteraMovimientos_Result
     {
         /// <summary>Common.85.cs: the address of the movement's client (GetCarteraMovimientos takes idDir), a sort key of another version.</summary>
