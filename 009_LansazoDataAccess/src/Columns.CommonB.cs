@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    // Members that the files of Common B (Common.71 to Common.101) read or set and that no entity held:
+    // aliases of a column the class holds under another name, and columns of another version of a view or procedure.
+
+    public partial class PlantillasImpresionesDocs_Tipos
+    {
+        /// <summary>Common.101.cs: the tracker's state of the template kind as it was fetched.</summary>
+        public EntityStateLocal GetFetchedState() => ChangeTracker.State;
+    }
+
+    public partial class Documentos_Bloqueos
+    {
+        // Common.71.cs: a lock as DocumentosBloqueosGet2 builds it (the default locks from the parameters
+        // 120 to 125 and the document's stored ones).
+        /// <summary>Start of the locked period.</summary>
+        [NotMapped] public DateTime FHoraEstado { get { return FechaIni; } set { FechaIni = value; } }
+        /// <summary>End of the locked period.</summary>
+        [NotMapped] public DateTime Fecha { get { return FechaFin; } set { FechaFin = value; } }
+        /// <summary>The code of the lock's message (-1, 119, 125 for the default locks).</summary>
+        [DataMember] public int CodNetBloqueo { get { return _CodNetBloqueo; } set { if (!Equals(_CodNetBloqueo, value)) { _CodNetBloqueo = value; OnPropertyChanged("CodNetBloqueo"); } } }
+        private int _CodNetBloqueo;
+        /// <summary>Whether the lock is still to be processed (true for the default locks, false for the stored ones).</summary>
+        [DataMember] public bool Procesar { get { return _Procesar; } set { if (!Equals(_Procesar, value)) { _Procesar = value; OnPropertyChanged("Procesar"); } } }
+        private bool _Procesar;
+
+        /// <summary>Common.72.cs: the tracker's state.</summary>
+        public EntityStateLocal EntityState() => ChangeTracker.State;
+    }
+
+    public partial class VIdAbonaDoc_02
+    {
+        /// <summary>Common.88.cs: the advance's value (the view's Anticipo; none counts as 0).</summary>
+        [NotMapped] public decimal Valor { get { return Anticipo ?? 0; } set { Anticipo = value; } }
+
+        /// <summary>Common.88.cs: what of the advance is already applied: its value less the balance left (Saldo).</summary>
+        [NotMapped] public decimal Aplicado { get { return (Anticipo ?? 0) - (Saldo ?? 0); } }
+    }
+
+    public partial class VIdAbonaCruces
+    {
+        /// <summary>Common.88.cs: the balance of the crossed document.</summary>
+        [NotMapped] public decimal? SaldoCont { get { return Saldo; } set { Saldo = value; } }
+    }
+
+    public partial class GetInvKardexPorLote_Result
+    {
+        /// <summary>Common.82.cs: the product's name, by which the lots are listed.</summary>
+        public string Nombre { get => NomInventario; set => NomInventario = value; }
+    }
+
+    public partial class GetKardexInventario_Result
+    {
+        /// <summary>Common.83.cs: the number of the document (invoice) of the movement.</summary>
+        public int NumeroFactura { get => NumDocumento; set => NumDocumento = value; }
+
+        // Common.82.cs: sort keys of another version of GetKardexInventario.
+        [DataMemberAttribute()] public int? IdEntidad { get; set; }
+        [DataMemberAttribute()] public int? IdLogEntidad { get; set; }
+        [DataMemberAttribute()] public DateTime? MaxFecha { get; set; }
+        [DataMemberAttribute()] public int? IdInventarioDetalle { get; set; }
+    }
+
+    public partial class GetKardexInventarioPorAgrupaciones_Result
+    {
+        // Common.82.cs: columns of another version of GetKardexInventarioPorAgrupaciones (Informe flags the report-only rows).
+        [DataMember] public bool Informe { get; set; }
+        [DataMember] public int? Nivel { get; set; }
+        [DataMember] public int? IdLogEntidad { get; set; }
+        [DataMember] public DateTime? MaxFecha { get; set; }
+        [DataMember] public int? IdAgrupacionPlano { get; set; }
+        [DataMember] public string Desc { get; set; }
+    }
+
+    public partial class GetCarteraMovimientos_Result
+    {
+        /// <summary>Common.85.cs: the address of the movement's client (GetCarteraMovimientos takes idDir), a sort key of another version.</summary>
+        [DataMember] public int? IdDir { get; set; }
+    }
+
+    public partial class GetComisiones_Result
+    {
+        // Common.86.cs: the commission row under the names of another version of GetComisiones.
+        /// <summary>The payment (abono) document the commission is paid on.</summary>
+        public int? IdAbonaReaja { get => IdAbonaDoc; set => IdAbonaDoc = value; }
+        public string CodDoc { get => CodDocumento; set => CodDocumento = value; }
+        public string PrefixDoc { get => IdPrefijo; set => IdPrefijo = value; }
+        public int? NumDoc { get => NumDocumento; set => NumDocumento = value; }
+        public DateTime? FechaDoc { get => fecha; set => fecha = value; }
+        /// <summary>The third party of the document (Cli1).</summary>
+        public string CodAux { get => Cli1Identificacion; set => Cli1Identificacion = value; }
+        public string NombreAux { get => Cli1NomCompleto; set => Cli1NomCompleto = value; }
+        /// <summary>The seller (Cli2, IdClienteVend).</summary>
+        public string NombreEmpleado { get => Cli2NomCompleto; set => Cli2NomCompleto = value; }
+        public decimal? Subtotal { get => TotSubTotal; set => TotSubTotal = value; }
+        public decimal? ValorDcto { get => TotDcto; set => TotDcto = value; }
+        public decimal? TotalIva { get => TotIva; set => TotIva = value; }
+        public decimal? ValorComision { get => ComisionVentasTotal; set => ComisionVentasTotal = value; }
+        // Columns of that version that this one does not return.
+        [DataMember] public string CodCC { get; set; }
+        [DataMember] public string NombreCC { get; set; }
+        [DataMember] public decimal? Iva { get; set; }
+        [DataMember] public decimal? Total { get; set; }
+        [DataMember] public decimal? ValorIva { get; set; }
+        [DataMember] public decimal? ValorReteIva { get; set; }
+    }
+
+    public partial class VIdAbonaComisiones
+    {
+        /// <summary>Common.86.cs: the payment's date.</summary>
+        [NotMapped] public DateTime? FechaAbonaDoc { get { return Fecha; } set { Fecha = value; } }
+
+        /// <summary>Common.86.cs: the payment's value (its credit).</summary>
+        [NotMapped] public decimal ValorAbonaDoc { get { return Credito; } set { Credito = value; } }
+
+        /// <summary>Common.86.cs: the employee the payment is credited to (a column of another version of the view).</summary>
+        [DataMember] public int? IdEmpleado { get { return _IdEmpleado; } set { if (!Equals(_IdEmpleado, value)) { _IdEmpleado = value; OnPropertyChanged("IdEmpleado"); } } }
+        private int? _IdEmpleado;
+    }
+
+    public partial class ReportComisionesDetallado
+    {
+        // Common.86.cs: the detailed commission row under the names of another version.
+        public string PrefixDoc { get => Prefijo; set => Prefijo = value; }
+        public int? NumDoc { get => NumeroDoc; set => NumeroDoc = value; }
+        public DateTime? FechaDoc { get => FechaFactura; set => FechaFactura = value; }
+        public DateTime? FechaAbono { get => FechaPago; set => FechaPago = value; }
+        public string CodAux { get => IdentificacionCliente; set => IdentificacionCliente = value; }
+        public string NombreAux { get => Cliente; set => Cliente = value; }
+        public string NombreEmpleado { get => Vendedor; set => Vendedor = value; }
+        public decimal? ValorComision { get => Valor; set => Valor = value; }
+        [DataMember] public int? IdEncab { get; set; }
+        [DataMember] public string CodDoc { get; set; }
+        [DataMember] public string CodCC { get; set; }
+        [DataMember] public string NombreCC { get; set; }
+        [DataMember] public decimal? Iva { get; set; }
+        [DataMember] public decimal? TotalIva { get; set; }
+        [DataMember] public decimal? Total { get; set; }
+        [DataMember] public decimal? Subtotal { get; set; }
+        [DataMember] public decimal? ValorDcto { get; set; }
+        [DataMember] public decimal? ValorIva { get; set; }
+        [DataMember] public decimal? ValorReteIva { get; set; }
+        [DataMember] public int? IdEmpleado { get; set; }
+        [DataMember] public decimal? ValorAbono { get; set; }
+        [DataMember] public string PrefixDocAbono { get; set; }
+        [DataMember] public int? NumDocAbono { get; set; }
+    }
+
+    /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
+    public static class CommonBQueryExtensions
+    {
+        /// <summary>
+        /// Common.91.cs: runs the given store command (text and named parameters as the caller gives them)
+        /// through EF6's ObjectContext.ExecuteStoreQuery, materialising rows of the set's entity type
+        /// with the set's merge option.
+        /// </summary>
+        public static ObjectResult<T> FromSqlRaw<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parameters) where T : class
+        {
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters.ToSqlParameters());
+        }
+
+        /// <summary>
+        /// Common.85.cs: runs the given store command with its store parameters through EF6's
+        /// ObjectContext.ExecuteStoreQuery (DbSet.SqlQuery's counterpart on an ObjectSet).
+        /// </summary>
+        public static ObjectResult<T> SqlQuery<T>(this ObjectSet<T> set, string sql, params object[] parameters) where T : class
+        {
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters);
+        }
+
+        /// <summary>Common.85.cs: <see cref="ToSqlParameters"/> under the name it calls.</summary>
+        public static object[] ToObjectParamenterStd(this List<ObjectParameter> parameters) => parameters.ToSqlParameters();
+
+        /// <summary>The named parameters as store parameters (@name = value; null goes as DBNull).</summary>
+        public static object[] ToSqlParameters(this IEnumerable<ObjectParameter> parameters)
+        {
+            return parameters.Select(p => (object)new SqlParameter("@" + p.Name, p.Value ?? DBNull.Value)).ToArray();
+        }
+    }
+}
