@@ -154,12 +154,6 @@ namespace Lansazo.WcfService
             internal static string Msg(Exception ex) => LansazoLog.DescribeException(ex);
         }
 
-        // LansazoServiceRest_Produccion.cs: CommonLog.LogError(Helpers.ConvertException2String(ex)).
-        private static class Helpers
-        {
-            internal static string ConvertException2String(Exception ex) => LansazoLog.DescribeException(ex);
-        }
-
         // LansazoServiceRest-Medios_Magneticos.cs: WriteLog(Format.FormatException(ex)).
         private static class Format
         {
@@ -253,5 +247,12 @@ namespace Lansazo.WcfService
     public partial class Common
     {
         internal static void LogErrorFactory(string mensaje) => Log.Error(mensaje);
+    }
+
+    // LansazoServiceRest_Produccion.cs: CommonLog.LogError(Helpers.ConvertException2String(ex)), joined to
+    // the service's Helpers (Lansazo/WcfService/Helpers.cs).
+    public static partial class Helpers
+    {
+        public static string ConvertException2String(Exception ex) => LansazoLog.DescribeException(ex);
     }
 }
