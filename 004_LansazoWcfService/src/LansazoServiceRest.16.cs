@@ -86,7 +86,7 @@ namespace Lansazo.WcfService
                 // any non-numeric piece throws FormatException and the method returns null.
                 int[] myIds = !String.IsNullOrEmpty(ids) ? ids.Split('t').Select(int.Parse).ToArray() : null;
 
-                var docs = DocumentosBO.Instance.Get(ctx, todos, myIds);
+                var docs = new Common().DocumentosGet(todos, myIds);
                 // The Select is deferred, so each DocumentosBO.Convert runs only when the caller
                 // enumerates the result, after this try block has returned; a conversion failure
                 // then escapes the catch here.
@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
                     action(doc);
                     docs.Add(doc);
                 }
-                return DocumentosBO.Instance.SaveChanges(ctx, docs);
+                return new Common().DocumentosSaveChanges(docs);
             }
             catch (Exception ex)
             {
@@ -212,7 +212,7 @@ namespace Lansazo.WcfService
 
               int? id = (String.IsNullOrEmpty(idDocumento)) ? (int?)null : (idDocumento.ToInt32());
 
-              var lista = DocumentosBloqueosBO.Instance.Get(ctx, todos, id);
+              var lista = new Common().DocumentosBloqueosGet(todos, id);
               // Deferred Select: conversion happens when the caller enumerates, outside this try
               // block, so conversion errors are not logged here.
               return lista.Select(o => DocumentosBloqueosBO.Instance.Convert(o));
@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
             int.TryParse(idDocumento ?? "", out id);
             // ToList forces the BO query and conversion inside the try; the Where after it is
             // still deferred but only filters the list already held in memory.
-            var lst = DocumentosBloqueosBO.Instance.Get(new Common(true), id)
+            var lst = new Common().DocumentosBloqueosGet(id)
               .Select(dblq => DocumentosBloqueosBO.Instance.Convert(dblq)).ToList()
               .Where(dblq => dblq.Documentos_id == id);
             return lst;

@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
                 // An empty or null IdNominaBase is sent as a null int. Any other text must parse
                 // as an integer; "15" becomes 15. Text like "abc" throws FormatException, which is
                 // logged, and the caller gets false.
-                return NominaLogica.Fabricar().InsertNominaBases(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? (int?)null : int.Parse(IdNominaBase));
+                return new Common().InsertNominaBases(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? (int?)null : int.Parse(IdNominaBase));
             }
             catch (Exception ex)
             {
@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return NominaLogica.Fabricar().NominaBasesDelete(idBase);
+                return new Common().NominaBasesDelete(idBase);
             }
             catch (Exception ex)
             {
@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
                 // copy.
                 Nb.NominaBasesNoRefProxyAEntidad(nb);
                 setCampos(Nb);
-                flag = NominaLogica.Fabricar().SaveChangesNominaBases(Nb);
+                flag = new Common().SaveChangesNominaBases(Nb);
             }
             catch (Exception ex)
             {
@@ -131,7 +131,7 @@ namespace Lansazo.WcfService
                 // "3,7,12" becomes [3, 7, 12]. A piece that isn't an integer, such as "3, 7" with
                 // a space or "3,,7", makes int.Parse throw; the caller then gets null, not an
                 // empty list.
-                List<DataAccess.Nomina_Bases> nominaBases = NominaLogica.Fabricar().GetNominaBases((string.IsNullOrEmpty(IdBases)) ? null : IdBases.Split(',').Select(int.Parse).ToArray());
+                List<DataAccess.Nomina_Bases> nominaBases = new Common().GetNominaBases((string.IsNullOrEmpty(IdBases)) ? null : IdBases.Split(',').Select(int.Parse).ToArray());
                 // Each entity is turned into its NoRef proxy before being returned. The list's
                 // order follows GetNominaBases.
                 return nominaBases.Select(Nb => Nb.NominaBasesProxy()).ToList();
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return NominaLogica.Fabricar().MaximaBase();
+                return new Common().MaximaBase();
             }
             catch (Exception ex)
             {
@@ -171,7 +171,7 @@ namespace Lansazo.WcfService
                 DataAccess.Nomina_Movimientos nm = new DataAccess.Nomina_Movimientos();
                 nm.NominaMovimientosNoRefProxyAEntidad(nomMov);
                 setCampos(nm);
-                flag = NominaLogica.Fabricar().SaveChangesNominaMovimientos(nm, esDias);
+                flag = new Common().SaveChangesNominaMovimientos(nm, esDias);
             }
             catch (Exception ex)
             {
@@ -238,7 +238,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                List<DataAccess.Nomina_Configuracion> nominaConfiguracion = NominaLogica.Fabricar().NominaConfiguracionFind(todos, idPlantilla, idBase, idItem);
+                List<DataAccess.Nomina_Configuracion> nominaConfiguracion = new Common().NominaConfiguracionFind(todos, idPlantilla, idBase, idItem);
                 return nominaConfiguracion.Select(NC => NC.NominaConfiguracionProxy()).ToList();
             }
             catch (Exception ex)
@@ -259,7 +259,7 @@ namespace Lansazo.WcfService
                 DataAccess.Nomina_Configuracion Nc = new DataAccess.Nomina_Configuracion();
                 Nc.NominaConfiguracionNoRefProxyAEntidad(nc);
                 setCampos(Nc);
-                modificacionUI = NominaLogica.Fabricar().SaveChangesNominaConfiguracion(Nc);
+                modificacionUI = new Common().SaveChangesNominaConfiguracion(Nc);
             }
             catch (Exception ex)
             {
@@ -323,7 +323,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return NominaLogica.Fabricar().NominaConfiguracionesDeleteAll(IdConfig);
+                return new Common().NominaConfiguracionesDeleteAll(IdConfig);
             }
             catch (Exception ex)
             {
@@ -344,7 +344,7 @@ namespace Lansazo.WcfService
                 DataAccess.Nomina_Configuracion_Cuentas Nc = new DataAccess.Nomina_Configuracion_Cuentas();
                 Nc.NominaConfiguracionCuentasNoRefProxyAEntidad(nc);
                 setCampos(Nc);
-                modificacionUI = NominaLogica.Fabricar().SaveChangesNominaConfiguracionCuentas(Nc);
+                modificacionUI = new Common().SaveChangesNominaConfiguracionCuentas(Nc);
             }
             catch (Exception ex)
             {
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
                 // anything else goes through int.Parse. A non-numeric value ends in the catch, so
                 // the caller gets null. IdConfig and idPlantilla are already ints and are passed
                 // as given.
-                return NominaLogica.Fabricar().NominaBasesItemsPersonalizadaFind((string.IsNullOrEmpty(IdBase)) ? (int?)null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? (int?)null : int.Parse(operacion));
+                return new Common().NominaBasesItemsPersonalizadaFind((string.IsNullOrEmpty(IdBase)) ? (int?)null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? (int?)null : int.Parse(operacion));
             }
             catch (Exception ex)
             {
@@ -427,7 +427,7 @@ namespace Lansazo.WcfService
             {
                 // Converts each base-per-contract entity into its NoRef proxy. Any exception
                 // returns null.
-                List<DataAccess.Nomina_Bases_PorContrato> ListaBases = NominaLogica.Fabricar().NominaBasesPorContratoFind(idConfig);
+                List<DataAccess.Nomina_Bases_PorContrato> ListaBases = new Common().NominaBasesPorContratoFind(idConfig);
                 return ListaBases.Select(b => b.NominaBasesPorContratoProxy()).ToList();
             }
             catch (Exception ex)
@@ -442,7 +442,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return NominaLogica.Fabricar().NominaBasesFillCombos();
+                return new Common().NominaBasesFillCombos();
             }
             catch (Exception ex)
             {
@@ -457,7 +457,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return NominaLogica.Fabricar().NominaBasesPersonalizadasMaximo();
+                return new Common().NominaBasesPersonalizadasMaximo();
             }
             catch (Exception ex)
             {

@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ds = Statics.GetCommon_V4();
+                var ds = new Common();
                 return Unidades_DIAN.Fills(ds);
             }
             catch (Exception e)
@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
 
                 // Stays null when ids is null or empty, and Empresas.Get receives null rather than
                 // an empty array.
@@ -76,7 +76,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 var item = new Lansazo.DataAccess.Empresas();
 
                 // Copies the incoming fields onto a new entity before edicion runs.
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.EmpresaDuplicada(GetDataCommon, idEmpresad);
             }
             catch (Exception e)
@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.EmpresaRepresentanteContador(GetDataCommon, IdEmpresa);
             }
             catch (Exception e)
@@ -182,7 +182,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
 
                 // Null filters become empty strings so Empresas.Find always receives non-null
                 // text.
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.Maximo(GetDataCommon);
             }
             catch (Exception e)
@@ -226,7 +226,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.Fills(GetDataCommon, esOcul);
             }
             catch (Exception e)
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.FillsById(GetDataCommon, idEmpresa);
             }
             catch (Exception e)
@@ -254,7 +254,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.CondEspFills(GetDataCommon);
             }
             catch (Exception e)
@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return new Common().EmpresasFactElectProve();
             }
             catch (Exception e)
@@ -285,7 +285,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return new Common().EmpresasFactElectEnvio(idProveedor, idTipoResol);
             }
             catch (Exception e)
@@ -303,7 +303,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 IEnumerable<Lansazo.DataAccess.FacturacionElectronica_TipoEnvio_NoRef> itemss = null;
 
                 var itemsl = new Common().FacturacionElectronica_TipoEnvioFind(todos, idTipoEnvio);
@@ -331,7 +331,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 IEnumerable<Lansazo.DataAccess.Empresas_FeEspeciales_NoRef> itemss = null;
 
                 var itemsl = Lansazo.DataAccess.Empresas_FeEspeciales.Get(GetDataCommon, id);
@@ -360,7 +360,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 var item = new Lansazo.DataAccess.Empresas_FeEspeciales();
 
                 Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertTo_NoRef(espEmp, item);
@@ -431,7 +431,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
 
                 int[] id = null;
 
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 var item = new Lansazo.DataAccess.Inventarios_Lotes();
 
                 Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertTo_NoRef(lote, item);
@@ -534,7 +534,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot, IdLote);
             }
             catch (Exception e)
@@ -551,7 +551,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot);
             }
             catch (Exception e)
@@ -568,7 +568,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot, IdLote);
             }
             catch (Exception e)
@@ -582,7 +582,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 // Unlike EmpresasFind, null filters are passed to Find as they are.
                 var docs = Lansazo.DataAccess.Inventarios_Lotes.Find(GetDataCommon, todos, codigo, descripcion, cliente);
                 return docs.Select(a => a.Para_NoRef()).ToList();
@@ -601,7 +601,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.Fills(GetDataCommon, act, disable);
             }
             catch (Exception e)

@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
             {
                 // The delete goes straight to the data layer with a no-op callback. No local
                 // instance is created first.
-                return data.Impuesto_RenglonSaveChanges_DELETE(impto, (imp) => { });
+                return new Common().Impuesto_RenglonSaveChanges_DELETE(impto, (imp) => { });
             }
             catch (Exception ex)
             {
@@ -112,13 +112,13 @@ namespace Lansazo.WcfService
 
             try
             {
-                Lansazo.DataAccess.Impuestos_Versiones ImpTmp = data.CreateImpuestosVersionesInstance();
+                Lansazo.DataAccess.Impuestos_Versiones ImpTmp = new Common().CreateImpuestosVersionesInstance();
 
                 imp._CopyTo_Impuestos_Versiones(ImpTmp);
                 // The callback runs after the copy, so anything it sets overrides the copied
                 // values just before the save.
                 actualizarInstanciaCallBack(ImpTmp);
-                resultado = data.Impuestos_VersionesSaveChanges(ImpTmp);
+                resultado = new Common().Impuestos_VersionesSaveChanges(ImpTmp);
             }
             catch (Exception e)
             {
@@ -212,7 +212,7 @@ namespace Lansazo.WcfService
             {
                 // A failure yields null, not an empty sequence. Callers filling combos must handle
                 // null.
-                return data.GetImpuestosTiposFillsCombos();
+                return new Common().GetImpuestosTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
                 // An empty or null idcli means no client filter (null). Any other value must parse
                 // as an int or the call logs and returns null. The first ToList runs the query
                 // before any copying starts.
-                return data.ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli.IsNull() ? (int?)null : int.Parse(idcli)).ToList().Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).ToList(); 
+                return new Common().ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli.IsNull() ? (int?)null : int.Parse(idcli)).ToList().Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).ToList(); 
             }
             catch (Exception ex)
             {
@@ -291,7 +291,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                Lansazo.DataAccess.ConciliacionBanc_Encabezados ConEncTMP = data.ConciliacionEncCreateInstance();
+                Lansazo.DataAccess.ConciliacionBanc_Encabezados ConEncTMP = new Common().ConciliacionEncCreateInstance();
 
                 ConEnc._CopyTo_ConciliacionBanc_Encabezados(ConEncTMP);
                 // This runs after the copy so that a caller's adjustments win over the incoming
@@ -409,7 +409,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                Lansazo.DataAccess.ConciliacionBanc_MovExtracto ConMovTmp = data.ConciliacionMovCreateInstance();
+                Lansazo.DataAccess.ConciliacionBanc_MovExtracto ConMovTmp = new Common().ConciliacionMovCreateInstance();
 
                 ConMov._CopyTo_ConciliacionBanc_MovExtracto(ConMovTmp);
                 // The callback is applied after copying, so it can overwrite copied fields before
@@ -487,7 +487,7 @@ namespace Lansazo.WcfService
             try
             {
                 // This returns null on error, not an empty list.
-                return data.GetConciliacionTiposFillsCombos();
+                return new Common().GetConciliacionTiposFillsCombos();
             }
             catch (Exception ex)
             {

@@ -56,25 +56,25 @@ namespace Lansazo.WcfService
         {
             // On error this returns false, which a caller cannot tell apart from "code not in
             // use".
-            try { return Clientes_Zona2_Op.Duplicada(Db.New(Connect: true), IdZon2); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
+            try { return new Common().ClientesZona2Duplicada(IdZon2); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
         }
 
         public int ClientesZona2Maxima()
         {
             // On error this returns 0, so a caller cannot tell a failure from a real result of 0.
-            try { return Clientes_Zona2_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+            try { return new Common().ClientesZona2Maxima(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
         }
 
         public IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Find(bool todos, string codigo, string descripcion)
         {
             // ToList runs the query here, inside the try, so database errors are logged and turned
             // into null instead of surfacing later during serialization.
-            try { return Clientes_Zona2_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Clientes_Zona2_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesZona2Find(todos, codigo, descripcion).Select(i => (Clientes_Zona2_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> ClientesZona2FillsCombos()
         {
-            try { return Clientes_Zona2_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesZona2FillsCombos(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         #endregion
@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
             // '|'-separated piece must parse as an int: "3|7|12" gives {3, 7, 12}, but "3||7" or a
             // trailing '|' makes int.Parse throw, and the caller then gets null, not a partial
             // list.
-            try { return Clientes_Zona3_Op.Get(Db.New(Connect: true), !string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesZona3Get(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         // Shared path for create, update and delete: the incoming NoRef object is copied into a
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
                 // no mark applied would carry only the state set in its constructor.
                 op(r);
 
-                resp = Clientes_Zona3_Op.SaveChanges(Db.New(Connect: true), r);
+                resp = new Common().ClientesZona3SaveChanges(r);
             }
             catch (Exception e)
             {
@@ -138,24 +138,24 @@ namespace Lansazo.WcfService
         public bool ClientesZona3Duplicada(int IdZon3)
         {
             // On error this returns false, the same as "not duplicated".
-            try { return Clientes_Zona3_Op.Duplicada(Db.New(Connect: true), IdZon3); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
+            try { return new Common().ClientesZona3Duplicada(IdZon3); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
         }
 
         public int ClientesZona3Maxima()
         {
             // On error this returns 0, so a caller cannot tell a failure from a real result of 0.
-            try { return Clientes_Zona3_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+            try { return new Common().ClientesZona3Maxima(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
         }
 
         public IEnumerable<Clientes_Zona3_NoRef> ClientesZona3Find(bool todos, string codigo, string descripcion)
         {
             // ToList runs the query here, so query errors are caught and turned into null.
-            try { return Clientes_Zona3_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesZona3Find(todos, codigo, descripcion).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> ClientesZona3FillsCombos()
         {
-            try { return Clientes_Zona3_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesZona3FillsCombos(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         #endregion
@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
         {
             // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
             // piece, including an empty one from "1|", throws and makes the method return null.
-            try { return Inventarios_Listas_Op.Get(Db.New(Connect: true), !string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosListasGet(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         // Shared path for create, update and delete of price lists: copy the NoRef object into a
@@ -184,7 +184,7 @@ namespace Lansazo.WcfService
                 entity.CopyTo(r);
                 op(r);
 
-                resp = Inventarios_Listas_Op.SaveChanges(Db.New(Connect: true), r);
+                resp = new Common().InventariosListasSaveChanges(r);
             }
             catch (Exception e)
             {
@@ -236,7 +236,7 @@ namespace Lansazo.WcfService
         public bool InventariosListasDuplicada(int InvList)
         {
             // On error this returns false, the same as "not duplicated".
-            try { return Inventarios_Listas_Op.Duplicada(Db.New(Connect: true), InvList); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
+            try { return new Common().InventariosListasDuplicada(InvList); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
         }
 
         /// <summary>
@@ -305,7 +305,7 @@ namespace Lansazo.WcfService
         {
             // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
             // piece, including an empty one from "1|", throws and makes the method return null.
-            try { return Clientes_Agrup1_Op.Get(Db.New(Connect: true), !string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesAgrup1Get(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         // Shared path for create, update and delete of Clientes_Agrup1: copy into a new entity,
@@ -319,7 +319,7 @@ namespace Lansazo.WcfService
                 entity.CopyTo(r);
                 op(r);
 
-                resp = Clientes_Agrup1_Op.SaveChanges(Db.New(Connect: true), r);
+                resp = new Common().ClientesAgrup1SaveChanges(r);
             }
             catch (Exception e)
             {
