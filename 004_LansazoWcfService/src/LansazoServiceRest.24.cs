@@ -392,7 +392,7 @@ namespace Lansazo.WcfService
                 // B2" searches for " B2" with a leading space. A null ids string throws here, and
                 // the method then logs it and returns null.
                 string[] array = ids.Split(',');
-                IEnumerable<Reparacion_Automotores> automotores = Reparacion_Automotores.Gets(context, array);
+                IEnumerable<Reparacion_Automotores> automotores = new Common().AutomotoresGet(array);
                 // The projection is returned without ToList, so the query runs only when the
                 // caller enumerates the result, after this method has returned. An exception
                 // raised at that point is not handled by this catch block.
@@ -442,7 +442,7 @@ namespace Lansazo.WcfService
                 // entry that is not an integer (for example "3,a") makes int.Parse throw. That
                 // exception is logged and the method returns null.
                 int[] array = string.IsNullOrEmpty(ids) ? null : ids.Split(',').Select(int.Parse).ToArray();
-                IEnumerable<Reparacion_Marcas> automotoresMarcas = Reparacion_Marcas.Gets(context, array);
+                IEnumerable<Reparacion_Marcas> automotoresMarcas = new Common().ReparacionMarcasGet(array);
                 // The Select result is returned unmaterialized, so the brand query runs when the
                 // caller enumerates it, outside this try block.
                 return automotoresMarcas.Select(x => new Reparacion_Marcas_NoRef()

@@ -210,7 +210,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Empresas.Maximo(GetDataCommon);
+                return new Common().EmpresasMaxima();
             }
             catch (Exception e)
             {
@@ -334,7 +334,7 @@ namespace Lansazo.WcfService
                 var GetDataCommon = new Common();
                 IEnumerable<Lansazo.DataAccess.Empresas_FeEspeciales_NoRef> itemss = null;
 
-                var itemsl = Lansazo.DataAccess.Empresas_FeEspeciales.Get(GetDataCommon, id);
+                var itemsl = new Common().Empresas_FeEspecialGet(id);
                 itemss = itemsl.Select(a => Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertObjectTo_NoRef(a, Lansazo.DataAccess.TipoDocComparativo.Generico));
                 return itemss;
             }
@@ -438,7 +438,7 @@ namespace Lansazo.WcfService
                 if (!String.IsNullOrEmpty(ids))
                     id = ids.Split('t').Select(Int32.Parse).ToArray();
 
-                var docs = Lansazo.DataAccess.Inventarios_Lotes.Get(GetDataCommon, id);
+                var docs = new Common().LotesGet(id);
                 // ToList keeps enumeration and conversion inside the try, so errors are logged
                 // here and not during serialization.
                 return docs.Select(a => a.Para_NoRef()).ToList();
@@ -584,7 +584,7 @@ namespace Lansazo.WcfService
             {
                 var GetDataCommon = new Common();
                 // Unlike EmpresasFind, null filters are passed to Find as they are.
-                var docs = Lansazo.DataAccess.Inventarios_Lotes.Find(GetDataCommon, todos, codigo, descripcion, cliente);
+                var docs = new Common().LotesFind(todos, codigo, descripcion, cliente);
                 return docs.Select(a => a.Para_NoRef()).ToList();
             }
             catch (Exception e)

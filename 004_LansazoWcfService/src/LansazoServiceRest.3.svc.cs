@@ -407,7 +407,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.FillsCombos(this.ctx, tipoPuc, disable);
+                return new Common().CuentasFillsCombos(tipoPuc, disable);
             }
             catch (Exception ex)
             {

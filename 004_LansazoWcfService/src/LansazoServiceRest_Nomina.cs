@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public int NominaTiposContratosMaxima()
         {
-            try { return Nomina_TiposContratos.Maximo(Common()); }
+            try { return new Common().NominaTiposContratosMaxima(); }
             catch (Exception ex) { Log.Error("NominaTiposContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
@@ -109,13 +109,13 @@ namespace Lansazo.WcfService
 
         public bool NominaContratoDuplicada(int IdCont)
         {
-            try { return Nomina_Contratos.Duplicada(Common(), IdCont); }
+            try { return new Common().NominaContratoDuplicada(IdCont); }
             catch (Exception ex) { Log.Error("NominaContratoDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         public int NominaContratoMaxima()
         {
-            try { return Nomina_Contratos.Maximo(Common()); }
+            try { return new Common().NominaContratoMaxima(); }
             catch (Exception ex) { Log.Error("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
@@ -134,7 +134,7 @@ namespace Lansazo.WcfService
 
         public int Nomina_BasesItemsMaxima()
         {
-            try { return Nomina_BasesItems.Maximo(Common()); }
+            try { return new Common().Nomina_BasesItemsMaxima(); }
             catch (Exception ex) { Log.Error("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
@@ -209,20 +209,20 @@ namespace Lansazo.WcfService
                 activo = (activo == null) ? "" : activo;
                 activo.StringABoolean(ref _activo);
 
-                return VNominaContratos.Find(Common(), todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
+                return new Common().NominaContratosFind(todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
             }
             catch (Exception ex) { Log.Error("NominaContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public int ContratosMaxima()
         {
-            try { return VNominaContratos.Maximo(Common()); }
+            try { return new Common().ContratosMaxima(); }
             catch (Exception ex) { Log.Error("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         public bool ContratosDuplicada(int IdCont)
         {
-            try { return VNominaContratos.Duplicada(Common(), IdCont); }
+            try { return new Common().ContratosDuplicada(IdCont); }
             catch (Exception ex) { Log.Error("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
