@@ -255,4 +255,42 @@ namespace Lansazo.WcfService
     {
         public static string ConvertException2String(Exception ex) => LansazoLog.DescribeException(ex);
     }
+
+    // The text helpers that the LansazoService and LansazoServiceRest files call on a string under the
+    // names of their versions, joined to one behaviour each: null or empty (string.IsNullOrEmpty), null
+    // or blank (string.IsNullOrWhiteSpace), text to int (CommonTextExtensions.aInt: 0 for text that is
+    // no number) and text to bool (Convert.ToBoolean: "true"/"false" in any case; other text throws).
+    internal static class LansazoServiceTextExtensions
+    {
+        internal static bool IsEmptyOrNull(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool EsNuloOVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool EmpIsNullOrEmpty(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool isVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool esVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool EsVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool VaciaONula(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool Esta_NuloOVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool NullOEmpty(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool IsNullOrEmpty_IsNullOrWhiteSpace(this string texto) => string.IsNullOrWhiteSpace(texto);
+        internal static bool IsNot_NullOrVacio(this string texto) => !string.IsNullOrEmpty(texto);
+        internal static bool NoVacio(this string texto) => !string.IsNullOrEmpty(texto);
+        internal static bool IsNotEmpty(this string texto) => !string.IsNullOrEmpty(texto);
+
+        internal static int toInt(this string texto) => texto.aInt();
+        internal static int A_Int(this string texto) => texto.aInt();
+        internal static int ToInt2(this string texto) => texto.aInt();
+        internal static int uToInt32(this string texto) => texto.aInt();
+        internal static int aIntOrDefault(this string texto) => texto.aInt();
+        internal static bool TryInt(this string texto, out int valor) => int.TryParse(texto, out valor);
+
+        internal static bool toBoolean(this string texto) => Convert.ToBoolean(texto);
+        internal static bool aBool(this string texto) => Convert.ToBoolean(texto);
+
+        // LansazoServiceRest_Nomina.cs: activo.StringABoolean(ref _activo) sets the flag only when the text is a bool.
+        internal static void StringABoolean(this string texto, ref bool valor)
+        {
+            bool leido;
+            if (bool.TryParse(texto, out leido)) valor = leido;
+        }
+    }
 }
