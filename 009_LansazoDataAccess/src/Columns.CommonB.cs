@@ -158,22 +158,24 @@ namespace Lansazo.DataAccess
     public static class CommonBQueryExtensions
     {
         /// <summary>
-        /// Common.91.cs: runs the given store command (text and named parameters as the caller gives them)
-        /// through EF6's ObjectContext.ExecuteStoreQuery, materialising rows of the set's entity type
-        /// with the set's merge option.
+        /// Common.91.cs: runs the stored procedure it names with the named parameters (each bound
+        /// to its own @name) through EF6's ObjectContext.ExecuteStoreQuery, materialising rows of the
+        /// set's entity type with the set's merge option.
         /// </summary>
-        public static ObjectResult<T> FromSqlRaw<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parameters) where T : class
+        public static ObjectResult<T> FromSqlRaw<T>(this ObjectSet<T> set, string procedimiento, params ObjectParameter[] parameters) where T : class
         {
-            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters.ToSqlParameters());
+            var command = "EXEC " + procedimiento + " " + string.Join(", ", parameters.Select(p => "@" + p.Name + " = @" + p.Name));
+            return set.Context.ExecuteStoreQuery<T>(command, set.EntitySet.Name, set.MergeOption, parameters.ToSqlParameters());
         }
 
         /// <summary>
-        /// Common.85.cs: runs the given store command with its store parameters through EF6's
-        /// ObjectContext.ExecuteStoreQuery (DbSet.SqlQuery's counterpart on an ObjectSet).
+        /// Common.85.cs: the set's rows that the filters select. Each filter begins with " and" (the
+        /// caller appends them), so they follow a WHERE that holds for every row; the store
+        /// parameters bind the @names of the filters.
         /// </summary>
-        public static ObjectResult<T> SqlQuery<T>(this ObjectSet<T> set, string sql, params object[] parameters) where T : class
+        public static ObjectResult<T> SqlQuery<T>(this ObjectSet<T> set, string filtros, params object[] parameters) where T : class
         {
-            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parameters);
+            return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "] WHERE 1 = 1" + filtros, set.EntitySet.Name, set.MergeOption, parameters);
         }
 
         /// <summary>Common.85.cs: <see cref="ToSqlParameters"/> under the name it calls.</summary>
