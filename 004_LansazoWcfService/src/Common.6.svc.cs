@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
             {
                 // Captured before par is reassigned, so the switch always uses the code the caller
                 // sent.
-                String codNombre = par.CodParametro;
+                String codNombre = par.NomParametro;
                 var resultado = dc.Parametros.Where(fn => fn.CodParametro == par.CodParametro).FirstOrDefault();
                 if (resultado != null)
                 {

@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
                     // caller gets code 0 with an empty message.
                     if (db.SaveChanges() > 0)
                     {
-                        return Utilidades.DelvolverResultado(105, "Guardado Correctamente!");
+                        return Utilidades.Utilidades.DelvolverResultado(105, "Guardado Correctamente!");
                     }
 
                 }
@@ -177,7 +177,7 @@ namespace Lansazo.WcfService
                 // used only when that text is null or empty.
                 var mensaje = ObtenerMensajeError(ex);
                 var MensajeDeError = string.IsNullOrEmpty(mensaje) ? ex.Message : mensaje;
-                res = Utilidades.DelvolverResultado(106, MensajeDeError);
+                res = Utilidades.Utilidades.DelvolverResultado(106, MensajeDeError);
             }
             return res;
         }
