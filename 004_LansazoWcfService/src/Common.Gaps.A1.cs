@@ -20,3 +20,16 @@ namespace Lansazo.WcfService
         public const string DatosNoModificados = Common.NoSeHanRealizadoCambios;
     }
 }
+
+namespace Lansazo.WcfService
+{
+    /// <summary>Conversions that Common's files of group A call on values and that no file held.</summary>
+    public static class CommonGapsA1Extensions
+    {
+        /// <summary>The number, or 0 when there is none (Common.16.cs: the most days past due of no document is 0).</summary>
+        public static int ToI(this int? value)
+        {
+            return value ?? 0;
+        }
+    }
+}

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// IsReference=true keeps object identity when the row is serialized as part of a larger graph.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Clientes_Bancos_Tipos_Productos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Bancos_Tipos_Productos : IObjectWithEstate, INotifyPropertyChanged
     {
         private int idTipo;
         private string codTipo;

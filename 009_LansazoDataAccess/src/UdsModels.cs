@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// GetEstadoCuenta_Result_NoRef.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class GetEstadoCuenta_Result
+    public partial class GetEstadoCuenta_Result
     {
         /// <summary>
         /// The backing fields are not data members, so only the properties below are serialized.

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    // Columns and names that the Common files of group A (Common.2 to Common.31 in 004) read and
+    // that no DataAccess class held.
+
+    /// <summary>
+    /// Common.16.cs reads the bank codes of a product type under their column names; the generated
+    /// part holds them as CodTipoSecondary/Tertiary/Quaternary (whose setters already raise
+    /// CodTipo_1007, CodTipo_052, CodTipo_023).
+    /// </summary>
+    public partial class Clientes_Bancos_Tipos_Productos
+    {
+        [NotMapped] public string CodTipo_1007 { get { return CodTipoSecondary; } set { CodTipoSecondary = value; } }
+        [NotMapped] public string CodTipo_052 { get { return CodTipoTertiary; } set { CodTipoTertiary = value; } }
+        [NotMapped] public string CodTipo_023 { get { return CodTipoQuaternary; } set { CodTipoQuaternary = value; } }
+    }
+
+    public partial class GetEstadoCuenta_Result
+    {
+        /// <summary>Common.16.cs: the financing movement that settles the document (null while the document is not financed).</summary>
+        [DataMember] public Nullable<int> IdMovenFin { get; set; }
+
+        /// <summary>Common.16.cs: the days the document is past due, the procedure's Dias.</summary>
+        [NotMapped] public Nullable<int> dias_vencidos { get { return Dias; } set { Dias = value; } }
+    }
+}
