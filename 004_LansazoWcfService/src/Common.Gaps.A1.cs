@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity;
+using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.General;
 
@@ -11,6 +13,38 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
+        /// <summary>Common.28.cs: the validation switch (ValidarDatos) under the name that gates ValidateClientesZona1.</summary>
+        public bool KP_Rol_OperMaestras() => ValidarDatos;
+
+        /// <summary>Common.29.cs: the validation switch (ValidarDatos) under the name that gates ValidateClientesZona2.</summary>
+        public bool HavePendingRequest() => ValidarDatos;
+
+        /// <summary>Common.28.cs: the reply of a save, its code and its message.</summary>
+        private static ModificacionUI_V2 KP_Modificacion(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.29.cs: the reply of a save, its code and its message.</summary>
+        private static ModificacionUI_V2 RespuestaModificacion(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.28 uses.</summary>
+        private static string KP_GetExceptionMsgSQLDetail(Common common, Exception ex)
+        {
+            return common.SQLMensajeError(ex);
+        }
+
+        /// <summary>Common.29.cs: whether any client is assigned to the route (Clientes.IdZona2), so that it may not be deleted.</summary>
+        public bool ClientesPorRuta(int idZona2)
+        {
+            using (var context = new MainEntities())
+            {
+                return context.Clientes.AsNoTracking().Any(c => c.IdZona2 == idZona2);
+            }
+        }
     }
 
     /// <summary>Replies that the portal's saves give the user (Common.5.svc.cs).</summary>
@@ -31,5 +65,41 @@ namespace Lansazo.WcfService
         {
             return value ?? 0;
         }
+    }
+}
+
+namespace Lansazo.WcfService
+{
+    /// <summary>Result codes of the Common saves (Common.28.cs).</summary>
+    public static class EnumCodesWs
+    {
+        public enum Modificacion
+        {
+            /// <summary>The record's key is already taken: the code the other Common validations give a duplicate (104).</summary>
+            UIErrDuplicate = 104
+        }
+    }
+
+    /// <summary>Common.29.cs: the errors of the web UI's saves, written to the service's log.</summary>
+    public class AuditoriaTexto : LansazoLog
+    {
+        public static void ErroresWebUI(string mensaje) => WriteEntry("ERROR", mensaje);
+    }
+
+    /// <summary>Common.29.cs: the texts of an exception.</summary>
+    public static class Util
+    {
+        /// <summary>The messages of the exception and of each inner exception, outermost first.</summary>
+        public static string ObtenerMensajesPila(Exception ex) => LansazoLog.ChainMessages(ex);
+
+        /// <summary>The text the client is shown: the innermost message (as Log.GetMessage).</summary>
+        public static string ProcesarMensaje(object origen, Exception ex) => Log.GetMessage(ex);
+    }
+
+    /// <summary>Common.29.cs: text checks.</summary>
+    public static class Utilitario
+    {
+        /// <summary>Whether the text is null or empty.</summary>
+        public static bool CadenaNula(string texto) => string.IsNullOrEmpty(texto);
     }
 }
