@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
             {
                 // The inner exception's message is logged when there is one, because it usually
                 // holds the database error text.
-                Utils.LogCreate("InventariosAgrup2SaveChanges - " + (ex.InnerException ?? ex).Message + "Interno - " + ex.StackTrace);
+                Log.Error("InventariosAgrup2SaveChanges - " + (ex.InnerException ?? ex).Message + "Interno - " + ex.StackTrace);
                 var ExceptionErrorValidacionDatos = ValidarDatosExceptionError(ex);
                 // The message from ValidarDatosExceptionError is preferred. When it yields an
                 // empty string, the stack trace is returned to the caller instead.

@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 var idEncabOut = new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int));
                 var mensajeOut = new System.Data.Entity.Core.Objects.ObjectParameter("error", typeof(string));
                 var codigoOut = new System.Data.Entity.Core.Objects.ObjectParameter("codigo", typeof(int));
-                me.EncabezadosDeleteALL(idEncab, IdUsuario, idEncabOut, mensajeOut, codigoOut);
+                me.EncabezadosDeleteALL(idEncab, UsuarioActual, idEncabOut, mensajeOut, codigoOut);
                 // The procedure signals success through the idEncab output, read as a boolean; a
                 // null output converts to false and falls through to the error path.
                 if (Convert.ToBoolean(idEncabOut.Value))

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
 {
     // Inventarios_Agrup1
     [DataContract(IsReference = true)]
-    public class Inventarios_Agrup1 : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Agrup1 : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
         [DataMember]

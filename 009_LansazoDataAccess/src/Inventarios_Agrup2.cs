@@ -16,7 +16,7 @@ namespace Lansazo.DataAccess
     /// are written once and the cycle does not loop during serialization.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Inventarios_Agrup2: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Agrup2: IObjectWithEstate, INotifyPropertyChanged
     {
         // Primitive Properties
         [DataMember]
