@@ -251,7 +251,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Logging.Error("Task execution error, Type: " + ex.GetType() +
+                Log.Error("Task execution error, Type: " + ex.GetType() +
                                 ", Message: " + ex.GetMessage());
 
                 string tmpExcepcionMsg = ExceptionMessage(ex);

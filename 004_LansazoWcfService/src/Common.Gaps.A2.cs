@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Net;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -40,6 +42,36 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.35 uses.</summary>
+        public bool ValidarReglas => ValidarDatos;
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.58 uses.</summary>
+        public bool ValidarSeguridad() => ValidarDatos;
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.58 uses.</summary>
+        internal string ProcesarExceptionLINQ(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
+        public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
+
+        /// <summary>Same as InventarioDuplicado (Common.83.cs), under the name Common.35 uses: an item already has this code.</summary>
+        internal bool InventariosCodigoExists(string codigo) => InventarioDuplicado(codigo);
+
+        /// <summary>
+        /// Common.33.cs: true when the customer group about to be modified no longer exists (no row
+        /// of Clientes_Agrup1 has this id), so the update would change nothing.
+        /// </summary>
+        internal bool ValidarActualizacion(int idAgrup1)
+        {
+            using (MainEntities db = new MainEntities())
+            {
+                return !db.Clientes_Agrup1.Any(c => c.IdAgrup1 == idAgrup1);
+            }
+        }
+
         /// <summary>Common.36.cs: the tracked state (added, modified, deleted ...) of a self-tracking entity.</summary>
         internal static EntityStateLocal GetObjEntityState(IObjectWithEstate entidad)
         {
@@ -59,9 +91,41 @@ namespace Lansazo.WcfService
         }
     }
 
+    /// <summary>The tracked states under the names Common.35.cs compares them with.</summary>
+    public static class Modificaciones_Modo
+    {
+        public const EntityStateLocal Agregar = EntityStateLocal.Added;
+        public const EntityStateLocal Modificar = EntityStateLocal.Modified;
+        public const EntityStateLocal Eliminar = EntityStateLocal.Deleted;
+    }
+
+    /// <summary>Replies that the saves of Common.35.cs give the user.</summary>
+    public static class MensajesUI
+    {
+        /// <summary>The reply when a save writes no row: the same text as <see cref="Common.NoSeHanRealizadoCambios"/>.</summary>
+        public const string ErrorGuardar = Common.NoSeHanRealizadoCambios;
+    }
+
+    /// <summary>Common.58.cs: a save's reply carrying an HTTP status as its code and the text the user is shown.</summary>
+    public static class UIResponseRsult
+    {
+        public static ModificacionUI_V2 SetResponse(HttpStatusCode estado, string mensaje)
+        {
+            return new ModificacionUI_V2((int)estado, mensaje);
+        }
+    }
+
     /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
     public static class CommonGapsA2Extensions
     {
+        /// <summary>Common.35.cs: the text without its last <paramref name="cantidad"/> characters (empty when it is no longer than that).</summary>
+        public static string RemoveLastText(this string texto, int cantidad)
+        {
+            if (string.IsNullOrEmpty(texto) || texto.Length <= cantidad)
+                return string.Empty;
+            return texto.Substring(0, texto.Length - cantidad);
+        }
+
         /// <summary>Common.36.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>
         public static ModificacionUI_V2 ModificarMsg(this int codigo, string mensaje)
         {

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Clientes_Agrup1 : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Agrup1 : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -14,6 +14,12 @@ namespace Lansazo.DataAccess
 
         /// <summary>Common.32.cs: whether the list is used for orders.</summary>
         [DataMember] public bool EsPedido { get { return _EsPedido; } set { if (!Equals(_EsPedido, value)) { _EsPedido = value; OnPropertyChanged("EsPedido"); } } } private bool _EsPedido;
+
+        /// <summary>Common.33.cs: whether the list is the default one (null when not set).</summary>
+        [DataMember] public bool? Predeterminada { get { return _Predeterminada; } set { if (!Equals(_Predeterminada, value)) { _Predeterminada = value; OnPropertyChanged("Predeterminada"); } } } private bool? _Predeterminada;
+
+        /// <summary>Common.33.cs: whether the list is a customer's own list (null when not set).</summary>
+        [DataMember] public bool? ListaCliente { get { return _ListaCliente; } set { if (!Equals(_ListaCliente, value)) { _ListaCliente = value; OnPropertyChanged("ListaCliente"); } } } private bool? _ListaCliente;
     }
 
     public partial class Inventarios_Agrup1
@@ -26,6 +32,48 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.37.cs: the grouping 1 that this grouping 2 belongs to.</summary>
         [DataMember] public int IdAgrup1 { get { return _IdAgrup1; } set { if (!Equals(_IdAgrup1, value)) { _IdAgrup1 = value; OnPropertyChanged("IdAgrup1"); } } } private int _IdAgrup1;
+    }
+
+    public partial class Inventarios_Precios
+    {
+        /// <summary>Common.33.cs: the lowest price the item may be sold at on this list.</summary>
+        [DataMember] public decimal? PrecioMinimo { get { return _PrecioMinimo; } set { if (!Equals(_PrecioMinimo, value)) { _PrecioMinimo = value; OnPropertyChanged("PrecioMinimo"); } } } private decimal? _PrecioMinimo;
+
+        /// <summary>Common.33.cs: the price suggested for the item on this list.</summary>
+        [DataMember] public decimal? PrecioSugerido { get { return _PrecioSugerido; } set { if (!Equals(_PrecioSugerido, value)) { _PrecioSugerido = value; OnPropertyChanged("PrecioSugerido"); } } } private decimal? _PrecioSugerido;
+    }
+
+    public partial class Inventarios_Precios_Personalizados
+    {
+        /// <summary>Common.33.cs: a branch's or customer group's own price is the minimum price it takes the place of.</summary>
+        [NotMapped] public decimal PrecioMinimo { get { return Precio; } set { Precio = value; } }
+    }
+
+    public partial class Clientes_Agrup1
+    {
+        /// <summary>Common.33.cs: the discount percentage of the customer group (0 to 100).</summary>
+        [DataMember] public decimal? PorDescuento { get { return _PorDescuento; } set { if (!Equals(_PorDescuento, value)) { _PorDescuento = value; OnPropertyChanged("PorDescuento"); } } } private decimal? _PorDescuento;
+    }
+
+    public partial class Inventarios
+    {
+        /// <summary>Common.35.cs: the record is a system record (checked on the stored row before a delete or create).</summary>
+        [DataMember] public bool LansazoAgi { get { return _LansazoAgi; } set { if (!Equals(_LansazoAgi, value)) { _LansazoAgi = value; OnPropertyChanged("LansazoAgi"); } } } private bool _LansazoAgi;
+
+        /// <summary>Common.35.cs: the record is a system record (checked on the incoming record before an update).</summary>
+        [DataMember] public bool LansazoRec { get { return _LansazoRec; } set { if (!Equals(_LansazoRec, value)) { _LansazoRec = value; OnPropertyChanged("LansazoRec"); } } } private bool _LansazoRec;
+
+        /// <summary>Common.35.cs: the inventory account of a service (required on save).</summary>
+        [DataMember] public string CuentaInventario { get { return _CuentaInventario; } set { if (!Equals(_CuentaInventario, value)) { _CuentaInventario = value; OnPropertyChanged("CuentaInventario"); } } } private string _CuentaInventario;
+
+        /// <summary>Common.35.cs: the tracked state of the record.</summary>
+        public EntityStateLocal CustomRecordState() => ChangeTracker.State;
+    }
+
+    public partial class ModificacionUI_V2
+    {
+        /// <summary>Common.58.cs: whether the result reports a failure (a non-zero code).</summary>
+        public bool pvrError { get => ErrorCode != 0; set => ErrorCode = value ? 1 : 0; }
     }
 
     public partial class EntidadBaseUI
