@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
                         // throws if the row no longer exists, which the caller's catch turns into
                         // code 106.
                         var original = EmpresasActivGet(new int[] { item.IdActividad }).First();
-                        var modificados = new HashSet<string>(Lansazo.DataAccess.General.GetModifiedsFieldsFromTwoObjects(original, item));
+                        var modificados = new HashSet<string>(General.GetModifiedsFieldsFromTwoObjects(original, item));
 
                         var omit = new HashSet<string>();
                         omit.Add("DateTimeStamp");

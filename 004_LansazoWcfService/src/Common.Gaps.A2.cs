@@ -54,6 +54,27 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.38 uses.</summary>
+        public bool ChangeDetectionEnabled() => ValidarDatos;
+
+        /// <summary>Common.38.cs: the result of a save that failed, with its code and text.</summary>
+        internal ModificacionUI_V2 PopulateMod(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.38.cs: writes an error line to the service's log.</summary>
+        internal void Atrapa(string mensaje)
+        {
+            Log.Error(mensaje);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.38 uses.</summary>
+        internal string AsignaMsg(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
         /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
         public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
 

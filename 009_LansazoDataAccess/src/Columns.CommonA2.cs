@@ -93,4 +93,14 @@ namespace Lansazo.DataAccess
         [DataMember]
         public object Value { get; set; }
     }
+
+    /// <summary>The replies that Common.38.cs gives when a save of a record is refused or writes nothing.</summary>
+    public static class Atrapa
+    {
+        /// <summary>Put before the names of the fields that the user may not change.</summary>
+        public const string NoEsUusario = "El usuario no puede modificar los campos: ";
+
+        /// <summary>The reply when a save writes no row (the same text as Common.NoSeHanRealizadoCambios).</summary>
+        public const string NoGrabo = "No se han realizado cambios";
+    }
 }
