@@ -103,3 +103,13 @@ namespace Lansazo.WcfService
         public static bool CadenaNula(string texto) => string.IsNullOrEmpty(texto);
     }
 }
+
+namespace Lansazo.WcfService
+{
+    /// <summary>Common.2.cs: the exception's detail for the log and, when no message is left, for the reply.</summary>
+    public static class Excepcion
+    {
+        /// <summary>Where the exception comes from: every message of its chain and the stack trace (LansazoLog.DescribeException).</summary>
+        public static string Source(Exception ex) => LansazoLog.DescribeException(ex);
+    }
+}
