@@ -37,6 +37,59 @@ namespace Lansazo.WcfService
             return common.SQLMensajeError(ex);
         }
 
+        /// <summary>Common.15.cs: what stands between the exception's type and its message in a trace line.</summary>
+        public const string Separacion = " | ";
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.14 uses.</summary>
+        private string LogExceptionLauncher(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.15 uses.</summary>
+        private string MensajeError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Common.15.cs: the client's addresses, ClientesDireccionesFind (Common.14.cs) under the name Common.15 uses.</summary>
+        public System.Collections.Generic.IEnumerable<VClientesDir_Det> ClientesDirFind(bool todos, string codigo, int[] clitipos)
+        {
+            return ClientesDireccionesFind(todos, codigo, clitipos);
+        }
+
+        /// <summary>
+        /// Common.14.cs: the checks a contact passes before it is saved, in the form of the validations
+        /// beside it (ValidateInvCupo, ClientesDirValidate): the first failure is returned with its code.
+        /// A contact belongs to a client (102) and has a name (103); a deletion is not checked.
+        /// </summary>
+        public ModificacionUI_V2 ClientesContactosValidar(Clientes_Contactos contacto)
+        {
+            var resultado = new ModificacionUI_V2();
+            resultado.codigo = 0;
+            resultado.mensaje = "";
+
+            if (contacto.ChangeTracker.State == EntityStateLocal.Deleted)
+                return resultado;
+
+            // A contact saved with a new client has no IdCliente yet; the client travels with it.
+            if (contacto.IdCliente == 0 && contacto.Clientes == null)
+            {
+                resultado.codigo = 102;
+                resultado.mensaje = "Por favor, seleccione un Cliente";
+                return resultado;
+            }
+
+            if (string.IsNullOrWhiteSpace(contacto.Nombres))
+            {
+                resultado.codigo = 103;
+                resultado.mensaje = "Por favor, indique el nombre del contacto";
+                return resultado;
+            }
+
+            return resultado;
+        }
+
         /// <summary>Common.29.cs: whether any client is assigned to the route (Clientes.IdZona2), so that it may not be deleted.</summary>
         public bool ClientesPorRuta(int idZona2)
         {
@@ -64,6 +117,15 @@ namespace Lansazo.WcfService
         public static int ToI(this int? value)
         {
             return value ?? 0;
+        }
+
+        /// <summary>
+        /// Common.15.cs: whether an address's note is acceptable, as its message says: at least 8
+        /// characters and no special characters (only letters, digits and blanks).
+        /// </summary>
+        public static bool Esobservacionvalida(this string texto)
+        {
+            return texto != null && texto.Length >= 8 && texto.All(c => char.IsLetterOrDigit(c) || char.IsWhiteSpace(c));
         }
     }
 }
@@ -94,6 +156,32 @@ namespace Lansazo.WcfService
 
         /// <summary>The text the client is shown: the innermost message (as Log.GetMessage).</summary>
         public static string ProcesarMensaje(object origen, Exception ex) => Log.GetMessage(ex);
+    }
+
+    /// <summary>Common.14.cs: the service's log, under the name Common.14 writes to.</summary>
+    public class Services : LansazoLog
+    {
+        public static void AddLog(string mensaje) => WriteEntry("ERROR", mensaje);
+    }
+
+    /// <summary>Common.15.cs: the replies of the saves of client addresses and quotas.</summary>
+    public static partial class Mapper
+    {
+        /// <summary>The key of the saved address, the id the reply hands back.</summary>
+        public static int MapObjectToEnti_V2(Clientes_Direcciones direccion) => direccion.IdClienteDir;
+
+        /// <summary>The key of the saved quota, the id the reply hands back.</summary>
+        public static int MapObjectToEnti_V2(Clientes_Inventarios_Cupos cupo) => cupo.IdInvCupos;
+
+        /// <summary>The reply of a save, its code and its message.</summary>
+        public static ModificacionUI_V2 CrearModificacionUI_V2(int codigo, string mensaje) => new ModificacionUI_V2(codigo, mensaje);
+    }
+
+    /// <summary>Texts of the replies (Common.15.cs).</summary>
+    public static partial class Messages
+    {
+        /// <summary>The reply when a save did not go through.</summary>
+        public const string GenericError = "No se pudieron guardar los cambios";
     }
 
     /// <summary>Common.29.cs: text checks.</summary>

@@ -28,3 +28,25 @@ namespace Lansazo.DataAccess
         [NotMapped] public Nullable<int> dias_vencidos { get { return Dias; } set { Dias = value; } }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class Clientes
+    {
+        /// <summary>Common.15.cs: the client's addresses.</summary>
+        [NotMapped] public TrackableCollection<Clientes_Direcciones> ClienteDirecciones { get { return Clientes_Direcciones; } set { Clientes_Direcciones = value; } }
+    }
+
+    public partial class Clientes_Direcciones
+    {
+        /// <summary>Common.15.cs: whether the address is in use (the client's active addresses are counted).</summary>
+        [DataMember] public Nullable<bool> Estado { get { return _Estado; } set { if (!Equals(_Estado, value)) { _Estado = value; OnPropertyChanged("Estado"); } } }
+        private Nullable<bool> _Estado;
+    }
+
+    public partial class GetEstadoCuenta_Result
+    {
+        /// <summary>Common.15.cs: the document's code ("FT" for an invoice), the procedure's CodDocumento.</summary>
+        [NotMapped] public string Factura { get { return CodDocumento; } set { CodDocumento = value; } }
+    }
+}
