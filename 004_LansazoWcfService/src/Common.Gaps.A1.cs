@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>Common.29.cs: the texts of an exception.</summary>
-    public static class Util
+    public static partial class Util
     {
         /// <summary>The messages of the exception and of each inner exception, outermost first.</summary>
         public static string ObtenerMensajesPila(Exception ex) => LansazoLog.ChainMessages(ex);
@@ -159,7 +159,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>Common.14.cs: the service's log, under the name Common.14 writes to.</summary>
-    public class Services : LansazoLog
+    public partial class Services : LansazoLog
     {
         public static void AddLog(string mensaje) => WriteEntry("ERROR", mensaje);
     }
@@ -185,7 +185,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>Common.29.cs: text checks.</summary>
-    public static class Utilitario
+    public static partial class Utilitario
     {
         /// <summary>Whether the text is null or empty.</summary>
         public static bool CadenaNula(string texto) => string.IsNullOrEmpty(texto);
