@@ -1,0 +1,156 @@
+using System;
+using System.Linq;
+using System.Net;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the files of Common A2 (Common.32 to Common.70) call on Common and that no file
+    /// held. Error texts forward to SQLMensajeError (Common.Gaps.B), logging to the one facility
+    /// (Lansazo.General.LansazoLog through Log).
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>Common.40.cs: the result of a save that failed, with its code and text.</summary>
+        internal ModificacionUI_V2 ModificacionesUI(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.37.cs: the result of a save that failed, with its code and text.</summary>
+        internal static ModificacionUI_V2 ModificacionUI_V2_Error(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.40.cs: writes an error line to the service's log.</summary>
+        internal void LogError(string mensaje)
+        {
+            Log.Error(mensaje);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.36 uses.</summary>
+        internal string ServidorCS(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.37 uses.</summary>
+        internal string ValidarDatosExceptionError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.35 uses.</summary>
+        public bool ValidarReglas => ValidarDatos;
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.58 uses.</summary>
+        public bool ValidarSeguridad() => ValidarDatos;
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.58 uses.</summary>
+        internal string ProcesarExceptionLINQ(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.38 uses.</summary>
+        public bool ChangeDetectionEnabled() => ValidarDatos;
+
+        /// <summary>Common.38.cs: the result of a save that failed, with its code and text.</summary>
+        internal ModificacionUI_V2 PopulateMod(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.38.cs: writes an error line to the service's log.</summary>
+        internal void Atrapa(string mensaje)
+        {
+            Log.Error(mensaje);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.38 uses.</summary>
+        internal string AsignaMsg(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
+        public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
+
+        /// <summary>Same as InventarioDuplicado (Common.83.cs), under the name Common.35 uses: an item already has this code.</summary>
+        internal bool InventariosCodigoExists(string codigo) => InventarioDuplicado(codigo);
+
+        /// <summary>
+        /// Common.33.cs: true when the customer group about to be modified no longer exists (no row
+        /// of Clientes_Agrup1 has this id), so the update would change nothing.
+        /// </summary>
+        internal bool ValidarActualizacion(int idAgrup1)
+        {
+            using (MainEntities db = new MainEntities())
+            {
+                return !db.Clientes_Agrup1.Any(c => c.IdAgrup1 == idAgrup1);
+            }
+        }
+
+        /// <summary>Common.36.cs: the tracked state (added, modified, deleted ...) of a self-tracking entity.</summary>
+        internal static EntityStateLocal GetObjEntityState(IObjectWithEstate entidad)
+        {
+            return entidad.ChangeTracker.State;
+        }
+
+        /// <summary>
+        /// Common.64.cs: the error a service procedure reported, as the client is shown it: its code
+        /// (when it gave one), its message and the description that goes with that message.
+        /// </summary>
+        internal static string GetErrorRetornoDescripcionServicio(int? codigo, string mensaje, string descripcion)
+        {
+            string texto = codigo.HasValue ? "[" + codigo.Value + "] " : string.Empty;
+            if (!string.IsNullOrEmpty(mensaje))
+                texto += mensaje + ": ";
+            return texto + descripcion;
+        }
+    }
+
+    /// <summary>The tracked states under the names Common.35.cs compares them with.</summary>
+    public static class Modificaciones_Modo
+    {
+        public const EntityStateLocal Agregar = EntityStateLocal.Added;
+        public const EntityStateLocal Modificar = EntityStateLocal.Modified;
+        public const EntityStateLocal Eliminar = EntityStateLocal.Deleted;
+    }
+
+    /// <summary>Replies that the saves of Common.35.cs give the user.</summary>
+    public static class MensajesUI
+    {
+        /// <summary>The reply when a save writes no row: the same text as <see cref="Common.NoSeHanRealizadoCambios"/>.</summary>
+        public const string ErrorGuardar = Common.NoSeHanRealizadoCambios;
+    }
+
+    /// <summary>Common.58.cs: a save's reply carrying an HTTP status as its code and the text the user is shown.</summary>
+    public static class UIResponseRsult
+    {
+        public static ModificacionUI_V2 SetResponse(HttpStatusCode estado, string mensaje)
+        {
+            return new ModificacionUI_V2((int)estado, mensaje);
+        }
+    }
+
+    /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
+    public static class CommonGapsA2Extensions
+    {
+        /// <summary>Common.35.cs: the text without its last <paramref name="cantidad"/> characters (empty when it is no longer than that).</summary>
+        public static string RemoveLastText(this string texto, int cantidad)
+        {
+            if (string.IsNullOrEmpty(texto) || texto.Length <= cantidad)
+                return string.Empty;
+            return texto.Substring(0, texto.Length - cantidad);
+        }
+
+        /// <summary>Common.36.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>
+        public static ModificacionUI_V2 ModificarMsg(this int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+    }
+}
