@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using Lansazo.DataAccess;
+using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -75,6 +76,18 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
+        /// <summary>Common.34.cs: the service log, as that file writes to it.</summary>
+        private static readonly CommonA2Logger logger = new CommonA2Logger();
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.34 uses.</summary>
+        internal string GetServiceErrorMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The checks of a customer group before it is saved (ValidateClienteAgrup1, Common.33.cs), under the name Common.34 uses.</summary>
+        internal ModificacionUI_V2 ClientesAgrup1BeforeSaveChange(Clientes_Agrup1 clienteAgrup1) => ValidateClienteAgrup1(clienteAgrup1);
+
         /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
         public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
 
@@ -110,6 +123,17 @@ namespace Lansazo.WcfService
                 texto += mensaje + ": ";
             return texto + descripcion;
         }
+    }
+
+    /// <summary>Common.34.cs's log: forwards to the service log (LansazoLog).</summary>
+    public sealed class CommonA2Logger
+    {
+        public void Error(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+
+        /// <summary>The messages of the exception and of each inner one.</summary>
+        public string GetExceptionSummary(Exception ex) => LansazoLog.ChainMessages(ex);
+
+        public string GetStackTrace(Exception ex) => ex.StackTrace;
     }
 
     /// <summary>The tracked states under the names Common.35.cs compares them with.</summary>

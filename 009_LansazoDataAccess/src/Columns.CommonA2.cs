@@ -74,6 +74,13 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.58.cs: whether the result reports a failure (a non-zero code).</summary>
         public bool pvrError { get => ErrorCode != 0; set => ErrorCode = value ? 1 : 0; }
+
+        /// <summary>Common.34.cs: the codes a save replies with.</summary>
+        public static class Resultados
+        {
+            /// <summary>The save failed (the code the saves give when an exception stops them).</summary>
+            public const int ErrorGrave = 106;
+        }
     }
 
     public partial class EntidadBaseUI
