@@ -207,7 +207,7 @@ namespace Lansazo.WcfService
                 return retValue;
             }
 
-            if (enc.IdPrefijo == 0)
+            if (string.IsNullOrEmpty(enc.IdPrefijo))
             {
                 retValue.Code = 106;
                 retValue.Message = "Código de Prefijo no válido";

@@ -1,4 +1,5 @@
 using System;
+using System.Data.Entity;
 using System.Linq;
 using System.Net;
 using Lansazo.DataAccess;
@@ -74,6 +75,28 @@ namespace Lansazo.WcfService
         internal string AsignaMsg(Exception ex)
         {
             return SQLMensajeError(ex);
+        }
+
+        /// <summary>
+        /// Common.62.cs: the command each header read runs first on its connection, the one the
+        /// header number check of Common.63.cs runs (reads do not wait on saves in progress).
+        /// </summary>
+        internal const string SessionSetupCommand = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+
+        /// <summary>
+        /// Common.62.cs: true when another header (not <paramref name="idEncab"/>) has the same
+        /// document, accounting key, numbering and number.
+        /// </summary>
+        internal bool EncabezadosExistsFromString(int idDocumento, string idClaveCont, int idConsecutivo, int numero, int idEncab)
+        {
+            using (MainEntities db = new MainEntities())
+            {
+                return db.Encabezados.AsNoTracking().Any(e => e.IdDocumento == idDocumento
+                    && (e.IdClaveCont ?? "") == idClaveCont
+                    && e.IdConsecutivo == idConsecutivo
+                    && e.NumDocumento == numero
+                    && e.IdEncab != idEncab);
+            }
         }
 
         /// <summary>Common.34.cs: the service log, as that file writes to it.</summary>

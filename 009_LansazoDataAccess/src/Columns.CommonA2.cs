@@ -70,6 +70,21 @@ namespace Lansazo.DataAccess
         public EntityStateLocal CustomRecordState() => ChangeTracker.State;
     }
 
+    public partial class Encabezados
+    {
+        /// <summary>Common.62.cs: the line of business of the document (10 needs NumeroE).</summary>
+        [DataMember] public int? IdNegocio { get { return _IdNegocio; } set { if (!Equals(_IdNegocio, value)) { _IdNegocio = value; OnPropertyChanged("IdNegocio"); } } } private int? _IdNegocio;
+
+        /// <summary>Common.62.cs: the upper number of the document's range (required for line of business 10).</summary>
+        [DataMember] public decimal? NumeroE { get { return _NumeroE; } set { if (!Equals(_NumeroE, value)) { _NumeroE = value; OnPropertyChanged("NumeroE"); } } } private decimal? _NumeroE;
+
+        /// <summary>Common.62.cs: the accounting key of the document.</summary>
+        [DataMember] public string IdClaveCont { get { return _IdClaveCont; } set { if (!Equals(_IdClaveCont, value)) { _IdClaveCont = value; OnPropertyChanged("IdClaveCont"); } } } private string _IdClaveCont;
+
+        /// <summary>Common.62.cs: the numbering (consecutive) the document takes its number from.</summary>
+        [DataMember] public int IdConsecutivo { get { return _IdConsecutivo; } set { if (!Equals(_IdConsecutivo, value)) { _IdConsecutivo = value; OnPropertyChanged("IdConsecutivo"); } } } private int _IdConsecutivo;
+    }
+
     public partial class ModificacionUI_V2
     {
         /// <summary>Common.58.cs: whether the result reports a failure (a non-zero code).</summary>
