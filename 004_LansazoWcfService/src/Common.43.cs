@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
             {
                 return result2;
             }
-            bool flag = GeneralStrings.FindEntityState(ciudad) == EntityState.Deleted;
+            bool flag = GeneralStrings.FindEntityState(ciudad) == EntityStateLocal.Deleted;
             if (flag)
             {
                 return result;
@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
                 result.msumessage = "Buenas prácticas. No debe estar en vacío el campo Descripción.";
                 return result;
             }
-            bool flag4 = GeneralStrings.FindEntityState(ciudad) == EntityState.Added;
+            bool flag4 = GeneralStrings.FindEntityState(ciudad) == EntityStateLocal.Added;
             if (flag4)
             {
                 bool flag5 = CiudadesDuplicado(ciudad.IdCiudad);
@@ -78,10 +78,10 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                General.LogError("Message: " + General.MensageComp(ex) + "\r\nStack: " + General.ErrorStack(ex));
-                string text = General.ExceptionMessage(this, ex);
+                Log.Error("Message: " + Log.GetAllMessages(ex) + "\r\nStack: " + ex.StackTrace);
+                string text = ExceptionMessage(ex);
                 int result4 = 106;
-                result = new ModificacionUI_V2() { result = result4, msumessage = string.IsNullOrEmpty(text) ? General.ErrorStack(ex) : text };
+                result = new ModificacionUI_V2() { result = result4, msumessage = string.IsNullOrEmpty(text) ? ex.StackTrace : text };
             }
             return result;
         }

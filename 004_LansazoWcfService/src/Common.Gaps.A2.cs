@@ -159,6 +159,24 @@ namespace Lansazo.WcfService
         public string GetStackTrace(Exception ex) => ex.StackTrace;
     }
 
+    /// <summary>Common.43.cs: the tracked state of a self-tracking entity.</summary>
+    public static class GeneralStrings
+    {
+        public static EntityStateLocal FindEntityState(IObjectWithEstate entidad)
+        {
+            return entidad.ChangeTracker.State;
+        }
+    }
+
+    /// <summary>Common.43.cs: the validation switch (Common.Saving.cs) under the name that file uses.</summary>
+    public static class Login
+    {
+        public static bool Tokenvalid(Common common)
+        {
+            return common.ValidarDatos;
+        }
+    }
+
     /// <summary>The tracked states under the names Common.35.cs compares them with.</summary>
     public static class Modificaciones_Modo
     {

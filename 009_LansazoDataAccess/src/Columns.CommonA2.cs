@@ -85,6 +85,15 @@ namespace Lansazo.DataAccess
         [DataMember] public int IdConsecutivo { get { return _IdConsecutivo; } set { if (!Equals(_IdConsecutivo, value)) { _IdConsecutivo = value; OnPropertyChanged("IdConsecutivo"); } } } private int _IdConsecutivo;
     }
 
+    public partial class Ciudades
+    {
+        /// <summary>Common.43.cs: the user who inserted the city (null for the cities the system brings).</summary>
+        [DataMember] public string InsertedBy { get { return _InsertedBy; } set { if (!Equals(_InsertedBy, value)) { _InsertedBy = value; OnPropertyChanged("InsertedBy"); } } } private string _InsertedBy;
+
+        /// <summary>Common.43.cs: the user who last updated the city (null when no user has).</summary>
+        [DataMember] public string UpdatedBy { get { return _UpdatedBy; } set { if (!Equals(_UpdatedBy, value)) { _UpdatedBy = value; OnPropertyChanged("UpdatedBy"); } } } private string _UpdatedBy;
+    }
+
     public partial class ModificacionUI_V2
     {
         /// <summary>Common.58.cs: whether the result reports a failure (a non-zero code).</summary>
