@@ -76,7 +76,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Debug.WriteError(Language.TEXT_ERROR_AL_GUARDAR, Cast.ExceptionToString(ex), Language.TEXT_INNEREXCEPTION, Cast.ExceptionInnerToString(ex));
+                Log.Error(Language.TEXT_ERROR_AL_GUARDAR, Cast.ExceptionToString(ex), Language.TEXT_INNEREXCEPTION, Cast.ExceptionInnerToString(ex));
                 // Falls back to the inner exception text when ExceptionToMsg returns nothing.
                 string msgEx = ExceptionToMsg(this, ex);
                 return new ModificacionUI_V2(106, String.IsNullOrEmpty(msgEx) ? Cast.ExceptionInnerToString(ex) : msgEx);

@@ -124,6 +124,33 @@ namespace Lansazo.WcfService
             }
         }
 
+        /// <summary>The checks of an account before it is saved (ValidateAccount, Common_CuentasMetodos.cs), under the name Common.44 uses.</summary>
+        internal ModificacionUI_V2 CuentasValidar(Cuentas cuenta) => ValidateAccount(cuenta);
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.44 uses.</summary>
+        internal string ExceptionToMsg(Common origen, Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>
+        /// Common.44.cs: what the change log (bitácora) records of a saved account: the action
+        /// (added, modified, deleted) its tracker holds, its key and its code.
+        /// </summary>
+        internal string ContextBitacoraCambios(Cuentas cuenta)
+        {
+            return cuenta.ChangeTracker.State + " Cuentas IdCuenta=" + cuenta.IdCuenta + " " + cuenta.CodCuenta;
+        }
+
+        /// <summary>
+        /// Common.44.cs: writes the change of a saved record to the change log, the service log
+        /// that the SavingChanges handler (oEntityMgr_LogDetallePorAcciones) writes, with the user.
+        /// </summary>
+        internal void insertBitacoraCambios(ModificacionUI_V2 resultado, string cambio)
+        {
+            LansazoLog.WriteEntry("INFO", cambio + " (" + UsuarioActual + ")" + (resultado != null && resultado.ErrorCode != 0 ? " " + resultado.ErrorCode + " " + resultado.ErrorMessage : ""));
+        }
+
         /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
         public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
 
