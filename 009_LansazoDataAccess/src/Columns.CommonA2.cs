@@ -119,7 +119,8 @@ namespace Lansazo.DataAccess
 
         /// <summary>
         /// Common.64.cs: the outcome of an operation, true when it succeeded, else the error that
-        /// GetErrorRetornoDescripcionServicio builds from the procedure's code, message and description.
+        /// GetErrorRetornoDescripcionServicio builds from the procedure's code, message and description;
+        /// Common.157.cs puts the message of a failed save here.
         /// </summary>
         [DataMember]
         public object Value { get; set; }

@@ -25,9 +25,6 @@ namespace Lansazo.DataAccess
             Descripcion = ((d.NombresTercero ?? "") + " " + (d.ApellidosTercero ?? "")).Trim();
         }
 
-        /// <summary>Common.157: the text of the result (an error message, or empty).</summary>
-        public string Value { get => Descripcion; set => Descripcion = value; }
-
         /// <summary>Common.162: the amount a save gives back.</summary>
         [DataMember]
         public decimal? Valor { get; set; }
