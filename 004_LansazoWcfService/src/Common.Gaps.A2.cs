@@ -1,7 +1,9 @@
 using System;
+using System.Data.Entity;
 using System.Linq;
 using System.Net;
 using Lansazo.DataAccess;
+using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -75,6 +77,80 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
+        /// <summary>
+        /// Common.62.cs: the command each header read runs first on its connection, the one the
+        /// header number check of Common.63.cs runs (reads do not wait on saves in progress).
+        /// </summary>
+        internal const string SessionSetupCommand = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+
+        /// <summary>
+        /// Common.62.cs: true when another header (not <paramref name="idEncab"/>) has the same
+        /// document, accounting key, numbering and number.
+        /// </summary>
+        internal bool EncabezadosExistsFromString(int idDocumento, string idClaveCont, int idConsecutivo, int numero, int idEncab)
+        {
+            using (MainEntities db = new MainEntities())
+            {
+                return db.Encabezados.AsNoTracking().Any(e => e.IdDocumento == idDocumento
+                    && (e.IdClaveCont ?? "") == idClaveCont
+                    && e.IdConsecutivo == idConsecutivo
+                    && e.NumDocumento == numero
+                    && e.IdEncab != idEncab);
+            }
+        }
+
+        /// <summary>Common.34.cs: the service log, as that file writes to it.</summary>
+        private static readonly CommonA2Logger logger = new CommonA2Logger();
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.34 uses.</summary>
+        internal string GetServiceErrorMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The checks of a customer group before it is saved (ValidateClienteAgrup1, Common.33.cs), under the name Common.34 uses.</summary>
+        internal ModificacionUI_V2 ClientesAgrup1BeforeSaveChange(Clientes_Agrup1 clienteAgrup1) => ValidateClienteAgrup1(clienteAgrup1);
+
+        /// <summary>
+        /// Common.41.cs: true when a branch already has this id. The only other body (Common.42.cs)
+        /// stays out of the build with its licence helpers; this one reads through the context
+        /// Common.41 uses for branches (Context.EMPRESAEntities).
+        /// </summary>
+        public bool SucursalesDuplicada(int IdSucur)
+        {
+            using (MainEntities mainEntities = Context.EMPRESAEntities())
+            {
+                return mainEntities.Sucursales.AsNoTracking().Any(s => s.IdSucursal == IdSucur);
+            }
+        }
+
+        /// <summary>The checks of an account before it is saved (ValidateAccount, Common_CuentasMetodos.cs), under the name Common.44 uses.</summary>
+        internal ModificacionUI_V2 CuentasValidar(Cuentas cuenta) => ValidateAccount(cuenta);
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.44 uses.</summary>
+        internal string ExceptionToMsg(Common origen, Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>
+        /// Common.44.cs: what the change log (bitácora) records of a saved account: the action
+        /// (added, modified, deleted) its tracker holds, its key and its code.
+        /// </summary>
+        internal string ContextBitacoraCambios(Cuentas cuenta)
+        {
+            return cuenta.ChangeTracker.State + " Cuentas IdCuenta=" + cuenta.IdCuenta + " " + cuenta.CodCuenta;
+        }
+
+        /// <summary>
+        /// Common.44.cs: writes the change of a saved record to the change log, the service log
+        /// that the SavingChanges handler (oEntityMgr_LogDetallePorAcciones) writes, with the user.
+        /// </summary>
+        internal void insertBitacoraCambios(ModificacionUI_V2 resultado, string cambio)
+        {
+            LansazoLog.WriteEntry("INFO", cambio + " (" + UsuarioActual + ")" + (resultado != null && resultado.ErrorCode != 0 ? " " + resultado.ErrorCode + " " + resultado.ErrorMessage : ""));
+        }
+
         /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
         public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
 
@@ -109,6 +185,35 @@ namespace Lansazo.WcfService
             if (!string.IsNullOrEmpty(mensaje))
                 texto += mensaje + ": ";
             return texto + descripcion;
+        }
+    }
+
+    /// <summary>Common.34.cs's log: forwards to the service log (LansazoLog).</summary>
+    public sealed class CommonA2Logger
+    {
+        public void Error(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+
+        /// <summary>The messages of the exception and of each inner one.</summary>
+        public string GetExceptionSummary(Exception ex) => LansazoLog.ChainMessages(ex);
+
+        public string GetStackTrace(Exception ex) => ex.StackTrace;
+    }
+
+    /// <summary>Common.43.cs: the tracked state of a self-tracking entity.</summary>
+    public static class GeneralStrings
+    {
+        public static EntityStateLocal FindEntityState(IObjectWithEstate entidad)
+        {
+            return entidad.ChangeTracker.State;
+        }
+    }
+
+    /// <summary>Common.43.cs: the validation switch (Common.Saving.cs) under the name that file uses.</summary>
+    public static class Login
+    {
+        public static bool Tokenvalid(Common common)
+        {
+            return common.ValidarDatos;
         }
     }
 

@@ -70,10 +70,41 @@ namespace Lansazo.DataAccess
         public EntityStateLocal CustomRecordState() => ChangeTracker.State;
     }
 
+    public partial class Encabezados
+    {
+        /// <summary>Common.62.cs: the line of business of the document (10 needs NumeroE).</summary>
+        [DataMember] public int? IdNegocio { get { return _IdNegocio; } set { if (!Equals(_IdNegocio, value)) { _IdNegocio = value; OnPropertyChanged("IdNegocio"); } } } private int? _IdNegocio;
+
+        /// <summary>Common.62.cs: the upper number of the document's range (required for line of business 10).</summary>
+        [DataMember] public decimal? NumeroE { get { return _NumeroE; } set { if (!Equals(_NumeroE, value)) { _NumeroE = value; OnPropertyChanged("NumeroE"); } } } private decimal? _NumeroE;
+
+        /// <summary>Common.62.cs: the accounting key of the document.</summary>
+        [DataMember] public string IdClaveCont { get { return _IdClaveCont; } set { if (!Equals(_IdClaveCont, value)) { _IdClaveCont = value; OnPropertyChanged("IdClaveCont"); } } } private string _IdClaveCont;
+
+        /// <summary>Common.62.cs: the numbering (consecutive) the document takes its number from.</summary>
+        [DataMember] public int IdConsecutivo { get { return _IdConsecutivo; } set { if (!Equals(_IdConsecutivo, value)) { _IdConsecutivo = value; OnPropertyChanged("IdConsecutivo"); } } } private int _IdConsecutivo;
+    }
+
+    public partial class Ciudades
+    {
+        /// <summary>Common.43.cs: the user who inserted the city (null for the cities the system brings).</summary>
+        [DataMember] public string InsertedBy { get { return _InsertedBy; } set { if (!Equals(_InsertedBy, value)) { _InsertedBy = value; OnPropertyChanged("InsertedBy"); } } } private string _InsertedBy;
+
+        /// <summary>Common.43.cs: the user who last updated the city (null when no user has).</summary>
+        [DataMember] public string UpdatedBy { get { return _UpdatedBy; } set { if (!Equals(_UpdatedBy, value)) { _UpdatedBy = value; OnPropertyChanged("UpdatedBy"); } } } private string _UpdatedBy;
+    }
+
     public partial class ModificacionUI_V2
     {
         /// <summary>Common.58.cs: whether the result reports a failure (a non-zero code).</summary>
         public bool pvrError { get => ErrorCode != 0; set => ErrorCode = value ? 1 : 0; }
+
+        /// <summary>Common.34.cs: the codes a save replies with.</summary>
+        public static class Resultados
+        {
+            /// <summary>The save failed (the code the saves give when an exception stops them).</summary>
+            public const int ErrorGrave = 106;
+        }
     }
 
     public partial class EntidadBaseUI
@@ -88,7 +119,8 @@ namespace Lansazo.DataAccess
 
         /// <summary>
         /// Common.64.cs: the outcome of an operation, true when it succeeded, else the error that
-        /// GetErrorRetornoDescripcionServicio builds from the procedure's code, message and description.
+        /// GetErrorRetornoDescripcionServicio builds from the procedure's code, message and description;
+        /// Common.157.cs puts the message of a failed save here.
         /// </summary>
         [DataMember]
         public object Value { get; set; }

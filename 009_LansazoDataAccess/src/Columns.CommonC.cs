@@ -25,7 +25,6 @@ namespace Lansazo.DataAccess
             Descripcion = ((d.NombresTercero ?? "") + " " + (d.ApellidosTercero ?? "")).Trim();
         }
 
-
         /// <summary>Common.162: the amount a save gives back.</summary>
         [DataMember]
         public decimal? Valor { get; set; }
