@@ -1,4 +1,5 @@
 using System.IO;
+using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.WcfService;
 using Xunit;
@@ -26,6 +27,20 @@ namespace Lansazo.Tests
             var added = ReadLog().Substring(before);
             Assert.Contains("[ERROR]", added);
             Assert.Contains("MainEntities", added);
+        }
+    
+
+        [Fact]
+        public void ASaveIsRefusedByItsChecksBeforeTheDatabaseUnlessValidationIsTurnedOff()
+        {
+            var tipo = new Clientes_TiposDireccion { IdTipoDir = 0, Descrip = "Casa" };
+
+            var refused = new Common().ClientesTiposDireccionesSaveChanges(tipo);
+            Assert.Equal(102, refused.Operacion);
+
+            // Unchecked, the save reaches the context, which the test host can't connect: the catch answers 106.
+            var sinValidar = new Common { ValidarDatos = false }.ClientesTiposDireccionesSaveChanges(tipo);
+            Assert.Equal(106, sinValidar.Operacion);
         }
     }
 }
