@@ -1,0 +1,261 @@
+using System;
+using System.Data.Entity;
+using System.Linq;
+using System.Net;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the files of Common A2 (Common.32 to Common.70) call on Common and that no file
+    /// held. Error texts forward to SQLMensajeError (Common.Gaps.B), logging to the one facility
+    /// (Lansazo.General.LansazoLog through Log).
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>Common.40.cs: the result of a save that failed, with its code and text.</summary>
+        internal ModificacionUI_V2 ModificacionesUI(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.37.cs: the result of a save that failed, with its code and text.</summary>
+        internal static ModificacionUI_V2 ModificacionUI_V2_Error(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.40.cs: writes an error line to the service's log.</summary>
+        internal void LogError(string mensaje)
+        {
+            Log.Error(mensaje);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.36 uses.</summary>
+        internal string ServidorCS(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.37 uses.</summary>
+        internal string ValidarDatosExceptionError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.35 uses.</summary>
+        public bool ValidarReglas => ValidarDatos;
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.58 uses.</summary>
+        public bool ValidarSeguridad() => ValidarDatos;
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.58 uses.</summary>
+        internal string ProcesarExceptionLINQ(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.38 uses.</summary>
+        public bool ChangeDetectionEnabled() => ValidarDatos;
+
+        /// <summary>Common.38.cs: the result of a save that failed, with its code and text.</summary>
+        internal ModificacionUI_V2 PopulateMod(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.38.cs: writes an error line to the service's log.</summary>
+        internal void Atrapa(string mensaje)
+        {
+            Log.Error(mensaje);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.38 uses.</summary>
+        internal string AsignaMsg(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>
+        /// Common.62.cs: the command each header read runs first on its connection, the one the
+        /// header number check of Common.63.cs runs (reads do not wait on saves in progress).
+        /// </summary>
+        internal const string SessionSetupCommand = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+
+        /// <summary>
+        /// Common.62.cs: true when another header (not <paramref name="idEncab"/>) has the same
+        /// document, accounting key, numbering and number.
+        /// </summary>
+        internal bool EncabezadosExistsFromString(int idDocumento, string idClaveCont, int idConsecutivo, int numero, int idEncab)
+        {
+            using (MainEntities db = new MainEntities())
+            {
+                return db.Encabezados.AsNoTracking().Any(e => e.IdDocumento == idDocumento
+                    && (e.IdClaveCont ?? "") == idClaveCont
+                    && e.IdConsecutivo == idConsecutivo
+                    && e.NumDocumento == numero
+                    && e.IdEncab != idEncab);
+            }
+        }
+
+        /// <summary>Common.34.cs: the service log, as that file writes to it.</summary>
+        private static readonly CommonA2Logger logger = new CommonA2Logger();
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.34 uses.</summary>
+        internal string GetServiceErrorMessage(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The checks of a customer group before it is saved (ValidateClienteAgrup1, Common.33.cs), under the name Common.34 uses.</summary>
+        internal ModificacionUI_V2 ClientesAgrup1BeforeSaveChange(Clientes_Agrup1 clienteAgrup1) => ValidateClienteAgrup1(clienteAgrup1);
+
+        /// <summary>
+        /// Common.41.cs: true when a branch already has this id. The only other body (Common.42.cs)
+        /// stays out of the build with its licence helpers; this one reads through the context
+        /// Common.41 uses for branches (Context.EMPRESAEntities).
+        /// </summary>
+        public bool SucursalesDuplicada(int IdSucur)
+        {
+            using (MainEntities mainEntities = Context.EMPRESAEntities())
+            {
+                return mainEntities.Sucursales.AsNoTracking().Any(s => s.IdSucursal == IdSucur);
+            }
+        }
+
+        /// <summary>The checks of an account before it is saved (ValidateAccount, Common_CuentasMetodos.cs), under the name Common.44 uses.</summary>
+        internal ModificacionUI_V2 CuentasValidar(Cuentas cuenta) => ValidateAccount(cuenta);
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.44 uses.</summary>
+        internal string ExceptionToMsg(Common origen, Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>
+        /// Common.44.cs: what the change log (bitácora) records of a saved account: the action
+        /// (added, modified, deleted) its tracker holds, its key and its code.
+        /// </summary>
+        internal string ContextBitacoraCambios(Cuentas cuenta)
+        {
+            return cuenta.ChangeTracker.State + " Cuentas IdCuenta=" + cuenta.IdCuenta + " " + cuenta.CodCuenta;
+        }
+
+        /// <summary>
+        /// Common.44.cs: writes the change of a saved record to the change log, the service log
+        /// that the SavingChanges handler (oEntityMgr_LogDetallePorAcciones) writes, with the user.
+        /// </summary>
+        internal void insertBitacoraCambios(ModificacionUI_V2 resultado, string cambio)
+        {
+            LansazoLog.WriteEntry("INFO", cambio + " (" + UsuarioActual + ")" + (resultado != null && resultado.ErrorCode != 0 ? " " + resultado.ErrorCode + " " + resultado.ErrorMessage : ""));
+        }
+
+        /// <summary>Same as PrefijosDuplicado (Common.6.svc.cs), under the name Common.58 uses.</summary>
+        public bool Prefijos_Duplicado(string idPrefijo) => PrefijosDuplicado(idPrefijo);
+
+        /// <summary>Same as InventarioDuplicado (Common.83.cs), under the name Common.35 uses: an item already has this code.</summary>
+        internal bool InventariosCodigoExists(string codigo) => InventarioDuplicado(codigo);
+
+        /// <summary>
+        /// Common.33.cs: true when the customer group about to be modified no longer exists (no row
+        /// of Clientes_Agrup1 has this id), so the update would change nothing.
+        /// </summary>
+        internal bool ValidarActualizacion(int idAgrup1)
+        {
+            using (MainEntities db = new MainEntities())
+            {
+                return !db.Clientes_Agrup1.Any(c => c.IdAgrup1 == idAgrup1);
+            }
+        }
+
+        /// <summary>Common.36.cs: the tracked state (added, modified, deleted ...) of a self-tracking entity.</summary>
+        internal static EntityStateLocal GetObjEntityState(IObjectWithEstate entidad)
+        {
+            return entidad.ChangeTracker.State;
+        }
+
+        /// <summary>
+        /// Common.64.cs: the error a service procedure reported, as the client is shown it: its code
+        /// (when it gave one), its message and the description that goes with that message.
+        /// </summary>
+        internal static string GetErrorRetornoDescripcionServicio(int? codigo, string mensaje, string descripcion)
+        {
+            string texto = codigo.HasValue ? "[" + codigo.Value + "] " : string.Empty;
+            if (!string.IsNullOrEmpty(mensaje))
+                texto += mensaje + ": ";
+            return texto + descripcion;
+        }
+    }
+
+    /// <summary>Common.34.cs's log: forwards to the service log (LansazoLog).</summary>
+    public sealed class CommonA2Logger
+    {
+        public void Error(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+
+        /// <summary>The messages of the exception and of each inner one.</summary>
+        public string GetExceptionSummary(Exception ex) => LansazoLog.ChainMessages(ex);
+
+        public string GetStackTrace(Exception ex) => ex.StackTrace;
+    }
+
+    /// <summary>Common.43.cs: the tracked state of a self-tracking entity.</summary>
+    public static class GeneralStrings
+    {
+        public static EntityStateLocal FindEntityState(IObjectWithEstate entidad)
+        {
+            return entidad.ChangeTracker.State;
+        }
+    }
+
+    /// <summary>Common.43.cs: the validation switch (Common.Saving.cs) under the name that file uses.</summary>
+    public static class Login
+    {
+        public static bool Tokenvalid(Common common)
+        {
+            return common.ValidarDatos;
+        }
+    }
+
+    /// <summary>The tracked states under the names Common.35.cs compares them with.</summary>
+    public static class Modificaciones_Modo
+    {
+        public const EntityStateLocal Agregar = EntityStateLocal.Added;
+        public const EntityStateLocal Modificar = EntityStateLocal.Modified;
+        public const EntityStateLocal Eliminar = EntityStateLocal.Deleted;
+    }
+
+    /// <summary>Replies that the saves of Common.35.cs give the user.</summary>
+    public static class MensajesUI
+    {
+        /// <summary>The reply when a save writes no row: the same text as <see cref="Common.NoSeHanRealizadoCambios"/>.</summary>
+        public const string ErrorGuardar = Common.NoSeHanRealizadoCambios;
+    }
+
+    /// <summary>Common.58.cs: a save's reply carrying an HTTP status as its code and the text the user is shown.</summary>
+    public static class UIResponseRsult
+    {
+        public static ModificacionUI_V2 SetResponse(HttpStatusCode estado, string mensaje)
+        {
+            return new ModificacionUI_V2((int)estado, mensaje);
+        }
+    }
+
+    /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
+    public static class CommonGapsA2Extensions
+    {
+        /// <summary>Common.35.cs: the text without its last <paramref name="cantidad"/> characters (empty when it is no longer than that).</summary>
+        public static string RemoveLastText(this string texto, int cantidad)
+        {
+            if (string.IsNullOrEmpty(texto) || texto.Length <= cantidad)
+                return string.Empty;
+            return texto.Substring(0, texto.Length - cantidad);
+        }
+
+        /// <summary>Common.36.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>
+        public static ModificacionUI_V2 ModificarMsg(this int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+    }
+}
