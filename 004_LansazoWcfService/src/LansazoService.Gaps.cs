@@ -82,6 +82,19 @@ namespace Lansazo.WcfService
             }
         }
 
+        public IEnumerable<FacturacionElectronica_Proveedores_Estados> EstadosProveeFactElectronica_Find(bool todos, int idEstadoEnv, string idProveedor = "")
+        {
+            try
+            {
+                return new Common().EstadosProveeFactElectronica_Find(todos, idEstadoEnv, idProveedor);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EstadosProveeFactElectronica_Find", exc.StackTrace), exc.Message);
+            }
+        }
+
         public IEnumerable<AbonaDocUI> AbonaDocFillsCombos(int[] idAbonaDoc)
         {
             try
