@@ -148,6 +148,16 @@ namespace Lansazo.WcfService
             }
         }
 
+        // LansazoServiceRest.NominaEncabezados.cs: Utils.LogError(texto); LansazoServiceRest_UsuariosTareas.cs:
+        // Utils.ShowStringErrorConvertException(ex.Message, titulo, texto), its catch blocks' report (a service
+        // shows nothing: it goes to the log). Nested here, as outside this class Utils is the namespace of
+        // Utils.FuncionesCadenas.
+        private static class Utils
+        {
+            internal static void LogError(string mensaje) => Log.Error(mensaje);
+            internal static void ShowStringErrorConvertException(string mensaje, string titulo, string texto) => Log.Error(titulo, mensaje, texto);
+        }
+
         // LansazoServiceRest.4.cs: HttpContext.Current.Trace.Write(Metodos.Msg(ex)).
         private static class Metodos
         {
@@ -234,6 +244,9 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.10.cs, LansazoServiceRest.2.2.cs, LansazoServiceRest.3.2.cs: Utilidades.CrearLog(ex.CrearDescripcion()).
         internal static string CrearDescripcion(this Exception ex) => LansazoLog.DescribeException(ex);
 
+        // LansazoServiceRest_ActivosConta.cs: Lansazo.DefenseIntegration.UtilidadesLog.Error(e.ErrorDetalle()).
+        internal static string ErrorDetalle(this Exception ex) => LansazoLog.DescribeException(ex);
+
         // LansazoServiceRest.22.cs: _ = ex.LogError(origen, mensaje, pila); the entry as logged.
         internal static string LogError(this Exception ex, string origen, string mensaje, string pila)
         {
@@ -292,5 +305,15 @@ namespace Lansazo.WcfService
             bool leido;
             if (bool.TryParse(texto, out leido)) valor = leido;
         }
+    }
+}
+
+namespace Lansazo.DefenseIntegration
+{
+    // LansazoServiceRest_ActivosConta.cs: Lansazo.DefenseIntegration.UtilidadesLog.Error(texto), its catch
+    // blocks' log entry, joined to the service's log facility.
+    internal static class UtilidadesLog
+    {
+        internal static void Error(string mensaje) => global::Log.Error(mensaje);
     }
 }
