@@ -4,30 +4,21 @@ using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.SqlClient;
-using Microsoft.SqlServer.Management.Smo;
 using System.IO;
-using Microsoft.SqlServer.Management.Common;
 using System.Web;
-using System.IO.Compression;
-using System.Security.Permissions;
 using System.Security;
 using System.Collections;
-using System.Net.Mail;
 using System.Net.Security;
 using System.Xml.Serialization;
 using Lansazo.FacturacionElectronica;
-using System.Security.Cryptography.X509Certificates;
-using System.Net.NetworkInformation;
 using Lansazo.Utilidades;
 using System.Data.Entity.Validation;
 using System.Data.Entity.Infrastructure;
-using System.Drawing.Imaging;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 
 using Newtonsoft.Json.Linq;
 using Lansazo.BusinessEntity;
-using System.Runtime.Caching;
 using System.ServiceModel;
 
 

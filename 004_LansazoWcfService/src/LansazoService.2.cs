@@ -12,12 +12,9 @@ using System.Reflection;
 using System.Data.SqlClient;
 using Lansazo.FacturacionElectronica;
 using Lansazo.Utilidades;
-using System.Net.Http;
 using Newtonsoft.Json;
-using System.IO.Compression;
 using Microsoft.Win32;
 using System.Data.Entity;
-using System.Net.Http.Headers;
 
 namespace Lansazo.WcfService
 {

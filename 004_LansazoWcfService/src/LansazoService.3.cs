@@ -2,31 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using System.ServiceProcess;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
-using System.Data.SqlTypes;
 using System.Security;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 using Lansazo.FacturacionElectronica;
-using System.Numerics;
-using Microsoft.SqlServer;
-using Microsoft.SqlServer.Server;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
-using System.Runtime.Caching;
-using System.Web.Configuration;
-using System.Runtime.Serialization.Json;
 
 
 

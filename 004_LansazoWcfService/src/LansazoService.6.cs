@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using Microsoft.Web.Administration;
 using Lansazo.General;
 using System.Linq.Expressions;
-using System.Security.Cryptography;
-using System.ServiceProcess;
 using Lansazo.Utilidades;
 using System.Media;
 

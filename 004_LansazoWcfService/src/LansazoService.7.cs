@@ -5,7 +5,6 @@ using System.ServiceModel;
 using Newtonsoft.Json;
 using System.Data.Entity;
 using Lansazo.DataAccess;
-using System.Net.Http;
 using System.Data.Common;
 
 namespace Lansazo.WcfService {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Runtime.Caching;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

@@ -5,7 +5,6 @@ using System.ServiceModel.Web;
 using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.DataAccess;
-using System.Security.Cryptography;
 using System.ServiceModel.Activation;
 using System.Web;
 using System.Data.SqlClient;

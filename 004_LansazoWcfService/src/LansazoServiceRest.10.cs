@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization.Json;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
 using System.Web;

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 using Microsoft.Web.Administration;  // Para IIS 7.x and later
 using System;
 using System.Data;
@@ -10,14 +8,9 @@ using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Runtime.Caching;
-using System.Security.Principal;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
-using System.ServiceProcess;
-using System.Web.Script.Serialization;
 using Lansazo.DataAccess;
 using Lansazo.DataAccess.ChatGPT;
 using Lansazo.FacturacionElectronica;

@@ -1,13 +1,10 @@
 using System.IO;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using System.Web;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.Web.Administration;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Lansazo.BusinessEntity;

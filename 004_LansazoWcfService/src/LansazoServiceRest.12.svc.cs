@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using System.Web.UI;
-using System.IO.Compression;
 using Lansazo.DataAccess;
 using System.ServiceModel.Web;
 using System.Xml.Serialization;

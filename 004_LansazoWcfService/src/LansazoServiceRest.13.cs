@@ -6,11 +6,7 @@ using System.Reflection;
 using Ciudades = Lansazo.DataAccess.Ciudades;
 using Cuentas = Lansazo.DataAccess.Cuentas;
 using System.Threading.Tasks;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using System.Collections.Generic;
-using Microsoft.Web.Administration;
-using System.Runtime.Caching;
 using System.Data;
 using EntidadBaseUI = Lansazo.DataAccess.EntidadBaseUI;
 using Monedas_NoRef = Lansazo.DataAccess.Monedas_NoRef;
@@ -22,7 +18,6 @@ using Encabezados_PagoDet_FormasPago = Lansazo.DataAccess.Encabezados_PagoDet_Fo
 using Encabezados_PagoDet_Agrupacion_NoRef = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion_NoRef;
 using Encabezados_PagoDet_Agrupacion = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion;
 using Encabezados = Lansazo.DataAccess.Encabezados;
-using System.Net.Http;
 
 namespace Lansazo.WcfService
 {

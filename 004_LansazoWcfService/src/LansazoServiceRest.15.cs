@@ -6,10 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Web.Configuration;
 using System.Data.SqlClient;
-using System.Runtime.Caching;
-using System.Drawing.Imaging;
 
 namespace Lansazo.WcfService
 {

@@ -6,13 +6,10 @@ using System.Data.SqlClient;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using System.IO.Compression;
-using System.Net.Http;
 using Lansazo.FacturacionElectronica;
 using Lansazo.Utilidades;
 using Newtonsoft.Json;
 
-using System.Runtime.Caching;
 namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Bodegas, IZSR_Unidades, IZSR_Empresas, IZSR_UnidadesTipos, IZSR_Lotes, IZSR_Clientes, IZSR_Productos, IZSR_ClientesZona1, IZSR_ClientsZona2, IZSR_ClientsZona3, IZSR_InventariosListas

@@ -7,7 +7,6 @@ using System.Data;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
@@ -20,10 +19,7 @@ using System.Data.SqlClient;
 using System.Data.Entity.Core.Objects;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using Lansazo.FacturacionElectronica;
-using Microsoft.Web.Administration;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

@@ -4,25 +4,17 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity.Validation;
 using System.Linq;
-using System.Net.Http;
-using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
-using System.Web.UI;
 using Lansazo.BusinessEntity;
 using Newtonsoft.Json;
 using Lansazo.General;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 using System.ServiceModel.Channels;
 using System.Security.Policy;
 using System.Diagnostics;
 using System.Data.SqlClient;
 using System.Data.Entity.Core.EntityClient;
-using System.Net.Mail;
-using System.Net.Http.Headers;
 using Lansazo.FacturacionElectronica;
 using System.Web;
-using System.Web.SessionState;
 
 namespace Lansazo.WcfService
 {

@@ -7,13 +7,9 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Runtime.Caching;
 using System.IO;
-using System.Data.SqlTypes;
-using Microsoft.SqlServer.Management.Smo;
 using Lansazo.General;
 using System.ServiceModel.Web;
-using Microsoft.Web.Administration;
 
 namespace Lansazo.WcfService
 {

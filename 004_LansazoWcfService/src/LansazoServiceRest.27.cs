@@ -9,15 +9,10 @@ using System.Collections;
 using Lansazo.General;
 using System.Data.Entity;
 using System.ServiceModel.Web;
-using Microsoft.Web.Administration;
 
-using System.Security.Cryptography;
 using System.Diagnostics;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
-using System.Transactions;
-using System.Web.UI;
-using System.Net.Mail;
 using Newtonsoft.Json;
 
 namespace Lansazo.WcfService

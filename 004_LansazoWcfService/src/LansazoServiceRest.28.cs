@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Data.Entity.Infrastructure;
-using System.Net.Http;
 using System.ServiceModel;
-using System.Net.Mail;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using System.ServiceProcess;
-using System.Security.Cryptography.X509Certificates;
 using System.Net.WebSockets;
 using Lansazo.DataAccess;
 

@@ -3,18 +3,14 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing.Imaging;
 using System.IO;
 using Lansazo.BusinessEntity;
 using System.ServiceModel;
 using Lansazo.FacturacionElectronica;
 using System.Web;
 using Newtonsoft.Json;
-using System.Runtime.Caching;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel.Web;
-using System.Net.Http;
-using System.Web.Configuration;
 
 
 namespace Lansazo.WcfService

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web.Script.Serialization;
 using System.ServiceModel.Activation;
-using System.ServiceProcess;
 
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Microsoft.SqlServer.Management.Common;
 using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.BusinessEntity;
-using Microsoft.SqlServer.Management.Smo;
 using System.Data.SqlClient;
-using Microsoft.Web.Administration;
 using System.Diagnostics;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo.Agent;
-using System.Net.Http;
 using Lansazo.DataAccess;
 
 using Lansazo.FacturacionElectronica;

@@ -1,15 +1,12 @@
 using Lansazo.DataAccess;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using System.Net.Http;
 using Lansazo.Utilidades;
 using System.ServiceModel.Activation;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Infrastructure;
-using Microsoft.SqlServer.Management.Common;
 using System.Data.Entity.Core.Objects;
-using Microsoft.SqlServer.Management.Smo;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity;
 using System;
@@ -18,7 +15,6 @@ using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Concurrent;
-using Microsoft.Web.Administration;
 
 namespace Lansazo.WcfService
 {

@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Json;
-using System.Security.Cryptography;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
-using System.Web.Configuration;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.Entity;
 using System.Data;
-using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

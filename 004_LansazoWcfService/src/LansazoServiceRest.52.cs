@@ -3,14 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Net.Http;
-using System.Runtime.Caching;
-using System.Security.Cryptography;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
-using System.ServiceProcess;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

@@ -3,9 +3,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Web;
-using System.Transactions;
 using Lansazo.DataAccess;
-using Microsoft.SqlServer.Management.Common;
 using System.Data.Entity;
 using Lansazo.Utilidades;
 

@@ -5,7 +5,6 @@ using System.IO;
 using System.Web;
 using Lansazo.DataAccess;
 using System.Data.SqlClient;
-using System.Web.UI;
 using Newtonsoft.Json;
 using System.ServiceModel.Channels;
 

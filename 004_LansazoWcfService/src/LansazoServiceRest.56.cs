@@ -2,7 +2,6 @@ using System;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 using Lansazo.General;
-using System.Runtime.Serialization.Json;
 
 namespace Lansazo.WcfService
 {

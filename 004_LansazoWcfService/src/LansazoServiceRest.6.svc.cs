@@ -8,10 +8,7 @@ using Lansazo.General;
 using Lansazo.BusinessEntity;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
-using System.ServiceModel.Configuration;
 using System.ServiceModel.Channels;
-using System.ServiceProcess;
-using System.Net.Http;
 using Lansazo.FacturacionElectronica;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
@@ -21,7 +18,6 @@ using System.ServiceModel.Activation;
 using Microsoft.Win32;
 using System.Data.SqlClient;
 using System.Data;
-using System.Runtime.Caching;
 using System.Collections;
 using System.Data.Common;
 

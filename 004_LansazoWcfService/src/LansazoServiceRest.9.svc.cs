@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.ServiceProcess;
 using System.Threading.Tasks;
 using Lansazo.BusinessEntity;
 using Lansazo.Utilidades;

@@ -8,9 +8,7 @@ using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.BusinessEntity;
-using System.Net.Http;
 using Newtonsoft.Json;
-using System.Net.Http.Headers;
 
 namespace Lansazo.WcfService
 {

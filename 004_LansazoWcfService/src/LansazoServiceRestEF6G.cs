@@ -4,18 +4,14 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
-using System.Runtime.Serialization.Json;
 using Lansazo.General;
 using System.IdentityModel.Tokens;
 using System.ServiceModel;
 using Lansazo.BusinessEntity;
 using System.Data.Entity.Validation;
-using System.Net.Http;
 using Lansazo.Utilidades;
 using Newtonsoft.Json;
-using System.Net.Http.Headers;
 using Lansazo.FacturacionElectronica;
-using System.Net.Mail;
 using System.Reflection;
 
 namespace Lansazo.WcfService

@@ -14,7 +14,6 @@ using System.Data;
 using Lansazo.Utilidades;
 using Lansazo.FacturacionElectronica;
 using System.Data.SqlClient;
-using System.Web.Configuration;
 
 namespace Lansazo.WcfService
 {

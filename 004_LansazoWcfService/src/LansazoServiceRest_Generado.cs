@@ -8,24 +8,17 @@ using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.BusinessEntity;
 using Lansazo.General;
-using System.ServiceProcess;
 using Lansazo.Utilidades;
-using System.Net.NetworkInformation;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
-using Microsoft.Web.Administration;
 using System.Reflection.Emit;
-using System.Runtime.Serialization.Json;
 using System.Data;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ServiceProcess.Design;
-using Microsoft.SqlServer.Management.Smo;
 using Server = global::Microsoft.SqlServer.Management.Smo.Server;
-using System.Runtime.Caching;
 using Newtonsoft.Json;
 using System.ServiceModel.Web;
 using System.Xml.Serialization;
-using System.Net.Http;
 
 namespace Lansazo.WcfService
 {

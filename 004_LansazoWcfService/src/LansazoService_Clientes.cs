@@ -6,7 +6,6 @@ using Lansazo.Utilidades;
 using Lansazo.General;
 using System.Data.Entity;
 using Lansazo.DataAccess;
-using System.Net.Mail;
 
 namespace Lansazo.WcfService
 {

@@ -1,7 +1,6 @@
 using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
-using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using Lansazo.FacturacionElectronica;
 
