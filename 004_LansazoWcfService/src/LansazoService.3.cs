@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Core.Objects;
-using System.Data.SqlClient;
-using System.Security;
-using Newtonsoft.Json;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;

@@ -2,15 +2,11 @@ namespace Lansazo.WcfService
 {
     using System;
     using System.Collections.Generic;
-    using System.Data.Entity.Core.EntityClient;
-    using System.Data.SqlClient;
-    using System.IO;
     using Lansazo.BusinessEntity;
     using Lansazo.DataAccess;
     using Lansazo.General;
     using Lansazo.WcfService.Resource;
     using System.Data.Entity;
-    using System.Data.Entity.Validation;
 
     public partial class LansazoService : ILansazoService
     {

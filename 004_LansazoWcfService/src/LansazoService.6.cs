@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using System.Linq.Expressions;
 using Lansazo.Utilidades;
 using System.Media;
 

@@ -2,10 +2,8 @@ using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Newtonsoft.Json;
 using System.Data.Entity;
 using Lansazo.DataAccess;
-using System.Data.Common;
 
 namespace Lansazo.WcfService {
     public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas

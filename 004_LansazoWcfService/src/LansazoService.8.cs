@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.Web;
-using System.Data.SqlClient;
 using Lansazo.DataAccess;
-using System.Data.Entity.Infrastructure;
-using Newtonsoft.Json;
 
 namespace Lansazo.WcfService
 {

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.DataAccess;
-using System.ServiceModel.Activation;
-using System.Web;
-using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
-using System.Web;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

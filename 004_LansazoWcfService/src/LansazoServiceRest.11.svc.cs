@@ -1,11 +1,6 @@
-using System.IO;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Web;
-using System.Web;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Lansazo.BusinessEntity;
 using Lansazo.FacturacionElectronica;
@@ -13,7 +8,6 @@ using Lansazo.General;
 using Lansazo.Utilidades;
 using File = System.IO.File;
 
-using System.Runtime.CompilerServices;
 using Image = System.Drawing.Image;
 
 namespace Lansazo.WcfService

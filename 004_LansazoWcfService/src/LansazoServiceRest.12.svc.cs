@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.ServiceModel;
-using System.ServiceModel.Activation;
 using Lansazo.DataAccess;
-using System.ServiceModel.Web;
-using System.Xml.Serialization;
 
 namespace Lansazo.WcfService
 {

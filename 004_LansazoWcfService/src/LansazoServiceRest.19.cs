@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Data.SqlClient;
 using Lansazo.General;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.Utilidades;
-using Newtonsoft.Json;
 
 namespace Lansazo.WcfService
 {

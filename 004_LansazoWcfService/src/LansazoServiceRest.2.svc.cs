@@ -2,22 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Web;
 using System.ServiceModel;
-using System.Linq.Expressions;
 using System.Data.Entity;
-using System.Data.Entity.Core.Objects;
 using Lansazo.DataAccess;
-using Newtonsoft.Json;
 
 using DAZ = Lansazo.DataAccess;
 using GEN = Lansazo.General;
 using Newtonsoft.Json.Converters;
-using System.Data.Entity.Infrastructure;
 using System.Web.Security;
 using Microsoft;
-using System.Data.Entity.Core.EntityClient;
-using System.Runtime.CompilerServices;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

@@ -2,19 +2,12 @@ using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 using System;
 using System.Collections.Generic;
-using System.Data.Entity.Validation;
 using System.Linq;
 using System.ServiceModel;
 using Lansazo.BusinessEntity;
-using Newtonsoft.Json;
 using Lansazo.General;
-using System.ServiceModel.Channels;
 using System.Security.Policy;
-using System.Diagnostics;
-using System.Data.SqlClient;
-using System.Data.Entity.Core.EntityClient;
 using Lansazo.FacturacionElectronica;
-using System.Web;
 
 namespace Lansazo.WcfService
 {

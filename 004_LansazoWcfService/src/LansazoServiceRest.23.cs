@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.ServiceModel;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data;
 using Lansazo.Utilidades;
-using System.ServiceModel.Web;
-using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
 {

@@ -3,18 +3,13 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System;
 using Lansazo.General;
-using System.ServiceModel.Channels;
 using System.ServiceModel;
 using Microsoft.Win32;
-using System.Data.SqlClient;
 using Lansazo.Utilidades;
 using Microsoft.Win32.SafeHandles;
 using Lansazo.FacturacionElectronica;
 using System.ServiceModel.Description;
-using System.ServiceModel.Web;
 using System.Data;
-using Newtonsoft.Json;
-using System.Diagnostics;
 
 namespace Lansazo.WcfService
 {    

@@ -1,19 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using Lansazo.Utilidades;
-using System.Collections;
 using System.Data;
-using System.Collections;
 using Lansazo.General;
 using System.Data.Entity;
-using System.ServiceModel.Web;
 
-using System.Diagnostics;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
-using Newtonsoft.Json;
 
 namespace Lansazo.WcfService
 {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Data.Entity.Infrastructure;
 using System.ServiceModel;
-using System.Data.SqlClient;
-using Newtonsoft.Json;
 using System.Net.WebSockets;
 using Lansazo.DataAccess;
 

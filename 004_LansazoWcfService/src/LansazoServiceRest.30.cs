@@ -2,14 +2,10 @@ using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
 using Microsoft.Win32;
 
 namespace Lansazo.WcfService

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Data;
 using System.Data.Entity;
-using System.Text;
 
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using System.ServiceModel.Web;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

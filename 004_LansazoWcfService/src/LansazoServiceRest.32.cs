@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel.Activation;
 
 using Lansazo.DataAccess;
 using Lansazo.General;

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Data;
 using Lansazo.Utilidades;
-using Newtonsoft.Json;
 using System.Linq;
 
 namespace Lansazo.WcfService

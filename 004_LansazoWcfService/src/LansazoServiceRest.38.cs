@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using Lansazo.DataAccess;
 using Lansazo.BusinessEntity;
 

@@ -1,20 +1,11 @@
 using Lansazo.DataAccess;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Lansazo.Utilidades;
-using System.ServiceModel.Activation;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity;
 using System;
-using Newtonsoft.Json;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.SqlClient;
-using System.Collections;
-using System.Collections.Concurrent;
 
 namespace Lansazo.WcfService
 {

@@ -1,13 +1,8 @@
-using Newtonsoft.Json;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.SqlClient;
 using System.Linq;
-using System.ServiceModel.Activation;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using System.Web;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.WcfService;

@@ -1,10 +1,7 @@
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel.Web;
 using System.Web.Hosting;
 using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;

@@ -1,20 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.Entity;
 using System.Data;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using DANNUS = System.Data;
 using static Lansazo.WcfService.LansazoServiceRest;
-using System.Xml.Serialization;
 
 namespace Lansazo.WcfService
 {

@@ -4,12 +4,9 @@ using Lansazo.DataAccess;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.General;
-using System.Web;
 using Lansazo.Utilidades;
 using System.Data.Entity;
 using Lansazo.FacturacionElectronica;
-using System.ServiceModel.Web;
-using System.ServiceModel.Activation;
 
 namespace Lansazo.WcfService
 {

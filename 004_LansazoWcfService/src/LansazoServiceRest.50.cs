@@ -4,9 +4,7 @@ using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
-using System.Web;
 using System.Data;
 
 

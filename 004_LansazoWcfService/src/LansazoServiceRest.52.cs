@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Web;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

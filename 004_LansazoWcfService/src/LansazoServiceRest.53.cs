@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-using System.ServiceModel.Web;
 using Lansazo.Utilidades;
 using Lansazo.DataAccess;
 using Lansazo.General;

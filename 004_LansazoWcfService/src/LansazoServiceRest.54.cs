@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using System.Data.Entity;
 using Lansazo.Utilidades;

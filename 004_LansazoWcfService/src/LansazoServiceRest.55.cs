@@ -1,12 +1,6 @@
 using System.ServiceModel;
-using System.ServiceModel.Activation;
 using Lansazo.BusinessEntity;
-using System.IO;
-using System.Web;
 using Lansazo.DataAccess;
-using System.Data.SqlClient;
-using Newtonsoft.Json;
-using System.ServiceModel.Channels;
 
 namespace Lansazo.WcfService
 {

@@ -1,11 +1,8 @@
-using System.ServiceModel.Web;
-using System.Security;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.Entity;
 using System.Security.Policy;
 using Lansazo.BusinessEntity;
-using Newtonsoft.Json;
 using Lansazo.Utilidades;
 using Lansazo.FacturacionElectronica;
 

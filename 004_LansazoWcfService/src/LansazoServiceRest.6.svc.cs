@@ -8,18 +8,10 @@ using Lansazo.General;
 using Lansazo.BusinessEntity;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
-using System.ServiceModel.Channels;
 using Lansazo.FacturacionElectronica;
-using System.Xml.Serialization;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.ServiceModel.Web;
-using System.ServiceModel.Activation;
 using Microsoft.Win32;
-using System.Data.SqlClient;
 using System.Data;
-using System.Collections;
-using System.Data.Common;
 
 namespace Lansazo.WcfService
 {

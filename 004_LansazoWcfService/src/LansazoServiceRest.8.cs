@@ -7,7 +7,6 @@ namespace Lansazo.WcfService
     using Lansazo.General;
     using Lansazo.Utilidades;
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
 

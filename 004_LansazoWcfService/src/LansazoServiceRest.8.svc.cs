@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Diagnostics;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
-using System.Data.Entity.Validation;
 using Lansazo.General;
-using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
-using System.ServiceModel.Channels;
 using System.ServiceModel;
 using Newtonsoft.Json.Linq;
-using System.Data.SqlClient;
-using System.ServiceModel.Activation;
 
 namespace Lansazo.WcfService
 {

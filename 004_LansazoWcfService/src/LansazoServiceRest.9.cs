@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.FacturacionElectronica;
-using Newtonsoft.Json;
 using System.Data.Entity.Spatial;
 using System.Data;
 using System.Data.Entity;
-using System.Web;
-using System.Collections.Concurrent;
 using System.Security.AccessControl;
 #if SERVICIOSWCF
 using System.ServiceModel;

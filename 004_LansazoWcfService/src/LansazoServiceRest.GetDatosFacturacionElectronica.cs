@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using Lansazo.FacturacionElectronica;
 using Lansazo.BusinessEntity;
-using Newtonsoft.Json;
 
 namespace Lansazo.WcfService
 {

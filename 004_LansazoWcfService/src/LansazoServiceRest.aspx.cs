@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using Lansazo.DataAccess;
 using System.Dynamic;
 using System.Data.Entity;
-using System.Data.Entity.Core.Objects;
 using System.Data;
 
 namespace Lansazo.WcfService

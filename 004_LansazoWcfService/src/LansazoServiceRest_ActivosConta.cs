@@ -3,7 +3,6 @@ using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Serialization;
 
 namespace Lansazo.WcfService
 {

@@ -1,19 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Concurrent;
 using System.Linq;
-using System.Web;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
-using System.ServiceModel.Activation;
-using System.Data.Entity.Core.Objects;
-using System.Data.Common;
-using System.Linq.Expressions;
 using System.Data;
 using Lansazo.Utilidades;
 using Lansazo.FacturacionElectronica;
-using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
 {

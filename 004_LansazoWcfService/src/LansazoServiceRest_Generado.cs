@@ -1,7 +1,6 @@
 using System;
 using Delegates = global::CommunicationProtocol.NetFramework.LansazoServiceRestInDelegates;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using System.Collections.Generic;
 using Lansazo.FacturacionElectronica;
 using System.Linq;
@@ -16,9 +15,6 @@ using System.Data;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ServiceProcess.Design;
 using Server = global::Microsoft.SqlServer.Management.Smo.Server;
-using Newtonsoft.Json;
-using System.ServiceModel.Web;
-using System.Xml.Serialization;
 
 namespace Lansazo.WcfService
 {

@@ -5,11 +5,7 @@ using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.BusinessEntity;
 using Lansazo.General;
-using System.Web;
-using System.Data.Common;
 using System.Data;
-using System.Data.SqlClient;
-using System.Runtime.CompilerServices;
 
 namespace Lansazo.WcfService
 {
