@@ -2,10 +2,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json.Linq;
-using Lansazo.BusinessEntity;
-using Lansazo.FacturacionElectronica;
-using Lansazo.General;
-using Lansazo.Utilidades;
 using File = System.IO.File;
 
 using Image = System.Drawing.Image;

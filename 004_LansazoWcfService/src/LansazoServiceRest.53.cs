@@ -1,6 +1,3 @@
-using Lansazo.Utilidades;
-using Lansazo.DataAccess;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {

@@ -1,10 +1,5 @@
-using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Data.Entity;
 using System.Security.Policy;
-using Lansazo.BusinessEntity;
-using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

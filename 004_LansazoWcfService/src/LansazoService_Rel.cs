@@ -1,8 +1,6 @@
-using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {
