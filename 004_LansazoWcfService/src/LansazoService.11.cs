@@ -10,7 +10,6 @@ using System.Security;
 using System.Collections;
 using System.Net.Security;
 using System.Xml.Serialization;
-using Lansazo.FacturacionElectronica;
 using Lansazo.Utilidades;
 using System.Data.Entity.Validation;
 using System.Data.Entity.Infrastructure;
@@ -18,7 +17,6 @@ using System.Collections.Concurrent;
 using Newtonsoft.Json;
 
 using Newtonsoft.Json.Linq;
-using Lansazo.BusinessEntity;
 using System.ServiceModel;
 
 

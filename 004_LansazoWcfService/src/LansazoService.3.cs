@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Data.Entity;
 using Lansazo.General;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
 
 
 

@@ -2,7 +2,6 @@ namespace Lansazo.WcfService
 {
     using System;
     using System.Collections.Generic;
-    using Lansazo.BusinessEntity;
     using Lansazo.DataAccess;
     using Lansazo.General;
     using Lansazo.WcfService.Resource;

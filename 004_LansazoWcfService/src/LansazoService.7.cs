@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;

@@ -13,7 +13,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using Lansazo.DataAccess.ChatGPT;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using Lansazo.Utilidades;
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 
 namespace Lansazo.WcfService

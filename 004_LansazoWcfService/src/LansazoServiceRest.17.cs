@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

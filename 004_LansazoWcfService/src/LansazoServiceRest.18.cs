@@ -9,7 +9,6 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Data.SqlClient;
 using System.Xml.Serialization;

@@ -10,7 +10,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using static Lansazo.Utilidades.Utilidades;
 using Newtonsoft.Json.Linq;
-using Lansazo.FacturacionElectronica;
 using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService

@@ -4,10 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using System.Security.Policy;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;

@@ -7,7 +7,6 @@ using System.ServiceModel;
 using Microsoft.Win32;
 using Lansazo.Utilidades;
 using Microsoft.Win32.SafeHandles;
-using Lansazo.FacturacionElectronica;
 using System.ServiceModel.Description;
 using System.Data;
 

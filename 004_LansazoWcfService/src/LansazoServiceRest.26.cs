@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 using System;

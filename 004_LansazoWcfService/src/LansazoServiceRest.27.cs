@@ -7,7 +7,6 @@ using Lansazo.General;
 using System.Data.Entity;
 
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Data;
 using System.Data.Entity;
 
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.Utilidades;
 

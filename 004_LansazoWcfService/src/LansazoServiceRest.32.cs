@@ -4,7 +4,6 @@ using System.Linq;
 
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Collections.Generic;
 using System.Web;

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using System.Data.Entity.Core.EntityClient;
 using System.ServiceModel;
 using System.Data.Entity;
-using Lansazo.FacturacionElectronica;
 using System.Data.Entity.Core.Objects;
 using System.Web;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.WcfService;
 
 namespace Lansazo.WcfService

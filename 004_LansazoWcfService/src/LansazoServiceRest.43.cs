@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Hosting;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;

@@ -1,12 +1,10 @@
 using System;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.General;
 using Lansazo.Utilidades;
 using System.Data.Entity;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -1,6 +1,4 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 using System;
 using System.Collections.Generic;

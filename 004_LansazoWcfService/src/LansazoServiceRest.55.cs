@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

@@ -4,7 +4,6 @@ using Lansazo.DataAccess;
 using System.Linq;
 using System.Collections.Generic;
 using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -2,7 +2,6 @@
 
 namespace Lansazo.WcfService
 {
-    using Lansazo.BusinessEntity;
     using Lansazo.DataAccess;
     using Lansazo.General;
     using Lansazo.Utilidades;

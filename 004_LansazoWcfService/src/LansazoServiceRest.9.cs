@@ -3,14 +3,12 @@ using System.Linq;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.FacturacionElectronica;
 using System.Data.Entity.Spatial;
 using System.Data;
 using System.Data.Entity;
 using System.Security.AccessControl;
 #if SERVICIOSWCF
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 #endif
 
 namespace Lansazo.WcfService

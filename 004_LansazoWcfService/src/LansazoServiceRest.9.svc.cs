@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
-using Lansazo.BusinessEntity;
 using Lansazo.Utilidades;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.FacturacionElectronica;
 using System.Data.SqlClient;
 
 namespace Lansazo.WcfService

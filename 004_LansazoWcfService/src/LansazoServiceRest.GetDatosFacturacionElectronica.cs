@@ -4,8 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
-using Lansazo.BusinessEntity;
 
 namespace Lansazo.WcfService
 {

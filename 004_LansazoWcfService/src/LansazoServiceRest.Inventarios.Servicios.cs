@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Utilidades_Generales;
 using System.Reflection;
 

@@ -7,11 +7,9 @@ using Lansazo.DataAccess;
 using Lansazo.General;
 using System.IdentityModel.Tokens;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using System.Data.Entity.Validation;
 using Lansazo.Utilidades;
 using Newtonsoft.Json;
-using Lansazo.FacturacionElectronica;
 using System.Reflection;
 
 namespace Lansazo.WcfService

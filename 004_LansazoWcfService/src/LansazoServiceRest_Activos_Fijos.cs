@@ -5,7 +5,6 @@ using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Data;
 using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Reflection;
 using System.Data;

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using System.Data;
 
