@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Data.Entity;
-using Lansazo.General;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 
 
 

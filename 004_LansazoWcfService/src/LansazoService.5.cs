@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.Utilidades;
 using System.Media;
 
 namespace Lansazo.WcfService

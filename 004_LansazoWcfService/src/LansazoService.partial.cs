@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 using System.Threading.Tasks;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

@@ -13,8 +13,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using Lansazo.DataAccess;
 using Lansazo.DataAccess.ChatGPT;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

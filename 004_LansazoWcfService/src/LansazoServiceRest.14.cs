@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 
 using Lansazo.DataAccess;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {

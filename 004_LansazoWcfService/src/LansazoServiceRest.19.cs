@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Lansazo.General;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

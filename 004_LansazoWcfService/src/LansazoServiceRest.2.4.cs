@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest

@@ -11,7 +11,6 @@ using GEN = Lansazo.General;
 using Newtonsoft.Json.Converters;
 using System.Web.Security;
 using Microsoft;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {

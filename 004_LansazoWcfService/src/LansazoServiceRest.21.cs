@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +9,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using static Lansazo.Utilidades.Utilidades;
 using Newtonsoft.Json.Linq;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

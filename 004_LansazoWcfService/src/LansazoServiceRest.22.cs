@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Data;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

@@ -1,6 +1,5 @@
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.Utilidades;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,7 +5,6 @@ using System;
 using Lansazo.General;
 using System.ServiceModel;
 using Microsoft.Win32;
-using Lansazo.Utilidades;
 using Microsoft.Win32.SafeHandles;
 using System.ServiceModel.Description;
 using System.Data;

@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -7,7 +6,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.IO;
-using Lansazo.General;
 using System.ServiceModel.Web;
 
 namespace Lansazo.WcfService

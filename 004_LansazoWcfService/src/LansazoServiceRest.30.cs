@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Entity;
 
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

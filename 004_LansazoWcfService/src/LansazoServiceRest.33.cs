@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Data;
-using Lansazo.Utilidades;
 using System.Linq;
 
 namespace Lansazo.WcfService

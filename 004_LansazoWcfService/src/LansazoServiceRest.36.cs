@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

@@ -1,6 +1,5 @@
 using Lansazo.DataAccess;
 using System.ServiceModel;
-using Lansazo.Utilidades;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Core.Objects.DataClasses;

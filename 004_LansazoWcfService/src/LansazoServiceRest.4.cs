@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Data.Entity;
 using Newtonsoft.Json;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

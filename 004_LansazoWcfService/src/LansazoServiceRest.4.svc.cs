@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

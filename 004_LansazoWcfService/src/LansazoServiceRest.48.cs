@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Data.Entity;
 using System.Data;
 using Newtonsoft.Json.Linq;

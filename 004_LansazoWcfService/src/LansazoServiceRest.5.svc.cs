@@ -3,7 +3,6 @@ using Lansazo.DataAccess;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.General;
-using Lansazo.Utilidades;
 using System.Data.Entity;
 
 namespace Lansazo.WcfService

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {

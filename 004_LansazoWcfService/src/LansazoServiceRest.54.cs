@@ -3,7 +3,6 @@ using System.Linq;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Data.Entity;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

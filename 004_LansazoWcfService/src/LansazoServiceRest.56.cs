@@ -1,7 +1,5 @@
 using System;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {

@@ -4,7 +4,6 @@ using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using System.Security.Authentication;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using Newtonsoft.Json.Linq;

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using Lansazo.DataAccess;
 using System.Linq;
 using System.Collections.Generic;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

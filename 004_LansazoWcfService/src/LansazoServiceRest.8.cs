@@ -4,7 +4,6 @@ namespace Lansazo.WcfService
 {
     using Lansazo.DataAccess;
     using Lansazo.General;
-    using Lansazo.Utilidades;
     using System;
     using System.Collections.Generic;
     using System.Linq;

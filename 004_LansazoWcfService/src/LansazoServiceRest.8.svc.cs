@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
-using Lansazo.General;
 using System.Diagnostics.Eventing.Reader;
 using System.ServiceModel;
 using Newtonsoft.Json.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Data.Entity.Spatial;
 using System.Data;
 using System.Data.Entity;

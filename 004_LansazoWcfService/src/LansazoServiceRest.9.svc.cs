@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
-using Lansazo.Utilidades;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using System.Data.SqlClient;

@@ -1,6 +1,5 @@
 using System;
 using Lansazo.DataAccess;
-using Lansazo.General;
 
 /// <summary>
 /// Lansazo.WcfService.LansazoServiceRest class contains WCF methods to save, update, and delete data in SQL Server or another database.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Lansazo.DataAccess;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {

@@ -10,8 +10,6 @@ using System.ServiceModel.Web;
 using System.Text;
 using System.Xml.Linq;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Dynamic;

@@ -4,11 +4,9 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.IdentityModel.Tokens;
 using System.ServiceModel;
 using System.Data.Entity.Validation;
-using Lansazo.Utilidades;
 using Newtonsoft.Json;
 using System.Reflection;
 

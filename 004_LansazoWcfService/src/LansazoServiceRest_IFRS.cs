@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Data;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Lansazo.Utilidades;
 using Lansazo.General;
 using System.Data.Entity;
 using Lansazo.DataAccess;
