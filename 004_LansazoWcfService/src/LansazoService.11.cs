@@ -15,7 +15,6 @@ using System.Collections.Concurrent;
 using Newtonsoft.Json;
 
 using Newtonsoft.Json.Linq;
-using System.ServiceModel;
 
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using System.Data.Entity;
 using Lansazo.DataAccess;
 

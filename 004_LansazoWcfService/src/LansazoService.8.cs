@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using System.ServiceModel;
 using System.Web;
 using Lansazo.DataAccess;
 

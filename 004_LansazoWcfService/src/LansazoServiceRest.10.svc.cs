@@ -1,14 +1,12 @@
 using Newtonsoft.Json;
 using Microsoft.Web.Administration;  // Para IIS 7.x and later
 using System;
-using System.Data;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using Lansazo.DataAccess;

@@ -1,4 +1,3 @@
-using System.ServiceModel;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json.Linq;

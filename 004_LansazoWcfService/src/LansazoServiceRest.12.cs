@@ -3,7 +3,6 @@ namespace Lansazo.WcfService
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.ServiceModel;
     using Lansazo.DataAccess;
 
     public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {

@@ -7,7 +7,6 @@ using Ciudades = Lansazo.DataAccess.Ciudades;
 using Cuentas = Lansazo.DataAccess.Cuentas;
 using System.Threading.Tasks;
 using System.Collections.Generic;
-using System.Data;
 using EntidadBaseUI = Lansazo.DataAccess.EntidadBaseUI;
 using Monedas_NoRef = Lansazo.DataAccess.Monedas_NoRef;
 using MarkObjectTracker = Lansazo.DataAccess.MarkObjectTracker;

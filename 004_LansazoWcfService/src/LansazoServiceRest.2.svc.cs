@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.ServiceModel;
 using System.Data.Entity;
 using Lansazo.DataAccess;
 

@@ -1,10 +1,8 @@
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO.Ports;
 using System.Linq;
-using System.ServiceModel;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using static Lansazo.Utilidades.Utilidades;

@@ -2,7 +2,6 @@ using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel;
 using Lansazo.General;
 using System.Security.Policy;
 

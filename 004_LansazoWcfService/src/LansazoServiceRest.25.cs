@@ -3,11 +3,9 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System;
 using Lansazo.General;
-using System.ServiceModel;
 using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
 using System.ServiceModel.Description;
-using System.Data;
 
 namespace Lansazo.WcfService
 {    

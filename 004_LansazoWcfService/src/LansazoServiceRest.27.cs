@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.Utilidades;
-using System.Data;
 using Lansazo.General;
 using System.Data.Entity;
 

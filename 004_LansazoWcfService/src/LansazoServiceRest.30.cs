@@ -1,9 +1,7 @@
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.ServiceModel;
 using Microsoft.Win32;
 
 namespace Lansazo.WcfService

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using Lansazo.DataAccess;
-using System.Data;
 using System.Linq;
 
 namespace Lansazo.WcfService

@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Core.Objects.DataClasses;

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data;
 using Lansazo.General;
 using Lansazo.DataAccess;
 using Newtonsoft.Json;
 using System.IO;
 using System.Data.SqlClient;
 using System.Data.Entity.Core.EntityClient;
-using System.ServiceModel;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Web;

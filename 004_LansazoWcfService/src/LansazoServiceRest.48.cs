@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
 using System.Data.Entity;
-using System.Data;
 using Newtonsoft.Json.Linq;
 
 using DANNUS = System.Data;

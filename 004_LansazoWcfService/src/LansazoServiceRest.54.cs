@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Data.Entity;
 

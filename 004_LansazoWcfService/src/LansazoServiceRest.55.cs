@@ -1,4 +1,3 @@
-using System.ServiceModel;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

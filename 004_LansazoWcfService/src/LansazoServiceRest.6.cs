@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using System.Data;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
 using Microsoft.Win32;

@@ -4,11 +4,9 @@ using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using System.Security.Authentication;
 using Lansazo.DataAccess;
-using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using Newtonsoft.Json.Linq;
 using Microsoft.Win32;
-using System.Data;
 
 namespace Lansazo.WcfService
 {

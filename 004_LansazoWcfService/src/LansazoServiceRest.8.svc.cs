@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
 using System.Diagnostics.Eventing.Reader;
-using System.ServiceModel;
 using Newtonsoft.Json.Linq;
 
 namespace Lansazo.WcfService

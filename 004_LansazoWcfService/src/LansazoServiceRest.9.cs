@@ -3,11 +3,9 @@ using System.Linq;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
 using System.Data.Entity.Spatial;
-using System.Data;
 using System.Data.Entity;
 using System.Security.AccessControl;
 #if SERVICIOSWCF
-using System.ServiceModel;
 #endif
 
 namespace Lansazo.WcfService

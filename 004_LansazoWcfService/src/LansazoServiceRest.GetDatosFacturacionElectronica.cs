@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.ServiceModel;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService

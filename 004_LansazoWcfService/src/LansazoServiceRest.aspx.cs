@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Lansazo.DataAccess;
 using System.Dynamic;
 using System.Data.Entity;
-using System.Data;
 
 namespace Lansazo.WcfService
 {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
 using System.IdentityModel.Tokens;
-using System.ServiceModel;
 using System.Data.Entity.Validation;
 using Newtonsoft.Json;
 using System.Reflection;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel;
 using Lansazo.DataAccess;
 using System.Reflection;
-using System.Data;
 
 namespace Lansazo.WcfService
 {

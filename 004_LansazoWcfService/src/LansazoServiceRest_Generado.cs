@@ -1,12 +1,10 @@
 using System;
 using Delegates = global::CommunicationProtocol.NetFramework.LansazoServiceRestInDelegates;
-using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection.Emit;
-using System.Data;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ServiceProcess.Design;
 using Server = global::Microsoft.SqlServer.Management.Smo.Server;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel;
 using Lansazo.DataAccess;
-using System.Data;
 
 namespace Lansazo.WcfService
 {

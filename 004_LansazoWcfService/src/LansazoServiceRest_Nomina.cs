@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using System.Data;
 
 namespace Lansazo.WcfService
 {
