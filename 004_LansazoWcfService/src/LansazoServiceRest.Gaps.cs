@@ -208,20 +208,18 @@ namespace Lansazo.WcfService
         // conversion on the record it is given and answers its result.
         private static TResultado ObtenerDatos<TResultado, TRegistro>(TRegistro registro, Func<TRegistro, TResultado> conversion) => conversion(registro);
 
-        // LansazoServiceRest.xaml.cs: CopiarPropiedades(origen, destino) copies, property by property, each
-        // public property of the destination that the origin also has (same name, a type the destination
-        // takes); a property that only one side has is left alone.
-        private static void CopiarPropiedades(object origen, object destino)
-        {
-            foreach (var propiedad in destino.GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
-            {
-                if (!propiedad.CanWrite || propiedad.GetIndexParameters().Length > 0) continue;
-                var fuente = origen.GetType().GetProperty(propiedad.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
-                if (fuente == null || !fuente.CanRead || fuente.GetIndexParameters().Length > 0) continue;
-                if (!propiedad.PropertyType.IsAssignableFrom(fuente.PropertyType)) continue;
-                propiedad.SetValue(destino, fuente.GetValue(origen));
-            }
-        }
+        // The NoRef-to-entity copies each version's files call under their own names (LansazoServiceRest.xaml.cs
+        // CopiarPropiedades, .13.cs EncPagoDetMapToEntidad/PagFormMapToEntidad/FormPagMapToEntidad, .43.cs
+        // CopiarCambios, -Medios_Magneticos.cs NoRefToEntity_*), joined to the project's one copy of the
+        // columns between an entity and its _NoRef form (Lansazo.DataAccess.NoRefCopy).
+        private static void CopiarPropiedades(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void EncPagoDetMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void PagFormMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void FormPagMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void CopiarCambios(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void NoRefToEntity_Paises(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void NoRefToEntity_MediosMag_ConceptosAgrupacion(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void NoRefToEntity_Cruces(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
 
         // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
         private static void ManejadorErrores(string mensaje, string origen, string pila) => Log.Error(mensaje, origen, pila);
