@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// linked entities round-trip without duplicating objects or recursing forever.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Inventarios_Bodegas: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Inventarios_Bodegas: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

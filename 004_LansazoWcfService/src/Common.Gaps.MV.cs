@@ -1,0 +1,29 @@
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the methods moved out of files that stay out of the build (Common.BodegasValidate.cs ...)
+    /// call and that no file held.
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>
+        /// True when the person already manages a warehouse (BodegasValidate refuses a new warehouse
+        /// for such a manager: "El personal ya es encargado de un almacen").
+        /// </summary>
+        public bool ValidaCantEntidadBodegaporPersonal(int? idPersonalEncargado)
+        {
+            MainEntities _context = new MainEntities();
+            try
+            {
+                return (from a in _context.Inventarios_Bodegas where a.IdEncargado == idPersonalEncargado select a).Count() > 0;
+            }
+            finally
+            {
+                if (_context != null) _context.Dispose();
+            }
+        }
+    }
+}
