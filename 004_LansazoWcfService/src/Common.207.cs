@@ -231,24 +231,5 @@ namespace Lansazo.WcfService
             return respDoc;
         }
 
-        /// <summary>
-        /// Llena Combos 
-        /// </summary>
-        /// <returns>Entity generica llena</returns>
-        public IEnumerable<EntidadBaseUI> PlantillasCodeBarFillsCombos()
-        {
-            using (var db = new MainEntities())
-            {
-                // The list is materialized before the context is disposed; every template is
-                // marked active regardless of its data.
-                return (from x in db.PlantillasImpresionesCodigosDeBarras
-                        select new EntidadBaseUI
-                        {
-                            Codigo = x.IdPlantilla,
-                            Descripcion = x.NomPlantilla,
-                            VActiva = true
-                        }).ToList();
-            }
-        }
     }
 }

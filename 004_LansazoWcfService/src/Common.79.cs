@@ -141,15 +141,6 @@ namespace Lansazo.WcfService
 
         #region Datos de los combos en los filtros 
 
-        public IEnumerable<EntidadBaseUI> TipoRegimenFillsCombos()
-        {
-            using (MainEntities cc = new MainEntities())
-                return cc.Clientes_TiposRegimen.Select(crg => new EntidadBaseUI()
-                {
-                    Codigo = crg.IdTipoRegimen,
-                    Descripcion = crg.NomTipoRegimen
-                }).ToList<EntidadBaseUI>();
-        }
         #endregion
         #endregion
     }

@@ -26,36 +26,6 @@ namespace Lansazo.WcfService
 {
     public partial class Common
     {
-        public IEnumerable<CombosUI4> ResponsabilidadFiscalFillsCombos()
-        {
-            using (MainEntities contexto = new MainEntities())
-            {
-                // AsNoTracking because these rows are only read for display and the context is
-                // disposed on return.
-                var result = contexto.FacturacionElectronica_ResponsabilidadFiscal.AsNoTracking().Select(x => new CombosUI4()
-                {
-                    IdTipo = x.IdResFiscal,
-                    Codigo = x.CodResFiscal,
-                    Descripcion = x.NomResFiscal, 
-                    VActiva = x.EsActivo
-                }).ToList();
-                return result;
-            }
-        }
-
-        public IEnumerable<CombosUI4> TipoTributoFillsCombos()
-        {
-            using (MainEntities contexto = new MainEntities())
-            {
-                IEnumerable<CombosUI4> res = contexto.Impuestos_Tipos.AsNoTracking().Select(x => new CombosUI4()
-                {
-                    IdTipo = x.IdTipo,
-                    Codigo = x.CodTipo,
-                    Descripcion = x.NomTipo
-                }).ToList();
-                return res;
-            }
-        }
 
         public IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos()
         {
