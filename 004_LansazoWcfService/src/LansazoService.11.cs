@@ -2,32 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Data.SqlClient;
-using Microsoft.SqlServer.Management.Smo;
 using System.IO;
-using Microsoft.SqlServer.Management.Common;
 using System.Web;
-using System.IO.Compression;
-using System.Security.Permissions;
 using System.Security;
 using System.Collections;
-using System.Net.Mail;
 using System.Net.Security;
 using System.Xml.Serialization;
-using Lansazo.FacturacionElectronica;
-using System.Security.Cryptography.X509Certificates;
-using System.Net.NetworkInformation;
-using Lansazo.Utilidades;
 using System.Data.Entity.Validation;
 using System.Data.Entity.Infrastructure;
-using System.Drawing.Imaging;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 
 using Newtonsoft.Json.Linq;
-using Lansazo.BusinessEntity;
-using System.Runtime.Caching;
 using System.ServiceModel;
 
 
@@ -547,8 +534,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocFactElectronica(db, idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
+                return new Common().SendDocFactElectronica(idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
             }
             catch (Exception exc)
             {
@@ -562,8 +548,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocFactElectronica_v3(db, idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, idProv, FeVer);
+                return new Common().SendDocFactElectronica_v3(idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, idProv, FeVer);
             }
             catch (Exception exc)
             {
@@ -576,8 +561,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = GetLansazoContext();
-                return MFactElectronica.SendDocNominaElectronica(db, idNomina, idDetalles, idTipo);
+                return new Common().SendDocNominaElectronica(idNomina, idDetalles, idTipo);
             }
             catch (Exception exc)
             {

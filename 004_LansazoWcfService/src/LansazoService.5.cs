@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -328,9 +326,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // This operation belongs to the matching section but delegates to GeneralEncab,
-                // not AppCrucesDocsHelper.
-                return GeneralEncab.MovCrucesSaveChanges(GlobalData.getInstance(false), cruc);
+                // This operation belongs to the matching section but delegates to Common's
+                // MovCrucesSaveChanges, not AppCrucesDocsHelper.
+                return new Common().MovCrucesSaveChanges(cruc);
             }
             catch (Exception ex)
             {

@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 using System.Threading.Tasks;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -378,7 +376,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return bmEncabezados_PagoDet.BuscarPorPlantillas(Context, idencab);
+                return new Common().EncPagoDetByPlantillas(idencab);
             }
             catch (Exception ex)
             {

@@ -6,11 +6,7 @@ using System.Reflection;
 using Ciudades = Lansazo.DataAccess.Ciudades;
 using Cuentas = Lansazo.DataAccess.Cuentas;
 using System.Threading.Tasks;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using System.Collections.Generic;
-using Microsoft.Web.Administration;
-using System.Runtime.Caching;
 using System.Data;
 using EntidadBaseUI = Lansazo.DataAccess.EntidadBaseUI;
 using Monedas_NoRef = Lansazo.DataAccess.Monedas_NoRef;
@@ -22,7 +18,6 @@ using Encabezados_PagoDet_FormasPago = Lansazo.DataAccess.Encabezados_PagoDet_Fo
 using Encabezados_PagoDet_Agrupacion_NoRef = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion_NoRef;
 using Encabezados_PagoDet_Agrupacion = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion;
 using Encabezados = Lansazo.DataAccess.Encabezados;
-using System.Net.Http;
 
 namespace Lansazo.WcfService
 {
@@ -63,7 +58,7 @@ namespace Lansazo.WcfService
         #region Formas De Pagos
 
         public IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
-        { try { return new Common().FormasPagoFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
+        { try { return new Common().FormasPagoFillsCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// The disable flag is passed through unchanged to the data layer.
         /// </summary>
@@ -80,7 +75,7 @@ namespace Lansazo.WcfService
                     vFormasPagos = null;
                 else
                     vFormasPagos = formasPagos.mySplit(Sp.T).Select(int.Parse).ToArray();
-                return db.FormasPagoFillCombosDocs(vFormasPagos, disable); 
+                return db.FormasPagoFillsCombosDocs(vFormasPagos, disable); 
             } catch (Exception ex) { 
                 LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); 
                 return null; }

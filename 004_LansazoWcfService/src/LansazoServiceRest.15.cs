@@ -1,15 +1,9 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.Utilidades;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Web.Configuration;
 using System.Data.SqlClient;
-using System.Runtime.Caching;
-using System.Drawing.Imaging;
 
 namespace Lansazo.WcfService
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization.Json;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
-using System.Web;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -17,7 +13,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
 
                 int[] iDs = null;
                 if (!string.IsNullOrEmpty(ids))
@@ -43,7 +39,7 @@ namespace Lansazo.WcfService
 
                 lo_de_siempre(nvo);
 
-                resultado = Common.getDAL.ClientesTiposDireccionesSave(nvo);
+                resultado = new Common().ClientesTiposDireccionesSave(nvo);
             }
             catch (Exception ex)
             {
@@ -91,7 +87,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.ClientesTiposDireccionesMaxima();
+                return new Common().ClientesTiposDireccionesMaxima();
             }
             catch (Exception ex)
             {
@@ -103,7 +99,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.ClientesTiposDireccionesDuplicada(IdTipDir);
+                return new Common().ClientesTiposDireccionesDuplicada(IdTipDir);
             }
             catch (Exception ex)
             {
@@ -115,7 +111,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
                 return ctx.ClientesTiposDireccionesFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
@@ -129,7 +125,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
                 return ctx.TipoDireccionFillsCombos();
             }
             catch (Exception ex)

@@ -1,30 +1,14 @@
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Serialization.Json;
 using System.ServiceModel;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
-using System.Web;
 using System.Xml.Schema;
-using System.Xml.Serialization;
 using System.Xml.Xsl;
 using static Lansazo.Utilidades.Utilidades;
-using System.Data.SqlClient;
-using System.Data.Entity.Core.Objects;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using Lansazo.FacturacionElectronica;
-using Microsoft.Web.Administration;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

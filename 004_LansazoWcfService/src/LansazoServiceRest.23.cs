@@ -1,18 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Microsoft.SqlServer.Management.Smo;
-using Lansazo.General;
-using Microsoft.Web.Administration;
 using System.Data;
-using System.Runtime.Caching;
-using Lansazo.Utilidades;
-using System.ServiceModel.Web;
-using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
 {

@@ -1,24 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using Lansazo.Utilidades;
-using System.Collections;
 using System.Data;
-using System.Collections;
 using Lansazo.General;
 using System.Data.Entity;
-using System.ServiceModel.Web;
-using Microsoft.Web.Administration;
 
-using System.Security.Cryptography;
-using System.Diagnostics;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
-using System.Transactions;
-using System.Web.UI;
-using System.Net.Mail;
-using Newtonsoft.Json;
 
 namespace Lansazo.WcfService
 {
@@ -54,7 +42,7 @@ namespace Lansazo.WcfService
                 // after this method has returned and outside this try block. Only the id property
                 // is renamed from the source Id; the other four fields are copied under the same
                 // names.
-                return db.spParametros_RecursosDisenadorGet(idsArray).Select(x => new Parametros_Recursos_NoRef
+                return db.ParametrosRecursosDisenadorGet(idsArray).Select(x => new Parametros_Recursos_NoRef
                 {
                     id = x.Id,
                     Nom = x.Nom,

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization.Json;
-using System.ServiceModel.Activation;
-using System.ServiceModel.Web;
-using System.Web;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -17,7 +13,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuarioAutenticar(user, password);
+                return new Common().UsuarioAutenticar(user, password);
             }
             catch (Exception ex)
             {
@@ -29,7 +25,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
 
                 int[] iDs = null;
                 if (!string.IsNullOrEmpty(ids))
@@ -55,7 +51,7 @@ namespace Lansazo.WcfService
 
                 lo_de_siempre(nvo);
 
-                resultado = Common.getDAL.UsuariosSave(nvo);                
+                resultado = new Common().UsuariosSave(nvo);                
             }
             catch (Exception ex)
             {
@@ -103,7 +99,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ctx = Common.getDAL;
+                var ctx = new Common();
                 return ctx.UsuariosFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
@@ -117,7 +113,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuarioDuplicado(usud);                
+                return new Common().UsuarioDuplicado(usud);                
             }
             catch (Exception ex)
             {
@@ -131,7 +127,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosMaxima();
+                return new Common().UsuariosMaxima();
             }
             catch (Exception ex)
             {
@@ -146,7 +142,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesMaxima();
+                return new Common().UsuariosRolesMaxima();
             }
             catch (Exception ex)
             {
@@ -161,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesPerteneceDeleteAll(idUsuario);
+                return new Common().UsuariosRolesPerteneceDeleteAll(idUsuario);
             }
             catch (Exception ex)
             {
@@ -173,7 +169,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
+                return new Common().UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -186,7 +182,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Common.getDAL.UsuariosRolesPerteneceUpdate(idUsuario, roles);
+                return new Common().UsuariosRolesPerteneceUpdate(idUsuario, roles);
             }
             catch (Exception ex)
             {

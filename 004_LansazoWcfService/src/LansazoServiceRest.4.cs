@@ -1,4 +1,3 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Collections.Generic;
 using System.Web;
@@ -6,7 +5,6 @@ using System;
 using System.Linq;
 using System.Data.Entity;
 using Newtonsoft.Json;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {

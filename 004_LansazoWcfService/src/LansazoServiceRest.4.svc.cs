@@ -1,22 +1,9 @@
-using Newtonsoft.Json;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.SqlClient;
-using System.Data.SqlTypes;
 using System.Linq;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using System.ServiceModel.Activation;
-using System.Transactions;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
-using Lansazo.General;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -43,7 +30,7 @@ namespace Lansazo.WcfService
                 // Select is lazy. The conversion to VEncabezadosCont_NoRef runs only when the
                 // caller enumerates the result, after this method has returned, so an error thrown
                 // during that conversion is not caught by this try.
-                return VE_EstadoCuenta.VExtractoCuentaGet(ConfigurationSurvey.Default.Common, idInmueble, periodIni)
+                return new Common().VExtractoCuentaGet(idInmueble, periodIni)
                     .Select(cc => cc.VEncabezadosCont_NoRefGet());
             }
             catch (Exception e)
@@ -68,7 +55,7 @@ namespace Lansazo.WcfService
                             (int?)Convert.ToInt32(idEncabe)
                             : null;
 
-                return EncabezadosContDao.EncabezadosContCantidad(ConfigurationSurvey.Default.Common, id);
+                return new Common().EncabezadosContCantidad(id);
             }
             catch (Exception e)
             {
@@ -90,7 +77,7 @@ namespace Lansazo.WcfService
                 // sets overrides the value copied from the client.
                 action(encabezados_Cont);
 
-                return EncabezadosContDao.EncabezadosContSaveChanges(ConfigurationSurvey.Default.Common, encabezados_Cont);
+                return new Common().EncabezadosContSaveChanges(encabezados_Cont);
             }
             catch (Exception e)
             {
@@ -170,7 +157,7 @@ namespace Lansazo.WcfService
 
                 // This projection is also deferred until enumeration. An exception from
                 // Encabezados_ContGet_NoRef surfaces outside this try.
-                return com.Encabezados_ContGet(selectedIds)
+                return com.EncabezadosContGet(selectedIds)
                     .Select(c => c.Encabezados_ContGet_NoRef());
             }
             catch (Exception e)
@@ -265,7 +252,7 @@ namespace Lansazo.WcfService
                 // gives an empty array rather than null. AbonaChequeDAO always receives a non-null
                 // array.
                 int[] selectedIds = (idAbonaCheque.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? idAbonaCheque.Split('t').Select(int.Parse).ToArray() : new int[0];
-                return AbonaChequeDAO.AbonaChequeFillsCombos(com, selectedIds);
+                return new Common().AbonaChequeFillsCombos(selectedIds);
             }
             catch (Exception e)
             {
@@ -280,7 +267,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common com = new Common();
-                return AbonaChequeDAO.AbonaChequeFillsCombosById(com, idCliente);
+                return new Common().AbonaChequeFillsCombosById(idCliente);
             }
             catch (Exception e)
             {
@@ -296,7 +283,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common com = new Common();
-                return Encabezados_ContDAO.Encabezados_ContDeleteALL(com, idEncab);
+                return new Common().Encabezados_ContDeleteALL(idEncab);
             }
             catch (Exception e)
             {
@@ -335,7 +322,7 @@ namespace Lansazo.WcfService
             {
                 Encabezados_ContEspecial encabezados_ContEspecial = encContEspecial.Encabezados_ContEspecialGet();
                 action(encabezados_ContEspecial);
-                return Encabezados_ContEspecialDAO.Encabezados_ContEspecialSaveChanges(ConfigurationSurvey.Default.Common, encabezados_ContEspecial);
+                return new Common().Encabezados_ContEspecialSaveChanges(encabezados_ContEspecial);
             }
             catch (Exception e)
             {

@@ -1,13 +1,5 @@
 using System.ServiceModel;
-using System.ServiceModel.Activation;
-using Lansazo.BusinessEntity;
-using System.IO;
-using System.Web;
 using Lansazo.DataAccess;
-using System.Data.SqlClient;
-using System.Web.UI;
-using Newtonsoft.Json;
-using System.ServiceModel.Channels;
 
 namespace Lansazo.WcfService
 {

@@ -1,16 +1,5 @@
-using System.ServiceModel.Web;
-using System.Security;
-using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Data.Entity;
 using System.Security.Policy;
-using System.Runtime.Caching;
-using System.Security.Cryptography;
-using System.Drawing.Imaging;
-using Lansazo.BusinessEntity;
-using Newtonsoft.Json;
-using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {

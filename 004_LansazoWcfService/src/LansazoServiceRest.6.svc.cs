@@ -4,26 +4,11 @@ using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using System.Security.Authentication;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using Lansazo.BusinessEntity;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
-using System.ServiceModel.Configuration;
-using System.ServiceModel.Channels;
-using System.ServiceProcess;
-using System.Net.Http;
-using Lansazo.FacturacionElectronica;
-using System.Xml.Serialization;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.ServiceModel.Web;
-using System.ServiceModel.Activation;
 using Microsoft.Win32;
-using System.Data.SqlClient;
 using System.Data;
-using System.Runtime.Caching;
-using System.Collections;
-using System.Data.Common;
 
 namespace Lansazo.WcfService
 {

@@ -2,23 +2,12 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
-using Lansazo.General;
-using System.Net.Http;
-using Lansazo.FacturacionElectronica;
-using Newtonsoft.Json;
 using System.Data.Entity.Spatial;
-using System.Security.Cryptography;
-using System.ServiceProcess;
 using System.Data;
 using System.Data.Entity;
-using System.Net.Mail;
-using System.Web;
-using System.Collections.Concurrent;
-using System.Net.Http.Headers;
 using System.Security.AccessControl;
 #if SERVICIOSWCF
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 #endif
 
 namespace Lansazo.WcfService

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.General;
 
 /// <summary>
 /// Lansazo.WcfService.LansazoServiceRest class contains WCF methods to save, update, and delete data in SQL Server or another database.
@@ -33,8 +32,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposGet: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposGet: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -67,8 +66,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return resp;
         }
@@ -86,8 +85,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges_CREATE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges_CREATE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -105,8 +104,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges_UPDATE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges_UPDATE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -124,8 +123,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposSaveChanges_DELETE: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposSaveChanges_DELETE: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -147,8 +146,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposMaxima: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposMaxima: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return 0;
         }
@@ -174,8 +173,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposDuplicada: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposDuplicada: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return false;
         }
@@ -206,8 +205,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposFind: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposFind: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }
@@ -230,8 +229,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                APIUtilidades.ErrorServiceAdmin(General.Msg("LansazoServicesRest UnidadesTiposFillsCombos: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace));
+                Log.Error("LansazoServicesRest UnidadesTiposFillsCombos: " + ex.Message
+                                                            + "\nStackTrace: " + ex.StackTrace);
             }
             return null;
         }

@@ -1,20 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Concurrent;
 using System.Linq;
-using System.Web;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Lansazo.DataAccess;
-using System.ServiceModel.Activation;
-using System.Data.Entity.Core.Objects;
-using System.Data.Common;
-using System.Linq.Expressions;
 using System.Data;
-using Lansazo.Utilidades;
-using Lansazo.FacturacionElectronica;
-using System.Data.SqlClient;
-using System.Web.Configuration;
 
 namespace Lansazo.WcfService
 {

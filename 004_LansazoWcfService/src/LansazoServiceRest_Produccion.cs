@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using Lansazo.DataAccess;
-using Lansazo.FacturacionElectronica;
 using Lansazo.General;
 
 namespace Lansazo.WcfService
@@ -161,7 +160,7 @@ namespace Lansazo.WcfService
 
                 // The catch returns 0, so a failure looks the same as an item with no routes yet.
                 // If the caller adds 1 to get the next order, that order becomes 1 on error.
-                return CommonInventarios.InventariosRutasOrdenMaxima(Context, IdInv);
+                return new Common().InventariosRutasOrdenMaxima(IdInv);
             }
             catch (Exception ex)
             {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
-using Lansazo.Utilidades;
 using Lansazo.General;
 using System.Data.Entity;
 using Lansazo.DataAccess;
-using System.Net.Mail;
 
 namespace Lansazo.WcfService
 {
