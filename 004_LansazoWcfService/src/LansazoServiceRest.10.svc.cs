@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
                 extraAssignment(uDt);
                 // Price changes build Common with true. The electronic-document endpoints below
                 // use false, so keep each group consistent when adding endpoints.
-                uDtOut = new Common().PreciosPerSaveChanges_V2(uDt);
+                uDtOut = new Common().PreciosPerSaveChanges(uDt);
 
             }
             catch (Exception e)

@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
                 // The callback runs after the copy, so anything it sets overrides the copied
                 // values just before the save.
                 actualizarInstanciaCallBack(ImpTmp);
-                resultado = new Common().Impuestos_VersionesSaveChanges(ImpTmp);
+                resultado = new Common().ImpuestosVersionesSaveChanges(ImpTmp);
             }
             catch (Exception e)
             {
@@ -197,7 +197,7 @@ namespace Lansazo.WcfService
             {
                 // A failure yields null, not an empty sequence. Callers filling combos must handle
                 // null.
-                return new Common().GetImpuestosTiposFillsCombos();
+                return new Common().ImpuestosTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -472,7 +472,7 @@ namespace Lansazo.WcfService
             try
             {
                 // This returns null on error, not an empty list.
-                return new Common().GetConciliacionTiposFillsCombos();
+                return new Common().ConciliacionTiposFillsCombos();
             }
             catch (Exception ex)
             {

@@ -204,7 +204,7 @@ namespace Lansazo.WcfService
                 // only after conversion.
                 var id_act_temp = idActivo.Esta_NuloOVacio() ? null : (int?)idActivo.ToInt();
 
-                return new Common().GetActivosFijosAgrup(fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosAgrup_Result_NoRef()
+                return new Common().GetActivosFijosAgrupados(fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosAgrup_Result_NoRef()
                 {
                     Fecha = x.Fecha,
                     Agrupador = x.Agrupador,
