@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Lansazo.DataAccess;
@@ -270,7 +272,8 @@ namespace Lansazo.WcfService
     // The text helpers that the LansazoService and LansazoServiceRest files call on a string under the
     // names of their versions, joined to one behaviour each: null or empty (string.IsNullOrEmpty), null
     // or blank (string.IsNullOrWhiteSpace), text to int (CommonTextExtensions.aInt: 0 for text that is
-    // no number) and text to bool (Convert.ToBoolean: "true"/"false" in any case; other text throws).
+    // no number; int.TryParse where the caller takes the success), text to bool (Convert.ToBoolean:
+    // "true"/"false" in any case; other text throws), id lists split on their separator.
     internal static class LansazoServiceTextExtensions
     {
         internal static bool IsEmptyOrNull(this string texto) => string.IsNullOrEmpty(texto);
@@ -286,13 +289,29 @@ namespace Lansazo.WcfService
         internal static bool IsNot_NullOrVacio(this string texto) => !string.IsNullOrEmpty(texto);
         internal static bool NoVacio(this string texto) => !string.IsNullOrEmpty(texto);
         internal static bool IsNotEmpty(this string texto) => !string.IsNullOrEmpty(texto);
+        internal static bool IsEmpty(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool IsNull(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool ToVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool IsAllEmpty(this string texto) => string.IsNullOrWhiteSpace(texto);
+        internal static bool HasValue(this string texto) => !string.IsNullOrEmpty(texto);
+        internal static bool IsNotNullOrEmpty(this string texto) => !string.IsNullOrEmpty(texto);
 
         internal static int toInt(this string texto) => texto.aInt();
         internal static int A_Int(this string texto) => texto.aInt();
         internal static int ToInt2(this string texto) => texto.aInt();
         internal static int uToInt32(this string texto) => texto.aInt();
         internal static int aIntOrDefault(this string texto) => texto.aInt();
+        internal static int GetInt(this string texto) => texto.aInt();
+        internal static int ToIntObject(this string texto) => texto.aInt();
         internal static bool TryInt(this string texto, out int valor) => int.TryParse(texto, out valor);
+        internal static bool EsEntero(this string texto, out int valor) => int.TryParse(texto, out valor);
+
+        // The id lists the clients send, one separator between ids ("3t17t42" with "t", "3|17" with Sp.T).
+        internal static IEnumerable<int> SplitToInt(this string texto, string separador) => texto.Split(new[] { separador }, StringSplitOptions.None).Select(int.Parse);
+        internal static string[] mySplit(this string texto, string separador) => texto.Split(new[] { separador }, StringSplitOptions.None);
+
+        // The date a client sends as text (LansazoServiceRest.10.svc.cs), as Convert.ToDateTime reads it.
+        internal static DateTime ToDateTimeObject(this string texto) => Convert.ToDateTime(texto);
 
         internal static bool toBoolean(this string texto) => Convert.ToBoolean(texto);
         internal static bool aBool(this string texto) => Convert.ToBoolean(texto);
