@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
         }
     }
 
-    // The exception helpers that the LansazoServiceRest and LansazoService files call on an
+    // The exception (and list) helpers that the LansazoServiceRest and LansazoService files call on an
     // exception under the names of their versions, joined to the logging facility.
     internal static class LansazoServiceGapsExceptionExtensions
     {
@@ -246,6 +246,12 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest_ActivosConta.cs: Lansazo.DefenseIntegration.UtilidadesLog.Error(e.ErrorDetalle()).
         internal static string ErrorDetalle(this Exception ex) => LansazoLog.DescribeException(ex);
+
+        // LansazoServiceRest.3.4.cs: paramsToSave.Each(p => p.MarkAsAdded()), the action run on every element.
+        internal static void Each<T>(this IEnumerable<T> elementos, Action<T> accion)
+        {
+            foreach (T elemento in elementos) accion(elemento);
+        }
 
         // LansazoServiceRest.22.cs: _ = ex.LogError(origen, mensaje, pila); the entry as logged.
         internal static string LogError(this Exception ex, string origen, string mensaje, string pila)
