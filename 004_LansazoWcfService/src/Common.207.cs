@@ -230,6 +230,5 @@ namespace Lansazo.WcfService
             respDoc.Url = urlDoc;
             return respDoc;
         }
-
     }
 }
