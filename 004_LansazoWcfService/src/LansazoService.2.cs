@@ -5,19 +5,12 @@ using System.Runtime.ConstrainedExecution;
 using System.ServiceModel;
 using System.ServiceModel.Syndication;
 using System.ServiceModel.Web;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
-using Lansazo.General;
 using System.Reflection;
 using System.Data.SqlClient;
-using Lansazo.FacturacionElectronica;
-using Lansazo.Utilidades;
-using System.Net.Http;
 using Newtonsoft.Json;
-using System.IO.Compression;
 using Microsoft.Win32;
 using System.Data.Entity;
-using System.Net.Http.Headers;
 
 namespace Lansazo.WcfService
 {

@@ -1,12 +1,8 @@
-using Lansazo.BusinessEntity;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Newtonsoft.Json;
 using System.Data.Entity;
 using Lansazo.DataAccess;
-using System.Net.Http;
-using System.Data.Common;
 
 namespace Lansazo.WcfService {
     public partial class LansazoService : ILansazoService, IZS_Bodegas, IZS_Unidades, IZS_Empresas
@@ -711,7 +707,7 @@ namespace Lansazo.WcfService {
             {
                 // esActivo is nullable, and null is forwarded as is. The data layer decides
                 // whether null means every contract.
-                return NominaContratosDAL.NominaClientesContratosFillCombos(false, esActivo);
+                return new Common().NominaClientesContratosFillCombos(false, esActivo);
             }
             catch (Exception e)
             {

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.ServiceModel.Web;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
 using Lansazo.DataAccess;
-using System.Security.Cryptography;
-using System.ServiceModel.Activation;
-using System.Web;
-using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
 {
@@ -555,7 +549,7 @@ namespace Lansazo.WcfService
         public List<Encabezados> AuditoriaEncabezadosGetCast(int[] IdEncabs)
         {
             try
-            { return BRFachada.GetInstance(!asesor).AuditoriaEncabezadosGetCast(IdEncabs); }
+            { return new Common().AuditoriaEncabezadosGetCast(IdEncabs); }
             catch (Exception ex)
             {
                 BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",

@@ -1,22 +1,9 @@
-using System.IO;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Web;
-using System.Web;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.Web.Administration;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Lansazo.BusinessEntity;
-using Lansazo.FacturacionElectronica;
-using Lansazo.General;
-using Lansazo.Utilidades;
 using File = System.IO.File;
 
-using System.Runtime.CompilerServices;
 using Image = System.Drawing.Image;
 
 namespace Lansazo.WcfService

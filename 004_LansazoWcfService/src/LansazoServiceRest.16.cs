@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -48,7 +47,7 @@ namespace Lansazo.WcfService
                 Common ctx = new Common(true);
                 Encabezados enc_ = EncabezadosBO.Instance.Create();
                 EncabezadosBO.Instance.Convert(enc, enc_);
-                return EncabezadosBO.Instance.EncRestringidoPorLLave(ctx, enc_);
+                return new Common().EncRestringidoPorLLave(enc_);
             }
             catch (Exception ex)
             {
@@ -63,7 +62,7 @@ namespace Lansazo.WcfService
             {
                 // Applies the Clientes value to every header id in ListEncab in one BO call; false
                 // means either that call returned false or it threw and the error was logged.
-                return EncabezadosBO.Instance.EncabezadosClientesUpdate(new Common(true), ListEncab, Clientes);
+                return new Common().EncabezadosClientesUpdate(ListEncab, Clientes);
             }
             catch (Exception ex)
             {
@@ -86,7 +85,7 @@ namespace Lansazo.WcfService
                 // any non-numeric piece throws FormatException and the method returns null.
                 int[] myIds = !String.IsNullOrEmpty(ids) ? ids.Split('t').Select(int.Parse).ToArray() : null;
 
-                var docs = DocumentosBO.Instance.Get(ctx, todos, myIds);
+                var docs = new Common().DocumentosGet(todos, myIds);
                 // The Select is deferred, so each DocumentosBO.Convert runs only when the caller
                 // enumerates the result, after this try block has returned; a conversion failure
                 // then escapes the catch here.
@@ -110,7 +109,7 @@ namespace Lansazo.WcfService
                 bool? mov = String.IsNullOrEmpty(esMov) ? (bool?)null : esMov.ToBoolean();
                 bool? cont = String.IsNullOrEmpty(esCont) ? (bool?)null : esCont.ToBoolean();
 
-                return DocumentosBO.Instance.DocumentosFillsCombos(ctx, mov, cont);
+                return new Common().DocumentosFillsCombos(mov, cont);
             }
             catch (Exception ex)
             {
@@ -137,7 +136,7 @@ namespace Lansazo.WcfService
                     action(doc);
                     docs.Add(doc);
                 }
-                return DocumentosBO.Instance.SaveChanges(ctx, docs);
+                return new Common().DocumentosSaveChanges(docs);
             }
             catch (Exception ex)
             {
@@ -165,7 +164,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocumentosBO.Instance.CopiarDocFillsCombos(new Common(true), idDocumento);
+                return new Common().CopiarDocFillsCombos(idDocumento);
             }
             catch (Exception ex)
             {
@@ -195,7 +194,7 @@ namespace Lansazo.WcfService
                 // empty string gives a null array rather than an empty one.
                 int[] myIds = !String.IsNullOrEmpty(idtipocliente) ? idtipocliente.Split('t').Select(int.Parse).ToArray() : null;
 
-                return DocumentosBO.Instance.DocumentosPorTipoCliente(ctx, myIds);
+                return new Common().DocumentosPorTipoCliente(myIds);
             }
             catch (Exception ex)
             {
@@ -212,7 +211,7 @@ namespace Lansazo.WcfService
 
               int? id = (String.IsNullOrEmpty(idDocumento)) ? (int?)null : (idDocumento.ToInt32());
 
-              var lista = DocumentosBloqueosBO.Instance.Get(ctx, todos, id);
+              var lista = new Common().DocumentosBloqueosGet(todos, id);
               // Deferred Select: conversion happens when the caller enumerates, outside this try
               // block, so conversion errors are not logged here.
               return lista.Select(o => DocumentosBloqueosBO.Instance.Convert(o));
@@ -234,7 +233,7 @@ namespace Lansazo.WcfService
             int.TryParse(idDocumento ?? "", out id);
             // ToList forces the BO query and conversion inside the try; the Where after it is
             // still deferred but only filters the list already held in memory.
-            var lst = DocumentosBloqueosBO.Instance.Get(new Common(true), id)
+            var lst = new Common().DocumentosBloqueosGet(id)
               .Select(dblq => DocumentosBloqueosBO.Instance.Convert(dblq)).ToList()
               .Where(dblq => dblq.Documentos_id == id);
             return lst;
@@ -282,7 +281,7 @@ namespace Lansazo.WcfService
 
                 // Deferred Select: each result is converted when the caller enumerates it, outside
                 // this try block.
-                return DocumentosBO.Instance.CopiarDocumentosBasados(ctx, idencabStr, idCli, idElab, idPrefijo, fecha,idDoc_,fechaVence,nota).Select(r => DocumentosBO.Instance.Convert(r));
+                return new Common().CopiarDocumentosBasados(idencabStr, idCli, idElab, idPrefijo, fecha, idDoc_, fechaVence, nota).Select(r => DocumentosBO.Instance.Convert(r));
             }
             catch (Exception ex)
             {
@@ -313,7 +312,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.ListasPreciosGet(new Common(true), idInventario, idLista);
+                var lst = new Common().ListasPreciosGet(idInventario, idLista);
                 // ToList makes the query and the conversion run inside the try, so failures here
                 // are logged and give null.
                 return lst.Select(r => ListasDePreciosBO.Instance.Convert(r)).ToList();
@@ -329,7 +328,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.ListasPreciosFind(new Common(true), todos, agrup1, agrup2, NomInventario, IdTiposInv);
+                var lst = new Common().ListasPreciosFind(todos, agrup1, agrup2, NomInventario, IdTiposInv);
                 // ToList keeps the conversion inside the try, as in ListasPreciosGet.
                 return lst.Select(i => ListasDePreciosBO.Instance.Convert(i)).ToList();
             }
@@ -408,7 +407,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var lst = ListasDePreciosBO.Instance.GetlistasPreciosPorInventario(new Common(true), idInventario);
+                var lst = new Common().GetlistasPreciosPorInventario(idInventario);
                 // ToList keeps the conversion inside the try, as in ListasPreciosGet.
                 return lst.Select(r => ListasDePreciosBO.Instance.Convert(r)).ToList();
             }

@@ -2,30 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Web;
 using System.ServiceModel;
-using System.ServiceProcess;
-using System.Linq.Expressions;
 using System.Data.Entity;
-using System.Data.Entity.Core.Objects;
-using Microsoft.SqlServer.Management.Smo;
-using System.Net.NetworkInformation;
 using Lansazo.DataAccess;
-using System.Transactions;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using Newtonsoft.Json;
 
 using DAZ = Lansazo.DataAccess;
 using GEN = Lansazo.General;
-using System.Web.SessionState;
 using Newtonsoft.Json.Converters;
-using System.Data.Entity.Infrastructure;
 using System.Web.Security;
 using Microsoft;
-using System.Data.Entity.Core.EntityClient;
-using System.Runtime.CompilerServices;
-using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -156,7 +141,7 @@ namespace Lansazo.WcfService
             {
                 // This is deferred like CuposProductosGet. The query runs when the caller
                 // enumerates the result, outside this try block.
-                return BInventarios.ProductoImagenGet(GetDB(true), idInv).Select(e => e.VInventariosImagen_NoRef);
+                return new Common().ProductoImagenGet(idInv).Select(e => e.VInventariosImagen_NoRef);
             }
             catch (Exception ex)
             {
@@ -171,7 +156,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BInventarios.DeleteAll(GetDB(true), idInv);
+                return new Common().InventariosDeleteALL(idInv);
             }
             catch (Exception ex)
             {
@@ -194,7 +179,7 @@ namespace Lansazo.WcfService
                 // The action must run before SaveChanges. Otherwise the new entity has no pending
                 // change for SaveChanges to persist.
                 actionEntitie(invE);
-                item = BInventarios_Especial.SaveChanges(GetDB(true), invE);
+                item = new Common().Inventarios_EspecialSaveChanges(invE);
             }
             catch (Exception ex)
             {
@@ -256,7 +241,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                Inventarios_Especial consulta = BInventarios_Especial.Get(GetDB(true), idinv);
+                Inventarios_Especial consulta = new Common().Inventarios_EspecialGet(idinv);
                 Inventarios_Especial_NoRef inv = new Inventarios_Especial_NoRef();
                 consulta.CopyTo(inv);
                 return inv;
@@ -287,7 +272,7 @@ namespace Lansazo.WcfService
         public IEnumerable<ProductosUnidadesUI> InventariosUnidadesFillCombos() {
             try {
                 Common DB = GetDB(true);
-                return BInventariosUnidades.FillCombos(DB);
+                return new Common().InventariosUnidadesFillCombos();
             } catch(Exception ex) {
                 XtraLog.Write(LogTexts.ErrorHeader, ExceptionHelper.GetMessage(ex), LogTexts.TraceHeader, ExceptionHelper.GetStackTrace(ex));
             } return null;
@@ -323,7 +308,7 @@ namespace Lansazo.WcfService
                 // The add, edit or delete action has to be applied before saving, for the same
                 // reason as in the special-product helper.
                 actionEntitie(invE);
-                item = BInventarios_Formulas.SaveChanges(GetDB(true), invE);
+                item = new Common().InventariosFormulasSaveChanges(invE);
             }
             catch (Exception ex)
             {
@@ -379,7 +364,7 @@ namespace Lansazo.WcfService
             {
                 // ToList materializes the formula search inside the try block, so errors are
                 // logged here.
-                return BInventarios_Formulas.Find(GetDB(true), todos, producto)
+                return new Common().InventariosFormulasFind(todos, producto)
                     .Select(e => e.Inventarios_Formulas_NoRef).ToList();
             }
             catch (Exception ex)
@@ -432,7 +417,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InventariosSeriales.InventarioSeriales(GetDB(true), IdEncMov, IdInven);
+                return new Common().InventarioSeriales(IdEncMov, IdInven);
             }
             catch (Exception ex)
             {
@@ -452,7 +437,7 @@ namespace Lansazo.WcfService
                     // idTipoInv is parsed into an int array the same way. An empty value becomes
                     // null.
                     int[] items = (idTipoInv.IsEmpty() ? null : idTipoInv.Split(',').Select(int.Parse).ToArray());
-                return BInventarios.FillCombosByIdTipo(DB, includeDisabledItems, items);
+                return new Common().InventariosFillCombosByIdTipo(includeDisabledItems, items);
 
             }
             catch (Exception ex)

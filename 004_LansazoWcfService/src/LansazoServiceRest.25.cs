@@ -3,26 +3,11 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System;
 using Lansazo.General;
-using System.ServiceModel.Channels;
 using System.ServiceModel;
-using System.ServiceProcess;
-using System.ServiceModel.Configuration;
-using System.Net.Http;
 using Microsoft.Win32;
-using Microsoft.SqlServer.Management.Smo;
-using System.Data.SqlClient;
-using Lansazo.Utilidades;
-using System.Security.Cryptography;
 using Microsoft.Win32.SafeHandles;
-using Microsoft.Web.Administration;
-using System.Net.Mail;
-using Lansazo.FacturacionElectronica;
 using System.ServiceModel.Description;
-using System.ServiceModel.Web;
-using System.Web.Script.Serialization;
 using System.Data;
-using Newtonsoft.Json;
-using System.Diagnostics;
 
 namespace Lansazo.WcfService
 {    

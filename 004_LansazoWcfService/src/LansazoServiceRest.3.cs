@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var ds = Statics.GetCommon_V4();
+                var ds = new Common();
                 return Unidades_DIAN.Fills(ds);
             }
             catch (Exception e)
@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
 
                 // Stays null when ids is null or empty, and Empresas.Get receives null rather than
                 // an empty array.
@@ -47,7 +47,7 @@ namespace Lansazo.WcfService
                 if (!String.IsNullOrEmpty(ids))
                     id = ids.Split('t').Select(Int32.Parse).ToArray();
 
-                var docs = Empresas.Get(GetDataCommon, id);
+                var docs = new Common().EmpresasGet(id);
                 // ToList runs the query and the conversion inside the try, so a failure is logged
                 // here and the caller gets null. Without it the query would run later, when WCF
                 // serializes the result, outside this catch.
@@ -76,7 +76,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 var item = new Lansazo.DataAccess.Empresas();
 
                 // Copies the incoming fields onto a new entity before edicion runs.
@@ -85,7 +85,7 @@ namespace Lansazo.WcfService
                 // Runs after the copy, so the ESTADO it sets is the value saved, whatever the copy
                 // wrote into that field.
                 edicion(item);
-                r = Empresas.SaveChanges(GetDataCommon, item);
+                r = new Common().EmpresasSaveChanges(item);
             }
             catch (Exception e)
             {
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.EmpresaDuplicada(GetDataCommon, idEmpresad);
             }
             catch (Exception e)
@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.EmpresaRepresentanteContador(GetDataCommon, IdEmpresa);
             }
             catch (Exception e)
@@ -182,7 +182,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
 
                 // Null filters become empty strings so Empresas.Find always receives non-null
                 // text.
@@ -192,7 +192,7 @@ namespace Lansazo.WcfService
                 if (descripcion == null)
                     descripcion = String.Empty;
 
-                var docs = Empresas.Find(GetDataCommon, todos, nit, descripcion);
+                var docs = new Common().EmpresasFind(todos, nit, descripcion);
                 return docs.Select(a => a.Para_NoRef()).ToList();
             }
             catch (Exception e)
@@ -209,8 +209,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
-                return Empresas.Maximo(GetDataCommon);
+                var GetDataCommon = new Common();
+                return new Common().EmpresasMaxima();
             }
             catch (Exception e)
             {
@@ -226,7 +226,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.Fills(GetDataCommon, esOcul);
             }
             catch (Exception e)
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.FillsById(GetDataCommon, idEmpresa);
             }
             catch (Exception e)
@@ -254,7 +254,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Empresas.CondEspFills(GetDataCommon);
             }
             catch (Exception e)
@@ -268,8 +268,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
-                return Empresas.FactElectProve(GetDataCommon);
+                var GetDataCommon = new Common();
+                return new Common().EmpresasFactElectProve();
             }
             catch (Exception e)
             {
@@ -285,8 +285,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
-                return Empresas.FactElectEnvio(GetDataCommon, idProveedor, idTipoResol);
+                var GetDataCommon = new Common();
+                return new Common().EmpresasFactElectEnvio(idProveedor, idTipoResol);
             }
             catch (Exception e)
             {
@@ -303,10 +303,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 IEnumerable<Lansazo.DataAccess.FacturacionElectronica_TipoEnvio_NoRef> itemss = null;
 
-                var itemsl = Lansazo.DataAccess.FacturacionElectronica_TipoEnvio.Find(GetDataCommon, todos, idTipoEnvio);
+                var itemsl = new Common().FacturacionElectronica_TipoEnvioFind(todos, idTipoEnvio);
                 // Each record is converted with TipoDocComparativo.Generico. ToList does the
                 // conversion here, inside the try.
                 itemss = itemsl.Select(a => Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertObjectTo_NoRef(a, Lansazo.DataAccess.TipoDocComparativo.Generico)).ToList();
@@ -331,10 +331,10 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 IEnumerable<Lansazo.DataAccess.Empresas_FeEspeciales_NoRef> itemss = null;
 
-                var itemsl = Lansazo.DataAccess.Empresas_FeEspeciales.Get(GetDataCommon, id);
+                var itemsl = new Common().Empresas_FeEspecialGet(id);
                 itemss = itemsl.Select(a => Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertObjectTo_NoRef(a, Lansazo.DataAccess.TipoDocComparativo.Generico));
                 return itemss;
             }
@@ -360,7 +360,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 var item = new Lansazo.DataAccess.Empresas_FeEspeciales();
 
                 Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertTo_NoRef(espEmp, item);
@@ -431,14 +431,14 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
 
                 int[] id = null;
 
                 if (!String.IsNullOrEmpty(ids))
                     id = ids.Split('t').Select(Int32.Parse).ToArray();
 
-                var docs = Lansazo.DataAccess.Inventarios_Lotes.Get(GetDataCommon, id);
+                var docs = new Common().LotesGet(id);
                 // ToList keeps enumeration and conversion inside the try, so errors are logged
                 // here and not during serialization.
                 return docs.Select(a => a.Para_NoRef()).ToList();
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 var item = new Lansazo.DataAccess.Inventarios_Lotes();
 
                 Lansazo.DataAccess.OperacionBusquedasAutomaticasGeneral.ConvertTo_NoRef(lote, item);
@@ -534,7 +534,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot, IdLote);
             }
             catch (Exception e)
@@ -551,7 +551,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot);
             }
             catch (Exception e)
@@ -568,7 +568,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot, IdLote);
             }
             catch (Exception e)
@@ -582,9 +582,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 // Unlike EmpresasFind, null filters are passed to Find as they are.
-                var docs = Lansazo.DataAccess.Inventarios_Lotes.Find(GetDataCommon, todos, codigo, descripcion, cliente);
+                var docs = new Common().LotesFind(todos, codigo, descripcion, cliente);
                 return docs.Select(a => a.Para_NoRef()).ToList();
             }
             catch (Exception e)
@@ -601,7 +601,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var GetDataCommon = Statics.GetCommon_V4();
+                var GetDataCommon = new Common();
                 return Lansazo.DataAccess.Inventarios_Lotes.Fills(GetDataCommon, act, disable);
             }
             catch (Exception e)

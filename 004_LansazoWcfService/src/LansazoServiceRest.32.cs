@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web.Script.Serialization;
-using System.ServiceModel.Activation;
-using System.ServiceProcess;
 
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Microsoft.SqlServer.Management.Common;
-using Lansazo.FacturacionElectronica;
 
 namespace Lansazo.WcfService
 {
@@ -46,7 +41,7 @@ namespace Lansazo.WcfService
 
                 // The Select is not materialized, so the projection runs when the caller
                 // enumerates the result, outside this try block.
-                return db.VNominaContratosSel(arrayEncab).Select(x=> new VNominaContratos_NoRef(x) );
+                return db.VNominaContratosGet(arrayEncab).Select(x=> new VNominaContratos_NoRef(x) );
 
             }
             catch (Exception e)
@@ -393,7 +388,7 @@ namespace Lansazo.WcfService
                 // null array, and a non-numeric piece throws.
                 int[] arrayEncab = string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray();
 
-                return db.NominaItemsProgramadosSel(arrayEncab).Select(x=> new Nomina_ItemsProgramados_NoRef(x));
+                return db.NominaItemsProgramadosGet(arrayEncab).Select(x=> new Nomina_ItemsProgramados_NoRef(x));
 
             }
             catch (Exception e)

@@ -1,24 +1,10 @@
 using Lansazo.DataAccess;
 using System.ServiceModel;
-using System.ServiceModel.Web;
-using System.Net.Http;
-using Lansazo.Utilidades;
-using System.ServiceModel.Activation;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Entity.Infrastructure;
-using Microsoft.SqlServer.Management.Common;
-using System.Data.Entity.Core.Objects;
-using Microsoft.SqlServer.Management.Smo;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity;
 using System;
-using Newtonsoft.Json;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.SqlClient;
-using System.Collections;
-using System.Collections.Concurrent;
-using Microsoft.Web.Administration;
 
 namespace Lansazo.WcfService
 {
@@ -49,7 +35,7 @@ namespace Lansazo.WcfService
             {
                 // The delete goes straight to the data layer with a no-op callback. No local
                 // instance is created first.
-                return data.Impuesto_RenglonSaveChanges_DELETE(impto, (imp) => { });
+                return new Common().Impuesto_RenglonSaveChanges_DELETE(impto, (imp) => { });
             }
             catch (Exception ex)
             {
@@ -74,7 +60,7 @@ namespace Lansazo.WcfService
                 // A null or empty ids string passes null to the data layer. Otherwise ids are
                 // '|'-separated integers, so "3|7|12" becomes [3, 7, 12]. A non-numeric part makes
                 // int.Parse throw, which is logged and returns null.
-                return data.ImpuestosVersionesGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_Impuestos_Versiones_NoRef());
+                return new Common().ImpuestosVersionesGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_Impuestos_Versiones_NoRef());
             }
             catch (Exception ex)
             {
@@ -87,7 +73,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return this.data.ImpuestosVersionesMaxima();
+                return new Common().ImpuestosVersionesMaxima();
             }
             catch (Exception ex)
             {
@@ -112,13 +98,13 @@ namespace Lansazo.WcfService
 
             try
             {
-                Lansazo.DataAccess.Impuestos_Versiones ImpTmp = data.CreateImpuestosVersionesInstance();
+                Lansazo.DataAccess.Impuestos_Versiones ImpTmp = new Common().CreateImpuestosVersionesInstance();
 
                 imp._CopyTo_Impuestos_Versiones(ImpTmp);
                 // The callback runs after the copy, so anything it sets overrides the copied
                 // values just before the save.
                 actualizarInstanciaCallBack(ImpTmp);
-                resultado = data.Impuestos_VersionesSaveChanges(ImpTmp);
+                resultado = new Common().Impuestos_VersionesSaveChanges(ImpTmp);
             }
             catch (Exception e)
             {
@@ -191,7 +177,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return data.ImpuestosVersionesDuplicada(Imp);
+                return new Common().ImpuestosVersionesDuplicada(Imp);
             }
             catch (Exception ex)
             {
@@ -212,7 +198,7 @@ namespace Lansazo.WcfService
             {
                 // A failure yields null, not an empty sequence. Callers filling combos must handle
                 // null.
-                return data.GetImpuestosTiposFillsCombos();
+                return new Common().GetImpuestosTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -229,7 +215,7 @@ namespace Lansazo.WcfService
             {
                 // ToList forces the query and the copy inside the try, so their failures are
                 // logged here and turn into null.
-                return data.ImpuestosVersionesFind(todos, codigo, descripcion).Select(_ => _._CopyTo_Impuestos_Versiones_NoRef()).ToList();
+                return new Common().ImpuestosVersionesFind(todos, codigo, descripcion).Select(_ => _._CopyTo_Impuestos_Versiones_NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -249,7 +235,7 @@ namespace Lansazo.WcfService
                 // An empty or null idcli means no client filter (null). Any other value must parse
                 // as an int or the call logs and returns null. The first ToList runs the query
                 // before any copying starts.
-                return data.ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli.IsNull() ? (int?)null : int.Parse(idcli)).ToList().Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).ToList(); 
+                return new Common().ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli.IsNull() ? (int?)null : int.Parse(idcli)).ToList().Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).ToList(); 
             }
             catch (Exception ex)
             {
@@ -271,7 +257,7 @@ namespace Lansazo.WcfService
             {
                 // The list is materialized here so that query errors are caught by this method,
                 // not by the caller.
-                return data.ConciliacionEncFind(todos, banco, descripcion, codigo).Select(dat => dat._CopyTo_ConciliacionBanc_Encabezados_NoRef()).ToList();
+                return new Common().ConciliacionEncFind(todos, banco, descripcion, codigo).Select(dat => dat._CopyTo_ConciliacionBanc_Encabezados_NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -291,13 +277,13 @@ namespace Lansazo.WcfService
 
             try
             {
-                Lansazo.DataAccess.ConciliacionBanc_Encabezados ConEncTMP = data.ConciliacionEncCreateInstance();
+                Lansazo.DataAccess.ConciliacionBanc_Encabezados ConEncTMP = new Common().ConciliacionEncCreateInstance();
 
                 ConEnc._CopyTo_ConciliacionBanc_Encabezados(ConEncTMP);
                 // This runs after the copy so that a caller's adjustments win over the incoming
                 // values.
                 actualizarInstanciaCallBack(ConEncTMP);
-                resultado = data.ConciliacionEncSaveChanges(ConEncTMP);
+                resultado = new Common().ConciliacionEncSaveChanges(ConEncTMP);
             }
             catch (Exception e)
             {
@@ -365,7 +351,7 @@ namespace Lansazo.WcfService
                 // The id handling is the same as in ImpuestosVersionesGet: null or empty passes
                 // null, and "1|2" becomes [1, 2]. The copy runs lazily, when the caller enumerates
                 // the result, outside this try.
-                return data.ConciliacionEncGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_ConciliacionBanc_Encabezados_NoRef());
+                return new Common().ConciliacionEncGet(ids == null || ids.IsNull() ? null : ids.Split('|').Select(int.Parse).ToArray()).Select(a => a._CopyTo_ConciliacionBanc_Encabezados_NoRef());
             }
             catch (Exception ex)
             {
@@ -388,7 +374,7 @@ namespace Lansazo.WcfService
             {
                 // The copy is not materialized here, so errors raised while the caller enumerates
                 // are not caught or logged by this method.
-                return data.ConciliacionMovGet(idConci).Select(x => x._CopyTo_ConciliacionBanc_MovExtracto_NoRef()); 
+                return new Common().ConciliacionMovGet(idConci).Select(x => x._CopyTo_ConciliacionBanc_MovExtracto_NoRef()); 
             }
             catch (Exception ex)
             {
@@ -409,13 +395,13 @@ namespace Lansazo.WcfService
 
             try
             {
-                Lansazo.DataAccess.ConciliacionBanc_MovExtracto ConMovTmp = data.ConciliacionMovCreateInstance();
+                Lansazo.DataAccess.ConciliacionBanc_MovExtracto ConMovTmp = new Common().ConciliacionMovCreateInstance();
 
                 ConMov._CopyTo_ConciliacionBanc_MovExtracto(ConMovTmp);
                 // The callback is applied after copying, so it can overwrite copied fields before
                 // saving.
                 actualizarInstanciaCallBack(ConMovTmp);
-                resultado = data.ConciliacionMovSaveChanges(ConMovTmp);
+                resultado = new Common().ConciliacionMovSaveChanges(ConMovTmp);
             }
             catch (Exception e)
             {
@@ -487,7 +473,7 @@ namespace Lansazo.WcfService
             try
             {
                 // This returns null on error, not an empty list.
-                return data.GetConciliacionTiposFillsCombos();
+                return new Common().GetConciliacionTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -508,7 +494,7 @@ namespace Lansazo.WcfService
             {
                 // The result is enumerated lazily, as in ConciliacionMovGet. Copy failures escape
                 // this try block.
-                return data.VContablesConcilGet(idConcil).Select(dat => dat._CopyTo_VContablesConcil_NoRef());
+                return new Common().VContablesConcilGet(idConcil).Select(dat => dat._CopyTo_VContablesConcil_NoRef());
             }
             catch (Exception ex)
             {

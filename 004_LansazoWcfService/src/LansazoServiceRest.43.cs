@@ -1,12 +1,8 @@
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel.Web;
 using System.Web.Hosting;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using Lansazo.General;
 using Lansazo.Utilidades;

@@ -1,17 +1,9 @@
 using System;
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.General;
-using System.Web;
-using System.Security.Cryptography;
-using Lansazo.Utilidades;
 using System.Data.Entity;
-using Microsoft.SqlServer.Management.Common;
-using Lansazo.FacturacionElectronica;
-using System.ServiceModel.Web;
-using System.ServiceModel.Activation;
 
 namespace Lansazo.WcfService
 {
@@ -282,7 +274,7 @@ namespace Lansazo.WcfService
                 action(cc);
                 cc.CargarcEntNoFKObj2(ConD);
                 var dmt = new Common();
-                ModUI = dmt.Contabilizaciones_DetSaveChanges(cc);
+                ModUI = dmt.ContabilizacionesDetSaveChanges(cc);
             }
             catch (Exception ex)
             {

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.ServiceProcess;
 using System.Threading.Tasks;
-using Lansazo.BusinessEntity;
-using Lansazo.Utilidades;
 using Lansazo.DataAccess;
 using Lansazo.General;
-using Lansazo.FacturacionElectronica;
 using System.Data.SqlClient;
 
 namespace Lansazo.WcfService
@@ -46,7 +42,7 @@ namespace Lansazo.WcfService
             try
             {
                 int? id = (!string.IsNullOrEmpty(idAgrup)) ? Convert.ToInt32(idAgrup) : new Nullable<int>();
-                return ServiceInterfazPOS.InterfazPosItemsOrdenMaxima(_dataBaseContext, Usu, Tipo, id);
+                return new Common().InterfazPosItemsOrdenMaxima(Usu, Tipo, id);
             }
             catch (Exception ex)
             {
@@ -79,7 +75,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceInterfazPOS.ItemPosDeleteALL(_dataBaseContext, item);
+                return new Common().ItemPosDeleteALL(item);
             }
             catch (Exception ex)
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using Lansazo.DataAccess;
 
@@ -209,7 +208,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().FillInfoVersion();
+                return new Common().fillInfoVersion();
             }
             catch (Exception ex)
             {
@@ -416,7 +415,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return S_Seg.SecurityChangePassword(siigo, user, oldPassword, newPassword, nomEquipo, idProcess);
+                return new Common().SecurityChangePassword(user, oldPassword, newPassword, nomEquipo, idProcess);
             }
             catch (Exception ex)
             {

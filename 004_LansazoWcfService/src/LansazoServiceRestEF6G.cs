@@ -4,18 +4,10 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
-using System.Runtime.Serialization.Json;
-using Lansazo.General;
 using System.IdentityModel.Tokens;
 using System.ServiceModel;
-using Lansazo.BusinessEntity;
 using System.Data.Entity.Validation;
-using System.Net.Http;
-using Lansazo.Utilidades;
 using Newtonsoft.Json;
-using System.Net.Http.Headers;
-using Lansazo.FacturacionElectronica;
-using System.Net.Mail;
 using System.Reflection;
 
 namespace Lansazo.WcfService
@@ -409,7 +401,7 @@ namespace Lansazo.WcfService
             {
                 // Returns the highest cost-center code; zero on error, the same value an empty
                 // table could give.
-                return (new BLCentroCostos(Conectar()).CentroCostosMaximo());
+                return (new Common().CentroCostosMaximo());
             }
             catch (Exception ex)
             {
@@ -570,7 +562,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Zero on error, the same value an empty table could give.
-                return (new BLSucursales(Conectar()).SucursalesMaximo());
+                return (new Common().SucursalesMaximo());
             }
             catch (Exception ex)
             {

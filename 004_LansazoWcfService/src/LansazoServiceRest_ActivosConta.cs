@@ -1,9 +1,7 @@
-using Lansazo.BusinessEntity;
 using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Serialization;
 
 namespace Lansazo.WcfService
 {
@@ -442,7 +440,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().getProduccionTiposMaxima();
+                return new Common().ProduccionTiposMaxima();
             }
             catch (Exception ex)
             {

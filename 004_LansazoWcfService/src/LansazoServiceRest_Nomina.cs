@@ -3,13 +3,8 @@ using System.Data.Entity;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
-using Lansazo.BusinessEntity;
 using Lansazo.General;
-using System.Web;
-using System.Data.Common;
 using System.Data;
-using System.Data.SqlClient;
-using System.Runtime.CompilerServices;
 
 namespace Lansazo.WcfService
 {
@@ -21,7 +16,7 @@ namespace Lansazo.WcfService
         {
             // ToList forces the query inside the try, so errors while reading are logged here and
             // return null instead of reaching the caller.
-            try { return Nomina_TiposContratos.Find(Common(), todos, idtipo, descripcion).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t).ToList(); }
+            try { return new Common().NominaTiposContratosFind(todos, idtipo, descripcion).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t).ToList(); }
             catch (Exception ex) { Log.Error("NominaTiposContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -29,7 +24,7 @@ namespace Lansazo.WcfService
         {
             // A failed check returns false, which reads as "not duplicated"; callers relying on
             // this to block duplicates get no signal that the check did not run.
-            try { return Nomina_TiposContratos.Duplicada(Common(), IdTipo); }
+            try { return new Common().NominaTiposContratosDuplicada(IdTipo); }
             catch (Exception ex) { Log.Error("NominaTiposContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
@@ -51,7 +46,7 @@ namespace Lansazo.WcfService
                 Nomina_TiposContratos_NoRef.AssignEntity(tipo, elemento);
                 movimiento(elemento);
 
-                salida = Nomina_TiposContratos.SaveChanges(Common(), elemento);
+                salida = new Common().NominaTiposContratosSaveChanges(elemento);
             }
             catch (Exception ex)
             {
@@ -88,7 +83,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public int NominaTiposContratosMaxima()
         {
-            try { return Nomina_TiposContratos.Maximo(Common()); }
+            try { return new Common().NominaTiposContratosMaxima(); }
             catch (Exception ex) { Log.Error("NominaTiposContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
@@ -99,7 +94,7 @@ namespace Lansazo.WcfService
             // a pipe-separated list of integers, e.g. "3|7|12" becomes [3, 7, 12]; a null or empty
             // string passes null to Get, and any non-numeric part makes int.Parse throw, which is
             // logged and returns null.
-            try { return Nomina_TiposContratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t); }
+            try { return new Common().NominaTiposContratosGet((!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>((t) => t); }
             catch (Exception ex) { Log.Error("NominaTiposContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -109,13 +104,13 @@ namespace Lansazo.WcfService
 
         public bool NominaContratoDuplicada(int IdCont)
         {
-            try { return Nomina_Contratos.Duplicada(Common(), IdCont); }
+            try { return new Common().NominaContratoDuplicada(IdCont); }
             catch (Exception ex) { Log.Error("NominaContratoDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         public int NominaContratoMaxima()
         {
-            try { return Nomina_Contratos.Maximo(Common()); }
+            try { return new Common().NominaContratoMaxima(); }
             catch (Exception ex) { Log.Error("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
@@ -124,7 +119,7 @@ namespace Lansazo.WcfService
             // Same rules as NominaTiposContratosGet: "3|7" selects ids 3 and 7, null or empty
             // passes null, a non-numeric part is logged and gives null, and the projection is lazy
             // so enumeration errors surface at the caller.
-            try { return Nomina_Contratos.Get(Common(), (!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_Contratos, Nomina_Contratos_NoRef>((t) => t); }
+            try { return new Common().NominaContratosGet((!ids.NullOEmpty()) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select<Nomina_Contratos, Nomina_Contratos_NoRef>((t) => t); }
             catch (Exception ex) { Log.Error("NominaContratosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -134,7 +129,7 @@ namespace Lansazo.WcfService
 
         public int Nomina_BasesItemsMaxima()
         {
-            try { return Nomina_BasesItems.Maximo(Common()); }
+            try { return new Common().Nomina_BasesItemsMaxima(); }
             catch (Exception ex) { Log.Error("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
@@ -153,7 +148,7 @@ namespace Lansazo.WcfService
                 Nomina_BasesItems_NoRef.AssignEntity(bitems, _bitems);
                 movimiento(_bitems);
 
-                salida = Nomina_BasesItems.SaveChanges(Common(), _bitems);
+                salida = new Common().Nomina_BasesItemsSaveChanges(_bitems);
             }
             catch (Exception ex)
             {
@@ -184,13 +179,13 @@ namespace Lansazo.WcfService
 
         public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
         {
-            try { return Nomina_BasesItems.Duplicada(Common(), IdBaseItem); }
+            try { return new Common().Nomina_BasesItemsDuplicada(IdBaseItem); }
             catch (Exception ex) { Log.Error("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         public IEnumerable<Nomina_BasesItems_NoRef> Nomina_BasesItemsFind(bool todos, string idbase)
         {
-            try { return Nomina_BasesItems.Find(Common(), todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
+            try { return new Common().Nomina_BasesItemsFind(todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
             catch (Exception ex) { Log.Error("Nomina_BasesItemsFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -209,20 +204,20 @@ namespace Lansazo.WcfService
                 activo = (activo == null) ? "" : activo;
                 activo.StringABoolean(ref _activo);
 
-                return VNominaContratos.Find(Common(), todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
+                return new Common().NominaContratosFind(todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
             }
             catch (Exception ex) { Log.Error("NominaContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
         public int ContratosMaxima()
         {
-            try { return VNominaContratos.Maximo(Common()); }
+            try { return new Common().ContratosMaxima(); }
             catch (Exception ex) { Log.Error("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
 
         public bool ContratosDuplicada(int IdCont)
         {
-            try { return VNominaContratos.Duplicada(Common(), IdCont); }
+            try { return new Common().ContratosDuplicada(IdCont); }
             catch (Exception ex) { Log.Error("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
@@ -241,7 +236,7 @@ namespace Lansazo.WcfService
                 Nomina_Contratos_NoRef.AssignEntity(contrato, cont);
                 movimiento(cont);
 
-                salida = Nomina_Contratos.SaveChanges(Common(), cont);
+                salida = new Common().NominaContratosSaveChanges(cont);
             }
             catch (Exception ex)
             {
@@ -278,7 +273,7 @@ namespace Lansazo.WcfService
         {
             // Not materialised with ToList, so errors raised while the caller enumerates are not
             // caught or logged by this method.
-            try { return Nomina_Sueldos.Get(Common(), IdContrato).Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>((t) => t); }
+            try { return new Common().NominaSueldosGet(IdContrato).Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>((t) => t); }
             catch (Exception ex) { Log.Error("NominaSueldosGet", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
@@ -295,7 +290,7 @@ namespace Lansazo.WcfService
                 Nomina_Sueldos_NoRef.AssignEntity(sueldo, _sueldo);
                 movimiento(_sueldo);
 
-                return Nomina_Sueldos.SaveChanges(Common(), _sueldo);
+                return new Common().NominaSueldosSaveChanges(_sueldo);
             }
             catch (Exception ex)
             {
