@@ -219,7 +219,7 @@ namespace Lansazo.WcfService
                 int[] listaId = (ids.EsNuloOVacio() ? null : ids.Split(',').Select(int.Parse).ToArray());
                 // ToList runs the mapping inside the try. Mapping errors are therefore caught and
                 // logged here instead of surfacing during serialization.
-                return DocElectronicos.GetDocElectronicos(c, listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
+                return new Common().DocElectronicosGet(listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
@@ -294,7 +294,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
+                return new Common().DocElectronicosDeleteALL(idDoc);
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
@@ -306,7 +306,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
+                return new Common().DocElectronicosDuplicada(idDoc);
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return false; }
         }

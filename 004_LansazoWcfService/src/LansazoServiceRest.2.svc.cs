@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ImpuestosSaludablesTipos.Gets(GetDB(true));
+                return new Common().ImpuestosSaludablesTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -66,7 +66,7 @@ namespace Lansazo.WcfService
             {
                 // ToList forces the query to run inside the try, so database errors are logged
                 // here and the caller gets null instead of an exception.
-                return ImpuestosSaludablesValores.Gets(GetDB(true)).Select(e => e.Impuestos_SaludablesValores_NoRef).ToList();
+                return new Common().ImpuestosSaludablesValoresGet().Select(e => e.Impuestos_SaludablesValores_NoRef).ToList();
             }
             catch (Exception ex)
             {
@@ -85,7 +85,7 @@ namespace Lansazo.WcfService
                 // array. A non-numeric item, such as the empty item in "3,,22", makes int.Parse
                 // throw, and the method then returns null.
                 int[] items = (idInventario.IsEmpty() ? null : idInventario.Split(',').Select(int.Parse).ToArray());
-                return BInventarios.FillCombosById(DB, items, disable, campo);
+                return new Common().InventariosFillsCombosById(items, disable, campo);
             }
             catch (Exception ex)
             {
@@ -258,7 +258,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common DB = GetDB(true);
-                return BInventarios.FillsCombos(DB, esOcul);
+                return new Common().ProductosFillsCombos(esOcul);
             }
             catch (Exception ex)
             {
@@ -284,7 +284,7 @@ namespace Lansazo.WcfService
                 // TiposInv uses the same comma-separated format as the id lists. A malformed entry
                 // makes the whole call return null instead of skipping that entry.
                 int[] items = (TiposInv.IsEmpty() ? null : TiposInv.Split(',').Select(int.Parse).ToArray());
-                return BInventarios.FillsCombos(DB, items, esOcul);
+                return new Common().InventariosFillsCombosBaseUI(items, esOcul);
             }
             catch (Exception ex)
             {
@@ -383,7 +383,7 @@ namespace Lansazo.WcfService
                 // The same comma-separated id parsing is used here. An empty idInventario passes
                 // null to the serial lookup.
                 int[] items = (idInventario.IsEmpty() ? null : idInventario.Split(',').Select(int.Parse).ToArray());
-                return InventariosSeriales.FillsCombos(DB, items, disable, EsExist);
+                return new Common().serialesFillCombos(items, disable, EsExist);
             }
             catch (Exception ex)
             {
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InventariosSeriales.FillsCombosById(GetDB(true), NumSerial);
+                return new Common().serialesFillCombosById(NumSerial);
             }
             catch (Exception ex)
             {
@@ -456,7 +456,7 @@ namespace Lansazo.WcfService
 
                 // The result is materialized with ToList inside the try, so query errors are
                 // logged here and the method returns null.
-                return BInventarios.FillTopFive(DB, startStr, items).Select(e => e.Inventarios_NoRef).ToList();
+                return new Common().ProductosFillTopFive(startStr, items).Select(e => e.Inventarios_NoRef).ToList();
             }
             catch (Exception ex)
             {

@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
             try
             {
                 var ds = new Common();
-                return Unidades_DIAN.Fills(ds);
+                return new Common().UnidadesDIANFillsCombos();
             }
             catch (Exception e)
             {
@@ -227,7 +227,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Empresas.Fills(GetDataCommon, esOcul);
+                return new Common().EmpresasFillsCombos(esOcul);
             }
             catch (Exception e)
             {
@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Empresas.FillsById(GetDataCommon, idEmpresa);
+                return new Common().EmpresasFillsCombosById(idEmpresa);
             }
             catch (Exception e)
             {

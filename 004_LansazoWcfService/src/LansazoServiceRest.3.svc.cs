@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Ciudades.FillsCombosByDepartamento(this.ctx, todos, id);
+                return new Common().CiudadesFillsCombosdep(todos, id);
             }
             catch (Exception ex)
             {
@@ -347,7 +347,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Clasificaciones.FillsCombos(this.ctx);
+                return new Common().CuentasClasificacionesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -360,7 +360,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Tipos.FillsCombos(this.ctx);
+                return new Common().CuentasTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -373,7 +373,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Grupos.FillsCombos(this.ctx);
+                return new Common().CuentasGruposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -386,7 +386,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return TiposPUC.FillsCombos(this.ctx);
+                return new Common().CuentasTiposPucFillsCombos();
             }
             catch (Exception ex)
             {
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.FillsCombosbyDocs(this.ctx, tipoPuc, disable);
+                return new Common().CuentasFillsCombosbyDocs(tipoPuc, disable);
             }
             catch (Exception ex)
             {
@@ -426,7 +426,7 @@ namespace Lansazo.WcfService
             {
                 // This endpoint declares a List return type rather than IEnumerable, unlike its
                 // sibling lookups.
-                return CuentasUI.FillsCombosbyNiif(this.ctx, tipoPuc, disable);
+                return new Common().CuentasFillsCombosbyNiif(tipoPuc, disable);
             }
             catch (Exception ex)
             {
@@ -439,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.GetCuentasMayores(this.ctx, idtipopuc);
+                return new Common().GetCuentasMayores(idtipopuc);
             }
             catch (Exception ex)
             {
@@ -459,7 +459,7 @@ namespace Lansazo.WcfService
                 int[] cds = !String.IsNullOrEmpty(idCuenta)
                    ? idCuenta.Split('t').Select(int.Parse).ToArray()
                    : null;
-                return CuentasUI.FillsCombosById(rc, cds, disable);
+                return new Common().CuentasFillsCombosById(cds, disable);
             }
             catch (Exception ex)
             {
@@ -477,7 +477,7 @@ namespace Lansazo.WcfService
                 int[] cds = !String.IsNullOrEmpty(idCuenta)
                    ? idCuenta.Split('t').Select(int.Parse).ToArray()
                    : null;
-                return CuentasUI.FillsCombosByIdNiif(rc, cds, disable);
+                return new Common().CuentasFillsCombosByIdNiif(cds, disable);
             }
             catch (Exception ex)
             {
@@ -490,7 +490,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.FillsCombosByAgrup(this.ctx, tipoPuc, idAgrup, disable);
+                return new Common().CuentasFillsCombosByAgrup(tipoPuc, idAgrup, disable);
             }
             catch (Exception ex)
             {
@@ -516,7 +516,7 @@ namespace Lansazo.WcfService
                 // The return value of TryParse is ignored on purpose, because false is the
                 // intended default for bad input.
                 bool.TryParse(esOcul, out ocul);
-                return CuentasUI.FillsCombosAll(rc, tipoPuc, ocul);
+                return new Common().CuentasFillsCombosAll(tipoPuc, ocul);
             }
             catch (Exception ex)
             {
@@ -529,7 +529,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Contab_Costos.FillsCombos(this.ctx);
+                return new Common().ContabCostos_FillCombos();
             }
             catch (Exception ex)
             {
@@ -574,7 +574,7 @@ namespace Lansazo.WcfService
                 // This begins an asynchronous load on this.ctx. The matching End method must be
                 // given the IAsyncResult returned here. If Begin fails it returns null, and
                 // passing that null to End makes End log and return null as well.
-                return CuentasUI.BeginFillsCombos_Async(this.ctx, tipoPuc, disable, callback, asyncStatus);
+                return new Common().BeginCuentasFillsCombos_Async(tipoPuc, disable, callback, asyncStatus);
             }
             catch (Exception ex)
             {
@@ -589,7 +589,7 @@ namespace Lansazo.WcfService
             {
                 // The result is collected on the same ctx that started the operation in
                 // BeginCuentasFillsCombos_Async.
-                return CuentasUI.EndFillsCombos_Async(ctx, result);
+                return new Common().EndCuentasFillsCombos_Async(result);
             }
             catch (Exception ex)
             {

@@ -216,7 +216,7 @@ namespace Lansazo.WcfService
 
                 int? _idencab = string.IsNullOrWhiteSpace(idencab) ? (int?)null : int.Parse(idencab);
                 int[] arrExl = string.IsNullOrWhiteSpace(idsExcluded) ? null : (from o in idsExcluded.Split('~') select int.Parse(o)).ToArray();
-                var listRips_Enc = VRips_Encabezados.GetVRipsEncabezados(Common, _idencab, arrExl);
+                var listRips_Enc = new Common().Rips_GetVRipsEncabezados(_idencab, arrExl);
 
                 return (from o in listRips_Enc select VRips_Encabezados_NoRef.New(o)).ToList();
 
@@ -432,7 +432,7 @@ namespace Lansazo.WcfService
 
                 int[] arrids = string.IsNullOrEmpty(ids) ? null : (from o in ids.Split('~') select int.Parse(o)).ToArray();
 
-                var lizt = Usuarios_Correos.GetUsuarios_Correos_ByIdsUsuarioContraseña(Common, arrids);
+                var lizt = new Common().Usuarios_correosGetEmail(arrids);
 
                 return lizt;
             }
@@ -465,7 +465,7 @@ namespace Lansazo.WcfService
             {
                 int? _idTipoPlantilla = string.IsNullOrWhiteSpace(idTipoPlantilla) ? (int?)null : int.Parse(idTipoPlantilla);
 
-                var listUsuT = Usuarios_CorreosPlantillasTags.GetPlantillaTags(Password.OpenConnection(), _idTipoPlantilla);
+                var listUsuT = new Common().UsuariosCorreosGetPlantillaTags(_idTipoPlantilla);
 
                 return (from o in listUsuT select Usuarios_CorreosPlantillasTags_NoRef.New(o)).ToList();
             }

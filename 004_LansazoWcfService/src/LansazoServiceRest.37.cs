@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
                 // The Select is deferred and runs only when the caller enumerates the result,
                 // after this method has returned. An exception raised during that enumeration is
                 // not caught by this try block.
-                return PHConjuntos.Get(db, idsInt).Select(r => (PH_Conjuntos_NoRef)r);
+                return new Common().PHCojuntosGet(idsInt).Select(r => (PH_Conjuntos_NoRef)r);
             }
             catch (Exception ex)
             {
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHTipos.FillCombos(Ambiente.GetCommon());
+                return new Common().PHTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -338,7 +338,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PHConjuntos.FillsCombos(Ambiente.GetCommon());
+                return new Common().PHCojuntosFillsCombos();
             }
             catch (Exception ex)
             {
@@ -402,7 +402,7 @@ namespace Lansazo.WcfService
                 MarkObjectTracker.MarkAsAdded(entity);
                 para.AssignPropertiesFrom(entity);
 
-                return PHInmuebles.SaveChanges(Ambiente.GetCommon(), entity, delete);
+                return new Common().InmueblesParametrosRecursosSaveChanges(entity, delete);
             }
             catch (Exception ex)
             {

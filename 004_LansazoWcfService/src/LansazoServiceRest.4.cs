@@ -18,7 +18,7 @@ namespace Lansazo.WcfService
 			{
 				// Same pipe-separated id format as ClientesGet. Null or empty ids become null, not
 				// an empty array.
-				return LotesGet_NEW.FillsCombosById(Password.ConnectionString(), string.IsNullOrEmpty(ids) ? null : ids.Split('|').Select(int.Parse).ToArray());
+				return new Common().LotesFillsCombosById(string.IsNullOrEmpty(ids) ? null : ids.Split('|').Select(int.Parse).ToArray());
 			}
 			catch (Exception ex)
 			{

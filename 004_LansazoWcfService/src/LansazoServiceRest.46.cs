@@ -180,7 +180,7 @@ namespace Lansazo.WcfService
             {
                 Common vDat = new Common();
                 int[] vids = !string.IsNullOrEmpty(ids) ? ids.Split(new char[] { ',' }).Select(int.Parse).ToArray() : null;
-                var ln = ZNS_Inventarios_Colores_Tallas_V2.GetData(vDat, vids).Select(
+                var ln = new Common().InventariosTallasGet(vids).Select(
                         dat => new Inventarios_Colores_Tallas_NoRef
                         {
                             IdInventarioTalla = dat.IdInventarioTalla,
@@ -261,7 +261,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                return ZNS_Inventarios_Colores_Tallas_V2.Duplicada(vDat, codTal);
+                return new Common().InventariosTallasDuplicada(codTal);
             }
             catch (Exception ex)
             {
@@ -275,7 +275,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common vDat = new Common();
-                var ln = ZNS_Inventarios_Colores_Tallas_V2.Find(vDat, todos, codigo, descripcion).Select(
+                var ln = new Common().InventariosTallasFind(todos, codigo, descripcion).Select(
                             dat => new Inventarios_Colores_Tallas_NoRef
                             {
                                 IdInventarioTalla = dat.IdInventarioTalla,

@@ -80,7 +80,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return dat.DocElectronicos_Documentos.MaximaFechaX(false);
+                return new Common().DocElectronicosMaxima();
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                return dat.DocElectronicos_Documentos.GetCombosQueryUI(false);
+                return new Common().DocElectronicosFillsCombos();
 
             }
             catch (Exception ex)
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
             try
             {
                 // All three filters are passed to FindByKeys as they arrive, including null.
-                var tt = dat.DocElectronicos_Equivalencias.FindByKeys(true, todos, identificacion, idInventario, idContab);
+                var tt = new Common().DocElectronicosEquivalenciasFind(todos, identificacion, idInventario, idContab);
                 return tt.Select(f => f.ToBusinessEntity_NoRef()).ToList();
             }
             catch (Exception ex)

@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
         // error from a product without a quantity discount.
         public decimal GetDctoProducto(Int32 IdInventario, decimal cantidad, decimal valor) {
             try {
-                return Inventarios.GetDctoProducto(OpenCnn(), IdInventario, cantidad, valor);
+                return new Common().GetDctoProducto(IdInventario, cantidad, valor);
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return 0;
@@ -190,7 +190,7 @@ namespace Lansazo.WcfService
         // Opens its own connection rather than reusing the one from the begin call.
         public IEnumerable<ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result) {
             try {
-                return Inventarios.EndInventariosFillsCombos_Async(OpenCnn(), result);
+                return new Common().EndInventariosFillsCombos_Async(result);
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;

@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceInterfazPOS.UpdatePOSItems(_dataBaseContext, item);
+                return new Common().UpdateItemPos(item);
             }
             catch (Exception ex)
             {

@@ -187,6 +187,15 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.28.cs: Log.Error(AccessSrv_TrackError(e)).
         private static string AccessSrv_TrackError(Exception e) => LansazoLog.DescribeException(e);
 
+        // LansazoServiceRest.3.svc.cs: this.ctx_SaveChanges(ciudad, marca), the save of its create, update and
+        // delete of cities: the _NoRef copy becomes a Ciudades, the caller's action sets its state, Common saves it.
+        private ModificacionUI_V2 ctx_SaveChanges(Ciudades_NoRef ciudad, Action<Ciudades> marca)
+        {
+            Ciudades entidad = NoRefCopy.CopyProperties(ciudad, new Ciudades());
+            marca(entidad);
+            return new Common().CiudadesSaveChanges(entidad);
+        }
+
         // LansazoServiceRest.50.cs: this.ReportarExepcion(operacion, tipo, mensaje, pila) and this.ReportarExepcion(ex).
         private void ReportarExepcion(string operacion, string tipo, string mensaje, string pila) => Log.Error(operacion, tipo, mensaje, pila);
         private void ReportarExepcion(Exception ex) => Log.Error(LansazoLog.DescribeException(ex));

@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
                 // kept between requests.
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetEstadoProveeFactEleActiveForFillCombo(dbcon, idProveedor);
+                return new Common().EstadosProveeFactElectronicaFillCombos(idProveedor);
             }
             catch (Exception ex)
             {
@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetEstadoProveeFactEleActiveForFillCombo2(dbcon, todos, idProveedor);
+                return new Common().EstadosProveeFactElectronicaFillCombos2(todos, idProveedor);
             }
             catch (Exception ex)
             {
@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
                 // Each entity is wrapped in its NoRef form and the result is materialised with
                 // ToList, so the query runs here inside the try and any database error is caught
                 // and logged.
-                return FACTAEL.GetEstadoProveeFactEleActiveForFillCombo3(dbcon, todos, estadoEnv_, idProveedor).Select(x => new FacturacionElectronica_Proveedores_Estados_NoRef(x)).ToList();
+                return new Common().EstadosProveeFactElectronica_Find(todos, estadoEnv_, idProveedor).Select(x => new FacturacionElectronica_Proveedores_Estados_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -77,7 +77,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetDatosEstadoProvFactElectronica(dbcon, idEstadoEnv, idProv);
+                return new Common().EstadosProveeFactElectronicaEnvio(idEstadoEnv, idProv);
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetProvEstadosActiveForFillCombo(dbcon);
+                return new Common().ProvEstadosFactElectronicaFillCombos();
             }
             catch (Exception ex)
             {
@@ -106,7 +106,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetTipoOperacionFactEleActiveForFillCombo(dbcon);
+                return new Common().TipoOperacionFactElectronicaFillCombos();
             }
             catch (Exception ex)
             {
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetTipoIngresoFactEleActiveForFillCombo(dbcon);
+                return new Common().TipoIngresoFactElectronicaFillCombos();
             }
             catch (Exception ex)
             {
@@ -143,7 +143,7 @@ namespace Lansazo.WcfService
 
                 // ToList forces the query to run inside the try, so failures end as logged nulls
                 // instead of surfacing during serialization.
-                return FACTAEL.GetFacturacionElectronicaTipoOperacionByIdIdentificadorIdAlterno(dbcon, todos, idOperacion, codOperacion, idDocumento, esActivo_).Select(x => new FacturacionElectronica_TipoOperacion_NoRef(x)).ToList();
+                return new Common().TipoOperacionFactElectronicaFind(todos, idOperacion, codOperacion, idDocumento, esActivo_).Select(x => new FacturacionElectronica_TipoOperacion_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {
@@ -158,7 +158,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetMediosPagoFactEleActiveForFillCombo(dbcon);
+                return new Common().MediosPagoFactElectronicaFillCombos();
             }
             catch (Exception ex)
             {
@@ -173,7 +173,7 @@ namespace Lansazo.WcfService
             {
                 var dbcon = GetDB(Portable.Licensing.SecurityCode);
 
-                return FACTAEL.GetFacturacionElectronicaTipoOperacionActiveFillCombo(dbcon);
+                return new Common().DescripcionDIANFillCombos();
             }
             catch (Exception ex)
             {

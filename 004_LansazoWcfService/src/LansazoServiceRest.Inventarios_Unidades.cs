@@ -257,7 +257,7 @@ namespace Lansazo.WcfService
             try
             {
                 // Uses the overload without a type argument.
-                return HelperSingletonLansazo.FillCombosDocumentos_ZR(APIUtilidades.ObtnerContextoAdmin());
+                return new Common().UnidadesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace Lansazo.WcfService
             {
                 // An empty uniTip passes null to the helper. Otherwise the text is converted with
                 // uToInt32.
-                return HelperSingletonLansazo.FillCombosDocumentos_ZR(APIUtilidades.ObtnerContextoAdmin(), (bbno.uStringVacio(uniTip)) ? null : (int?)uniTip.uToInt32());
+                return new Common().UnidadesFillsCombosDocs((bbno.uStringVacio(uniTip)) ? null : (int?)uniTip.uToInt32());
             }
             catch (Exception ex)
             {
@@ -295,7 +295,7 @@ namespace Lansazo.WcfService
             try
             {
                 // ids is split by ObtenerArrayDesdeString, the same way as in UnidadesGet.
-                return HelperSingletonLansazo.FillCombosDocuByIDs_ZR(APIUtilidades.ObtnerContextoAdmin(), APIUtilidades.ObtenerArrayDesdeString(ids));
+                return new Common().UnidadesFillsCombosDocsById(APIUtilidades.ObtenerArrayDesdeString(ids));
             }
             catch (Exception ex)
             {
