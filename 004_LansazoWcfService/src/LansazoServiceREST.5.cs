@@ -34,7 +34,7 @@ namespace Lansazo.WcfService
                 // Spaces around the ids are allowed because int.Parse accepts leading and trailing
                 // white space, so "1, 3" also parses.
                 int[] tipoCliente = !tipoClientes.IsNull() ? tipoClientes.Split(',').Select(int.Parse).ToArray() : null;
-                return ds.CB_Clientes(tipoCliente, disable, esOcul);
+                return ds.ClientesFillsCombosbyBasic(tipoCliente, disable, esOcul);
             }
             catch (Exception ex)
             {
@@ -93,7 +93,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.CB_ClienteContactos(idCliente);
+                return DsObjeto.ClientesContactosFillCombos(idCliente);
             }
             catch (Exception ex)
             {
@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
             {
                 Common ds = DsObjeto;
                 int[] tipoCliente = !TipoCliente.IsNull() ? TipoCliente.Split(',').Select(int.Parse).ToArray() : null;
-                return ds.CB_Empleados(tipoCliente, disable);
+                return ds.ClientesEmpleadosFillCombos(tipoCliente, disable);
             }
             catch (Exception ex)
             {
@@ -154,7 +154,7 @@ namespace Lansazo.WcfService
             {
                 Common ds = DsObjeto;
                 int[] idClientes = !idCliente.IsNull() ? idCliente.Split(',').Select(int.Parse).ToArray() : null;
-                return ds.CB_EmpleadosByID(idClientes);
+                return ds.ClientesEmpleadosFillCombosById(idClientes);
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.CB_Empleados(esdisable);
+                return DsObjeto.EmpleadosNominaFillCombos(esdisable);
             }
             catch (Exception ex)
             {
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
             {
                 Common ds = DsObjeto;
                 int? empresa = !idEmpresa.IsNull() ? idEmpresa.ToInt() : (int?)null;
-                return ds.CB_Empleados_Desprendible(empresa);
+                return ds.EmpleadosNominaFillCombosByDesprendible(empresa);
             }
             catch (Exception ex)
             {
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DsObjeto.CB_Clientes_Tipos();
+                return DsObjeto.ClientesTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
                 // Unlike the other filters, a null clitipos becomes an empty array rather than
                 // null, so VClientesDir_Det_Find always gets an array.
                 int[] clitip = !clitipos.IsNull() ? clitipos.Split(',').Select(int.Parse).ToArray() : new int[0];
-                IEnumerable<Lansazo.DataAccess.VClientesDir_Det> cds = ds.VClientesDir_Det_Find(todos, codigo, clitip);
+                IEnumerable<Lansazo.DataAccess.VClientesDir_Det> cds = ds.ClientesDireccionesFind(todos, codigo, clitip);
                 // Materialised inside the try, so projection errors are logged.
                 return cds.Select(p => p.NoRefVClientesDir()).ToList();
             }
@@ -430,7 +430,7 @@ namespace Lansazo.WcfService
             try
             {
 
-                IEnumerable<Lansazo.DataAccess.VClientesInvCupos> cic = DsObjeto.VClientesInvCupos_Find(todos, idCli, idInv);
+                IEnumerable<Lansazo.DataAccess.VClientesInvCupos> cic = DsObjeto.ClientesInventariosCuposFind(todos, idCli, idInv);
                 return cic.Select(p => p.NoRefVClientesInvCupos()).ToList();
             }
             catch (Exception ex)

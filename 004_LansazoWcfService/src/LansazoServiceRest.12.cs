@@ -106,7 +106,7 @@ namespace Lansazo.WcfService
                 Common MyConnec = new Common();
                 // Uses PrefijosFillsCombos2 with the raw idPrefijo string; no splitting is done
                 // here.
-                return new Common().PrefijosFillsCombos2(idPrefijo);
+                return new Common().PrefijosFillsCombosById(idPrefijo);
             }
             catch (Exception ex)
             {

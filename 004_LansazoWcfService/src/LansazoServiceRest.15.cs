@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Estados_Get_ForCombos();
+                return new Common().EstadosFillCombos();
             }
             catch (Exception ex)
             {
@@ -199,7 +199,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().EncabezadosDocsUpdate(iddocumento, estados);
+                return new Common().EstadosDocsUpdate(iddocumento, estados);
             }
             catch (Exception ex)
             {

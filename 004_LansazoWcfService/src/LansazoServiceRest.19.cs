@@ -425,7 +425,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                new Common().bloquearDocs(idencabs);
+                new Common().bloqueardocumentos(idencabs);
             }
             catch (Exception e)
             {
@@ -439,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                new Common().desbloquearDocs(idencabs);
+                new Common().desbloqueardocumentos(idencabs);
             }
             catch (Exception e)
             {

@@ -200,7 +200,7 @@ namespace Lansazo.WcfService
                 // ToList runs the query inside the try, so database errors are caught here rather
                 // than later while the result is being serialized. Rows are copied to NoRef DTOs
                 // before they are returned.
-                return new Common().ClientesProspectosProductosComp_BusquedaPersonalizada(todos, codigo, descripcion).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).ToList();
+                return new Common().ClientesProspectosProductosCompFind(todos, codigo, descripcion).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -234,7 +234,7 @@ namespace Lansazo.WcfService
             {
                 // The query is run and each row copied to a NoRef DTO inside the try. On failure
                 // the caller gets null, not an empty list.
-                return new Common().Inventarios_Bodegas_BusquedaPersonalizada(todos, encargado, descripcion, abreviatura).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
+                return new Common().BodegasFind(todos, encargado, descripcion, abreviatura).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -250,7 +250,7 @@ namespace Lansazo.WcfService
                 // ids is split on the letter 't', not a comma: "3t7t12" asks for ids 3, 7 and 12.
                 // A null or empty string passes null to the finder, and any part that is not an
                 // integer makes int.Parse throw, so the call returns null instead of a list.
-                return new Common().Inventarios_Bodegas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
+                return new Common().BodegasGet(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Bodegas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -331,7 +331,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Inventarios_Bodegas_Duplicada(IdBod);
+                return new Common().BodegasDuplicada(IdBod);
             }
             catch (Exception e)
             {
@@ -360,7 +360,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Inventarios_Bodegas_Maxima();
+                return new Common().BodegasMaxima();
             }
             catch (Exception e)
             {
@@ -402,7 +402,7 @@ namespace Lansazo.WcfService
             {
                 (codigo ?? "").TryInt(out _c);
 
-                return new Common().Inventarios_Balanzas_BusquedaPersonalizada(todos, nombre, _c, descripcion).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
+                return new Common().BalanzasFind(todos, nombre, _c, descripcion).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -419,7 +419,7 @@ namespace Lansazo.WcfService
                 // ids uses the same 't' separator as the warehouse lookups ("2t5" asks for 2 and
                 // 5). Null or empty passes null to the finder, and a bad part returns null through
                 // the catch.
-                return new Common().Inventarios_Balanzas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
+                return new Common().BalanzasGet(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {
@@ -497,7 +497,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Inventarios_Balanzas_Duplicada(IdBal);
+                return new Common().BalanzasDuplicada(IdBal);
             }
             catch (Exception e)
             {
@@ -512,7 +512,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Inventarios_Balanzas_Maxima();
+                return new Common().BalanzasMaxima();
             }
             catch (Exception e)
             {
@@ -530,7 +530,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Inventarios_Balanzas_Tramas_Maxima();
+                return new Common().BalanzasTramasMaxima();
             }
             catch (Exception e)
             {
@@ -546,7 +546,7 @@ namespace Lansazo.WcfService
             {
                 // Frames take the same 't'-separated id list: "8t10" asks for 8 and 10. Empty or
                 // null passes null to the finder, and text that does not parse returns null.
-                return new Common().Inventarios_Balanzas_Tramas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_Tramas_CopiarANoRef()).ToList();
+                return new Common().BalanzasTramasGet(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).Select(x => x.Inventarios_Balanzas_Tramas_CopiarANoRef()).ToList();
             }
             catch (Exception e)
             {

@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
                 // An empty or null IdNominaBase is sent as a null int. Any other text must parse
                 // as an integer; "15" becomes 15. Text like "abc" throws FormatException, which is
                 // logged, and the caller gets false.
-                return new Common().InsertNominaBases(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? (int?)null : int.Parse(IdNominaBase));
+                return new Common().NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? (int?)null : int.Parse(IdNominaBase));
             }
             catch (Exception ex)
             {
@@ -131,7 +131,7 @@ namespace Lansazo.WcfService
                 // "3,7,12" becomes [3, 7, 12]. A piece that isn't an integer, such as "3, 7" with
                 // a space or "3,,7", makes int.Parse throw; the caller then gets null, not an
                 // empty list.
-                List<DataAccess.Nomina_Bases> nominaBases = new Common().GetNominaBases((string.IsNullOrEmpty(IdBases)) ? null : IdBases.Split(',').Select(int.Parse).ToArray());
+                List<DataAccess.Nomina_Bases> nominaBases = new Common().NominaBasesGet((string.IsNullOrEmpty(IdBases)) ? null : IdBases.Split(',').Select(int.Parse).ToArray());
                 // Each entity is turned into its NoRef proxy before being returned. The list's
                 // order follows GetNominaBases.
                 return nominaBases.Select(Nb => Nb.NominaBasesProxy()).ToList();
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().MaximaBase();
+                return new Common().NominaBasesMaxima();
             }
             catch (Exception ex)
             {
@@ -412,7 +412,7 @@ namespace Lansazo.WcfService
                 // anything else goes through int.Parse. A non-numeric value ends in the catch, so
                 // the caller gets null. IdConfig and idPlantilla are already ints and are passed
                 // as given.
-                return new Common().NominaBasesItemsPersonalizadaFind((string.IsNullOrEmpty(IdBase)) ? (int?)null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? (int?)null : int.Parse(operacion));
+                return new Common().NominaBasesItemsPersonalizadaGet((string.IsNullOrEmpty(IdBase)) ? (int?)null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? (int?)null : int.Parse(operacion));
             }
             catch (Exception ex)
             {
@@ -427,7 +427,7 @@ namespace Lansazo.WcfService
             {
                 // Converts each base-per-contract entity into its NoRef proxy. Any exception
                 // returns null.
-                List<DataAccess.Nomina_Bases_PorContrato> ListaBases = new Common().NominaBasesPorContratoFind(idConfig);
+                List<DataAccess.Nomina_Bases_PorContrato> ListaBases = new Common().NominaBasesPorContratoGet(idConfig);
                 return ListaBases.Select(b => b.NominaBasesPorContratoProxy()).ToList();
             }
             catch (Exception ex)

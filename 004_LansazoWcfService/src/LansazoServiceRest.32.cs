@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
                 // An empty company or employee id is sent as null. Otherwise the string goes
                 // through aIntOrDefault. ToList forces the query to run inside the try block,
                 // unlike VNominaContratosGet.
-                return db.GetLiquidarPrestaciones(fechaIni, fechaFin, string.IsNullOrEmpty(IdEmpresa) ? (int?)null : IdEmpresa.aIntOrDefault(), IdItems, string.IsNullOrEmpty(IdEmpleado) ? (int?)null : IdEmpleado.aIntOrDefault())
+                return db.GetLiquidacionPrestaciones(fechaIni, fechaFin, string.IsNullOrEmpty(IdEmpresa) ? (int?)null : IdEmpresa.aIntOrDefault(), IdItems, string.IsNullOrEmpty(IdEmpleado) ? (int?)null : IdEmpleado.aIntOrDefault())
                     .Select(x=> new GetLiquidarPrestaciones_Result_NoRef(x)).ToList();
 
 
@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
                  var db = new Common();
 
                 // An empty company or cost-center id is passed as null instead of being converted.
-                return db.GetPagoSeguridadSocial(fechaIni, fechaFin, string.IsNullOrEmpty(idEmpresas) ? (int?)null : idEmpresas.aIntOrDefault(), string.IsNullOrEmpty(idCentroCosto) ? (int?)null : idCentroCosto.aIntOrDefault())
+                return db.GetArchivoPagoSeguridad(fechaIni, fechaFin, string.IsNullOrEmpty(idEmpresas) ? (int?)null : idEmpresas.aIntOrDefault(), string.IsNullOrEmpty(idCentroCosto) ? (int?)null : idCentroCosto.aIntOrDefault())
                     .Select(x=> new GetPagoSeguridadSocial_Result_NoRef(x)).ToList();
 
 
@@ -231,7 +231,7 @@ namespace Lansazo.WcfService
                 var db = new Common();
 
 
-                var pp = db.GetNominaFacturar(idEncab, esVend, EsCentro, CantDet);
+                var pp = db.NominaFacturaGet(idEncab, esVend, EsCentro, CantDet);
                 // This is returned as a lazy projection, so its elements are built only when the
                 // caller enumerates.
                 return pp.Select(x => new GetNominaFacturar_Result_NoRef(x));

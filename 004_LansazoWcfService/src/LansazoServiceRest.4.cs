@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Common().ClientsFillKeyCombo();
+				return new Common().ClientesIdenExistentesGet();
 			}
 			catch (Exception ex)
 			{
@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
 				// Null or empty passes null, not an empty array, to the data layer. A non-numeric
 				// piece makes int.Parse throw, and the catch below returns null.
 				var idsParsed = ids == null || string.IsNullOrEmpty(ids) ? null : ids.Split('|').Select(int.Parse).ToArray();
-				var clientes = new Common().Get(idsParsed);
+				var clientes = new Common().ClientesGet(idsParsed);
 				// The result is projected into the NoRef type, which has no properties that form
 				// circular references, so it can be serialized for the response. ToList makes the
 				// projection run inside the try, so a failure there also ends in the catch.
@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return new Common().ClienteCupoInvSaveChanges_CREATE(idCli, validarCupo);
+				return new Common().ClientesCupoInvCheckSaveChanges(idCli, validarCupo);
 			}
 			catch (Exception ex)
 			{

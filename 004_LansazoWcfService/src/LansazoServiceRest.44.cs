@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
                 // result, after this method has returned. An exception thrown by ParseNoRef at
                 // that point is not caught or logged here. Only the GetIds conversion and the data
                 // call run inside this try.
-                return GetConnection().Clientes_Historia_Clinica_Odontologia_Get(GetIds(ids)).Select(ste => ste.ParseNoRef());
+                return GetConnection().Historia_Clinica_OdontologicaGet(GetIds(ids)).Select(ste => ste.ParseNoRef());
             }
             catch (Exception ex)
             {
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
             {
                 // As with the other IEnumerable getters, ParseNoRef runs lazily when the caller
                 // enumerates, outside this try.
-                return GetConnection().Clientes_Historia_Clinica_Odontologia_DienteDet_Get(IdHistClin).Select(op => op.ParseNoRef());
+                return GetConnection().EstadoDientes_Get(IdHistClin).Select(op => op.ParseNoRef());
             }
             catch (Exception ex)
             {
@@ -132,7 +132,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetConnection().Clientes_Historia_Clinica_Odontologia_Convenciones_Get().Select(op => op.ParseNoRef());
+                return GetConnection().Get_Convenciones().Select(op => op.ParseNoRef());
             }
             catch (Exception ex)
             {
@@ -218,7 +218,7 @@ namespace Lansazo.WcfService
             {
                 // This is lazy like the other Select-based getters, so ParseNoRef errors appear
                 // during enumeration and are not caught here.
-                return GetConnection().Clientes_Historia_Clinica_Odontologia_Periodontograma_Get(idHistoriaClinica).Select(ncg => ncg.ParseNoRef());
+                return GetConnection().Historia_Clinica_Periodontograma_Get(idHistoriaClinica).Select(ncg => ncg.ParseNoRef());
             }
             catch (Exception ex)
             {
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
             {
                 // This returns a sequence, not a single address, so the caller has to handle zero
                 // or several rows. ParseNoRef runs lazily, as in the other getters.
-                return GetConnection().VHistoriaClinica_Email_Get(idHistoriaClinica).Select(op => op.ParseNoRef());
+                return GetConnection().VHistoriaClinicaGetEmail(idHistoriaClinica).Select(op => op.ParseNoRef());
             }
             catch (Exception ex)
             {
@@ -367,7 +367,7 @@ namespace Lansazo.WcfService
                 // ToList runs every ParseNoRef before the method returns. Any exception from the
                 // conversion is therefore caught and logged here, unlike the methods that return
                 // the bare Select.
-                return GetConnection().VInventariosHistoricoCosto(fechaCorte).Select(ste => ste.ParseNoRef()).ToList();
+                return GetConnection().InventariosByHistCosto(fechaCorte).Select(ste => ste.ParseNoRef()).ToList();
             }
             catch (Exception ex)
             {

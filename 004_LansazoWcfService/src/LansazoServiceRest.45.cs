@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
 
                 // The projection is not materialized, so an exception thrown while the result is
                 // enumerated escapes this catch.
-                return dc.GetProduccionAgrupacion2(idss).Select(x => x.GetProduccionAgrupacion2_NoRef());
+                return dc.ProduccionAgrup2Get(idss).Select(x => x.GetProduccionAgrupacion2_NoRef());
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
             {
                 // ToList runs the query inside the try, so query errors are logged here and return
                 // null.
-                return GetDbContext(false).FindProduccionAgrupacion2(todos, id, codigo, descripcion)
+                return GetDbContext(false).ProduccionAgrup2Find(todos, id, codigo, descripcion)
                                           .Select(x => x.GetProduccionAgrupacion2_NoRef())
                                           .ToList();
             }
@@ -142,7 +142,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetDbContext(false).GetMaxProduccionAgrupacion2();
+                return GetDbContext(false).ProduccionAgrup2Maxima();
             }
             catch (Exception ex)
             {

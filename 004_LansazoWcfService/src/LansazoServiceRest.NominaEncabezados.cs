@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
             {
                 // The query is deferred, so an exception thrown while the result is being
                 // enumerated escapes this catch and is raised to the caller.
-                return from x in InstanceDB.Nomina_GetCalcularDiasLiquidados(fechaIni, fechaFin, idContrato, diasNomina)
+                return from x in InstanceDB.GetCalcularDiasLiquidados(fechaIni, fechaFin, idContrato, diasNomina)
                        select x.MapProperty<GetCalcularDiasLiquidados_Result, GetCalcularDiasLiquidados_Result_NoRef>();
             }
             catch (Exception ex)
@@ -187,7 +187,7 @@ namespace Lansazo.WcfService
                 bool? flag2 = esBloqueado.HasValue() ? new bool?(esBloqueado.ToBool()) : default(bool?);
                 bool? flag3 = esRevisado.HasValue() ? new bool?(esRevisado.ToBool()) : default(bool?);
                 bool? flag4 = esImpreso.HasValue() ? new bool?(esImpreso.ToBool()) : default(bool?);
-                return InstanceDB.Nomina_GetLiquidarNomina(idEmpresa2, idCliente2, flag, flag2, flag3, flag4, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
+                return InstanceDB.GetLiquidarNomina(idEmpresa2, idCliente2, flag, flag2, flag3, flag4, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
             }
             catch (Exception ex)
             {

@@ -555,7 +555,7 @@ namespace Lansazo.WcfService
             {
                 // ToList materializes the rows inside the try, so conversion errors are logged
                 // here, unlike ProduccionTiposGet.
-                return new Common().GetListDocsTipos(todos, codigo, descripcion).Select(x => x.ConvertirANoRef()).ToList();
+                return new Common().ProduccionTiposFind(todos, codigo, descripcion).Select(x => x.ConvertirANoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -571,7 +571,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().FillLookUpTipos();
+                return new Common().ProduccionTiposFillCombos();
             }
             catch (Exception ex)
             {
@@ -609,7 +609,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().getProduccionProcM();
+                return new Common().ProduccionProcesosMaxima();
             }
             catch (Exception ex)
             {

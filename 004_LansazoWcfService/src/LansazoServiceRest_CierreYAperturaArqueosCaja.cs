@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
                 DateTime ffin = Tools.ConvertToDateTime(this, fechafin);
 
                 // ToList makes the query run inside the try.
-                return dc.FindEncabezadosCierres(todos, idCliente1, fini, ffin).Select(x => x.GetVEncabezadosCierres_NoRef()).ToList();
+                return dc.EncabezadosCierresFind(todos, idCliente1, fini, ffin).Select(x => x.GetVEncabezadosCierres_NoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
                 }
 
                 // This result is lazy, so errors raised during enumeration are not caught here.
-                return dc.GetEncabezadosCierres(idss).Select(x => x.GetEncabezadosCierres_NoRef());
+                return dc.EncabezadosCierresGet(idss).Select(x => x.GetEncabezadosCierres_NoRef());
             }
             catch (Exception ex)
             {
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
             {
                 Common dc = GetDbContext(false);
 
-                IEnumerable<Encabezados_Cierres_FormasPago> formaspagos = dc.GetCierresFormasPago(idCierre);
+                IEnumerable<Encabezados_Cierres_FormasPago> formaspagos = dc.FormasPagoCierresGetByApertura(idCierre);
 
                 return formaspagos.Select(x => x.GetCierresFormasPago_NoRef());
             }
