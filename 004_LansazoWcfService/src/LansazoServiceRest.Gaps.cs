@@ -196,6 +196,15 @@ namespace Lansazo.WcfService
             return new Common().CiudadesSaveChanges(entidad);
         }
 
+        // LansazoServiceRest.32.cs: the state marks its contract cost-center and scheduled-item saves pass to
+        // ExecuteCentroCostosSave / ExecuteItemsProgramadosSave (as LansazoServiceRest.Nomina.CommonOps.cs's
+        // DelegateCache marks them).
+        private static void AddContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsModified(entity);
+        private static void DeleteContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsDeleted(entity);
+        private static void AddItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsModified(entity);
+
         // LansazoServiceRest.50.cs: this.ReportarExepcion(operacion, tipo, mensaje, pila) and this.ReportarExepcion(ex).
         private void ReportarExepcion(string operacion, string tipo, string mensaje, string pila) => Log.Error(operacion, tipo, mensaje, pila);
         private void ReportarExepcion(Exception ex) => Log.Error(LansazoLog.DescribeException(ex));
