@@ -204,6 +204,15 @@ namespace Lansazo.WcfService
         private static void DeleteContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsDeleted(entity);
         private static void AddItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsAdded(entity);
         private static void UpdateItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsModified(entity);
+        // LansazoServiceRest.7.svc.cs passes the same marks to ApplyItemsProgramadosChanges, ApplyMovimientoChanges
+        // and ApplyMotivoRetiroChanges.
+        private static void DeleteItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsDeleted(entity);
+        private static void AddNominaMovimientoItem(Nomina_Movimientos entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateNominaMovimientoItem(Nomina_Movimientos entity) => MarkObjectTracker.MarkAsModified(entity);
+        private static void DeleteNominaMovimientoItem(Nomina_Movimientos entity) => MarkObjectTracker.MarkAsDeleted(entity);
+        private static void AddMotivosRetiro(Nomina_Motivos_Retiro entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateMotivosRetiro(Nomina_Motivos_Retiro entity) => MarkObjectTracker.MarkAsModified(entity);
+        private static void DeleteMotivosRetiro(Nomina_Motivos_Retiro entity) => MarkObjectTracker.MarkAsDeleted(entity);
 
         // LansazoServiceRest.50.cs: this.ReportarExepcion(operacion, tipo, mensaje, pila) and this.ReportarExepcion(ex).
         private void ReportarExepcion(string operacion, string tipo, string mensaje, string pila) => Log.Error(operacion, tipo, mensaje, pila);
