@@ -250,6 +250,13 @@ namespace Lansazo.WcfService
         private static void NoRefToEntity_MediosMag_ConceptosAgrupacion(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
         private static void NoRefToEntity_Cruces(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
 
+        // LansazoServiceRest.53.cs: Json.PopulatePrivate(destino, origen) fills the new _NoRef (or entity) from the
+        // other form, only the members both declare.
+        private static class Json
+        {
+            internal static void PopulatePrivate(object destino, object origen) => NoRefCopy.CopyProperties(origen, destino);
+        }
+
         // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
         private static void ManejadorErrores(string mensaje, string origen, string pila) => Log.Error(mensaje, origen, pila);
 
