@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Clase de entidad de Inventarios_Unidades_Tipos.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class Inventarios_Unidades_Tipos : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
+    public partial class Inventarios_Unidades_Tipos : IObjectWithEstate, global::System.ComponentModel.INotifyPropertyChanged
     {
         #region Propiedades primitivas
         /// <summary>

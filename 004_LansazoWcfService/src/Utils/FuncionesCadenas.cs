@@ -1,6 +1,6 @@
 using System.Globalization;
 
-namespace Utils
+public static partial class Utils
 {
     /// <summary>
     /// String functions in the style of Basic's Len and Val, which the audit searches use on the

@@ -1,0 +1,22 @@
+using System;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Members that the Common W1 files (Common.5, Common.22, Common.75, Common.81, Common.94, Common.102,
+    // Common.svc, Common.3) call on Common and no other file held.
+    public partial class Common
+    {
+        /// <summary>Whether a save's reply reports a failure (a code other than 0), Common.5.cs.</summary>
+        private bool HayError(ModificacionUI_V2 resultado)
+        {
+            return resultado.ErrorCode != 0;
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.5 uses.</summary>
+        private string RecuperarMensajeServicio(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+    }
+}

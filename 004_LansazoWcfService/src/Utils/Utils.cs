@@ -1,0 +1,42 @@
+using System;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+/// <summary>
+/// The helpers that Common's files call as Utils.X (Common.5.cs), beside Utils.FuncionesCadenas:
+/// the replies of a save and the report of its failure, which goes to the one log (LansazoLog).
+/// </summary>
+public static partial class Utils
+{
+    /// <summary>A save's reply when nothing went wrong: code 0, no message.</summary>
+    public static ModificacionUI_V2 NuevaConfirmacionOk()
+    {
+        return new ModificacionUI_V2(0, string.Empty);
+    }
+
+    /// <summary>A save's reply that reports a failure with its code and message.</summary>
+    public static ModificacionUI_V2 NuevaConfirmacionError(int codigo, string mensaje)
+    {
+        return new ModificacionUI_V2(codigo, mensaje);
+    }
+
+    public static bool isNullEmptyOrWhiteSpace(string texto)
+    {
+        return string.IsNullOrWhiteSpace(texto);
+    }
+
+    /// <summary>
+    /// Writes an entry of the given kind ("Error") with its title and text to the service's log
+    /// file (LansazoTextWriterOutput.log).
+    /// </summary>
+    public static void GuardarArchivoPlano(string tipo, string texto, string titulo)
+    {
+        LansazoLog.WriteEntry(tipo, LansazoLog.JoinParts(titulo, texto));
+    }
+
+    /// <summary>The exception in full: each message of its chain and the stack trace.</summary>
+    public static string ErrorCompleto(Exception e)
+    {
+        return LansazoLog.DescribeException(e);
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    // Members that the Common W1 files (Common.5, Common.22, Common.75, Common.81, Common.94, Common.102,
+    // Common.svc, Common.3) read and no DataAccess class held.
+
+    public partial class Inventarios_Unidades_Tipos
+    {
+        /// <summary>Common.5: the record's change state, as EF's EntityState (same values as EntityStateLocal).</summary>
+        [NotMapped] public System.Data.Entity.EntityState EntityState { get { return (System.Data.Entity.EntityState)ChangeTracker.State; } set { ChangeTracker.State = (EntityStateLocal)value; } }
+    }
+}
