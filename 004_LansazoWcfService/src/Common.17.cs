@@ -132,18 +132,6 @@ namespace Lansazo.WcfService
 
 
         //INVENTARIOS
-        public IEnumerable<Inventarios> InventariosGet(int[] ids)
-        {
-            using (var dbContext = new MainEntities())
-            {
-
-                IEnumerable<Inventarios> get = dbContext.Inventarios.
-                                                        Where(x => ids.Contains(x.IdInventario)).ToList();
-
-                return get;
-            }
-        }
-
         /// <summary>
         /// Checks run in order and the first failure is returned with its own error code; IdError 0
         /// means the inventory record may be saved.

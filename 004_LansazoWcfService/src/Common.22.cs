@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
                 ((IObjectContextAdapter)ctx).ObjectContext.CommandTimeout = 60 * 5;
 
                 // Returns every matching row as a list, which is empty when the id does not exist.
-                IEnumerable<VInventariosImagen> resul = ctx.VInventariosImagens.Where(w => w.IdInventario == idInv);
+                IEnumerable<VInventariosImagen> resul = ctx.VInventariosImagen.Where(w => w.IdInventario == idInv);
 
                 return resul.ToList();
             }
@@ -240,7 +240,7 @@ namespace Lansazo.WcfService
                     // success.
                     ObjectParameter pError = new ObjectParameter("exito", typeof(int));
 
-                    ctx.InventariosDeleteALL(new int?(idInv), this.IdUsuario, pError);
+                    ctx.InventariosDeleteALL(new int?(idInv), UsuarioActual, pError);
 
                     // A null output value converts to false, so it is reported as a failed delete.
                     if (Convert.ToBoolean(pError.Value)) { Resultado = true; }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -18,5 +19,23 @@ namespace Lansazo.WcfService
         {
             return SQLMensajeError(ex);
         }
+
+        /// <summary>A context on the main database (Common.22).</summary>
+        private MainEntities GetCtx()
+        {
+            return new MainEntities();
+        }
+
+        /// <summary>A context on the database's views, where VInventariosImagen lives (Common.22).</summary>
+        private MainEntitiesViews GetCtxV()
+        {
+            return new MainEntitiesViews();
+        }
+
+        /// <summary>The products of the given ids, as InventariosGet (Common.17.InventariosGet.cs), under the name Common.22 uses.</summary>
+        public IEnumerable<Inventarios> Inventarios(int[] ids) => InventariosGet(ids);
+
+        /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.22 uses.</summary>
+        public bool TienePermisos() => ValidarDatos;
     }
 }

@@ -11,4 +11,12 @@ namespace Lansazo.DataAccess
         /// <summary>Common.5: the record's change state, as EF's EntityState (same values as EntityStateLocal).</summary>
         [NotMapped] public System.Data.Entity.EntityState EntityState { get { return (System.Data.Entity.EntityState)ChangeTracker.State; } set { ChangeTracker.State = (EntityStateLocal)value; } }
     }
+
+    public partial class Inventarios
+    {
+        /// <summary>Common.22: whether the product may be modified (compared with Enumeraciones.ObjetoModificacion.Modifica).</summary>
+        [DataMember]
+        public byte ModificaInv { get { return _ModificaInv; } set { if (!Equals(_ModificaInv, value)) { _ModificaInv = value; OnPropertyChanged("ModificaInv"); } } }
+        private byte _ModificaInv;
+    }
 }
