@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    // Columns, aliases and small types that the files of Common W3 (Common.17, Common.18, Common.8,
+    // Common.13, Common.6, Common.90, Common.95, Common.137) read and that no DataAccess class held.
+
+    public partial class ModificacionUI_V2
+    {
+        /// <summary>Common.17.cs: the keys of the records saved by one call, under the name it adds them by (Ids).</summary>
+        public List<int> valores { get => Ids; set => Ids = value; }
+    }
+}
