@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
 				{
 					// The validation result replaces the default response, so a passing product
 					// keeps whatever Ids and dates that result carries.
-					strActualizarResultados = fnValidarProducto(producto);
+					strActualizarResultados = ValidateInventario(producto);
 					if (strActualizarResultados.IdMsje != 0)
 					{
 						return strActualizarResultados;

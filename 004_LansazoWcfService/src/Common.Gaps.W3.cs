@@ -1,5 +1,6 @@
 using System;
 using Lansazo.DataAccess;
+using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -14,6 +15,59 @@ namespace Lansazo.WcfService
         internal string DevMessageExeption(Exception ex)
         {
             return SQLMensajeError(ex);
+        }
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the innermost exception's text, under the name Common.18 uses.</summary>
+        internal string fnCapturarMensajeInterno(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+
+        /// <summary>The validation switch (Common.Saving) under the name Common.6 uses.</summary>
+        public bool Validate() => ValidarDatos;
+    }
+
+    /// <summary>Common.6.cs: a save's reply that failed, with its code and the text the user is shown.</summary>
+    public static class ValidacionDbEntityException
+    {
+        public static ModificacionUI_V2 GetModificacionUi(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+    }
+
+    /// <summary>Common.6.cs: the log of a failed save (title, the exception's messages, the text, the exception in full).</summary>
+    public class LansazoCustomExceptionTracking : LansazoLog
+    {
+        public static void LogError(string titulo, string excepcion, string mensaje, string detalle) => WriteEntry("ERROR", JoinParts(titulo, excepcion, mensaje, detalle));
+    }
+
+    /// <summary>What Common.6.cs asks of an exception.</summary>
+    public static class CommonW3ExceptionExtensions
+    {
+        /// <summary>The messages of the exception and its inner ones.</summary>
+        public static string ConvertToCustomException(this Exception ex) => LansazoLog.ChainMessages(ex);
+
+        /// <summary>The exception in full (types, messages, stack trace).</summary>
+        public static string ConvertToDetailCustomException(this Exception ex) => LansazoLog.DescribeException(ex);
+
+        /// <summary>The client's error text of the exception (Common's GetInnerExceptionMessage).</summary>
+        public static string RemoverBasura(this Exception ex, Common common) => common.GetInnerExceptionMessage(ex);
+    }
+
+    /// <summary>Common.18.cs: the replies of a product save that failed, and the log of its exception.</summary>
+    public static class BLCliente
+    {
+        /// <summary>A failed save's reply: its code and the text the user is shown.</summary>
+        public static ModificacionUI_V2 fnGenerarRespuestaError(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Writes the exception to the service's log.</summary>
+        public static void fnManejarExcepcion(Exception ex)
+        {
+            Log.Error(ex);
         }
     }
 
@@ -52,6 +106,12 @@ namespace Lansazo.WcfService
 
 namespace Lansazo.Utilidades
 {
+    public static partial class Constantes
+    {
+        /// <summary>Common.18.cs: the code of a save that an exception stopped (106, as the ModificacionUI codes).</summary>
+        public const int intMSJErrorGeneral = 106;
+    }
+
     public static partial class Mensajes
     {
         /// <summary>Common.17.cs: the reply when a save writes no row, the same text as <see cref="Lansazo.WcfService.Common.NoSeHanRealizadoCambios"/>.</summary>

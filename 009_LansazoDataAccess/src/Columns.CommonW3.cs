@@ -13,4 +13,10 @@ namespace Lansazo.DataAccess
         /// <summary>Common.17.cs: the keys of the records saved by one call, under the name it adds them by (Ids).</summary>
         public List<int> valores { get => Ids; set => Ids = value; }
     }
+
+    public partial class Empresas
+    {
+        /// <summary>Common.6.cs: the company's legal representative (required on save), the name RepLegalNombre1 holds.</summary>
+        [NotMapped] public string Representante { get { return RepLegalNombre1; } set { RepLegalNombre1 = value; } }
+    }
 }

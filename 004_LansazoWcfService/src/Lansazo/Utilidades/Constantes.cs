@@ -1,7 +1,7 @@
 namespace Lansazo.Utilidades
 {
     /// <summary>Constants that Common compares against (Common.161).</summary>
-    public static class Constantes
+    public static partial class Constantes
     {
         public const string CadenaVacia = "";
     }
