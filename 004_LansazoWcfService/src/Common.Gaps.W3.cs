@@ -25,6 +25,9 @@ namespace Lansazo.WcfService
 
         /// <summary>The validation switch (Common.Saving) under the name Common.6 uses.</summary>
         public bool Validate() => ValidarDatos;
+
+        /// <summary>The validation switch (Common.Saving) under the name Common.13's ClientesDeleteAll uses.</summary>
+        public bool ClientesDeleteValidar() => ValidarDatos;
     }
 
     /// <summary>Common.6.cs: a save's reply that failed, with its code and the text the user is shown.</summary>

@@ -19,4 +19,10 @@ namespace Lansazo.DataAccess
         /// <summary>Common.6.cs: the company's legal representative (required on save), the name RepLegalNombre1 holds.</summary>
         [NotMapped] public string Representante { get { return RepLegalNombre1; } set { RepLegalNombre1 = value; } }
     }
+
+    public partial class EntidadBaseUI
+    {
+        /// <summary>Common.13.cs: whether the item is marked in a checked list (the client's own types are).</summary>
+        [DataMember] public bool Checked { get; set; }
+    }
 }
