@@ -45,6 +45,16 @@ namespace Lansazo.WcfService
         public static void LogError(string titulo, string excepcion, string mensaje, string detalle) => WriteEntry("ERROR", JoinParts(titulo, excepcion, mensaje, detalle));
     }
 
+    /// <summary>Common.90.cs: the text a failed save reports on its result.</summary>
+    public static class WebHelp
+    {
+        /// <summary>The database's own text for the failure: the innermost exception's message.</summary>
+        public static string DbExceptionHelper(Exception ex)
+        {
+            return Log.GetMessage(ex);
+        }
+    }
+
     /// <summary>What Common.6.cs asks of an exception.</summary>
     public static class CommonW3ExceptionExtensions
     {

@@ -24,5 +24,8 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.13.cs: whether the item is marked in a checked list (the client's own types are).</summary>
         [DataMember] public bool Checked { get; set; }
+
+        /// <summary>Common.90.cs: the error text of a save that failed, under the name it sets it by (Descripcion).</summary>
+        public string Exception { get => Descripcion; set => Descripcion = value; }
     }
 }
