@@ -28,6 +28,9 @@ namespace Lansazo.WcfService
 
         /// <summary>The validation switch (Common.Saving) under the name Common.13's ClientesDeleteAll uses.</summary>
         public bool ClientesDeleteValidar() => ValidarDatos;
+
+        /// <summary>Common.95.cs: saves a link between a header and a crossed document (Common.96's MovCrucesSaveChanges).</summary>
+        internal bool Encabezados_Mov_CrucesSave(Encabezados_Mov_Cruces cruce) => MovCrucesSaveChanges(cruce);
     }
 
     /// <summary>Common.6.cs: a save's reply that failed, with its code and the text the user is shown.</summary>

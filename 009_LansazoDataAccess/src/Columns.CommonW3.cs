@@ -28,4 +28,19 @@ namespace Lansazo.DataAccess
         /// <summary>Common.90.cs: the error text of a save that failed, under the name it sets it by (Descripcion).</summary>
         public string Exception { get => Descripcion; set => Descripcion = value; }
     }
+
+    public partial class Encabezados_Mov_Cruces
+    {
+        /// <summary>Common.95.cs: the header of the link, under the name it sets it by (IdEncabMov1).</summary>
+        [NotMapped] public int IdEncabeazado { get { return IdEncabMov1; } set { IdEncabMov1 = value; } }
+
+        /// <summary>Common.95.cs: the crossed document of the link, under the name it sets it by (IdEncabMov2).</summary>
+        [NotMapped] public int IdDocumento { get { return IdEncabMov2; } set { IdEncabMov2 = value; } }
+
+        /// <summary>Common.95.cs: the quantity the link relates.</summary>
+        [DataMember] public decimal Cant_Rel { get { return _Cant_Rel; } set { if (!Equals(_Cant_Rel, value)) { _Cant_Rel = value; OnPropertyChanged("Cant_Rel"); } } } private decimal _Cant_Rel;
+
+        /// <summary>Common.95.cs: the document's total value on the link.</summary>
+        [DataMember] public decimal Vr_totDoc { get { return _Vr_totDoc; } set { if (!Equals(_Vr_totDoc, value)) { _Vr_totDoc = value; OnPropertyChanged("Vr_totDoc"); } } } private decimal _Vr_totDoc;
+    }
 }

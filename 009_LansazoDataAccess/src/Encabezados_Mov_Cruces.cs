@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// Encabezados_Mov_Cruces1. Each key and reference are kept in step while not deserializing.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Encabezados_Mov_Cruces: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Mov_Cruces: IObjectWithEstate, INotifyPropertyChanged
     {		
 	#region Primitive Properties
         [DataMember]
