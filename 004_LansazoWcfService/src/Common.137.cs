@@ -116,33 +116,6 @@ namespace Lansazo.WcfService
             return liCliCont;
         }
 
-        public List<EntidadBaseRN> ImportarClientesAsociacion(List<EntidadBaseRN> liCliAs, out string arreglo)
-        {
-            string arregloLoc = null;
-
-            arreglo = arregloLoc;
-
-            // All associations share one context, so a failure in one call leaves that shared
-            // context in place for the remaining items.
-            using (MainEntitiesDA context = new MainEntitiesDA())
-            {
-                for (int i = 0; i < liCliAs.Count; i++)
-                {
-                    try
-                    {
-                        var res = new System.Data.Entity.Core.Objects.ObjectParameter("result", typeof(int));
-                        Miembros.AdicionarAsociacion(context, liCliAs[i].IdTabla, liCliAs[i].IdObjetoAsociado, res);
-                    }
-                    catch (Exception e)
-                    {
-                        arreglo = Utility.ErrorToString(e);
-                        // Failures here are flagged through Error rather than through a zeroed id.
-                        liCliAs[i].Error = "El elemento no se pudo guardar por un error";
-                    }
-                }
-            }
-            return liCliAs;
-        }
 
         public List<Clientes_Especial> ImportarClientesEspecial(List<Clientes_Especial> liCliEsp, List<Clientes> liCli)
         {

@@ -58,6 +58,16 @@ namespace Lansazo.WcfService
         }
     }
 
+    /// <summary>Common.137.cs: the text of an import's failure.</summary>
+    public static class Utility
+    {
+        /// <summary>The messages of the exception and of its inner ones, outermost first.</summary>
+        public static string ErrorToString(Exception ex)
+        {
+            return LansazoLog.ChainMessages(ex);
+        }
+    }
+
     /// <summary>What Common.6.cs asks of an exception.</summary>
     public static class CommonW3ExceptionExtensions
     {

@@ -43,4 +43,16 @@ namespace Lansazo.DataAccess
         /// <summary>Common.95.cs: the document's total value on the link.</summary>
         [DataMember] public decimal Vr_totDoc { get { return _Vr_totDoc; } set { if (!Equals(_Vr_totDoc, value)) { _Vr_totDoc = value; OnPropertyChanged("Vr_totDoc"); } } } private decimal _Vr_totDoc;
     }
+
+    public partial class Inventarios_RutasProduccion
+    {
+        /// <summary>Common.137.cs: the stock on the production route (summed per inventory).</summary>
+        [DataMember] public decimal Existencias { get { return _Existencias; } set { if (!Equals(_Existencias, value)) { _Existencias = value; OnPropertyChanged("Existencias"); } } } private decimal _Existencias;
+    }
+
+    public partial class Clientes
+    {
+        /// <summary>Common.137.cs (ImportarClientesEspecial): the text an imported client row carries and that is matched as its Identificacion.</summary>
+        [DataMember] public string Nombres { get { return _Nombres; } set { if (!Equals(_Nombres, value)) { _Nombres = value; OnPropertyChanged("Nombres"); } } } private string _Nombres;
+    }
 }

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
 	/// Esta clase define los campos de la tabla Inventarios_Rutas
 	/// </summary>
 	[DataContract(IsReference = true)]
-	public class Inventarios_RutasProduccion : IObjectWithEstate, INotifyPropertyChanged
+	public partial class Inventarios_RutasProduccion : IObjectWithEstate, INotifyPropertyChanged
 	{
 		#region Propiedades Primitivas
 
