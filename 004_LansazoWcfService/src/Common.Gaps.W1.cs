@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
+using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -37,5 +38,20 @@ namespace Lansazo.WcfService
 
         /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.22 uses.</summary>
         public bool TienePermisos() => ValidarDatos;
+
+        /// <summary>
+        /// Common.75 UpdateEscluirMov: the line's row was gone after its save. No table holds the code;
+        /// it takes 105, the ModificacionUI code of a save that left nothing saved.
+        /// </summary>
+        private const int ERROR_SUBEDIT = 105;
+
+        /// <summary>Common.75: where a context's Database.Log hands the SQL it sends: the service's log, as Helpers.SqlLog.</summary>
+        private static readonly DebugWriter _writeDebug = new DebugWriter();
+
+        private sealed class DebugWriter
+        {
+            public void WriteLine(string texto) => LansazoLog.WriteEntry("SQL", texto);
+            public void WriteLineQuery(string texto) => LansazoLog.WriteEntry("SQL", texto);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
@@ -18,5 +19,22 @@ namespace Lansazo.DataAccess
         [DataMember]
         public byte ModificaInv { get { return _ModificaInv; } set { if (!Equals(_ModificaInv, value)) { _ModificaInv = value; OnPropertyChanged("ModificaInv"); } } }
         private byte _ModificaInv;
+    }
+
+    public partial class MainEntities
+    {
+        /// <summary>
+        /// Common.75: a save that, given true, writes the entries it tracks as unchanged as updates
+        /// (its caller: "para que reconozca que debe hacer update"), then saves as SaveChanges does.
+        /// </summary>
+        public int SaveChangesConEventHandlerError(bool forzarUpdate)
+        {
+            if (forzarUpdate)
+            {
+                foreach (var entry in ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Unchanged).ToList())
+                    entry.State = System.Data.Entity.EntityState.Modified;
+            }
+            return SaveChanges();
+        }
     }
 }
