@@ -37,4 +37,10 @@ namespace Lansazo.DataAccess
             return SaveChanges();
         }
     }
+
+    public partial class Contabilizaciones_Det
+    {
+        /// <summary>Common.81: the line's id (IdContabDet).</summary>
+        [NotMapped] public int IdContDet { get { return IdContabDet; } set { IdContabDet = value; } }
+    }
 }

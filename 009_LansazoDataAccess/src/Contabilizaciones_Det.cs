@@ -15,7 +15,7 @@ namespace Lansazo.DataAccess
 	/// recursion.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	public class  Contabilizaciones_Det : IObjectWithEstate, INotifyPropertyChanged
+	public partial class  Contabilizaciones_Det : IObjectWithEstate, INotifyPropertyChanged
 	{
 		
 		int _idContabDet;
