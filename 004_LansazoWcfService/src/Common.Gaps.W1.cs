@@ -56,5 +56,24 @@ namespace Lansazo.WcfService
             public void WriteLine(string texto) => LansazoLog.WriteEntry("SQL", texto);
             public void WriteLineQuery(string texto) => LansazoLog.WriteEntry("SQL", texto);
         }
+
+        /// <summary>
+        /// Common.94 PaisesSaveChanges, its duplicate check ("Duplicidad"): a new country whose id is
+        /// taken (PaisesDuplicado) is refused with 104, the duplicate code.
+        /// </summary>
+        private ModificacionUI_V2 PaisesValida(Paises pais)
+        {
+            if (pais.ChangeTracker.State == EntityStateLocal.Added && PaisesDuplicado(pais.IdPais))
+                return new ModificacionUI_V2(104, "El codigo del pais ya existe");
+            return new ModificacionUI_V2(0, "");
+        }
+
+        /// <summary>Common.94: the client's error text of a failed save (SQLMensajeError), reached through objGA.</summary>
+        private static readonly ErroresGA objGA = new ErroresGA();
+
+        private sealed class ErroresGA
+        {
+            public string ErrorInnerSimple(Common common, Exception ex) => common.SQLMensajeError(ex);
+        }
     }
 }
