@@ -43,4 +43,12 @@ namespace Lansazo.DataAccess
         /// <summary>Common.81: the line's id (IdContabDet).</summary>
         [NotMapped] public int IdContDet { get { return IdContabDet; } set { IdContabDet = value; } }
     }
+
+    public partial class Reparacion_Automotores
+    {
+        /// <summary>Common.102: the name of who pays for the vehicle's repairs (required on save).</summary>
+        [DataMember]
+        public string NomRespPago { get { return _NomRespPago; } set { if (!Equals(_NomRespPago, value)) { _NomRespPago = value; OnPropertyChanged("NomRespPago"); } } }
+        private string _NomRespPago;
+    }
 }
