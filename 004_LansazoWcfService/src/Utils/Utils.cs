@@ -3,8 +3,9 @@ using Lansazo.DataAccess;
 using Lansazo.General;
 
 /// <summary>
-/// The helpers that Common's files call as Utils.X (Common.5.cs), beside Utils.FuncionesCadenas:
-/// the replies of a save and the report of its failure, which goes to the one log (LansazoLog).
+/// The helpers that Common's and the REST files call as Utils.X (Common.5.cs, Common.9.svc.cs,
+/// LansazoServiceRest.NominaEncabezados.cs, LansazoServiceRest_UsuariosTareas.cs), beside Utils.FuncionesCadenas:
+/// the replies of a save and the reports of failures, which go to the one log (LansazoLog).
 /// </summary>
 public static partial class Utils
 {
@@ -38,5 +39,26 @@ public static partial class Utils
     public static string ErrorCompleto(Exception e)
     {
         return LansazoLog.DescribeException(e);
+    }
+
+    /// <summary>Writes an error entry to the service's log (Common.9.svc.cs).</summary>
+    public static void Log(string mensaje)
+    {
+        LansazoLog.EscribirError(mensaje);
+    }
+
+    /// <summary>Writes an error entry to the service's log (LansazoServiceRest.NominaEncabezados.cs).</summary>
+    public static void LogError(string mensaje)
+    {
+        LansazoLog.EscribirError(mensaje);
+    }
+
+    /// <summary>
+    /// The report of a caught exception (LansazoServiceRest_UsuariosTareas.cs): a service shows
+    /// nothing, so its title, message and text go to the log as one error entry.
+    /// </summary>
+    public static void ShowStringErrorConvertException(string mensaje, string titulo, string texto)
+    {
+        LansazoLog.EscribirError(LansazoLog.JoinParts(titulo, mensaje, texto));
     }
 }
