@@ -18,4 +18,22 @@ namespace Lansazo.DataAccess
         /// <summary>Common.123 (NominaMovimientosItemsSaveChanges): the movement's amount, which an update overwrites (with or without its quantity).</summary>
         [DataMember] public decimal Monto { get { return _Monto; } set { if (!Equals(_Monto, value)) { _Monto = value; OnPropertyChanged("Monto"); } } } private decimal _Monto;
     }
+
+    public partial class Encabezados_Mov
+    {
+        /// <summary>Common.136 (ImportarEncabezadosMovimientos): the third quantity of a movement, which an import stores as 1 when it comes as 0.</summary>
+        [DataMember] public Nullable<decimal> Cantidad3 { get { return _Cantidad3; } set { if (!Equals(_Cantidad3, value)) { _Cantidad3 = value; OnPropertyChanged("Cantidad3"); } } } private Nullable<decimal> _Cantidad3;
+    }
+
+    public partial class Clientes
+    {
+        /// <summary>Common.136 (ImportarClientes): the flag an import puts on a client it hands back (EnumStatus; 0 taken in).</summary>
+        [DataMember] public int StatusUser { get { return _StatusUser; } set { if (!Equals(_StatusUser, value)) { _StatusUser = value; OnPropertyChanged("StatusUser"); } } } private int _StatusUser;
+    }
+
+    public partial class Clientes_Direcciones
+    {
+        /// <summary>Common.136 (ImportarClientesDirecciones): the flag an import puts on an address it hands back (EnumStatus; 0 taken in).</summary>
+        [DataMember] public int StatusUser { get { return _StatusUser; } set { if (!Equals(_StatusUser, value)) { _StatusUser = value; OnPropertyChanged("StatusUser"); } } } private int _StatusUser;
+    }
 }
