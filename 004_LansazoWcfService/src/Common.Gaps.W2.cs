@@ -13,5 +13,30 @@ namespace Lansazo.WcfService
     {
         /// <summary>The validation switch (Common.Saving.cs) under the name Common.179 uses.</summary>
         public bool ConexionActiva() => ValidarDatos;
+    
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.180 uses.</summary>
+        public bool HasChanges() => ValidarDatos;
+
+        /// <summary>Common.180.cs: the service log, as that file writes to it.</summary>
+        private static readonly CommonW2Logger _logService = new CommonW2Logger();
+    }
+
+    /// <summary>The service log (LansazoLog) under the instance names the files of Common W2 call.</summary>
+    public sealed class CommonW2Logger
+    {
+        public void WriteError(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+    }
+
+    public partial class General
+    {
+        /// <summary>
+        /// The user under whose name the system itself creates and changes records (Common.180 compares
+        /// the ticket states' UsuarioCrea and UsuarioModifica with it): the appSettings value
+        /// UsuarioSistema, "SISTEMA" when the setting is missing.
+        /// </summary>
+        public static string UsuarioSistema
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["UsuarioSistema"] ?? "SISTEMA"; }
+        }
     }
 }

@@ -14,7 +14,7 @@ using Newtonsoft.Json.Linq;
 namespace Lansazo.WcfService
 {
 #pragma warning disable 1591
-    public class General
+    public partial class General
     {
         public const int ERRORCODE_SAVECHANGES = -100;
         public const int ERRORCODE_EXCEPTION = -200;

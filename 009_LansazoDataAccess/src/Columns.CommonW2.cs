@@ -36,4 +36,13 @@ namespace Lansazo.DataAccess
         /// <summary>Common.136 (ImportarClientesDirecciones): the flag an import puts on an address it hands back (EnumStatus; 0 taken in).</summary>
         [DataMember] public int StatusUser { get { return _StatusUser; } set { if (!Equals(_StatusUser, value)) { _StatusUser = value; OnPropertyChanged("StatusUser"); } } } private int _StatusUser;
     }
+
+    public partial class Tickets_Estados
+    {
+        /// <summary>Common.180 (ValidateEstadoRecord): the user who created the state, which it compares with the system user.</summary>
+        [DataMember] public string UsuarioCrea { get { return _UsuarioCrea; } set { if (!Equals(_UsuarioCrea, value)) { _UsuarioCrea = value; OnPropertyChanged("UsuarioCrea"); } } } private string _UsuarioCrea;
+
+        /// <summary>Common.180 (ValidateEstadoRecord): the user who last changed the state, which it compares with the system user.</summary>
+        [DataMember] public string UsuarioModifica { get { return _UsuarioModifica; } set { if (!Equals(_UsuarioModifica, value)) { _UsuarioModifica = value; OnPropertyChanged("UsuarioModifica"); } } } private string _UsuarioModifica;
+    }
 }

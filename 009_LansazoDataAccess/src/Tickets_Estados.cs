@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// serializes as references instead of recursing without end.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Tickets_Estados : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Tickets_Estados : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _idEstado;
         
