@@ -52,7 +52,7 @@ namespace Lansazo.WcfService
                 }
                 using (MainEntities contex = new MainEntities())
                 {
-                    contex.Permisos_Alertas.ApplyChanges(Alert);
+                    contex.ApplyChanges(Alert);
                     if (Del == (int)Constant.ECRUD.Eliminar)
                     {
                         // User links are removed through the stored procedure in the same context
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
             {
                 // The second argument 0 requests the users linked to the permission, while 1
                 // requests a user's reminders.
-                return contex.GetPermisosAlertas(IdPermiso, 0).Select((GetPermisosAlertas_Result cc) => cc).Select((GetPermisosAlertas_Result cc) => cc.IdUsuario).ToArray();
+                return contex.GetPermisosAlertas(IdPermiso, 0).Select((GetPermisosAlertas_Result cc) => cc).Select((GetPermisosAlertas_Result cc) => (int)cc.IdUsuario).ToArray();
             }
         }
     }

@@ -19,6 +19,30 @@ namespace Lansazo.WcfService
 
         /// <summary>Common.180.cs: the service log, as that file writes to it.</summary>
         private static readonly CommonW2Logger _logService = new CommonW2Logger();
+
+        /// <summary>Common.170.cs: true when the save skips its validation, the validation switch (Common.Saving.cs) turned off.</summary>
+        public bool isSp => !ValidarDatos;
+    }
+
+    /// <summary>Common.170.cs: the service log (LansazoLog), under the name that file writes to.</summary>
+    public sealed class Log_Error
+    {
+        public static readonly Log_Error Instance = new Log_Error();
+
+        public void Error(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+    }
+
+    /// <summary>Common.170.cs: the headers of its log lines, the ones XtraLog writes (LogTexts).</summary>
+    public static class Av_Log_Error
+    {
+        public const string S_catch = LogTexts.ErrorHeader;
+        public const string S_m = LogTexts.TraceHeader;
+    }
+
+    /// <summary>Common.170.cs: the client's error text (as Common's SQLMensajeError), under the name that file uses.</summary>
+    public static class Mod
+    {
+        public static string ErrorMessageFormat(Common origen, Exception ex) => Log.GetMessage(ex);
     }
 
     /// <summary>The service log (LansazoLog) under the instance names the files of Common W2 call.</summary>

@@ -45,4 +45,10 @@ namespace Lansazo.DataAccess
         /// <summary>Common.180 (ValidateEstadoRecord): the user who last changed the state, which it compares with the system user.</summary>
         [DataMember] public string UsuarioModifica { get { return _UsuarioModifica; } set { if (!Equals(_UsuarioModifica, value)) { _UsuarioModifica = value; OnPropertyChanged("UsuarioModifica"); } } } private string _UsuarioModifica;
     }
+
+    public partial class Permisos_Alertas
+    {
+        /// <summary>Common.170 (PermisosAlertasSaveChanges): the alert's query, which a save requires as it requires the name.</summary>
+        [DataMember] public string Consulta { get { return _Consulta; } set { if (!Equals(_Consulta, value)) { _Consulta = value; OnPropertyChanged("Consulta"); } } } private string _Consulta;
+    }
 }

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// Calendario_Impuestos can round-trip without recursing forever.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class Permisos_Alertas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class Permisos_Alertas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         private int _IdPermAlerta;
         private string _NomPermAlerta;
