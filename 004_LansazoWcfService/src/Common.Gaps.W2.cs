@@ -11,6 +11,9 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
+        /// <summary>The checks of a position before it is saved (ValidateCargo, Common.Cargos.cs), under the name Common.119 uses.</summary>
+        internal ModificacionUI_V2 NominaCargosValidar(Nomina_Cargos cargo) => ValidateCargo(cargo);
+
         /// <summary>The validation switch (Common.Saving.cs) under the name Common.179 uses.</summary>
         public bool ConexionActiva() => ValidarDatos;
     
