@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
 
         /// <summary>The validation switch (Common.Saving.cs) under the name Common.179 uses.</summary>
         public bool ConexionActiva() => ValidarDatos;
-    
+
         /// <summary>The validation switch (Common.Saving.cs) under the name Common.180 uses.</summary>
         public bool HasChanges() => ValidarDatos;
 
