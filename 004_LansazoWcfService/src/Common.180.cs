@@ -103,7 +103,7 @@ namespace Lansazo.WcfService
 
             ModificacionUI_V2 result = new ModificacionUI_V2() { Resultado = 0, Mensaje = "" };
 
-            ModificacionUI_V2 r = General.ValidateSystemRecord(Estado, _context => _context.UsuarioCrea == General.UsuarioSistema, _context => _context.UsuarioModifica == General.UsuarioSistema, Estado.ChangeTracker.State);
+            ModificacionUI_V2 r = General.ValidateSystemRecord(Estado, _context => _context.UsuarioCrea != General.UsuarioSistema, _context => _context.UsuarioModifica != General.UsuarioSistema, Estado.ChangeTracker.State);
 
             if (r.Resultado != 0)
             {

@@ -57,13 +57,9 @@ namespace Lansazo.WcfService
     public partial class General
     {
         /// <summary>
-        /// The user under whose name the system itself creates and changes records (Common.180 compares
-        /// the ticket states' UsuarioCrea and UsuarioModifica with it): the appSettings value
-        /// UsuarioSistema, "SISTEMA" when the setting is missing.
+        /// The user in the system (Common.180 refuses to change or delete a ticket state that another
+        /// user created or modified): the current user, as Common.UsuarioEnSistema gives it.
         /// </summary>
-        public static string UsuarioSistema
-        {
-            get { return System.Configuration.ConfigurationManager.AppSettings["UsuarioSistema"] ?? "SISTEMA"; }
-        }
+        public static string UsuarioSistema => Common.UsuarioActual;
     }
 }
