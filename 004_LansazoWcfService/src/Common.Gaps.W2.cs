@@ -1,0 +1,65 @@
+using System;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the files of Common W2 (Common.119, 121, 123, 128, 134, 136, 170, 179, 180) call
+    /// on Common and that no file held: further names of the validation switch (Common.Saving.cs),
+    /// of the error text (SQLMensajeError) and of the log (LansazoLog).
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>The checks of a position before it is saved (ValidateCargo, Common.Cargos.cs), under the name Common.119 uses.</summary>
+        internal ModificacionUI_V2 NominaCargosValidar(Nomina_Cargos cargo) => ValidateCargo(cargo);
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.179 uses.</summary>
+        public bool ConexionActiva() => ValidarDatos;
+
+        /// <summary>The validation switch (Common.Saving.cs) under the name Common.180 uses.</summary>
+        public bool HasChanges() => ValidarDatos;
+
+        /// <summary>Common.180.cs: the service log, as that file writes to it.</summary>
+        private static readonly CommonW2Logger _logService = new CommonW2Logger();
+
+        /// <summary>Common.170.cs: true when the save skips its validation, the validation switch (Common.Saving.cs) turned off.</summary>
+        public bool isSp => !ValidarDatos;
+    }
+
+    /// <summary>Common.170.cs: the service log (LansazoLog), under the name that file writes to.</summary>
+    public sealed class Log_Error
+    {
+        public static readonly Log_Error Instance = new Log_Error();
+
+        public void Error(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+    }
+
+    /// <summary>Common.170.cs: the headers of its log lines, the ones XtraLog writes (LogTexts).</summary>
+    public static class Av_Log_Error
+    {
+        public const string S_catch = LogTexts.ErrorHeader;
+        public const string S_m = LogTexts.TraceHeader;
+    }
+
+    /// <summary>Common.170.cs: the client's error text (as Common's SQLMensajeError), under the name that file uses.</summary>
+    public static class Mod
+    {
+        public static string ErrorMessageFormat(Common origen, Exception ex) => Log.GetMessage(ex);
+    }
+
+    /// <summary>The service log (LansazoLog) under the instance names the files of Common W2 call.</summary>
+    public sealed class CommonW2Logger
+    {
+        public void WriteError(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+    }
+
+    public partial class General
+    {
+        /// <summary>
+        /// The user in the system (Common.180 refuses to change or delete a ticket state that another
+        /// user created or modified): the current user, as Common.UsuarioEnSistema gives it.
+        /// </summary>
+        public static string UsuarioSistema => Common.UsuarioActual;
+    }
+}
