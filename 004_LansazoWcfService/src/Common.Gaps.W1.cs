@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
+using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
@@ -37,5 +38,45 @@ namespace Lansazo.WcfService
 
         /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.22 uses.</summary>
         public bool TienePermisos() => ValidarDatos;
+
+        /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.81 uses.</summary>
+        public bool ValidarAutorizacion() => ValidarDatos;
+
+        /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.3 uses.</summary>
+        public bool ValidateAccess() => ValidarDatos;
+
+        /// <summary>
+        /// Common.75 UpdateEscluirMov: the line's row was gone after its save. No table holds the code;
+        /// it takes 105, the ModificacionUI code of a save that left nothing saved.
+        /// </summary>
+        private const int ERROR_SUBEDIT = 105;
+
+        /// <summary>Common.75: where a context's Database.Log hands the SQL it sends: the service's log, as Helpers.SqlLog.</summary>
+        private static readonly DebugWriter _writeDebug = new DebugWriter();
+
+        private sealed class DebugWriter
+        {
+            public void WriteLine(string texto) => LansazoLog.WriteEntry("SQL", texto);
+            public void WriteLineQuery(string texto) => LansazoLog.WriteEntry("SQL", texto);
+        }
+
+        /// <summary>
+        /// Common.94 PaisesSaveChanges, its duplicate check ("Duplicidad"): a new country whose id is
+        /// taken (PaisesDuplicado) is refused with 104, the duplicate code.
+        /// </summary>
+        private ModificacionUI_V2 PaisesValida(Paises pais)
+        {
+            if (pais.ChangeTracker.State == EntityStateLocal.Added && PaisesDuplicado(pais.IdPais))
+                return new ModificacionUI_V2(104, "El codigo del pais ya existe");
+            return new ModificacionUI_V2(0, "");
+        }
+
+        /// <summary>Common.94: the client's error text of a failed save (SQLMensajeError), reached through objGA.</summary>
+        private static readonly ErroresGA objGA = new ErroresGA();
+
+        private sealed class ErroresGA
+        {
+            public string ErrorInnerSimple(Common common, Exception ex) => common.SQLMensajeError(ex);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
@@ -18,5 +19,36 @@ namespace Lansazo.DataAccess
         [DataMember]
         public byte ModificaInv { get { return _ModificaInv; } set { if (!Equals(_ModificaInv, value)) { _ModificaInv = value; OnPropertyChanged("ModificaInv"); } } }
         private byte _ModificaInv;
+    }
+
+    public partial class MainEntities
+    {
+        /// <summary>
+        /// Common.75: a save that, given true, writes the entries it tracks as unchanged as updates
+        /// (its caller: "para que reconozca que debe hacer update"), then saves as SaveChanges does.
+        /// </summary>
+        public int SaveChangesConEventHandlerError(bool forzarUpdate)
+        {
+            if (forzarUpdate)
+            {
+                foreach (var entry in ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Unchanged).ToList())
+                    entry.State = System.Data.Entity.EntityState.Modified;
+            }
+            return SaveChanges();
+        }
+    }
+
+    public partial class Contabilizaciones_Det
+    {
+        /// <summary>Common.81: the line's id (IdContabDet).</summary>
+        [NotMapped] public int IdContDet { get { return IdContabDet; } set { IdContabDet = value; } }
+    }
+
+    public partial class Reparacion_Automotores
+    {
+        /// <summary>Common.102: the name of who pays for the vehicle's repairs (required on save).</summary>
+        [DataMember]
+        public string NomRespPago { get { return _NomRespPago; } set { if (!Equals(_NomRespPago, value)) { _NomRespPago = value; OnPropertyChanged("NomRespPago"); } } }
+        private string _NomRespPago;
     }
 }
