@@ -150,16 +150,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // LansazoServiceRest.NominaEncabezados.cs: Utils.LogError(texto); LansazoServiceRest_UsuariosTareas.cs:
-        // Utils.ShowStringErrorConvertException(ex.Message, titulo, texto), its catch blocks' report (a service
-        // shows nothing: it goes to the log). Nested here, as outside this class Utils is the namespace of
-        // Utils.FuncionesCadenas.
-        private static class Utils
-        {
-            internal static void LogError(string mensaje) => Log.Error(mensaje);
-            internal static void ShowStringErrorConvertException(string mensaje, string titulo, string texto) => Log.Error(titulo, mensaje, texto);
-        }
-
         // LansazoServiceRest.4.cs: HttpContext.Current.Trace.Write(Metodos.Msg(ex)).
         private static class Metodos
         {
