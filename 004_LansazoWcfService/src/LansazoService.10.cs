@@ -302,24 +302,6 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>
-        /// Builds the integer key/value pairs used to fill the tooth combo boxes. null signals a
-        /// logged exception.
-        /// </summary>
-        public Dictionary<int,int> HistoriaClinicaOdontologicaDientesFillCombos()
-        {
-            try
-            {
-                var GLC = new Common();
-                return GLC.HistoriaClinicaDientesConsultas();
-            }
-            catch (Exception e)
-            {
-                ZGeneral.AddLog(e.GetType().FullName, e.Message, "LansazoService", e.StackTrace);
-                return null;
-            }
-        }
-
-        /// <summary>
         /// Email view rows are returned for one history id. null signals a logged exception.
         /// </summary>
         public IEnumerable<VHistoriaClinica_Email> VHistoriaClinicaGetEmail(Int32 idHistoriaClinica)

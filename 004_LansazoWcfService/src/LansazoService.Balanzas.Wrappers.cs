@@ -12,32 +12,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class LansazoService
     {
-        public List<Inventarios_Balanzas> BalanzaGetDatosConfiguracion(string nomEquipo, string macAdress)
-        {
-            try
-            {
-                return new Common().BalanzaGetDatosConfiguracion(nomEquipo, macAdress);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "BalanzaGetDatosConfiguracion", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<EntidadBaseUI> BalanzasFillsCombos()
-        {
-            try
-            {
-                return new Common().BalanzasFillsCombos();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "BalanzasFillsCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<Inventarios_Balanzas_PorEquipo> BalanzasPorEquipoGet()
         {
             try

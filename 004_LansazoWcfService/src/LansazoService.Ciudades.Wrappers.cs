@@ -12,19 +12,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class LansazoService
     {
-        public IEnumerable<Ciudades> CiudadesGet(int[] ids)
-        {
-            try
-            {
-                return new Common().CiudadesGet(ids);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CiudadesGet", exc.StackTrace), exc.Message);
-            }
-        }
-
         public ModificacionUI_V2 CiudadesSaveChanges_V2(Ciudades ciud)
         {
             try

@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{ 
+    public partial class LansazoService
+    {
+        /// <summary>
+        /// Marked [Obsolete], so any code calling this endpoint gets compiler warning 0618. Both
+        /// dates travel as strings and are passed through unparsed.
+        /// </summary>
+        [Obsolete]
+        public bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin)
+        {
+            try
+            {
+                // The date strings go to the business layer as received. Their format is whatever
+                // Common.ContratoLiquidado expects; nothing is checked here.
+                return new Common().ContratoLiquidado(idContrato, fechaIni, fechaFin);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "ContratoLiquidado", ex.ToString());
+                return false;
+            }
+        }
+
+        public List<NominaItemsUI> NominaItemsFillCombosMan(int? IdPlantilla)
+        {
+            try
+            {
+                return new Common().NominaItemsFillCombosMan(IdPlantilla);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaItemsFillCombosMan", ex.ToString());
+                return null;
+            }
+        }
+
+        public IEnumerable<Nomina_Movimientos> NominaMovimientosClasifGet(int IdEncab, int idCliente, int idClasif)
+        {
+            try
+            {      
+                return new Common().NominaMovimientosClasifGet(IdEncab, idCliente, idClasif);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaMovimientosClasifGet", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This has the same signature as NominaContratosFillsCombos but calls a different
+        /// business-layer method.
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> NominaContratosFillsByIdsContratos(int[] idContratos)
+        {
+            try
+            {
+                return new Common().NominaContratosFillsByIdsContratos(idContratos);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaContratosFillsByIdsContratos", ex.ToString());
+                return null;
+            }
+        }
+
+        public IEnumerable<VNominaCorte> EmpleadosPrestacionesGet(int empresa)
+        {
+            try
+            {
+                return new Common().EmpleadosPrestacionesGet(empresa);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "EmpleadosPrestacionesGet", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// idContrato is a string here, while most other endpoints take an int. The text is handed
+        /// to the business layer unchanged.
+        /// </summary>
+        public List<LiqPrestacionesNomina_Result> LiqPrestacionesNomina(string idContrato, DateTime fechaIni, DateTime fechaFin, int IdItem)
+        {
+            try
+            {
+                return new Common().LiqPrestacionesNomina(idContrato, fechaIni, fechaFin, IdItem);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "LiqPrestacionesNomina", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// This returns only success or failure. The detailed vacation results come from
+        /// LiqVacacionesNomina.
+        /// </summary>
+        public bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab)
+        {
+            try
+            {
+                return new Common().LiqVacacionesNominaByControl(idContrato, fechaFin, IdEncab);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "LiqVacacionesNominaByControl", ex.ToString());
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Both the contract id and the end date arrive as strings. LiqVacacionesNominaByControl
+        /// takes the date as a DateTime, so the two endpoints take different date types.
+        /// </summary>
+        public List<LiquidarVacacionesNomina_Result> LiqVacacionesNomina(string idContrato, string fechaFin)
+        {
+            try
+            {
+                return new Common().LiqVacacionesNomina(idContrato, fechaFin);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "LiqVacacionesNomina", ex.ToString());
+                return null;
+            }
+        }
+
+        public bool GenerarMovVacaciones(List<LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab)
+        {
+            try
+            {
+                // The vacaciones list, the terceros array and the nullable dates are forwarded as
+                // given. Null or empty inputs are handled, or not, by the business layer.
+                return new Common().GenerarMovVacaciones(vacaciones, terceros, IdItem, FechaIni, FechaFin, IdEncab);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "GenerarMovVacaciones", ex.ToString());
+                return false;
+            }
+        }
+
+        public bool NominaSaveChangesArray(List<MovimientosLiqUI> movs)
+        {
+            try
+            {
+                // The whole list goes to the business layer in one call. False can mean a
+                // business-level refusal or an exception caught below.
+                return new Common().NominaSaveChangesArray(movs);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaSaveChangesArray", ex.ToString());
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The disable flag is passed through and only affects the list the business layer builds.
+        /// </summary>
+        public List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable)
+        {
+            try
+            {
+                return new Common().NominaItemsFillCombosByRete(idcontrato, IdEncab, disable);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaItemsFillCombosByRete", ex.ToString());
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> TiposPagosUgppFillCombos()
+        {
+            try
+            {
+                return new Common().TiposPagosUgppFillCombos();
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "TiposPagosUgppFillCombos", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The account data comes back as a single string. Null is returned on failure, so a null
+        /// result does not by itself mean the item has no accounts.
+        /// </summary>
+        public string GetNominaCuentasItems(int IdItem)
+        {
+            try
+            {
+                return new Common().GetNominaCuentasItems(IdItem);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "GetNominaCuentasItems", ex.ToString());
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos()
+        {
+            try
+            {
+                return new Common().NominaMotivosRetiroFillCombos();
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaMotivosRetiroFillCombos", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty ids are forwarded as given.
+        /// </summary>
+        public IEnumerable<Nomina_Motivos_Retiro> GetNominaMotivosRetiro(int[] ids)
+        {
+            try
+            {
+                return new Common().GetNominaMotivosRetiro(ids);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "GetNominaMotivosRetiro", ex.ToString());
+                return null;
+            }
+        }
+
+        public int NominaMovRetMaxima()
+        {
+            try
+            {
+                return new Common().NominaMovRetMaxima();
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaMovRetMaxima", ex.ToString());
+                // Zero is returned on failure, so the caller cannot tell an error from a real
+                // maximum of 0.
+                return 0;
+            }
+        }
+    }
+}
