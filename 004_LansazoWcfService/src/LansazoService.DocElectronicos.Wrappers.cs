@@ -12,58 +12,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class LansazoService
     {
-        public IEnumerable<DocElectronicos> DocElectronicosGet(int[] ids)
-        {
-            try
-            {
-                return new Common().DocElectronicosGet(ids);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosGet", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public ModificacionUI_V2 DocElectronicosSaveChanges_V2(DocElectronicos doc)
-        {
-            try
-            {
-                return new Common().DocElectronicosSaveChanges(doc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosSaveChanges_V2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc)
-        {
-            try
-            {
-                return new Common().DocElectronicosDeleteALL(idDoc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosDeleteALL", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool DocElectronicosDuplicada(int idDoc)
-        {
-            try
-            {
-                return new Common().DocElectronicosDuplicada(idDoc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosDuplicada", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<Parametros_Recursos> DocElectronicosRecursoFind(bool todos, string idDoc, string idTipo)
         {
             try
@@ -129,32 +77,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public ModificacionUI_V2 DocElectronicosEquivalenciasSaveChanges(DocElectronicos_Equivalencias doc)
-        {
-            try
-            {
-                return new Common().DocElectronicosEquivalenciasSaveChanges(doc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosEquivalenciasSaveChanges", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<DocElectronicos_Equivalencias> DocElectronicosEquivalenciasFind(bool todos, string identificacion, string idInventario, string idContab)
-        {
-            try
-            {
-                return new Common().DocElectronicosEquivalenciasFind(todos, identificacion, idInventario, idContab);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosEquivalenciasFind", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<DocElectronicos_Equivalencias> DocElectronicosEquivalenciasGet(int[] ids)
         {
             try
@@ -168,17 +90,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc)
-        {
-            try
-            {
-                return General.ConvertFromNewV2ToModificacionUI(new Common().DocElectronicosSaveChanges(doc));
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosSaveChanges", exc.StackTrace), exc.Message);
-            }
-        }
     }
 }

@@ -13,58 +13,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class LansazoService
     {
-        public Task<RespuestaFactElectronicaUI> SendDocElectronico(int idEncab, int idVersion)
-        {
-            try
-            {
-                return new Common().SendDocElectronico(idEncab, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocElectronico", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Task<RespuestaDocElectronicoUI> SendDocElectronico_V2(int idEncab, int idVersion)
-        {
-            try
-            {
-                return new Common().SendDocElectronico_V2(idEncab, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocElectronico_V2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Task<RespuestaDocElectronicoUI> SendDocElectronico_V3(int idEncab)
-        {
-            try
-            {
-                return new Common().SendDocElectronico_V3(idEncab);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocElectronico_V3", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs)
-        {
-            try
-            {
-                return new Common().ConsultDocFactElectronicaLansazoOne(idEncabs);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConsultDocFactElectronicaLansazoOne", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<CombosUI> ConceptosFactElectronicaFillCombos(int? idProveedor, int idDocumento)
         {
             try
@@ -104,19 +52,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos2(bool todos, string idProveedor)
-        {
-            try
-            {
-                return new Common().EstadosProveeFactElectronicaFillCombos2(todos, idProveedor);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EstadosProveeFactElectronicaFillCombos2", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaEnvio(int idEstadoEnv, int idProv)
         {
             try
@@ -140,45 +75,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ProvEstadosFactElectronicaFillCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> datosDocCruce)
-        {
-            try
-            {
-                return new Common().SendDocsFactElectronicaByBloque(listDocs, decimalFormat, datosDocCruce);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocsFactElectronicaByBloque", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote)
-        {
-            try
-            {
-                return new Common().SendDocSoporteElectronicaByBloque(listDocs, decimalFormat, ListdatosDocCruce, concepNote);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocSoporteElectronicaByBloque", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> datosDocCruce, int conceptoND)
-        {
-            try
-            {
-                return new Common().SendDocsFactElectronicaByBloque_v3(listDocs, decimalFormat, datosDocCruce, conceptoND);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocsFactElectronicaByBloque_v3", exc.StackTrace), exc.Message);
             }
         }
 
@@ -218,214 +114,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "TipoOperacionFactElectronicaFind", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<CombosUI4> MediosPagoFactElectronicaFillCombos()
-        {
-            try
-            {
-                return new Common().MediosPagoFactElectronicaFillCombos();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "MediosPagoFactElectronicaFillCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<CombosUI4> DescripcionDIANFillCombos()
-        {
-            try
-            {
-                return new Common().DescripcionDIANFillCombos();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DescripcionDIANFillCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool esProduccionFactEle(int feVersion)
-        {
-            try
-            {
-                return new Common().esProduccionFactEle(feVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "esProduccionFactEle", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(int[] enc, List<string> emails)
-        {
-            try
-            {
-                return new Common().ReenviarEmailFactElectronica(enc, emails);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ReenviarEmailFactElectronica", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string GetMsgElectronicBillingPlans(int[] idsEmp, int tipoDoc)
-        {
-            try
-            {
-                return new Common().GetMsgElectronicBillingPlans(idsEmp, tipoDoc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetMsgElectronicBillingPlans", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string GetAllMsgElectronicBilling(int[] idsEmp, int tipoDoc)
-        {
-            try
-            {
-                return new Common().GetAllMsgElectronicBilling(idsEmp, tipoDoc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetAllMsgElectronicBilling", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<InfoPlanesDocsElectronicos> GetInfoPlanesDocsElectronicos(int[] idsEmp, int tipoDoc)
-        {
-            try
-            {
-                return new Common().GetInfoPlanesDocsElectronicos(idsEmp, tipoDoc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetInfoPlanesDocsElectronicos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(bool esProd, Empresas emp)
-        {
-            try
-            {
-                return new Common().GetInfoPlanesEmpresa(esProd, emp);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetInfoPlanesEmpresa", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion)
-        {
-            try
-            {
-                return new Common().ValidateTokenFactElectronica(idCliente, token, esEnvioProduccion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenFactElectronica", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string ValidateTokenFactElectronica_v3(int idCliente, string token, string tokenPass, int feVersion, int feIdProv)
-        {
-            try
-            {
-                return new Common().ValidateTokenFactElectronica_v3(idCliente, token, tokenPass, feVersion, feIdProv);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenFactElectronica_v3", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string ValidateTokenNomElectronica(int idCliente, string token, string tokenPass, int neVersion, int neIdProv)
-        {
-            try
-            {
-                return new Common().ValidateTokenNomElectronica(idCliente, token, tokenPass, neVersion, neIdProv);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenNomElectronica", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool ValidateTokenDocSoporte(string token, int idVersion)
-        {
-            try
-            {
-                return new Common().ValidateTokenDocSoporte(token, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenDocSoporte", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string ValidateTokenDocSoporte2(int idCliente, string token, int idVersion)
-        {
-            try
-            {
-                return new Common().ValidateTokenDocSoporte2(idCliente, token, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenDocSoporte2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool ValidateTokenRadian(string token, int idVersion)
-        {
-            try
-            {
-                return new Common().ValidateTokenRadian(token, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenRadian", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string ValidateTokenRadian2(int idCliente, string token, int idVersion)
-        {
-            try
-            {
-                return new Common().ValidateTokenRadian2(idCliente, token, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenRadian2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion)
-        {
-            try
-            {
-                return new Common().SendDocSoporteElectronico_V2(idEncab, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocSoporteElectronico_V2", exc.StackTrace), exc.Message);
             }
         }
 
@@ -520,32 +208,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa)
-        {
-            try
-            {
-                return new Common().NomElectronicaInsertarEmpleados(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "NomElectronicaInsertarEmpleados", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa)
-        {
-            try
-            {
-                return new Common().NomElectronicaInsertarEmpleadosV2(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "NomElectronicaInsertarEmpleadosV2", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<Radian_Encabezados> RadianEncabezadosGet(int[] ids)
         {
             try
@@ -598,19 +260,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<Radian_Eventos> RadianEventos_Find(bool todos, string idEvento, string codigoDian)
-        {
-            try
-            {
-                return new Common().RadianEventos_Find(todos, idEvento, codigoDian);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "RadianEventos_Find", exc.StackTrace), exc.Message);
-            }
-        }
-
         public ModificacionUI RadianEncabezadosSaveChanges(Radian_Encabezados encabezado)
         {
             try
@@ -624,30 +273,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent)
-        {
-            try
-            {
-                return new Common().DianTerceroDatos(identificacion, tipoIdent);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DianTerceroDatos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public RespuestaDocumentos DescargarDocumentos(int idEncab, int tipoDescarga)
-        {
-            try
-            {
-                return new Common().DescargarDocumentos(idEncab, tipoDescarga);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DescargarDocumentos", exc.StackTrace), exc.Message);
-            }
-        }
     }
 }

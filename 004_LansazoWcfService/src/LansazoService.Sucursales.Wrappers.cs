@@ -25,19 +25,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public ModificacionUI_V2 SucursalesSaveChanges_V2(Sucursales Sucursal)
-        {
-            try
-            {
-                return new Common().SucursalesSaveChanges(Sucursal);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesSaveChanges_V2", exc.StackTrace), exc.Message);
-            }
-        }
-
         public Boolean SucursalesDuplicada(int IdSucur)
         {
             try
@@ -51,43 +38,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<Sucursales> SucursalesFind(bool todos, string id, string descripcion)
-        {
-            try
-            {
-                return new Common().SucursalesFind(todos, id, descripcion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesFind", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Int32 SucursalesMaximo()
-        {
-            try
-            {
-                return new Common().SucursalesMaximo();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesMaximo", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public EntidadBaseUI SucursalesSaveChanges(Sucursales Sucursal)
-        {
-            try
-            {
-                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().SucursalesSaveChanges(Sucursal));
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesSaveChanges", exc.StackTrace), exc.Message);
-            }
-        }
     }
 }

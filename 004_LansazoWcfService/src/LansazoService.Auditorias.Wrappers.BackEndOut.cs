@@ -1,0 +1,218 @@
+using System;
+using System.ServiceModel;
+using System.Collections.Generic;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService
+    {
+        public IEnumerable<Audit_Inventarios> AuditoriaProductosGet(int IdInv)
+        {
+            try
+            {
+                return new Common().AuditoriaProductosGet(IdInv);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaProductosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Cuentas> AuditoriaCuentasGet(int Idcuent)
+        {
+            try
+            {
+                return new Common().AuditoriaCuentasGet(Idcuent);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaCuentasGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Clientes> AuditoriaClientesGet(int IdCli)
+        {
+            try
+            {
+                return new Common().AuditoriaClientesGet(IdCli);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaClientesGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Inventarios> AuditoriaInventariosFind(bool todos, string opera, string IdInventario, string NomInventario, string CodInventario, string IdAgrup1, string IdAgrup2, string contabilidad, int tipoident)
+        {
+            try
+            {
+                return new Common().AuditoriaInventariosFind(todos, opera, IdInventario, NomInventario, CodInventario, IdAgrup1, IdAgrup2, contabilidad, tipoident);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaInventariosFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Clientes> AuditoriaClientesFind(bool todos, string opera, string IdCliente, string IdTipoRegimen, string IdTipoIdent, string IdCiudad, string Identificacion, string Nombre)
+        {
+            try
+            {
+                return new Common().AuditoriaClientesFind(todos, opera, IdCliente, IdTipoRegimen, IdTipoIdent, IdCiudad, Identificacion, Nombre);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaClientesFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Cuentas> AuditoriaCuentasFind(bool todos, string opera, string IdCuenta, string IdGrupoCuenta, string IdCuentaTipo, string IdClasif)
+        {
+            try
+            {
+                return new Common().AuditoriaCuentasFind(todos, opera, IdCuenta, IdGrupoCuenta, IdCuentaTipo, IdClasif);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaCuentasFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<Clientes_Prospectos> AuditoriaClientesProspectosFind(bool todos, string opera, string IdProspecto, string Nombres, string IdCiudad, string IdEstado, string IdClienteConv)
+        {
+            try
+            {
+                return new Common().AuditoriaClientesProspectosFind(todos, opera, IdProspecto, Nombres, IdCiudad, IdEstado, IdClienteConv);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaClientesProspectosFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<Audit_ClientesProspectos> AuditoriaClientesProspectosGet(int IdProspecto)
+        {
+            try
+            {
+                return new Common().AuditoriaClientesProspectosGet(IdProspecto);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaClientesProspectosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Automotores> AuditoriaAutomotoresGet(string IdAuto)
+        {
+            try
+            {
+                return new Common().AuditoriaAutomotoresGet(IdAuto);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaAutomotoresGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Mantenimientos_Registros> AuditoriaMantenimientos_RegistrosGet(int MantReg)
+        {
+            try
+            {
+                return new Common().AuditoriaMantenimientos_RegistrosGet(MantReg);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaMantenimientos_RegistrosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores> AuditoriaAutomotoresFind(bool todos, string opera, string placa, string chasis, string motor)
+        {
+            try
+            {
+                return new Common().AuditoriaAutomotoresFind(todos, opera, placa, chasis, motor);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaAutomotoresFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores_Mantenimientos_Registros> AuditoriaManteniminetosRegistrosFind(bool todos, string opera, string idAuto, string tipoMant)
+        {
+            try
+            {
+                return new Common().AuditoriaManteniminetosRegistrosFind(todos, opera, idAuto, tipoMant);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaManteniminetosRegistrosFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<Audit_Tickets> AuditoriaTicketsGet(int IdTicket)
+        {
+            try
+            {
+                return new Common().AuditoriaTicketsGet(IdTicket);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaTicketsGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<Tickets> AuditoriaTicketsFind(bool todos, string opera, string IdTicket, string Codigo, string IdCliente, string IdEstado, string IdResponsable)
+        {
+            try
+            {
+                return new Common().AuditoriaTicketsFind(todos, opera, IdTicket, Codigo, IdCliente, IdEstado, IdResponsable);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaTicketsFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Emails> AuditoriaEmailsGet(int IdCodigo, int IdInterface)
+        {
+            try
+            {
+                return new Common().AuditoriaEmailsGet(IdCodigo, IdInterface);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaEmailsGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public bool AuditoriaUpdate()
+        {
+            try
+            {
+                return new Common().AuditoriaUpdate();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaUpdate", exc.StackTrace), exc.Message);
+            }
+        }
+    }
+}
