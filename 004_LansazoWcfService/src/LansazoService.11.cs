@@ -115,107 +115,6 @@ namespace Lansazo.WcfService
         , IZS_InteligenciaArtificial
         , IZS_DocElectronicos
     {
-        public int SyncTablaMaximo()
-        {
-            try
-            {
-                return new Common().SyncTablaMaximo();
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return 0;
-            }
-        }
-
-        public IEnumerable<EntidadBaseUI> SyncTablasFillsCombos(bool esRango)
-        {
-            try
-            {
-                return new Common().SyncTablasFillsCombos(esRango);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-
-        public bool SyncParametrosSaveChanges(List<SyncParametros> par)
-        {
-            try
-            {
-                return new Common().SyncParametrosSaveChanges(par);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return false;
-            }
-        }
-
-        public List<SyncParametros> SyncParametrosFind(bool todos, string codigo, bool esActivo)
-        {
-            try
-            {
-                return new Common().SyncParametrosFind(todos, codigo, esActivo);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-
-        public string SyncParametrosFindOrDefault(int codigo, string defaultValue)
-        {
-            try
-            {
-                return new Common().SyncParametrosFindOrDefault(codigo, defaultValue);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-
-        public IEnumerable<SyncServidoresRangos> SyncServidoresRangosGet(int[] ids)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosGet(ids);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-        public IEnumerable<SyncServidoresRangos>  SyncServidoresRangosGetAll()
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosGetAll();
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-        public List<SyncServidoresRangos> SyncServidoresRangosFind(bool todos, string IdServidor, string IdTabla)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosFind(todos, IdServidor, IdTabla);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
         public EntidadBaseUI SyncServidoresRangosSaveChanges(SyncServidoresRangos ServidoresRangos)
         {
             try
@@ -314,55 +213,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public EntidadBaseUI SyncServidoresRangosAplicarRango(string connectionString, int ident, string NomTabla, int identSup, string ColKey)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-
-        public EntidadBaseUI SyncServidoresRangosGetIdent(string connectionString, string NomTabla, string ColKey, bool EsIdentMax, int identSup = 0)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-        public EntidadBaseUI SyncServidoresRangosSetIdent(string connectionString, int ident, string NomTabla, int identSup, string ColKey)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-        public EntidadBaseUI SynParametrosSaveIndividualChange(SyncParametros par)
-        {
-            try
-            {
-                return new Common().SynParametrosSaveIndividualChange(par);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
         public EntidadBaseUI LoadConstraintsEsRangos(bool esCheck, string NomTabla)
         {
             try
@@ -663,17 +513,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public ModificacionUI NomElectronicaEncabezadosSaveChanges(Nomina_NE_Encabezados encabezado)
-        {
-            try
-            {
-                return new Common().NomElectronicaEncabezadosSaveChanges(encabezado);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
     }
 }

@@ -393,123 +393,27 @@ namespace Lansazo.WcfService
         #endregion
 
         #region BeginDeleteDB
-        public IAsyncResult BeginDeleteDB(string[] DBNames, bool CreateBackUp, string Lic, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginDeleteDB(DBNames, CreateBackUp, Lic, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndDeleteDB
-        public bool? EndDeleteDB(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndDeleteDB(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region fillInfoVersion
-        public string fillInfoVersion()
-        {
-            try
-            {
-                return (new Common().fillInfoVersion());
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region GetModifiedFilesToUpdate
-        public List<FileVersion> GetModifiedFilesToUpdate(List<FileVersion> ld)
-        {
-            try
-            {
-                return (new Common().GetModifiedFilesToUpdate(ld));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region GetFileDlls
-        public List<FileVersion> GetFileDlls()
-        {
-            try
-            {
-                return (new Common().GetFileDlls());
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion		
 
         #region UploadFile
-        public Tuple<string, bool> UploadFile(string path, byte[] data)
-        {
-            try
-            {
-                return (new Common().UploadFile(path, data));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region UploadFileList
-        public bool UploadFileList(List<KeyValuePair<string, byte[]>> fileList)
-        {
-            try
-            {
-                return (new Common().UploadFileList(fileList));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region ReplaceTempFiles
-        public Tuple<string, bool> ReplaceTempFiles(string tempfilename, string filename)
-        {
-            try
-            {
-                return (new Common().ReplaceTempFiles(tempfilename, filename));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region updateWebConfigBindings
@@ -849,48 +753,12 @@ namespace Lansazo.WcfService
         #endregion
 
         #region ClientesParametrosRecursosSaveChanges
-        public bool ClientesParametrosRecursosSaveChanges(Clientes_DocRecursos para, bool delete = false)
-        {
-            try
-            {
-                return (new Common().ClientesParametrosRecursosSaveChanges(para, delete));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region ClientesParametrosRecursos2SaveChanges
-        public bool ClientesParametrosRecursos2SaveChanges(Clientes_Prospectos_DocRecursos2 para, bool delete = false)
-        {
-            try
-            {
-                return (new Common().ClientesParametrosRecursos2SaveChanges(para, delete));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region InventariosParametrosRecursosSaveChanges
-        public bool InventariosParametrosRecursosSaveChanges(Inventarios_DocRecursos para, bool delete = false)
-        {
-            try
-            {
-                return (new Common().InventariosParametrosRecursosSaveChanges(para, delete));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
     }
 }

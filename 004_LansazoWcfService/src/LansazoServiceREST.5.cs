@@ -18,8 +18,6 @@ namespace Lansazo.WcfService
         IZSR_InterfazPOS, IZSR_FacturacionElectronica,IZSR_CodigoDeBarras, IZSR_MaximosYMinimos, IZSR_ClientesPuntos, IZSR_PreciosPersonalizados, IZSR_Web, IZSR_InteligenciaArtificial,
         IZSR_DocElectronicos
     {
-        // The back end these wrappers call, Common (a new instance for each call).
-        private Common DsObjeto => new Common();
         #region ComboBoxes(REVISADO)
 
         // Fills the customer selection list. tipoClientes is a comma-separated list of integer

@@ -216,22 +216,6 @@ namespace Lansazo.WcfService
             }
             }
 
-            // Same pattern as the concept groupings: copy, mark the state through the action, then
-            // save through one call for all three operations.
-            ModificacionUI_V2 ProcessPais(Paises_NoRef pais, Action<Paises> action)
-                {
-                try
-                {
-                    Paises pais_ = new Paises();
-                    NoRefToEntity_Paises(pais, pais_);
-                    action(pais_);
-                    return new Common().PaisesSaveChanges(pais_);
-                }catch (Exception ex)
-                {
-                    WriteLog(Format.FormatException(ex));
-                    return null;
-                }
-            }
             public ModificacionUI_V2 PaisesSaveChanges_CREATE(Paises_NoRef pais)
                 {
                 try

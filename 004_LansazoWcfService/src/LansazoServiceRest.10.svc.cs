@@ -197,13 +197,6 @@ namespace Lansazo.WcfService
         }
         #endregion IA
 
-        /// <summary>
-        /// This method has no body, so an OPTIONS request gets an empty response with no content.
-        /// </summary>
-        public void HandleOptionsRequest()
-        {
-        }
-
         #region DocElectronicos     
 
         #region EncabezadosCont

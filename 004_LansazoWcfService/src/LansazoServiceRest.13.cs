@@ -25,15 +25,6 @@ namespace Lansazo.WcfService
         #region Monedas_Imp
 
         /// <summary>
-        /// Every public operation below follows the same rule: exceptions are logged with
-        /// namespace, type and method name plus the inner message when present, and a neutral value
-        /// (0, false or null) is returned instead of rethrowing.
-        /// </summary>
-        public int MonedasMaxima()
-        { try { return new Common().MonedasMaxima(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
-        public bool MonedasDuplicada(int idMon)
-        { try { return new Common().MonedasDuplicada(idMon); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
-        /// <summary>
         /// ToList runs the query inside the try, so database errors are logged here and not during
         /// serialization.
         /// </summary>
@@ -42,15 +33,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Bodegas Eliminado
-
-        /// <summary>
-        /// Always returns 0 without reading idMoneda or fecha, so callers get no exchange rate from
-        /// this method.
-        /// </summary>
-        public async Task<decimal> MonedaTRMActualGet(int idMoneda, string fecha)
-        {
-            return 0;
-        }
 
         #endregion
 
@@ -153,68 +135,12 @@ namespace Lansazo.WcfService
                 return Entidad.Select(x => x.EntToNorRef()); // loaded from database 
             } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } 
         }
-        public int Encabezados_PagosDet_FormasPagoMaxima()
-        { try { return new Common().Encabezados_PagosDet_FormasPagoMaxima(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
-        /// <summary>
-        /// Shared body for payment method saves. It returns the entity summary produced by the
-        /// save, or null on any failure, and the outer wrappers also use null.
-        /// </summary>
-        private EntidadBaseUI ApplyPagoFormaChange(Encabezados_PagoDet_FormasPago_NoRef t, Action<Encabezados_PagoDet_FormasPago> action)
-        {
-            EntidadBaseUI f = null;
-            try
-            {
-                var e = new Encabezados_PagoDet_FormasPago();
-                PagFormMapToEntidad(t, e);
-                // Marking must happen before the save, since the save reads the tracking state to
-                // pick the operation.
-                action(e);
-                f = new Common().Encabezados_PagosDet_FormasPagoSaveChanges(e);
-            }
-            catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); f = null; }
-            return f;
-        }
-        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_CREATE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsAdded(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_UPDATE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        public EntidadBaseUI Encabezados_PagosDet_FormasPagoSaveChanges_DELETE(Encabezados_PagoDet_FormasPago_NoRef forPag) { try { return ApplyPagoFormaChange(forPag, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        public bool Encabezados_PagosDet_FormasPagoDuplicada(int IdPag)
-        { try { return new Common().Encabezados_PagosDet_FormasPagoDuplicada(IdPag); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return false; } }
-
-        public List<EntidadBaseUI> Encabezados_PagoDet_AgrupacionFillCombos()
-        { try { return new Common().Encabezados_PagoDet_AgrupacionFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        public List<EntidadBaseUI> Encabezados_PagoDet_TiposTarjFillCombos()
-        { try { return new Common().Encabezados_PagoDet_TiposTarjFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// The empty-string versus null handling of the filter arguments is left to the data layer.
         /// </summary>
         public IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoFind(bool todos, string agrupacion, string tipoTarj, string codigo, string descripcion)
         { try { return new Common().Encabezados_PagosDet_FormasPagoFind(todos, agrupacion, tipoTarj, codigo, descripcion).Select(x => x.PagForToNoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         
-        public int Encabezados_PagosDet_AgrupacionMaxima()
-        { try { return new Common().Encabezados_PagosDet_AgrupacionMaxima(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
-        /// <summary>
-        /// Shared body for payment method group saves. It follows the same map, mark, save order as
-        /// the other two helpers and returns null on failure.
-        /// </summary>
-        private EntidadBaseUI ApplyPagoAgrupacionChange(Encabezados_PagoDet_Agrupacion_NoRef t, Action<Encabezados_PagoDet_Agrupacion> action)
-        {
-            EntidadBaseUI f = null;
-            try
-            {
-                var e = new Encabezados_PagoDet_Agrupacion();
-                // Group records are mapped with FormPagMapToEntidad, not PagFormMapToEntidad; the
-                // two mappers target different entity types.
-                FormPagMapToEntidad(t, e);
-                action(e);
-                f = new Common().Encabezados_PagosDet_AgrupacionSaveChanges(e);
-            }
-            catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); f = null; }
-            return f;
-        }
-        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges_CREATE(Encabezados_PagoDet_Agrupacion_NoRef forPag) { try { return ApplyPagoAgrupacionChange(forPag, t => MarkObjectTracker.MarkAsAdded(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges_UPDATE(Encabezados_PagoDet_Agrupacion_NoRef forPag) { try { return ApplyPagoAgrupacionChange(forPag, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        public EntidadBaseUI Encabezados_PagosDet_AgrupacionSaveChanges_DELETE(Encabezados_PagoDet_Agrupacion_NoRef forPag) { try { return ApplyPagoAgrupacionChange(forPag, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-
         #endregion
     }
 }

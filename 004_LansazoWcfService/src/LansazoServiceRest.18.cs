@@ -79,20 +79,6 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
-        public decimal ValorUnitarioPorCostoPromedio(int idInventario, string fechaCorte)
-        {
-            try
-            {
-                return new Common().ValorUnitarioPorCostoPromedio(idInventario, fechaCorte);
-            }
-            catch (Exception ex)
-            {
-                ManejadorErrores("LansazoServiceRest_ValorUnitarioPorCostoPromedio " + ex.ToString(), MethodBase.GetCurrentMethod().DeclaringType.ToString() + " - " + ex.Message, ex.StackTrace);
-                // As above, 0 means either a failure or a real zero average cost. fechaCorte is
-                // passed through unparsed, so its format is whatever the business layer accepts.
-                return 0;
-            }
-        }
         public List<GetBalancePrueba_Result_NoRef> GetBalancePrueba(string fechaIni, string fechaFin, string cuentaIni,
                                                             string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc,
                                                             string IdCentroCosto, string esNotGAAP, string esIFRS, string IdTercero, string esAgrupIFRS)

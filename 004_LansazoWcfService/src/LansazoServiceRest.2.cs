@@ -326,21 +326,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // On failure this returns false, the same as "not a duplicate".
-        public bool BodegasDuplicada(int IdBod)
-        {
-            try
-            {
-                return new Common().BodegasDuplicada(IdBod);
-            }
-            catch (Exception e)
-            {
-                Mensajes.ExcepcionInmediata("", e, excepcionMasInterna: true, ocultarExcepcion: false, urlExceptionHandlingRemoto: null);
-
-                return false;
-            }
-        }
-
         public IEnumerable<EntidadBaseUI> BodegasFillsCombos()
         {
             try
@@ -352,21 +337,6 @@ namespace Lansazo.WcfService
                 Mensajes.ExcepcionInmediata("", e, excepcionMasInterna: true, ocultarExcepcion: false, urlExceptionHandlingRemoto: null);
 
                 return null;
-            }
-        }
-
-        // Returns 0 both when there are no warehouses and when the lookup fails.
-        public int BodegasMaxima()
-        {
-            try
-            {
-                return new Common().BodegasMaxima();
-            }
-            catch (Exception e)
-            {
-                Mensajes.ExcepcionInmediata("", e, excepcionMasInterna: true, ocultarExcepcion: false, urlExceptionHandlingRemoto: null);
-
-                return 0;
             }
         }
 
@@ -492,54 +462,9 @@ namespace Lansazo.WcfService
             }
         }
 
-        // On failure this returns false, the same as "not a duplicate".
-        public bool BalanzasDuplicada(int IdBal)
-        {
-            try
-            {
-                return new Common().BalanzasDuplicada(IdBal);
-            }
-            catch (Exception e)
-            {
-                Mensajes.ExcepcionInmediata("", e, excepcionMasInterna: true, ocultarExcepcion: false, urlExceptionHandlingRemoto: null);
-
-                return false;
-            }
-        }
-
-        // Returns 0 both when there are no scales and when the lookup fails.
-        public int BalanzasMaxima()
-        {
-            try
-            {
-                return new Common().BalanzasMaxima();
-            }
-            catch (Exception e)
-            {
-                Mensajes.ExcepcionInmediata("", e, excepcionMasInterna: true, ocultarExcepcion: false, urlExceptionHandlingRemoto: null);
-
-                return 0;
-            }
-        }
-
         #endregion
 
         #region Inventarios_Balanzas_Tramas
-        // Returns 0 both when there are no frames and when the lookup fails.
-        public int BalanzasTramasMaxima()
-        {
-            try
-            {
-                return new Common().BalanzasTramasMaxima();
-            }
-            catch (Exception e)
-            {
-                Mensajes.ExcepcionInmediata("", e, excepcionMasInterna: true, ocultarExcepcion: false, urlExceptionHandlingRemoto: null);
-
-                return 0;
-            }
-        }
-
         public IEnumerable<Inventarios_Balanzas_Tramas_NoRef> BalanzasTramasGet(string ids)
         {
             try

@@ -147,47 +147,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public string CodigoImpresoraGet(string Driver, string NomImpresora)
-        {
-            try
-            {
-                return new Common().CodigoImpresoraGet(Driver, NomImpresora);
-            }
-            catch (Exception ex)
-            {
-                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td60", "Error en CodigoImpresoraGet: " + ex.Message, "Error CodigoImpresoraGet: ", "Error servicio Llamada a CodigoImpresoraGet: " + ex.Message), AMsgTypeInOut.Out);
-                return null;
-            }
-        }
-
-        // Returns the data layer's array unchanged; null signals an error.
-        public decimal[] AnticipoYSalodByDoc(int IdEncab)
-        {
-            try
-            {
-                return new Common().AnticipoYSalodByDoc(IdEncab);
-            }
-            catch (Exception ex)
-            {
-                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TDXX", "Error AnticipoYSalodByDoc para la clase EncabezadosMov: " + ex.Message, "Error AnticipoYSalodByDoc EncabezadosMov:", "Error servicio  AnticipoYSalodByDoc EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
-                return null;
-            }
-        }
-
-        // Returns 0 on error, which is indistinguishable from a document with no fixed advance.
-        public decimal AnticipoFijo(int IdEncab)
-        {
-            try
-            {
-                return new Common().AnticipoFijo(IdEncab);
-            }
-            catch (Exception ex)
-            {
-                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TDXXX", "Error AnticipoFijo para la clase EncabezadosMov: " + ex.Message, "Error AnticipoFijo EncabezadosMov:", "Error servicio  AnticipoFijo EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
-                return 0;
-            }
-        }
-
         // A blank IdTerc becomes null so the lookup relies on TipoIdent and Identi; 0 is returned
         // on error.
         public decimal SalodByTerc(string TipoIdent, string Identi, string IdTerc)

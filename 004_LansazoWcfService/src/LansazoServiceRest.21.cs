@@ -159,48 +159,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Tablas MedMag
-        public IEnumerable<MediosMag_Agrupaciones_NoRef> MediosMag_AgrupacionesGet(string ids)
-        {
-            try
-            {
-                Common oCommon = new Common();
-
-                // Ids arrive pipe-separated, e.g. "3|7|12" becomes {3, 7, 12}. A null or empty
-                // string passes a null array on. Any piece that is not an integer, including an
-                // empty one as in "3||7", makes int.Parse throw, and the method then returns null.
-                int[] IdAgrup = String.IsNullOrEmpty(ids) ?
-                        null : ids.Split('|').Select(int.Parse).ToArray();
-
-                // Unlike the other methods, this Select is not followed by ToList, so each NoRef
-                // object is built only when the caller enumerates the result. That happens after
-                // this method has returned, outside the try, so an exception raised there is not
-                // logged here.
-                return oCommon.MediosMag_AgrupacionesGet(IdAgrup).Select(x => new MediosMag_Agrupaciones_NoRef(x));
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                return null;
-            }
-        }
-
-        public IEnumerable<MediosMag_Agrupaciones_NoRef> MediosMag_AgrupacionesFind(bool todos, string codigo, string descripcion)
-        {
-            try
-            {
-                Common oCommon = new Common();
-                var Agrupaciones = oCommon.MediosMag_AgrupacionesFind(todos, codigo, descripcion);
-
-                // Materialized inside the try, so projection errors are caught and logged here.
-                return Agrupaciones.Select(x => new MediosMag_Agrupaciones_NoRef(x)).ToList();
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                return null;
-            }
-        }
-
         /// <summary>
         /// Shared body of the CREATE, UPDATE and DELETE methods. The incoming NoRef values are
         /// copied into a new entity before AccionTabla sets its state, so the save receives a
@@ -263,53 +221,6 @@ namespace Lansazo.WcfService
             try
             {
                 return ExecuteAgrupacionChange(MMAgrup, x => x.MarkAsDeleted());
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                return null;
-            }
-        }
-
-        public int MediosMag_AgrupacionesMaxima()
-        {
-            try
-            {
-                Common oCommon = new Common();
-                return oCommon.MediosMag_AgrupacionesMaxima();
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                // A failure returns 0, which callers cannot tell apart from a real maximum of 0.
-                return 0;
-            }
-        }
-
-        public bool MediosMag_AgrupacionesDuplicada(int IdAgrup)
-        {
-            try
-            {
-                Common oCommon = new Common();
-                return oCommon.MediosMag_AgrupacionesDuplicada(IdAgrup);
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                // A failure returns false, so an error reads the same as "not duplicated".
-                return false;
-            }
-        }
-
-        public IEnumerable<MediosMag_Conceptos_NoRef> MediosMagConceptosFind(bool todos, string CodConcepto, string NomConcepto, string Formato)
-        {
-            try
-            {
-                Common oCommon = new Common();
-                var Conceptos = oCommon.MediosMagConceptosFind(todos, CodConcepto, NomConcepto, Formato);
-
-                // Materialized inside the try, so projection errors are caught and logged here.
-                return Conceptos.Select(x => new MediosMag_Conceptos_NoRef(x)).ToList();
             }
             catch (Exception ex)
             {

@@ -90,27 +90,6 @@ namespace Lansazo.WcfService
 
 
         /// <summary>
-        /// Permite traer los campos que NO están customizados y sí son necesarios en la impresión del documento respectivo. Ej. Remision/Despacho o cuenta de cobro
-        /// </summary>
-        /// <param name="IdTipoPlantilla">Puede ser remision/despacho o cuenta de cobro</param>
-        /// <returns>Lista con los nombres de los campos</returns>
-        public List<CombosUI2> PlantillasImpresionesControlesFillCombos(int IdTipoPlantilla)
-        {
-            try
-            {
-                Common context = new Common();
-                // The list depends on the template type id passed in. A failed query gives null,
-                // not an empty list.
-                return new Common().PlantillasImpresionesControlesFillCombos(IdTipoPlantilla);
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
-
-        /// <summary>
         /// Carga los tipos de plantillas de impresión
         /// </summary>
         public List<EntidadBaseUI> PlantillasTiposFillCombos()
@@ -177,22 +156,6 @@ namespace Lansazo.WcfService
             return modificacion;
         }
 
-        public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_CREATE(PlantillasImpresionesDocs_Tipos_NoRef tipo)
-        {
-            try
-            {
-                // The WebFaultException is caught by the catch block below, so it is logged and
-                // the caller receives null, not an HTTP Forbidden response. Print template types
-                // can only be updated through this service.
-                throw new WebFaultException<string>("Los tipos de plantillas de impresiones, se crean en la base de datos creadora de prerrequisitos y se distribuyen en la actualización de modelo de datos", HttpStatusCode.Forbidden);
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
-
         public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_UPDATE(PlantillasImpresionesDocs_Tipos_NoRef tipo)
         {
             try
@@ -200,22 +163,6 @@ namespace Lansazo.WcfService
                 // Update is the only change allowed on template types; CREATE and DELETE always
                 // answer null.
                 return SaveDocumentTypeChanges(tipo, x => x.MarkAsModified());
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
-
-        public ModificacionUI_V2 PlantillasDocsTiposSaveChanges_DELETE(PlantillasImpresionesDocs_Tipos_NoRef tipo)
-        {
-
-            try
-            {
-                // Same as CREATE: the Forbidden fault is caught here, so deleting a template type
-                // logs the exception and returns null.
-                throw new WebFaultException<string>("Los tipos de plantillas de impresiones, se crean en la base de datos creadora de prerrequisitos y se distribuyen en la actualización de modelo de datos", HttpStatusCode.Forbidden);
             }
             catch (Exception ex)
             {
@@ -604,21 +551,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<CombosUI> AutomotoresAgrupFillsCombos()
-        {
-            try
-            {
-                Common context = new Common();
-                // Returns CombosUI, while the other catalog lookups return CombosUI2 or
-                // EntidadBaseUI, so clients bind to a different item type here.
-                return new Common().AutomotoresAgrupFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
         #endregion
 
     }

@@ -475,13 +475,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
-        public void GetFTPandDownloadBackup(
-            FileInfo FileBackUp, string FoldVers, bool esActualizar, string ftpSites, string ftpUsers, string ftpPasswords, string NumVerBackLoc = ""
-            )
-        {
-        }
-
         public void GetLastBKFileVersion(string ftpSites, string ftpUsers, string ftpPasswords)
         {
             new Common().GetLastBKFileVersion(ftpSites, ftpUsers, ftpPasswords);

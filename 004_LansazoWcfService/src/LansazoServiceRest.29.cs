@@ -12,38 +12,6 @@ namespace Lansazo.WcfService
         #region NOMINA
         #region Bases
 
-        // Creates a payroll base with the given new id and name. On any exception it logs and
-        // returns false.
-        public bool NominaBasesInsert(int IdNominaBaseNuevo, string NomNominaBaseNuevo, string IdNominaBase)
-        {
-            try
-            {
-                // An empty or null IdNominaBase is sent as a null int. Any other text must parse
-                // as an integer; "15" becomes 15. Text like "abc" throws FormatException, which is
-                // logged, and the caller gets false.
-                return new Common().NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? (int?)null : int.Parse(IdNominaBase));
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.Services#NominaBasesInsert", ex.StackTrace);
-                return false;
-            }
-        }
-
-        // Deletes by id through the logic layer. An exception is logged and returns false.
-        public bool NominaBasesDelete(int idBase)
-        {
-            try
-            {
-                return new Common().NominaBasesDelete(idBase);
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.Services#NominaBasesInsert", ex.StackTrace);
-                return false;
-            }
-        }
-
         // Shared path for the three NominaBases SaveChanges operations. It copies the transfer
         // object into a new entity, lets the caller set extra fields, and then saves. setCampos
         // runs after the copy, so any field it sets overrides the copied value. Exceptions are
@@ -143,20 +111,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Returns 0 when the lookup throws. Callers cannot tell that case apart from a real
-        // maximum of 0.
-        public int NominaBasesMaxima()
-        {
-            try
-            {
-                return new Common().NominaBasesMaxima();
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesMaxima", ex.StackTrace);
-                return 0;
-            }
-        }
         #endregion
 
         #region MOVIMIENTOS
@@ -317,21 +271,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Returns false both when the logic layer reports false and when it throws. Only the throw
-        // is logged here.
-        public bool NominaConfiguracionesDeleteAll(int IdConfig)
-        {
-            try
-            {
-                return new Common().NominaConfiguracionesDeleteAll(IdConfig);
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionesDelete", ex.StackTrace);
-                return false;
-            }
-        }
-
         #region NOMINA CONFIGURACION CUENTAS
         // Shared path for configuration-account saves. The copy comes first, then setCampos, then
         // the save. It returns the save result, or null after TratamientoExcepcion handles an
@@ -404,23 +343,6 @@ namespace Lansazo.WcfService
 
         #region Conceptos por contratos
 
-        public List<DataAccess.NominaBasesItemsPersonalizadosAndPorContratoUI> NominaBasesItemsPersonalizadaGet(string IdBase, int IdConfig, int idPlantilla, string operacion)
-        {
-            try
-            {
-                // IdBase and operacion follow the same rule: empty or null becomes a null int, and
-                // anything else goes through int.Parse. A non-numeric value ends in the catch, so
-                // the caller gets null. IdConfig and idPlantilla are already ints and are passed
-                // as given.
-                return new Common().NominaBasesItemsPersonalizadaGet((string.IsNullOrEmpty(IdBase)) ? (int?)null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? (int?)null : int.Parse(operacion));
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesItemsPersonalizadaGet", ex.StackTrace);
-                return null;
-            }
-        }
-
         public List<DataAccess.Nomina_Bases_PorContrato_NoRef> NominaBasesPorContratoGet(int idConfig)
         {
             try
@@ -437,34 +359,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Returns the logic layer's combo list as is, or null if it throws.
-        public List<DataAccess.EntidadBaseUI> NominaBasesFillCombos()
-        {
-            try
-            {
-                return new Common().NominaBasesFillCombos();
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesFillCombos", ex.StackTrace);
-                return null;
-            }
-        }
-
-        // Returns 0 on exception, as NominaBasesMaxima does, so a zero result does not prove there
-        // were no rows.
-        public int NominaBasesPersonalizadasMaximo()
-        {
-            try
-            {
-                return new Common().NominaBasesPersonalizadasMaximo();
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesPersonalizadasMaximo", ex.StackTrace);
-                return 0;
-            }
-        }
         #endregion
         #endregion
         #endregion

@@ -424,40 +424,9 @@ namespace Lansazo.WcfService
 
         }
 
-        public List<EmailUI> Usuarios_correosGetEmail(string ids)
-        {
-            try
-            {
-                var Common = new Common();
-
-                int[] arrids = string.IsNullOrEmpty(ids) ? null : (from o in ids.Split('~') select int.Parse(o)).ToArray();
-
-                var lizt = new Common().Usuarios_correosGetEmail(arrids);
-
-                return lizt;
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.Usuarios_correosGetEmail: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return null;
-            }
-        }
         #endregion
 
         #region Métodos de Usuarios_CorreosPlantillas
-
-        public List<EntidadBaseUI> UsuariosCorreosPlantillasTipoFillCombos()
-        {
-            try
-            {
-                return new Common().UsuariosCorreosPlantillasTipoFillCombos();
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosPlantillasTipoFillCombos: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return null;
-            }
-        }
 
         public List<Usuarios_CorreosPlantillasTags_NoRef> UsuariosCorreosGetPlantillaTags(string idTipoPlantilla)
         {

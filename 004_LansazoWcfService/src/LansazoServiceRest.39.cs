@@ -68,21 +68,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public int ImpuestosVersionesMaxima()
-        {
-            try
-            {
-                return new Common().ImpuestosVersionesMaxima();
-            }
-            catch (Exception ex)
-            {
-                BitacoraGlobal.AgregarError("LansazoServiceRest", ex.GetType().Name, ex.TargetSite.Name, ex.Message);
-                // A failure returns 0, which the caller cannot tell apart from a real maximum of
-                // 0.
-                return 0;
-            }
-        }
-
         #endregion
 
         #region EditingMethods_refactor
@@ -170,41 +155,9 @@ namespace Lansazo.WcfService
 
         #region Validacion
 
-        // The duplicate check is delegated entirely to the data layer. This method only adds error
-        // logging.
-        public bool ImpuestosVersionesDuplicada(int Imp)
-        {
-            try
-            {
-                return new Common().ImpuestosVersionesDuplicada(Imp);
-            }
-            catch (Exception ex)
-            {
-                BitacoraGlobal.AgregarError("LansazoServiceRest", ex.GetType().Name, ex.TargetSite.Name, ex.Message);
-                // A failure returns false, the same answer as "not duplicated", so callers cannot
-                // detect the error from the result.
-                return false;
-            }
-        }
-
         #endregion
 
         #region CombosUI
-
-        public IEnumerable<EntidadBaseUI> ImpuestosTiposFillsCombos()
-        {
-            try
-            {
-                // A failure yields null, not an empty sequence. Callers filling combos must handle
-                // null.
-                return new Common().ImpuestosTiposFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                BitacoraGlobal.AgregarError("LansazoServiceRest", ex.GetType().Name, ex.TargetSite.Name, ex.Message);
-                return null;
-            }
-        }
 
         #endregion
 
@@ -467,20 +420,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region CombosUI_Conciliaciones
-        public IEnumerable<CombosUI> ConciliacionTiposFillsCombos()
-        {
-            try
-            {
-                // This returns null on error, not an empty list.
-                return new Common().ConciliacionTiposFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                BitacoraGlobal.AgregarError("LansazoServiceRest", ex.GetType().Name, ex.TargetSite.Name, ex.Message);
-                return null;
-            }
-        }
-
         #endregion
 
         #region VContablesConcil

@@ -174,32 +174,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<EntidadBaseUI> NomElectronicaPeriodosFillCombos()
-        {
-            try
-            {
-                return new Common().NomElectronicaPeriodosFillCombos();
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public IEnumerable<EntidadBaseUI> NomElectronicaTiposFillCombos()
-        {
-            try
-            {
-                return new Common().NomElectronicaTiposFillCombos();
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
         // Returns 0 on failure, so a zero result cannot be told apart from an error without the
         // log.
         public int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa)
@@ -353,32 +327,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<EntidadBaseUI> RadianEventosFillsCombos()
-        {
-            try
-            {
-                return new Common().RadianEventosFillsCombos();
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public IEnumerable<EntidadBaseUI> RadianRechazosFillsCombos()
-        {
-            try
-            {
-                return new Common().RadianRechazosFillsCombos();
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
         public IEnumerable<Radian_Eventos_NoRef> RadianEventos_Find(bool todos, string idEvento, string codigoDian)
         {
             try
@@ -519,35 +467,6 @@ namespace Lansazo.WcfService
                 // The message argument is passed by ref to the data layer, but any text written
                 // back into it is discarded here; callers only ever see the returned list or null.
                 return new LansazoBaseDAO().ValidarNotaCreditoFactElectronica_v3(idEncab, ref mensajeValidacion);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public IEnumerable<CombosUI> ConceptosFactElectronicaFillCombos(string idProveedor, int idDocumento)
-        {
-            try
-            {
-                // An empty idProveedor means no provider filter; a non-numeric value throws and
-                // the call returns null.
-                var resp = new Common().ConceptosFactElectronicaFillCombos(!string.IsNullOrEmpty(idProveedor) ? (int?)int.Parse(idProveedor) : null, idDocumento);
-                return resp;
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public IEnumerable<EntidadBaseUI> ProveedoresFactElectronicaFillCombos()
-        {
-            try
-            {
-                return new Common().ProveedoresFactElectronicaFillCombos();
             }
             catch (Exception exc)
             {

@@ -10,36 +10,6 @@ namespace Lansazo.WcfService
         #region Code Bar
 
         /// <summary>
-        /// Every public endpoint in this file catches all exceptions, logs them, and returns a
-        /// default: null, 0, or false.
-        /// </summary>
-        public IEnumerable<EntidadBaseUI> PlantillasCodeBarFillsCombos()
-        {
-            try
-            {
-                return new Common().PlantillasCodeBarFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return null;
-            }
-        }
-
-        public PlantillasImpresionesCodigosDeBarras PlantillasNombreCodeBarGet(int idPlantilla)
-        {
-            try
-            {
-                return new Common().PlantillasNombreCodeBarGet(idPlantilla);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return null;
-            }
-        }
-
-        /// <summary>
         /// Shared save path for the template CREATE, UPDATE and DELETE endpoints. The action
         /// argument sets the operation metadata on a new entity built from the client copy. On any
         /// failure this returns -1, so callers can tell a failure caught here from the 0 their own
@@ -110,19 +80,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public PlantillasImpresionesCodigosDeBarras_Det PlantillasCodeBar_DetGet(int idPlantilla)
-        {
-            try
-            {
-                return new Common().PlantillasCodeBar_DetGet(idPlantilla);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return null ;
-            }
-        }
-
         /// <summary>
         /// Shared save path for template detail lines. It returns whatever the data layer returns,
         /// or null when an exception is caught here, so a null result from the detail endpoints
@@ -187,22 +144,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>
-        /// A false return can mean either a failed delete or an exception caught here.
-        /// </summary>
-        public bool PlantillasCodeBar_DeleteALL(int idPlantilla)
-        {
-            try
-            {
-                return new Common().PlantillasCodeBar_DeleteALL(idPlantilla);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return false;
-            }
-        }
-
         #endregion
 
         #region Maximos y Minimos
@@ -251,25 +192,6 @@ namespace Lansazo.WcfService
                 // cast runs only when the caller enumerates it, outside this try block, and a
                 // failure at that point is not logged here.
                 return new Common().MaximosyMinimosGetByInventario(Ids).Select(f => (Inventarios_MaximosYMinimos_NoRef)f);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return null;
-            }
-        }
-
-        public Inventarios_MaximosYMinimos_NoRef MaxMinPrincipal(int idInv)
-        {
-            try
-            {
-                // If no principal record exists for idInv, CopyFrom receives whatever the data
-                // layer returned, and any exception from that copy makes this endpoint return
-                // null.
-                Inventarios_MaximosYMinimos principal = new Common().MaxMinPrincipal(idInv);
-                Inventarios_MaximosYMinimos_NoRef res = new Inventarios_MaximosYMinimos_NoRef();
-                res.CopyFrom(principal);
-                return res;
             }
             catch (Exception ex)
             {
@@ -384,37 +306,6 @@ namespace Lansazo.WcfService
             {
                 error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
                 return null;
-            }
-        }
-
-        /// <summary>
-        /// A null return means an exception was caught here.
-        /// </summary>
-        public ModificacionUI_V2 MaximosYMinimosDeleteALL(int IdMaximo)
-        {
-            try
-            {
-                return new Common().MaximosYMinimosDeleteALL(IdMaximo);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return null;
-            }
-        }
-
-        public bool UsuariosMaximosYMinimosUpdate(int idmaximo, string usuarios, bool esRol)
-        {
-            try
-            {
-                // The usuarios string is passed through unparsed; its format and the meaning of
-                // esRol are defined in the data layer.
-                return new Common().UsuariosMaximosYMinimosUpdate(idmaximo, usuarios, esRol);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return false;
             }
         }
 

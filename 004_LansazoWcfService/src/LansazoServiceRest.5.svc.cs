@@ -70,48 +70,6 @@ namespace Lansazo.WcfService
             }
         }//Fin AbonaDocCrucesGet
 
-        public IEnumerable<EntidadBaseUI> TipoRegimenFillsCombos()
-        {
-            try
-            {
-                var dmt = new Common();
-                return dmt.TipoRegimenFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return null;
-            }
-        }//Fin
-
-        public IEnumerable<CombosUI4> ResponsabilidadFiscalFillsCombos()
-        {
-            try
-            {
-                var dmt = new Common();
-                return dmt.ResponsabilidadFiscalFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return null;
-            }
-        }//Fin
-
-        public IEnumerable<CombosUI4> TipoTributoFillsCombos()
-        {
-            try
-            {
-                var dmt = new Common();
-                return dmt.TipoTributoFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return null;
-            }
-        }//Fin
-
         public IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos()
         {
             try
@@ -325,52 +283,6 @@ namespace Lansazo.WcfService
             }
         }//Fin de ContabilizacionesDetDelete
 
-        public int contabilizarDoc(int idEncab)
-        {
-            try
-            {
-                var dmt = new Common();
-                // The data layer's result is returned directly. 0 also stands for an exception, so
-                // a caller cannot tell a failure from a zero result.
-                return dmt.contabilizarDoc(idEncab);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return 0;
-            }
-        }//Fin contabilizarDoc
-
-        public bool ContabilizarForzarElim(string idEncabContRela)
-        {
-            try
-            {
-                var dmt = new Common();
-                // The related ids arrive as one string and are not parsed here. Their format is
-                // handled by the data layer. False covers both a refusal and an exception.
-                return dmt.ContabilizarForzarElim(idEncabContRela);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return false;
-            }
-        }//Fin ContabilizarForzarElim
-
-        public IEnumerable<EntidadBaseUI> Contabilizaciones_TiposFillsCombos()
-        {
-            try
-            {
-                var dmt = new Common();
-                return dmt.Contabilizaciones_TiposFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return null;
-            }
-        }//Fin
-
         public IEnumerable<Contabilizaciones_Costos_NoRef> ContabilizacionesCostosGet(string idCont)
         {
             try
@@ -405,20 +317,6 @@ namespace Lansazo.WcfService
                 return null;
             }
         }//Fin DepartamentosGet
-
-        public IEnumerable<EntidadBaseUI> DepartamentoFillsCombos()
-        {
-            try
-            {
-                var dmt = new Common();
-                return dmt.DepartamentoFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
-                return null;
-            }
-        }//Fin
 
         // This is the shared save path for departments, with the same order as the other helpers.
         // Defaults are stamped on a new entity before the DTO values are copied, then the entity

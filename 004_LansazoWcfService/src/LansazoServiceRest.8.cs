@@ -49,19 +49,6 @@ namespace Lansazo.WcfService
             try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
-        public bool ClientesZona2Duplicada(int IdZon2)
-        {
-            // On error this returns false, which a caller cannot tell apart from "code not in
-            // use".
-            try { return new Common().ClientesZona2Duplicada(IdZon2); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return false; }
-        }
-
-        public int ClientesZona2Maxima()
-        {
-            // On error this returns 0, so a caller cannot tell a failure from a real result of 0.
-            try { return new Common().ClientesZona2Maxima(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
-        }
-
         public IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Find(bool todos, string codigo, string descripcion)
         {
             // ToList runs the query here, inside the try, so database errors are logged and turned
@@ -266,23 +253,6 @@ namespace Lansazo.WcfService
             try { return Inventarios_Listas_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
-        /// <summary>
-        /// Obtener los valores que soporta la lista de precio
-        /// </summary>
-        public bool[] GetListasPropiedades(int idLista)
-        {
-            // Returns null on error, which is distinct from an empty array.
-            try { return new Common().GetListasPropiedades(idLista); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
-        }
-
-        public Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, string idSucursal, int idCliente)
-        {
-            // idSucursal arrives as a string so that empty means no branch: null or "" becomes a
-            // null int?, while "5" becomes 5. A non-numeric value throws and the method returns
-            // null.
-            try { return new Common().GetListasPropiedadesAll(idInventario, idLista, !string.IsNullOrEmpty(idSucursal) ? int.Parse(idSucursal) : (int?)null, idCliente); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
-        }
-
         public IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos()
         {
             // Uses Inventarios_Op rather than Inventarios_Listas_Op, although it sits in the price
@@ -305,26 +275,6 @@ namespace Lansazo.WcfService
             try { return new Common().ClientesAgrup1Get(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
-        // Shared path for create, update and delete of Clientes_Agrup1: copy into a new entity,
-        // mark its state with op, then save. Errors become a null result after logging.
-        ModificacionUI_V2 ApplyClientesAgrup1Change(Clientes_Agrup1_NoRef entity, Action<Clientes_Agrup1> op)
-        {
-            ModificacionUI_V2 resp = null;
-            try
-            {
-                Clientes_Agrup1 r = new Clientes_Agrup1();
-                entity.CopyTo(r);
-                op(r);
-
-                resp = new Common().ClientesAgrup1SaveChanges(r);
-            }
-            catch (Exception e)
-            {
-                Logger.LogError(e.LogError());
-                resp = null;
-            }
-            return resp;
-        }
         #endregion
     }
 }

@@ -252,25 +252,6 @@ namespace Lansazo.WcfService
         /// WCF service Rest method getting the Combos values in <see cref="Inventarios_Unidades"/> table.
         /// </summary>
         /// <returns>Return the <see cref="UnidadesUI"/> objects of <see cref="Inventarios_Unidades"/>.</returns>
-        public IEnumerable<UnidadesUI> UnidadesFillsCombos()
-        {
-            try
-            {
-                // Uses the overload without a type argument.
-                return new Common().UnidadesFillsCombos();
-            }
-            catch (Exception ex)
-            {
-                Log.Error("LansazoServicesRest UnidadesFillsCombos: " + ex.Message
-                                                            + "\nStackTrace: " + ex.StackTrace);
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// WCF service Rest method getting the Combos values in <see cref="Inventarios_Unidades"/> table.
-        /// </summary>
-        /// <returns>Return the <see cref="UnidadesUI"/> objects of <see cref="Inventarios_Unidades"/>.</returns>
         public IEnumerable<UnidadesUI> UnidadesFillsCombosDocs(string uniTip)
         {
             try

@@ -7,8 +7,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest : ILansazoServiceRest
     {
-        // The back end these wrappers call, Common (a new instance for each call).
-        private Common InstanceDB => new Common();
         public decimal NominaHorasExtraSaveChanges(Nomina_Movimientos_NoRef nomMov)
         {
             decimal result;

@@ -27,36 +27,6 @@ namespace Lansazo.WcfService
 
     {
 
-        /// <summary>
-        /// Consulta de los rangos de Sincronizacion
-        /// </summary>
-        /// <returns>La lista de rangos de sincronización</returns>
-        public IEnumerable<SyncServidoresRangos_NoRef> SyncServidoresRangosGetAll()
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosGetAll().Select(c => new SyncServidoresRangos_NoRef(c));
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
-        public List<SyncServidoresRangos_NoRef> SyncServidoresRangosFind(bool todos, string IdServidor, string IdTabla)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosFind(todos,IdServidor,IdTabla).Select(c => new SyncServidoresRangos_NoRef(c)).ToList();
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
         //Metodo llamado por el Save
         EntidadBaseUI ProcessSyncServidoresRangos(SyncServidoresRangos_NoRef servidoresRangos, Action<SyncServidoresRangos> action)
         {
@@ -198,45 +168,6 @@ namespace Lansazo.WcfService
             {
                 List<SyncServidoresRangos> lstfinicial = Rangos.Select(c => new SyncServidoresRangos(c)).ToList();
                 return new Common().SyncServidoresRangosValidarAplicar(lstfinicial);
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
-        public EntidadBaseUI SyncServidoresRangosAplicarRango(String connectionString, int ident, String NomTabla, int identSup, String ColKey)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosAplicarRango(connectionString, ident, NomTabla, identSup, ColKey);
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
-        public EntidadBaseUI SyncServidoresRangosGetIdent(String connectionString, String NomTabla, String ColKey, bool EsIdentMax, int identSup = 0)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, EsIdentMax, identSup);
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
-        public EntidadBaseUI SyncServidoresRangosSetIdent(String connectionString, int ident, String NomTabla, int identSup, String ColKey)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosSetIdent(connectionString, ident, NomTabla, identSup, ColKey);
             }
             catch (Exception ex)
             {

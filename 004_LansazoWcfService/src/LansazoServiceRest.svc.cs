@@ -45,13 +45,6 @@ namespace Lansazo.WcfService
         IZSR_PreciosPersonalizados, IZSR_Web,
         IZSR_InteligenciaArtificial, IZSR_DocElectronicos
     {
-        private MemoryStream SerializeToStream<T>(T res)
-        {
-            string response = JsonConvert.SerializeObject(res, Formatting.Indented);
-            WebOperationContext.Current.OutgoingResponse.ContentType = "application/json";
-            return new MemoryStream(Encoding.UTF8.GetBytes(response));
-        }
-
         private DateTime ParseDate(string json_date)
         {
             if (json_date == null) json_date = string.Empty;

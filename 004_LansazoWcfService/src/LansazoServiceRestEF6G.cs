@@ -394,21 +394,6 @@ namespace Lansazo.WcfService
         }
 
 
-        public int CentroCostosMaximo()
-        {
-            try
-            {
-                // Returns the highest cost-center code; zero on error, the same value an empty
-                // table could give.
-                return (new Common().CentroCostosMaximo());
-            }
-            catch (Exception ex)
-            {
-                LansazoException.WriteLineStatic(ex.Source, ex.StackTrace, MethodBase.GetCurrentMethod().Name, ex.Message);
-                return 0;
-            }
-        }
-
         public IEnumerable<EntidadBaseUI> CentroCostosFillsCombos()
         {
             try

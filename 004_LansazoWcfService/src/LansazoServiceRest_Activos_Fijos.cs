@@ -148,30 +148,6 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
-        /// <summary>
-        /// UnidProducidas comes in as text. Any value that decimal.TryParse rejects, including null
-        /// or empty, becomes null, so the layer gets "no units" instead of an error. Parsing uses
-        /// the server's current culture, so "1,5" and "1.5" can give different results.
-        /// </summary>
-        public bool GenerarDepreciacion(int facTiempo, int Idtipo, int idActivo, int idSecuencia, decimal ValorCuota, string UnidProducidas, bool esRecal, decimal Valorizacion)
-        {
-            try
-            {
-                Common vcr = new Common();
-                decimal wtwt; decimal? unidd;
-                if (decimal.TryParse(UnidProducidas, out wtwt))
-                    unidd = wtwt;
-                else unidd = null;
-                // Returns false both when generation is refused and when it throws, so the caller
-                // cannot tell the two apart.
-                return vcr.GenerarDepreciacion(facTiempo, Idtipo, idActivo, idSecuencia, ValorCuota, unidd, esRecal, Valorizacion);
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return false;
-            }
-        }
         public IEnumerable<Inventarios_ActivosFijos_Proyeccion_NoRef> ActivosProyeccionesGet(int idAct, int idTipo)
         {
             try
@@ -186,22 +162,6 @@ namespace Lansazo.WcfService
             {
                 ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
                 return null;
-            }
-        }
-        /// <summary>
-        /// Returns 0 on failure, which callers must not confuse with a real result.
-        /// </summary>
-        public int GetActivosFijosContable(int idInventario)
-        {
-            try
-            {
-                Common vcr = new Common();
-                return vcr.GetActivosFijosContable(idInventario);
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return 0;
             }
         }
         public IEnumerable<VActivos_FijosContables_NoRef> VActivosFijosContablesGet(int idInventario)

@@ -55,38 +55,6 @@ namespace Lansazo.WcfService
             }
         }
         /// <summary>
-        /// Returns 0 when the lookup fails, so callers cannot tell a failure from an empty table.
-        /// </summary>
-        public int IFRSRiesgosMaxima()
-        {
-            try
-            {
-                Common vcr = new Common();
-                return vcr.IFRSRiesgosMaxima();
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return 0;
-            }
-        }
-        /// <summary>
-        /// Returns false on failure, which reads the same as "not duplicated".
-        /// </summary>
-        public bool IFRSRiesgosDuplicada(int ries)
-        {
-            try
-            {
-                Common vcr = new Common();
-                return vcr.IFRSRiesgosDuplicada(ries);
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return false;
-            }
-        }
-        /// <summary>
         /// The ids are joined with the letter 't', for example "3t7t12" gives [3, 7, 12]. A null or
         /// empty string passes a null array to the layer. Any piece that is not an integer throws
         /// in int.Parse and the method returns null.
@@ -100,18 +68,6 @@ namespace Lansazo.WcfService
                 // The Select is lazy, so the conversion to the JSON shape runs when the response
                 // is serialized, outside this try block.
                 return vcr.IFRSRiesgosGet(idarray).Select(i => i.ToJSONref());
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return null;
-            }
-        }
-        public IEnumerable<EntidadBaseUI> IFRSRiesgosFillsCombos()
-        {
-            try
-            {
-                return new Common().IFRSRiesgosFillsCombos();
             }
             catch (Exception ex)
             {

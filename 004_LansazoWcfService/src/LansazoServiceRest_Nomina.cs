@@ -19,14 +19,6 @@ namespace Lansazo.WcfService
             catch (Exception ex) { Log.Error("NominaTiposContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
-        public bool NominaTiposContratosDuplicada(int IdTipo)
-        {
-            // A failed check returns false, which reads as "not duplicated"; callers relying on
-            // this to block duplicates get no signal that the check did not run.
-            try { return new Common().NominaTiposContratosDuplicada(IdTipo); }
-            catch (Exception ex) { Log.Error("NominaTiposContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
-        }
-
         /// <summary>
         /// Shared by the create, update and delete endpoints: it copies the DTO onto a fresh
         /// entity, lets the caller stamp the Movimiento code, then saves. Any exception becomes a
@@ -76,16 +68,6 @@ namespace Lansazo.WcfService
             catch (Exception ex) { Log.Error("NominaTiposContratosSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
-        /// <summary>
-        /// On error this returns 0, the same value a caller might treat as "no records", so a
-        /// failure here cannot be told apart from that case by the result alone.
-        /// </summary>
-        public int NominaTiposContratosMaxima()
-        {
-            try { return new Common().NominaTiposContratosMaxima(); }
-            catch (Exception ex) { Log.Error("NominaTiposContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
-        }
-
         public IEnumerable<Nomina_TiposContratos_NoRef> NominaTiposContratosGet(string ids)
         {
             // Get is lazy: without ToList the query runs only when the caller enumerates the
@@ -100,18 +82,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Nomina_Contratos
-
-        public bool NominaContratoDuplicada(int IdCont)
-        {
-            try { return new Common().NominaContratoDuplicada(IdCont); }
-            catch (Exception ex) { Log.Error("NominaContratoDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
-        }
-
-        public int NominaContratoMaxima()
-        {
-            try { return new Common().NominaContratoMaxima(); }
-            catch (Exception ex) { Log.Error("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
-        }
 
         public IEnumerable<Nomina_Contratos_NoRef> NominaContratosGet(string ids)
         {

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using System.Media;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoService
+    {
+        public IAsyncResult BeginDeleteDB(string[] DBNames, bool CreateBackUp, string Lic, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginDeleteDB(DBNames, CreateBackUp, Lic, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public bool? EndDeleteDB(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndDeleteDB(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public string fillInfoVersion()
+        {
+            try
+            {
+                return (new Common().fillInfoVersion());
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public List<FileVersion> GetModifiedFilesToUpdate(List<FileVersion> ld)
+        {
+            try
+            {
+                return (new Common().GetModifiedFilesToUpdate(ld));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public List<FileVersion> GetFileDlls()
+        {
+            try
+            {
+                return (new Common().GetFileDlls());
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public Tuple<string, bool> UploadFile(string path, byte[] data)
+        {
+            try
+            {
+                return (new Common().UploadFile(path, data));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public bool UploadFileList(List<KeyValuePair<string, byte[]>> fileList)
+        {
+            try
+            {
+                return (new Common().UploadFileList(fileList));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
+        public Tuple<string, bool> ReplaceTempFiles(string tempfilename, string filename)
+        {
+            try
+            {
+                return (new Common().ReplaceTempFiles(tempfilename, filename));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public bool ClientesParametrosRecursosSaveChanges(Clientes_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                return (new Common().ClientesParametrosRecursosSaveChanges(para, delete));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
+        public bool ClientesParametrosRecursos2SaveChanges(Clientes_Prospectos_DocRecursos2 para, bool delete = false)
+        {
+            try
+            {
+                return (new Common().ClientesParametrosRecursos2SaveChanges(para, delete));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
+        public bool InventariosParametrosRecursosSaveChanges(Inventarios_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                return (new Common().InventariosParametrosRecursosSaveChanges(para, delete));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
+    }
+}

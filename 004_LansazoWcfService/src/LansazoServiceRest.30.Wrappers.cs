@@ -1,0 +1,284 @@
+using Lansazo.DataAccess;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Win32;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        // The back end these wrappers call, Common (a new instance for each call).
+        private Common DAL => new Common();
+        // Shared body of the three pay-base save endpoints. It copies the incoming NoRef object
+        // into a fresh Nomina_Bases_Personalizadas, lets the caller adjust it, then hands it to
+        // DAL. Any exception is logged here and turned into false, so the caller's own catch only
+        // sees exceptions thrown outside this method.
+        private bool ExecuteNominaBasesPersonalizadasSave(Nomina_Bases_Personalizadas_NoRef nbp, Action<Nomina_Bases_Personalizadas> accion)
+        {
+            try
+            {
+                var BaseActual = new Nomina_Bases_Personalizadas();
+                nbp.CopyTo(BaseActual);
+                // The callback runs after CopyTo, so anything it sets overrides the copied values.
+                // The CREATE, UPDATE and DELETE endpoints all pass an empty callback, so the three
+                // behave the same and the data itself determines what DAL does.
+                accion(BaseActual);
+                return DAL.NominaBasesPersonalizadasSaveChanges(BaseActual);
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(ex));
+                return false;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges_CREATE(Nomina_Bases_Personalizadas_NoRef nbp)
+        {
+            try
+            {
+                // Returns the DAL result directly; false means either DAL rejected the save or an
+                // exception was logged in the helper.
+                return ExecuteNominaBasesPersonalizadasSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges_UPDATE(Nomina_Bases_Personalizadas_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPersonalizadasSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        public bool NominaBasesPersonalizadasSaveChanges_DELETE(Nomina_Bases_Personalizadas_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPersonalizadasSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+
+        // Same pattern as the custom-base helper, but it returns an int. A failure inside the
+        // helper yields -1, while a failure in an endpoint's own try yields 0. Callers can
+        // therefore tell the two cases apart, but neither value should be read as a valid DAL
+        // result without checking what DAL returns.
+        private int ExecuteNominaBasesPorContratoSave(Nomina_Bases_PorContrato_NoRef nbp, Action<Nomina_Bases_PorContrato> accion)
+        {
+            try
+            {
+                var BaseActual = new Nomina_Bases_PorContrato();
+                nbp.CopyTo(BaseActual);
+                accion(BaseActual);
+                // The int comes straight from DAL.NominaBasesPorContratoSaveChanges.
+                return DAL.NominaBasesPorContratoSaveChanges(BaseActual);
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(ex));
+                return -1;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges_CREATE(Nomina_Bases_PorContrato_NoRef nbp)
+        {
+            try
+            {
+                // The callback is empty, so CREATE, UPDATE and DELETE differ only in their
+                // endpoint name.
+                return ExecuteNominaBasesPorContratoSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges_UPDATE(Nomina_Bases_PorContrato_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPorContratoSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+
+        public int NominaBasesPorContratoSaveChanges_DELETE(Nomina_Bases_PorContrato_NoRef nbp)
+        {
+            try
+            {
+                return ExecuteNominaBasesPorContratoSave(nbp, BaseActual =>
+                {
+                });
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+        public decimal[] NominaValoresGet()
+        {
+            try
+            {
+                // Returns null on an exception, so callers must handle a null array as well as an
+                // empty one.
+                return DAL.NominaValoresGet();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+
+        // Delegates the bulk delete to DAL. A false result covers both a DAL failure and an
+        // exception handled by ErrorHandling.
+        public bool NominaMovimientosDeleteALL(int Cliente, int IdEncab, string IdEncabMovNom)
+        {
+            try
+            {
+                return DAL.NominaMovimientosDeleteALL(Cliente, IdEncab, IdEncabMovNom);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        // Returns false on an exception as well as on whatever DAL reports.
+        public bool contabilizarNom(int idEncab)
+        {
+            try
+            {
+                return DAL.contabilizarNom(idEncab);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public List<EntidadBaseUI> NominaTiposFillCombos()
+        {
+            try
+            {
+                return DAL.NominaTiposFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        // Returns false on an exception, the same value as a DAL refusal, so the two cannot be
+        // told apart.
+        public bool NominaContratosDeleteALL(int Contrato)
+        {
+            try
+            {
+                return DAL.NominaContratosDeleteALL(Contrato);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public bool ContratoClienteDuplicado(int IdClient, string idEmpresa)
+        {
+            try
+            {
+                // An empty idEmpresa is sent as null, letting DAL treat the company filter as
+                // absent. A non-empty value is converted with ToInt2.
+                return DAL.ContratoClienteDuplicado(IdClient, idEmpresa.NoVacio() ? (int?)idEmpresa.ToInt2() : null);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public List<EmpleadoNominaUI> NominaARPTarifasFillCombos()
+        {
+            try
+            {
+                return DAL.NominaARPTarifasFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return null;
+            }
+        }
+        // Returns 0 on an exception, which a caller could mistake for a real maximum.
+        public int NominaClasifMaxima()
+        {
+            try
+            {
+                return DAL.NominaClasifMaxima();
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return 0;
+            }
+        }
+        // Returns false on an exception, which reads the same as "not duplicated".
+        public bool NominaClasifDuplicada(int idClasf)
+        {
+            try
+            {
+                return DAL.NominaClasifDuplicada(idClasf);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+        public bool NominaGenerarARP(int idContrato, decimal ParteSup, decimal parteInf, string idPlantilla)
+        {
+            try
+            {
+                // An empty idPlantilla becomes null instead of going through ToInt2.
+                return DAL.NominaGenerarARP(idContrato, ParteSup, parteInf, idPlantilla.NoVacio() ? idPlantilla.ToInt2() : (int?)null);
+            }
+            catch (Exception ex)
+            {
+                ErrorHandling(ex);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.SqlServer.Management.Smo.Agent;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        public List<EmailUI> Usuarios_correosGetEmail(string ids)
+        {
+            try
+            {
+                var Common = new Common();
+
+                int[] arrids = string.IsNullOrEmpty(ids) ? null : (from o in ids.Split('~') select int.Parse(o)).ToArray();
+
+                var lizt = new Common().Usuarios_correosGetEmail(arrids);
+
+                return lizt;
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.Usuarios_correosGetEmail: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+        public List<EntidadBaseUI> UsuariosCorreosPlantillasTipoFillCombos()
+        {
+            try
+            {
+                return new Common().UsuariosCorreosPlantillasTipoFillCombos();
+            }
+            catch (Exception ex)
+            {
+                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosPlantillasTipoFillCombos: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
+                return null;
+            }
+        }
+    }
+}

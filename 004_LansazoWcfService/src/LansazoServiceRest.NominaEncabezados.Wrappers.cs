@@ -1,0 +1,13 @@
+using Lansazo.DataAccess;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        // The back end these wrappers call, Common (a new instance for each call).
+        private Common InstanceDB => new Common();
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        public IAsyncResult BeginDeleteDB(string[] DBNames, bool CreateBackUp, string Lic, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return new Common().BeginDeleteDB(DBNames, CreateBackUp, Lic, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error DeleteDB"));
+                return null;
+            }
+        }
+        public bool? EndDeleteDB(IAsyncResult result)
+        {
+            try
+            {
+                return new Common().EndDeleteDB(result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "CreateNewDB"));
+                return null;
+            }
+        }
+        public string fillInfoVersion()
+        {
+            try
+            {
+                return new Common().fillInfoVersion();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error fillInfoVersion"));
+                return null;
+            }
+        }
+        public List<FileVersion> GetModifiedFilesToUpdate(List<FileVersion> ld)
+        {
+            try
+            {
+                return new Common().GetModifiedFilesToUpdate(ld);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "GetModifiedFilesToUpdate"));
+                return null;
+            }
+        }
+        public List<FileVersion> GetFileDlls()
+        {
+            try
+            {
+                return new Common().GetFileDlls();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "GetFileDlls"));
+                return null;
+            }
+        }
+
+        public Tuple<string, bool> UploadFile(string path, byte[] data)
+        {
+            try
+            {
+                return new Common().UploadFile(path, data);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UploadFile"));
+                return null;
+            }
+        }
+        public bool UploadFileList(List<KeyValuePair<string, byte[]>> fileList)
+        {
+            try
+            {
+                return new Common().UploadFileList(fileList);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UploadFileList"));
+                return false;
+            }
+        }
+        public ErrorMessage UploadFileList_V2(System.IO.Stream body)
+        {
+            try
+            {
+                var list = General.DeserializeJsonBodyV2<List<KeyValuePair<string, byte[]>>>(body);
+
+                bool success = new Common().UploadFileList(list);
+
+                ErrorMessage em = new ErrorMessage();
+                em.Estado = success ? 0 : -1;
+                em.Descripcion = (success) ? string.Empty : "Ocurrio un error al subir los archivos";
+
+                return em;
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error UploadFileList"));
+                ErrorMessage em = new ErrorMessage();
+                em.Estado = -1;
+                em.Descripcion = Log.GetMessage(ex);
+                return em;
+            }
+        }
+        public Tuple<string, bool> ReplaceTempFiles(string tempfilename, string filename)
+        {
+            try
+            {
+                return new Common().ReplaceTempFiles(tempfilename, filename);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error ReplaceTempFiles"));
+                return null;
+            }
+        }
+    }
+}
