@@ -5,6 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
+    using Utilidades = Lansazo.Utilidades.Utilidades; // CrearLog, Convert_ToString: the class, not the namespace Lansazo.Utilidades
     public partial class LansazoServiceRest : IZSR_Usuarios
     {
         #region Usuarios

@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -42,7 +42,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
 
@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }

@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
                 // All public endpoints log through Mensajes and return a default value (null,
                 // false or 0) instead of letting the exception reach WCF. The client must treat
                 // that default as a failure.
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return 0;
             }
         }
@@ -98,7 +98,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -134,7 +134,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
 
@@ -198,7 +198,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -216,7 +216,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -239,7 +239,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -274,7 +274,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return false;
             }
         }
@@ -290,7 +290,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return false;
             }
         }
@@ -306,7 +306,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return false;
             }
         }
@@ -322,7 +322,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }
@@ -382,7 +382,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return false;
             }
         }
@@ -398,7 +398,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return false;
             }
         }
@@ -416,7 +416,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return false;
             }
         }
@@ -436,7 +436,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception e)
             {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
+                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
                 return null;
             }
         }

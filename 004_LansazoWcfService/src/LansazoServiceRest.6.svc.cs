@@ -18,8 +18,8 @@ namespace Lansazo.WcfService
         /// Null filters are replaced by empty strings before the query; results are materialized
         /// with ToList inside the using block so the context is still open while they are read.
         /// </summary>
-        public IEnumerable<MediosMag_Convenciones_NoRef> MediosMag_ConvencionesFind(bool todos, string idconvencion, string tipo) { try { using (Common p = dbC()) { return p.MediosMag_ConvencionesFind(todos, idconvencion ?? "", tipo ?? "").Select(a => new MediosMag_Convenciones_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
-        public IEnumerable<VersionesMediosUI> MediosVersionesFillCombos() { try { using (Common p = dbC()) { return p.MediosVersionesFillCombos().ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<MediosMag_Convenciones_NoRef> MediosMag_ConvencionesFind(bool todos, string idconvencion, string tipo) { try { { Common p = dbC(); return p.MediosMag_ConvencionesFind(todos, idconvencion ?? "", tipo ?? "").Select(a => new MediosMag_Convenciones_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<VersionesMediosUI> MediosVersionesFillCombos() { try { { Common p = dbC(); return p.MediosVersionesFillCombos().ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
         /// Shared by the create, update and delete endpoints: converts the incoming non-referenced
@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
                 saveChangesMethod(a);
 
                 // Lee para devolver
-                using (Common p = dbC()) { result = p.MediosMag_CuentasFormatoFind(a.Id).ToList().FirstOrDefault()?.EntityBase; }
+                { Common p = dbC(); result = p.MediosMag_CuentasFormatoFind(a.Id).ToList().FirstOrDefault()?.EntityBase; }
             }
             catch (Exception ex)
             {
@@ -52,21 +52,21 @@ namespace Lansazo.WcfService
         public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_UPDATE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => c.SaveChanges_UPDATE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
         public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_DELETE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => c.SaveChanges_DELETE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
-        public IEnumerable<VersionesMediosUI> MediosConceptosFillCombos(int idFormato) { try { using (Common p = dbC()) { return p.MediosConceptosFillCombos(idFormato).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<VersionesMediosUI> MediosConceptosFillCombos(int idFormato) { try { { Common p = dbC(); return p.MediosConceptosFillCombos(idFormato).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
         /// <summary>
         /// The ids arrive as one pipe-separated string, e.g. "3|7|12" becomes {3, 7, 12}; null or
         /// empty passes a null array instead of an empty one. A non-numeric piece makes int.Parse
         /// throw, which is logged and turns the whole call into null.
         /// </summary>
-        public IEnumerable<VersionesMediosUI> MediosConceptosFillCombosById(string idConceptos) { try { using (Common p = dbC()) { return p.MediosConceptosFillCombosById(String.IsNullOrEmpty(idConceptos) ? (int[])null : idConceptos.Split('|').Select(int.Parse).ToArray()).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<VersionesMediosUI> MediosConceptosFillCombosById(string idConceptos) { try { { Common p = dbC(); return p.MediosConceptosFillCombosById(String.IsNullOrEmpty(idConceptos) ? (int[])null : idConceptos.Split('|').Select(int.Parse).ToArray()).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
         /// A null IdVersion is sent as an empty string; ToList runs the query before the context is
         /// disposed.
         /// </summary>
-        public IEnumerable<MediosMag_CuentasFormato_NoRef> MediosMag_CuentasFormatosFind(bool todos, string IdVersion) { try { using (Common p = dbC()) { return p.MediosMag_CuentasFormatosFind(todos, IdVersion ?? "").Select(a => new MediosMag_CuentasFormato_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<MediosMag_CuentasFormato_NoRef> MediosMag_CuentasFormatosFind(bool todos, string IdVersion) { try { { Common p = dbC(); return p.MediosMag_CuentasFormatosFind(todos, IdVersion ?? "").Select(a => new MediosMag_CuentasFormato_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
-        public IEnumerable<MediosMag_Cuentas_Especiales_NoRef> MediosMag_CuentasEspecialesFind(bool todos, string IdVersion) { try { using (Common p = dbC()) { return p.MediosMag_CuentasEspecialesFind(todos, IdVersion ?? "").Select(a => new MediosMag_Cuentas_Especiales_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<MediosMag_Cuentas_Especiales_NoRef> MediosMag_CuentasEspecialesFind(bool todos, string IdVersion) { try { { Common p = dbC(); return p.MediosMag_CuentasEspecialesFind(todos, IdVersion ?? "").Select(a => new MediosMag_Cuentas_Especiales_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
         /// Same pattern as the account-format helper: convert, save through the supplied action,
@@ -85,7 +85,7 @@ namespace Lansazo.WcfService
                 saveChangesMethod(a);
 
                 // Lee para devolver
-                using (Common p = dbC()) { result = p.MediosMag_CuentasEspecialesFind(a.Id).ToList().FirstOrDefault()?.EntityBase; }
+                { Common p = dbC(); result = p.MediosMag_CuentasEspecialesFind(a.Id).ToList().FirstOrDefault()?.EntityBase; }
             }
             catch (Exception ex)
             {
@@ -98,14 +98,14 @@ namespace Lansazo.WcfService
         public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_UPDATE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => c.SaveChanges_UPDATE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
         public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_DELETE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => c.SaveChanges_DELETE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
-        public IEnumerable<VersionesMediosUI> MediosFormatosFillCombos() { try { using (Common p = dbC()) { return p.MediosFormatosFillCombos().ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<VersionesMediosUI> MediosFormatosFillCombos() { try { { Common p = dbC(); return p.MediosFormatosFillCombos().ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
         /// Unlike the other finders, this returns the Select without ToList, so the sequence is
         /// enumerated only after the using block has disposed the context; an exception raised then
         /// is not caught or logged here.
         /// </summary>
-        public IEnumerable<VMediosMag_Cuent_NoRef> VMediosMagnet_CuentasGet(int idCuenta) { try { using (Common p = dbC()) { return p.VMediosMagnet_CuentasGet(idCuenta).Select(a => new VMediosMag_Cuent_NoRef(a)); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<VMediosMag_Cuent_NoRef> VMediosMagnet_CuentasGet(int idCuenta) { try { { Common p = dbC(); return p.VMediosMagnet_CuentasGet(idCuenta).Select(a => new VMediosMag_Cuent_NoRef(a)); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         #endregion
 
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
             {
                 // An empty or null tercero is sent as a null third-party id rather than zero; any
                 // other text must parse as an integer or the call logs the error and returns null.
-                using (Common p = dbC()) { return p.GetMediosMagneticos(IdVersion, fechaIni, fechaFin, empresas, docsExc, String.IsNullOrEmpty(tercero) ? (int?)null : Int32.Parse(tercero), IdCliEx, detallar).Select(a => new GetMediosMagneticos_Result_NoRef(a)).ToList(); }
+                { Common p = dbC(); return p.GetMediosMagneticos(IdVersion, fechaIni, fechaFin, empresas, docsExc, String.IsNullOrEmpty(tercero) ? (int?)null : Int32.Parse(tercero), IdCliEx, detallar).Select(a => new GetMediosMagneticos_Result_NoRef(a)).ToList(); }
             }
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }
@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                using (Common p = dbC()) { return p.GetMediosXML(res.Select(y => y.GetMediosMagneticos_Result).ToList(), Version, fechaIni, fechaFin, fechaEnv, year, concept); }
+                { Common p = dbC(); return p.GetMediosXML(res.Select(y => y.GetMediosMagneticos_Result).ToList(), Version, fechaIni, fechaFin, fechaEnv, year, concept); }
             }
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }
@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                using (Common p = dbC()) { return p.GetMediosXML1001V8(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
+                { Common p = dbC(); return p.GetMediosXML1001V8(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
             }
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }
@@ -157,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                using (Common p = dbC()) { return p.GetMediosXML1001V9(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
+                { Common p = dbC(); return p.GetMediosXML1001V9(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
             }
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }
@@ -165,7 +165,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                using (Common p = dbC()) { return p.GetMediosXML1001V10(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
+                { Common p = dbC(); return p.GetMediosXML1001V10(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
             }
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }

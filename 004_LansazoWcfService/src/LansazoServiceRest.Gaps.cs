@@ -47,15 +47,13 @@ namespace Lansazo.WcfService
             internal static void ErrorExcepcion(string excepcion) => Log.Error(excepcion);
         }
 
-        // LansazoServiceRest.4.svc.cs, LansazoServiceRest.44.cs: "Error Interno en [Get // " + Errores.ObtenerNameSpaceMetodoActual() + "]."
-        private static class Errores
+        // LansazoServiceRest.4.svc.cs: "Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "]."
+        // (the name Errores is LansazoServiceRest.44.cs's method, LansazoServiceRest.Gaps2.cs)
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static string ObtenerNameSpaceMetodoActual()
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static string ObtenerNameSpaceMetodoActual()
-            {
-                var metodo = new StackFrame(1).GetMethod();
-                return metodo == null ? string.Empty : metodo.DeclaringType?.FullName + "." + metodo.Name;
-            }
+            var metodo = new StackFrame(1).GetMethod();
+            return metodo == null ? string.Empty : metodo.DeclaringType?.FullName + "." + metodo.Name;
         }
 
         // LansazoServiceRest.14.cs, LansazoServiceRest.svc.cs: Mensaje.Concatenar("Error en: ", Mensaje.MetodoActual(2), ...),

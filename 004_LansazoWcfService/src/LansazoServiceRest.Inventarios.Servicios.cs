@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
                 // A null or empty string gives a null id array. A malformed part throws, and the
                 // call returns null.
                 var id1 = string.IsNullOrEmpty(ids) ? null : ids.Split(new char[] { 't' }).Select(int.Parse).ToArray();
-                return BD.ServiciosGet(id1).Select(c => (Lansazo.DataAccess.Inventarios_NoRef)c).ToList();
+                return BD.ServiciosGet(id1).Select(c => new Lansazo.DataAccess.Inventarios_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// Flat customer-group record with no entity references to other groups; the two collections
     /// are of other NoRef types, so a graph built from it has no back-links to keep in sync.
     /// </summary>
-    public class Clientes_Agrup1_NoRef
+    public partial class Clientes_Agrup1_NoRef
     {
         public Clientes_Agrup1_NoRef()
         {

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// There are no comments for Lansazo.DataAccess.Clientes_Agrup2 in the schema.
     /// </summary>
-    public class Clientes_Agrup2_NoRef
+    public partial class Clientes_Agrup2_NoRef
     {
         #region Primitive Properties
     

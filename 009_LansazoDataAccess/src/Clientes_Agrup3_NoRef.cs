@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// There are no comments for Lansazo.DataAccess.Clientes_Agrup3 in the schema.
     /// </summary>
-    public class Clientes_Agrup3_NoRef
+    public partial class Clientes_Agrup3_NoRef
     {
         #region Primitive Properties
     

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// IsReference keeps shared instances and the cycle with headers intact when serialized.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Rips_TiposAfiliacion: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Rips_TiposAfiliacion: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Flat copy of SyncParametros without the data contract attributes, change tracker or
     /// notifications.
     /// </summary>
-    public class SyncParametros_NoRef
+    public partial class SyncParametros_NoRef
     {
         public int CodParametro { get; set; }
         public string NomParametro { get; set; }

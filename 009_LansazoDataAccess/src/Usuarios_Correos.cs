@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Usuarios_Correos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Usuarios_Correos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

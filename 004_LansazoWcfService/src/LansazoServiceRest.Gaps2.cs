@@ -1,0 +1,80 @@
+using System;
+using System.Globalization;
+using System.ServiceModel;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    // Names that the LansazoServiceRest files call unqualified and no file holds, joined to the
+    // project's logging facility (Lansazo.General.LansazoLog) and to plain .NET conversions.
+    public partial class LansazoServiceRest
+    {
+        // LansazoServiceRest.44.cs: EscribirLog(Errores(ex, "Operacion")) / EscribirLog(Errores(ex)):
+        // the text of the log entry, the operation's name (when given) and the exception in full.
+        private static string Errores(Exception ex, string metodo = null) => LansazoLog.JoinParts(metodo, ex);
+
+        // LansazoServiceRest.10.cs, LansazoServiceRest.2.2.cs, LansazoServiceRest.3.2.cs:
+        // Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: ...]"):
+        // the first line of the log entry, the time and the operation being answered; with
+        // conEncabezados, the headers the client sent as well.
+        private string CrearHeader(bool conEncabezados)
+        {
+            var contexto = OperationContext.Current;
+            var accion = contexto != null && contexto.IncomingMessageHeaders != null ? contexto.IncomingMessageHeaders.Action : null;
+            var texto = "[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "] [" + GetType().Name + (string.IsNullOrEmpty(accion) ? string.Empty : " " + accion) + "]";
+            return conEncabezados ? texto + " " + string.Join("; ", LogUsuario.resultadores()) : texto;
+        }
+
+        // LansazoServiceRest.Inventarios.Servicios.cs: ServiciosData.Save(servicio, obj): the client's
+        // copy onto the new Inventarios row before its state is set and Common saves it.
+        private static class ServiciosData
+        {
+            internal static void Save(Lansazo.DataAccess.Inventarios_NoRef origen, Lansazo.DataAccess.Inventarios destino) => Lansazo.DataAccess.NoRefCopy.CopyProperties(origen, destino);
+        }
+    }
+
+    // Text conversions that the LansazoServiceRest files call on the ids and flags they receive as text.
+    internal static class LansazoServiceRestStringExtensions
+    {
+        // LansazoServiceRest.2.5.cs, LansazoServiceRest.3.4.cs: "ids.Esta() ? split : null": the text is there.
+        internal static bool Esta(this string texto) => texto.HasData();
+
+        // LansazoServiceRest.13.cs: "if (ids.Validar()) null else split": true when the text gives nothing to split.
+        internal static bool Validar(this string texto) => string.IsNullOrWhiteSpace(texto);
+
+        // LansazoServiceRest.16.cs, LansazoServiceRest_Conciliacion.cs
+        internal static int ToInt32(this string texto) => int.Parse(texto, CultureInfo.InvariantCulture);
+        internal static int ToInteger(this string texto) => int.Parse(texto, CultureInfo.InvariantCulture);
+        internal static bool ToBoolean(this string texto) => bool.Parse(texto);
+
+        // LansazoServiceRest.3.4.cs: Id.To().Boolean(out bool EsActivo): the text read as a flag
+        // (false when it is not one); the return value tells whether it was.
+        internal static ConversionTexto To(this string texto) => new ConversionTexto(texto);
+
+        internal sealed class ConversionTexto
+        {
+            private readonly string texto;
+
+            internal ConversionTexto(string texto)
+            {
+                this.texto = texto;
+            }
+
+            internal bool Boolean(out bool valor) => bool.TryParse(texto, out valor);
+        }
+    }
+}
+
+namespace Lansazo.Utilidades
+{
+    using Lansazo.General;
+
+    // LansazoServiceRest.10.cs, LansazoServiceRest.2.2.cs, LansazoServiceRest.3.2.cs:
+    // Utilidades.CrearLog(Utilidades.Convert_ToString(...)).
+    public static partial class Utilidades
+    {
+        public static void CrearLog(string mensaje) => LansazoLog.EscribirError(mensaje);
+
+        public static string Convert_ToString(object valor) => Convert.ToString(valor, System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
+    }
+}
