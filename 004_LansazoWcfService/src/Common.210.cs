@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
                 if (idRecurso.Length == 0)
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagen));
 
-                var recurso = this.GetParametros_Recursos(false, idRecurso, "", "")
+                var recurso = this.ParametrosRecursosFind(false, idRecurso, "", "")
                     .ToList()
                     .FirstOrDefault();
 
@@ -118,7 +118,7 @@ namespace Lansazo.WcfService
 
                 // A non-numeric id throws here and is caught below, so the caller gets null, not
                 // the placeholder.
-                var recurso = this.GetVInventariosImagen(int.Parse(idInventario))
+                var recurso = this.ProductoImagenGet(int.Parse(idInventario))
                     .FirstOrDefault();
 
                 if (recurso == null)

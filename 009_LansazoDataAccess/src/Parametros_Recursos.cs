@@ -17,7 +17,7 @@ namespace Lansazo.DataAccess
     /// shared instances would arrive as separate copies.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Parametros_Recursos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Parametros_Recursos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

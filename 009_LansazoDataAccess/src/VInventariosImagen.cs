@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess {
     /// one object. Setters raise a change only when the value actually differs.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class VInventariosImagen : IObjectWithEstate, INotifyPropertyChanged {
+    public partial class VInventariosImagen : IObjectWithEstate, INotifyPropertyChanged {
     
         #region Primitive Properties
     

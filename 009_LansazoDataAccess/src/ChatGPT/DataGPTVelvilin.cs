@@ -165,7 +165,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// Holds either an answer or an error message; callers must check both, since neither is set by
     /// default and both start as null.
     /// </summary>
-    public class ResponseGPTChat
+    public partial class ResponseGPTChat
     {
         string answer;
 
