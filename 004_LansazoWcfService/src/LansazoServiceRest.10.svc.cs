@@ -109,22 +109,6 @@ namespace Lansazo.WcfService
 
         #region IZSR_Web
         #region Recursos
-        public Stream GetResourceById(string idRecurso)
-        {
-            try
-            {
-                return new Common().GetResourceById(idRecurso);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        public Stream GetResourceByIdInventario(string idInventario)
-        {
-            try
-            {
-                return new Common().GetResourceByIdInventario(idInventario);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
         public KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> GetExistenciasPorInventariosMasRecursos(string bodega, string idLista, string filter, int page, int pageSize, bool esSinExist)
         {
             // This stays the default pair if the call fails: Key 0 and Value null. Callers get
