@@ -45,22 +45,6 @@ namespace Lansazo.WcfService
         }
 
 
-
-        public bool VerifySqlInstance(out string machineName, out string instanceName, out string messageResult, string esAdmin)
-        {
-            bool result = false;
-            machineName = Environment.MachineName;
-
-            instanceName = GetInstanceNameFromWebConfig(out messageResult);
-            if (LansazoScripting.IsExistInstanceName(instanceName, true, false, esAdmin) == 1)
-            {
-                result = true;
-                messageResult = string.Empty;
-            }
-            return result;
-
-        }
-
         public List<string> ParametrosGrupos()
         {
             MainEntities _db = new MainEntities();
