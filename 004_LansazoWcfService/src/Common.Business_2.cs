@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
                 // no rows gives a balance of 0.
                 salodbyterc = (from c in contexto.VIdAbonaDoc_02
                                where c.IdCliente == (int)IdCliente
-                               select c).ToList().Sum(c => c.Saldo);
+                               select c).ToList().Sum(c => c.Saldo) ?? 0;
             }
             finally
             {
@@ -69,9 +69,9 @@ namespace Lansazo.WcfService
             ObjectParameter pMsgError = new ObjectParameter("msgError", typeof(int));
             try
             {
-                // The move is stamped with this.GetFecha(), passed as its own argument next to the
-                // date range.
-                contexto.TrasladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo, this.GetFecha(), pMsgError);
+                // The move is stamped with the current user (the procedure's infoUsuario), passed as
+                // its own argument next to the date range.
+                contexto.TrasladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo, UsuarioActual, pMsgError);
                 // The cast runs after the procedure returns. If msgError comes back null, it
                 // throws instead of returning the initial 0.
                 retVal = (int)pMsgError.Value;
@@ -249,111 +249,6 @@ namespace Lansazo.WcfService
 
             return retVal;
             
-        }
-        /// <summary>
-        /// Recupera los datos del presupuesto.
-        /// </summary>
-        /// <param name="fechaIni">Fecha inicial.</param>
-        /// <param name="fechaFin">Fecha final.</param>
-        /// <param name="cuentaIni">Cuenta inicial.</param>
-        /// <param name="cuentaFin">Cuenta final.</param>
-        /// <param name="Detallar">Indica si debe presentar líneas de detalle.</param>
-        /// <param name="IdEmpresas">Lista de empresas en las que se basará para obtener los datos.</param>
-        /// <param name="IdDocExc">Lista de documentos que no deben considerarse.</param>
-        /// <param name="IdCentroCosto">Centro de costo sobre el que se calculará el presupuesto.</param>
-        /// <param name="esNotGAAP">Validar si es cuenta colgaap.</param>
-        /// <param name="esIFRS">Validar si es cuenta niff.</param>
-        /// <param name="IdTercero">Identificador del tercero.</param>
-        /// <returns>Retorna una lista con los datos del presupuesto.</returns>
-        public List<GetPresupuesto_Result> GetPresupuesto(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, Int32? IdCentroCosto, bool? esNotGAAP, bool? esIFRS, Int32? IdTercero, bool? esAgrupIFRS)
-        {
-            List<GetPresupuesto_Result> retVal;
-
-            MainEntities contexto = MainEntities.GetInstance();
-            try
-            {
-                ((IObjectContextAdapter)contexto).ObjectContext.CommandTimeout = Lookup.GetInt(149);
-                // The command timeout comes from lookup entry 149 and applies only to this
-                // context. A null esAgrupIFRS is passed through to the procedure.
-                retVal = contexto.GetPresupuesto(fechaIni,
-                                                 fechaFin,
-                                                 cuentaIni,
-                                                 cuentaFin,
-                                                 Detallar,
-                                                 IdEmpresas,
-                                                 IdDocExc,
-                                                 IdCentroCosto,
-                                                 esNotGAAP,
-                                                 esIFRS,
-                                                 IdTercero,
-                                                 esAgrupIFRS)
-                                 .ToList();
-            }
-            finally
-            {
-                if (contexto != null)
-                    contexto.Dispose();
-            }
-
-            return retVal;
-        }
-        /// <summary>
-        /// Transforma una consulta de doc. electronico, en un message serializado
-        /// </summary>
-        /// <param name="VEnc">Encabezado del doc electronico.</param>
-        /// <param name="esFactura">Especifica si el documento es de tipo factura.</param>
-        /// <param name="IdDocElect">Datos del doc. electronico.</param>
-        /// <returns>Documento electronico serializado a message</returns>
-        public string SerializeJson(VEncabezados VEnc, Boolean esFactura, string IdDocElect)
-        {
-            object objDocElect = null;
-            if (esFactura)
-            {
-                // In the invoice path, only the creation date, the send time and the currency name
-                // come from VEnc. Every other field is a fixed literal, and IdDocElect is ignored.
-                objDocElect = new {
-                                InformacionGeneral = new {
-                                    FechaCreacionEnviado = VEnc.Encabezado.FechaCrea.ToString("yyyy-MM-dd"),
-                                    HoraCreacionEnviado = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss tt"),
-                                    HoraVencimiento  = "",
-                                    NumeroFactura = "",
-                                    CodigoTipoFactura = 0,
-                                    MonedaFactura = VEnc.Moneda.Nombre,
-                                    CodigoTipoOperacion = 1,
-                                    CodigoActividadEconomicaUsuario = "4922",
-                                    RHPorDefecto = "AJ",
-                                    RM = "AJ",
-                                    CodigoProveedorFacturacionElectronica  = 5,
-                                    InformacionAlcance = new[] {new {
-                                        CodigoAlcance = 1,
-                                    },
-                               },
-                                ObligacionesUsuario = new object[] { },
-                                RFacturaBase = new object[] { },
-                                PlantillaFactura = new object[] { },
-                            },
-                            Emisor = new {
-                                ActividadEconomica = 0,
-                            },
-                            Adquiriente = new {
-                                ActividadEconomica = 0,
-                            },
-                        };
-            }
-            else
-            {
-                // The non-invoice path passes IdDocElect through a parse and re-serialize cycle,
-                // so the returned JSON is normalized rather than the caller's exact text.
-                // Malformed JSON throws here instead of returning an empty string.
-                dynamic datosDocElect = new JavaScriptSerializer().Deserialize<object>(IdDocElect);
-                // Input that parses to null, such as the JSON literal null, returns an empty
-                // string instead of the serialized text "null".
-                if (datosDocElect == null)
-                    return "";
-                objDocElect = datosDocElect;
-            }
-
-            return new JavaScriptSerializer().Serialize(objDocElect);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Lansazo.DataAccess
     /// that existing peers read.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class GetEstadoResultadosPorCentroCosto_Result : object
+    public partial class GetEstadoResultadosPorCentroCosto_Result : object
     {
         /// <summary>
         /// These backing fields are what DataContractSerializer fills through the public properties

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// form. Changing the flag changes the wire format both sides depend on.
     /// </summary>
     [DataContract(IsReference = true)]
-    public    class GetBalanceGeneralPorCentroCosto_Result
+    public    partial class GetBalanceGeneralPorCentroCosto_Result
     {
 
         /// <summary>

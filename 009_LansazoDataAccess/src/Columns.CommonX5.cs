@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    // Columns, aliases and small types that the files of Common X5 (Common.Business_2.cs, ...) read
+    // and that no DataAccess class held.
+
+    public partial class GetEstadoResultadosPorCentroCosto_Result
+    {
+        /// <summary>Common.Business_2.cs: the group name the income statement by cost centre is sorted by.</summary>
+        [DataMember] public string GrupNom { get; set; }
+    }
+
+    public partial class GetBalanceGeneralPorCentroCosto_Result
+    {
+        /// <summary>Common.Business_2.cs: the group name the balance sheet by cost centre is sorted by.</summary>
+        [DataMember] public string GrupNom { get; set; }
+    }
+}
