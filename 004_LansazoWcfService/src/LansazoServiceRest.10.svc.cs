@@ -1,14 +1,12 @@
 using Newtonsoft.Json;
 using Microsoft.Web.Administration;  // Para IIS 7.x and later
 using System;
-using System.Data;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using Lansazo.DataAccess;
@@ -51,7 +49,7 @@ namespace Lansazo.WcfService
                 extraAssignment(uDt);
                 // Price changes build Common with true. The electronic-document endpoints below
                 // use false, so keep each group consistent when adding endpoints.
-                uDtOut = new Common().PreciosPerSaveChanges_V2(uDt);
+                uDtOut = new Common().PreciosPerSaveChanges(uDt);
 
             }
             catch (Exception e)
@@ -221,7 +219,7 @@ namespace Lansazo.WcfService
                 int[] listaId = (ids.EsNuloOVacio() ? null : ids.Split(',').Select(int.Parse).ToArray());
                 // ToList runs the mapping inside the try. Mapping errors are therefore caught and
                 // logged here instead of surfacing during serialization.
-                return DocElectronicos.GetDocElectronicos(c, listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
+                return new Common().DocElectronicosGet(listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
@@ -296,7 +294,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
+                return new Common().DocElectronicosDeleteALL(idDoc);
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
@@ -308,7 +306,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
+                return new Common().DocElectronicosDuplicada(idDoc);
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return false; }
         }

@@ -3,7 +3,6 @@ namespace Lansazo.WcfService
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.ServiceModel;
     using Lansazo.DataAccess;
 
     public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Parametros, IZSR_Prefijos, IZSR_Monedas
@@ -107,7 +106,7 @@ namespace Lansazo.WcfService
                 Common MyConnec = new Common();
                 // Uses PrefijosFillsCombos2 with the raw idPrefijo string; no splitting is done
                 // here.
-                return new Common().PrefijosFillsCombos2(idPrefijo);
+                return new Common().PrefijosFillsCombosById(idPrefijo);
             }
             catch (Exception ex)
             {

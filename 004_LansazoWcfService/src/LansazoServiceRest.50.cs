@@ -2,7 +2,6 @@ using Lansazo.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data;
 
 
 namespace Lansazo.WcfService
@@ -81,7 +80,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return dat.DocElectronicos_Documentos.MaximaFechaX(false);
+                return new Common().DocElectronicosMaxima();
             }
             catch (Exception ex)
             {
@@ -95,7 +94,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                return dat.DocElectronicos_Documentos.GetCombosQueryUI(false);
+                return new Common().DocElectronicosFillsCombos();
 
             }
             catch (Exception ex)
@@ -267,7 +266,7 @@ namespace Lansazo.WcfService
             try
             {
                 // All three filters are passed to FindByKeys as they arrive, including null.
-                var tt = dat.DocElectronicos_Equivalencias.FindByKeys(true, todos, identificacion, idInventario, idContab);
+                var tt = new Common().DocElectronicosEquivalenciasFind(todos, identificacion, idInventario, idContab);
                 return tt.Select(f => f.ToBusinessEntity_NoRef()).ToList();
             }
             catch (Exception ex)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Lansazo.DataAccess;
@@ -148,16 +150,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // LansazoServiceRest.NominaEncabezados.cs: Utils.LogError(texto); LansazoServiceRest_UsuariosTareas.cs:
-        // Utils.ShowStringErrorConvertException(ex.Message, titulo, texto), its catch blocks' report (a service
-        // shows nothing: it goes to the log). Nested here, as outside this class Utils is the namespace of
-        // Utils.FuncionesCadenas.
-        private static class Utils
-        {
-            internal static void LogError(string mensaje) => Log.Error(mensaje);
-            internal static void ShowStringErrorConvertException(string mensaje, string titulo, string texto) => Log.Error(titulo, mensaje, texto);
-        }
-
         // LansazoServiceRest.4.cs: HttpContext.Current.Trace.Write(Metodos.Msg(ex)).
         private static class Metodos
         {
@@ -185,6 +177,33 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.28.cs: Log.Error(AccessSrv_TrackError(e)).
         private static string AccessSrv_TrackError(Exception e) => LansazoLog.DescribeException(e);
 
+        // LansazoServiceRest.3.svc.cs: this.ctx_SaveChanges(ciudad, marca), the save of its create, update and
+        // delete of cities: the _NoRef copy becomes a Ciudades, the caller's action sets its state, Common saves it.
+        private ModificacionUI_V2 ctx_SaveChanges(Ciudades_NoRef ciudad, Action<Ciudades> marca)
+        {
+            Ciudades entidad = NoRefCopy.CopyProperties(ciudad, new Ciudades());
+            marca(entidad);
+            return new Common().CiudadesSaveChanges(entidad);
+        }
+
+        // LansazoServiceRest.32.cs: the state marks its contract cost-center and scheduled-item saves pass to
+        // ExecuteCentroCostosSave / ExecuteItemsProgramadosSave (as LansazoServiceRest.Nomina.CommonOps.cs's
+        // DelegateCache marks them).
+        private static void AddContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsModified(entity);
+        private static void DeleteContratoCentroCostos(Nomina_Contratos_CentroCostos entity) => MarkObjectTracker.MarkAsDeleted(entity);
+        private static void AddItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsModified(entity);
+        // LansazoServiceRest.7.svc.cs passes the same marks to ApplyItemsProgramadosChanges, ApplyMovimientoChanges
+        // and ApplyMotivoRetiroChanges.
+        private static void DeleteItemsProgramados(Nomina_ItemsProgramados entity) => MarkObjectTracker.MarkAsDeleted(entity);
+        private static void AddNominaMovimientoItem(Nomina_Movimientos entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateNominaMovimientoItem(Nomina_Movimientos entity) => MarkObjectTracker.MarkAsModified(entity);
+        private static void DeleteNominaMovimientoItem(Nomina_Movimientos entity) => MarkObjectTracker.MarkAsDeleted(entity);
+        private static void AddMotivosRetiro(Nomina_Motivos_Retiro entity) => MarkObjectTracker.MarkAsAdded(entity);
+        private static void UpdateMotivosRetiro(Nomina_Motivos_Retiro entity) => MarkObjectTracker.MarkAsModified(entity);
+        private static void DeleteMotivosRetiro(Nomina_Motivos_Retiro entity) => MarkObjectTracker.MarkAsDeleted(entity);
+
         // LansazoServiceRest.50.cs: this.ReportarExepcion(operacion, tipo, mensaje, pila) and this.ReportarExepcion(ex).
         private void ReportarExepcion(string operacion, string tipo, string mensaje, string pila) => Log.Error(operacion, tipo, mensaje, pila);
         private void ReportarExepcion(Exception ex) => Log.Error(LansazoLog.DescribeException(ex));
@@ -208,19 +227,24 @@ namespace Lansazo.WcfService
         // conversion on the record it is given and answers its result.
         private static TResultado ObtenerDatos<TResultado, TRegistro>(TRegistro registro, Func<TRegistro, TResultado> conversion) => conversion(registro);
 
-        // LansazoServiceRest.xaml.cs: CopiarPropiedades(origen, destino) copies, property by property, each
-        // public property of the destination that the origin also has (same name, a type the destination
-        // takes); a property that only one side has is left alone.
-        private static void CopiarPropiedades(object origen, object destino)
+        // The NoRef-to-entity copies each version's files call under their own names (LansazoServiceRest.xaml.cs
+        // CopiarPropiedades, .13.cs EncPagoDetMapToEntidad/PagFormMapToEntidad/FormPagMapToEntidad, .43.cs
+        // CopiarCambios, -Medios_Magneticos.cs NoRefToEntity_*), joined to the project's one copy of the
+        // columns between an entity and its _NoRef form (Lansazo.DataAccess.NoRefCopy).
+        private static void CopiarPropiedades(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void EncPagoDetMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void PagFormMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void FormPagMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void CopiarCambios(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void NoRefToEntity_Paises(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void NoRefToEntity_MediosMag_ConceptosAgrupacion(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+        private static void NoRefToEntity_Cruces(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+
+        // LansazoServiceRest.53.cs: Json.PopulatePrivate(destino, origen) fills the new _NoRef (or entity) from the
+        // other form, only the members both declare.
+        private static class Json
         {
-            foreach (var propiedad in destino.GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
-            {
-                if (!propiedad.CanWrite || propiedad.GetIndexParameters().Length > 0) continue;
-                var fuente = origen.GetType().GetProperty(propiedad.Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
-                if (fuente == null || !fuente.CanRead || fuente.GetIndexParameters().Length > 0) continue;
-                if (!propiedad.PropertyType.IsAssignableFrom(fuente.PropertyType)) continue;
-                propiedad.SetValue(destino, fuente.GetValue(origen));
-            }
+            internal static void PopulatePrivate(object destino, object origen) => NoRefCopy.CopyProperties(origen, destino);
         }
 
         // LansazoServiceRest.18.cs: ManejadorErrores(mensaje, origen, pila).
@@ -234,7 +258,7 @@ namespace Lansazo.WcfService
         }
     }
 
-    // The exception helpers that the LansazoServiceRest and LansazoService files call on an
+    // The exception (and list) helpers that the LansazoServiceRest and LansazoService files call on an
     // exception under the names of their versions, joined to the logging facility.
     internal static class LansazoServiceGapsExceptionExtensions
     {
@@ -246,6 +270,12 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest_ActivosConta.cs: Lansazo.DefenseIntegration.UtilidadesLog.Error(e.ErrorDetalle()).
         internal static string ErrorDetalle(this Exception ex) => LansazoLog.DescribeException(ex);
+
+        // LansazoServiceRest.3.4.cs: paramsToSave.Each(p => p.MarkAsAdded()), the action run on every element.
+        internal static void Each<T>(this IEnumerable<T> elementos, Action<T> accion)
+        {
+            foreach (T elemento in elementos) accion(elemento);
+        }
 
         // LansazoServiceRest.22.cs: _ = ex.LogError(origen, mensaje, pila); the entry as logged.
         internal static string LogError(this Exception ex, string origen, string mensaje, string pila)
@@ -272,7 +302,8 @@ namespace Lansazo.WcfService
     // The text helpers that the LansazoService and LansazoServiceRest files call on a string under the
     // names of their versions, joined to one behaviour each: null or empty (string.IsNullOrEmpty), null
     // or blank (string.IsNullOrWhiteSpace), text to int (CommonTextExtensions.aInt: 0 for text that is
-    // no number) and text to bool (Convert.ToBoolean: "true"/"false" in any case; other text throws).
+    // no number; int.TryParse where the caller takes the success), text to bool (Convert.ToBoolean:
+    // "true"/"false" in any case; other text throws), id lists split on their separator.
     internal static class LansazoServiceTextExtensions
     {
         internal static bool IsEmptyOrNull(this string texto) => string.IsNullOrEmpty(texto);
@@ -288,13 +319,29 @@ namespace Lansazo.WcfService
         internal static bool IsNot_NullOrVacio(this string texto) => !string.IsNullOrEmpty(texto);
         internal static bool NoVacio(this string texto) => !string.IsNullOrEmpty(texto);
         internal static bool IsNotEmpty(this string texto) => !string.IsNullOrEmpty(texto);
+        internal static bool IsEmpty(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool IsNull(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool ToVacio(this string texto) => string.IsNullOrEmpty(texto);
+        internal static bool IsAllEmpty(this string texto) => string.IsNullOrWhiteSpace(texto);
+        internal static bool HasValue(this string texto) => !string.IsNullOrEmpty(texto);
+        internal static bool IsNotNullOrEmpty(this string texto) => !string.IsNullOrEmpty(texto);
 
         internal static int toInt(this string texto) => texto.aInt();
         internal static int A_Int(this string texto) => texto.aInt();
         internal static int ToInt2(this string texto) => texto.aInt();
         internal static int uToInt32(this string texto) => texto.aInt();
         internal static int aIntOrDefault(this string texto) => texto.aInt();
+        internal static int GetInt(this string texto) => texto.aInt();
+        internal static int ToIntObject(this string texto) => texto.aInt();
         internal static bool TryInt(this string texto, out int valor) => int.TryParse(texto, out valor);
+        internal static bool EsEntero(this string texto, out int valor) => int.TryParse(texto, out valor);
+
+        // The id lists the clients send, one separator between ids ("3t17t42" with "t", "3|17" with Sp.T).
+        internal static IEnumerable<int> SplitToInt(this string texto, string separador) => texto.Split(new[] { separador }, StringSplitOptions.None).Select(int.Parse);
+        internal static string[] mySplit(this string texto, string separador) => texto.Split(new[] { separador }, StringSplitOptions.None);
+
+        // The date a client sends as text (LansazoServiceRest.10.svc.cs), as Convert.ToDateTime reads it.
+        internal static DateTime ToDateTimeObject(this string texto) => Convert.ToDateTime(texto);
 
         internal static bool toBoolean(this string texto) => Convert.ToBoolean(texto);
         internal static bool aBool(this string texto) => Convert.ToBoolean(texto);
@@ -305,15 +352,5 @@ namespace Lansazo.WcfService
             bool leido;
             if (bool.TryParse(texto, out leido)) valor = leido;
         }
-    }
-}
-
-namespace Lansazo.DefenseIntegration
-{
-    // LansazoServiceRest_ActivosConta.cs: Lansazo.DefenseIntegration.UtilidadesLog.Error(texto), its catch
-    // blocks' log entry, joined to the service's log facility.
-    internal static class UtilidadesLog
-    {
-        internal static void Error(string mensaje) => global::Log.Error(mensaje);
     }
 }
