@@ -19,4 +19,11 @@ namespace Lansazo.DataAccess
         /// <summary>Common.Business_2.cs: the group name the balance sheet by cost centre is sorted by.</summary>
         [DataMember] public string GrupNom { get; set; }
     }
+
+    public partial class SyncServidoresRangos
+    {
+        /// <summary>Common.cs.cs: the date a new server range was registered (set on insert only).</summary>
+        [DataMember] public Nullable<DateTime> FechaRegistro { get { return _FechaRegistro; } set { if (!Equals(_FechaRegistro, value)) { _FechaRegistro = value; OnPropertyChanged("FechaRegistro"); } } }
+        private Nullable<DateTime> _FechaRegistro;
+    }
 }
