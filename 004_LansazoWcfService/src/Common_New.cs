@@ -62,11 +62,6 @@ namespace Lansazo.WcfService
             return new CompletedAsyncResult<IEnumerable<EntidadBaseUI2>>(listBkFiles);
         }
 
-        public IEnumerable<EntidadBaseUI2> EndGetDBsOnCloud(IAsyncResult result)
-        {
-            var data = (result as CompletedAsyncResult<IEnumerable<EntidadBaseUI2>>).Data;
-            return data;
-        }
         public IAsyncResult BeginBackUpNube(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
         {
             string sPath = AppDomain.CurrentDomain.BaseDirectory + "App_Data";
@@ -160,12 +155,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
-        {
-            var data = ((CompletedAsyncResult<List<EntidadBaseUI2>>)result).Data;
-            return data;
-        }
-
         public IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
         {
             string serverName = "";
@@ -195,20 +184,9 @@ namespace Lansazo.WcfService
             return Path.GetFullPath(candidate).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 
-        public Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result)
-        {
-            var data = ((CompletedAsyncResult<Dictionary<string, byte[]>>)result).Data;
-            return data;
-        }
-
         public IAsyncResult BeginCreateNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, AsyncCallback callback, object asyncState)
         {
             return new CompletedAsyncResult<string>(CreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado));
-        }
-
-        public string EndCreateNewDB(IAsyncResult result)
-        {
-            return (result as CompletedAsyncResult<string>).Data;
         }
 
         public void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest)
