@@ -62,6 +62,11 @@ namespace Lansazo.WcfService
             return new CompletedAsyncResult<IEnumerable<EntidadBaseUI2>>(listBkFiles);
         }
 
+        public IEnumerable<EntidadBaseUI2> EndGetDBsOnCloud(IAsyncResult result)
+        {
+            var data = (result as CompletedAsyncResult<IEnumerable<EntidadBaseUI2>>).Data;
+            return data;
+        }
         public IAsyncResult BeginBackUpNube(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
         {
             string sPath = AppDomain.CurrentDomain.BaseDirectory + "App_Data";
@@ -155,6 +160,12 @@ namespace Lansazo.WcfService
             }
         }
 
+        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
+        {
+            var data = ((CompletedAsyncResult<List<EntidadBaseUI2>>)result).Data;
+            return data;
+        }
+
         public IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
         {
             string serverName = "";
@@ -184,70 +195,15 @@ namespace Lansazo.WcfService
             return Path.GetFullPath(candidate).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 
-        public IAsyncResult BeginCreateNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, AsyncCallback callback, object asyncState)
+        public Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result)
         {
-            return new CompletedAsyncResult<string>(CreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado));
+            var data = ((CompletedAsyncResult<Dictionary<string, byte[]>>)result).Data;
+            return data;
         }
 
-        public void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest)
+        public string EndCreateNewDB(IAsyncResult result)
         {
-            DateTime fecha = default(DateTime);
-            Parametros param = new Parametros();
-            string val = String.Empty;
-            var valMensaje = String.Empty;
-            if (!String.IsNullOrEmpty(valParMsg))
-            {
-                Parametros parametro = new Parametros();
-                parametro.ParametroID = 28;
-                parametro.Valor = valParMsg;
-                param = parametro;
-
-                if (!String.IsNullOrEmpty(valRest[0]))
-                {
-                    MarkObjectTracker.MarkAsModified(param);
-                }
-                List<Parametros> lParametroMsg = new List<Parametros>();
-                lParametroMsg.Add(param);
-                SaveOrUpdateProvider(lParametroMsg);
-            }
-
-            try
-            {
-                val = CreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado);
-            }
-            catch (Exception ex)
-            {
-                Logger.WriteToErrorLog("Error: " + ex.GetBaseException().Message + "|||" + ex.StackTrace);
-                val = ex.StackTrace;
-            }
-            if (val.Contains(" error: "))
-            {
-                valMensaje = " Error en Parche. ";
-            }
-            if (val.Contains("} {"))
-            {
-                valMensaje = " Actualizados archivos en";
-            }
-
-            var date = DateTime.Now;
-            string sFecha = date.ToString("dd/MM/yyyy HH:mm:ss");
-            string[] dateParts = sFecha.Substring(0, 15).Split((char)195);
-            int[] dateData = dateParts.Select(d => Convert.ToInt32(d)).ToArray();
-            string[] timeParts = sFecha.Split((char)195)[1].Split((char)205);
-            int[] timeData = timeParts.Select(d => Convert.ToInt32(d)).ToArray();
-
-            fecha = new DateTime(dateData[2], dateData[1], dateData[0], timeData[0], timeData[1], timeData[2]);
-
-            param = new Parametros();
-            param.ParametroID = 28;
-            param.Valor = String.Format("{0} {1} {2}", valMensaje, fecha, val);
-
-            MarkObjectTracker.MarkAsModified(param);
-
-            List<Parametros> lParametro = new List<Parametros>();
-
-            lParametro.Add(param);
-            SaveOrUpdateProvider(lParametro);
+            return (result as CompletedAsyncResult<string>).Data;
         }
     }
 }

@@ -13,10 +13,9 @@ namespace Lansazo.WcfService
 {
     public partial class Common
     {
-        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
+        public IAsyncResult BeginCreateNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, AsyncCallback callback, object asyncState)
         {
-            var data = ((CompletedAsyncResult<List<EntidadBaseUI2>>)result).Data;
-            return data;
+            return new CompletedAsyncResult<string>(CreateNewDB(DBName, TxtFile, NumFile, data, EsParticionado));
         }
 
     }
