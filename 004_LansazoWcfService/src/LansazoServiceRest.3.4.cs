@@ -131,6 +131,24 @@ namespace Lansazo.WcfService
         }
         
         /// <summary>
+        /// Método que tiene la capacidad de retornar un parámetro específico, si no existe se retorna el default info.
+        /// </summary>
+        public string SyncParametrosFindOrDefault(int codigo, string defaultValue)
+        {
+            try
+            {
+                // defaultValue is handed on to the business layer, but on an exception this method
+                // returns null instead of defaultValue.
+                return _selectedDatabase.SyncParametrosFindOrDefault(codigo, defaultValue);
+            }
+            catch (Exception ex)
+            {
+                BusinessExceptions.RegistrarError(ErrorGeneralApp + ". " + ex.ToStringCompleto());
+                return null;
+            }
+        }
+        
+        /// <summary>
         /// Get de SyncServidoresRangos dado una lista de ids.
         /// </summary>
         /// <param name="ids">Lista de ids separado por -</param>

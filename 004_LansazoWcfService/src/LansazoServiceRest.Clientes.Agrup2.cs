@@ -108,6 +108,39 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+        /// <summary>
+        /// Returns false both when the code is free and when the check throws.
+        /// </summary>
+        public bool ClientesAgrup2Duplicada(int CliAgrup2)
+        {
+            try
+            {
+                return BD_Selected().ClientesAgrup2Duplicada(CliAgrup2);
+            }
+            catch (Exception ex)
+            {
+                Utilidades_Generales.Log.EscribirLog(Utilidades_Generales.Log.TipoMensaje.Error, MethodBase.GetCurrentMethod().ReflectedType.ToString(), ex.GetType().ToString(), MethodBase.GetCurrentMethod().ToString(), ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Returns 0 on error, so a caller building the next code from this value would reuse a low
+        /// code after a failure.
+        /// </summary>
+        public int ClientesAgrup2Maxima()
+        {
+            try
+            {
+                return BD_Selected().ClientesAgrup2Maxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades_Generales.Log.EscribirLog(Utilidades_Generales.Log.TipoMensaje.Error, MethodBase.GetCurrentMethod().ReflectedType.ToString(), ex.GetType().ToString(), MethodBase.GetCurrentMethod().ToString(), ex.Message);
+                return 0;
+            }
+        }
+
         public IEnumerable<Clientes_Agrup2_NoRef> ClientesAgrup2Find(bool todos, string codigo, string descripcion)
         {
             try
@@ -124,6 +157,21 @@ namespace Lansazo.WcfService
             };
         }
 
+        /// <summary>
+        /// Drop-down source for level 2. Returns null, not an empty list, on error.
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> ClientesAgrup2FillsCombos()
+        {
+            try
+            {
+                return BD_Selected().ClientesAgrup2FillsCombos();
+            }
+            catch (Exception ex)
+            {
+                Utilidades_Generales.Log.EscribirLog(Utilidades_Generales.Log.TipoMensaje.Error, MethodBase.GetCurrentMethod().ReflectedType.ToString(), ex.GetType().ToString(), MethodBase.GetCurrentMethod().ToString(), ex.Message);
+                return null;
+            }
+        }
         #endregion
 
         #region Clientes Agrupación 3
@@ -214,6 +262,38 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+        /// <summary>
+        /// A false result may mean the check failed, not that the code is unused.
+        /// </summary>
+        public bool ClientesAgrup3Duplicada(int CliAgrup3)
+        {
+            try
+            {
+                return BD_Selected().ClientesAgrup3Duplicada(CliAgrup3);
+            }
+            catch (Exception ex)
+            {
+                Utilidades_Generales.Log.EscribirLog(Utilidades_Generales.Log.TipoMensaje.Error, MethodBase.GetCurrentMethod().ReflectedType.ToString(), ex.GetType().ToString(), MethodBase.GetCurrentMethod().ToString(), ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Returns 0 on error.
+        /// </summary>
+        public int ClientesAgrup3Maxima()
+        {
+            try
+            {
+                return BD_Selected().ClientesAgrup3Maxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades_Generales.Log.EscribirLog(Utilidades_Generales.Log.TipoMensaje.Error, MethodBase.GetCurrentMethod().ReflectedType.ToString(), ex.GetType().ToString(), MethodBase.GetCurrentMethod().ToString(), ex.Message);
+                return 0;
+            }
+        }
+
         public IEnumerable<Clientes_Agrup3_NoRef> ClientesAgrup3Find(bool todos, string codigo, string descripcion)
         {
             try
@@ -228,6 +308,21 @@ namespace Lansazo.WcfService
             }
         }
 
+        /// <summary>
+        /// Drop-down source for level 3. Returns null on error.
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> ClientesAgrup3FillsCombos()
+        {
+            try
+            {
+                return BD_Selected().ClientesAgrup3FillsCombos();
+            }
+            catch (Exception ex)
+            {
+                Utilidades_Generales.Log.EscribirLog(Utilidades_Generales.Log.TipoMensaje.Error, MethodBase.GetCurrentMethod().ReflectedType.ToString(), ex.GetType().ToString(), MethodBase.GetCurrentMethod().ToString(), ex.Message);
+                return null;
+            }
+        }
         #endregion
     }
 }
