@@ -115,54 +115,6 @@ namespace Lansazo.WcfService
         , IZS_InteligenciaArtificial
         , IZS_DocElectronicos
     {
-        public EntidadBaseUI SyncServidoresRangosSaveChanges(SyncServidoresRangos ServidoresRangos)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosSaveChanges(ServidoresRangos);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-        public int SyncServidoresRangosMaximo()
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosMaximo();
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return 0;
-            }
-        }
-        public bool SyncServidoresRangosDuplicado(int IdServRang)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosDuplicado(IdServRang);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return false;
-            }
-        }
-        public bool SyncServidoresRangosActivo(int IdServ, int IdTabla, int idRango)
-        {
-            try
-            {
-                return new Common().SyncServidoresRangosActivo(IdServ, IdTabla, idRango);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return false;
-            }
-        }
         public string SyncServidoresRangosGetConnWC()
         {
             try
@@ -328,54 +280,6 @@ namespace Lansazo.WcfService
                 MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
                 return null;
             }
-        }
-
-        public int InterfazPosItemsOrdenMaxima(int Usu, int Tipo, int? idAgrup)
-        {
-            try
-            {
-                return new Common().InterfazPosItemsOrdenMaxima(Usu, Tipo, idAgrup);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return 0;
-            }
-        }
-
-        public bool UpdateItemPos(VItemsPos item)
-        {
-            try
-            {
-                return new Common().UpdateItemPos(item);
-
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return false;
-            }
-        }
-
-        public bool ItemPosDeleteALL(VItemsPos item)
-        {
-            try
-            {
-
-                return new Common().ItemPosDeleteALL(item);
-
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return false;
-            }
-        }
-
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
-        public void UpdateEstadosAllFactElectronica(string diasSincronizacion)
-        {
-            new Common().UpdateEstadosAllFactElectronica(diasSincronizacion);
         }
 
         [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]

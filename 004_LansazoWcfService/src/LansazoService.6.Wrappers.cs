@@ -140,5 +140,139 @@ namespace Lansazo.WcfService
                 return false;
             }
         }
+
+        public IAsyncResult BeginGetDBsOnCloud(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginGetDBsOnCloud(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetDBsOnCloud(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndGetDBsOnCloud(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IAsyncResult BeginBackUpNube(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginBackUpNube(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndBackUpNube(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginDownloadNube(Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndDownloadNube(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public string EndCreateNewDB(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndCreateNewDB(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public string GetInstanceNameFromWebConfig(out string messageResult)
+        {
+            try
+            {
+                return (new Common().GetInstanceNameFromWebConfig(out messageResult));
+            }
+            catch (Exception ex)
+            {
+                messageResult = null;
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public List<string> ParametrosGrupos()
+        {
+            try
+            {
+                return (new Common().ParametrosGrupos());
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public int ParametrosRecursosMaxima()
+        {
+            try
+            {
+                return (new Common().ParametrosRecursosMaxima());
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return 0;
+            }
+        }
+        public IEnumerable<Parametros_Recursos> ParametrosRecursosFind(bool todos, string idRecurso, string idTipo, string descripcion)
+        {
+            try
+            {
+                return (new Common().ParametrosRecursosFind(todos, idRecurso, idTipo, descripcion));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
     }
 }

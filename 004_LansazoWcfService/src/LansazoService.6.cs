@@ -266,93 +266,21 @@ namespace Lansazo.WcfService
         #endregion
 
         #region BeginGetDBsOnCloud
-        public IAsyncResult BeginGetDBsOnCloud(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginGetDBsOnCloud(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndGetDBsOnCloud
-        public IEnumerable<EntidadBaseUI2> EndGetDBsOnCloud(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndGetDBsOnCloud(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginBackUpNube
-        public IAsyncResult BeginBackUpNube(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginBackUpNube(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndBackUpNube
-        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndBackUpNube(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginDownloadNube
-        public IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginDownloadNube(Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndDownloadNube
-        public Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndDownloadNube(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginCreateNewDB
@@ -371,18 +299,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region EndCreateNewDB
-        public string EndCreateNewDB(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndCreateNewDB(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginPruebaNewDB
@@ -598,19 +514,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region GetInstanceNameFromWebConfig
-        public string GetInstanceNameFromWebConfig(out string messageResult)
-        {
-            try
-            {
-                return (new Common().GetInstanceNameFromWebConfig(out messageResult));
-            }
-            catch (Exception ex)
-            {
-                messageResult = null;
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region VerifySqlInstance
@@ -632,33 +535,9 @@ namespace Lansazo.WcfService
         #endregion
 
         #region ParametrosGrupos
-        public List<string> ParametrosGrupos()
-        {
-            try
-            {
-                return (new Common().ParametrosGrupos());
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region ParametrosRecursosMaxima
-        public int ParametrosRecursosMaxima()
-        {
-            try
-            {
-                return (new Common().ParametrosRecursosMaxima());
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return 0;
-            }
-        }
         #endregion
 
         #region ParametrosRecursosSaveChanges
@@ -677,18 +556,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region ParametrosRecursosFind
-        public IEnumerable<Parametros_Recursos> ParametrosRecursosFind(bool todos, string idRecurso, string idTipo, string descripcion)
-        {
-            try
-            {
-                return (new Common().ParametrosRecursosFind(todos, idRecurso, idTipo, descripcion));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region ParametrosRecursosGet

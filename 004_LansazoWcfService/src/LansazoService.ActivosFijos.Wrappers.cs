@@ -194,5 +194,57 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public IEnumerable<ActivosAgrupacionesUI> ActivosFijosAgrupFillCombos()
+        {
+            try
+            {
+                return new Common().ActivosFijosAgrupFillCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ActivosFijosAgrupFillCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ActivosFijosFillCombos()
+        {
+            try
+            {
+                return new Common().ActivosFijosFillCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ActivosFijosFillCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public Inventarios_ActivosFijos ActivosFijosGet(int idinv)
+        {
+            try
+            {
+                return new Common().ActivosFijosGet(idinv);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ActivosFijosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ActivosFijosMetodosFillCombos()
+        {
+            try
+            {
+                return new Common().ActivosFijosMetodosFillCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ActivosFijosMetodosFillCombos", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

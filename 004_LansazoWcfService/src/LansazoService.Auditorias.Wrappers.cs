@@ -77,5 +77,18 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public bool AuditoriaUpdate()
+        {
+            try
+            {
+                return new Common().AuditoriaUpdate();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaUpdate", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

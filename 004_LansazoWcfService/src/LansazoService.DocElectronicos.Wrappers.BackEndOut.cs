@@ -72,19 +72,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<DocElectronicos_Equivalencias> DocElectronicosEquivalenciasFind(bool todos, string identificacion, string idInventario, string idContab)
-        {
-            try
-            {
-                return new Common().DocElectronicosEquivalenciasFind(todos, identificacion, idInventario, idContab);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosEquivalenciasFind", exc.StackTrace), exc.Message);
-            }
-        }
-
         public ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc)
         {
             try

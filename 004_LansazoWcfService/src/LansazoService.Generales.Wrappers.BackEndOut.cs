@@ -304,58 +304,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public decimal SalodByTerc(string TipoIdent, string Identi, Nullable<int> IdTerc)
-        {
-            try
-            {
-                return new Common().SalodByTerc(TipoIdent, Identi, IdTerc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SalodByTerc", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public int TrasladarTerceros(string idDocs, string fechaIni, string fechaFin, int TerceroAnterior, int TerceroNuevo)
-        {
-            try
-            {
-                return new Common().TrasladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "TrasladarTerceros", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public System.Collections.Generic.List<Lansazo.DataAccess.HistClinControlPaciente_Result> HistClinControlPaciente(string fechaIni, string fechaFin, Nullable<int> IdCliente)
-        {
-            try
-            {
-                return new Common().HistClinControlPaciente(fechaIni, fechaFin, IdCliente);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "HistClinControlPaciente", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public System.Collections.Generic.List<Lansazo.DataAccess.HistClinEvolucion_Result> HistClinEvolucion(string fechaIni, string fechaFin, Nullable<int> IdCliente)
-        {
-            try
-            {
-                return new Common().HistClinEvolucion(fechaIni, fechaFin, IdCliente);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "HistClinEvolucion", exc.StackTrace), exc.Message);
-            }
-        }
-
         public decimal SaldoVentasClientesPorProducto(System.DateTime fechaIni, System.DateTime fechaFin, string idInv, int idCli, int idMov)
         {
             try

@@ -150,5 +150,30 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public IEnumerable<EntidadBaseUI> ClientesProspectosProductosCompFillsCombos()
+        {
+            try
+            {
+                return new Common().ClientesProspectosProductosCompFillsCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                return null;
+            }
+        }
+        public IEnumerable<Inventarios_Bodegas> BodegasGet(int[] ids)
+        {
+            try
+            {
+                return new Common().BodegasGet(ids);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                return null;
+            }
+        }
     }
 }

@@ -661,18 +661,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<EntidadBaseUI> ClientesProspectosProductosCompFillsCombos()
-        {
-            try
-            {
-                return new Common().ClientesProspectosProductosCompFillsCombos();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                return null;
-            }
-        }
         #endregion Interface Methods
 
         #endregion Prospectos Productos Competencia
@@ -683,19 +671,6 @@ namespace Lansazo.WcfService
             try
             {
                 return new Common().BodegasFind(todos, encargado, descripcion, abreviatura);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                return null;
-            }
-        }
-
-        public IEnumerable<Inventarios_Bodegas> BodegasGet(int[] ids)
-        {
-            try
-            {
-                return new Common().BodegasGet(ids);
             }
             catch (Exception exc)
             {

@@ -79,17 +79,6 @@ namespace Lansazo.WcfService
         #region IZSR_ClientesPuntos
 
 
-        /// <summary>
-        /// Returns 0 on any error, so a failure reads the same as a zero point balance.
-        /// </summary>
-        public decimal SaldoPuntosGet(int idCliente)
-        {
-            try
-            {
-                return new Common().SaldoPuntosGet(idCliente);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return 0; }
-        }
         public List<GetClientesPuntos_Result_NoRef> GetClientesPuntos(string fechaFin, string idCliente)
         {
             try
@@ -107,62 +96,17 @@ namespace Lansazo.WcfService
 
         #region IZSR_Web
         #region Recursos
-        public KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> GetExistenciasPorInventariosMasRecursos(string bodega, string idLista, string filter, int page, int pageSize, bool esSinExist)
-        {
-            // This stays the default pair if the call fails: Key 0 and Value null. Callers get
-            // that back instead of an exception.
-            KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> res = new KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>>();
-            try
-            {
-                // An empty bodega or idLista is passed as null rather than 0. Any other text is
-                // converted with A_Int.
-                int? idBod = (bodega.EsNuloOVacio() ? null as int? : bodega.A_Int());
-                int? idLis = (idLista.EsNuloOVacio() ? null as int? : idLista.A_Int());
-                res = new Common().GetExistenciasPorInventariosMasRecursos(idBod, idLis, filter, page, pageSize, esSinExist);
-            }
-            catch (Exception e)
-            { Log.Error(Log.GetMessage(e)); }
-            return res;
-        }
         #endregion Recursos
 
         #region Pedidos inventario
-        public string[] VInventariosByExistencias()
-        {
-            try
-            {
-                return new Common().VInventariosByExistencias();
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
         #endregion Pedidos inventario
 
         #region MovsColectivos
-        public KeyValuePair<int, List<VEncabezados>> EncabezadosFindByWeb(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal, int page, int pageSize)
-        {
-            // On failure the default pair is returned, with Key 0 and a null list.
-            KeyValuePair<int, List<VEncabezados>> res = new KeyValuePair<int, List<VEncabezados>>();
-            try
-            {
-                res = new Common().EncabezadosFindByWeb(todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal, page, pageSize);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); }
-            return res;
-        }
         #endregion MovsColectivos
 
         #endregion IZSR_Web
 
         #region IA
-        public ResponseGPTChat GetAnswerFromChatGpt(string prompt)
-        {
-            try
-            {
-                return new Common().GetAnswerFromChatGpt(prompt);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-
-        }
         public ResponseGPTImage GetImageFromChatGpt(string prompt)
         {
             try

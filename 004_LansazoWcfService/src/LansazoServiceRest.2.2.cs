@@ -84,50 +84,12 @@ namespace Lansazo.WcfService
             }
             return null;
         }
-        public int ClientesTiposDireccionesMaxima()
-        {
-            try
-            {
-                return new Common().ClientesTiposDireccionesMaxima();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return 0;
-            }
-        }
-        public bool ClientesTiposDireccionesDuplicada(int IdTipDir)
-        {
-            try
-            {
-                return new Common().ClientesTiposDireccionesDuplicada(IdTipDir);
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return false;
-            }
-        }
         public IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesFind(bool todos, string codigo, string descripcion)
         {
             try
             {
                 var ctx = new Common();
                 return ctx.ClientesTiposDireccionesFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return null;
-            }
-
-        }
-        public IEnumerable<EntidadBaseUI> TipoDireccionFillsCombos()
-        {
-            try
-            {
-                var ctx = new Common();
-                return ctx.TipoDireccionFillsCombos();
             }
             catch (Exception ex)
             {

@@ -50,5 +50,35 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
+
+        // A blank IdTerc becomes null so the lookup relies on TipoIdent and Identi; 0 is returned
+        // on error.
+        public decimal SalodByTerc(string TipoIdent, string Identi, string IdTerc)
+        {
+            try
+            {
+                int? idTer = string.IsNullOrWhiteSpace(IdTerc) ? null : (int?)Convert.ToInt32(IdTerc);
+                return new Common().SalodByTerc(TipoIdent, Identi, idTer);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td68", "Error SalodByTerc para la clase EncabezadosMov: " + ex.Message, "Error SalodByTerc EncabezadosMov:", "Error servicio  SalodByTerc EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
+        // Mirrors TrasladarInventarios for third parties; 0 means either nothing changed or a
+        // failure.
+        public int TrasladarTerceros(string idDocs, string fechaIni, string fechaFin, int TerceroAnterior, int TerceroNuevo)
+        {
+            try
+            {
+                return new Common().TrasladarTerceros(idDocs, fechaIni, fechaFin, TerceroAnterior, TerceroNuevo);
+            }
+            catch (Exception ex)
+            {
+                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td69", "Error en TrasladarTerceros encabezado movimiento: " + ex.Message, "Error TrasladarTerceros encabezado movimiento:", "Error servicio Llamada a TrasladarTerceros: " + ex.Message), AMsgTypeInOut.Out);
+                return 0;
+            }
+        }
     }
 }

@@ -100,5 +100,106 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public List<GetBalanceGeneralPorCentroCosto_Result_NoRef> GetBalanceGeneralPorCentroCosto(string fechaFin, bool detallar, string empresas,
+            string docsExc, string  IdCentroCosto, string esNotGAAP, string esIFRS)
+        {
+            try
+            {
+                // An empty or null parameter becomes null, meaning no filter on that field. Any
+                // other text goes through toInt or toBoolean.
+                int? idCentroCosto = String.IsNullOrEmpty(IdCentroCosto) ? null : IdCentroCosto.toInt();
+                bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
+                bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
+
+                Common oCommon = new Common();
+                // ToList materializes the NoRef copies inside the try, so conversion errors are
+                // caught and logged here rather than during serialization.
+                return oCommon.GetBalanceGeneralPorCentroCosto(fechaFin, detallar, empresas, docsExc, idCentroCosto, esNotGAAPn, esIFRSn)
+                    .Select(x => new GetBalanceGeneralPorCentroCosto_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                // Null signals failure. A successful query with no rows yields an empty list
+                // instead.
+                return null;
+            }
+        }
+
+        public List<GetBalancePruebaPorCentroCosto_Result_NoRef> GetBalancePruebaPorCentroCosto(string fechaIni, string fechaFin, string cuentaIni,
+            string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc,
+            string IdCentroCosto, string esNotGAAP, string esIFRS, string idCliente)
+        {
+            try
+            {
+                // Same convention as the balance sheet: an empty string is sent on as null.
+                // idCliente is converted the same way.
+                int? idCentroCosto = String.IsNullOrEmpty(IdCentroCosto) ? null : IdCentroCosto.toInt();
+                bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
+                bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
+                int? iCliente = String.IsNullOrEmpty(idCliente) ? null : idCliente.toInt();
+
+                Common oCommon = new Common();
+                return oCommon.GetBalancePruebaPorCentroCosto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, idCentroCosto, esNotGAAPn, esIFRSn, iCliente)
+                    .Select(x => new GetBalancePruebaPorCentroCosto_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public List<ContabilizarDoc_Validar_Result_NoRef> GetContabValidar(int IdEncab)
+        {
+            try
+            {
+                Common oCommon = new Common();
+                // IdEncab is passed through unchecked. Each validation row is returned as its
+                // NoRef projection.
+                return oCommon.GetContabValidar(IdEncab)
+                    .Select(x => new ContabilizarDoc_Validar_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public List<GenerarCrucesCont_Result_NoRef> GenerarCruceCont (string IdEncabs, bool esOverride)
+        {
+            try
+            {
+                Common oCommon = new Common();
+                // IdEncabs is passed on as a single string, and any splitting is left to Common.
+                // esOverride is forwarded as given.
+                return oCommon.GenerarCruceCont(IdEncabs, esOverride)
+                    .Select(x => new GenerarCrucesCont_Result_NoRef(x)).ToList();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
+
+        public DateTime GetFechaNow()
+        {
+            // If the lookup fails, the default DateTime (DateTime.MinValue) is returned rather
+            // than an error, so callers must treat that value as a failure.
+            DateTime oRet = new DateTime();
+            try
+            {
+                Common oCommon = new Common();
+                oRet = oCommon.GetFechaNow();
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+            }
+            return oRet;
+        }
     }
 }

@@ -110,62 +110,12 @@ namespace Lansazo.WcfService
             }
 
         }
-        public bool UsuarioDuplicado(string usud)
-        {
-            try
-            {
-                return new Common().UsuarioDuplicado(usud);                
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return false;
-            }
-        }
         #endregion
         #region UsuariosMaxima
-        public int UsuariosMaxima()
-        {
-            try
-            {
-                return new Common().UsuariosMaxima();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return 0;
-            }
-        }
-
         #endregion
         #region UsuariosRolesMaxima
-        public int UsuariosRolesMaxima()
-        {
-            try
-            {
-                return new Common().UsuariosRolesMaxima();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return 0;
-            }
-        }
-
         #endregion  
         #region UsuariosRoles_Pertenece
-        public bool UsuariosRolesPerteneceDeleteAll(int idUsuario)
-        {
-            try
-            {
-                return new Common().UsuariosRolesPerteneceDeleteAll(idUsuario);
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return false;
-            }
-        }
         public IEnumerable<Usuarios_NoRef> UsuariosRolesFind(bool todos, string descripcion)
         {
             try
@@ -179,18 +129,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public bool UsuariosRolesPerteneceUpdate(int idUsuario, string roles)
-        {
-            try
-            {
-                return new Common().UsuariosRolesPerteneceUpdate(idUsuario, roles);
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return false;
-            }
-        }
         #endregion
     }
 }

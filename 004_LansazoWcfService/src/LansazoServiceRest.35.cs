@@ -66,26 +66,6 @@ namespace Lansazo.WcfService
         }
 
 
-        private int ExecuteRipsTiposAfiliacionSave(Rips_TiposAfiliacion_NoRef rta, Action<Rips_TiposAfiliacion> actionDoBeforeSaveChanges)
-        {
-            int AffectedResult = default;
-
-            try
-            {
-                Rips_TiposAfiliacion efObject = Rips_TiposAfiliacion.New();
-                DataAccess.Rips_TiposAfiliacion_NoRef.CopyTo(rta, efObject);
-                actionDoBeforeSaveChanges(efObject);
-                AffectedResult = new Common().Rips_TiposAfiliacionSaveChanges(efObject);
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory(CausasHelper.GetAggregateMessagesInnerExceptions(ex));
-                AffectedResult = -1;
-            }
-
-            return AffectedResult;
-        }
-
         public int Rips_TiposAfiliacionSaveChanges_CREATE(Rips_TiposAfiliacion_NoRef rta)
         {
             try
@@ -320,26 +300,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Métodos de Usuarios_Correos
-
-        private int ExecuteUsuariosCorreosSave(Usuarios_Correos_NoRef usuCorr, Action<Usuarios_Correos> actionDoBeforeSaveChanges)
-        {
-            int AffectedResult = default;
-
-            try
-            {
-                Usuarios_Correos efObject = Usuarios_Correos.New();
-                DataAccess.Usuarios_Correos_NoRef.CopyTo(usuCorr, efObject);
-                actionDoBeforeSaveChanges(efObject);
-                AffectedResult = new Common().UsuariosCorreosSaveChanges(efObject);
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory(CausasHelper.GetAggregateMessagesInnerExceptions(ex));
-                AffectedResult = -1;
-            }
-
-            return AffectedResult;
-        }
 
         public int UsuariosCorreosSaveChanges_CREATE(Usuarios_Correos_NoRef usuCorr)
         {

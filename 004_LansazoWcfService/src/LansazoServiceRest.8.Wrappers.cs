@@ -60,5 +60,16 @@ namespace Lansazo.WcfService
             }
             return resp;
         }
+
+        /// <summary>
+        /// Retorna los Clientes_Agrup1 apartir de una lista de ids separados con un |
+        /// </summary>
+        /// <param name="ids">Lista de ID separados con un |</param>
+        public IEnumerable<Clientes_Agrup1_NoRef> ClientesAgrup1Get(string ids)
+        {
+            // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
+            // piece, including an empty one from "1|", throws and makes the method return null.
+            try { return new Common().ClientesAgrup1Get(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+        }
     }
 }

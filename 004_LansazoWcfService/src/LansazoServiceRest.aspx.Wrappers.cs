@@ -77,5 +77,44 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public int SyncServidoresRangosMaximo()
+        {
+            try
+            {
+                return new Common().SyncServidoresRangosMaximo();
+            }
+            catch (Exception ex)
+            {
+                Loggin.Log(ex.StackTrace);
+                return 0;
+            }
+        }
+
+        public bool SyncServidoresRangosDuplicado(int IdServRang)
+        {
+            try
+            {
+                return new Common().SyncServidoresRangosDuplicado(IdServRang);
+            }
+            catch (Exception ex)
+            {
+                Loggin.Log(ex.StackTrace);
+                return false;
+            }
+        }
+
+        public bool SyncServidoresRangosActivo(int IdServ, int IdTabla, int idRango)
+        {
+            try
+            {
+                return new Common().SyncServidoresRangosActivo(IdServ, IdTabla, idRango);
+            }
+            catch (Exception ex)
+            {
+                Loggin.Log(ex.StackTrace);
+                return false;
+            }
+        }
     }
 }

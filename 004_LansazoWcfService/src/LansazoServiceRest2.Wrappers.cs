@@ -127,5 +127,114 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public IAsyncResult BeginGetDBsOnCloud(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return new Common().BeginGetDBsOnCloud(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetDBsOnCloud"));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetDBsOnCloud(IAsyncResult result)
+        {
+            try
+            {
+                return new Common().EndGetDBsOnCloud(result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error GetDBsOnCloud"));
+                return null;
+            }
+        }
+        public IAsyncResult BeginBackUpNube(string Lic, string[] dbNames, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return new Common().BeginBackUpNube(Lic, dbNames, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error BackUpNube"));
+                return null;
+            }
+        }
+        public List<EntidadBaseUI2> EndBackUpNube(IAsyncResult result)
+        {
+            try
+            {
+                return new Common().EndBackUpNube(result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error BackUpNube"));
+                return null;
+            }
+        }
+        public IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSites, string ftpUsers, string ftpPasswords, AsyncCallback callback, Object asyncState)
+        {
+            try
+            {
+                return new Common().BeginDownloadNube(Lic, bkPaths, ftpSites, ftpUsers, ftpPasswords, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error DownloadNube"));
+                return null;
+            }
+        }
+        public Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result)
+        {
+            try
+            {
+                return new Common().EndDownloadNube(result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error DownloadNube"));
+                return null;
+            }
+        }
+        public String EndCreateNewDB(IAsyncResult result)
+        {
+            try
+            {
+                return new Common().EndCreateNewDB(result);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error CreateNewDB"));
+                return null;
+            }
+        }
+        public List<string> ParametrosGrupos()
+        {
+            try
+            {
+                return siigo.ParametrosGrupos();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error RepositoryCrud : FindAll_Paginated<Animal>"));
+                return null;
+            }
+        }
+        public int ParametrosRecursosMaxima()
+        {
+            try
+            {
+                return siigo.ParametrosRecursosMaxima();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(Log.AllMessages(ex, "Error Parametros_Recursos_De_Identidad_Maxima"));
+                return 0;
+            }
+        }
     }
 }

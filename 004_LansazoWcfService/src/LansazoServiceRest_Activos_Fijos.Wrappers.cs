@@ -47,5 +47,42 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
+
+        public IEnumerable<ActivosAgrupacionesUI> ActivosFijosAgrupFillCombos()
+        {
+            try
+            {
+                return new Common().ActivosFijosAgrupFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI> ActivosFijosFillCombos()
+        {
+            try
+            {
+                return new Common().ActivosFijosFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI> ActivosFijosMetodosFillCombos()
+        {
+            try
+            {
+                return new Common().ActivosFijosMetodosFillCombos();
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
+                return null;
+            }
+        }
     }
 }

@@ -77,30 +77,6 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
-        public IEnumerable<ActivosAgrupacionesUI> ActivosFijosAgrupFillCombos()
-        {
-            try
-            {
-                return new Common().ActivosFijosAgrupFillCombos();
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return null;
-            }
-        }
-        public IEnumerable<EntidadBaseUI> ActivosFijosFillCombos()
-        {
-            try
-            {
-                return new Common().ActivosFijosFillCombos();
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return null;
-            }
-        }
         /// <summary>
         /// Uses the same two-step pattern as the save path: create an empty DTO, then copy the
         /// entity's fields into it.
@@ -114,18 +90,6 @@ namespace Lansazo.WcfService
                 var res = ConversorJsonTipos.ReferenciaActivoFijo();
                 ConversorJsonTipos.ReferenciaActivoFijo(act, res);
                 return res;
-            }
-            catch (Exception ex)
-            {
-                ErrorLog.LogException($"Mensaje Error: {ex.GetBaseException().Message}. Mensaje interno: {ex.StackTrace}");
-                return null;
-            }
-        }
-        public IEnumerable<EntidadBaseUI> ActivosFijosMetodosFillCombos()
-        {
-            try
-            {
-                return new Common().ActivosFijosMetodosFillCombos();
             }
             catch (Exception ex)
             {

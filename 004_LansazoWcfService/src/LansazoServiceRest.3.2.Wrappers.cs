@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    using Utilidades = Lansazo.Utilidades.Utilidades; // CrearLog, Convert_ToString: the class, not the namespace Lansazo.Utilidades
+
+    public partial class LansazoServiceRest
+    {
+        public bool UsuarioDuplicado(string usud)
+        {
+            try
+            {
+                return new Common().UsuarioDuplicado(usud);                
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+        public int UsuariosMaxima()
+        {
+            try
+            {
+                return new Common().UsuariosMaxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
+
+        public int UsuariosRolesMaxima()
+        {
+            try
+            {
+                return new Common().UsuariosRolesMaxima();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
+
+        public bool UsuariosRolesPerteneceDeleteAll(int idUsuario)
+        {
+            try
+            {
+                return new Common().UsuariosRolesPerteneceDeleteAll(idUsuario);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+        public bool UsuariosRolesPerteneceUpdate(int idUsuario, string roles)
+        {
+            try
+            {
+                return new Common().UsuariosRolesPerteneceUpdate(idUsuario, roles);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return false;
+            }
+        }
+    }
+}
