@@ -61,4 +61,57 @@ namespace Lansazo.DataAccess
     {
         public static void Save(Clientes_Agrup3_NoRef source, Clientes_Agrup3 target) => NoRefCopy.CopyProperties(source, target);
     }
+
+    // LansazoServiceRest.3.cs: a => a.ESTADO = "CREAR" / "MODIFICAR" / "BORRADO" before Common saves the
+    // entity: the row's self-tracking state under its Spanish name (MarkObjectTracker's three marks).
+    internal static class EstadoTexto
+    {
+        internal static string Leer(IObjectWithEstate item)
+        {
+            switch (item.ChangeTracker.State)
+            {
+                case EntityStateLocal.Added: return "CREAR";
+                case EntityStateLocal.Modified: return "MODIFICAR";
+                case EntityStateLocal.Deleted: return "BORRADO";
+                default: return string.Empty;
+            }
+        }
+
+        internal static void Poner(IObjectWithEstate item, string estado)
+        {
+            switch (estado)
+            {
+                case "CREAR": item.MarkAsAdded(); break;
+                case "MODIFICAR": item.MarkAsModified(); break;
+                case "BORRADO": item.MarkAsDeleted(); break;
+            }
+        }
+    }
+
+    public partial class Empresas
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string ESTADO { get { return EstadoTexto.Leer(this); } set { EstadoTexto.Poner(this, value); } }
+
+        // LansazoServiceRest.3.cs: docs.Select(a => a.Para_NoRef()).
+        public Empresas_NoRef Para_NoRef() => NoRefCopy.CopyProperties(this, new Empresas_NoRef());
+    }
+
+    public partial class Empresas_FeEspeciales
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string ESTADO { get { return EstadoTexto.Leer(this); } set { EstadoTexto.Poner(this, value); } }
+    }
+
+    public partial class Inventarios_Lotes
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string ESTADO { get { return EstadoTexto.Leer(this); } set { EstadoTexto.Poner(this, value); } }
+
+        public Inventarios_Lotes_NoRef Para_NoRef() => NoRefCopy.CopyProperties(this, new Inventarios_Lotes_NoRef());
+    }
+
+    // LansazoServiceRest.3.cs: OperacionBusquedasAutomaticasGeneral.ConvertTo_NoRef(empresa, item): the
+    // client's copy onto the new entity before its state is set and Common saves it.
+    public static class OperacionBusquedasAutomaticasGeneral
+    {
+        public static void ConvertTo_NoRef(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
+    }
 }

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// its Empresas can be serialized without looping forever.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Empresas_FeEspeciales : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Empresas_FeEspeciales : IObjectWithEstate, INotifyPropertyChanged
     {
         private Int32 _IdEmpresa;
 
