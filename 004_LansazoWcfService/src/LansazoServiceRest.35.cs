@@ -66,47 +66,8 @@ namespace Lansazo.WcfService
         }
 
 
-        public int Rips_TiposAfiliacionSaveChanges_CREATE(Rips_TiposAfiliacion_NoRef rta)
-        {
-            try
-            {
-                return ExecuteRipsTiposAfiliacionSave(rta, (Rips_TiposAfiliacion o) => o.MarkAsAdded());
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionSaveChanges_CREATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return 0;
-            }
-        }
 
 
-
-        public int Rips_TiposAfiliacionSaveChanges_UPDATE(Rips_TiposAfiliacion_NoRef rta)
-        {
-            try
-            {
-                return ExecuteRipsTiposAfiliacionSave(rta, (Rips_TiposAfiliacion o) => o.MarkAsModified());
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionSaveChanges_UPDATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return 0;
-            }
-        }
-
-
-        public int Rips_TiposAfiliacionSaveChanges_DELETE(Rips_TiposAfiliacion_NoRef rta)
-        {
-            try
-            {
-                return ExecuteRipsTiposAfiliacionSave(rta, (Rips_TiposAfiliacion o) => o.MarkAsDeleted());
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.Rips_TiposAfiliacionSaveChanges_DELETE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return 0;
-            }
-        }
 
         public int Rips_TiposAfiliacionMaxima()
         {
@@ -300,45 +261,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Métodos de Usuarios_Correos
-
-        public int UsuariosCorreosSaveChanges_CREATE(Usuarios_Correos_NoRef usuCorr)
-        {
-            try
-            {
-                return ExecuteUsuariosCorreosSave(usuCorr, (Usuarios_Correos o) => o.MarkAsAdded());
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosSaveChanges_CREATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return 0;
-            }
-        }
-
-        public int UsuariosCorreosSaveChanges_UPDATE(Usuarios_Correos_NoRef usuCorr)
-        {
-            try
-            {
-                return ExecuteUsuariosCorreosSave(usuCorr, (Usuarios_Correos o) => o.MarkAsModified());
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosSaveChanges_UPDATE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return 0;
-            }
-        }
-
-        public int UsuariosCorreosSaveChanges_DELETE(Usuarios_Correos_NoRef usuCorr)
-        {
-            try
-            {
-                return ExecuteUsuariosCorreosSave(usuCorr, (Usuarios_Correos o) => o.MarkAsDeleted());
-            }
-            catch (Exception ex)
-            {
-                Common.LogErrorFactory("Error en LansazoServiceRest.UsuariosCorreosSaveChanges_DELETE: " + ex.GetBaseException().Message + Environment.NewLine + ex.StackTrace);
-                return 0;
-            }
-        }
 
         /// <summary>
         /// Devuelve una lista de correos de los usuarios indicados.
