@@ -130,7 +130,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.GetCuponCredito(idCliente);
+                return GetCommon().GetCupoCredito(idCliente);
             }
             catch (Exception ex)
             {
@@ -154,7 +154,7 @@ namespace Lansazo.WcfService
                 // The date string is converted with DbJsonConvert before the lookup. A value it
                 // cannot read ends in the catch below, which returns 0.
                 var fechaActualFactura = DbJsonConvert.GetFechaDateTime(fechaActDoc);
-                return _common._ClientesMethodsProvider.GetDiasVencidos(idCliente, fechaActualFactura);
+                return _common.GetDiasVencidos(idCliente, fechaActualFactura);
             }
             catch (Exception ex)
             {
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.ClientesProfesionesFillCombos();
+                return GetCommon().ClientesProfesionesFillCombos();
             }
             catch (Exception ex)
             {
@@ -201,7 +201,7 @@ namespace Lansazo.WcfService
                 // This Select is not materialized, so the copy to Clientes_Empleados_NoRef runs
                 // only when the result is enumerated, after this try block has returned. Errors
                 // raised while copying are therefore not caught or logged here.
-                return _common._ClientesMethodsProvider.ClientesEmpleadosGet(idArray).Select(x => x.Copy(new Clientes_Empleados_NoRef()));
+                return _common.ClientesEmpleadosGet(idArray).Select(x => x.Copy(new Clientes_Empleados_NoRef()));
             }
             catch (Exception ex)
             {
@@ -220,7 +220,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.TiposProductosBancosGet();
+                return GetCommon().TiposProductosBancosGet();
             }
             catch (Exception ex)
             {
@@ -237,7 +237,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.CodigosBancosGet(IdBancoEmp);
+                return GetCommon().CodigosBancosGet(IdBancoEmp);
             }
             catch (Exception ex)
             {
@@ -251,7 +251,7 @@ namespace Lansazo.WcfService
             try
             {
                 // ToList makes the copy run inside this try, so copy errors are logged here.
-                return GetCommon()._ClientesMethodsProvider.CuentasEmpleadosFillCombos(idcliente).Select(x => x.Copy(new VEmpleadosBancos_NoRef())).ToList();
+                return GetCommon().CuentasEmpleadosFillCombos(idcliente).Select(x => x.Copy(new VEmpleadosBancos_NoRef())).ToList();
             }
             catch (Exception ex)
             {
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.ClientesDireccionesAllFillCombos();
+                return GetCommon().ClientesDireccionesAllFillCombos();
             }
             catch (Exception ex)
             {
@@ -355,7 +355,7 @@ namespace Lansazo.WcfService
                 // An empty or null idCli is passed on as null, not 0. Non-numeric text makes
                 // int.Parse throw, and the method returns null.
                 int? cli = !string.IsNullOrEmpty(idCli) ? int.Parse(idCli) : (int?)null;
-                return _common._ClientesMethodsProvider.ClientesInvCuposFillCombos(cli, disable);
+                return _common.ClientesInvCuposFillCombos(cli, disable);
             }
             catch (Exception ex)
             {
@@ -371,7 +371,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.CalculateCheckDigitChile(identificacion);
+                return GetCommon().CalculateCheckDigitChile(identificacion);
             }
             catch (Exception ex)
             {
@@ -383,7 +383,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return GetCommon()._ClientesMethodsProvider.CalculateCheckDigit(identificacion);
+                return GetCommon().CalculateCheckDigit(identificacion);
             }
             catch (Exception ex)
             {
