@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    string RIdCliente = NomNot.IdCliente;
+                    var RIdCliente = NomNot.IdCliente;
 
                     Nomina_Notas DT_RESP = db.Nomina_Notas.Where(x => x.IdEncab == NomNot.IdEncab && x.IdCliente == NomNot.IdCliente).FirstOrDefault();
                     if (DT_RESP != null)
@@ -132,59 +132,6 @@ namespace Lansazo.WcfService
 
 
 
-        }
-        private RespuestaDocumentos ValidateDocument(Nomina_NE_Detalles det, Nomina_NE_Encabezados enc)
-        {
-            // A header whose IdNomina equals the Enviado or Aceptado value is rejected as already
-            // sent, before the detail state is checked.
-            if (new int[] { (int)TipoDocumentoElectronico.Enviado, (int)TipoDocumentoElectronico.Aceptado }.Contains(Convert.ToInt32(enc.IdNomina)))
-            {
-                return new RespuestaDocumentos() { code = false, cantidad = (int)TipoDocumentoElectronico.Opcional, message = "El documento, ya se envio.¡la proxima vez lea el mensaje!" };
-            }
-            int? Estado = det.ClaseErrEstado;
-            // Only a detail whose ClaseErrEstado is Creado passes; a null state also fails here.
-            if (Estado != (int)TipoDocumentoElectronico.Creado)
-            {
-                return new RespuestaDocumentos() { code = false, cantidad = (int)TipoDocumentoElectronico.Enviado, message = "Estado del Documento desconocido, consulte al proveedor." };
-            }
-
-            return new RespuestaDocumentos() { code = true, cantidad = 0, message = String.Empty, url = String.Empty };
-        }
-        public RespuestaDocumentos DescargarNomina(int idDetalle)
-        {
-            // det, enc, tipoEnvio and emp are used without null checks, so a missing row throws a
-            // NullReferenceException.
-            Nomina_NE_Detalles det = context.Nomina_NE_Detalles.Where(x => x.ID == idDetalle).FirstOrDefault();
-            Nomina_NE_Encabezados enc = context.Nomina_NE_Encabezados.Where(x => x.IdNomina == det.IdNomina).FirstOrDefault();
-            RespuestaDocumentos validacion = ValidateDocument(det, enc);
-            if (validacion.code == false) return validacion;
-
-            FacturacionElectronica_TipoEnvio tipoEnvio = SeleccionaUrlDately(false, Convert.ToInt32(enc.IdNomina)).FirstOrDefault();
-            Uri url = new Uri(tipoEnvio.Url);
-
-            string Endpoint = string.Format("{0}://{1}:{2}/", url.Scheme, url.Host, url.Port);
-            string Preview = "api/actions/test/preview";
-            string Publish = "api/actions/test/publish";
-
-
-            Empresas emp = context.Empresas.Where(x => x.IdEmpresa == enc.IdEmpresa).FirstOrDefault();
-
-            RespuestaDocumentos resp = new RespuestaDocumentos();
-            object[] valores = new object[11];
-            valores[0] = Endpoint;
-            valores[1] = emp.Codigo;
-            valores[5] = Preview;
-            valores[4] = enc.NumDocumento;
-            valores[9] = det.TipoDocumento;
-            valores[10] = Publish;
-            // The format indexes must match the filled slots: 0 endpoint, 5 preview path, 4
-            // document number, 1 company code, 9 document type, 10 publish path. Slots 2, 3, 6, 7
-            // and 8 stay null and are not referenced.
-            string url_dir = string.Format("{0}{5}?docID={4}&vendorID={1}&type={9}&next={10}", valores);
-            resp.url = url_dir;
-            resp.code = true;
-
-            return resp;
         }
         public DateTime? SelectEncabezadoFecha(int IdEmpresa, int IdDoc, int NumDoc, string Prefijo, DateTime FechaNew)
         {
