@@ -56,28 +56,6 @@ namespace Lansazo.WcfService
                 return _db.LiqPrestacionesNomina(fechaIni, fechaFin, idContrato, IdItem).ToList();
             }
         }
-        public Boolean LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab)
-        {
-            using (MainEntities _db = new MainEntities())
-            {
-                _db.Database.CommandTimeout = 180;
-
-                // The date is sent as text through ToString, so its format follows the current
-                // culture.
-                var data = _db.LiquidarVacacionesNomina(fechaFin.ToString(), idContrato).ToList();
-
-                // An empty liquidation returns false and creates no movements.
-                if (data.Count == 0)
-                { return false; }
-
-                // Conteo is reset to zero on every row before the movements are generated.
-                data.ForEach(col => col.Conteo = 0);
-
-                // Only the first row's contract id is passed, so rows for any other contract are
-                // dropped by the filter in GenerarMovVacaciones.
-                return this.GenerarMovVacaciones(data, new int[] { data.Select(s => s.IdContrato).FirstOrDefault() }, 237, fechaFin, fechaFin, IdEncab);
-            }
-        }        
         public List<LiquidarVacacionesNomina_Result> LiqVacacionesNomina(string idContrato, string fechaFin)
         {
             using (MainEntities _db = new MainEntities())
@@ -86,53 +64,6 @@ namespace Lansazo.WcfService
 
                 return _db.LiquidarVacacionesNomina(fechaFin, idContrato).ToList();
             }
-        }
-        public bool GenerarMovVacaciones(List<LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab)
-        {
-            var control = new MovimientosLiqUI
-            {
-                Id = IdEncab,
-                FechaInicio = FechaIni,
-                FechaFin = FechaFin,
-                Usuario = CacheUI.UsuarioAutenticado(),
-                IdentiUsuario = CacheUI.DatosLiqUsuarioCache.Identificacion,
-            };
-
-            // Clasif falls back to 17 when it has not been set.
-            if (control.Clasif == 0) { control.Clasif = 17; }
-
-            foreach (int tercero in terceros)
-            {
-                control.IdTercero = tercero;
-
-                // Rows are grouped by employee identification, and each group yields one movement
-                // built from its first row's code, days and value. Any further rows in a group are
-                // ignored. IdTercero takes the group key, not the contract id.
-                var linq = vacaciones
-                                    .Where(i => i.IdContrato == tercero)
-                                    .GroupBy(g => g.IdentiEmpleado)
-                                    .Select(s => new Nomina_Movimientos
-                                    {
-                                        CodigoItem = s.Select(q => new { q.Codigo }).Select(q => q.Codigo.Trim()).FirstOrDefault(),
-
-                                        Diash = s.Select(q => new { q.Dias }).Select(q => q.Dias).FirstOrDefault(),
-                                        Vr = s.Select(q => new { q.Vr }).Select(q => q.Vr).FirstOrDefault(),
-                                        FechaInicio = control.FechaInicio,
-                                        FechaFin = control.FechaFin,
-
-                                        IdTercero = s.Key,
-                                        IdItem = IdItem,
-                                    })
-                                    .ToList();
-
-                // Every movement is filled from the shared control and applied at once. The
-                // control's IdTercero is overwritten on each pass of the outer loop.
-                linq.ForEach(movimiento => this.FillMovimiento(control, movimiento).ApplyChangesStandard());
-            }
-
-            // This is always true once the loop ends, and an empty terceros array returns true
-            // without writing anything.
-            return true;
         }
         public bool NominaSaveChangesArray(List<MovimientosLiqUI> movs)
         {

@@ -122,7 +122,7 @@ namespace Lansazo.DataAccess
        
     }
     [DataContract]
-    public class MovimientosLiqUI
+    public partial class MovimientosLiqUI
     {
         /// <summary>
         /// The parent entry and its child entries travel together. The child list is not tied to
