@@ -25,47 +25,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public ModificacionUI_V2 Nomina_BasesItemsSaveChanges(Nomina_BasesItems bitems)
-        {
-            try
-            {
-                ModificacionUI_V2 resul = new ModificacionUI_V2();
-                resul.codigo = 0;
-                resul.descripcione = "";
-                // Validation only runs when Evento_valida allows it; a non-zero code from it stops
-                // the save before any context is opened.
-                if (this.Evento_valida())
-                {                    
-                    resul = EventoNomina_BasesItemsValidate(bitems);
-                    if (resul.codigo != 0)
-                        return resul;
-                }
-                using (MainEntities context = ContextManager.GetContext())
-                {
-                    // The validation result is kept in resul so the audit entry below can be added
-                    // to it when the save writes rows.
-                    context.ApplyChanges(bitems);
-                    // SaveChanges returning 0 means nothing was written; that is reported as code
-                    // 107 and no audit entry is recorded.
-                    if (context.SaveChanges() > 0)
-                    {
-                        resul.Add(EventoNomina_BasesItems(bitems));
-                    }
-                    else
-                        return new ModificacionUI_V2(107, Messages.NoModification); ;
-                }
-                return resul;
-            }
-            catch (Exception ex)
-            {
-                Error.todo(Messages.ErrorControlled, Error.Logeo(ex), Messages.StackTrace, Error.StackTrace(ex));
-                string descrip = Error.ManageError(this, ex);
-                // Code 106 marks an exception; the stack trace is sent back when ManageError gives
-                // no description.
-                return new ModificacionUI_V2(106, string.IsNullOrEmpty(descrip) ? Error.StackTrace(ex) : descrip);
-            }
-        }
-
         public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
         {
             bool islocked = false;
@@ -173,36 +132,6 @@ namespace Lansazo.WcfService
             // An empty table gives 0, so the first contract number is 1; concurrent callers can
             // get the same value.
             return (context.Nomina_Contratos.Select(a => a.IdContrato).DefaultIfEmpty().Max()) + 1;
-        }
-    }
-
-    public ModificacionUI_V2 NominaContratosSaveChanges(Nomina_Contratos contrato)
-    {
-        try
-        {
-            ModificacionUI_V2 resul = new ModificacionUI_V2();
-            resul.codigo = 0;
-            resul.descripcione = "";
-            if (this.Evento_valida())
-            {
-                resul = EventoNomina_ContratosValidate(contrato);
-                if (resul.codigo != 0)
-                    return resul;
-            }
-            using (MainEntities context = ContextManager.GetContext())
-            {
-                context.ApplyChanges(contrato);
-                // Unlike the base-item save, no audit entry is recorded for contracts.
-                if (!(context.SaveChanges() > 0))
-                    return new ModificacionUI_V2(107, Messages.NoModification); ;
-            }
-            return resul;
-        }
-        catch (Exception ex)
-        {
-            Error.todo(Messages.ErrorControlled, Error.Logeo(ex), Messages.StackTrace, Error.StackTrace(ex));
-            string descrip = Error.ManageError(this, ex);
-            return new ModificacionUI_V2(106, string.IsNullOrEmpty(descrip) ? Error.StackTrace(ex) : descrip);
         }
     }
 

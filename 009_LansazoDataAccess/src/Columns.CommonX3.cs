@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
+using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
@@ -16,5 +19,22 @@ namespace Lansazo.DataAccess
         /// <summary>Common.128.cs: the payroll header (IdEncabezado) the movements are saved under.</summary>
         [DataMember]
         public int Id { get; set; }
+    }
+
+    /// <summary>What Common X3's files ask of an entity set as if it were its own member.</summary>
+    public static class CommonX3ObjectSetExtensions
+    {
+        /// <summary>
+        /// Common.118.cs (Nomina_BasesItemsFind, NominaContratosFind): the set's rows that the
+        /// conditions select. Each condition begins with " AND " (the caller appends them), so they
+        /// follow a WHERE that holds for every row; each named parameter is bound to the @name of
+        /// its condition, and the rows are tracked as the set's merge option says (EF6's
+        /// ObjectContext.ExecuteStoreQuery).
+        /// </summary>
+        public static ObjectResult<T> CreateSourceQuery<T>(this ObjectSet<T> set, string condiciones, params ObjectParameter[] parametros) where T : class
+        {
+            var valores = parametros.Select(p => (object)new SqlParameter("@" + p.Name, p.Value ?? DBNull.Value)).ToArray();
+            return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "] WHERE 1 = 1" + condiciones, set.EntitySet.Name, set.MergeOption, valores);
+        }
     }
 }

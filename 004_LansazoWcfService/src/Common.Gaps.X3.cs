@@ -1,0 +1,28 @@
+using System;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the files of Common X3 call on Common and that no file held.
+    /// </summary>
+    public partial class Common
+    {
+    }
+
+    public static partial class ContextManager
+    {
+        /// <summary>Common.118.cs: a new context on the views of the main database; the caller disposes it.</summary>
+        public static MainEntitiesViews GetViewContext()
+        {
+            return new MainEntitiesViews();
+        }
+    }
+
+    public static partial class Messages
+    {
+        /// <summary>Common.118.cs: the command a view read runs first on its connection (Common.SessionSetupCommand: reads do not wait on saves in progress).</summary>
+        public const string ViewSessionCommand = Common.SessionSetupCommand;
+    }
+}
