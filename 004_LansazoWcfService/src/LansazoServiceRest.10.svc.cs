@@ -1,14 +1,12 @@
 using Newtonsoft.Json;
 using Microsoft.Web.Administration;  // Para IIS 7.x and later
 using System;
-using System.Data;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using Lansazo.DataAccess;
@@ -51,7 +49,7 @@ namespace Lansazo.WcfService
                 extraAssignment(uDt);
                 // Price changes build Common with true. The electronic-document endpoints below
                 // use false, so keep each group consistent when adding endpoints.
-                uDtOut = new Common().PreciosPerSaveChanges_V2(uDt);
+                uDtOut = new Common().PreciosPerSaveChanges(uDt);
 
             }
             catch (Exception e)
@@ -109,22 +107,6 @@ namespace Lansazo.WcfService
 
         #region IZSR_Web
         #region Recursos
-        public Stream GetResourceById(string idRecurso)
-        {
-            try
-            {
-                return new Common().GetResourceById(idRecurso);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        public Stream GetResourceByIdInventario(string idInventario)
-        {
-            try
-            {
-                return new Common().GetResourceByIdInventario(idInventario);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
         public KeyValuePair<int, List<GetInventarios_Existencia_Recursos_Result>> GetExistenciasPorInventariosMasRecursos(string bodega, string idLista, string filter, int page, int pageSize, bool esSinExist)
         {
             // This stays the default pair if the call fails: Key 0 and Value null. Callers get
@@ -221,7 +203,7 @@ namespace Lansazo.WcfService
                 int[] listaId = (ids.EsNuloOVacio() ? null : ids.Split(',').Select(int.Parse).ToArray());
                 // ToList runs the mapping inside the try. Mapping errors are therefore caught and
                 // logged here instead of surfacing during serialization.
-                return DocElectronicos.GetDocElectronicos(c, listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
+                return new Common().DocElectronicosGet(listaId).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
@@ -296,7 +278,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrar(new Common(false), idDoc);
+                return new Common().DocElectronicosDeleteALL(idDoc);
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
@@ -308,7 +290,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DocElectronicos.DuplicarYBorrarExiste(new Common(false), idDoc);
+                return new Common().DocElectronicosDuplicada(idDoc);
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return false; }
         }

@@ -1,5 +1,4 @@
 using Lansazo.DataAccess;
-using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.Core.Objects.DataClasses;
@@ -104,7 +103,7 @@ namespace Lansazo.WcfService
                 // The callback runs after the copy, so anything it sets overrides the copied
                 // values just before the save.
                 actualizarInstanciaCallBack(ImpTmp);
-                resultado = new Common().Impuestos_VersionesSaveChanges(ImpTmp);
+                resultado = new Common().ImpuestosVersionesSaveChanges(ImpTmp);
             }
             catch (Exception e)
             {
@@ -198,7 +197,7 @@ namespace Lansazo.WcfService
             {
                 // A failure yields null, not an empty sequence. Callers filling combos must handle
                 // null.
-                return new Common().GetImpuestosTiposFillsCombos();
+                return new Common().ImpuestosTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -473,7 +472,7 @@ namespace Lansazo.WcfService
             try
             {
                 // This returns null on error, not an empty list.
-                return new Common().GetConciliacionTiposFillsCombos();
+                return new Common().ConciliacionTiposFillsCombos();
             }
             catch (Exception ex)
             {
