@@ -55,9 +55,9 @@ namespace Lansazo.WcfService
                 oblResult.Modificaciones = 0;
                 oblResult.Referencia = "";
 
-                // The parameter check runs only when ConfiguraCSharp is set; otherwise a null
+                // The parameter check runs only when ValidarDatos is set; otherwise a null
                 // Parametros_Recursos fails below and returns code 106.
-                if (this.Config.ConfiguraCSharp)
+                if (this.ValidarDatos)
                 {
                     oblResult = ToResourceModification(para);
                     if (oblResult.Modificaciones != 0)
@@ -153,50 +153,6 @@ namespace Lansazo.WcfService
             catch (Exception)
             {
                 throw;
-            }
-        }
-
-        public List<VMenuUserSelect> MenuFromUserTopTen(int userId, string startStr, bool esTodos)
-        {
-            MenuSelectionFilter filter = new MenuSelectionFilter();
-
-            // startStr must not be null; Trim throws before the context is created.
-            filter.Name = startStr.Trim();
-            filter.Id = userId;
-            var context = new MainEntitiesViews();
-            try
-            {
-                ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand(MenuUserSelectCommand, Array.Empty<object>());
-                List<VMenuUserSelect> list = (
-                from e in context.VMenuUserSelect
-                where e.IdUsuario == filter.Id && (e.IdInterface.HasValue && e.IdInterface != 0)
-                select e).OrderBy<VMenuUserSelect, int>((VMenuUserSelect e) => e.IdMenu).ToList<VMenuUserSelect>();
-                // Suggestion mode: exact name matches come first, then case-insensitive and loose
-                // matches are appended only while fewer than 15 are held. Distinct removes entries
-                // found by more than one pass, so the result can hold fewer than 15 even when more
-                // matches exist.
-                if (!esTodos)
-                {
-                    List<VMenuUserSelect> list2 = list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesName)).ToList<VMenuUserSelect>();
-                    if (list2.Count<VMenuUserSelect>() < 15)
-                    {
-                        // Take gets 15 minus the current count, e.g. 9 exact matches leave room
-                        // for at most 6 case-insensitive ones.
-                        list2.AddRange(list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesNameIgnoreCase)).Take<VMenuUserSelect>(15 - list2.Count<VMenuUserSelect>()).ToList<VMenuUserSelect>());
-                    }
-                    if (list2.Count<VMenuUserSelect>() < 15)
-                    {
-                        list2.AddRange(list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesNameLoose)).Take<VMenuUserSelect>(15 - list2.Count<VMenuUserSelect>()));
-                    }
-                    // Distinct keeps the first occurrence, so entries found by an earlier,
-                    // stricter pass keep their place ahead of looser ones.
-                    return list2.Distinct<VMenuUserSelect>().ToList<VMenuUserSelect>();
-                }
-                return list.Distinct<VMenuUserSelect>().ToList<VMenuUserSelect>();
-            }
-            finally
-            {
-                if (context != null) context.Dispose();
             }
         }
     }

@@ -9,6 +9,11 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
+        /// <summary>
+        /// Common.115.cs: the command each menu read runs first on its views connection, the one the
+        /// other view reads run (SessionSetupCommand: reads do not wait on saves in progress).
+        /// </summary>
+        internal const string MenuUserSelectCommand = SessionSetupCommand;
     }
 
     public static partial class ContextManager

@@ -21,6 +21,22 @@ namespace Lansazo.DataAccess
         public int Id { get; set; }
     }
 
+    public partial class Parametros_Recursos
+    {
+        /// <summary>Common.115.cs (DocElectronicosParametrosRecursosSaveChanges): the resource's global key, the one RowGuid holds (a new one when empty).</summary>
+        [NotMapped] public System.Guid Global { get { return RowGuid; } set { RowGuid = value; } }
+        /// <summary>Common.115.cs: where the resource was saved from ("WcfService").</summary>
+        [DataMember] public string Origen { get { return _Origen; } set { if (!Equals(_Origen, value)) { _Origen = value; OnPropertyChanged("Origen"); } } } private string _Origen;
+        /// <summary>Common.115.cs: the user who saved the resource.</summary>
+        [DataMember] public int IdUsuario { get { return _IdUsuario; } set { if (!Equals(_IdUsuario, value)) { _IdUsuario = value; OnPropertyChanged("IdUsuario"); } } } private int _IdUsuario;
+    }
+
+    public partial class DocElectronicos_DocRecursos
+    {
+        /// <summary>Common.115.cs (DocElectronicosParametrosRecursosSaveChanges): the user who saved the document's resource.</summary>
+        [DataMember] public int IdUsuario { get { return _IdUsuario; } set { if (!Equals(_IdUsuario, value)) { _IdUsuario = value; OnPropertyChanged("IdUsuario"); } } } private int _IdUsuario;
+    }
+
     /// <summary>What Common X3's files ask of an entity set as if it were its own member.</summary>
     public static class CommonX3ObjectSetExtensions
     {

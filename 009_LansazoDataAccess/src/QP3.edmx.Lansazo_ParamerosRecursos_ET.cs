@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// No Metadata Documentation available.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class DocElectronicos_DocRecursos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class DocElectronicos_DocRecursos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     
