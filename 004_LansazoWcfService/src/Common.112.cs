@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
             string result = string.Empty;
             try
             {
-                string ServiceName = General.Utilidad.ValoresIniciales.Servicios;
+                string ServiceName = Utilidad.ValoresIniciales.Servicios;
                 // The argument goes to the GetServices overload that takes a machine name, and
                 // only services not Running are kept, so paused and pending ones are included too.
                 ServiceController[] crtlarray = System.ServiceProcess.ServiceController.GetServices(ServiceName).Where(s => s.Status != ServiceControllerStatus.Running).ToArray();
@@ -87,30 +87,6 @@ namespace Lansazo.WcfService
 
                 return result;
             }
-        }
-
-        public string SecurityCreateRandomPassword(int passwordLenght)
-        {
-            return MandatoTools.SecurityCreateRandomPassword(passwordLenght);
-        }
-
-        public string SecurityEncodePassword(string clearText, string salt)
-        {
-            return MandatoTools.SecurityEncodePassword(clearText, salt);
-        }
-
-        public string SecurityEncryptAES(string clearText)
-        {
-            // The key comes from GetSecurityCheckSum, the same source SecurityDecryptAES uses, so
-            // text encrypted here can be decrypted there.
-            string xore = MandatoTools.SecurityEncryptAES(MandatoTools.GetSecurityCheckSum(), clearText);
-            return xore;
-        }
-
-        public string SecurityDecryptAES(string encryptText)
-        {
-            string xore = MandatoTools.SecurityDecryptAES(MandatoTools.GetSecurityCheckSum(), encryptText);
-            return xore;
         }
     }
 }

@@ -31,3 +31,22 @@ namespace Lansazo.WcfService
         public const string ViewSessionCommand = Common.SessionSetupCommand;
     }
 }
+
+namespace Lansazo.Utilidades
+{
+    public static partial class Utilidad
+    {
+        /// <summary>Values the service starts from (Common.112.cs).</summary>
+        public static class ValoresIniciales
+        {
+            /// <summary>
+            /// The machine whose stopped services StartAllLansazoServices starts: appSettings key
+            /// "Servicios", the local machine (".") when not set.
+            /// </summary>
+            public static string Servicios
+            {
+                get { return System.Configuration.ConfigurationManager.AppSettings["Servicios"] ?? "."; }
+            }
+        }
+    }
+}
