@@ -29,6 +29,8 @@ namespace Lansazo.DataAccess
         [DataMember] public string Origen { get { return _Origen; } set { if (!Equals(_Origen, value)) { _Origen = value; OnPropertyChanged("Origen"); } } } private string _Origen;
         /// <summary>Common.115.cs: the user who saved the resource.</summary>
         [DataMember] public int IdUsuario { get { return _IdUsuario; } set { if (!Equals(_IdUsuario, value)) { _IdUsuario = value; OnPropertyChanged("IdUsuario"); } } } private int _IdUsuario;
+        /// <summary>Common.114.cs (ParametrosRecursosGet): the companies or groups that use the resource ("*" for all of them).</summary>
+        [DataMember] public string EmpresasGruposUtilizan { get { return _EmpresasGruposUtilizan; } set { if (!Equals(_EmpresasGruposUtilizan, value)) { _EmpresasGruposUtilizan = value; OnPropertyChanged("EmpresasGruposUtilizan"); } } } private string _EmpresasGruposUtilizan;
     }
 
     public partial class DocElectronicos_DocRecursos
