@@ -16,6 +16,20 @@ namespace Lansazo.WcfService
         internal const string MenuUserSelectCommand = SessionSetupCommand;
     }
 
+    /// <summary>Common.93.cs: an exception of a save kept in its reply instead of being thrown.</summary>
+    public static class ExceptionHandled
+    {
+        /// <summary>
+        /// Logs the exception with the class it came from (the service log, LansazoLog) and marks the
+        /// reply failed with the exception's messages.
+        /// </summary>
+        public static void AddExceptionToMessage(EntidadBaseUI mensaje, string origen, Exception ex)
+        {
+            Log.Error(origen, ex);
+            mensaje.ResultadoEsError(Log.GetAllMessages(ex));
+        }
+    }
+
     public static partial class ContextManager
     {
         /// <summary>Common.118.cs: a new context on the views of the main database; the caller disposes it.</summary>

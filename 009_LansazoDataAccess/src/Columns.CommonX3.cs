@@ -39,6 +39,21 @@ namespace Lansazo.DataAccess
         [DataMember] public int IdUsuario { get { return _IdUsuario; } set { if (!Equals(_IdUsuario, value)) { _IdUsuario = value; OnPropertyChanged("IdUsuario"); } } } private int _IdUsuario;
     }
 
+    public partial class MediosMag_IncluirMovContables
+    {
+        /// <summary>Common.93.cs (MediosMag_IncluirMovContablesSaveChanges): the key the store gives the saved row, the one IdAuto holds.</summary>
+        [NotMapped] public int SecEncabCont { get { return IdAuto; } set { IdAuto = value; } }
+    }
+
+    public static partial class MarkObjectTracker
+    {
+        /// <summary>Common.93.cs: the change state the entity's tracker holds.</summary>
+        public static EntityStateLocal GetEntityState<T>(T trackingItem) where T : IObjectWithEstate
+        {
+            return trackingItem.ChangeTracker.State;
+        }
+    }
+
     /// <summary>What Common X3's files ask of an entity set as if it were its own member.</summary>
     public static class CommonX3ObjectSetExtensions
     {
@@ -53,6 +68,15 @@ namespace Lansazo.DataAccess
         {
             var valores = parametros.Select(p => (object)new SqlParameter("@" + p.Name, p.Value ?? DBNull.Value)).ToArray();
             return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "] WHERE 1 = 1" + condiciones, set.EntitySet.Name, set.MergeOption, valores);
+        }
+
+        /// <summary>
+        /// Common.93.cs: the other entity's values copied onto this one (each scalar column of the
+        /// same name and type, as NoRefCopy copies them); its tracker marks the changed columns.
+        /// </summary>
+        public static T SetValues<T>(this T entity, T valores) where T : class, IObjectWithEstate
+        {
+            return NoRefCopy.CopyProperties(valores, entity);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// static class to mark the objects
     /// </summary>
-    public static class MarkObjectTracker
+    public static partial class MarkObjectTracker
     {
         /// <summary>
         /// static method to mark as Deleted
