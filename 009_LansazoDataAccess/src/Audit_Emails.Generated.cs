@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess {
     /// paths is written once and rebuilt as one shared object.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Audit_Emails : IObjectWithEstate, INotifyPropertyChanged {
+    public partial class Audit_Emails : IObjectWithEstate, INotifyPropertyChanged {
         [DataMember]
         public int IdAudit_Email {
             get {
