@@ -1,0 +1,19 @@
+using System;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the files of Common X4 (Common.141 to Common.218) call on Common and that no
+    /// file held. Error texts forward to SQLMensajeError (Common.Gaps.B).
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the error text a reply carries, under the name Common.155 uses.</summary>
+        internal string utilsExceptionHandler(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+    }
+}
