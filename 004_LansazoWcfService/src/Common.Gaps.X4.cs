@@ -17,3 +17,19 @@ namespace Lansazo.WcfService
         }
     }
 }
+
+namespace Lansazo.Utilidades
+{
+    public static partial class Constantes
+    {
+        /// <summary>
+        /// Common.193.cs: the file, under the service's base directory, that the synchronisation
+        /// writes its observations to and OpenFileSyncLog hands back. A configured value:
+        /// appSettings "LOG_SINCRONIZACION_FILE", by default "Sincronizacion.log".
+        /// </summary>
+        public static string LOG_SINCRONIZACION_FILE
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["LOG_SINCRONIZACION_FILE"] ?? "Sincronizacion.log"; }
+        }
+    }
+}
