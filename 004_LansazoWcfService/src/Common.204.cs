@@ -312,14 +312,5 @@ namespace Lansazo.WcfService
             return result;
         }
 
-        public bool esProduccionFactEle(int feVersion)
-        {
-            using (MainEntities ctx = new MainEntities())
-            {
-                // When no TipoEnvio row matches, FirstOrDefault on a bool yields false, so an
-                // unknown version is reported as non-production.
-                return ctx.FacturacionElectronica_TipoEnvio.Where(x => feVersion == x.IdTipoEnvio).Select(x => x.EsEnvioProd).FirstOrDefault();
-            }
-        }
     }
 }
