@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using Lansazo.DataAccess;
@@ -59,7 +58,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ServiceInterfazPOS.UpdatePOSItems(_dataBaseContext, item);
+                return new Common().UpdateItemPos(item);
             }
             catch (Exception ex)
             {
