@@ -13,4 +13,31 @@ namespace Lansazo.DataAccess
         /// <summary>Common.144.cs: the audit row's key, handed back after a save, under the name it reads it by (IdAudit_Email).</summary>
         [NotMapped] public int IdEmailAudit { get { return IdAudit_Email; } set { IdAudit_Email = value; } }
     }
+
+    public partial class Empresas
+    {
+        // Common.207.cs (GetInfoPlanesEmpresa): the user and key of each e-invoicing provider account
+        // of another version; the first account whose key is 3 gives the bearer token of the plans query.
+        [DataMember] public string FarmerUser { get { return _FarmerUser; } set { if (!Equals(_FarmerUser, value)) { _FarmerUser = value; OnPropertyChanged("FarmerUser"); } } } private string _FarmerUser;
+        [DataMember] public Nullable<int> FarmerKey { get { return _FarmerKey; } set { if (!Equals(_FarmerKey, value)) { _FarmerKey = value; OnPropertyChanged("FarmerKey"); } } } private Nullable<int> _FarmerKey;
+        [DataMember] public string ImasterUser { get { return _ImasterUser; } set { if (!Equals(_ImasterUser, value)) { _ImasterUser = value; OnPropertyChanged("ImasterUser"); } } } private string _ImasterUser;
+        [DataMember] public Nullable<int> ImasterKey { get { return _ImasterKey; } set { if (!Equals(_ImasterKey, value)) { _ImasterKey = value; OnPropertyChanged("ImasterKey"); } } } private Nullable<int> _ImasterKey;
+        [DataMember] public string TeknaUser { get { return _TeknaUser; } set { if (!Equals(_TeknaUser, value)) { _TeknaUser = value; OnPropertyChanged("TeknaUser"); } } } private string _TeknaUser;
+        [DataMember] public Nullable<int> TeknaKey { get { return _TeknaKey; } set { if (!Equals(_TeknaKey, value)) { _TeknaKey = value; OnPropertyChanged("TeknaKey"); } } } private Nullable<int> _TeknaKey;
+        [DataMember] public string KeyopUser { get { return _KeyopUser; } set { if (!Equals(_KeyopUser, value)) { _KeyopUser = value; OnPropertyChanged("KeyopUser"); } } } private string _KeyopUser;
+        [DataMember] public Nullable<int> KeyopKey { get { return _KeyopKey; } set { if (!Equals(_KeyopKey, value)) { _KeyopKey = value; OnPropertyChanged("KeyopKey"); } } } private Nullable<int> _KeyopKey;
+    }
+
+    public partial class VEncabezados
+    {
+        /// <summary>Common.207.cs (DescargarDocumentosValidate): the document's code, shown after its name (CodDocumento).</summary>
+        [NotMapped] public string Codigo { get { return CodDocumento; } set { CodDocumento = value; } }
+
+        // Common.207.cs (DescargarDocumentosValidate): the e-invoicing provider that issues the
+        // document, the path of the file it issued, and the document's emission state (3 lets an
+        // issued document be downloaded again).
+        [DataMember] public Nullable<int> FacturacionElecProveedor { get { return _FacturacionElecProveedor; } set { if (!Equals(_FacturacionElecProveedor, value)) { _FacturacionElecProveedor = value; OnPropertyChanged("FacturacionElecProveedor"); } } } private Nullable<int> _FacturacionElecProveedor;
+        [DataMember] public string RutaArchivo { get { return _RutaArchivo; } set { if (!Equals(_RutaArchivo, value)) { _RutaArchivo = value; OnPropertyChanged("RutaArchivo"); } } } private string _RutaArchivo;
+        [DataMember] public Nullable<int> SES_IdEmisionDoc { get { return _SES_IdEmisionDoc; } set { if (!Equals(_SES_IdEmisionDoc, value)) { _SES_IdEmisionDoc = value; OnPropertyChanged("SES_IdEmisionDoc"); } } } private Nullable<int> _SES_IdEmisionDoc;
+    }
 }
