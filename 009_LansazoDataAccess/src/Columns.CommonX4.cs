@@ -40,4 +40,28 @@ namespace Lansazo.DataAccess
         [DataMember] public string RutaArchivo { get { return _RutaArchivo; } set { if (!Equals(_RutaArchivo, value)) { _RutaArchivo = value; OnPropertyChanged("RutaArchivo"); } } } private string _RutaArchivo;
         [DataMember] public Nullable<int> SES_IdEmisionDoc { get { return _SES_IdEmisionDoc; } set { if (!Equals(_SES_IdEmisionDoc, value)) { _SES_IdEmisionDoc = value; OnPropertyChanged("SES_IdEmisionDoc"); } } } private Nullable<int> _SES_IdEmisionDoc;
     }
+
+    public partial class Empresas
+    {
+        // Common.206.cs (GetInfoPlanesDocsElectronicos): per document type (invoice, credit note,
+        // payroll, debit note) the provider's API token and the send type (FacturacionElectronica_TipoEnvio) of another version.
+        [DataMember] public string TokenFactura { get { return _TokenFactura; } set { if (!Equals(_TokenFactura, value)) { _TokenFactura = value; OnPropertyChanged("TokenFactura"); } } } private string _TokenFactura;
+        [DataMember] public Nullable<int> IdTipoEnvioFactura { get { return _IdTipoEnvioFactura; } set { if (!Equals(_IdTipoEnvioFactura, value)) { _IdTipoEnvioFactura = value; OnPropertyChanged("IdTipoEnvioFactura"); } } } private Nullable<int> _IdTipoEnvioFactura;
+        [DataMember] public string TokenNotaCredito { get { return _TokenNotaCredito; } set { if (!Equals(_TokenNotaCredito, value)) { _TokenNotaCredito = value; OnPropertyChanged("TokenNotaCredito"); } } } private string _TokenNotaCredito;
+        [DataMember] public Nullable<int> IdTipoEnvioNotaCredito { get { return _IdTipoEnvioNotaCredito; } set { if (!Equals(_IdTipoEnvioNotaCredito, value)) { _IdTipoEnvioNotaCredito = value; OnPropertyChanged("IdTipoEnvioNotaCredito"); } } } private Nullable<int> _IdTipoEnvioNotaCredito;
+        [DataMember] public string TokenNomina { get { return _TokenNomina; } set { if (!Equals(_TokenNomina, value)) { _TokenNomina = value; OnPropertyChanged("TokenNomina"); } } } private string _TokenNomina;
+        [DataMember] public Nullable<int> IdTipoEnvioNomina { get { return _IdTipoEnvioNomina; } set { if (!Equals(_IdTipoEnvioNomina, value)) { _IdTipoEnvioNomina = value; OnPropertyChanged("IdTipoEnvioNomina"); } } } private Nullable<int> _IdTipoEnvioNomina;
+        [DataMember] public string TokenNotaDebito { get { return _TokenNotaDebito; } set { if (!Equals(_TokenNotaDebito, value)) { _TokenNotaDebito = value; OnPropertyChanged("TokenNotaDebito"); } } } private string _TokenNotaDebito;
+        [DataMember] public Nullable<int> IdTipoEnvioNotaDebito { get { return _IdTipoEnvioNotaDebito; } set { if (!Equals(_IdTipoEnvioNotaDebito, value)) { _IdTipoEnvioNotaDebito = value; OnPropertyChanged("IdTipoEnvioNotaDebito"); } } } private Nullable<int> _IdTipoEnvioNotaDebito;
+    }
+
+    public partial class InfoPlanesDocsElectronicos
+    {
+        // Common.206.cs (GetMsgElectronicBillingPlans): the resolution the plan's documents are
+        // numbered under, its current and final consecutive numbers, and its expiry date (yyyy-MM-dd).
+        [DataMember] public string IdResolucion { get; set; }
+        [DataMember] public int NumConsecutivoActual { get; set; }
+        [DataMember] public int NumConsecutivoFinal { get; set; }
+        [DataMember] public string DatoAuxiliar1 { get; set; }
+    }
 }

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
   /// service's fields; renaming a property renames its wire field.
   /// </summary>
   [DataContract()]
-  public class InfoPlanesDocsElectronicos
+  public partial class InfoPlanesDocsElectronicos
   {
     #region Propiedades de la clase
     [DataMember()]
