@@ -28,43 +28,6 @@ namespace Lansazo.WcfService
 
     public partial class Common
     {
-        public IEnumerable<CombosUI3> serialesFillCombos(int[] idInventario,bool disable,bool EsExist)
-        {
-            using (MainEntitiesViews entity = new MainEntitiesViews())
-            {
-                // These queries only read, so change tracking is turned off.
-                entity.Configuration.AutoDetectChangesEnabled = false;
-
-                // Passing EsExist true keeps only serials with stock above zero. Passing false
-                // keeps only those at zero or below. Distinct drops rows that repeat the same
-                // number, type and flags.
-                return entity.VSeriales.Where(p => idInventario.Contains(p.IdInventario) && ((p.Existencia > 0) ==(EsExist))).Select(q => new CombosUI3
-                {
-                    Codigo = q.NumSerial,
-                    Descripcion = q.Tipo + " - " + q.NumSerial,
-                    VActiva = disable,
-                    IdTipo=q.IdTipoReg
-                }).Distinct().ToList();
-            }
-        }
-
-        public IEnumerable<CombosUI3> serialesFillCombosById(string[] NumSerial)
-        {
-            using (MainEntitiesViews entity = new MainEntitiesViews())
-            {
-                entity.Configuration.AutoDetectChangesEnabled = false;
-
-                // Every row built here has VActiva false. Serials that are not found are simply
-                // left out of the result.
-                return entity.VSeriales.Where(p => NumSerial.Contains(p.NumSerial)).Select(q => new CombosUI3
-                {
-                    Codigo = q.NumSerial,
-                    Descripcion = q.Tipo + " - " + q.NumSerial,
-                    VActiva = false,
-                    IdTipo = q.IdTipoReg
-                }).Distinct().ToList();
-            }
-        }
         public double InventarioSeriales(int IdEncMov,int IdInven)
         {
             using (MainEntities entity = new MainEntities())

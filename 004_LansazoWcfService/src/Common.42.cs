@@ -10,52 +10,6 @@ namespace Lansazo.WcfService
 {
   public partial class Common
   {
-    public ModificacionUI_V2 SucursalesSaveChanges(Sucursales sucursal)
-    {
-      ModificacionUI_V2 modificacionUiV2;
-      try
-      {
-        ModificacionUI_V2 dbResponse = Helper.LicenseOpen();
-        Helper.LicenseTestTime(dbResponse, 0);
-        Helper.LicenseSetKeyAndMessage(dbResponse, "");
-        if (Helper.LicenseCheckConnection(this))
-        {
-          dbResponse = Helper.GetDllInfo(this, sucursal);
-          // A nonzero P from GetDllInfo stops the save and returns that response unchanged.
-          if (dbResponse.P != 0)
-            return dbResponse;
-        }
-        using (MainEntities ent = Helper.objConfig())
-        {
-          ent.ApplyChanges<Sucursales>(sucursal);
-          // Zero affected rows is reported as code 105 rather than as success.
-          if (ent.SaveChanges() <= 0)
-            return ApplicationServices.InitOk(105, "No se guardaron los cambios.");
-        }
-        // On success the response from the license or dll checks is returned.
-        modificacionUiV2 = dbResponse;
-      }
-      catch (Exception ex)
-      {
-        ApplicationLog.OutputLog.Error("Date : " + ex.GetBaseException().Message + " " + ex.StackTrace);
-        string exceptionMessage = Helper.BuildExceptionMessage(this, ex);
-        // Falls back to the stack trace when no message can be built.
-        modificacionUiV2 = ApplicationServices.InitOk(106, !string.IsNullOrEmpty(exceptionMessage) ? exceptionMessage : ex.StackTrace);
-      }
-      return modificacionUiV2;
-    }
-
-    public bool SucursalesDuplicada(int IdSucur)
-    {
-      bool flag = false;
-      using (MainEntities mainEntities = Helper.objConfig())
-      {
-        if (mainEntities.Sucursales.AsNoTracking().Where<Sucursales>(getSuc => getSuc.IdSucursal == IdSucur).Count<Sucursales>() > 0)
-          flag = true;
-      }
-      return flag;
-    }
-
     public IEnumerable<Sucursales> SucursalesFind(bool todos, string codigo, string descripcion)
     {
       string where = "";
@@ -74,7 +28,7 @@ namespace Lansazo.WcfService
         }
       }
       List<Sucursales> sucursalesList;
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
       {
         if (todos || where.Length == 0)
         {
@@ -95,7 +49,7 @@ namespace Lansazo.WcfService
 
     public int SucursalesMaximo()
     {
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
       {
         // DefaultIfEmpty yields 0 on an empty table, so Max returns 0 and the next number is 1;
         // with ids 3 and 7 the result is 8.
@@ -106,7 +60,7 @@ namespace Lansazo.WcfService
 
     public IEnumerable<EntidadBaseUI> SucursalesFillsCombos()
     {
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
         return mainEntities.Sucursales.AsNoTracking().Select<Sucursales, EntidadBaseUI>(_sucx => new EntidadBaseUI()
         {
           Codigo = _sucx.IdSucursal,
@@ -120,7 +74,7 @@ namespace Lansazo.WcfService
     /// </summary>
     public IEnumerable<EntidadBaseUI> SucursalesFillsCombosById(int IdSucursal)
     {
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
         return mainEntities.Sucursales.AsNoTracking().Where<Sucursales>(getSuc => getSuc.IdSucursal == IdSucursal).Select<Sucursales, EntidadBaseUI>(_sucx => new EntidadBaseUI()
         {
           Codigo = _sucx.IdSucursal,
@@ -130,14 +84,14 @@ namespace Lansazo.WcfService
 
     public IEnumerable<Sucursales> SucursalesGetDir()
     {
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
         return mainEntities.Sucursales.AsNoTracking().Select<Sucursales, Sucursales>(sucdx => sucdx).ToList<Sucursales>();
     }
 
     public IEnumerable<Ciudades> CiudadesGet(int[] ids)
     {
       // An empty ids array yields an empty list; a null array throws.
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
         return mainEntities.Ciudades.AsNoTracking().Where<Ciudades>(ciu => ids.Contains<int>(ciu.IdCiudad)).ToList<Ciudades>();
     }
   }

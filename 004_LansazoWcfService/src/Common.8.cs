@@ -43,20 +43,6 @@ namespace Lansazo.WcfService
 			return resp;
 		}
 
-		/// <summary>
-		/// True only when one row has both this name in Nombre1 and this id.
-		/// </summary>
-		private bool ClienteNombreIdExists(int	  idCli,
-						  string	  nameInput)
-		{
-			using (var dbContext = new MainEntities()) {
-				var isExist = dbContext.Clientes.AsNoTracking()
-					.Where(r => r.Nombre1 == nameInput &&
-					            r.IdCliente == idCli)
-					.Any();
-				return isExist;
-			}
-		}
 		public ModificacionUI_V2
 			ClientesSaveChanges(
 				Lansazo.DataAccess.Clientes cliente )

@@ -1,0 +1,49 @@
+namespace Lansazo.WcfService
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Data.Entity;
+	using System.Data.SqlClient;
+	using System.Linq;
+	using System.ServiceModel;
+    using Lansazo.DataAccess;
+    using System.Net.Http;
+    using Lansazo.Utilidades;
+    using System.Xml.Serialization;
+    using System.Net.Http.Headers;
+    using Lansazo.General;
+    using System.ServiceProcess;
+    using Microsoft.Web.Administration;
+    using Microsoft.SqlServer.Management.Smo;
+    using Newtonsoft.Json;
+    using System.ServiceModel.Web;
+    using System.Runtime.Caching;
+    using Microsoft.CSharp.RuntimeBinder;
+    using System.Web;
+    using Point = System.Drawing.Point;
+    using System.Drawing.Printing;
+    using System.Data.Entity.Validation;
+    using Microsoft.SqlServer.Management.Common;
+
+    public partial class Common
+    {
+        public IEnumerable<CombosUI3> serialesFillCombosById(string[] NumSerial)
+        {
+            using (MainEntitiesViews entity = new MainEntitiesViews())
+            {
+                entity.Configuration.AutoDetectChangesEnabled = false;
+
+                // Every row built here has VActiva false. Serials that are not found are simply
+                // left out of the result.
+                return entity.VSeriales.Where(p => NumSerial.Contains(p.NumSerial)).Select(q => new CombosUI3
+                {
+                    Codigo = q.NumSerial,
+                    Descripcion = q.Tipo + " - " + q.NumSerial,
+                    VActiva = false,
+                    IdTipo = q.IdTipoReg
+                }).Distinct().ToList();
+            }
+        }
+    }
+}
