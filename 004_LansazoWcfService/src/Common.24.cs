@@ -41,45 +41,6 @@ namespace Lansazo.WcfService
 
         #region Operaciones
 
-        private ModificacionUI_V2 ValidateFormula(Inventarios_Formulas invKit)
-        {
-            ModificacionUI_V2 item = new ModificacionUI_V2() { Id = 0, Modificacion = "" };
-
-            // New formulas skip every check and are always reported valid; only formulas that
-            // already exist are validated.
-            EntityStateLocal estadoLocal = invKit.ObterEstadoLocal();
-            if (estadoLocal == EntityStateLocal.Added)
-            {
-                return item;
-            }
-
-            // Buscando error
-            int invInvAntId = invKit.IdInventario1;
-            if (invInvAntId == 0)
-            {
-                item.Id = -111;
-                item.Modificacion = "Producto inválido!";
-                return item;
-            }
-            if (invKit.EntityKey == null)
-            {
-                item.Id = -111;
-                item.Modificacion = "Formula de producto inválida [1]!";
-                return item;
-            }
-
-            // A null second product is allowed; only an explicit zero is rejected.
-            int? invInvId = invKit.IdInventario2;
-            if (invInvId.HasValue && invInvId.Value == 0)
-            {
-                item.Id = -111;
-                item.Modificacion = "Formula de producto inválida [2]!";
-                return item;
-            }
-
-            return item;
-        }
-
         public IEnumerable<Inventarios_Formulas> InventariosFormulasFind(bool todos, string producto)
         {
             string filtro = "";
@@ -118,41 +79,6 @@ namespace Lansazo.WcfService
                         .ToList();
                     return entities;
                 }
-            }
-        }
-
-        public ModificacionUI_V2 InventariosFormulasSaveChanges(Inventarios_Formulas invKit)
-        {
-            try
-            {
-                ModificacionUI_V2 item = ValidateFormula(invKit);
-                // Any non-zero Id is a validation error and goes back to the client without
-                // touching the database.
-                if (item.Id != 0)
-                    return item;
-
-                using (MainEntities ctx = new MainEntities())
-                {
-                    ctx.ApplyChanges<Inventarios_Formulas>(invKit);
-                    // Zero rows written is reported as error 105 rather than treated as success.
-                    if (ctx.SaveChanges() <= 0)
-                    {
-                        item = Lansazo.Utilidades.CodigosError.ModificacionUI_V2(105);
-                        return item;
-                    }
-                }
-
-                return item;
-            }
-            catch (Exception ex)
-            {
-                var inner = Utilidades.ManejadorErrores.Helper.GetInnerException(ex);
-                Debug.WriteLine(string.Format("{0}:{1}{2}-{3}", GetType().Name, Environment.NewLine, inner.Message, ex.StackTrace));
-                // If no service-specific message comes back, the stack trace is sent to the client
-                // as the error text.
-                string errMsg = WCFModuloExcepciones(ex);
-                ModificacionUI_V2 item = Utilidades.CodigosError.ModificacionUI_V2(106, string.IsNullOrEmpty(errMsg) ? ex.StackTrace : errMsg);
-                return item;
             }
         }
 
