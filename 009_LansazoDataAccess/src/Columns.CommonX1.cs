@@ -14,4 +14,35 @@ namespace Lansazo.DataAccess
         public int IdTipo { get { return _idTipo; } set { if (!Equals(_idTipo, value)) { _idTipo = value; OnPropertyChanged("IdTipo"); } } }
         private int _idTipo;
     }
+
+    public partial class PermisosControlesUI
+    {
+        /// <summary>Common.56.cs (PermisosPorControlSaveChanges): the permission's detail text.</summary>
+        [DataMember]
+        public string Detalle { get; set; }
+
+        /// <summary>Common.56.cs: whether the control is shown to the user.</summary>
+        [DataMember]
+        public bool? EsVisible { get; set; }
+
+        /// <summary>Common.56.cs: whether the control is enabled for the user, the same value as EsActivo.</summary>
+        public bool? EsActivado { get { return EsActivo; } set { EsActivo = value; } }
+    }
+
+    public partial class Permisos_ControlesPorUsuarios
+    {
+        /// <summary>Common.56.cs (PermisosPorControlSaveChanges): the permission's detail text.</summary>
+        [DataMember]
+        public string Detalle { get { return _Detalle; } set { if (!Equals(_Detalle, value)) { _Detalle = value; OnPropertyChanged("Detalle"); } } }
+        private string _Detalle;
+
+        /// <summary>Common.56.cs: whether the control is shown to the user.</summary>
+        [DataMember]
+        public bool? EsVisible { get { return _EsVisible; } set { if (!Equals(_EsVisible, value)) { _EsVisible = value; OnPropertyChanged("EsVisible"); } } }
+        private bool? _EsVisible;
+
+        /// <summary>Common.56.cs: whether the control is enabled for the user, the same value as EsActivo.</summary>
+        [NotMapped]
+        public bool? EsActivado { get { return EsActivo; } set { EsActivo = value; } }
+    }
 }

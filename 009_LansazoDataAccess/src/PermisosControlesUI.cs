@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// names are the wire names.
     /// </summary>
     [DataContract()]
-    public class PermisosControlesUI
+    public partial class PermisosControlesUI
     {
 
         private int idUsuario;

@@ -15,7 +15,7 @@ namespace Lansazo.DataAccess
     /// instance.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Permisos_ControlesPorUsuarios : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Permisos_ControlesPorUsuarios : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     
