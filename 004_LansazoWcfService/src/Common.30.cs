@@ -45,11 +45,11 @@ namespace Lansazo.WcfService
                 }
             }
 
-            using (var context = Source.BllModule.Entities.MainEntities())
+            using (var context = new MainEntities())
             {
                 if (todos || string.IsNullOrEmpty(sWhere))
                 {
-                    return context.Clientes_Zona2()
+                    return context.Clientes_Zona2
                                   .OrderBy(entidad => entidad.NomZona2)
                                   .ToList();
                 }
@@ -69,9 +69,9 @@ namespace Lansazo.WcfService
 
         public IEnumerable<EntidadBaseUI> ClientesZona2FillsCombos()
         {
-            using (var context = Source.BllModule.Entities.MainEntities())
+            using (var context = new MainEntities())
             {
-                return context.Clientes_Zona2()
+                return context.Clientes_Zona2
                               .Select(entidad => new EntidadBaseUI
                               {
                                   Codigo = entidad.IdZona2,
@@ -87,10 +87,10 @@ namespace Lansazo.WcfService
 
         public IEnumerable<Clientes_Zona3> ClientesZona3Get(int[] ids)
         {
-            using (var context = Source.BllModule.Entities.MainEntities())
+            using (var context = new MainEntities())
             {
                 // An empty ids array returns an empty list; ids are matched by value.
-                return context.Clientes_Zona3()
+                return context.Clientes_Zona3
                               .Where(entidad => ids.Contains(entidad.IdZona3))
                               .ToList();
             }
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
                     return first;
                 }
 
-                using (var context = Source.BllModule.Entities.MainEntities())
+                using (var context = new MainEntities())
                 {
                     // The record's own tracked state decides whether this becomes an insert,
                     // update or delete, so the caller must set that state before calling.
@@ -190,9 +190,9 @@ namespace Lansazo.WcfService
         {
             var result = false;
 
-            using (var context = Source.BllModule.Entities.MainEntities())
+            using (var context = new MainEntities())
             {
-                if (context.Clientes_Zona3()
+                if (context.Clientes_Zona3
                     .Count(entidad => entidad.IdZona3 == IdZon3) > 0)
                 {
                     result = true;
@@ -204,12 +204,12 @@ namespace Lansazo.WcfService
 
         public int ClientesZona3Maxima()
         {
-            using (var context = Source.BllModule.Entities.MainEntities())
+            using (var context = new MainEntities())
             {
                 // The cast to int? makes Max return null on an empty table instead of throwing, so
                 // the first code issued is 1; with codes 3 and 7 present it returns 8, not the
                 // first gap.
-                return (context.Clientes_Zona3()
+                return (context.Clientes_Zona3
                                .Select(entidad => (int?)entidad.IdZona3)
                                .DefaultIfEmpty()
                                .Max() ?? 0) + 1;

@@ -45,4 +45,24 @@ namespace Lansazo.DataAccess
         [NotMapped]
         public bool? EsActivado { get { return EsActivo; } set { EsActivo = value; } }
     }
+
+    public partial class ModificacionUI
+    {
+        /// <summary>
+        /// Common.30.cs (ClientesZona3SaveChanges): the outcome codes of a save. NoError (0) lets the save go
+        /// on; Error is 1, as ReturnCode.error and ResultadosEnum.Error (Lansazo.WcfService), and stops it with
+        /// the message beside it.
+        /// </summary>
+        public enum Result
+        {
+            NoError = 0,
+            Error = 1
+        }
+
+        /// <summary>Common.30.cs: the reply of a save that stops, with its outcome code and message.</summary>
+        public static ModificacionUI_V2 ReturnValue(int operacion, string mensaje)
+        {
+            return new ModificacionUI_V2 { Operacion = operacion, Mensaje = mensaje };
+        }
+    }
 }

@@ -1,0 +1,20 @@
+using System;
+using Lansazo.DataAccess;
+using Lansazo.General;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>
+    /// Members that the files of Common X1 (Common.8, 9.svc, 12, 12.svc, 16.svc, 24, 25, 27, 30, 31, 42,
+    /// 52, 54, 55, 56) call on Common and that no file held. Error texts forward to SQLMensajeError
+    /// (Common.Gaps.B).
+    /// </summary>
+    public partial class Common
+    {
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.30 uses.</summary>
+        internal string ClientesSaveChanges_HandleError(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+    }
+}

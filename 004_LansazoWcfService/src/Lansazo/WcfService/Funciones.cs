@@ -1,0 +1,33 @@
+using System;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The conversions and error texts that Common.30's client-zone searches and saves call.</summary>
+    public static class Funciones
+    {
+        /// <summary>The text as a whole number, 0 when it is not one (the same as aInt, Common.Gaps.B).</summary>
+        public static int ToInt(string text)
+        {
+            return text.aInt();
+        }
+
+        /// <summary>The message of the innermost exception (the log facility's Log.GetMessage).</summary>
+        public static string ExceptionMessage(Exception ex)
+        {
+            return global::Log.GetMessage(ex);
+        }
+    }
+
+    /// <summary>The building of the Entity SQL filters that Common's searches pass to ObjectSet.Where.</summary>
+    public static class WhereTextExtensions
+    {
+        /// <summary>
+        /// The filter with one more condition joined by " and ", as the searches join theirs
+        /// (Common.42's SucursalesFind); the condition alone when the filter is empty.
+        /// </summary>
+        public static string AddToWhere(this string where, string condition)
+        {
+            return string.IsNullOrEmpty(where) ? condition : where + " and " + condition;
+        }
+    }
+}
