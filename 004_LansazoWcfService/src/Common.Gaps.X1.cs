@@ -16,5 +16,13 @@ namespace Lansazo.WcfService
         {
             return SQLMensajeError(ex);
         }
+
+        /// <summary>Common.12.svc: where a context's Database.Log hands the SQL it sends: the service's log (LansazoLog), as Common.75's _writeDebug.</summary>
+        private static readonly ArchivoLogWriter _archivofs = new ArchivoLogWriter();
+
+        private sealed class ArchivoLogWriter
+        {
+            public void Write(string texto) => LansazoLog.WriteEntry("SQL", texto);
+        }
     }
 }
