@@ -86,74 +86,7 @@ namespace Lansazo.WcfService
         #endregion
 
         #region HistoricoConexiones
-        public bool HistoricoConexionesInsert()
-        {
-            string CommandText = string.Empty;
-            string DatabaseName = string.Empty;
-            string ServerName = string.Empty;
-            try
-            {
-                using (MainEntities ContextTran = new MainEntities())
-                {
-                    DtoLib.Users Usr = Usuarios.LeerPor(this);
-                    Lansazo.DataAccess.Licencias Licencia = Licencias.LeerPor(this);
-                    if (Licencia != null)
-                    {
-                        DatabaseName = SimpleAES.Decrypt(Licencia.Nombre);
-                        ServerName = SimpleAES.Encrypt(Configuracion.NombreCompletoDelServidor());
-                    }
-                    if (DatabaseName.Length > 0)
-                    {
-                        if (!HistoricoConexionesGet())
-                        {
-                            if (Usr != null)
-                                ServerName = ServerName + "/ " + Usr.UserName;
 
-                            CommandText = "insert into HistoricoConexiones (Fecha, Nombre,Usuario) values (getdate(), {0}, {1})";
-                            ContextTran.ObjectContext.ExecuteStoreCommand(CommandText, DatabaseName, ServerName);
-                        }
-                    }
-                }
-
-                return true;
-            }
-            catch (Exception ex)
-            {
-                Utils.Log("Error: " + ex.GetBaseException().Message + " StackTrace: " + ex.StackTrace);
-                return false;
-            }
-        }
-
-        public bool HistoricoConexionesGet()
-        {
-            try
-            {
-                string CommandText = string.Empty;
-                string DatabaseName = string.Empty;
-                string ServerName = string.Empty;
-                Lansazo.DataAccess.Licencias Licencia;
-                using (MainEntities ContextTran = new MainEntities())
-                {
-
-                    CommandText = "";
-                    Licencia = Licencias.LeerPor(this);
-                    if (Licencia != null)
-                    {
-                        DatabaseName = SimpleAES.Decrypt(Licencia.Nombre);
-                        ServerName = SimpleAES.Encrypt(Configuracion.NombreCompletoDelServidor());
-                    }
-                    CommandText = "select HistoricoConexiones.* from HistoricoConexiones where HistoricoConexiones.Nombre = @Nombre and HistoricoConexiones.Usuario = @Usuario ";
-                    return ContextTran.ObjectContext.ExecuteStoreQuery<Lansazo.DataAccess.Licencias>(CommandText, DatabaseName, ServerName).ToList().Count() > 0;
-                }
-
-                
-            }
-            catch (Exception ex)
-            {
-                Utils.Log("Error: " + ex.GetBaseException().Message + " StackTrace: " + ex.StackTrace);
-                return false;
-            }
-        }
         #endregion
     
 
@@ -169,12 +102,6 @@ namespace Lansazo.WcfService
             if (!completa.StartsWith(carpeta, StringComparison.OrdinalIgnoreCase))
                 throw new UnauthorizedAccessException("El archivo solicitado no pertenece a la carpeta de respaldos.");
             return completa;
-        }
-
-        public string[] ParticionDownloadBackupL(string fileName)
-        {
-            var XX = new FileInfo(RutaDentroDeBackUp(Environment.CurrentDirectory + @"\BackUp\" + fileName));
-            return SistemaOperativoCommon.ParticionarArchivo(XX);
         }
 
         public KeyValuePair<string, byte[]> SendFileL(string fileName, int NumFile)
@@ -215,15 +142,6 @@ namespace Lansazo.WcfService
             return (result as CompletedAsyncResult<Dictionary<string, byte[]>>).Data;
         }
 
-
-        public IAsyncResult BeginGetBDNames(AsyncCallback callback, object asyncState)
-        {
-            List<BDInfo> bdInfos = getBdPortNames(); //Get all local Databases
-
-            return new CompletedAsyncResult<IEnumerable<EntidadBaseUI2>>(
-                                                                bdInfos.Select(dB => new EntidadBaseUI2() { EntidadId = dB.Name, Descripcion = dB.Port }).ToList()
-                                                                ); //Pass the collection of database names.
-        }
 
         public IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result)
         {
@@ -268,7 +186,7 @@ namespace Lansazo.WcfService
                 {
                     using (SqlConnection con = (SqlConnection)((System.Data.Entity.Core.EntityClient.EntityConnection)sv.ObjectContext.Connection).StoreConnection)
                     {
-                        server = new Server(new ServerConnection(con));
+                        server = new Server(new ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(con.ConnectionString)));
                         string FechaHora = DateTime.Now.ToString("dd-MM-yyy-HH-mm-ss");
 
                         foreach (var dbName in dbNames)
