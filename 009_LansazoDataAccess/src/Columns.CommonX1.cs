@@ -13,6 +13,11 @@ namespace Lansazo.DataAccess
         [DataMember]
         public int IdTipo { get { return _idTipo; } set { if (!Equals(_idTipo, value)) { _idTipo = value; OnPropertyChanged("IdTipo"); } } }
         private int _idTipo;
+
+        /// <summary>Common.52.cs (UsuarioAutenticar): the user's level, which a successful sign-in returns (0 when the sign-in fails).</summary>
+        [DataMember]
+        public int Nivel { get { return _nivel; } set { if (!Equals(_nivel, value)) { _nivel = value; OnPropertyChanged("Nivel"); } } }
+        private int _nivel;
     }
 
     public partial class PermisosControlesUI
