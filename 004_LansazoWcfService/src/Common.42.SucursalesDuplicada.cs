@@ -13,7 +13,7 @@ namespace Lansazo.WcfService
     public bool SucursalesDuplicada(int IdSucur)
     {
       bool flag = false;
-      using (MainEntities mainEntities = Helper.objConfig())
+      using (MainEntities mainEntities = Context.EMPRESAEntities())
       {
         if (mainEntities.Sucursales.AsNoTracking().Where<Sucursales>(getSuc => getSuc.IdSucursal == IdSucur).Count<Sucursales>() > 0)
           flag = true;

@@ -111,19 +111,6 @@ namespace Lansazo.WcfService
         /// <summary>The checks of a customer group before it is saved (ValidateClienteAgrup1, Common.33.cs), under the name Common.34 uses.</summary>
         internal ModificacionUI_V2 ClientesAgrup1BeforeSaveChange(Clientes_Agrup1 clienteAgrup1) => ValidateClienteAgrup1(clienteAgrup1);
 
-        /// <summary>
-        /// Common.41.cs: true when a branch already has this id. The only other body (Common.42.cs)
-        /// stays out of the build with its licence helpers; this one reads through the context
-        /// Common.41 uses for branches (Context.EMPRESAEntities).
-        /// </summary>
-        public bool SucursalesDuplicada(int IdSucur)
-        {
-            using (MainEntities mainEntities = Context.EMPRESAEntities())
-            {
-                return mainEntities.Sucursales.AsNoTracking().Any(s => s.IdSucursal == IdSucur);
-            }
-        }
-
         /// <summary>The checks of an account before it is saved (ValidateAccount, Common_CuentasMetodos.cs), under the name Common.44 uses.</summary>
         internal ModificacionUI_V2 CuentasValidar(Cuentas cuenta) => ValidateAccount(cuenta);
 
