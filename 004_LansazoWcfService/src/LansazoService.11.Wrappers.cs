@@ -280,5 +280,56 @@ namespace Lansazo.WcfService
         {
             new Common().UpdateEstadosAllFactElectronica(diasSincronizacion);
         }
+
+        public int SyncEstadosMaximo()
+        {
+            try
+            {
+                return new Common().SyncEstadosMaximo();
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return 0;
+            }
+        }
+
+        public byte[] OpenFileSyncLog()
+        {
+            try
+            {
+                return new Common().OpenFileSyncLog();
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+        public IEnumerable<VItemsPos> InterfazPosItemsGet(int idUsuario, int? tipo, int? idAgrup)
+        {
+            try
+            {
+                return new Common().InterfazPosItemsGet(idUsuario, tipo, idAgrup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
+
+        public IEnumerable<VItemsPosImagen> InterfazPosItemsGetImagen(int idUsuario, int? tipo, int? idAgrup)
+        {
+            try
+            {
+                return new Common().InterfazPosItemsGetImagen(idUsuario, tipo, idAgrup);
+            }
+            catch (Exception exc)
+            {
+                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
+                return null;
+            }
+        }
     }
 }

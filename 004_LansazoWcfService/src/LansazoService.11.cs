@@ -203,19 +203,6 @@ namespace Lansazo.WcfService
             }
         }
         #region Syncronizacion de Estados
-        public int SyncEstadosMaximo()
-        {
-            try
-            {
-                return new Common().SyncEstadosMaximo();
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return 0;
-            }
-        }
-
         public bool ParamControlSync(string id, string value)
         {
             try
@@ -229,45 +216,7 @@ namespace Lansazo.WcfService
             }
         }
 
-        public byte[] OpenFileSyncLog()
-        {
-            try
-            {
-                return new Common().OpenFileSyncLog();
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
         #endregion
-
-        public IEnumerable<VItemsPos> InterfazPosItemsGet(int idUsuario, int? tipo, int? idAgrup)
-        {
-            try
-            {
-                return new Common().InterfazPosItemsGet(idUsuario, tipo, idAgrup);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
-
-        public IEnumerable<VItemsPosImagen> InterfazPosItemsGetImagen(int idUsuario, int? tipo, int? idAgrup)
-        {
-            try
-            {
-                return new Common().InterfazPosItemsGetImagen(idUsuario, tipo, idAgrup);
-            }
-            catch (Exception exc)
-            {
-                MLogger.LogError(Traductor.Utilidades("Error - ", "Error - ") + ProcedimientoGetID() + "-" + Error(exc));
-                return null;
-            }
-        }
 
         public EntidadBaseUI InterfazPosItemsSaveChanges(VItemsPos item)
         {

@@ -646,5 +646,143 @@ namespace Lansazo.WcfService
                         ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
             }
         }
+
+        public IEnumerable<CombosUI> PlantillasFillsCombosByIdDocumento(bool traerdelSistema, int[] idDocumentos)
+        {
+            try
+            {
+                // When traerdelSistema is set it is forwarded along with the document ids. The
+                // meaning of both is left to the helper.
+                return new Common().PlantillasFillsCombosByIdDocumento(traerdelSistema, idDocumentos);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasFillsCombosByIdDocumento: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<CombosUI> PlantillasFillsCombosByTipoPlant(int tipoPlant)
+        {
+            try
+            {
+                return new Common().PlantillasFillsCombosByTipoPlant(tipoPlant);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasFillsCombosByTipoPlant: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<VPlantillasDet> VPlantillasGet(int idPlantilla)
+        {
+            try
+            {
+                return new Common().VPlantillasGet(idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/VPlantillasGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public bool PlantillaSaveChanges(List<PlantillasImpresionesDocs_Det> controls)
+        {
+            try
+            {
+                // Each wrapper here calls the helper whose name is similar to its own. This one,
+                // PlantillaSaveChanges, calls PlantillasSaveChanges.
+                return new Common().PlantillaSaveChanges(controls);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public int PlantillaNombreSaveChanges(PlantillasImpresionesDocs plantilla)
+        {
+            try
+            {
+                // The int returned by the helper is passed through. 0 is reserved here for
+                // failure, so the helper's success values should not be 0.
+                return new Common().PlantillaNombreSaveChanges(plantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaNombreSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public int PlantillaOrdenarPorMovSaveChanges(PlantillasImpresionesDocs plantilla)
+        {
+            try
+            {
+                // The same failure value of 0 applies as in PlantillaNombreSaveChanges.
+                return new Common().PlantillaOrdenarPorMovSaveChanges(plantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillaOrdenarPorMovSaveChanges: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return 0;
+            }
+        }
+
+        public bool PlantillasDeleteALL(int idPlantilla)
+        {
+            try
+            {
+                return new Common().PlantillasDeleteALL(idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDeleteALL: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public bool PlantillasDetInsertar(int idPlantillaNuevo, int idPlantillaBase)
+        {
+            try
+            {
+                // The detail rows of idPlantillaBase are handled by the helper for
+                // idPlantillaNuevo. The order of the two arguments matters and must not be
+                // swapped.
+                return new Common().PlantillasDetInsertar(idPlantillaNuevo, idPlantillaBase);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasDetInsertar: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return false;
+            }
+        }
+
+        public PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla)
+        {
+            try
+            {
+                // null covers both "no such template" and a logged failure, depending on what the
+                // helper returns.
+                return new Common().PlantillasNombreGet(idPlantilla);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/PlantillasNombreGet: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
     }
 }

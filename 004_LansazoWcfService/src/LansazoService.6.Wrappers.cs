@@ -274,5 +274,186 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public KeyValuePair<string, byte[]> SendFileL(string fileName, int NumFile)
+        {
+            try
+            {
+                return (new Common().SendFileL(fileName, NumFile));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return default(KeyValuePair<string, byte[]>);
+            }
+        }
+        public IAsyncResult BeginDownloadFileToClient(string[] fileNames, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginDownloadFileToClient(fileNames, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public Dictionary<string, byte[]> EndDownloadFileToClient(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndDownloadFileToClient(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndGetBDNames(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IAsyncResult BeginGetLocalBackUps(string[] bdNames, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginGetLocalBackUps(bdNames, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IEnumerable<EntidadBaseUI2> EndGetLocalBackUps(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndGetLocalBackUps(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IAsyncResult BeginBackUpLocal(string[] dbNames, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return (new Common().BeginBackUpLocal(dbNames, callback, asyncState));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public bool EndBackUpLocal(IAsyncResult result)
+        {
+            try
+            {
+                return (new Common().EndBackUpLocal(result));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
+        public string StartAllLansazoServices()
+        {
+            try
+            {
+                return (new Common().StartAllLansazoServices());
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public List<FileVersion> GetModifiedWinService(List<FileVersion> ld)
+        {
+            try
+            {
+                return (new Common().GetModifiedWinService(ld));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public bool StartOrStopLansazoService(string user, string password, bool EsStart)
+        {
+            try
+            {
+                return (new Common().StartOrStopLansazoService(user, password, EsStart));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
+        public EntidadBaseUI UpdateFileLansazoService(string path, byte[] file, string user, string password)
+        {
+            try
+            {
+                return (new Common().UpdateFileLansazoService(path, file, user, password));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IEnumerable<Parametros_Recursos> ParametrosRecursosGet(int[] ids = null)
+        {
+            try
+            {
+                return (new Common().ParametrosRecursosGet(ids));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public IEnumerable<Parametros_Recursos> ParametrosRecursosDisenadorGet(int[] ids)
+        {
+            try
+            {
+                return (new Common().ParametrosRecursosDisenadorGet(ids));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+        public bool ContratosParametrosRecursosSaveChanges(Nomina_Contratos_DocRecursos para, bool delete = false)
+        {
+            try
+            {
+                return (new Common().ContratosParametrosRecursosSaveChanges(para, delete));
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return false;
+            }
+        }
     }
 }

@@ -131,48 +131,12 @@ namespace Lansazo.WcfService
         #endregion
 
         #region SendFileL
-        public KeyValuePair<string, byte[]> SendFileL(string fileName, int NumFile)
-        {
-            try
-            {
-                return (new Common().SendFileL(fileName, NumFile));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return default(KeyValuePair<string, byte[]>);
-            }
-        }
         #endregion
 
         #region BeginDownloadFileToClient
-        public IAsyncResult BeginDownloadFileToClient(string[] fileNames, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginDownloadFileToClient(fileNames, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndDownloadFileToClient
-        public Dictionary<string, byte[]> EndDownloadFileToClient(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndDownloadFileToClient(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginGetBDNames
@@ -191,78 +155,18 @@ namespace Lansazo.WcfService
         #endregion
 
         #region EndGetBDNames
-        public IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndGetBDNames(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginGetLocalBackUps
-        public IAsyncResult BeginGetLocalBackUps(string[] bdNames, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginGetLocalBackUps(bdNames, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndGetLocalBackUps
-        public IEnumerable<EntidadBaseUI2> EndGetLocalBackUps(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndGetLocalBackUps(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region BeginBackUpLocal
-        public IAsyncResult BeginBackUpLocal(string[] dbNames, AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginBackUpLocal(dbNames, callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndBackUpLocal
-        public bool EndBackUpLocal(IAsyncResult result)
-        {
-            try
-            {
-                return (new Common().EndBackUpLocal(result));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region BeginGetDBsOnCloud
@@ -348,18 +252,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region StartAllLansazoServices
-        public string StartAllLansazoServices()
-        {
-            try
-            {
-                return (new Common().StartAllLansazoServices());
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region SecurityCreateRandomPassword
@@ -469,48 +361,12 @@ namespace Lansazo.WcfService
         #endregion
 
         #region GetModifiedWinService
-        public List<FileVersion> GetModifiedWinService(List<FileVersion> ld)
-        {
-            try
-            {
-                return (new Common().GetModifiedWinService(ld));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region StartOrStopLansazoService
-        public bool StartOrStopLansazoService(string user, string password, bool EsStart)
-        {
-            try
-            {
-                return (new Common().StartOrStopLansazoService(user, password, EsStart));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region UpdateFileLansazoService
-        public EntidadBaseUI UpdateFileLansazoService(string path, byte[] file, string user, string password)
-        {
-            try
-            {
-                return (new Common().UpdateFileLansazoService(path, file, user, password));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region GetInstanceNameFromWebConfig
@@ -559,33 +415,9 @@ namespace Lansazo.WcfService
         #endregion
 
         #region ParametrosRecursosGet
-        public IEnumerable<Parametros_Recursos> ParametrosRecursosGet(int[] ids = null)
-        {
-            try
-            {
-                return (new Common().ParametrosRecursosGet(ids));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region ParametrosRecursosDisenadorGet
-        public IEnumerable<Parametros_Recursos> ParametrosRecursosDisenadorGet(int[] ids)
-        {
-            try
-            {
-                return (new Common().ParametrosRecursosDisenadorGet(ids));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region TablaRecursosGet
@@ -605,18 +437,6 @@ namespace Lansazo.WcfService
 
 
         #region ContratosParametrosRecursosSaveChanges
-        public bool ContratosParametrosRecursosSaveChanges(Nomina_Contratos_DocRecursos para, bool delete = false)
-        {
-            try
-            {
-                return (new Common().ContratosParametrosRecursosSaveChanges(para, delete));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region ClientesParametrosRecursosSaveChanges

@@ -29,76 +29,6 @@ namespace Lansazo.WcfService {
         , IZS_InterfazPOS, IZS_FacturacionElectronica, IZS_CodigoDeBarras, IZS_MaximosYMinimos
         , IZS_ClientesPuntos, IZS_PreciosPersonalizados, IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
     {
-        public bool ParametrosRecursosDelete(int idRecurso)
-        {
-            try
-            {
-                // The resource is removed by id alone. Any id that the data layer does not accept
-                // comes back as false or as a logged failure, not as an exception to the caller.
-                return new Common().ParametrosRecursosDelete(idRecurso);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return false;
-            }
-        }
-        public ModificacionUI_V2 DocElectronicosParametrosRecursosSaveChanges(DocElectronicos_DocRecursos para, bool delete = false)
-        {
-            try
-            {
-                // This variant returns the full modification result rather than a bool. Null tells
-                // the caller that an exception was logged, not that nothing changed.
-                return new Common().DocElectronicosParametrosRecursosSaveChanges(para, delete);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                // Null, not an empty result, is the failure signal for this endpoint.
-                return null;
-            }
-        }
-        public List<Lansazo.DataAccess.Menu> MenuObjMenuTable(int Total)
-        {
-            try
-            {
-                // Total is passed through unchanged. Its meaning is decided by the data layer.
-                return new Common().MenuObjMenuTable(Total);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                // Null on failure, so callers must treat a null list differently from an empty
-                // menu.
-                return null;
-            }
-        }
-        public List<VMenuUserSelect> MenuObjOrderMenu(int UID, int IdMenuPadre)
-        {
-            try
-            {
-                // Returns the user's ordering of the children of IdMenuPadre. Null means the
-                // lookup failed.
-                return new Common().MenuObjOrderMenu(UID, IdMenuPadre);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
-        public List<VMenuUserSelect> MenuFromUserGet(int userId)
-        {
-            try
-            {
-                return new Common().MenuFromUserGet(userId);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
         public List<VMenuUserSelect> MenuFromUserTopTen(int userId, string startStr, bool esTodos)
         {
             try
@@ -132,20 +62,6 @@ namespace Lansazo.WcfService {
         }
         #region Nómina - BasesItems
 
-        public int Nomina_BasesItemsMaxima()
-        {
-            try
-            {
-                // Zero is the failure default for the maximum id.
-                return new Common().Nomina_BasesItemsMaxima();
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return 0;
-            }
-        }
-
         public EntidadBaseUI Nomina_BasesItemsSaveChanges(Nomina_BasesItems bitems)
         {
             try
@@ -174,76 +90,9 @@ namespace Lansazo.WcfService {
             }
         }
 
-        public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
-        {
-            try
-            {
-                // A failure answers false, which reads the same as "no duplicate".
-                return new Common().Nomina_BasesItemsDuplicada(IdBaseItem);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return false;
-            }
-        }
-
-        public IEnumerable<Nomina_BasesItems> Nomina_BasesItemsFind(bool todos, string idbase)
-        {
-            try
-            {
-                return new Common().Nomina_BasesItemsFind(todos, idbase);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
         #endregion
 
         #region Nómina - Contratos
-        public IEnumerable<VNominaContratos> NominaContratosFind(bool todos, string empleado, bool activo)
-        {
-            try
-            {
-                return new Common().NominaContratosFind(todos, empleado, activo);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
-
-        public int ContratosMaxima()
-        {
-            try
-            {
-                return new Common().ContratosMaxima();
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return 0;
-            }
-        }
-
-        public bool ContratosDuplicada(int IdCont)
-        {
-            try
-            {
-                // A separate duplicate check from NominaContratoDuplicada, backed by a different
-                // data-layer method.
-                return new Common().ContratosDuplicada(IdCont);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return false;
-            }
-        }
-
         public EntidadBaseUI NominaContratosSaveChanges(Nomina_Contratos contrato)
         {
             try
@@ -310,85 +159,9 @@ namespace Lansazo.WcfService {
             }
         }
 
-        public ModificacionUI_V2 NominaCargosSaveChanges_V2(Nomina_Cargos cargo)
-        {
-            try
-            {
-                return new Common().NominaCargosSaveChanges(cargo);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
-        public bool NominaCargosDuplicada(int idCargo)
-        {
-            try
-            {
-                // A failure answers false, the same as "not duplicated".
-                return new Common().NominaCargosDuplicada(idCargo);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return false;
-            }
-        }
-        public IEnumerable<Nomina_Cargos> NominaCargosFind(bool todos, string codigo, string descripcion)
-        {
-            try
-            {
-                return new Common().NominaCargosFind(todos, codigo, descripcion);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
         #endregion
 
         #region Nómina - Conceptos
-        public IEnumerable<Nomina_Items> NominaItemsGet(int[] ids)
-        {
-            try
-            {
-                return new Common().NominaItemsGet(ids);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
-        public int NominaItemsMaxima()
-        {
-            try
-            {
-                return new Common().NominaItemsMaxima();
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return 0;
-            }
-        }
-
-        public bool NominaItemsDuplicada(int idItem)
-        {
-            try
-            {
-                // A failure answers false, the same as "not duplicated".
-                return new Common().NominaItemsDuplicada(idItem);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return false;
-            }
-        }
-
         public EntidadBaseUI NominaItemsSaveChanges(Nomina_Items item)
         {
             try

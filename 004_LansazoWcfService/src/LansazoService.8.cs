@@ -57,38 +57,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // idclasif is a params array of nullable ids. It can be called with no ids or with null
-        // entries, and the array is forwarded unchanged.
-        public List<NominaItemsUI> NominaItemsFillCombos(params int?[] idclasif)
-        {
-            try
-            {
-                return new Common().NominaItemsFillCombos(idclasif);
-            }
-            catch (Exception ex)
-            {
-                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaItemsFillCombos()", ex.StackTrace);
-                return null;
-            }
-        }
-
-        // The static data-layer method does the save; this wrapper only logs and turns a failure
-        // into 0.
-        public int NominaMovimientosSaveChanges(Nomina_Movimientos nMov)
-        {
-            try
-            {
-                return new Common().NominaMovimientosSaveChanges(nMov);
-            }
-            catch (Exception ex)
-            {
-                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.NominaMovimientosSaveChanges()", ex.StackTrace);
-                // A failure returns 0, and the caller has to read it as "nothing saved"; a real
-                // result of 0 looks the same.
-                return 0;
-            }
-        }
-
         /// <summary>
         /// Verifica si un Contrato es un proceso de LiquidacionDefinitiva
         /// </summary>
@@ -107,28 +75,6 @@ namespace Lansazo.WcfService
                 // False is also the failure result, so a caller gets the same answer for "not a
                 // settlement" and for an exception; only the log entry shows which one happened.
                 return false;
-            }
-        }
-
-        /// <summary>
-        /// Metodo para consultar datos Para Nomina_Liquidar.
-        /// </summary>
-        /// <param name="fechaIni">Fecha Inicial.</param>
-        /// <param name="fechaFin">Fecha Final.</param>
-        /// <param name="idContrato">Contratos a consultar.</param>
-        /// <param name="diasNomina">Dias a liquidar.</param>
-        public IEnumerable<GetCalcularDiasLiquidados_Result> GetCalcularDiasLiquidados(DateTime fechaIni, DateTime fechaFin, string idContrato, decimal diasNomina)
-        {
-            try
-            {
-                // idContrato is a string and diasNomina a decimal; both are forwarded unchanged
-                // with the date range. A failure returns null.
-                return new Common().GetCalcularDiasLiquidados(fechaIni, fechaFin, idContrato, diasNomina);
-            }
-            catch (Exception ex)
-            {
-                new Log().Save("Error", ex.GetType().FullName, "IZS_Nomina.GetCalcularDiasLiquidados()", ex.StackTrace);
-                return null;
             }
         }
 

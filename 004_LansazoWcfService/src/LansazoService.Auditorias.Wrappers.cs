@@ -90,5 +90,109 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaUpdate", exc.StackTrace), exc.Message);
             }
         }
+
+        public IEnumerable<Audit_Inventarios> AuditoriaProductosGet(int IdInv)
+        {
+            try
+            {
+                return new Common().AuditoriaProductosGet(IdInv);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaProductosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Cuentas> AuditoriaCuentasGet(int Idcuent)
+        {
+            try
+            {
+                return new Common().AuditoriaCuentasGet(Idcuent);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaCuentasGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Clientes> AuditoriaClientesGet(int IdCli)
+        {
+            try
+            {
+                return new Common().AuditoriaClientesGet(IdCli);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaClientesGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<Audit_ClientesProspectos> AuditoriaClientesProspectosGet(int IdProspecto)
+        {
+            try
+            {
+                return new Common().AuditoriaClientesProspectosGet(IdProspecto);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaClientesProspectosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Automotores> AuditoriaAutomotoresGet(string IdAuto)
+        {
+            try
+            {
+                return new Common().AuditoriaAutomotoresGet(IdAuto);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaAutomotoresGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Mantenimientos_Registros> AuditoriaMantenimientos_RegistrosGet(int MantReg)
+        {
+            try
+            {
+                return new Common().AuditoriaMantenimientos_RegistrosGet(MantReg);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaMantenimientos_RegistrosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<Audit_Tickets> AuditoriaTicketsGet(int IdTicket)
+        {
+            try
+            {
+                return new Common().AuditoriaTicketsGet(IdTicket);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaTicketsGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Audit_Emails> AuditoriaEmailsGet(int IdCodigo, int IdInterface)
+        {
+            try
+            {
+                return new Common().AuditoriaEmailsGet(IdCodigo, IdInterface);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaEmailsGet", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

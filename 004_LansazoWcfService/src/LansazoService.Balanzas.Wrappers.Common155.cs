@@ -20,17 +20,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<EntidadBaseUI> BalanzasFillsCombos()
-        {
-            try
-            {
-                return new Common().BalanzasFillsCombos();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "BalanzasFillsCombos", exc.StackTrace), exc.Message);
-            }
-        }
     }
 }

@@ -37,5 +37,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "BalanzasPorEquipoSaveChanges", exc.StackTrace), exc.Message);
             }
         }
+
+        public IEnumerable<EntidadBaseUI> BalanzasFillsCombos()
+        {
+            try
+            {
+                return new Common().BalanzasFillsCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "BalanzasFillsCombos", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

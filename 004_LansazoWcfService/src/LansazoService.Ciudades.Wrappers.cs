@@ -102,5 +102,18 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CiudadesSaveChanges", exc.StackTrace), exc.Message);
             }
         }
+
+        public IEnumerable<Ciudades> CiudadesGet(int[] ids)
+        {
+            try
+            {
+                return new Common().CiudadesGet(ids);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CiudadesGet", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -63,5 +63,57 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetSaldoCuenta", exc.StackTrace), exc.Message);
             }
         }
+
+        public IEnumerable<ConciliacionBanc_Configuracion> ConciliacioConfiGet(int idConcil)
+        {
+            try
+            {
+                return new Common().ConciliacioConfiGet(idConcil);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConciliacioConfiGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> ConciliacionAgrupacionesFillsCombos()
+        {
+            try
+            {
+                return new Common().ConciliacionAgrupacionesFillsCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConciliacionAgrupacionesFillsCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public bool ConciliacionBancariaAgrupacionSaveChanges(ConciliacionBanc_Config_Agrup concil)
+        {
+            try
+            {
+                return new Common().ConciliacionBancariaAgrupacionSaveChanges(concil);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConciliacionBancariaAgrupacionSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<ConciliacionBanc_Config_Cuentas> ConciliacionBancComodinesGet(int idConcil)
+        {
+            try
+            {
+                return new Common().ConciliacionBancComodinesGet(idConcil);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConciliacionBancComodinesGet", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -7,19 +7,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoService
     {
-        public IEnumerable<DocElectronicos> DocElectronicosGet(int[] ids)
-        {
-            try
-            {
-                return new Common().DocElectronicosGet(ids);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosGet", exc.StackTrace), exc.Message);
-            }
-        }
-
         public ModificacionUI_V2 DocElectronicosSaveChanges_V2(DocElectronicos doc)
         {
             try
@@ -43,19 +30,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosDeleteALL", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool DocElectronicosDuplicada(int idDoc)
-        {
-            try
-            {
-                return new Common().DocElectronicosDuplicada(idDoc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosDuplicada", exc.StackTrace), exc.Message);
             }
         }
 

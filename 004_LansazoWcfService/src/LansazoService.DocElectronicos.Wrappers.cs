@@ -103,5 +103,31 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosEquivalenciasFind", exc.StackTrace), exc.Message);
             }
         }
+
+        public IEnumerable<DocElectronicos> DocElectronicosGet(int[] ids)
+        {
+            try
+            {
+                return new Common().DocElectronicosGet(ids);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public bool DocElectronicosDuplicada(int idDoc)
+        {
+            try
+            {
+                return new Common().DocElectronicosDuplicada(idDoc);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosDuplicada", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -273,5 +273,109 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos2(bool todos, string idProveedor)
+        {
+            try
+            {
+                return new Common().EstadosProveeFactElectronicaFillCombos2(todos, idProveedor);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EstadosProveeFactElectronicaFillCombos2", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<CombosUI4> MediosPagoFactElectronicaFillCombos()
+        {
+            try
+            {
+                return new Common().MediosPagoFactElectronicaFillCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "MediosPagoFactElectronicaFillCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<CombosUI4> DescripcionDIANFillCombos()
+        {
+            try
+            {
+                return new Common().DescripcionDIANFillCombos();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DescripcionDIANFillCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public bool esProduccionFactEle(int feVersion)
+        {
+            try
+            {
+                return new Common().esProduccionFactEle(feVersion);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "esProduccionFactEle", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public string GetMsgElectronicBillingPlans(int[] idsEmp, int tipoDoc)
+        {
+            try
+            {
+                return new Common().GetMsgElectronicBillingPlans(idsEmp, tipoDoc);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetMsgElectronicBillingPlans", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<InfoPlanesDocsElectronicos> GetInfoPlanesDocsElectronicos(int[] idsEmp, int tipoDoc)
+        {
+            try
+            {
+                return new Common().GetInfoPlanesDocsElectronicos(idsEmp, tipoDoc);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetInfoPlanesDocsElectronicos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(bool esProd, Empresas emp)
+        {
+            try
+            {
+                return new Common().GetInfoPlanesEmpresa(esProd, emp);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetInfoPlanesEmpresa", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Radian_Eventos> RadianEventos_Find(bool todos, string idEvento, string codigoDian)
+        {
+            try
+            {
+                return new Common().RadianEventos_Find(todos, idEvento, codigoDian);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "RadianEventos_Find", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

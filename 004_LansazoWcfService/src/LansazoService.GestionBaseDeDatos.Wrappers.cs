@@ -3,52 +3,8 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    /// <summary>
-    /// The operations of IZS_GestionBaseDeDatos that no other part of LansazoService implements. Each forwards
-    /// to the Common method of the same name; an exception is logged and sent to the client as a
-    /// fault.
-    /// </summary>
     public partial class LansazoService
     {
-        public Lansazo.DataAccess.LicenceInfoUI LicenceInfoGet()
-        {
-            try
-            {
-                return new Common().LicenceInfoGet();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "LicenceInfoGet", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool LicenceConnectionUserLogOff(string idConexion)
-        {
-            try
-            {
-                return new Common().LicenceConnectionUserLogOff(idConexion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "LicenceConnectionUserLogOff", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public System.Collections.Generic.List<Lansazo.DataAccess.LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo)
-        {
-            try
-            {
-                return new Common().LicenceConnectionUserGet(todos, esActivo);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "LicenceConnectionUserGet", exc.StackTrace), exc.Message);
-            }
-        }
-
         public System.Collections.Generic.IEnumerable<Lansazo.DataAccess.CursosProgramacion> CursosProgramacionGet()
         {
             try
@@ -85,19 +41,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CursosProgramacionInsert", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool HistoricoConexionesInsert()
-        {
-            try
-            {
-                return new Common().HistoricoConexionesInsert();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "HistoricoConexionesInsert", exc.StackTrace), exc.Message);
             }
         }
     }

@@ -579,5 +579,141 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        /// <summary>
+        /// This has the same signature as NominaContratosFillsCombos but calls a different
+        /// business-layer method.
+        /// </summary>
+        public IEnumerable<EntidadBaseUI> NominaContratosFillsByIdsContratos(int[] idContratos)
+        {
+            try
+            {
+                return new Common().NominaContratosFillsByIdsContratos(idContratos);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaContratosFillsByIdsContratos", ex.ToString());
+                return null;
+            }
+        }
+
+        public IEnumerable<VNominaCorte> EmpleadosPrestacionesGet(int empresa)
+        {
+            try
+            {
+                return new Common().EmpleadosPrestacionesGet(empresa);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "EmpleadosPrestacionesGet", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// idContrato is a string here, while most other endpoints take an int. The text is handed
+        /// to the business layer unchanged.
+        /// </summary>
+        public List<LiqPrestacionesNomina_Result> LiqPrestacionesNomina(string idContrato, DateTime fechaIni, DateTime fechaFin, int IdItem)
+        {
+            try
+            {
+                return new Common().LiqPrestacionesNomina(idContrato, fechaIni, fechaFin, IdItem);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "LiqPrestacionesNomina", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Both the contract id and the end date arrive as strings. LiqVacacionesNominaByControl
+        /// takes the date as a DateTime, so the two endpoints take different date types.
+        /// </summary>
+        public List<LiquidarVacacionesNomina_Result> LiqVacacionesNomina(string idContrato, string fechaFin)
+        {
+            try
+            {
+                return new Common().LiqVacacionesNomina(idContrato, fechaFin);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "LiqVacacionesNomina", ex.ToString());
+                return null;
+            }
+        }
+
+        public bool NominaSaveChangesArray(List<MovimientosLiqUI> movs)
+        {
+            try
+            {
+                // The whole list goes to the business layer in one call. False can mean a
+                // business-level refusal or an exception caught below.
+                return new Common().NominaSaveChangesArray(movs);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaSaveChangesArray", ex.ToString());
+                return false;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> TiposPagosUgppFillCombos()
+        {
+            try
+            {
+                return new Common().TiposPagosUgppFillCombos();
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "TiposPagosUgppFillCombos", ex.ToString());
+                return null;
+            }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos()
+        {
+            try
+            {
+                return new Common().NominaMotivosRetiroFillCombos();
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaMotivosRetiroFillCombos", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty ids are forwarded as given.
+        /// </summary>
+        public IEnumerable<Nomina_Motivos_Retiro> GetNominaMotivosRetiro(int[] ids)
+        {
+            try
+            {
+                return new Common().GetNominaMotivosRetiro(ids);
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "GetNominaMotivosRetiro", ex.ToString());
+                return null;
+            }
+        }
+
+        public int NominaMovRetMaxima()
+        {
+            try
+            {
+                return new Common().NominaMovRetMaxima();
+            }
+            catch (Exception ex)
+            {
+                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "NominaMovRetMaxima", ex.ToString());
+                // Zero is returned on failure, so the caller cannot tell an error from a real
+                // maximum of 0.
+                return 0;
+            }
+        }
     } // class
 } // namespace

@@ -38,5 +38,31 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public IEnumerable<Sucursales> SucursalesFind(bool todos, string id, string descripcion)
+        {
+            try
+            {
+                return new Common().SucursalesFind(todos, id, descripcion);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesFind", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public Int32 SucursalesMaximo()
+        {
+            try
+            {
+                return new Common().SucursalesMaximo();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SucursalesMaximo", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

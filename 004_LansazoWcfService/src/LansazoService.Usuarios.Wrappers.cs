@@ -103,5 +103,96 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public int UsuarioAutenticar(string user, string password)
+        {
+            try
+            {
+                return new Common().UsuarioAutenticar(user, password);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuarioAutenticar", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Usuarios> UsuariosGet(int[] ids)
+        {
+            try
+            {
+                return new Common().UsuariosGet(ids);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<UsuariosRolesPerteneceSelect_Result> UsuariosRolesPerteneceSelect(string idUsuarios)
+        {
+            try
+            {
+                return new Common().UsuariosRolesPerteneceSelect(idUsuarios);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosRolesPerteneceSelect", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public bool UsuariosActualizarFacConIvaIncl(string idUsuario)
+        {
+            try
+            {
+                return new Common().UsuariosActualizarFacConIvaIncl(idUsuario);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosActualizarFacConIvaIncl", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<int> UsuariosFindFacConIvaIncl(bool estado)
+        {
+            try
+            {
+                return new Common().UsuariosFindFacConIvaIncl(estado);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosFindFacConIvaIncl", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<CombosUI> UsuariosRolesGet()
+        {
+            try
+            {
+                return new Common().UsuariosRolesGet();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosRolesGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<CombosUI> UsuariosFillsCombosByActivo()
+        {
+            try
+            {
+                return new Common().UsuariosFillsCombosByActivo();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "UsuariosFillsCombosByActivo", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

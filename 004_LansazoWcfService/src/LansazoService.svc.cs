@@ -57,56 +57,16 @@ namespace Lansazo.WcfService
             }
         }
 
-        // A false result here means either "not duplicated" or "the lookup threw". A caller that
-        // reads false as "safe to insert" can therefore go ahead after a failed check.
-        public bool NominaMotRetiroDuplicado(int IdMotRet) 
-        {
-            try
-            { return new Common().NominaMotRetiroDuplicado(IdMotRet); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                // On failure this returns false, the same value as a successful "no duplicate"
-                // answer, and nothing but the log entry tells the two apart.
-                return false;
-            }
-        }
-
         #region Liquidacion Nomina
         
         #endregion
 
         #region Dispersar Nomina
         
-        // Unlike the other SaveChanges methods, which return an entity or null, this one reports
-        // only success as a bool. It returns false on failure.
-        public bool NominaNotasSaveChanges(Nomina_Notas NomNot)
-        {
-            try
-            { return new Common().NominaNotasSaveChanges(NomNot); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                return false;
-            }
-        }
-
 
         #endregion
 
         #region Nomina Electronica
-        // The fechaini and fechafin bounds are passed as given. This method does not check that
-        // fechaini is not later than fechafin.
-        public IEnumerable<VNomina_NE_Encabezados> EncabezadosNominaElectronicaFind(bool todos, string empresa, string numDocumento, DateTime fechaini, DateTime fechafin)
-        {
-            try{ return new Common().EncabezadosNominaElectronicaFind(todos, empresa, numDocumento, fechaini, fechafin); }
-            catch (Exception ex){
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                return null;}
-        }
-
         // On failure this returns null in place of a RespuestaDocumentos, so download callers must
         // handle a null response as well as any error state the response itself carries.
         public RespuestaDocumentos DescargarNomina(int idDetalle)
@@ -123,42 +83,10 @@ namespace Lansazo.WcfService
 
         #region IZS_Encabezados
 
-        // The nullable result lets the facade report "no date"; null is also returned when the
-        // lookup throws, so the two cases look the same to the caller.
-        public DateTime? SelectEncabezadoFecha(int IdEmpresa, int IdDoc, int NumDoc, string Prefijo, DateTime FechaNew)
-        {
-            try
-            { return new Common().SelectEncabezadoFecha(IdEmpresa, IdDoc, NumDoc, Prefijo, FechaNew); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                return null;
-            }
-        }
-        
         #endregion
 
         #region Importaciones
         
-        // An out parameter must be definitely assigned before the method exits. The catch
-        // therefore sets arreglo to null, because the facade call may have thrown before assigning
-        // it. The same pattern repeats in every import below that has an out parameter.
-        public List<Encabezados> ImportarEncabezados(List<Encabezados> liEnc, out string arreglo)
-        {
-            try
-            { return new Common().ImportarEncabezados(liEnc, out arreglo); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                // This assignment is required by the compiler on the exception path. Removing it
-                // stops the method from compiling.
-                arreglo = null;
-                return null;
-            }
-        }
-
         // A false result means the header failed electronic-invoice validation or the validation
         // threw, and callers see both as a rejection.
         public bool EncabezadoImport_ValidateFactElec(Encabezados encImp)

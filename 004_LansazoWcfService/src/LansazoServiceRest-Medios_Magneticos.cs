@@ -94,28 +94,6 @@ namespace Lansazo.WcfService
             #endregion
             #region MediosMag_ConceptosAgrupacion y sus métodos
 
-            // Shared body for create, update and delete: the entity is built from the transfer
-            // object and then the action sets its change state. The same save call is used for all
-            // three, so the state set by the action is what decides the operation.
-            EntidadBaseUI ProcessConceptoAgrupacion(MediosMag_ConceptosAgrupacion_NoRef medConpAgrup, Action<MediosMag_ConceptosAgrupacion> action)
-        {
-            try
-            {
-                MediosMag_ConceptosAgrupacion medCon = new MediosMag_ConceptosAgrupacion();
-                NoRefToEntity_MediosMag_ConceptosAgrupacion(medConpAgrup, medCon);
-                // Must run after the copy, so the mark applies to a fully populated entity.
-                action(medCon);
-                return new Common().MediosMag_ConceptosAgrupSaveChanges(medCon);
-            }
-            catch (Exception ex)
-            {
-                // Logs the whole formatted exception, unlike the public endpoints, and returns
-                // null to the wrapper, which passes it through unchanged.
-                WriteLog(Format.FormatException(ex));
-                return null;
-            }
-        }
-
             public EntidadBaseUI MediosMag_ConceptosAgrupSaveChanges_CREATE(MediosMag_ConceptosAgrupacion_NoRef medConpAgrup)
             {
                 try

@@ -219,18 +219,6 @@ namespace Lansazo.WcfService
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
-        /// <summary>
-        /// Returns false both when no duplicate exists and when the check throws. A false answer
-        /// does not confirm absence.
-        /// </summary>
-        public bool DocElectronicosDuplicada(int idDoc)
-        {
-            try
-            {
-                return new Common().DocElectronicosDuplicada(idDoc);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return false; }
-        }
         #endregion
 
         public IEnumerable<DocElectronicos_NoRef> DocElectronicosFind(bool todos, string fechaIniRecep, string fechafinRecep, string fechaini, string fechafin,

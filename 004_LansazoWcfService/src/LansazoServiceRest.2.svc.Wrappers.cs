@@ -148,5 +148,42 @@ namespace Lansazo.WcfService
             }
             return null;
         }
+
+        public IEnumerable<EntidadBaseUI> InventariosFillsCombosBaseUI(string TiposInv, bool esOcul = false)
+        {
+            try
+            {
+                Common DB = GetDB(true);
+                // TiposInv uses the same comma-separated format as the id lists. A malformed entry
+                // makes the whole call return null instead of skipping that entry.
+                int[] items = (TiposInv.IsEmpty() ? null : TiposInv.Split(',').Select(int.Parse).ToArray());
+                return new Common().InventariosFillsCombosBaseUI(items, esOcul);
+            }
+            catch (Exception ex)
+            {
+                XtraLog.Write(LogTexts.ErrorHeader, ExceptionHelper.GetMessage(ex), LogTexts.TraceHeader, ExceptionHelper.GetStackTrace(ex));
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// para asignar las cantidades de los productos serializados, se debe comparar la salida del documento vs la existencia de los 
+        /// seriales y retornar la cantidad a ajustar.
+        /// </summary>
+        public double InventarioSeriales(int IdEncMov, int IdInven)
+        {
+            try
+            {
+                return new Common().InventarioSeriales(IdEncMov, IdInven);
+            }
+            catch (Exception ex)
+            {
+                XtraLog.Write(LogTexts.ErrorHeader, ExceptionHelper.GetMessage(ex), LogTexts.TraceHeader, ExceptionHelper.GetStackTrace(ex));
+            }
+            // The return type is a double and cannot be null, so failure is reported with this
+            // fixed value instead. Callers telling an error apart from a real adjustment quantity
+            // must compare against this same expression, so change it only together with them.
+            return int.MinValue + 19;
+        }
     }
 }

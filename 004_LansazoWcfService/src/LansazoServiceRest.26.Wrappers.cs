@@ -18,5 +18,85 @@ namespace Lansazo.WcfService
             )
         {
         }
+
+        public IEnumerable<CursosProgramacion> CursosProgramacionGet()
+        {
+            try
+            {
+                return new Common().CursosProgramacionGet();
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public bool CursosProgramacionInsert(DataSet ds)
+        {
+            try
+            {
+                return new Common().CursosProgramacionInsert(ds);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return false;
+            }
+        }
+
+        public int CursosProgramacionMaximaIdSecuencia()
+        {
+            try
+            {
+                return new Common().CursosProgramacionMaximaIdSecuencia();
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return 0;
+            }
+        }
+
+        public KeyValuePair<string, byte[]> SendFileL(string fileName, int NumFile)
+        {
+            try
+            {
+                return new Common().SendFileL(fileName, NumFile);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return default(KeyValuePair<string, byte[]>);
+            }
+
+        }
+
+        public IAsyncResult BeginDownloadFileToClient(string[] fileNames, AsyncCallback callback, object asyncState)
+        {
+            try
+            {
+                return new Common().BeginDownloadFileToClient(fileNames, callback, asyncState);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public Dictionary<string, byte[]> EndDownloadFileToClient(IAsyncResult result)
+        {
+            try
+            {
+                return new Common().EndDownloadFileToClient(result);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+
+        }
     }
 }

@@ -158,5 +158,22 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public bool ParametrosRecursosDelete(int idRecurso)
+        {
+            try
+            {
+                // The repository's own bool result is passed through, and failures become false.
+                return _ctxRep(true).ParametrosRecursosDelete(idRecurso);
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return false;
+            }
+        }
     }
 }

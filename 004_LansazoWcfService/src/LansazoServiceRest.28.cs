@@ -114,23 +114,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public bool ParametrosRecursosDelete(int idRecurso)
-        {
-            try
-            {
-                // The repository's own bool result is passed through, and failures become false.
-                return _ctxRep(true).ParametrosRecursosDelete(idRecurso);
-            }
-            catch (Exception _e)
-            {
-                Log.Error(
-                     "route: " + _e.GetBaseException().Message
-                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
-                );
-                return false;
-            }
-        }
-
         // Works like SaveEncabezadosDocRecursos, but returns a ModificacionUI_V2 instead of a
         // bool. When the save throws, it returns an object with isValid false and
         // uimodif_valorinicial "ERROR" rather than null. The public wrappers below return null

@@ -71,5 +71,18 @@ namespace Lansazo.WcfService
                 return false;
             }
         }
+
+        public int UsuarioAutenticar(string user, string password)
+        {
+            try
+            {
+                return new Common().UsuarioAutenticar(user, password);
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return 0;
+            }
+        }
     }
 }

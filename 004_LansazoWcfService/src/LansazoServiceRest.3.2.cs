@@ -10,18 +10,6 @@ namespace Lansazo.WcfService
     {
         #region Usuarios
 
-        public int UsuarioAutenticar(string user, string password)
-        {
-            try
-            {
-                return new Common().UsuarioAutenticar(user, password);
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return 0;
-            }
-        }
         public IEnumerable<Usuarios_NoRef> UsuariosGet(string ids)
         {
             try

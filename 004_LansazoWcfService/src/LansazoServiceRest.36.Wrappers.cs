@@ -247,5 +247,101 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
+
+        // Returns 0 when the call throws, so a 0 result cannot by itself tell a failure apart from
+        // a value of 0 returned by the data layer.
+        public int DocCuotaPaga(int IdEncabMov)
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.DocCuotaPaga(IdEncabMov);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return 0;
+            }
+        }
+        
+        // Shared save path for fixed contributions. Unlike the other save helpers it returns an
+        // EntidadBaseUI, and it reports failure as null rather than -1.
+        private EntidadBaseUI ExecuteAportesFijosSave(Encabezados_Aportes_Fijos_NoRef aporte,
+            Action<Encabezados_Aportes_Fijos> action)
+        {
+            try
+            {
+                Encabezados_Aportes_Fijos createEntity = new Encabezados_Aportes_Fijos();
+                // The copy must come before the state change so the mark applies to the copied
+                // values.
+                aporte.CopyTo(createEntity);
+                action(createEntity);
+
+                return Common.Instance(true).EncabezadosAportesFijosSaveChanges(createEntity);
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log(ExceptionFormatter.Format(e));
+                return null;
+            }
+        }
+
+        public EntidadBaseUI EncabezadosAportesFijosSaveChanges_CREATE(Encabezados_Aportes_Fijos_NoRef aporte)
+        {
+            try
+            {
+                // A null result means either the helper or this method caught an exception. Both
+                // cases are logged.
+                return ExecuteAportesFijosSave(aporte, entity => entity.MarkAsAdded());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public EntidadBaseUI EncabezadosAportesFijosSaveChanges_UPDATE(Encabezados_Aportes_Fijos_NoRef aporte)
+        {
+            try
+            {
+                return ExecuteAportesFijosSave(aporte, entity => entity.MarkAsModified());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        public EntidadBaseUI EncabezadosAportesFijosSaveChanges_DELETE(Encabezados_Aportes_Fijos_NoRef aporte)
+        {
+            try
+            {
+                return ExecuteAportesFijosSave(aporte, entity => entity.MarkAsDeleted());
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
+
+        // The result from the data layer is returned as is, without conversion.
+        public IEnumerable<EntidadBaseUI> BalanzasFillsCombos()
+        {
+            const bool noTracking = true;
+            try
+            {
+                var cmm = Common.Instance(noTracking);
+                return cmm.BalanzasFillsCombos();
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
+                return null;
+            }
+        }
     }
 }

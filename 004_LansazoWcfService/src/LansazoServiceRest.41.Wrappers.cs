@@ -160,5 +160,20 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public List<EntidadBaseUI> SesionesSaldosFillCombosByCli(int idcliente, string idInventarios)
+        {
+            try
+            {
+                // Only the inventory list is optional here; the client is a single required id.
+                return new Common().SesionesSaldosFillCombosByCli(idcliente, (idInventarios.Length == 0 ? null : idInventarios.Split(',').Select(int.Parse).ToArray()));
+
+            }
+            catch (Exception ex)
+            {
+                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
     }
 }

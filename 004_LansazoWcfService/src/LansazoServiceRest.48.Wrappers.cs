@@ -92,5 +92,18 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        public string FeHkaCantDecimal()
+        {
+            try
+            {
+                return new Common().FeHkaCantDecimal();
+            }
+            catch (Exception exc)
+            {
+                LogError(exc);
+                return null;
+            }
+        }
     }
 }

@@ -376,19 +376,6 @@ namespace Lansazo.WcfService
 
         #region FACTURACION ELECTRONICA WS SQLSERVER
 
-        public string FeHkaCantDecimal()
-        {
-            try
-            {
-                return new Common().FeHkaCantDecimal();
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
         public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> ListdatosDocCruce)
         {
             try

@@ -187,16 +187,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Opens its own connection rather than reusing the one from the begin call.
-        public IEnumerable<ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result) {
-            try {
-                return new Common().EndInventariosFillsCombos_Async(result);
-            } catch (Exception ex) {
-                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
-                return null;
-            }
-        }
-
         // The Select is not materialized here. ToNoRef runs when the caller enumerates the result,
         // which happens after this method has returned and outside its try block.
         public IEnumerable<Inventarios_Dctos_PorCantidades_NoRef> InventariosDctosGet(Int32 idInventario) {

@@ -65,5 +65,25 @@ namespace Lansazo.WcfService
             try { return new Common().TiposAportantesUgppFillCombos(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
+
+        public IEnumerable<EntidadBaseUI> TiposPagosUgppFillCombos()
+        {
+            try { return new Common().TiposPagosUgppFillCombos(); }
+            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
+        }
+
+        public IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos()
+        {
+            try { return new Common().NominaMotivosRetiroFillCombos(); }
+            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
+        }
+
+        // Failure returns false, which reads as "not duplicated"; a caller relying on this to
+        // block duplicates would let the save go ahead.
+        public bool NominaMotRetiroDuplicado(int IdMotRet)
+        {
+            try { return new Common().NominaMotRetiroDuplicado(IdMotRet); }
+            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return false; }
+        }
     }
 }

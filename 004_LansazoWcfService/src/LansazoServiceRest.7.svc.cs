@@ -76,23 +76,11 @@ namespace Lansazo.WcfService
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
-        public IEnumerable<EntidadBaseUI> TiposPagosUgppFillCombos()
-        {
-            try { return new Common().TiposPagosUgppFillCombos(); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
         //*************  MOTIVOS DE RETIRO *************
 
         public string GetNominaCuentasItems(int IdItem)
         {
             try { return new Common().GetNominaCuentasItems(IdItem); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
-        public IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos()
-        {
-            try { return new Common().NominaMotivosRetiroFillCombos(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -156,14 +144,6 @@ namespace Lansazo.WcfService
         {
             try { return ApplyMotivoRetiroChanges(NomMotRet, DeleteMotivosRetiro); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
-        // Failure returns false, which reads as "not duplicated"; a caller relying on this to
-        // block duplicates would let the save go ahead.
-        public bool NominaMotRetiroDuplicado(int IdMotRet)
-        {
-            try { return new Common().NominaMotRetiroDuplicado(IdMotRet); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return false; }
         }
 
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion)

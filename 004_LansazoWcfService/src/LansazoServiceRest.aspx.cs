@@ -194,19 +194,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public int SyncEstadosMaximo()
-        {
-            try
-            {
-                return new Common().SyncEstadosMaximo();
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return 0;
-            }
-        }
-
         public bool ParamControlSync(String id, String value)
         {
             try
@@ -220,51 +207,8 @@ namespace Lansazo.WcfService
             }
         }
 
-        public Byte[] OpenFileSyncLog()
-        {
-            try
-            {
-                return new Common().OpenFileSyncLog();
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
 
         #region PuntoDeVenta
-        public IEnumerable<VItemsPos_NoRef> InterfazPosItemsGet(int idUsuario, string tipo, string idAgrup)
-        {
-            try
-            {
-                var _tipo = !tipo.EsVacio() ? (int?)tipo.ToInt() : (int?)null;
-                var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : (int?)idAgrup.ToInt();
-                return new Common().InterfazPosItemsGet(idUsuario, _tipo, _idAgrup).Select(c => new VItemsPos_NoRef(c));
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
-        public IEnumerable<VItemsPosImagen_NoRef> InterfazPosItemsGetImagen(int idUsuario, string tipo, string idAgrup)
-        {
-            try
-            {
-                var _tipo = (tipo.EsVacio()) ? (int?)null : (int?)tipo.ToInt();
-                var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : (int?)idAgrup.ToInt();
-                return new Common().InterfazPosItemsGetImagen(idUsuario, _tipo, _idAgrup).Select(c => new VItemsPosImagen_NoRef(c));
-            }
-            catch (Exception ex)
-            {
-                Loggin.Log(ex.StackTrace);
-                return null;
-            }
-        }
-
         //Metodo llamado por el Save
         EntidadBaseUI ProcessVItemsPos(VItemsPos item, Action<VItemsPos> action)
         {

@@ -19,67 +19,6 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
-        public IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result)
-        {
-            try
-            {
-                return new Common().EndGetBDNames(result);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error GetBDNames"));
-                return null;
-            }
-
-        }
-        public IAsyncResult BeginGetLocalBackUps(string[] bdNames, AsyncCallback callback, Object asyncState)
-        {
-            try
-            {
-                return new Common().BeginGetLocalBackUps(bdNames, callback, asyncState);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error GetLocalBackUps"));
-                return null;
-            }
-        }
-        public IEnumerable<EntidadBaseUI2> EndGetLocalBackUps(IAsyncResult result)
-        {
-            try
-            {
-                return new Common().EndGetLocalBackUps(result);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error GetLocalBackUps"));
-                return null;
-            }
-        }
-        public IAsyncResult BeginBackUpLocal(string[] dbNames, AsyncCallback callback, Object asyncState)
-        {
-            try
-            {
-                return new Common().BeginBackUpLocal(dbNames, callback, asyncState);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error BackUpLocal"));
-                return null;
-            }
-        }
-        public Boolean EndBackUpLocal(IAsyncResult result)
-        {
-            try
-            {
-                return new Common().EndBackUpLocal(result);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error BackUpLocal"));
-                return false;
-            }
-        }
         public IAsyncResult BeginCreateNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, AsyncCallback callback, Object asyncState)
         {
             try
@@ -105,18 +44,6 @@ namespace Lansazo.WcfService
             catch (Exception ex)
             {
                 Log.Error(Log.AllMessages(ex, "Error updateWebConfigBindings"));
-                return null;
-            }
-        }
-        public string StartAllLansazoServices()
-        {
-            try
-            {
-                return new Common().StartAllLansazoServices();
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error StartAllLansazoServices"));
                 return null;
             }
         }
@@ -217,42 +144,6 @@ namespace Lansazo.WcfService
             {
                 Log.Error(Log.AllMessages(ex, "Error SecurityChangePassword"));
                 return false;
-            }
-        }
-        public List<FileVersion> GetModifiedWinService(List<FileVersion> ld)
-        {
-            try
-            {
-                return new Common().GetModifiedWinService(ld);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "GetModifiedFilesToUpdate"));
-                return null;
-            }
-        }
-        public bool StartOrStopLansazoService(string user, string password, bool EsStart)
-        {
-            try
-            {
-                return new Common().StartOrStopLansazoService(user, password, EsStart);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error StartOrStopLansazoService"));
-                return false;
-            }
-        }
-        public EntidadBaseUI UpdateFileLansazoService(string path, byte[] file, string user, string password)
-        {
-            try
-            {
-                return new Common().UpdateFileLansazoService(path, file, user, password);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(Log.AllMessages(ex, "Error UpdateFileLansazoService"));
-                return null;
             }
         }
         public string GetInstanceNameFromWebConfig(string messageResult)

@@ -27,5 +27,19 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
+
+        public int SucursalesMaximo()
+        {
+            try
+            {
+                // Zero on error, the same value an empty table could give.
+                return (new Common().SucursalesMaximo());
+            }
+            catch (Exception ex)
+            {
+                LansazoException.WriteLineStatic(ex.Source, ex.StackTrace, MethodBase.GetCurrentMethod().Name, ex.Message);
+                return 0;
+            }
+        }
     }
 }

@@ -541,20 +541,6 @@ namespace Lansazo.WcfService
         }
 
 
-        public int SucursalesMaximo()
-        {
-            try
-            {
-                // Zero on error, the same value an empty table could give.
-                return (new Common().SucursalesMaximo());
-            }
-            catch (Exception ex)
-            {
-                LansazoException.WriteLineStatic(ex.Source, ex.StackTrace, MethodBase.GetCurrentMethod().Name, ex.Message);
-                return 0;
-            }
-        }
-
         public IEnumerable<EntidadBaseUI> SucursalesFillsCombos()
         {
             try

@@ -38,5 +38,29 @@ namespace Lansazo.WcfService
             try { return new Common().NominaContratoMaxima(); }
             catch (Exception ex) { Log.Error("NominaContratoMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
         }
+
+        public int Nomina_BasesItemsMaxima()
+        {
+            try { return new Common().Nomina_BasesItemsMaxima(); }
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
+        {
+            try { return new Common().Nomina_BasesItemsDuplicada(IdBaseItem); }
+            catch (Exception ex) { Log.Error("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+        }
+
+        public int ContratosMaxima()
+        {
+            try { return new Common().ContratosMaxima(); }
+            catch (Exception ex) { Log.Error("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
+        }
+
+        public bool ContratosDuplicada(int IdCont)
+        {
+            try { return new Common().ContratosDuplicada(IdCont); }
+            catch (Exception ex) { Log.Error("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
+        }
     }
 }

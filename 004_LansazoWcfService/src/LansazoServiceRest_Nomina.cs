@@ -96,12 +96,6 @@ namespace Lansazo.WcfService
 
         #region Nomina_BasesItems
 
-        public int Nomina_BasesItemsMaxima()
-        {
-            try { return new Common().Nomina_BasesItemsMaxima(); }
-            catch (Exception ex) { Log.Error("Nomina_BasesItemsMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
-        }
-
         /// <summary>
         /// Same pattern as ModifyTiposContratosEntity: copy the DTO first, then set Movimiento,
         /// then save; failures become a failed Notification.
@@ -146,12 +140,6 @@ namespace Lansazo.WcfService
             catch (Exception ex) { Log.Error("Nomina_BasesItemsSaveChanges_DELETE", LogUtilities.Excepcion(ex, " : ")); return null; };
         }
 
-        public bool Nomina_BasesItemsDuplicada(int IdBaseItem)
-        {
-            try { return new Common().Nomina_BasesItemsDuplicada(IdBaseItem); }
-            catch (Exception ex) { Log.Error("Nomina_BasesItemsDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
-        }
-
         public IEnumerable<Nomina_BasesItems_NoRef> Nomina_BasesItemsFind(bool todos, string idbase)
         {
             try { return new Common().Nomina_BasesItemsFind(todos, idbase).Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>((t) => t).ToList(); }
@@ -176,18 +164,6 @@ namespace Lansazo.WcfService
                 return new Common().NominaContratosFind(todos, empleado, _activo).Select<VNominaContratos, VNominaContratos_NoRef>((t) => t).ToList();
             }
             catch (Exception ex) { Log.Error("NominaContratosFind", LogUtilities.Excepcion(ex, " : ")); return null; };
-        }
-
-        public int ContratosMaxima()
-        {
-            try { return new Common().ContratosMaxima(); }
-            catch (Exception ex) { Log.Error("ContratosMaxima", LogUtilities.Excepcion(ex, " : ")); return 0; };
-        }
-
-        public bool ContratosDuplicada(int IdCont)
-        {
-            try { return new Common().ContratosDuplicada(IdCont); }
-            catch (Exception ex) { Log.Error("ContratosDuplicada", LogUtilities.Excepcion(ex, " : ")); return false; };
         }
 
         /// <summary>

@@ -137,19 +137,6 @@ namespace Lansazo.WcfService
 
 
 
-        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> InventariosFillsCombosBaseUI(int[] TiposInv, bool esOcul = false)
-        {
-            try
-            {
-                return new Common().InventariosFillsCombosBaseUI(TiposInv, esOcul);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
-
 
         public Lansazo.DataAccess.EntidadBaseUI InventariosFormulasSaveChanges(Lansazo.DataAccess.Inventarios_Formulas invKit)
         {
@@ -179,19 +166,6 @@ namespace Lansazo.WcfService
         }
 
 
-        public IEnumerable<Lansazo.DataAccess.Inventarios_Formulas> InventariosFormulasFind(bool todos, string producto)
-        {
-            try
-            {
-                return new Common().InventariosFormulasFind(todos, producto);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
-
 
         public IEnumerable<Lansazo.DataAccess.CombosUI3> serialesFillCombos(int[] idInventario, bool disable, bool EsExist)
         {
@@ -220,21 +194,6 @@ namespace Lansazo.WcfService
             }
         }
 
-
-        // On failure this returns -3, not zero. Callers must treat -3 as an error marker and not
-        // as a quantity.
-        public double InventarioSeriales(int IdEncMov, int IdInven)
-        {
-            try
-            {
-                return new Common().InventarioSeriales(IdEncMov, IdInven);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return -3;
-            }
-        }
 
 
 
@@ -310,50 +269,7 @@ namespace Lansazo.WcfService
             }
         }
 
-        // If this returns null, no asynchronous operation was started, and the client must not
-        // call EndInventariosFillsCombos_Async with it.
-        public IAsyncResult BeginInventariosFillsCombos_Async(bool disable, string campo, int[] TiposInv, AsyncCallback callback, object asyncStatus)
-        {
-            try
-            {
-                return new Common().BeginInventariosFillsCombos_Async(disable, campo, TiposInv, callback, asyncStatus);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
 
-        public IEnumerable<Lansazo.DataAccess.ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result)
-        {
-
-            try
-            {
-                return new Common().EndInventariosFillsCombos_Async(result);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-
-        }
-
-
-
-        public IEnumerable<Lansazo.DataAccess.Inventarios_Dctos_PorCantidades> InventariosDctosGet(int idInventario)
-        {
-            try
-            {
-                return new Common().InventariosDctosGet(idInventario);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
 
 
         // Null means failure. Callers must not index into the array without checking for null
@@ -386,89 +302,10 @@ namespace Lansazo.WcfService
 
 
 
-        public IEnumerable<Lansazo.DataAccess.Clientes_Zona2> ClientesZona2Find(bool todos, string codigo, string descripcion)
-        {
-            try
-            {
-                return new Common().ClientesZona2Find(todos, codigo, descripcion);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
 
 
-        public IEnumerable<Lansazo.DataAccess.EntidadBaseUI> ClientesZona2FillsCombos()
-        {
-            try
-            {
-                return new Common().ClientesZona2FillsCombos();
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
 
 
-        public IEnumerable<Lansazo.DataAccess.Clientes_Zona3> ClientesZona3Get(int[] ids)
-        {
-            try
-            {
-                return new Common().ClientesZona3Get(ids);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
 
-
-        public Lansazo.DataAccess.EntidadBaseUI ClientesZona3SaveChanges(Lansazo.DataAccess.Clientes_Zona3 ClienteZona3)
-        {
-            try
-            {
-                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesZona3SaveChanges(ClienteZona3));
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
-
-
-        public Lansazo.DataAccess.ModificacionUI_V2 ClientesZona3SaveChanges_V2(Lansazo.DataAccess.Clientes_Zona3 ClienteZona3)
-        {
-            try
-            {
-                return new Common().ClientesZona3SaveChanges(ClienteZona3);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
-
-
-        // On failure this returns false, which reads as "not duplicated", as in
-        // ClientesZona1Duplicada.
-        public bool ClientesZona3Duplicada(int IdZon3)
-        {
-            try
-            {
-                return new Common().ClientesZona3Duplicada(IdZon3);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return false;
-            }
-        }
     }
 }
