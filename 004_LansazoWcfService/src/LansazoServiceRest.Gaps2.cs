@@ -33,6 +33,15 @@ namespace Lansazo.WcfService
         }
     }
 
+    // LansazoServiceRest_Nomina.cs: m.Movimiento = (int)MovimientoEnum.Create: the movement code of a
+    // row to save, the value of the self-tracking state it stands for.
+    internal enum MovimientoEnum
+    {
+        Create = (int)Lansazo.DataAccess.EntityStateLocal.Added,
+        Update = (int)Lansazo.DataAccess.EntityStateLocal.Modified,
+        Delete = (int)Lansazo.DataAccess.EntityStateLocal.Deleted
+    }
+
     // Text conversions that the LansazoServiceRest files call on the ids and flags they receive as text.
     internal static class LansazoServiceRestStringExtensions
     {

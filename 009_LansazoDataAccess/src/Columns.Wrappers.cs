@@ -114,4 +114,73 @@ namespace Lansazo.DataAccess
     {
         public static void ConvertTo_NoRef(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
     }
+
+    // LansazoServiceRest_Nomina.cs: m.Movimiento = (int)MovimientoEnum.Create / Update / Delete before
+    // Common saves the row: the movement code is the row's self-tracking state (MovimientoEnum in
+    // LansazoServiceRest.Gaps2.cs gives each code the value of its state).
+    internal static class MovimientoTexto
+    {
+        internal static void Poner(IObjectWithEstate item, int movimiento)
+        {
+            item.ChangeTracker.EsTracking = true;
+            item.ChangeTracker.State = (EntityStateLocal)movimiento;
+        }
+    }
+
+    public partial class Nomina_TiposContratos
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Movimiento { get { return (int)ChangeTracker.State; } set { MovimientoTexto.Poner(this, value); } }
+    }
+
+    // LansazoServiceRest_Nomina.cs: Nomina_TiposContratos_NoRef.AssignEntity(dto, entity), and the rows Common answers
+    // handed back as the client's copy (Select<Nomina_TiposContratos, Nomina_TiposContratos_NoRef>(t => t)).
+    public partial class Nomina_TiposContratos_NoRef
+    {
+        public static void AssignEntity(Nomina_TiposContratos_NoRef source, Nomina_TiposContratos target) => NoRefCopy.CopyProperties(source, target);
+        public static implicit operator Nomina_TiposContratos_NoRef(Nomina_TiposContratos source) => NoRefCopy.CopyProperties(source, new Nomina_TiposContratos_NoRef());
+    }
+
+    public partial class Nomina_Contratos
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Movimiento { get { return (int)ChangeTracker.State; } set { MovimientoTexto.Poner(this, value); } }
+    }
+
+    // LansazoServiceRest_Nomina.cs: Nomina_Contratos_NoRef.AssignEntity(dto, entity), and the rows Common answers
+    // handed back as the client's copy (Select<Nomina_Contratos, Nomina_Contratos_NoRef>(t => t)).
+    public partial class Nomina_Contratos_NoRef
+    {
+        public static void AssignEntity(Nomina_Contratos_NoRef source, Nomina_Contratos target) => NoRefCopy.CopyProperties(source, target);
+        public static implicit operator Nomina_Contratos_NoRef(Nomina_Contratos source) => NoRefCopy.CopyProperties(source, new Nomina_Contratos_NoRef());
+    }
+
+    public partial class Nomina_BasesItems
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Movimiento { get { return (int)ChangeTracker.State; } set { MovimientoTexto.Poner(this, value); } }
+    }
+
+    // LansazoServiceRest_Nomina.cs: Nomina_BasesItems_NoRef.AssignEntity(dto, entity), and the rows Common answers
+    // handed back as the client's copy (Select<Nomina_BasesItems, Nomina_BasesItems_NoRef>(t => t)).
+    public partial class Nomina_BasesItems_NoRef
+    {
+        public static void AssignEntity(Nomina_BasesItems_NoRef source, Nomina_BasesItems target) => NoRefCopy.CopyProperties(source, target);
+        public static implicit operator Nomina_BasesItems_NoRef(Nomina_BasesItems source) => NoRefCopy.CopyProperties(source, new Nomina_BasesItems_NoRef());
+    }
+
+    public partial class Nomina_Sueldos
+    {
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int Movimiento { get { return (int)ChangeTracker.State; } set { MovimientoTexto.Poner(this, value); } }
+    }
+
+    // LansazoServiceRest_Nomina.cs: Nomina_Sueldos_NoRef.AssignEntity(dto, entity), and the rows Common answers
+    // handed back as the client's copy (Select<Nomina_Sueldos, Nomina_Sueldos_NoRef>(t => t)).
+    public partial class Nomina_Sueldos_NoRef
+    {
+        public static void AssignEntity(Nomina_Sueldos_NoRef source, Nomina_Sueldos target) => NoRefCopy.CopyProperties(source, target);
+        public static implicit operator Nomina_Sueldos_NoRef(Nomina_Sueldos source) => NoRefCopy.CopyProperties(source, new Nomina_Sueldos_NoRef());
+    }
+
+    public partial class VNominaContratos_NoRef
+    {
+        public static implicit operator VNominaContratos_NoRef(VNominaContratos source) => new VNominaContratos_NoRef(source);
+    }
 }

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 namespace Lansazo.DataAccess
 {
     // Clase no-ref
-    public  class Nomina_Sueldos_NoRef
+    public partial class Nomina_Sueldos_NoRef
     {
         public int IdSueldo { get; set; }
         public int IdContrato { get; set; }

@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// it is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_BasesItems : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_BasesItems : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

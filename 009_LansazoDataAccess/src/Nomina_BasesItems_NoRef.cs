@@ -3,7 +3,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Relación entre bases y items (para evitar referencia circular y problemas de serialización)
     /// </summary>
-    public class Nomina_BasesItems_NoRef
+    public partial class Nomina_BasesItems_NoRef
     {
         /// <summary>ID de la relación</summary>
         public int IdBaseItem { get; set; }

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_Contratos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_Contratos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

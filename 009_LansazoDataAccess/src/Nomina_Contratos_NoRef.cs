@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Contract entity. Each nullable Id property is an optional link, so a contract can be saved
     /// without a job title, group, template, company or salary type.
     /// </summary>
-    public class Nomina_Contratos_NoRef
+    public partial class Nomina_Contratos_NoRef
     {
         /// <summary>
         /// The constructor leaves every collection null, so callers must create a collection before

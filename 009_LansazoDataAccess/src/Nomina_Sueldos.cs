@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// instance after transfer.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_Sueldos: IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_Sueldos: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

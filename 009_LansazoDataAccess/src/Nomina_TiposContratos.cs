@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
 	/// contracts that point back here do not loop or duplicate it.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	public class Nomina_TiposContratos: IObjectWithEstate ,INotifyPropertyChanged
+	public partial class Nomina_TiposContratos: IObjectWithEstate ,INotifyPropertyChanged
 	{
 
 		#region Primitive Properties

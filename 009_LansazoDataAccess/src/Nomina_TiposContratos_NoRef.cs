@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
 	/// <summary>
 	/// Plain contract type holding data only, with no tracking or notices.
 	/// </summary>
-	public class Nomina_TiposContratos_NoRef
+	public partial class Nomina_TiposContratos_NoRef
 	{
 
 		#region Primitive Properties
