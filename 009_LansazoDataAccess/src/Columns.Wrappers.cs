@@ -183,4 +183,21 @@ namespace Lansazo.DataAccess
     {
         public static implicit operator VNominaContratos_NoRef(VNominaContratos source) => new VNominaContratos_NoRef(source);
     }
+
+    // LansazoServiceRest.3.2.cs: ctx.UsuariosGet(iDs).Select(b => b.NoRef()): the client's copy of a user.
+    public partial class Usuarios
+    {
+        public Usuarios_NoRef NoRef() => NoRefCopy.CopyProperties(this, new Usuarios_NoRef());
+    }
+
+    // LansazoServiceRest.28.cs: the menu rows Common answers, copied with Clonar_NoRef before they leave the service.
+    public partial class Menu
+    {
+        public Menu_NoRef Clonar_NoRef() => NoRefCopy.CopyProperties(this, new Menu_NoRef());
+    }
+
+    public partial class VMenuUserSelect
+    {
+        public VMenuUserSelect_NoRef Clonar_NoRef() => NoRefCopy.CopyProperties(this, new VMenuUserSelect_NoRef());
+    }
 }

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
 	/// written once and restored as a single object, not as two copies.
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class VMenuUserSelect : IObjectWithEstate, INotifyPropertyChanged
+	public partial class VMenuUserSelect : IObjectWithEstate, INotifyPropertyChanged
 	{
         #region "UPDATABLE PROPERTIES"
 		

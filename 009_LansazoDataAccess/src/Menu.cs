@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Menu : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Menu : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 
