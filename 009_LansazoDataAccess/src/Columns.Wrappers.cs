@@ -188,6 +188,9 @@ namespace Lansazo.DataAccess
     public partial class Usuarios
     {
         public Usuarios_NoRef NoRef() => NoRefCopy.CopyProperties(this, new Usuarios_NoRef());
+
+        // LansazoServiceRest.28.cs: MenuSelectUser, MenuUInfo.
+        public Usuarios_NoRef Clonar_NoRef() => NoRefCopy.CopyProperties(this, new Usuarios_NoRef());
     }
 
     // LansazoServiceRest.28.cs: the menu rows Common answers, copied with Clonar_NoRef before they leave the service.
@@ -199,5 +202,10 @@ namespace Lansazo.DataAccess
     public partial class VMenuUserSelect
     {
         public VMenuUserSelect_NoRef Clonar_NoRef() => NoRefCopy.CopyProperties(this, new VMenuUserSelect_NoRef());
+    }
+
+    public partial class MenuPorUsuario
+    {
+        public MenuPorUsuario_NoRef Clonar_NoRef() => NoRefCopy.CopyProperties(this, new MenuPorUsuario_NoRef());
     }
 }
