@@ -175,5 +175,167 @@ namespace Lansazo.WcfService
                 return false;
             }
         }
+
+        // menu 
+        public List<Menu_NoRef> MenuObjMenuTable(int Total)
+        {
+            try
+            {
+                // ToList runs inside the try, so the query is actually executed here and a
+                // database error is logged and turned into null. Returning the deferred sequence
+                // instead would move that error outside this handler. Each row is copied with
+                // Clonar_NoRef before it leaves the service.
+                return _ctxRep(true).MenuObjMenuTable(Total).Select(c => c.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
+
+        public List<VMenuUserSelect_NoRef> MenuObjOrderMenu(int UID, int IdMenuPadre)
+        {
+            try
+            {
+                // Rows are copied with Clonar_NoRef inside the try, so a failure while copying a
+                // row is logged and returns null just like a query failure.
+                return _ctxRep(true).MenuObjOrderMenu(UID, IdMenuPadre).Select(c => c.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
+
+        public List<VMenuUserSelect_NoRef> MenuFromUserGet(int userId)
+        {
+            // Stays null when the query throws. The caller gets null on failure and a list,
+            // possibly empty, on success.
+            List<VMenuUserSelect_NoRef> _result = null;
+            try
+            {
+                _result = _ctxRep(true).MenuFromUserGet(userId).Select(r => r.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+            }
+            return _result;
+        }
+
+        public List<VMenuUserSelect_NoRef> MenuForPermission()
+        {
+            // Stays null on failure. The catch also returns null explicitly, so both paths give
+            // the same result.
+            List<VMenuUserSelect_NoRef> _r = null;
+            try
+            {
+                _r = _ctxRep(true).MenuForPermission().Select(r => r.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+            return _r;
+        }
+
+        public List<Menu_NoRef> MenuSelectAllMenu()
+        {
+            try
+            {
+                // Returns every menu row with no user filter. Failure returns null.
+                return _ctxRep(true).MenuSelectAllMenu().Select(rs => rs.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
+
+        public List<Menu_NoRef> MenuObjSelectMenu(int uid)
+        {
+            try
+            {
+                return _ctxRep(true).MenuObjSelectMenu(uid).Select(r => r.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
+
+        public List<MenuPorUsuario_NoRef> MenuObjCheckMenu(int userId, int IDmenu)
+        {
+            try
+            {
+                // Failure returns null, so a null result is not the same as the user having no
+                // matching menu rows.
+                return _ctxRep(true).MenuObjCheckMenu(userId, IDmenu).Select(r => r.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
+
+        public List<Usuarios_NoRef> MenuSelectUser(string userName)
+        {
+            try
+            {
+                // The user name is passed through unchanged. Failure returns null.
+                return _ctxRep(true).MenuSelectUser(userName).Select(r => r.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
+
+        public List<Usuarios_NoRef> MenuUInfo()
+        {
+            try
+            {
+                return _ctxRep(true).MenuUInfo().Select(r => r.Clonar_NoRef()).ToList();
+            }
+            catch (Exception _e)
+            {
+                Log.Error(
+                     "route: " + _e.GetBaseException().Message
+                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
+                );
+                return null;
+            }
+        }
     }
 }

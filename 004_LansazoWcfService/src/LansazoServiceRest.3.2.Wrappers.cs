@@ -84,5 +84,52 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
+
+        public IEnumerable<Usuarios_NoRef> UsuariosGet(string ids)
+        {
+            try
+            {
+                var ctx = new Common();
+
+                int[] iDs = null;
+                if (!string.IsNullOrEmpty(ids))
+                {
+                    iDs = ids.Split('|').Select(x => int.Parse(x)).ToArray();
+                }
+
+                return ctx.UsuariosGet(iDs).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+        }
+        public IEnumerable<Usuarios_NoRef> UsuariosFind(bool todos, string codigo, string descripcion)
+        {
+            try
+            {
+                var ctx = new Common();
+                return ctx.UsuariosFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+
+        }
+        public IEnumerable<Usuarios_NoRef> UsuariosRolesFind(bool todos, string descripcion)
+        {
+            try
+            {
+                return new Common().UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
+                return null;
+            }
+        }
     }
 }

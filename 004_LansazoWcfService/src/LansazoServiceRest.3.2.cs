@@ -10,26 +10,6 @@ namespace Lansazo.WcfService
     {
         #region Usuarios
 
-        public IEnumerable<Usuarios_NoRef> UsuariosGet(string ids)
-        {
-            try
-            {
-                var ctx = new Common();
-
-                int[] iDs = null;
-                if (!string.IsNullOrEmpty(ids))
-                {
-                    iDs = ids.Split('|').Select(x => int.Parse(x)).ToArray();
-                }
-
-                return ctx.UsuariosGet(iDs).Select(b => b.NoRef()).ToList();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return null;
-            }
-        }
         private ModificacionUI_V2 ExecuteUsuariosOperation(Usuarios_NoRef usua, Action<Usuarios> lo_de_siempre)
         {
             ModificacionUI_V2 resultado = null;
@@ -84,39 +64,12 @@ namespace Lansazo.WcfService
             }
             return null;
         }
-        public IEnumerable<Usuarios_NoRef> UsuariosFind(bool todos, string codigo, string descripcion)
-        {
-            try
-            {
-                var ctx = new Common();
-                return ctx.UsuariosFind(todos, codigo, descripcion).Select(b => b.NoRef()).ToList();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return null;
-            }
-
-        }
         #endregion
         #region UsuariosMaxima
         #endregion
         #region UsuariosRolesMaxima
         #endregion  
         #region UsuariosRoles_Pertenece
-        public IEnumerable<Usuarios_NoRef> UsuariosRolesFind(bool todos, string descripcion)
-        {
-            try
-            {
-                return new Common().UsuariosRolesFind(todos, descripcion).Select(b => b.NoRef()).ToList();
-            }
-            catch (Exception ex)
-            {
-                Utilidades.CrearLog(Utilidades.Convert_ToString(this.CrearHeader(false)) + "\r\n[Falla: " + ex.GetType().Name + "]\r\n[" + ex.Message + "]\r\n[" + ex.StackTrace + "]");
-                return null;
-            }
-        }
-
         #endregion
     }
 }
