@@ -25,6 +25,13 @@ namespace Lansazo.WcfService
             return conEncabezados ? texto + " " + string.Join("; ", LogUsuario.resultadores()) : texto;
         }
 
+        // LansazoServiceRest.12.cs: SeguridadMiddle.Mapeo(dto, entity): the client's copy onto the new
+        // entity that is marked and saved (Parametros, Prefijos, Monedas, Monedas_TRM).
+        private static class SeguridadMiddle
+        {
+            internal static void Mapeo(object origen, object destino) => Lansazo.DataAccess.NoRefCopy.CopyProperties(origen, destino);
+        }
+
         // LansazoServiceRest.Inventarios.Servicios.cs: ServiciosData.Save(servicio, obj): the client's
         // copy onto the new Inventarios row before its state is set and Common saves it.
         private static class ServiciosData

@@ -208,4 +208,20 @@ namespace Lansazo.DataAccess
     {
         public MenuPorUsuario_NoRef Clonar_NoRef() => NoRefCopy.CopyProperties(this, new MenuPorUsuario_NoRef());
     }
+
+    // LansazoServiceRest.12.cs: rows.Select(p => p.ACopyPrefijos_NoRef(p)): the client's copy of the row given.
+    public partial class Prefijos
+    {
+        public Prefijos_NoRef ACopyPrefijos_NoRef(Prefijos origen) => NoRefCopy.CopyProperties(origen, new Prefijos_NoRef());
+    }
+
+    public partial class Monedas
+    {
+        public Monedas_NoRef ACopyMonedas_NoRef(Monedas origen) => NoRefCopy.CopyProperties(origen, new Monedas_NoRef());
+    }
+
+    public partial class Monedas_TRM
+    {
+        public Monedas_TRM_NoRef ACopy_Monedas_TRM_NoRef(Monedas_TRM origen) => NoRefCopy.CopyProperties(origen, new Monedas_TRM_NoRef());
+    }
 }

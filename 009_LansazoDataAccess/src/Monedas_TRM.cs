@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Monedas_TRM : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Monedas_TRM : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Prefijos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Prefijos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 
