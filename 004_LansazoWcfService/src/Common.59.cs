@@ -69,25 +69,6 @@ namespace Lansazo.WcfService
         }
         #endregion
 
-        #region TRM
-
-        public async Task<decimal> MonedaTRMActualGet(int idMoneda, DateTime fecha, decimal result = 0)
-        {
-            try
-            {
-                // The rate comes from the HTTP client, not from the database. Whatever value the
-                // caller passes in for result is overwritten.
-                result = await CustomHttpClient.CreateHttpClient().MonedaTRMActualGet(idMoneda, fecha);
-            }
-            catch (Exception e)
-            {
-                // Throwing e again this way resets the exception's stack trace to this line.
-                throw e;
-            }
-            return result;
-        }
-
-        #endregion
         #region FORMAS DE PAGO
         public IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
         {

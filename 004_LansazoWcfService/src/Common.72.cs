@@ -61,63 +61,7 @@ namespace Lansazo.WcfService
       return respuesta;
     }
 
-    public IEnumerable<Lansazo.DataAccess.CopiarDocumentosBasados_Result> CopiarDocumentosBasados(string idencabStr, int? idCliente, int? idElaboro, string idPrefijo, string fecha, int? idDoc, string fechaVence, string nota)
-    {
-      using (var db = new MainEntities())
-      {
-        ObjectParameter maxDocumentos = new ObjectParameter("MaxDocumentos", typeof(int));
-
-        var resultado = db.CopiarDocumentosBasados(idencabStr, idCliente, idElaboro, idPrefijo, fecha, idDoc, fechaVence, nota, CurContext, maxDocumentos).ToList();
-        if (resultado != null)
-        {
-          // ValidarMaxDocumentos runs on the copied rows before they are returned.
-          ValidarMaxDocumentos(resultado);
-        }
-        return resultado.ToList();
-      }
-    }
-
     #region Listas de precios multiples hoja
-
-    public bool InventariosActualizarPrecios(List<int> productos, List<int> listas, decimal porvalor, decimal porPorcentaje)
-    {
-      using (var ez = new MainEntities())
-      {
-        var inventariosPrecios = ez.Inventarios_Precios.Where(w => listas.Contains(w.IdLista) && productos.Contains(w.IdInventario));
-        // When both amounts are zero, both loops run and each adds nothing, so only MarkAsModified
-        // and the log take effect. When both are non-zero, neither loop runs and no price changes.
-        if (porPorcentaje == 0)
-        {
-          foreach (var i in inventariosPrecios)
-          {
-            i.Valor = (i.Valor + porvalor);
-            i.MarkAsModified();
-            Buildlog(CreateModificacionModel(i));
-          }
-        }
-
-        if (porvalor == 0)
-        {
-          foreach (var i in inventariosPrecios)
-          {
-            // Percentage is applied to the current value: 200 with 10 gives 200 + 20 = 220.
-            i.Valor = i.Valor + ((i.Valor) * (porPorcentaje / 100));
-            i.MarkAsModified();
-            Buildlog(CreateModificacionModel(i));
-          }
-        }
-
-        try
-        {
-          // Any save failure is reported as false rather than thrown.
-          return ez.SaveChanges() > 0;
-        }
-        catch
-        {
-          return false;
-        }
-      }
-    }
 
     public System.Collections.Generic.IEnumerable<Lansazo.DataAccess.Inventarios_Precios> ListasPreciosGet(int idInventario, int idLista)
     {
