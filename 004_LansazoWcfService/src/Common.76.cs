@@ -118,25 +118,6 @@ namespace Lansazo.WcfService
             return result;
         }
 
-        public int EncabezadosContCantidad(int? IdEncabe)
-        {
-            int cantidad = 0;
-
-            using (MainEntities db = new MainEntities())
-            {
-                // A null IdEncabe compares each row's id with itself, so any header counts; the
-                // result is only ever 0 or 1.
-                if (db.Encabezados_Cont.AsNoTracking()
-                        .Where(x => x.IdEncab == (IdEncabe ?? x.IdEncab))
-                        .Count() > 0)
-                {
-                    cantidad = 1;
-                }
-            }
-
-            return cantidad;
-        }
-
         public ModificacionUI_V2 EncabezadosContValidate(Encabezados_Cont encCont)
         {
             ModificacionUI_V2 encabe;
