@@ -10,6 +10,9 @@ namespace Lansazo.DataAccess
     {
         /// <summary>Common.77.cs (AbonaDocGetPagos): the document's total, shown as the amount of each invoice the payment applies to.</summary>
         [DataMember] public decimal Total { get { return _Total; } set { if (!Equals(_Total, value)) { _Total = value; OnPropertyChanged("Total"); } } } private decimal _Total;
+
+        /// <summary>Common.63.cs (EncabezadosSaveChangesByCampo): the electronic-invoicing state of the document, kept as EstadoFE.</summary>
+        [NotMapped] public int? EstadoFacturacionElectronica { get { return EstadoFE; } set { EstadoFE = value; } }
     }
 
     public partial class Contabilizaciones
