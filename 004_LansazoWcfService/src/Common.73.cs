@@ -15,49 +15,11 @@ using System.Net.Http;
 using System.Data.SqlClient;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
-using static Lansazo.DataAccess.VTiposProductosExt;
 
 namespace Lansazo.WcfService
 {
     public partial class Common
     {
-        /// <summary>
-        /// In WMS mode product data is prepared before saving and any error from that step stops
-        /// the save; SaveChanges returning zero is reported as code 104, exceptions as code 105.
-        /// </summary>
-        public ModificacionUI_V2 ListasPreciosSaveChanges(Inventarios_Precios precios)
-        {
-            var resultado = UtilUI_V2.CrearModificacion();
-            UtilUI_V2.SetIsError(resultado, false);
-            UtilUI_V2.SetMensaje(resultado, "");
-            try
-            {
-                if (WMSUtilDAL.esWMS(this))
-                {
-                    resultado = __ListasPreciosPoupulateProductosDatosMayorMenorWhenChanges(precios);
-                    if (UtilUI_V2.GetIsError(resultado)) return resultado;
-                }
-
-                using (var clsMain = UtilDAL.GetMainEntities())
-                {
-                    clsMain.ApplyChanges(precios);
-                    if (clsMain.SaveChanges() > 0)
-                    {
-                    }
-                    else
-                    {
-                        resultado = UtilUI_V2.CrearModificacion(104, "Ningún cambio ha sido aplicado");
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                Helpers.Log(string.Concat("Guardar(): ", ex.TargetSite.Name, "\r\nDesde: System.WcfService\r\n", ex.ToNetErrorString()));
-                var error = UtilDAL.GetMsgError(this, ex);
-                resultado = UtilUI_V2.CrearModificacion(105, string.IsNullOrEmpty(error) ? ex.ToNetErrorString() : error);
-            }
-            return resultado;
-        }
         public IEnumerable<GetListaPrecioPorInventario_Result> GetlistasPreciosPorInventario(int idInventario)
         {
             using (var clsMain = UtilDAL.GetMainEntities())
@@ -65,58 +27,6 @@ namespace Lansazo.WcfService
                 return clsMain.GetListaPrecioPorInventario(idInventario).ToList();
             }
         }
-        public ModificacionUI_V2 EncabezadosMovSaveChanges(Encabezados_Mov encMov)
-        {
-            var resultado = UtilUI_V2.CrearModificacion();
-            UtilUI_V2.SetIsError(resultado, false);
-            UtilUI_V2.SetMensaje(resultado, "");
-            try
-            {
-                // A missing, zero or negative ConsModelDef is forced to 1 before validation and
-                // saving, so both always see a positive value.
-                if (encMov.ConsModelDef.ToDecimal() <= 0) encMov.ConsModelDef = 1;
-
-                var esWMS = WMSUtilDAL.esWMS(this);
-                if (esWMS)
-                {
-                    // In WMS mode the header is validated first; an error result is returned as is
-                    // and nothing is saved.
-                    resultado = encModVer(encMov);
-                    if (UtilUI_V2.GetIsError(resultado)) return resultado;
-                }
-
-                using (var clsMain = UtilDAL.GetMainEntities())
-                {
-                    ((IObjectContextAdapter)clsMain).ObjectContext.SavingChanges += OnEncabezadosMovSavingChanges;
-
-                    clsMain.ApplyChanges(encMov);
-                    if (clsMain.SaveChanges() > 0)
-                    {
-                        // IdEncab is read after SaveChanges so the caller gets the key the store
-                        // assigned to a new header.
-                        resultado.Ids.Add(encMov.IdEncab);
-                    }
-                    else
-                    {
-                        // SaveChanges returning zero is reported as error code 104 rather than as
-                        // success.
-                        resultado = UtilUI_V2.CrearModificacion(104, "Ningún cambio ha sido aplicado");
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                Helpers.Log(string.Concat("Guardar(): ", ex.TargetSite.Name, "\r\nDesde: System.WcfService\r\n", ex.ToNetErrorString()));
-
-                var error = UtilDAL.GetMsgError(this, ex);
-
-                // Code 105 carries the message from GetMsgError when there is one, otherwise the
-                // full exception text.
-                resultado = UtilUI_V2.CrearModificacion(105, string.IsNullOrEmpty(error) ? ex.ToNetErrorString() : error);
-            }
-            return resultado;
-        }
-
         public IEnumerable<VEncabezadosMov> VEncabezadosMovGet(int[] ids)
         {
             using (var clsMainViews = UtilDAL.GetMainEntitiesViews())
@@ -157,34 +67,6 @@ namespace Lansazo.WcfService
                 // Unlike EncabezadosMovGetWithChild, this does not filter on EsVisible.
                 return clsMain.Encabezados_Mov.AsNoTracking().Include("Documentos.DocumentosNC").Where(i => i.IdEncab == ids).ToList();
             }
-        }
-
-        public int CopiarDocumentos(int idEncabBasado, int idMoneda, string Nota, DateTime fecha, DateTime fechaVence,
-            int? idDocumento, int? idCliente1, int? idCliente2, bool? esvisible, int? IdPago, string IdEncabMovs,
-            int? IdVende, bool esCont)
-        {
-            // -1 is returned when the procedure leaves the output parameter null.
-            int value = -1;
-            System.Data.Entity.Core.Objects.ObjectParameter messageError = new System.Data.Entity.Core.Objects.ObjectParameter("__MessageErrorFromSP",
-                typeof(int));
-            using (var clsMain = UtilDAL.GetMainEntities())
-            {
-                System.Data.Entity.Core.Objects.ObjectParameter messageErrorMsg = new System.Data.Entity.Core.Objects.ObjectParameter("__MessageErrorFromSPMsg",
-                typeof(int));
-
-                // The business class id is supplied here rather than by the caller; the
-                // procedure's outputs arrive through the two ObjectParameters after the call.
-                clsMain.MovimientosCopiarDocumentos(idEncabBasado, idMoneda, Nota, fecha, fechaVence, idDocumento, idCliente1, idCliente2, esvisible,
-                        IdPago, UtilDAL.GetClaseEmpresarialIdFromThisOrExeFile(this), messageErrorMsg, messageError, IdEncabMovs, IdVende, esCont);
-
-                if (messageError.Value != null)
-                {
-                    // The output parameter is declared as int, so its value is unboxed as int and
-                    // taken as the new document id.
-                    value = (int)messageError.Value;
-                }
-            }
-            return value;
         }
 
         public IEnumerable<Encabezados_MovEspecial> Encabezados_MovEspecialGet(int[] ids)
