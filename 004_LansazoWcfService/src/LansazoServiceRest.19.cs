@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using Lansazo.DataAccess;
 
@@ -426,7 +425,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                new Common().bloquearDocs(idencabs);
+                new Common().bloqueardocumentos(idencabs);
             }
             catch (Exception e)
             {
@@ -440,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                new Common().desbloquearDocs(idencabs);
+                new Common().desbloqueardocumentos(idencabs);
             }
             catch (Exception e)
             {

@@ -2,9 +2,7 @@ using Lansazo.DataAccess;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
-using System.ServiceModel;
 using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -159,7 +157,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Ciudades.FillsCombosByDepartamento(this.ctx, todos, id);
+                return new Common().CiudadesFillsCombosdep(todos, id);
             }
             catch (Exception ex)
             {
@@ -349,7 +347,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Clasificaciones.FillsCombos(this.ctx);
+                return new Common().CuentasClasificacionesFillsCombos();
             }
             catch (Exception ex)
             {
@@ -362,7 +360,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Tipos.FillsCombos(this.ctx);
+                return new Common().CuentasTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -375,7 +373,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Grupos.FillsCombos(this.ctx);
+                return new Common().CuentasGruposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -388,7 +386,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return TiposPUC.FillsCombos(this.ctx);
+                return new Common().CuentasTiposPucFillsCombos();
             }
             catch (Exception ex)
             {
@@ -414,7 +412,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.FillsCombosbyDocs(this.ctx, tipoPuc, disable);
+                return new Common().CuentasFillsCombosbyDocs(tipoPuc, disable);
             }
             catch (Exception ex)
             {
@@ -428,7 +426,7 @@ namespace Lansazo.WcfService
             {
                 // This endpoint declares a List return type rather than IEnumerable, unlike its
                 // sibling lookups.
-                return CuentasUI.FillsCombosbyNiif(this.ctx, tipoPuc, disable);
+                return new Common().CuentasFillsCombosbyNiif(tipoPuc, disable);
             }
             catch (Exception ex)
             {
@@ -441,7 +439,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.GetCuentasMayores(this.ctx, idtipopuc);
+                return new Common().GetCuentasMayores(idtipopuc);
             }
             catch (Exception ex)
             {
@@ -461,7 +459,7 @@ namespace Lansazo.WcfService
                 int[] cds = !String.IsNullOrEmpty(idCuenta)
                    ? idCuenta.Split('t').Select(int.Parse).ToArray()
                    : null;
-                return CuentasUI.FillsCombosById(rc, cds, disable);
+                return new Common().CuentasFillsCombosById(cds, disable);
             }
             catch (Exception ex)
             {
@@ -479,7 +477,7 @@ namespace Lansazo.WcfService
                 int[] cds = !String.IsNullOrEmpty(idCuenta)
                    ? idCuenta.Split('t').Select(int.Parse).ToArray()
                    : null;
-                return CuentasUI.FillsCombosByIdNiif(rc, cds, disable);
+                return new Common().CuentasFillsCombosByIdNiif(cds, disable);
             }
             catch (Exception ex)
             {
@@ -492,7 +490,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CuentasUI.FillsCombosByAgrup(this.ctx, tipoPuc, idAgrup, disable);
+                return new Common().CuentasFillsCombosByAgrup(tipoPuc, idAgrup, disable);
             }
             catch (Exception ex)
             {
@@ -518,7 +516,7 @@ namespace Lansazo.WcfService
                 // The return value of TryParse is ignored on purpose, because false is the
                 // intended default for bad input.
                 bool.TryParse(esOcul, out ocul);
-                return CuentasUI.FillsCombosAll(rc, tipoPuc, ocul);
+                return new Common().CuentasFillsCombosAll(tipoPuc, ocul);
             }
             catch (Exception ex)
             {
@@ -531,7 +529,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Contab_Costos.FillsCombos(this.ctx);
+                return new Common().ContabCostos_FillCombos();
             }
             catch (Exception ex)
             {
@@ -576,7 +574,7 @@ namespace Lansazo.WcfService
                 // This begins an asynchronous load on this.ctx. The matching End method must be
                 // given the IAsyncResult returned here. If Begin fails it returns null, and
                 // passing that null to End makes End log and return null as well.
-                return CuentasUI.BeginFillsCombos_Async(this.ctx, tipoPuc, disable, callback, asyncStatus);
+                return new Common().BeginCuentasFillsCombos_Async(tipoPuc, disable, callback, asyncStatus);
             }
             catch (Exception ex)
             {
@@ -591,7 +589,7 @@ namespace Lansazo.WcfService
             {
                 // The result is collected on the same ctx that started the operation in
                 // BeginCuentasFillsCombos_Async.
-                return CuentasUI.EndFillsCombos_Async(ctx, result);
+                return new Common().EndCuentasFillsCombos_Async(result);
             }
             catch (Exception ex)
             {

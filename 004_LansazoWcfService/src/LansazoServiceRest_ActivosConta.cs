@@ -204,7 +204,7 @@ namespace Lansazo.WcfService
                 // only after conversion.
                 var id_act_temp = idActivo.Esta_NuloOVacio() ? null : (int?)idActivo.ToInt();
 
-                return new Common().GetActivosFijosAgrup(fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosAgrup_Result_NoRef()
+                return new Common().GetActivosFijosAgrupados(fecha, id_act_temp, cuentas, esAgrup).Select(x => new GetActivosFijosAgrup_Result_NoRef()
                 {
                     Fecha = x.Fecha,
                     Agrupador = x.Agrupador,
@@ -555,7 +555,7 @@ namespace Lansazo.WcfService
             {
                 // ToList materializes the rows inside the try, so conversion errors are logged
                 // here, unlike ProduccionTiposGet.
-                return new Common().GetListDocsTipos(todos, codigo, descripcion).Select(x => x.ConvertirANoRef()).ToList();
+                return new Common().ProduccionTiposFind(todos, codigo, descripcion).Select(x => x.ConvertirANoRef()).ToList();
             }
             catch (Exception ex)
             {
@@ -571,7 +571,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().FillLookUpTipos();
+                return new Common().ProduccionTiposFillCombos();
             }
             catch (Exception ex)
             {
@@ -609,7 +609,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().getProduccionProcM();
+                return new Common().ProduccionProcesosMaxima();
             }
             catch (Exception ex)
             {
