@@ -53,4 +53,61 @@ namespace Lansazo.DataAccess
         /// <summary>Common.74.cs (EncabezadosMovSerialesUpdate): the branch of the movement.</summary>
         [DataMember] public int? IdSucursal { get { return _IdSucursal; } set { if (!Equals(_IdSucursal, value)) { _IdSucursal = value; OnPropertyChanged("IdSucursal"); } } } private int? _IdSucursal;
     }
+
+    // Common.84.cs (GetArqueoCaja, GetArqueoCajaByPc): the cash-count report under the names of another version.
+    public partial class GetArqueoCajaParent_Result
+    {
+        /// <summary>The document header of the row, kept as IdEncab.</summary>
+        [NotMapped] public int idEncabezadoParent { get { return IdEncab; } set { IdEncab = value; } }
+
+        /// <summary>The date and time of the document, kept as Fecha.</summary>
+        [NotMapped] public Nullable<DateTime> Fecha_Hora { get { return Fecha; } set { Fecha = value; } }
+
+        /// <summary>The computer the document was made on, kept as NomPc.</summary>
+        [NotMapped] public string PC { get { return NomPc; } set { NomPc = value; } }
+
+        /// <summary>The totals of the document per payment method (the sum of its payment rows of that method).</summary>
+        [DataMember] public Nullable<decimal> FDVisaTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDMasterCardTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDBNATotal { get; set; }
+        [DataMember] public Nullable<decimal> FDChequeTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDEfectivoTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDWesternUnionTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDEnCuentaTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDWesterUnionTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDNotaCreditoTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDTarjetaDiferidoTotal { get; set; }
+        [DataMember] public Nullable<decimal> FDTransferenciaCorriente { get; set; }
+        [DataMember] public Nullable<decimal> FDTransferenciaDEPA { get; set; }
+        [DataMember] public Nullable<decimal> FDValeControlInventario { get; set; }
+
+        /// <summary>The IVA summary of the day of the document (IVA 0 %, IVA 12 %, prices without 12 %).</summary>
+        [DataMember] public Nullable<decimal> IVA0 { get; set; }
+        [DataMember] public Nullable<decimal> IVA12 { get; set; }
+        [DataMember] public Nullable<decimal> PreciosSin12 { get; set; }
+
+        /// <summary>GetArqueoCajaByPc: the computer (responsible) a grouped row stands for, and how many documents it made.</summary>
+        [DataMember] public string usuario_responsable { get; set; }
+        [DataMember] public int cantidad_Documentos { get; set; }
+    }
+
+    public partial class GetArqueoCajaFormaPago_Result
+    {
+        /// <summary>The document header the payment row belongs to, kept as IdEncab.</summary>
+        [NotMapped] public int idEncabezadoParent { get { return IdEncab; } set { IdEncab = value; } }
+
+        /// <summary>The payment method's name, kept as FormaPagoDet.</summary>
+        [NotMapped] public string Forma_Pago { get { return FormaPagoDet; } set { FormaPagoDet = value; } }
+
+        /// <summary>The amount paid with that method, kept as ValorPago.</summary>
+        [NotMapped] public Nullable<decimal> TotalFPago { get { return ValorPago; } set { ValorPago = value; } }
+    }
+
+    public partial class GetArqueoCajaIva_Result
+    {
+        /// <summary>The date and time the IVA row belongs to, the document type and the quantity summed per type.</summary>
+        [DataMember] public Nullable<DateTime> Fecha_Hora { get; set; }
+        [DataMember] public int IdDocumento { get; set; }
+        [DataMember] public Nullable<decimal> Cantidad { get; set; }
+    }
 }

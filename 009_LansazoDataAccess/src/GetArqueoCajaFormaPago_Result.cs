@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// One payment-method row of a cash-register closing, linked to its document header by IdEncab.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class GetArqueoCajaFormaPago_Result
+    public partial class GetArqueoCajaFormaPago_Result
     {
         private int _IdEncab;
         private string _FormaPagoDet;

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// One VAT breakdown row per rate and operation of a document header, linked by IdEncab.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class GetArqueoCajaIva_Result
+    public partial class GetArqueoCajaIva_Result
     {
         private int _IdEncab;
         private string _Operacion;

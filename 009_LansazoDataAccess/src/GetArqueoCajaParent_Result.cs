@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// parent graph and elsewhere without duplication on the wire.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class GetArqueoCajaParent_Result
+    public partial class GetArqueoCajaParent_Result
     {
         /// <summary>
         /// Nullable row key, separate from IdEncab, which is the value the child rows share.
