@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().sendEmailPasswordReset(to, toDescription, password, customMessage);
+                return new Common().SendEmailPasswordReset_V2(to, toDescription, password, customMessage);
             }
             catch (Exception exc)
             {
