@@ -42,5 +42,19 @@ namespace Lansazo.Tests
             var sinValidar = new Common { ValidarDatos = false }.ClientesTiposDireccionesSaveChanges(tipo);
             Assert.Equal(106, sinValidar.Operacion);
         }
+    
+
+        [Fact]
+        public void ATicketStateThatAnotherUserCreatedIsRefusedAsASystemRecord()
+        {
+            var ajeno = new Tickets_Estados { IdEstado = 0, NomEstado = "Abierto", UsuarioCrea = "otro" };
+            ajeno.MarkAsAdded();
+            Assert.Equal(111, new Common().EstadosTicketsSaveChanges(ajeno).Resultado);
+
+            // Created by the user in the system, it passes that check and meets the next rule (an id is required).
+            var propio = new Tickets_Estados { IdEstado = 0, NomEstado = "Abierto", UsuarioCrea = Common.UsuarioActual };
+            propio.MarkAsAdded();
+            Assert.Equal(102, new Common().EstadosTicketsSaveChanges(propio).Resultado);
+        }
     }
 }
