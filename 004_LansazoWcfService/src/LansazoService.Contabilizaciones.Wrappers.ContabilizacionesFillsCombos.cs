@@ -7,19 +7,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoService
     {
-        public IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos()
-        {
-            try
-            {
-                return new Common().ContabilizacionesFillsCombos();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizacionesFillsCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
         public ModificacionUI_V2 ContabilizacionesSaveChanges_V2(Contabilizaciones Con)
         {
             try
@@ -30,32 +17,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizacionesSaveChanges_V2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool ContabilizacionesDuplicada(string CodContab)
-        {
-            try
-            {
-                return new Common().ContabilizacionesDuplicada(CodContab);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizacionesDuplicada", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<Contabilizaciones> ContabilizacionesGet(int[] ids)
-        {
-            try
-            {
-                return new Common().ContabilizacionesGet(ids);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ContabilizacionesGet", exc.StackTrace), exc.Message);
             }
         }
 

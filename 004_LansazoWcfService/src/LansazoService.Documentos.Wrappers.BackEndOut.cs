@@ -7,32 +7,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoService
     {
-        public IEnumerable<EntidadBaseUI> DocumentosFillsCombos(bool? esMov=null, bool? esCont=null)
-        {
-            try
-            {
-                return new Common().DocumentosFillsCombos(esMov, esCont);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosFillsCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<Lansazo.DataAccess.Documentos> DocumentosGet(bool todos, int[] ids)
-        {
-            try
-            {
-                return new Common().DocumentosGet(todos, ids);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosGet", exc.StackTrace), exc.Message);
-            }
-        }
-
         public int CopiarDocumentos(int idEncabBasado, int idMoneda, string Nota, DateTime fecha, DateTime fechaVence, int? idDocumento, int? idCliente1, int? idCliente2, bool? esvisible, int? IdPago, string IdEncabMovs, int? IdVende, bool esCont)
         {
             try
@@ -46,19 +20,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public bool DocumentosSaveChanges(List<Documentos> par)
-        {
-            try
-            {
-                return new Common().DocumentosSaveChanges(par);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosSaveChanges", exc.StackTrace), exc.Message);
-            }
-        }
-
         public string DocumentosPorTipoCliente(int[] idtipocliente)
         {
             try
@@ -69,32 +30,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosPorTipoCliente", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<DocumentosUI> CopiarDocFillsCombos(int idDocumento)
-        {
-            try
-            {
-                return new Common().CopiarDocFillsCombos(idDocumento);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CopiarDocFillsCombos", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public int DocumentosBloqueoSaveChanges(Documentos_Bloqueos dblq)
-        {
-            try
-            {
-                return new Common().DocumentosBloqueoSaveChanges(dblq);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosBloqueoSaveChanges", exc.StackTrace), exc.Message);
             }
         }
 

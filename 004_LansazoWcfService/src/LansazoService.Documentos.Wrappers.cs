@@ -38,5 +38,70 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public IEnumerable<EntidadBaseUI> DocumentosFillsCombos(bool? esMov=null, bool? esCont=null)
+        {
+            try
+            {
+                return new Common().DocumentosFillsCombos(esMov, esCont);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosFillsCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<Lansazo.DataAccess.Documentos> DocumentosGet(bool todos, int[] ids)
+        {
+            try
+            {
+                return new Common().DocumentosGet(todos, ids);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosGet", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public bool DocumentosSaveChanges(List<Documentos> par)
+        {
+            try
+            {
+                return new Common().DocumentosSaveChanges(par);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public IEnumerable<DocumentosUI> CopiarDocFillsCombos(int idDocumento)
+        {
+            try
+            {
+                return new Common().CopiarDocFillsCombos(idDocumento);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "CopiarDocFillsCombos", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public int DocumentosBloqueoSaveChanges(Documentos_Bloqueos dblq)
+        {
+            try
+            {
+                return new Common().DocumentosBloqueoSaveChanges(dblq);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocumentosBloqueoSaveChanges", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

@@ -20,19 +20,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public int EncabezadosContCantidad(int? IdEncabe)
-        {
-            try
-            {
-                return new Common().EncabezadosContCantidad(IdEncabe);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosContCantidad", exc.StackTrace), exc.Message);
-            }
-        }
-
         public ModificacionUI_V2 EncabezadosContValidate(Encabezados_Cont encCont)
         {
             try
@@ -85,17 +72,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public List<VIdAbonaCruces> AbonaDocCrucesGet(int idencabcont)
-        {
-            try
-            {
-                return new Common().AbonaDocCrucesGet(idencabcont);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AbonaDocCrucesGet", exc.StackTrace), exc.Message);
-            }
-        }
     }
 }

@@ -115,5 +115,31 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AnticipoFijo", exc.StackTrace), exc.Message);
             }
         }
+
+        public int EncabezadosContCantidad(int? IdEncabe)
+        {
+            try
+            {
+                return new Common().EncabezadosContCantidad(IdEncabe);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosContCantidad", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public List<VIdAbonaCruces> AbonaDocCrucesGet(int idencabcont)
+        {
+            try
+            {
+                return new Common().AbonaDocCrucesGet(idencabcont);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AbonaDocCrucesGet", exc.StackTrace), exc.Message);
+            }
+        }
     }
 }

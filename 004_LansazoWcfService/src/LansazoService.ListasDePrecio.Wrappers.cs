@@ -5,11 +5,6 @@ using System;
 
 namespace Lansazo.WcfService
 {
-    /// <summary>
-    /// The operations of IZS_ListasDePrecio that no other part of LansazoService implements. Each forwards
-    /// to the Common method of the same name; an exception is logged and sent to the client as a
-    /// fault.
-    /// </summary>
     public partial class LansazoService
     {
         public IEnumerable<Inventarios_Precios> ListasPreciosGet(int idInventario, int idLista)
@@ -48,19 +43,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetlistasPreciosPorInventario", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public bool InventariosActualizarPrecios(List<int> productos, List<int> listas, decimal porvalor, decimal porPorcentaje)
-        {
-            try
-            {
-                return new Common().InventariosActualizarPrecios(productos, listas, porvalor, porPorcentaje);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "InventariosActualizarPrecios", exc.StackTrace), exc.Message);
             }
         }
     }

@@ -580,5 +580,123 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        public System.Collections.Generic.IEnumerable<Monedas> MonedasFind(bool todos, string codigo, string descripcion, string abrev)
+        {
+            try
+            {
+                return new Common().MonedasFind(todos, codigo, descripcion, abrev);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
+
+        //FormasPago
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
+        {
+            try
+            {
+                return new Common().FormasPagoFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerable<EntidadBaseUI> FormasPagoFillsCombosDocs(int[] formasPagos, bool disable)
+        {
+            try
+            {
+                return new Common().FormasPagoFillsCombosDocs(formasPagos, disable);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos()
+        {
+            try
+            {
+                return new Common().Encabezados_PagosDet_FormasPagoFillCombos();
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
+
+        public System.Collections.Generic.List<Encabezados_PagoDet> EncPagoDetByIdEncab(int idencab)
+        {
+            try
+            {
+                return new Common().EncPagoDetByIdEncab(idencab);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The int result is passed through as returned, and failure yields 0. A caller must treat
+        /// 0 as "nothing saved or error".
+        /// </summary>
+        public int EncPagoSaveChanges(Encabezados_PagoDet encP)
+        {
+            try
+            {
+                return new Common().EncPagoSaveChanges(encP);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Each tuple is returned as produced by SaveChangeConceptos, one per processed entry. On
+        /// failure the whole call returns null rather than a partial list, so a client cannot tell
+        /// which notes were handled.
+        /// </summary>
+        public System.Collections.Generic.List<Tuple<int, bool, string>> EncabezadosSaveChangeConceptos(int[] notasIds, int idConcepto)
+        {
+            try
+            {
+                return new Common().EncabezadosSaveChangeConceptos(notasIds, idConcepto);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The field name and untyped value are handed straight to the business object. Any problem
+        /// resolving or converting them surfaces as an exception and ends as a logged null here.
+        /// </summary>
+        public ModificacionUI EncabezadosSaveChangesByCampo(int idEncab, string campo, object value)
+        {
+            try
+            {
+                return new Common().EncabezadosSaveChangesByCampo(idEncab, campo, value);
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(GerMethodName(MethodInfo.GetCurrentMethod()), ex.Message.ToString(), "LansazoService", ex.ToString());
+                return null;
+            }
+        }
     }
 }

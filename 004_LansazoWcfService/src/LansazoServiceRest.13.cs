@@ -38,82 +38,11 @@ namespace Lansazo.WcfService
 
         #region Formas De Pagos
 
-        public IEnumerable<EntidadBaseUI> FormasPagoFillsCombos()
-        { try { return new Common().FormasPagoFillsCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        /// <summary>
-        /// The disable flag is passed through unchanged to the data layer.
-        /// </summary>
-        public IEnumerable<EntidadBaseUI> FormasPagoFillsCombosDocs(string formasPagos, bool disable)
-        {
-            try 
-            { 
-                var db = GetCommon(true);
-                int[] vFormasPagos;
-                // When the list is empty or not usable as checked by Validar, null is passed on,
-                // leaving the data layer to decide what a missing filter means instead of
-                // receiving an empty array.
-                if (formasPagos.Validar())
-                    vFormasPagos = null;
-                else
-                    vFormasPagos = formasPagos.mySplit(Sp.T).Select(int.Parse).ToArray();
-                return db.FormasPagoFillsCombosDocs(vFormasPagos, disable); 
-            } catch (Exception ex) { 
-                LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); 
-                return null; }
-        }
-        public List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos()
-        { try { return new Common().Encabezados_PagosDet_FormasPagoFillCombos(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
         /// <summary>
         /// Materialized with ToList so that query errors stay inside this catch.
         /// </summary>
         public List<Encabezados_PagoDet_NoRef> EncPagoDetByIdEncab(int idencab)
         { try { return new Common().EncPagoDetByIdEncab(idencab).Select(x => x.Encabezados_PagoDet_NoRef).ToList(); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return null; } }
-        /// <summary>
-        /// Shared body for the three payment detail operations: map the record, let the caller mark
-        /// it as added, modified or deleted, then save once.
-        /// </summary>
-        private int ApplyPagoDetChange(Encabezados_PagoDet_NoRef t, Action<Encabezados_PagoDet> action)
-        {
-            // Stays 0 only if the save itself returns 0; an exception always overwrites it with
-            // -1.
-            var d = 0;
-            try
-            {
-                var e = new Encabezados_PagoDet();
-                // The mapper fills a fresh entity, so every field the entity persists must come
-                // from the incoming record; no existing row is loaded and merged first.
-                EncPagoDetMapToEntidad(t, e);
-                // The tracking state has to be set after mapping and before the save call, because
-                // the save method decides between insert, update and delete from that mark alone.
-                action(e);
-                d = new Common().EncPagoSaveChanges(e);
-            }
-            catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); d = -1; }
-            return d;
-        }
-        /// <summary>
-        /// The outer catch rarely fires because ApplyPagoDetChange already catches and returns -1;
-        /// callers should treat both 0 and negative results as failure.
-        /// </summary>
-        public int EncPagoSaveChanges_CREATE(Encabezados_PagoDet_NoRef encP) { try { return ApplyPagoDetChange(encP, t => MarkObjectTracker.MarkAsAdded(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
-        public int EncPagoSaveChanges_UPDATE(Encabezados_PagoDet_NoRef encP) { try { return ApplyPagoDetChange(encP, t => MarkObjectTracker.MarkAsModified(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
-        public int EncPagoSaveChanges_DELETE(Encabezados_PagoDet_NoRef encP) { try { return ApplyPagoDetChange(encP, t => MarkObjectTracker.MarkAsDeleted(t)); } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); return 0; } }
-        /// <summary>
-        /// Same as the CREATE path, but a failure returns 0 instead of -1, so callers of this
-        /// method cannot tell an error apart from a save that reported 0.
-        /// </summary>
-        public int EncPagoSaveChangesFactPos(Encabezados_PagoDet_NoRef encP)
-        { 
-            int i = 0;
-            try {
-                var e = new Encabezados_PagoDet();
-                EncPagoDetMapToEntidad(encP, e);
-                MarkObjectTracker.MarkAsAdded(e);
-                i = new Common().EncPagoSaveChanges(e);
-            } catch (Exception ex) { LogHelper.LogError((MethodBase.GetCurrentMethod().DeclaringType.Namespace + Sp.A + MethodBase.GetCurrentMethod().DeclaringType.Name), (MethodBase.GetCurrentMethod().ReflectedType.Name + Sp.A + MethodBase.GetCurrentMethod().Name), ex.InnerException != null ? ex.InnerException.Message : ex.Message, ex.StackTrace); i = 0; }
-            return i;
-        }
-
 
         public IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoGet(string ids)
         {

@@ -107,50 +107,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>
-        /// Each tuple holds an int, a flag and a text as returned by the data layer for the given
-        /// notes and concept.
-        /// </summary>
-        public List<Tuple<int, bool, string>> EncabezadosSaveChangeConceptos(string notasIds, int idConcepto)
-        {
-            try
-            {
-                var iddDb = GetLansazoBd();
-                // Note ids use the same 't' separator. An empty string sends null to the data
-                // layer.
-                var idNotas = !string.IsNullOrEmpty(notasIds) ? notasIds.Split('t').Select(int.Parse).ToArray() : null;
-
-                return iddDb.EncabezadosSaveChangeConceptos(idNotas, idConcepto);
-            }
-            catch (Exception ex)
-            {
-                Log.Error("LansazoWcfServiceLog",
-                    Mensaje.Concatenar("Error en: ", Mensaje.MetodoActual(2), "; Error:", ex.Message));
-
-                return null;
-            }
-        }
-        /// <summary>
-        /// The field name and value are passed on as given. An exception from the data layer
-        /// becomes a logged null.
-        /// </summary>
-        public ModificacionUI EncabezadosSaveChangesByCampo(int idEncab, string campo, object value)
-        {
-            try
-            {
-                var iddDb = GetLansazoBd();
-
-                return iddDb.EncabezadosSaveChangesByCampo(idEncab, campo, value);
-            }
-            catch (Exception ex)
-            {
-                Log.Error("LansazoWcfServiceLog",
-                    Mensaje.Concatenar("Error en: ", Mensaje.MetodoActual(2), "; Error:", ex.Message));
-
-                return null;
-            }
-        }
-
         public bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int numDocumento, int tipDocumento)
         {
             try

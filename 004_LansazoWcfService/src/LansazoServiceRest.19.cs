@@ -419,33 +419,6 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
-        // Locks the documents listed in idencabs. Nothing is returned, and a failure is only
-        // logged, so a caller cannot tell whether the lock was applied.
-        public void bloqueardocumentos(string idencabs)
-        {
-            try
-            {
-                new Common().bloqueardocumentos(idencabs);
-            }
-            catch (Exception e)
-            {
-                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
-            }
-        }
-
-        // Mirror of bloqueardocumentos. It also returns nothing on failure, so callers get no
-        // confirmation that the documents were unlocked.
-        public void desbloqueardocumentos(string idencabs)
-        {
-            try
-            {
-                new Common().desbloqueardocumentos(idencabs);
-            }
-            catch (Exception e)
-            {
-                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
-            }
-        }
         // Unlike most methods here, the dates arrive as DateTime, not text. The returned headers
         // are mapped with every VEncabezados_NoRef field, including DetCostoPromBodegas.
         public List<VEncabezados_NoRef> ValidarCostoPromedio(string idEmpresas, DateTime fechaIniT, DateTime fechaFinT)      

@@ -67,20 +67,6 @@ namespace Lansazo.WcfService
             return stream;
         }
 
-        // Returns 0 on any error, so callers cannot tell a failed query from a real zero balance.
-        public decimal SaldoVentasClientesPorProducto(DateTime fechaIni, DateTime fechaFin, string idInv, int idCli, int idMov)
-        {
-            try
-            {
-                return new Common().SaldoVentasClientesPorProducto(fechaIni, fechaFin, idInv, idCli, idMov);
-            }
-            catch (Exception ex)
-            {
-                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD103", "Error en SaldoVentasClientesPorProducto para la clase MovimientosCtr: " + ex.Message, "Error SaldoVentasClientesPorProducto MovimientosCtr:", "Error servicio Llamada a SaldoVentasClientesPorProducto: " + ex.Message), AMsgTypeInOut.Out);
-                return 0;
-            }
-        }
-
         // Same as the income statement endpoint, but over a list of cut-off dates; blank optional
         // filters become null and errors return a null stream.
         public Stream GetBalanceGeneralComparative(List<string> ListfechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, bool esRango, string esNotGAAP, string esIFRS, string esAgrupIFRS)
@@ -113,38 +99,6 @@ namespace Lansazo.WcfService
 
 
             return stream;
-        }
-
-        // Moves documents in idDocs within the date range from one inventory to another. It
-        // returns the count from the data layer, and 0 on error, which looks the same as "nothing
-        // moved".
-        public int TrasladarInventarios(string idDocs, string fechaIni, string fechaFin, int InventarioAnterior, int InventarioNuevo)
-        {
-            try
-            {
-                return new Common().TrasladarInventarios(idDocs, fechaIni, fechaFin, InventarioAnterior, InventarioNuevo);
-            }
-            catch (Exception ex)
-            {
-                LogErrores.EscribirTxt(new MensajesDeError("ZsR_Td62", "Error en TrasladarInventarios encabezado movimiento: " + ex.Message, "Error TrasladarInventarios encabezado movimiento:", "Error servicio Llamada a TrasladarInventarios: " + ex.Message), AMsgTypeInOut.Out);
-                return 0;
-            }
-        }
-
-        // A blank IdIventario means all inventories (null); a non-numeric one throws and returns
-        // null. A null array on error must be checked by callers before they index it.
-        public decimal[] ComisionesPorDoc(int idEncab, string IdIventario)
-        {
-            try
-            {
-                int? idInv = string.IsNullOrWhiteSpace(IdIventario) ? null : (int?)Convert.ToInt32(IdIventario);
-                return new Common().ComisionesPorDoc(idEncab, idInv);
-            }
-            catch (Exception ex)
-            {
-                LogErrores.EscribirTxt(new MensajesDeError("ZsR_TD67", "Error ComisionesPorDoc para la clase EncabezadosMov: " + ex.Message, "Error ComisionesPorDoc EncabezadosMov:", "Error servicio  ComisionesPorDoc EncabezadosMov: " + ex.Message), AMsgTypeInOut.Out);
-                return null;
-            }
         }
 
         // Results are mapped to the NoRef types and materialized with ToList inside the try, so

@@ -42,27 +42,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Counts the headers, optionally filtered by one id given as text. Returns 0 on any error.
-        public int EncabezadosContCantidad(string idEncabe)
-        {
-            try
-            {
-                // A blank or whitespace id becomes null and is passed on as such. Text that is not
-                // a number makes Convert.ToInt32 throw, and the method returns 0. A caller cannot
-                // tell that failure apart from a real count of zero.
-                int? id = !idEncabe.IsNullOrEmpty_IsNullOrWhiteSpace() ?
-                            (int?)Convert.ToInt32(idEncabe)
-                            : null;
-
-                return new Common().EncabezadosContCantidad(id);
-            }
-            catch (Exception e)
-            {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
-                return 0;
-            }
-        }
-
         // Shared by the create, update and delete endpoints. They differ only in the action
         // applied to the converted entity. Any exception is logged here and turned into null, so
         // the outer catch in the public methods sees only errors raised before this call.
@@ -166,61 +145,6 @@ namespace Lansazo.WcfService
             }
         }
         #region metodos abonos
-        /// <summary>
-        /// Le llenan los combos a abonos doc
-        /// </summary>
-        /// <param name="idAbonaDoc"></param>
-        public IEnumerable<AbonaDocUI> AbonaDocFillsCombos(string idAbonaDoc)
-        {
-            try
-            {
-                Common com = new Common();
-
-                // The same 't'-separated format applies here. A blank string passes null to
-                // AbonaDocFillsCombos.
-                int[] selectedIds = (idAbonaDoc.IsNullOrEmpty_IsNullOrWhiteSpace() == false) ? idAbonaDoc.Split('t').Select(int.Parse).ToArray() : null;
-                return com.AbonaDocFillsCombos(selectedIds);
-            }
-            catch (Exception e)
-            {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
-                return null;
-            }
-
-        }
-
-        public IEnumerable<AbonaDocUI> AbonaDocFillsCombosById(int idCliente)
-        {
-            try
-            {
-                Common com = new Common();
-                return com.AbonaDocFillsCombosById(idCliente);
-            }
-            catch (Exception e)
-            {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
-                return null;
-            }
-        }
-
-        /// <summary>
-        /// Trae la consulta de tabla Abona_Doc donde los Id sean iguales a los enviados
-        /// </summary>
-        /// <param name="idencabcont">ID del encabezado</param>
-        public List<AbonaDocUI> AbonaDocGetPagos(int idencabcont)
-        {
-            try
-            {
-                Common com = new Common();
-                return com.AbonaDocGetPagos(idencabcont);
-            }
-            catch (Exception e)
-            {
-                Mensajes.ErrorExcepcion("Error Interno en [Get // " + ObtenerNameSpaceMetodoActual() + "].", e.CrearExcepcion());
-                return null;
-            }
-        }
-
         #endregion
 
         public IEnumerable<Encabezados_ContEspecial_NoRef> Encabezados_ContEspecialGet(string ids)

@@ -110,5 +110,54 @@ namespace Lansazo.WcfService
                 return null;
             }
         }//Fin
+
+        public IEnumerable<EntidadBaseUI> EncContFillCombos(string idsEncabCont)
+        {
+            try
+            {
+                var dmt = new Common();
+                // Ids arrive as one string joined by the letter 't', so "3t7t12" becomes [3, 7,
+                // 12]. A null or empty string passes null instead of an empty array. A piece that
+                // is not an integer, such as an empty piece from "3tt7", makes int.Parse throw,
+                // and the caller gets null.
+                return dmt.EncContFillCombos(String.IsNullOrEmpty(idsEncabCont) ? null : idsEncabCont.Split('t').Select(int.Parse).ToArray());
+            }
+            catch (Exception ex)
+            {
+                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
+                return null;
+            }
+
+        }//Fin EncContFillCombos
+
+        public IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos()
+        {
+            try
+            {
+                var dmt = new Common();
+                return dmt.ContabilizacionesFillsCombos();
+            }
+            catch (Exception ex)
+            {
+                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
+                return null;
+            }
+        }//Fin
+
+        public bool ContabilizacionesDuplicada(string CodContab)
+        {
+            try
+            {
+                var dmt = new Common();
+                // False is returned both when the code is not duplicated and when the lookup
+                // fails. A false result alone does not prove the code is free.
+                return dmt.ContabilizacionesDuplicada(CodContab);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(String.Concat("Se ha encontrado la exception: ", ex.GetBaseException().Message, " \nStackTrace: ", ex.StackTrace));
+                return false;
+            }
+        }//Fin ContabilizacionesDuplicada
     }
 }
