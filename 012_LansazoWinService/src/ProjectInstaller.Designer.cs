@@ -63,7 +63,7 @@ namespace Lansazo.WinService
             config.AppSettings.Settings["bkHora"].Value = hora;
             config.AppSettings.Settings["bkPath"].Value = bkPath;
             config.AppSettings.Settings["esIntervalo"].Value = esint;
-            config.AppSettings.Settings["ToFTP"].Value = toftp;
+            config.AppSettings.Settings["ToFtp"].Value = toftp;
             config.AppSettings.Settings["SubidaMasiva"].Value = mass;
             config.AppSettings.Settings["IntervaloAudit"].Value = audit;
             config.AppSettings.Settings["intervaloCostoProm"].Value = intervaloCostoProm;
