@@ -174,8 +174,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public static ObjectResult<T> FromSqlQuery<T>(this ObjectSet<T> set, string sql, params ObjectParameter[] parametros) where T : class
         {
-            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
-            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, valores);
+            return set.Context.ExecuteStoreQuery<T>(sql, set.EntitySet.Name, set.MergeOption, parametros.ToSqlParameters());
         }
     }
 

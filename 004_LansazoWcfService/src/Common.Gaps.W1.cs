@@ -24,13 +24,13 @@ namespace Lansazo.WcfService
         /// <summary>A context on the main database (Common.22).</summary>
         private MainEntities GetCtx()
         {
-            return new MainEntities();
+            return ContextFactory.CreateContext();
         }
 
         /// <summary>A context on the database's views, where VInventariosImagen lives (Common.22).</summary>
         private MainEntitiesViews GetCtxV()
         {
-            return new MainEntitiesViews();
+            return UtilDAL.GetMainEntitiesViews();
         }
 
         /// <summary>The products of the given ids, as InventariosGet (Common.17.InventariosGet.cs), under the name Common.22 uses.</summary>

@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
         /// <summary>Common.118.cs: a new context on the views of the main database; the caller disposes it.</summary>
         public static MainEntitiesViews GetViewContext()
         {
-            return new MainEntitiesViews();
+            return UtilDAL.GetMainEntitiesViews();
         }
     }
 

@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
         {
             internal static MainEntities ObtenerEntidades()
             {
-                return new MainEntities();
+                return ContextFactory.CreateContext();
             }
 
             internal static string ObtenerConexion(MainEntities ent)
@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
         {
             internal static MainEntities GetDbContext()
             {
-                return new MainEntities();
+                return ContextFactory.CreateContext();
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Core.Objects;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.Serialization;
 
@@ -61,8 +60,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         public static ObjectResult<T> Query<T>(this ObjectSet<T> set, string condiciones, params ObjectParameter[] parametros) where T : class
         {
-            var valores = parametros.Select(p => (object)new SqlParameter(p.Name, p.Value ?? DBNull.Value)).ToArray();
-            return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "]" + condiciones, set.EntitySet.Name, set.MergeOption, valores);
+            return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "]" + condiciones, set.EntitySet.Name, set.MergeOption, parametros.ToSqlParameters());
         }
     }
 }

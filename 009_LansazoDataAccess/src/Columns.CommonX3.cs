@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;
-using System.Data.SqlClient;
 using System.Linq;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
@@ -60,14 +59,11 @@ namespace Lansazo.DataAccess
         /// <summary>
         /// Common.118.cs (Nomina_BasesItemsFind, NominaContratosFind): the set's rows that the
         /// conditions select. Each condition begins with " AND " (the caller appends them), so they
-        /// follow a WHERE that holds for every row; each named parameter is bound to the @name of
-        /// its condition, and the rows are tracked as the set's merge option says (EF6's
-        /// ObjectContext.ExecuteStoreQuery).
+        /// follow a WHERE that holds for every row, as in ExecuteStoreQuery (Common.139).
         /// </summary>
         public static ObjectResult<T> CreateSourceQuery<T>(this ObjectSet<T> set, string condiciones, params ObjectParameter[] parametros) where T : class
         {
-            var valores = parametros.Select(p => (object)new SqlParameter("@" + p.Name, p.Value ?? DBNull.Value)).ToArray();
-            return set.Context.ExecuteStoreQuery<T>("SELECT * FROM [" + set.EntitySet.Name + "] WHERE 1 = 1" + condiciones, set.EntitySet.Name, set.MergeOption, valores);
+            return set.ExecuteStoreQuery(condiciones, parametros);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
         /// <summary>A new context of the main model (connection string name=MainEntities); the caller disposes it.</summary>
         public static MainEntities GetContextoPublico()
         {
-            return new MainEntities();
+            return ContextFactory.CreateContext();
         }
     }
 }
