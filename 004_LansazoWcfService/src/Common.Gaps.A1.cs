@@ -13,12 +13,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
-        /// <summary>Common.28.cs: the validation switch (ValidarDatos) under the name that gates ValidateClientesZona1.</summary>
-        public bool KP_Rol_OperMaestras() => ValidarDatos;
-
-        /// <summary>Common.29.cs: the validation switch (ValidarDatos) under the name that gates ValidateClientesZona2.</summary>
-        public bool HavePendingRequest() => ValidarDatos;
-
         /// <summary>Common.28.cs: the reply of a save, its code and its message.</summary>
         private static ModificacionUI_V2 KP_Modificacion(int codigo, string mensaje)
         {

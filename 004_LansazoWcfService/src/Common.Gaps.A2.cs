@@ -44,20 +44,11 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
-        /// <summary>The validation switch (Common.Saving.cs) under the name Common.35 uses.</summary>
-        public bool ValidarReglas => ValidarDatos;
-
-        /// <summary>The validation switch (Common.Saving.cs) under the name Common.58 uses.</summary>
-        public bool ValidarSeguridad() => ValidarDatos;
-
         /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.58 uses.</summary>
         internal string ProcesarExceptionLINQ(Exception ex)
         {
             return SQLMensajeError(ex);
         }
-
-        /// <summary>The validation switch (Common.Saving.cs) under the name Common.38 uses.</summary>
-        public bool ChangeDetectionEnabled() => ValidarDatos;
 
         /// <summary>Common.38.cs: the result of a save that failed, with its code and text.</summary>
         internal ModificacionUI_V2 PopulateMod(int codigo, string mensaje)

@@ -15,9 +15,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
-        /// <summary>Common.130 (NominaItemsProgramadosSaveChanges): the validation switch under another name.</summary>
-        public bool NoGrabarPeriodicos() => ValidarDatos;
-
         /// <summary>
         /// Common.105 (the update's file list): a file belongs to the expected folder when its
         /// version text holds it. Written as Common.215.cs holds it (that file stays out of the

@@ -77,9 +77,6 @@ namespace Lansazo.WcfService
             return resultado;
         }
 
-        /// <summary>The validation switch (ValidarDatos) under the name Common.185 reads.</summary>
-        public bool NoTradicionalEntities => ValidarDatos;
-
         /// <summary>
         /// The message of a save refused for a duplicate key (Common.185): SQL Server's text of the
         /// unique index or key violation (errors 2601, 2627) found in the chain; empty for any other failure.

@@ -9,9 +9,6 @@ namespace Lansazo.WcfService
     /// </summary>
     public partial class Common
     {
-        /// <summary>The validation switch (Common.Saving.cs) under the name Common_Nomina_Clasificacion.cs uses.</summary>
-        public bool ValidarEnArchivo() => ValidarDatos;
-
         /// <summary>Whether a payroll classification with that number is stored (Common_Nomina_Clasificacion.cs).</summary>
         public bool ExisteNominaClasif(int idClasif)
         {

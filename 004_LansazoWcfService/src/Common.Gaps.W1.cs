@@ -36,15 +36,6 @@ namespace Lansazo.WcfService
         /// <summary>The products of the given ids, as InventariosGet (Common.17.InventariosGet.cs), under the name Common.22 uses.</summary>
         public IEnumerable<Inventarios> Inventarios(int[] ids) => InventariosGet(ids);
 
-        /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.22 uses.</summary>
-        public bool TienePermisos() => ValidarDatos;
-
-        /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.81 uses.</summary>
-        public bool ValidarAutorizacion() => ValidarDatos;
-
-        /// <summary>The validation switch (ValidarDatos, Common.Saving.cs) under the name Common.3 uses.</summary>
-        public bool ValidateAccess() => ValidarDatos;
-
         /// <summary>
         /// Common.75 UpdateEscluirMov: the line's row was gone after its save. No table holds the code;
         /// it takes 105, the ModificacionUI code of a save that left nothing saved.

@@ -14,17 +14,8 @@ namespace Lansazo.WcfService
         /// <summary>The checks of a position before it is saved (ValidateCargo, Common.Cargos.cs), under the name Common.119 uses.</summary>
         internal ModificacionUI_V2 NominaCargosValidar(Nomina_Cargos cargo) => ValidateCargo(cargo);
 
-        /// <summary>The validation switch (Common.Saving.cs) under the name Common.179 uses.</summary>
-        public bool ConexionActiva() => ValidarDatos;
-
-        /// <summary>The validation switch (Common.Saving.cs) under the name Common.180 uses.</summary>
-        public bool HasChanges() => ValidarDatos;
-
         /// <summary>Common.180.cs: the service log, as that file writes to it.</summary>
         private static readonly CommonW2Logger _logService = new CommonW2Logger();
-
-        /// <summary>Common.170.cs: true when the save skips its validation, the validation switch (Common.Saving.cs) turned off.</summary>
-        public bool isSp => !ValidarDatos;
     }
 
     /// <summary>Common.170.cs: the service log (LansazoLog), under the name that file writes to.</summary>

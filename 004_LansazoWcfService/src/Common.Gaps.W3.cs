@@ -23,12 +23,6 @@ namespace Lansazo.WcfService
             return SQLMensajeError(ex);
         }
 
-        /// <summary>The validation switch (Common.Saving) under the name Common.6 uses.</summary>
-        public bool Validate() => ValidarDatos;
-
-        /// <summary>The validation switch (Common.Saving) under the name Common.13's ClientesDeleteAll uses.</summary>
-        public bool ClientesDeleteValidar() => ValidarDatos;
-
         /// <summary>Common.95.cs: saves a link between a header and a crossed document (Common.96's MovCrucesSaveChanges).</summary>
         internal bool Encabezados_Mov_CrucesSave(Encabezados_Mov_Cruces cruce) => MovCrucesSaveChanges(cruce);
     }

@@ -32,6 +32,24 @@ namespace Lansazo.WcfService
         public bool RequiereValidacion() => ValidarDatos;
         public bool fnRequiereValidacion() => ValidarDatos;
         public bool ShouldValidate() => ValidarDatos;
+        public bool KP_Rol_OperMaestras() => ValidarDatos;
+        public bool HavePendingRequest() => ValidarDatos;
+        public bool ValidarReglas => ValidarDatos;
+        public bool ValidarSeguridad() => ValidarDatos;
+        public bool ChangeDetectionEnabled() => ValidarDatos;
+        public bool NoGrabarPeriodicos() => ValidarDatos;
+        public bool NoTradicionalEntities => ValidarDatos;
+        public bool ValidarEnArchivo() => ValidarDatos;
+        public bool TienePermisos() => ValidarDatos;
+        public bool ValidarAutorizacion() => ValidarDatos;
+        public bool ValidateAccess() => ValidarDatos;
+        public bool ConexionActiva() => ValidarDatos;
+        public bool HasChanges() => ValidarDatos;
+        public bool Validate() => ValidarDatos;
+        public bool ClientesDeleteValidar() => ValidarDatos;
+
+        /// <summary>Common.170: true when a save skips its validation (the switch turned off).</summary>
+        public bool isSp => !ValidarDatos;
 
         /// <summary>
         /// The handler hooked to SavingChanges. Of its names only oEntityMgr_LogDetallePorAcciones
