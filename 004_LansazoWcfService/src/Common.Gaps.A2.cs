@@ -166,10 +166,12 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>Common.34.cs's log: forwards to the service log (LansazoLog).</summary>
+    /// <summary>The log of Common.34.cs (logger) and Common.180.cs (_logService): forwards to the service log (LansazoLog).</summary>
     public sealed class CommonA2Logger
     {
-        public void Error(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
+        public void Error(string mensaje) => LansazoLog.EscribirError(mensaje);
+
+        public void WriteError(string mensaje) => LansazoLog.EscribirError(mensaje);
 
         /// <summary>The messages of the exception and of each inner one.</summary>
         public string GetExceptionSummary(Exception ex) => LansazoLog.ChainMessages(ex);

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
         internal ModificacionUI_V2 NominaCargosValidar(Nomina_Cargos cargo) => ValidateCargo(cargo);
 
         /// <summary>Common.180.cs: the service log, as that file writes to it.</summary>
-        private static readonly CommonW2Logger _logService = new CommonW2Logger();
+        private static readonly CommonA2Logger _logService = new CommonA2Logger();
     }
 
     /// <summary>Common.170.cs: the service log (LansazoLog), under the name that file writes to.</summary>
@@ -37,12 +37,6 @@ namespace Lansazo.WcfService
     public static class Mod
     {
         public static string ErrorMessageFormat(Common origen, Exception ex) => Log.GetMessage(ex);
-    }
-
-    /// <summary>The service log (LansazoLog) under the instance names the files of Common W2 call.</summary>
-    public sealed class CommonW2Logger
-    {
-        public void WriteError(string mensaje) => LansazoLog.WriteEntry("ERROR", mensaje);
     }
 
     public partial class General
