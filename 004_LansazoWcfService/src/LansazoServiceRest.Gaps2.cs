@@ -60,7 +60,7 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.16.cs, LansazoServiceRest_Conciliacion.cs
         internal static int ToInt32(this string texto) => int.Parse(texto, CultureInfo.InvariantCulture);
-        internal static int ToInteger(this string texto) => int.Parse(texto, CultureInfo.InvariantCulture);
+        internal static int ToInteger(this string texto) => texto.ToInt32();
         internal static bool ToBoolean(this string texto) => bool.Parse(texto);
 
         // LansazoServiceRest.3.4.cs: Id.To().Boolean(out bool EsActivo): the text read as a flag

@@ -1,4 +1,4 @@
-using System.Globalization;
+using Lansazo.WcfService;
 
 namespace Lansazo.Utilidades
 {
@@ -8,10 +8,6 @@ namespace Lansazo.Utilidades
         /// The code typed in a search box as a whole number (Common.Specific reads the IFRS risk code this way);
         /// 0 when the text is empty or not a whole number.
         /// </summary>
-        public static int Int32(string value)
-        {
-            int result;
-            return int.TryParse(value == null ? null : value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : 0;
-        }
+        public static int Int32(string value) => value.aInt();
     }
 }
