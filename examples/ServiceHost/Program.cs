@@ -11,19 +11,41 @@ using Lansazo.WcfService;
 namespace Lansazo.ServiceHost
 {
     /// <summary>
-    /// The host's part (IIS hosts the service where it is deployed): opens the files service of
-    /// LansazoServiceRest (ILansazoFilesService, WebHttpBinding) on the base address of App.config,
-    /// says where it listens, and runs until stopped. LansazoService (SOAP) and LansazoServiceRest's
-    /// own contract join it once they implement every operation of ILansazoService and ILansazoServiceRest.
+    /// The host's part (IIS hosts the service where it is deployed): opens LansazoService (SOAP,
+    /// ILansazoService on BasicHttpBinding), LansazoServiceRest (REST/JSON, ILansazoServiceRest on
+    /// WebHttpBinding) and its files service (ILansazoFilesService) on the base addresses of App.config,
+    /// says where each listens, and runs until stopped.
     /// </summary>
     public static class Program
     {
         static void Main()
         {
+            var soap = OpenSoapService(new Uri(ConfigurationManager.AppSettings["LansazoService"]));
+            var rest = OpenRestService(new Uri(ConfigurationManager.AppSettings["LansazoServiceRest"]));
             var files = OpenFilesService(new Uri(ConfigurationManager.AppSettings["LansazoFilesService"]));
-            Console.WriteLine("Listening on " + files.BaseAddresses[0]);
+            foreach (var host in new[] { soap, rest, files })
+                Console.WriteLine("Listening on " + host.BaseAddresses[0]);
             Console.WriteLine("Running until stopped.");
             Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>Opens the SOAP service (every operation of ILansazoService) at the given base address.</summary>
+        public static System.ServiceModel.ServiceHost OpenSoapService(Uri address)
+        {
+            var soap = new System.ServiceModel.ServiceHost(typeof(LansazoService), address);
+            soap.AddServiceEndpoint(typeof(ILansazoService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
+            soap.Open();
+            return soap;
+        }
+
+        /// <summary>Opens the REST service (every operation of ILansazoServiceRest, JSON) at the given base address.</summary>
+        public static WebServiceHost OpenRestService(Uri address)
+        {
+            var rest = new WebServiceHost(typeof(LansazoServiceRest), address);
+            rest.AddServiceEndpoint(typeof(ILansazoServiceRest), new WebHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "")
+                .Behaviors.Add(new WebHttpBehavior());
+            rest.Open();
+            return rest;
         }
 
         /// <summary>Opens the files service at the given base address.</summary>

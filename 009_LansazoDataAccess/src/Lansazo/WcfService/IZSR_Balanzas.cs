@@ -15,25 +15,13 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Balanzas
+    public partial interface IZSR_Balanzas
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "BalanzaGetDatosConfiguracion?nomEquipo={nomEquipo}&macAdress={macAdress}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Inventarios_Balanzas_NoRef> BalanzaGetDatosConfiguracion(string nomEquipo, string macAdress);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "BalanzasFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> BalanzasFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "BalanzasPorEquipoGet", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Balanzas_PorEquipo_NoRef> BalanzasPorEquipoGet();
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "BalanzasPorEquipoSaveChanges", RequestFormat = WebMessageFormat.Json,

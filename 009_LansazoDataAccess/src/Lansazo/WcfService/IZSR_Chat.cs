@@ -15,30 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Chat
+    public partial interface IZSR_Chat
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetConversacionPreguntasByFecha?Fecha={Fecha}&Todos={Todos}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        System.Collections.Generic.List<Lansazo.DataAccess.ChatType> GetConversacionPreguntasByFecha(string Fecha, bool Todos);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetConversacionesByIdConversacion?Fecha={Fecha}&IdChatConversacion={IdChatConversacion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        System.Collections.Generic.List<Lansazo.DataAccess.ChatType> GetConversacionesByIdConversacion(string Fecha, int IdChatConversacion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConversacionSaveChanges?Mensaje={Mensaje}&IdChatPregunta={IdChatPregunta}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ConversacionSaveChanges(string Mensaje, int IdChatPregunta);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ValidateUsuario?Usuario={Usuario}&serial={serial}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateUsuario(string Usuario, string serial);
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Ciudades
+    public partial interface IZSR_Ciudades
     {
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "CiudadesSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -54,18 +54,6 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> CiudadesFillsCombos(bool disable);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "CiudadesFillsCombosById?disable={disable}&IdCiudades={IdCiudades}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> CiudadesFillsCombosById(bool disable, string IdCiudades);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "CiudadesFillsCombosByPais?idPais={idPais}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> CiudadesFillsCombosByPais(int idPais);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CiudadesFillsCombosdep?todos={todos}&id={id}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -77,10 +65,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Ciudades_NoRef> CiudadesFind(bool todos, string idCiudad, string descripcion);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "CiudadesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Ciudades_NoRef> CiudadesGet(string ids);
     }
 }

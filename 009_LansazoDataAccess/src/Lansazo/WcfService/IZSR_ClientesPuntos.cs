@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_ClientesPuntos
+    public partial interface IZSR_ClientesPuntos
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "SaldoPuntosGet?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
@@ -23,10 +23,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         decimal SaldoPuntosGet(int idCliente);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetClientesPuntos?fechaFin={fechaFin}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetClientesPuntos_Result_NoRef> GetClientesPuntos(string fechaFin, string idCliente);
     }
 }

@@ -15,32 +15,8 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_ClientesTiposDirecciones
+    public partial interface IZSR_ClientesTiposDirecciones
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposDireccionesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ClientesTiposDireccionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_CREATE(Clientes_TiposDireccion_NoRef TipoDireccion);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ClientesTiposDireccionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_UPDATE(Clientes_TiposDireccion_NoRef TipoDireccion);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesTiposDireccionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_DELETE(Clientes_TiposDireccion_NoRef TipoDireccion);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposDireccionesMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
@@ -53,10 +29,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ClientesTiposDireccionesDuplicada(int IdTipDir);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposDireccionesFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesFind(bool todos, string codigo, string descripcion);
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_ConciliacionBancaria
+    public partial interface IZSR_ConciliacionBancaria
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ConciliacionTipoGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
@@ -120,100 +120,10 @@ namespace Lansazo.WcfService
         int ConciliacionAgrupacionMaxima();
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionBancariaTipoDebitoCredito", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> ConciliacionBancariaTipoDebitoCredito();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetConciliacionContable?empresas={empresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&cuentas={cuentas}&docs={docs}&idConcil={idConcil}&EsAntiguosContab={EsAntiguosContab}&IdEncab={IdEncab}&EsAntiguosExt={EsAntiguosExt}&ReInit={ReInit}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int GetConciliacionContable(string empresas, string fechaIni, string fechaFin, string cuentas, string docs, int idConcil, bool EsAntiguosContab, int IdEncab, bool EsAntiguosExt, bool ReInit);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionMatch?idconcil={idconcil}&Aprox={Aprox}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ConciliacionMatch(int idconcil, string Aprox);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionManual?idconcil={idconcil}&movExt={movExt}&movContab={movContab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ConciliacionManual(int idconcil, string movExt, string movContab);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AproximacionesConcilGet", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> AproximacionesConcilGet();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionEncFind?todos={todos}&banco={banco}&descripcion={descripcion}&codigo={codigo}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<ConciliacionBanc_Encabezados_NoRef> ConciliacionEncFind(bool todos, string banco, string descripcion, string codigo);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ConciliacionEncSaveChanges_CREATE(ConciliacionBanc_Encabezados_NoRef ConEnc);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ConciliacionEncSaveChanges_UPDATE(ConciliacionBanc_Encabezados_NoRef ConEnc);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ConciliacionEncSaveChanges_DELETE(ConciliacionBanc_Encabezados_NoRef ConEnc);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionEncGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<ConciliacionBanc_Encabezados_NoRef> ConciliacionEncGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionMovGet?idConci={idConci}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<ConciliacionBanc_MovExtracto_NoRef> ConciliacionMovGet(int idConci);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ConciliacionMovSaveChanges_CREATE(ConciliacionBanc_MovExtracto_NoRef ConMov);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ConciliacionMovSaveChanges_UPDATE(ConciliacionBanc_MovExtracto_NoRef ConMov);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ConciliacionMovSaveChanges_DELETE(ConciliacionBanc_MovExtracto_NoRef ConMov);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ConciliacionTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<CombosUI> ConciliacionTiposFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "VContablesConcilGet?idConcil={idConcil}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VContablesConcil_NoRef> VContablesConcilGet(int idConcil);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ConciliacionContabSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -233,112 +143,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.Bare)]
         EntidadBaseUI ConciliacionContabSaveChanges_DELETE(ConciliacionBanc_MovContable_NoRef ConContab);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacioConfiGet?idConcil={idConcil}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<ConciliacionBanc_Configuracion_NoRef> ConciliacioConfiGet(int idConcil);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionConfiSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int ConciliacionConfiSaveChanges_CREATE(ConciliacionBanc_Configuracion_NoRef confi);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionConfiSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int ConciliacionConfiSaveChanges_UPDATE(ConciliacionBanc_Configuracion_NoRef confi);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionConfiSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int ConciliacionConfiSaveChanges_DELETE(ConciliacionBanc_Configuracion_NoRef confi);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionAgrupacionesFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> ConciliacionAgrupacionesFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionConcordanciaFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> ConciliacionConcordanciaFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionBancariaAgrupacionSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool ConciliacionBancariaAgrupacionSaveChanges_CREATE(ConciliacionBanc_Config_Agrup_NoRef concil);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionBancariaAgrupacionSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool ConciliacionBancariaAgrupacionSaveChanges_UPDATE(ConciliacionBanc_Config_Agrup_NoRef concil);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionBancariaAgrupacionSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool ConciliacionBancariaAgrupacionSaveChanges_DELETE(ConciliacionBanc_Config_Agrup_NoRef concil);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UpdateConciliacionAgrups?Idconcil={Idconcil}&IdAgrups={IdAgrups}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool UpdateConciliacionAgrups(int Idconcil, string IdAgrups);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionBancComodinesGet?idConcil={idConcil}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<ConciliacionBanc_Config_Cuentas_NoRef> ConciliacionBancComodinesGet(int idConcil);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionComodinesUpdate?Idconcil={Idconcil}&IdConfig={IdConfig}&Tipo={Tipo}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ConciliacionComodinesUpdate(int Idconcil, int IdConfig, bool Tipo);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionComodinesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int ConciliacionComodinesSaveChanges_CREATE(ConciliacionBanc_Config_Cuentas_NoRef conCuen, int IdConcil);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionComodinesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int ConciliacionComodinesSaveChanges_UPDATE(ConciliacionBanc_Config_Cuentas_NoRef conCuen, int IdConcil);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionComodinesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int ConciliacionComodinesSaveChanges_DELETE(ConciliacionBanc_Config_Cuentas_NoRef conCuen, int IdConcil);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionAsociarCuentas?Idconcil={Idconcil}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ConciliacionAsociarCuentas(int Idconcil);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionMatchDeleteAll?IdMovExt={IdMovExt}&IdMovCont={IdMovCont}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ConciliacionMatchDeleteAll(string IdMovExt, string IdMovCont);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetSaldoCuenta?fechaFin={fechaFin}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&IdEmpresas={IdEmpresas}&IFRS={IFRS}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        decimal GetSaldoCuenta(string fechaFin, string cuentaIni, string cuentaFin, string IdEmpresas, string IFRS);
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Contabilizaciones
+    public partial interface IZSR_Contabilizaciones
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ContabilizacionesFillsCombos", RequestFormat = WebMessageFormat.Json,
@@ -24,64 +24,10 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ContabilizacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ContabilizacionesSaveChanges_CREATE(Contabilizaciones_NoRef Con);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ContabilizacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ContabilizacionesSaveChanges_UPDATE(Contabilizaciones_NoRef Con);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ContabilizacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ContabilizacionesSaveChanges_DELETE(Contabilizaciones_NoRef Con);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ContabilizacionesDuplicada?CodContab={CodContab}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ContabilizacionesDuplicada(string CodContab);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ContabilizacionesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Contabilizaciones_NoRef> ContabilizacionesGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ContabilizacionesFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Contabilizaciones_NoRef> ContabilizacionesFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Contabilizaciones_DetFind?todos={todos}&IdContab={IdContab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Contabilizaciones_Det_NoRef> Contabilizaciones_DetFind(bool todos, string IdContab);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ContabilizacionesDetSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ContabilizacionesDetSaveChanges_CREATE(Contabilizaciones_Det_NoRef ConD);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ContabilizacionesDetSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ContabilizacionesDetSaveChanges_UPDATE(Contabilizaciones_Det_NoRef ConD);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ContabilizacionesDetSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ContabilizacionesDetSaveChanges_DELETE(Contabilizaciones_Det_NoRef ConD);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "contabilizarDoc?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
@@ -101,46 +47,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> Contabilizaciones_TiposFillsCombos();
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ContabilizacionesCostosGet?idCont={idCont}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Contabilizaciones_Costos_NoRef> ContabilizacionesCostosGet(string idCont);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Listar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Contabilizaciones_Costos_NoRef> Listar_Contabilizaciones_Costos();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void insertar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void actualizar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "contabilizarDoc_Validar?fechaIni={fechaIni}&fechaFin={fechaFin}&prefDoc={prefDoc}&comprobIni={comprobIni}&comprobFin={comprobFin}&maestroCuentas={maestroCuentas}&maestroTerceros={maestroTerceros}&maestroCentroCosto={maestroCentroCosto}&deLaEmpresa={deLaEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<ContabilizarDoc_Validar_Result_NoRef> contabilizarDoc_Validar(DateTime fechaIni, DateTime fechaFin, string prefDoc, string comprobIni, string comprobFin, bool maestroCuentas, bool maestroTerceros, bool maestroCentroCosto, bool deLaEmpresa);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "generarCrucesCont?fecha1={fecha1}&fecha2={fecha2}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GenerarCrucesCont_Result_NoRef> generarCrucesCont(string fecha1, string fecha2);
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Correos
+    public partial interface IZSR_Correos
     {
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "UsuariosCorreosSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -36,18 +36,6 @@ namespace Lansazo.WcfService
         int UsuariosCorreosSaveChanges_DELETE(Usuarios_Correos_NoRef usuCorr);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGetByIdUsuario?idsUsuario={idsUsuario}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_Correos_NoRef> UsuariosCorreosGetByIdUsuario(string idsUsuario = null);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGet?idsEmail={idsEmail}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_Correos_NoRef> UsuariosCorreosGet(string idsEmail);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Usuarios_correosGetEmail?ids={ids}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -58,12 +46,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<EntidadBaseUI> UsuariosCorreosPlantillasTipoFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGetPlantillaTags?idTipoPlantilla={idTipoPlantilla}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_CorreosPlantillasTags_NoRef> UsuariosCorreosGetPlantillaTags(string idTipoPlantilla);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "TercerosGetEmail?ids={ids}", RequestFormat = WebMessageFormat.Json,
@@ -119,16 +101,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.Bare)]
         int EmailsRecursosSaveChanges_DELETE(Emails_DocRecursos_NoRef prEmail);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmailDeleteAll", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EmailDeleteAll();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "replacePdfName", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Dictionary<int, string> replacePdfName(string[] IdEncabs);
     }
 }

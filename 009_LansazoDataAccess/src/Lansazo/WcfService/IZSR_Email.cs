@@ -8,39 +8,7 @@ namespace Lansazo.WcfService
     using System.ServiceModel.Web;
 
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Email
+    public partial interface IZSR_Email
     {
-        [OperationContract]
-        [WebInvoke(UriTemplate = "sendEmailMessage",
-            Method = "POST",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string[] sendEmailMessage(List<EntidadBaseUI> To, int IdEmpresa, int mailPriority);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "sendEmailPasswordReset?to={to}&toDescription={toDescription}&password={password}&customMessage={customMessage}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        ErrorMessage sendEmailPasswordReset(string to, string toDescription, string password, string customMessage);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "v1/sendEmailPasswordReset?to={to}&toDescription={toDescription}&password={password}&customMessage={customMessage}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
-        ErrorMessage sendEmailPasswordReset_V1(string to, string toDescription, string password, string customMessage);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "v2/sendEmailPasswordReset?to={to}&toDescription={toDescription}&password={password}&customMessage={customMessage}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        ErrorMessage sendEmailPasswordReset_V2(string to, string toDescription, string password, string customMessage);
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Empresas
+    public partial interface IZSR_Empresas
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmpresasGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
@@ -42,18 +42,6 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 EmpresasSaveChanges_DELETE(Empresas_NoRef empresa);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresaDuplicada?idEmpresad={idEmpresad}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EmpresaDuplicada(int idEmpresad);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresaRepresentanteContador?IdEmpresa={IdEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        String EmpresaRepresentanteContador(int IdEmpresa);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmpresasFind?todos={todos}&nit={nit}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -78,12 +66,6 @@ namespace Lansazo.WcfService
         IEnumerable<EmpresasUI> EmpresasFillsCombosById(int idEmpresa);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresaCondEspFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> EmpresaCondEspFillsCombos();
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmpresasFactElectProve", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -94,36 +76,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<CombosUI> EmpresasFactElectEnvio(int idProveedor, string idTipoResol = "0");
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "FacturacionElectronica_TipoEnvioFind?todos={todos}&idTipoEnvio={idTipoEnvio}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Lansazo.DataAccess.FacturacionElectronica_TipoEnvio_NoRef> FacturacionElectronica_TipoEnvioFind(bool todos, string idTipoEnvio);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Empresas_FeEspecialGet?id={id}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Lansazo.DataAccess.Empresas_FeEspeciales_NoRef> Empresas_FeEspecialGet(int id);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Empresas_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool Empresas_EspecialSaveChanges_CREATE(Lansazo.DataAccess.Empresas_FeEspeciales_NoRef espEmp);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "Empresas_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool Empresas_EspecialSaveChanges_UPDATE(Lansazo.DataAccess.Empresas_FeEspeciales_NoRef espEmp);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "Empresas_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool Empresas_EspecialSaveChanges_DELETE(Lansazo.DataAccess.Empresas_FeEspeciales_NoRef espEmp);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PermisosAlertasCalendarios?Permiso={Permiso}&Empresa={Empresa}", RequestFormat = WebMessageFormat.Json,
@@ -149,22 +101,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<CombosUI4> TipoTributoFillsCombos();
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ActividadesFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<CombosUI> ActividadesFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ActividadesFillsCombosById?idActiv={idActiv}&disable={disable}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<CombosUI> ActividadesFillsCombosById(string idActiv, bool disable);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ActividadesUpdate?idActividad={idActividad}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> ActividadesUpdate(string idActividad);
     }
 }

@@ -15,48 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_EmpresasActividades
+    public partial interface IZSR_EmpresasActividades
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Empresas_ActividadesEcon_NoRef> EmpresasActivGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EmpresasActivSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EmpresasActivSaveChanges_CREATE(Empresas_ActividadesEcon_NoRef EmpreAct);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EmpresasActivSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EmpresasActivSaveChanges_UPDATE(Empresas_ActividadesEcon_NoRef EmpreAct);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EmpresasActivSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EmpresasActivSaveChanges_DELETE(Empresas_ActividadesEcon_NoRef EmpreAct);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivDuplicada?idActiv={idActiv}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EmpresasActivDuplicada(int idActiv);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivMaxima", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int EmpresasActivMaxima();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Empresas_ActividadesEcon_NoRef> EmpresasActivFind(bool todos, string codigo, string descripcion);
     }
 }

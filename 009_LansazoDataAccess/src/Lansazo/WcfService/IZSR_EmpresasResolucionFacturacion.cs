@@ -15,54 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_EmpresasResolucionFacturacion
+    public partial interface IZSR_EmpresasResolucionFacturacion
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresaResolucionDeleteALL?idResolFac={idResolFac}&idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EmpresaResolucionDeleteALL(int idResolFac, string idEmpresa);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EmpresasResolucionSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int EmpresasResolucionSaveChanges_CREATE(Empresas_ResolucionesFacturacion_NoRef emp);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EmpresasResolucionSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int EmpresasResolucionSaveChanges_UPDATE(Empresas_ResolucionesFacturacion_NoRef emp);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EmpresasResolucionSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int EmpresasResolucionSaveChanges_DELETE(Empresas_ResolucionesFacturacion_NoRef emp);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosResolSelect?idResol={idResol}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> UsuariosResolSelect(int idResol);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosResolUpdate?idResol={idResol}&usuarios={usuarios}&esDeleteRol={esDeleteRol}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool UsuariosResolUpdate(int idResol, string usuarios, bool esDeleteRol);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresasResolucionGet?idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Empresas_ResolucionesFacturacion_NoRef> EmpresasResolucionGet(int idEmpresa);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpresasResolucionValidarExistencia?IdDoc={IdDoc}&IdEmp={IdEmp}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Empresas_ResolucionesFacturacion EmpresasResolucionValidarExistencia(int IdDoc, int IdEmp);
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Encabezados
+    public partial interface IZSR_Encabezados
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosFind?todos={todos}&documentos={documentos}&empresa={empresa}&numDocumento={numDocumento}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}&sucursal={sucursal}", RequestFormat = WebMessageFormat.Json,
@@ -30,24 +30,6 @@ namespace Lansazo.WcfService
         IEnumerable<Encabezados_NoRef> EncabezadosGet(string ids);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosSaveChanges_CREATE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosSaveChanges_UPDATE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosSaveChanges_DELETE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosSaveChangeConceptos?notasIds={notasIds}&idConcepto={idConcepto}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -58,18 +40,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         ModificacionUI EncabezadosSaveChangesByCampo(int idEncab, string campo, object value);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int numDocumento, int tipDocumento);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado_V2?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}&IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int numDocumento, int tipDocumento, int IdEncab = 0);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosDeleteAll?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
@@ -84,58 +54,10 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezados_NoRef> VEncabezadosGet(int idEncab);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "VEncabezadosGetVarios?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VEncabezados_NoRef> VEncabezadosGetVarios(string idEncab);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "VEncabezadosGetEmails?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VEncabezados_NoRef> VEncabezadosGetEmails(string idEncab);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosEspecialGet?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EncabezadosEspecial_NoRef> EncabezadosEspecialGet(int idEncab);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosEspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool EncabezadosEspecialSaveChanges_CREATE(EncabezadosEspecial_NoRef enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosEspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool EncabezadosEspecialSaveChanges_UPDATE(EncabezadosEspecial_NoRef enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosEspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool EncabezadosEspecialSaveChanges_DELETE(EncabezadosEspecial_NoRef enc);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EstadosFillCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> EstadosFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EstadosFillCombosById?IdEstado={IdEstado}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> EstadosFillCombosById(int IdEstado);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EstadosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Encabezados_Estados_NoRef> EstadosFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EstadosDocsUpdate?iddocumento={iddocumento}&estados={estados}", RequestFormat = WebMessageFormat.Json,
@@ -156,12 +78,6 @@ namespace Lansazo.WcfService
         string EncabezadosEstadosSelectString(int idDocumento);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EstadosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Encabezados_Estados_NoRef> EstadosGet(string ids);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EstadosMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -174,82 +90,10 @@ namespace Lansazo.WcfService
         bool EstadoDuplicado(int IdEst);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EstadosSaveChanges_CREATE(Encabezados_Estados_NoRef estado);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EstadosSaveChanges_UPDATE(Encabezados_Estados_NoRef estado);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EstadosSaveChanges_DELETE(Encabezados_Estados_NoRef estado);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "VEncabezadosContFind?todos={todos}&cuentas={cuentas}&clientes={clientes}&ccostos={ccostos}&documentos={documentos}&deducible={deducible}&rangoini={rangoini}&rangofin={rangofin}&fechaini={fechaini}&fechafin={fechafin}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VEncabezadosCont_NoRef> VEncabezadosContFind(bool todos, string cuentas, string clientes, string ccostos, string documentos, string deducible, string rangoini, string rangofin, string fechaini, string fechafin);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosInitialDoc", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosSinMovs?idElaboro={idElaboro}&IdDocumento={IdDocumento}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<int> EncabezadosSinMovs(int idElaboro, int IdDocumento);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "TiposEncabezadosFillCombos?idsTipos={idsTipos}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> TiposEncabezadosFillCombos(string idsTipos);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosLLavesFind?todos={todos}&documento={documento}&empresa={empresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Encabezados_Llaves_NoRef> EncabezadosLLavesFind(bool todos, string documento, string empresa);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_CREATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_UPDATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_DELETE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncRestringidoPorLLave", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        string[] EncRestringidoPorLLave(Encabezados_NoRef enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosClientesUpdate", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadosClientesUpdate(List<int> ListEncab, string Clientes);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncContFillCombos?idsEncabCont={idsEncabCont}", RequestFormat = WebMessageFormat.Json,
@@ -257,10 +101,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> EncContFillCombos(string idsEncabCont);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "getListVEncabezados", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<VEncabezados_NoRef> getListVEncabezados();
     }
 }

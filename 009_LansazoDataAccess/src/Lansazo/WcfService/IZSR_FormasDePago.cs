@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_FormasDePago
+    public partial interface IZSR_FormasDePago
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "FormasPagoFillsCombos", RequestFormat = WebMessageFormat.Json,
@@ -34,12 +34,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncPagoDetByIdEncab?idencab={idencab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Encabezados_PagoDet_NoRef> EncPagoDetByIdEncab(int idencab);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "EncPagoSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -64,12 +58,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         int EncPagoSaveChangesFactPos(Encabezados_PagoDet_NoRef encP);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_FormasPagoGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoGet(string ids);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_FormasPagoMaxima", RequestFormat = WebMessageFormat.Json,
@@ -114,12 +102,6 @@ namespace Lansazo.WcfService
         List<EntidadBaseUI> Encabezados_PagoDet_TiposTarjFillCombos();
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_FormasPagoFind?todos={todos}&agrupacion={agrupacion}&tipoTarj={tipoTarj}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoFind(bool todos, string agrupacion, string tipoTarj, string codigo, string descripcion);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_AgrupacionMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -160,12 +142,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Encabezados_PagoDet_Agrupacion_NoRef> Encabezados_PagosDet_AgrupacionGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncPagoDetByPlantillas?idencab={idencab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncPagoTotalFormasPago?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,

@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_InteligenciaArtificial
+    public partial interface IZSR_InteligenciaArtificial
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetAnswerFromChatGpt?prompt={prompt}", RequestFormat = WebMessageFormat.Json,
@@ -24,16 +24,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         ResponseGPTChat GetAnswerFromChatGpt(string prompt);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetImageFromChatGpt?prompt={prompt}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        ResponseGPTImage GetImageFromChatGpt(string prompt);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetImageFromVelvilin?prompt={prompt}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        ResponseGPTImage GetImageFromVelvilin(string prompt);
     }
 }

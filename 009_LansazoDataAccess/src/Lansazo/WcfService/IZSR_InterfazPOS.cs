@@ -15,14 +15,8 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_InterfazPOS
+    public partial interface IZSR_InterfazPOS
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosFillsCombosByAgrup?TiposInv={TiposInv}&esOcul={esOcul}&idAgrup={idAgrup}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> InventariosFillsCombosByAgrup(string TiposInv, bool esOcul = false, string idAgrup = null);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InterfazPosItemsOrdenMaxima?Usu={Usu}&Tipo={Tipo}&idAgrup={idAgrup}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
@@ -53,22 +47,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<VItemsPosImagen_NoRef> InterfazPosItemsGetImagen(int idUsuario, string tipo, string idAgrup);
 
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "InterfazPosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI InterfazPosItemsSaveChanges_CREATE(VItemsPos item);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "InterfazPosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI InterfazPosItemsSaveChanges_UPDATE(VItemsPos item);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "InterfazPosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI InterfazPosItemsSaveChanges_DELETE(VItemsPos item);
     }
 }

@@ -15,55 +15,13 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_InventariosListas
+    public partial interface IZSR_InventariosListas
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosListasGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Listas_NoRef> InventariosListasGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "InventariosListasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosListasSaveChanges_CREATE(Inventarios_Listas_NoRef InventarioLista);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "InventariosListasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosListasSaveChanges_UPDATE(Inventarios_Listas_NoRef InventarioLista);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "InventariosListasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosListasSaveChanges_DELETE(Inventarios_Listas_NoRef InventarioLista);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InventariosListasDuplicada?InvList={InvList}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool InventariosListasDuplicada(int InvList);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosListaMaxima", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int InventariosListaMaxima();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosListaFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Listas_NoRef> InventariosListaFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosListaFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> InventariosListaFillsCombos();
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetListasPropiedades?idLista={idLista}", RequestFormat = WebMessageFormat.Json,
@@ -77,10 +35,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, string idSucursal, int idCliente);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos();
     }
 }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Menu
+    public partial interface IZSR_Menu
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MenuObjMenuTable?Total={Total}", RequestFormat = WebMessageFormat.Json,
@@ -34,12 +34,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<VMenuUserSelect_NoRef> MenuFromUserGet(int userId);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MenuFromUserTopTen?userId={userId}&startStr={startStr}&esTodos={esTodos}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<VMenuUserSelect_NoRef> MenuFromUserTopTen(int userId, string startStr, bool esTodos);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InterfazMenuFromUserGet?userId={userId}&IdInter={IdInter}", RequestFormat = WebMessageFormat.Json,

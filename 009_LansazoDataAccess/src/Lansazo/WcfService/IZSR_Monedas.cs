@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Monedas
+    public partial interface IZSR_Monedas
     {
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MonedasFillsCombos", RequestFormat = WebMessageFormat.Json,
@@ -29,12 +29,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> MonedasFillsCombosById(string idMonedas);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Moneda_TRMDuplicado?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        decimal Moneda_TRMDuplicado(int idMoneda, string fecha);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "Moneda_TRMSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -101,12 +95,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool MonedasDuplicada(int idMon);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MonedasFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&abrev={abrev}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Monedas_NoRef> MonedasFind(bool todos, string codigo, string descripcion, string abrev);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MonedaTRMActualGet?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,

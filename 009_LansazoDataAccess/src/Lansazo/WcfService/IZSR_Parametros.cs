@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Parametros
+    public partial interface IZSR_Parametros
     {
         [OperationContract]
         [WebInvoke(Method = "PUT", UriTemplate = "ParametrosSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -40,24 +40,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string ParametrosFindOrDefault(int codigo, string defaultValue);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ParametrosFindorDefaultByDocs?Codigos={Codigos}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Dictionary<int, string> ParametrosFindorDefaultByDocs(string Codigos);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ParametrosFindAll", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Dictionary<int, string> ParametrosFindAll();
-
-        [OperationContract(AsyncPattern = true)]
-        [WebInvoke(Method = "GET", UriTemplate = "ParametrosFindorDefaultByDocs_Async?Codigos={Codigos}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IAsyncResult BeginParametrosFindorDefaultByDocs_Async(string Codigos, AsyncCallback callback, object asyncStatus);
 
         Dictionary<int, string> EndParametrosFindorDefaultByDocs_Async(IAsyncResult result);
 

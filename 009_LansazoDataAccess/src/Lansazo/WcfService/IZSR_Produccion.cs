@@ -15,20 +15,8 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Produccion
+    public partial interface IZSR_Produccion
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ProdProcesosFillCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<CombosUI> ProdProcesosFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Produccion_Tipos_NoRef> ProduccionTiposGet(string ids);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
@@ -60,22 +48,10 @@ namespace Lansazo.WcfService
         bool ProduccionTiposDuplicado(int IdTipo);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Produccion_Tipos_NoRef> ProduccionTiposFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposFillCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<EntidadBaseUI> ProduccionTiposFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ProduccionProcesosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Produccion_Procesos_NoRef> ProduccionProcesosGet(string ids);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionProcesosMaxima", RequestFormat = WebMessageFormat.Json,
@@ -120,24 +96,6 @@ namespace Lansazo.WcfService
         List<CombosUI> ProduccionProcesosFillCombos();
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "InventariosRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosRutasSaveChanges_CREATE(Inventarios_RutasProduccion_NoRef ruta);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "InventariosRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosRutasSaveChanges_UPDATE(Inventarios_RutasProduccion_NoRef ruta);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "InventariosRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosRutasSaveChanges_DELETE(Inventarios_RutasProduccion_NoRef ruta);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InventariosRutasOrdenMaxima?IdInv={IdInv}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -150,24 +108,6 @@ namespace Lansazo.WcfService
         int MovimientosInvRutasOrdenMaxima(int idMov);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "MovimientosInvRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int MovimientosInvRutasSaveChanges_CREATE(Encabezados_Mov_RutasProduccion_NoRef ruta);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "MovimientosInvRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int MovimientosInvRutasSaveChanges_UPDATE(Encabezados_Mov_RutasProduccion_NoRef ruta);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "MovimientosInvRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int MovimientosInvRutasSaveChanges_DELETE(Encabezados_Mov_RutasProduccion_NoRef ruta);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MovimientosInvRutasGet?idMov={idMov}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -178,24 +118,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool CalcularRutasProduccionMov(int idencabMov, int idInventario);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MovRutasProduccionFillCombosByMov?idMov={idMov}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> MovRutasProduccionFillCombosByMov(int idMov);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MovRutasProduccionFillCombos?idRutas={idRutas}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> MovRutasProduccionFillCombos(string idRutas);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InvRutasProduccionFillCombosByInv?idInv={idInv}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> InvRutasProduccionFillCombosByInv(int idInv);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "VProduccionGet?idEnc={idEnc}", RequestFormat = WebMessageFormat.Json,

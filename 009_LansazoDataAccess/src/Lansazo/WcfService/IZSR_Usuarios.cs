@@ -15,14 +15,8 @@ namespace Lansazo.WcfService
     /// and _DELETE forms of a SaveChanges).
     /// </summary>
     [ServiceContract(Name = "ILansazoServiceRest")]
-    public interface IZSR_Usuarios
+    public partial interface IZSR_Usuarios
     {
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosFillsCombos?todos={todos}&esRol={esRol}&esEspecial={esEspecial}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "UsuariosFillsCombosByActivo", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
@@ -64,24 +58,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Usuarios_NoRef> UsuariosGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 UsuariosSaveChanges_CREATE(Usuarios_NoRef usua);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 UsuariosSaveChanges_UPDATE(Usuarios_NoRef usua);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 UsuariosSaveChanges_DELETE(Usuarios_NoRef usua);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "UsuariosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,

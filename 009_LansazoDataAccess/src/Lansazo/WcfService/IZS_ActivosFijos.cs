@@ -12,19 +12,8 @@ namespace Lansazo.WcfService
     /// stay unique across all of them or the merged contract clashes.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_ActivosFijos
+    public partial interface IZS_ActivosFijos
     {
-        /// <summary>
-        /// Kept so existing clients keep working; new callers should use
-        /// ActivosFijosSaveChanges_V2, which returns ModificacionUI_V2.
-        /// </summary>
-        [OperationContract]
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        EntidadBaseUI ActivosFijosSaveChanges(Inventarios_ActivosFijos activoFijo);
-
-        [OperationContract]
-        ModificacionUI_V2 ActivosFijosSaveChanges_V2(Inventarios_ActivosFijos activoFijo);
-
         [OperationContract]
         IEnumerable<ActivosAgrupacionesUI> ActivosFijosAgrupFillCombos();
 

@@ -14,11 +14,9 @@ namespace Lansazo.WcfService
     /// in another interface breaks the combined contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Auditorias
+    public partial interface IZS_Auditorias
     {
         #region EncabezadosAudit
-        [OperationContract]
-        List<Encabezados> AuditoriaEncabezadosGetCast(int[] IdEncabs);
 
         [OperationContract]
         IEnumerable<Audit_Encabezados> AuditoriaEncabezadosGet(int IdEncab);
@@ -35,8 +33,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<VEncabezadosMov> AuditoriaEncabezadosMovFind(int IdEncab);
 
-        [OperationContract]
-        List<Encabezados_Mov> AuditoriaEncabezadosMovGetCast(int IdEncab);
         #endregion EncabezadosMovAudit
 
         #region EncabezadosContAudit
@@ -49,16 +45,11 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Audit_Encabezados_Cont> AuditoriaEncabezadosContGet(int? IdEncabCont, int? IdEncab = null);
 
-        [OperationContract]
-        List<Encabezados_Cont> AuditoriaEncabezadosContGetCast(int IdEncab);
         #endregion EncabezadosContAudit
 
         [OperationContract]
         IEnumerable<VEncabezados> AuditoriaEncabezadosFind(bool todos, string opera, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
 
-        [OperationContract]
-        IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
-              
         #region InventariosAudit
         [OperationContract]
         IEnumerable<Audit_Inventarios> AuditoriaProductosGet(int IdInv);
@@ -69,22 +60,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Audit_Clientes> AuditoriaClientesGet(int IdCli);
 
-        /// <summary>
-        /// Every filter except tipoident is passed as a string; tipoident is a required int.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<Inventarios> AuditoriaInventariosFind(bool todos, string opera, string IdInventario, string NomInventario, string CodInventario, string IdAgrup1, string IdAgrup2, string contabilidad, int tipoident);
-
-        [OperationContract]
-        IEnumerable<Clientes> AuditoriaClientesFind(bool todos, string opera, string IdCliente, string IdTipoRegimen, string IdTipoIdent, string IdCiudad, string Identificacion, string Nombre);
-
-        [OperationContract]
-        IEnumerable<Cuentas> AuditoriaCuentasFind(bool todos, string opera, string IdCuenta, string IdGrupoCuenta, string IdCuentaTipo, string IdClasif);
         #endregion InventariosAudit
 
         #region CRM
-        [OperationContract]
-        List<Clientes_Prospectos> AuditoriaClientesProspectosFind(bool todos, string opera, string IdProspecto, string Nombres, string IdCiudad, string IdEstado, string IdClienteConv);
 
         [OperationContract]
         List<Audit_ClientesProspectos> AuditoriaClientesProspectosGet(int IdProspecto);
@@ -101,19 +79,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Audit_Mantenimientos_Registros> AuditoriaMantenimientos_RegistrosGet(int MantReg);
 
-        [OperationContract]
-        IEnumerable<Reparacion_Automotores> AuditoriaAutomotoresFind(bool todos, string opera, string placa, string chasis, string motor);
-
-        [OperationContract]
-        IEnumerable<Reparacion_Automotores_Mantenimientos_Registros> AuditoriaManteniminetosRegistrosFind(bool todos, string opera, string idAuto, string tipoMant);
         #endregion
 
         #region Tickets
         [OperationContract]
         List<Audit_Tickets> AuditoriaTicketsGet(int IdTicket);
 
-        [OperationContract]
-        List<Tickets> AuditoriaTicketsFind(bool todos, string opera, string IdTicket, string Codigo, string IdCliente, string IdEstado, string IdResponsable);
         #endregion
 
         #region Email

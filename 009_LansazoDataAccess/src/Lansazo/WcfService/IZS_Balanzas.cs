@@ -10,15 +10,9 @@ namespace Lansazo.WcfService
     /// other operations.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Balanzas
+    public partial interface IZS_Balanzas
     {
         #region Balanzas
-        /// <summary>
-        /// The scale configuration is looked up by machine name and MAC address, and a list is
-        /// returned, so more than one row can match.
-        /// </summary>
-        [OperationContract]
-        List<Inventarios_Balanzas> BalanzaGetDatosConfiguracion(string nomEquipo, string macAdress);
 
         [OperationContract]
         IEnumerable<EntidadBaseUI> BalanzasFillsCombos();

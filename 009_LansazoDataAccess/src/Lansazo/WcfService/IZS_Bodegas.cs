@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
     /// interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Bodegas
+    public partial interface IZS_Bodegas
     {
         [OperationContract]
         IEnumerable<Inventarios_Bodegas> BodegasGet(int[] ids);
@@ -27,9 +27,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         ModificacionUI_V2 BodegasSaveChanges_V2(Inventarios_Bodegas bodega);
-
-        [OperationContract]
-        IEnumerable<Inventarios_Bodegas> BodegasFind(bool todos, string encargado, string descripcion, string abreviatura);
 
         [OperationContract]
         Boolean BodegasDuplicada(int IdBod);

@@ -13,16 +13,13 @@ namespace Lansazo.WcfService
     /// contract for every client.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_CierreYAperturaArqueoCaja
+    public partial interface IZS_CierreYAperturaArqueoCaja
     {
         /// <summary>
         /// idCliente1 is passed as a string while the date range uses DateTime values.
         /// </summary>
         [OperationContract]
         IEnumerable<VEncabezadosCierres> EncabezadosCierresFind(bool todos, string idCliente1, DateTime fechaini, DateTime fechafin);
-
-        [OperationContract]
-        IEnumerable<CombosUI> CierresAnterioresFillsCombos();
 
         [OperationContract]
         EntidadBaseUI EncabezadosCierresSaveChanges(Encabezados_Cierres EncCierre);
@@ -44,17 +41,8 @@ namespace Lansazo.WcfService
         List<GetDocumentosCierre_Result> GetDocumentosCierre(string docs, DateTime fechaFin, int? idSucursal, int? idVend);
 
 
-        /// <summary>
-        /// idCliente is nullable, so a call can be made without a client filter.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<CombosUI> AperturasAnterioresFillsCombos(int? idCliente);
-
         [OperationContract]
         IEnumerable<Encabezados_Cierres_FormasPago> FormasPagoAperturaGetByCierre(int idCierre);
-
-        [OperationContract]
-        IEnumerable<Encabezados_Cierres_FormasPago> getCargarFormasPagoDocs(int[] IdEncabs);
 
         /// <summary>
         /// IdEncabs goes in as one string here, while getCargarFormasPagoDocs takes an int array.

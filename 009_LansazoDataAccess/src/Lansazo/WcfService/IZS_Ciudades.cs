@@ -13,7 +13,7 @@ namespace Lansazo.WcfService
     /// be unique.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Ciudades
+    public partial interface IZS_Ciudades
     {
         [OperationContract]
         IEnumerable<Ciudades> CiudadesGet(int[] ids);
@@ -38,15 +38,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<EntidadBaseUI> CiudadesFillsCombosdep(bool todos, int id);
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> CiudadesFillsCombosByPais(int idPais);
-
-        /// <summary>
-        /// disable is passed through with the id list, as in CiudadesFillsCombos.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> CiudadesFillsCombosById(bool disable, int[] IdCiudades);
 
         [OperationContract]
         IEnumerable<EntidadBaseUI> CiudadesFillsCombos(bool disable);

@@ -13,7 +13,7 @@ namespace Lansazo.WcfService
     /// across all interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Clientes
+    public partial interface IZS_Clientes
     {
         [OperationContract]
         IEnumerable<EntidadBaseUI> ClientesIdenExistentesGet();
@@ -24,18 +24,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Clientes_Inventarios_Cupos> ClientesInvCuposGet(int id);
 
-        [OperationContract]
-        bool ClientesCupoInvCheckSaveChanges(int idCli, bool validarCupo);
-
-        /// <summary>
-        /// Marked as migrated; new code must call ClientesSaveChanges_V2, which returns
-        /// ModificacionUI_V2 instead of ModificacionUI.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        ModificacionUI ClientesSaveChanges(Clientes cliente);
-        [OperationContract]
-        ModificacionUI_V2 ClientesSaveChanges_V2(Clientes cliente);
 
         [OperationContract]
         IEnumerable<Clientes_Direcciones> ClientesDirGet(int idCliente);
@@ -53,27 +41,8 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool ClienteDuplicado_V2(string Identificacion, int TipoIdent, int IdCliente = 0, int IdEstablec = 0);
 
-        /// <summary>
-        /// The optional parameters let older callers pass only the tipoClientes array and disable;
-        /// idCliente defaults to null.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> ClientesFillsCombos(int[] tipoClientes, bool disable, bool esOcul = false, bool EsPerso = false, int? idCliente = null);
-
-        [OperationContract]
-        IEnumerable<ClientesUI> ClientesFillCombosDocs(int[] tipoClientes, string campo);
-
-        [OperationContract]
-        IEnumerable<ClientesUI> ClientesFillCombosEmps();
-
         [OperationContract]
         IEnumerable<CombosUI> ClientesFillsCombosbyBasic(int[] tipoClientes, bool disable, bool esOcul = false);
-
-        [OperationContract]
-        IEnumerable<ClientesUI> ClientesFillCombosDocsById(int idCliente, bool disable);
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> ClientesFillCombosById(int[] idCliente, bool disable);
 
         /// <summary>
         /// The wire names are swapped against the C# names: tipoIdentificacion is sent as
@@ -89,12 +58,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EntidadBaseUI> ClientesTiposFillsCombos();
 
-        /// <summary>
-        /// idCliente goes in as a string here, though most other operations take an int.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<ClientesDirUI> ClientesDireccionesFillCombos(string idCliente);
-
         [OperationContract]
         IEnumerable<EntidadBaseUI> ClientesTiposSelect(int idCliente);
 
@@ -104,15 +67,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Clientes_Tipos> ClientesTiposFind(int[] idTipoCliente);
 
-        /// <summary>
-        /// Marked as migrated; ClientesDeleteAll_V2 returns a ModificacionUI_V2 result instead of a
-        /// bool.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        bool ClientesDeleteAll(int idCli);
-        [OperationContract]
-        ModificacionUI_V2 ClientesDeleteAll_V2(int idCli);
 
         /// <summary>
         /// tipos is passed as one string rather than an array.
@@ -170,9 +124,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EmpleadosIU> ClientesEmpleadosFillCombosById(int[] idCliente);
 
-        [OperationContract]
-        List<Clientes_Archivos> ClientesArchivosGet(string idCliente);
-
         /// <summary>
         /// Returns a decimal so credit amounts keep their exact decimal value.
         /// </summary>
@@ -212,9 +163,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         ModificacionUI_V2 CuentasBancosSaveChanges_V2(Clientes_Empleados_Bancos cuenta);
 
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> ClientesInvCuposFillCombos(int? idCli, bool disable);
-
         /// <summary>
         /// respon and trib in the next update are single strings, like tipos in
         /// ClientesTiposUpdate.
@@ -246,13 +194,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         string CalculateCheckDigit(string identificacion);
-
-        /// <summary>
-        /// Declared as a Task, so WCF runs it as an asynchronous operation while clients still see
-        /// a single request/reply.
-        /// </summary>
-        [OperationContract]
-        System.Threading.Tasks.Task<string> CodigoPostalGet(string direccion, int idCiudad, int idPais);
 
         [OperationContract]
         IEnumerable<EntidadBaseUI> TipoIdentificacionFillsCombos();

@@ -13,7 +13,7 @@ namespace Lansazo.WcfService
     /// interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_ClientsZona3
+    public partial interface IZS_ClientsZona3
     {
         [OperationContract]
         IEnumerable<Clientes_Zona3> ClientesZona3Get(int[] ids);
@@ -30,17 +30,5 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool ClientesZona3Duplicada(int idZona3);
 
-        /// <summary>
-        /// Returns an int, so callers get a number even when no zone exists.
-        /// </summary>
-        [OperationContract]
-        int ClientesZona3Maxima();
-
-        [OperationContract]
-        IEnumerable<Clientes_Zona3> ClientesZona3Find(bool todos,
-            string codigo, string descripcion);
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> ClientesZona3FillsCombos();
     }
 }

@@ -9,22 +9,14 @@ namespace Lansazo.WcfService
     /// Servicios donde su accesión incluirá el parámetro Service.svc/restService2/ hostCloud= y el codigo del cliente.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Documentos
+    public partial interface IZS_Documentos
     {
         [OperationContract]
         IEnumerable<EntidadBaseUI> DocumentosFillsCombos(bool? esMov = null, bool? esCont = null);
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.Documentos> DocumentosGet(bool todos, int[] ids);
-        /// <summary>
-        /// The several nullable parameters mean each of those values is optional. IdEncabMovs is a
-        /// string, so a list of ids travels in one value.
-        /// </summary>
-        [OperationContract]
-        int CopiarDocumentos(int idEncabBasado, int idMoneda, string Nota, DateTime fecha, DateTime fechaVence, int? idDocumento, int? idCliente1, int? idCliente2, bool? esvisible, int? IdPago, string IdEncabMovs, int? IdVende,bool esCont);
         [OperationContract]
         bool DocumentosSaveChanges(List<Documentos> par);
-        [OperationContract]
-        string DocumentosPorTipoCliente(int[] idtipocliente);
         [OperationContract]
         IEnumerable<DocumentosUI> CopiarDocFillsCombos(int idDocumento);
         /// <summary>
@@ -36,20 +28,6 @@ namespace Lansazo.WcfService
         IEnumerable<Documentos_Bloqueos> DocumentosBloqueosGet2(int idDocumento);
         [OperationContract]
         int DocumentosBloqueoSaveChanges(Documentos_Bloqueos dblq);
-        /// <summary>
-        /// The ids and dates come in as strings while the other ids are nullable ints, and the rows
-        /// come back as CopiarDocumentosBasados_Result.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<CopiarDocumentosBasados_Result> CopiarDocumentosBasados(
-        string idencabStr,
-        int? idCliente,
-        int? idElaboro,
-        string idPrefijo,
-        string fecha,
-        int? idDoc, 
-        string fechaVence,
-        string nota);
 
         
     }

@@ -10,29 +10,8 @@ namespace Lansazo.WcfService
     /// Servicios donde su accesión incluirá el parámetro Service.svc/restService2/ hostCloud= y el codigo del cliente.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Email
+    public partial interface IZS_Email
     {
-        /// <summary>
-        /// mailPriority is a plain int. The string array returned is the caller's only feedback.
-        /// </summary>
-        [OperationContract]
-        string[] sendEmailMessage(
-            List<EntidadBaseUI> To,
-            int IdEmpresa,
-            int mailPriority
-            );
-        /// <summary>
-        /// Kept so existing clients keep working. New code calls sendEmailPasswordReset_V2, which
-        /// takes the same parameters.
-        /// </summary>
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        ErrorMessage sendEmailPasswordReset(
-            string to,
-            string toDescription,
-            string password,
-            string customMessage
-            );
 
         /// <summary>
         /// Same signature as the obsolete version; the outcome comes back in an ErrorMessage.

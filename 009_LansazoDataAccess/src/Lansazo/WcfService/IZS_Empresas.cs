@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// contract name; operation names must stay unique across all the interfaces that carry it.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Empresas
+    public partial interface IZS_Empresas
     {
         [OperationContract]
         IEnumerable<Empresas> EmpresasGet(int[] ids);
@@ -41,9 +41,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         bool EmpresaDuplicada(int idEmpresad);
-
-        [OperationContract]
-        string EmpresaRepresentanteContador(int IdEmpresas);
 
         [OperationContract]
         IEnumerable<Empresas> EmpresasFind(bool todos, string nit, string descripcion);
@@ -110,29 +107,8 @@ namespace Lansazo.WcfService
     /// contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_EmpresasActividades
+    public partial interface IZS_EmpresasActividades
     {
-        [OperationContract]
-        IEnumerable<Empresas_ActividadesEcon> EmpresasActivGet(int[] ids);
-
-        /// <summary>
-        /// Superseded by EmpresasActivSaveChanges_V2; kept only for existing bindings.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI EmpresasActivSaveChanges(Empresas_ActividadesEcon EmpreAct);
-
-        [OperationContract]
-        ModificacionUI_V2 EmpresasActivSaveChanges_V2(Empresas_ActividadesEcon EmpreAct);
-
-        [OperationContract]
-        bool EmpresasActivDuplicada(int idActiv);
-
-        [OperationContract]
-        int EmpresasActivMaxima();
-
-        [OperationContract]
-        IEnumerable<Empresas_ActividadesEcon> EmpresasActivFind(bool todos, string codigo, string descripcion);
     }
 
     [ServiceContract(Name = "ILansazoService")]

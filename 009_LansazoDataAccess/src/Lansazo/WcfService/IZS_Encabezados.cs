@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// other interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Encabezados
+    public partial interface IZS_Encabezados
     {
         /// <summary>
         /// Filters arrive as strings that may hold several values; the date range is always
@@ -21,13 +21,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Encabezados> EncabezadosGet(int[] ids);
-
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados Encabezado);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        ModificacionUI EncabezadosSaveChanges(Encabezados Encabezado);
 
         /// <summary>
         /// Each tuple returns a note id, whether it was updated, and a message, so a batch can
@@ -42,20 +35,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         ModificacionUI EncabezadosSaveChangesByCampo(int idEncab, string campo, object value);
-
-        /// <summary>
-        /// Superseded by the _V2 overload, which can leave out the header itself through IdEncab.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int NumDocumento, int tipDocumento);
-
-        /// <summary>
-        /// IdEncab defaults to 0 for a new header; when editing, pass the current id so its own
-        /// number is not counted as a duplicate.
-        /// </summary>
-        [OperationContract]
-        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int NumDocumento, int tipDocumento, int IdEncab = 0);
 
         [OperationContract]
         EntidadBaseUI EncabezadosDeleteAll(int idEncab);
@@ -81,27 +60,11 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EntidadBaseUI> EncContFillCombos(int[] idsEncabCont);
 
-        /// <summary>
-        /// Takes its input as an array of strings rather than a typed request.
-        /// </summary>
-        [OperationContract]
-        DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
-
-        [OperationContract]
-        List<int> EncabezadosSinMovs(int idElaboro, int idDocumento);
-
         [OperationContract]
         IEnumerable<EntidadBaseUI> EstadosFillCombos();
 
         [OperationContract]
         IEnumerable<Encabezados_Estados> EstadosGet(int[] ids);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI EstadosSaveChanges(Encabezados_Estados estado);
-
-        [OperationContract]
-        ModificacionUI_V2 EstadosSaveChanges_V2(Encabezados_Estados estado);
 
         [OperationContract]
         bool EstadoDuplicado(int IdEst);
@@ -136,12 +99,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         ModificacionUI_V2 EncabezadosLLavesSaveChanges_V2(Encabezados_Llaves llave);
-
-        /// <summary>
-        /// Returns an array of strings for the given header.
-        /// </summary>
-        [OperationContract]
-        string[] EncRestringidoPorLLave(Encabezados enc);
 
         [OperationContract]
         bool EncabezadosClientesUpdate(List<int> ListEncab, string Clientes);

@@ -9,11 +9,8 @@ namespace Lansazo.WcfService
     /// Shares the "ILansazoService" contract name with the other interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_EncabezadosCont
+    public partial interface IZS_EncabezadosCont
     {
-        [OperationContract]
-        IEnumerable<VEncabezadosCont> VEncabezadosContGet(int[] ids);
-
         /// <summary>
         /// IdEncabe is nullable, so a call can be made without naming a header.
         /// </summary>
@@ -22,20 +19,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Encabezados_Cont> EncabezadosContGet(int[] ids);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI EncabezadosContSaveChanges(Encabezados_Cont encCont);
-
-        /// <summary>
-        /// Validates without saving and returns the same result type as
-        /// EncabezadosContSaveChanges_V2, so a caller can check first and then save.
-        /// </summary>
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosContValidate(Encabezados_Cont encCont);
-
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosContSaveChanges_V2(Encabezados_Cont encCont);
 
         [OperationContract]
         IEnumerable<AbonaDocUI> AbonaDocFillsCombos(int[] idAbonaDoc);
@@ -69,19 +52,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         bool Encabezados_ContVariosSaveChanges(List<Encabezados_Cont> enc);
-
-        [OperationContract]
-        List<GetEstadoCuenta_Result> EncabezadosCont_CopiarEstadoCuenta(int idencab);
-
-        /// <summary>
-        /// Each inner list is one group of accounting entries to record against the header enc; the
-        /// returned ids belong to the generated results.
-        /// </summary>
-        [OperationContract]
-        List<int> Encabezados_ContByDoc(List<List<Encabezados_Cont>> encContList, Encabezados enc);
-
-        [OperationContract]
-        IEnumerable<VEncabezadosCont> VExtractoCuentaGet(int idInmueble, DateTime periodIni);
 
         [OperationContract]
         List<VIdAbonaCruces> AbonaDocCrucesGet(int idencabcont);

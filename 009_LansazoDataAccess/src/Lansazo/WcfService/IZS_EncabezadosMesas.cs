@@ -9,21 +9,13 @@ namespace Lansazo.WcfService
     /// Part of the shared "ILansazoService" contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_EncabezadosMesas
+    public partial interface IZS_EncabezadosMesas
     {
         [OperationContract]
         IEnumerable<Encabezados_Mesas> EncabezadosMesasGet(int[] ids);
 
         [OperationContract]
         int EncabezadosMesaMaxima();
-
-        /// <summary>
-        /// Attribute order has no effect; this is obsolete just like the other pre-V2 SaveChanges
-        /// operations.
-        /// </summary>
-        [OperationContract]
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        EntidadBaseUI EncabezadosMesasSaveChanges(Encabezados_Mesas encMesas);
 
         [OperationContract]
         ModificacionUI_V2 EncabezadosMesasSaveChanges_V2(Encabezados_Mesas encMesas);

@@ -10,28 +10,10 @@ namespace Lansazo.WcfService
     /// repeat across interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_EncabezadosMov
+    public partial interface IZS_EncabezadosMov
     {
         [OperationContract]
         IEnumerable<VEncabezadosMov> VEncabezadosMovGet(int[] ids);
-
-        /// <summary>
-        /// [CREAR MOVIMIENTO] Guarda o Actualiza el movimiento
-        /// </summary>
-        /// <param name="encMov">Movimiento a guardar con la información diligenciada en la intefaz de vistas</param>
-        /// <returns>Objeto con información principal del movimiento guardado</returns>
-        [Obsolete("Se debe usar la version V2, es el mismo nombre con el sufijo _V2")]
-        [OperationContract]
-        EntidadBaseUI EncabezadosMovSaveChanges(Encabezados_Mov encMov);
-
-        /// <summary>
-        /// Validation without saving, paired with EncabezadosMovSaveChanges_V2.
-        /// </summary>
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov);
-
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosMovSaveChanges_V2(Encabezados_Mov encMov);
 
         [OperationContract]
         IEnumerable<Encabezados_Mov> EncabezadosMovGet(int[] ids);
@@ -44,16 +26,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         bool Encabezados_MovEspecialSaveChanges(Encabezados_MovEspecial encMovEsp);
-
-        /// <summary>
-        /// docOrig is a ref parameter: WCF sends it both ways, so the caller receives the value the
-        /// service assigns.
-        /// </summary>
-        [OperationContract]
-        bool Encabezado_MovCruzado(int idEncabMov, ref int docOrig);
-
-        [OperationContract]
-        int GenerarFormulaPorInventario(int idInv, int idEncabMov, int idEncab);
 
         /// <summary>
         /// valorOrig travels alongside valor so that both the new and the original amount reach the
@@ -69,9 +41,6 @@ namespace Lansazo.WcfService
         IEnumerable<Encabezados_Mov> EncabezadosMovFinanciarGet(int ids);
 
         [OperationContract]
-        List<string> Encabezado_MovCruzadosList(int idEncab);
-
-        [OperationContract]
         IEnumerable<VEncabezadosMov_Det> EncabezadosMovFind(bool todos, string inventario, string bodegas, string clientes, string lote, string ccostos, int[] documentos, DateTime fechaini, DateTime fechafin, string empleado, string NumSerial);
 
         /// <summary>
@@ -81,18 +50,10 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezadosCont_Det> EncabezadosContFind(bool todos, string cuentas, string clientes, string cbancos, string ccostos, int[] documentos, bool deducible, int rangoini, int rangofin, DateTime fechaini, DateTime fechafin);
 
         [OperationContract]
-        IEnumerable<EntidadBaseUI> IdEncabMov3FillsCombos(int idEncab);
-
-        [OperationContract]
         IEnumerable<EntidadBaseUI> IdEncabMov2FillsCombos(int idEncab);
 
         [OperationContract]
         int UpdateEscluirMov(int IdEncabMov);
 
-        [OperationContract]
-        bool validateCruceKit(int IdEncabMov);
-
-        [OperationContract]
-        string LoadRegistroOrden(int idmov);
     }
 }

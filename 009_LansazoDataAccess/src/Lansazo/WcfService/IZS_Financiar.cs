@@ -11,14 +11,9 @@ namespace Lansazo.WcfService
     /// names must not clash with theirs.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Financiar
+    public partial interface IZS_Financiar
     {
         #region Financiar
-        /// <summary>
-        // Financiar Movimiento
-        /// </summary>
-        [OperationContract]
-        bool FinanciarMov(List<FinanciarUI> list, string fechaIni, int CuotaAct);
 
         #endregion
 

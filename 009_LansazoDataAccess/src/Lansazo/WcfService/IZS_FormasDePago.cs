@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// across all the interfaces using that name.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_FormasDePago
+    public partial interface IZS_FormasDePago
     {
         #region FormaPago
         [OperationContract]
@@ -88,9 +88,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Encabezados_PagoDet_Agrupacion> Encabezados_PagosDet_AgrupacionGet(int[] ids);
-
-        [OperationContract]
-        List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab);
 
         /// <summary>
         /// Returns the total across the payment methods of one header as a decimal, so currency

@@ -3,7 +3,7 @@ using System;
 namespace Lansazo.WcfService
 {
     [System.ServiceModel.ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Generales
+    public partial interface IZS_Generales
     {
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.List<Lansazo.DataAccess.Especiales_Titulo> EspecialesTituloFind(bool todos, string idinterface, string idEspecial);
@@ -21,19 +21,7 @@ namespace Lansazo.WcfService
         decimal ValorUnitarioPorCostoPromedio(int idInventario, string fechaCorte);
 
         [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetLibroAuxiliar_Result> GetLibroAuxiliar(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, string idEmpresas, Nullable<int> idcliente, bool agrupCC, Nullable<int> idCentroC, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<bool> esAgrupIFRS, Nullable<int> suc);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetBalancePrueba_Result> GetBalancePrueba(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<int> IdTercero, Nullable<bool> esAgrupIFRS);
-
-        [System.ServiceModel.OperationContract]
         System.Collections.Generic.IEnumerable<Lansazo.DataAccess.GetEstadoResultados_Result> GetEstadoResultados(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<bool> esAgrupIFRS, Nullable<int> idCliente);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetBalanceGeneral_Result> GetBalanceGeneral(string fechaFin, bool detallar, string empresas, string docsExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<bool> esAgrupIFRS);
-
-        [System.ServiceModel.OperationContract]
-        string GetCostoVenta(string idEmpresas, int idcliente, string fechaIni, string fechaFin);
 
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.List<Lansazo.DataAccess.GetArqueoCajaParent_Result> GetArqueoCaja(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, string Idbodega);
@@ -51,16 +39,7 @@ namespace Lansazo.WcfService
         void CalcularCostoVentaPromedio(string FechaFin, Nullable<int> IdInventario, bool esTodos);
 
         [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.VEncabezados> ValidarCostoPromedio(string idEmpresas, System.DateTime fechaIniT, System.DateTime fechaFinT);
-
-        [System.ServiceModel.OperationContract]
         System.Collections.Generic.List<Lansazo.DataAccess.GetVentasPorMes_Result> GetVentasPorMes(string fechaIni, string fechaFin, Nullable<int> idCliente, string IdEmpresas, Nullable<int> IdCentroCosto, string idDocs, Nullable<int> idSucursal, Nullable<int> idProducto, bool check);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetVentasAgrupadoPorCliVend_Result> GetVentasPorCliente(string idEmpresas, string fechaIni, string fechaFin, string idDocs, string idEmpleado, Nullable<int> idProducto, Nullable<int> IdCliente, bool EsAgrupCentro, bool esKit, Nullable<int> idCentroCosto, bool esAgrupDoc, Nullable<int> idSucursal, Nullable<int> idDir, string idBodega);
-
-        [System.ServiceModel.OperationContract]
-        string CancelarCuentasImptos(string fechaIni, string fechaFin, Nullable<int> idCliente, string idEmpresas, Nullable<int> idCentroC, Nullable<bool> esNotGAAP, Nullable<bool> esNotIFRS);
 
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.List<Lansazo.DataAccess.GetEstadoCuenta_Result> GetEstadoCuenta(Nullable<int> idCliente, Nullable<int> IdEncab, string fecha);
@@ -145,12 +124,6 @@ namespace Lansazo.WcfService
         int CalcularDiferenciaCambioByNota(Nullable<int> IdCuentaDifGan, Nullable<int> IdCuentaDifPerd, int tercero, string empresas, string documentos, string fechaIni, string fechaFin);
 
         [System.ServiceModel.OperationContract]
-        System.Data.DataTable GetEstadoResultadosComparative(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, Nullable<int> IdCentroCosto, short porMes, string rango, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<bool> esAgrupIFRS, Nullable<int> idCliente);
-
-        [System.ServiceModel.OperationContract]
-        System.Data.DataTable GetBalanceGeneralComparative(System.Collections.Generic.List<string> ListfechaFin, bool detallar, string empresas, string docsExc, Nullable<int> IdCentroCosto, bool esRango, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<bool> esAgrupIFRS);
-
-        [System.ServiceModel.OperationContract]
         int TrasladarInventarios(string idDocs, string fechaIni, string fechaFin, int InventarioAnterior, int InventarioNuevo);
 
         [System.ServiceModel.OperationContract]
@@ -175,34 +148,7 @@ namespace Lansazo.WcfService
         System.Collections.Generic.List<Lansazo.DataAccess.HistClinEvolucion_Result> HistClinEvolucion(string fechaIni, string fechaFin, Nullable<int> IdCliente);
 
         [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetConsecutivosFaltantes_Result> GetConsecutivosFaltantes(string fechaIni, string fechaFin, string idEmpresas);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.IEnumerable<Lansazo.DataAccess.GetEstadoResultadosPorCentroCosto_Result> GetEstadoResultadosPorCentroCosto(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetBalanceGeneralPorCentroCosto_Result> GetBalanceGeneralPorCentroCosto(string fechaFin, bool detallar, string empresas, string docsExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetBalancePruebaPorCentroCosto_Result> GetBalancePruebaPorCentroCosto(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<int> idCliente);
-
-        // CONTABILIZACION //
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.ContabilizarDoc_Validar_Result> GetContabValidar(int IdEncab);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GenerarCrucesCont_Result> GenerarCruceCont(string IdEncabs, bool esOverride);
-
-        [System.ServiceModel.OperationContract]
-        System.DateTime GetFechaNow();
-
-        [System.ServiceModel.OperationContract]
         decimal SaldoVentasClientesPorProducto(System.DateTime fechaIni, System.DateTime fechaFin, string idInv, int idCli, int idMov);
 
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.GetPresupuesto_Result> GetPresupuesto(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, Nullable<int> IdCentroCosto, Nullable<bool> esNotGAAP, Nullable<bool> esIFRS, Nullable<int> IdTercero, Nullable<bool> esAgrupIFRS);
-
-        [System.ServiceModel.OperationContract]
-        string SerializeJson(Lansazo.DataAccess.VEncabezados VEnc, bool esFactura, string IdDocElect);
     }
 }

@@ -3,7 +3,7 @@ using System;
 namespace Lansazo.WcfService
 {
     [System.ServiceModel.ServiceContract(Name = "ILansazoService")]
-    public interface IZS_HistoriaClinica
+    public partial interface IZS_HistoriaClinica
     {
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.IEnumerable<Lansazo.DataAccess.EntidadBaseUI> HistoriaClinicaFillCombos();
@@ -34,12 +34,6 @@ namespace Lansazo.WcfService
 
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.List<Lansazo.DataAccess.EntidadBaseUI> Rips_DiagnosticosFillCombos();
-
-        /// <summary>
-        /// Metodos para reportes e historia clinica
-        /// </summary>
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.Clientes_Historia_Clinica> HistoriaClinicaReportes(System.DateTime fechaini, System.DateTime FechaFin, int tipo, object valor, out string[] Mpubli);
 
         [System.ServiceModel.OperationContract]
         int HistoriaClinicaObtenerMaximo();
@@ -90,7 +84,5 @@ namespace Lansazo.WcfService
         [System.ServiceModel.OperationContract]
         Lansazo.DataAccess.EntidadBaseUI Historia_Clinica_Periodontograma_SaveChanges(Lansazo.DataAccess.Clientes_Historia_Clinica_Odontologia_Periodontograma periodontograma);
 
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.Dictionary<int, int> HistoriaClinicaOdontologicaDientesFillCombos();
     }
 }

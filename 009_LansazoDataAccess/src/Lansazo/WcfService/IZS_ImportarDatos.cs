@@ -13,7 +13,7 @@ namespace Lansazo.WcfService
     /// surface as one service contract; operation names must stay unique across all of them.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_ImportarDatos
+    public partial interface IZS_ImportarDatos
     {
 
         /// <summary>
@@ -23,9 +23,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<Encabezados> ImportarEncabezados(List<Encabezados> liEnc, out string arreglo);
 
-       [OperationContract]
-       bool EncabezadoImport_ValidateFactElec(Encabezados encImp);
-        
         [OperationContract]
         DateTime? SelectEncabezadoFecha(int IdEmpresa, int IdDoc, int NumDoc, string Prefijo, DateTime FechaNew);
 
@@ -76,9 +73,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         List<Clientes_Empleados> ImportarClientesEmpleado(List<Clientes_Empleados> liCliEmp, List<string> liCli, out string arreglo);
-
-        [OperationContract]
-        List<EntidadBaseUI> ImportarClientesAsociacion(List<EntidadBaseUI> liCliAs, out string arreglo);
 
         [OperationContract]
         List<Inventarios> ImportarInventarios(List<Inventarios> liInv, out string arreglo);

@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
     /// the service.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_InterfacesLlaves
+    public partial interface IZS_InterfacesLlaves
     {
         [OperationContract]
         IEnumerable<Interfaces_Llaves> Interfaces_LlavesGet(int idInterface);
@@ -28,13 +28,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Interfaces_LlavesValores> Interfaces_LlavesValoresGet(int idKey);
-
-        /// <summary>
-        /// Takes a MemoryStream, which must be serializable by the binding in use; returns an array
-        /// of strings.
-        /// </summary>
-        [OperationContract]
-        string[] InterfaceRestringidoPorLLave(System.IO.MemoryStream streamOjb, string txtobj, int idInterface);
 
 
     }

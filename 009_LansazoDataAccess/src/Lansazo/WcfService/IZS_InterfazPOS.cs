@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// Point-of-sale items belong to the shared ILansazoService contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_InterfazPOS
+    public partial interface IZS_InterfazPOS
     {
         [OperationContract]
         IEnumerable<VItemsPos> InterfazPosItemsGet(int idUsuario, int? tipo, int? idAgrup);
@@ -21,9 +21,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         IEnumerable<VItemsPosImagen> InterfazPosItemsGetImagen(int idUsuario, int? tipo, int? idAgrup);
-
-        [OperationContract]
-        EntidadBaseUI InterfazPosItemsSaveChanges(VItemsPos item);
 
         [OperationContract]
         bool UpdateItemPos(VItemsPos item);

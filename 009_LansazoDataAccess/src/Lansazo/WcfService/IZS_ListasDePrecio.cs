@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
     /// of the file name.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_ListasDePrecio
+    public partial interface IZS_ListasDePrecio
     {
         [OperationContract]
         IEnumerable<Inventarios_Precios> ListasPreciosGet(int idInventario, int idLista);
@@ -20,17 +20,8 @@ namespace Lansazo.WcfService
         IEnumerable<GetListaPrecios_Result> ListasPreciosFind(bool todos, string agrup1, string agrup2, string NomInventario, string IdTiposInv);
 
         [OperationContract]
-        bool ListasPreciosSaveChanges(Inventarios_Precios precios);
-
-        [OperationContract]
         IEnumerable<GetListaPrecioPorInventario_Result> GetlistasPreciosPorInventario(int idInventario);
 
-        /// <summary>
-        /// Applies a fixed amount and a percentage to every chosen item across every chosen list,
-        /// so either amount may be zero.
-        /// </summary>
-        [OperationContract]
-        bool InventariosActualizarPrecios(List<int> productos, List<int> listas, decimal porvalor, decimal porPorcentaje);
     }
 
     #endregion

@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
     /// Minimum and maximum stock limits and their alerts, in the shared ILansazoService contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_MaximosYMinimos
+    public partial interface IZS_MaximosYMinimos
     {
         /// <summary>
         /// Ids are passed as strings, so empty or missing filters travel as text.
@@ -41,12 +41,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Inventarios_MaximosYMinimos> MaximosyMinimosGetByInventario(int[] idInv);
-
-        /// <summary>
-        /// Returns a flag plus two id lists for the user, carried as a Tuple.
-        /// </summary>
-        [OperationContract]
-        Tuple<bool, List<int>, List<int>> MaximosYMinimosUpdateAlertas(int idUsuario);
 
         /// <summary>
         /// Kept for older clients; new code uses MaximosYMinimosDeleteALL_V2.

@@ -9,7 +9,7 @@ namespace Lansazo.WcfService
     /// exposes both; operation names must stay unique across the two interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Menu
+    public partial interface IZS_Menu
     {
         [OperationContract]
         List<Menu> MenuObjMenuTable(int Total);
@@ -19,12 +19,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         List<VMenuUserSelect> MenuFromUserGet(int userId);
-
-        /// <summary>
-        /// esTodos and startStr filter the returned list; the name alone does not limit the count.
-        /// </summary>
-        [OperationContract]
-        List<VMenuUserSelect> MenuFromUserTopTen(int userId, string startStr, bool esTodos);
 
         [OperationContract]
         List<VMenuUserSelect> MenuForPermission();

@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
     /// must not clash with those.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Monedas
+    public partial interface IZS_Monedas
     {
         [OperationContract]
         IEnumerable<EntidadBaseUI> MonedasFillsCombos();
@@ -61,11 +61,5 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Monedas> MonedasFind(bool todos, string codigo, string descripcion, string abrev);
 
-        /// <summary>
-        /// Task-based contract; WCF still exposes it as a single MonedaTRMActualGet operation to
-        /// clients.
-        /// </summary>
-        [OperationContract]
-        Task<decimal> MonedaTRMActualGet(int idMoneda, DateTime fecha);
     }
 }

@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
     /// and renaming one breaks clients generated from that contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Nomina
+    public partial interface IZS_Nomina
     {
         #region INTERFACE IMPLEMENTATIONS of Nomina MODULE
         #region Nomina_TiposContratos
@@ -21,14 +21,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         bool NominaTiposContratosDuplicada(int IdTipo);
-
-        /// <summary>
-        /// Marked obsolete but still exposed. Existing clients keep calling it, so its signature
-        /// must not change. New callers use the _V2 operation below.
-        /// </summary>
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.EntidadBaseUI NominaTiposContratosSaveChanges(Lansazo.DataAccess.Nomina_TiposContratos tipo);
 
         /// <summary>
         /// Returns ModificacionUI_V2 instead of EntidadBaseUI. Keep both operations while older
@@ -81,13 +73,6 @@ namespace Lansazo.WcfService
         int Nomina_BasesItemsMaxima();
 
         [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.EntidadBaseUI Nomina_BasesItemsSaveChanges(Lansazo.DataAccess.Nomina_BasesItems bitems);
-        
-        [OperationContract]
-        Lansazo.DataAccess.ModificacionUI_V2 Nomina_BasesItemsSaveChanges_V2(Lansazo.DataAccess.Nomina_BasesItems bitems);
-
-        [OperationContract]
         bool Nomina_BasesItemsDuplicada(int IdBaseItem);
 
         [OperationContract]
@@ -116,11 +101,6 @@ namespace Lansazo.WcfService
 
         #region  SaveChanges
 
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.EntidadBaseUI NominaContratosSaveChanges(Lansazo.DataAccess.Nomina_Contratos contrato);
-        [OperationContract]
-        Lansazo.DataAccess.ModificacionUI_V2 NominaContratosSaveChanges_V2(Lansazo.DataAccess.Nomina_Contratos contrato);
 
         #endregion  SaveChanges
 
@@ -141,12 +121,6 @@ namespace Lansazo.WcfService
         #endregion Sueldos de contratos
         #endregion NominaContratos
         #region NominaClientesContratos
-        /// <summary>
-        /// Nullable esActivo lets a caller pass null as a third value, distinct from true and
-        /// false.
-        /// </summary>
-        [OperationContract]
-        List<Lansazo.DataAccess.EntidadBaseUI> NominaClientesContratosFillCombos(bool? esActivo);
         #endregion NominaClientesContratos
 
         #region Nomina_Bases_PorContratos
@@ -159,8 +133,6 @@ namespace Lansazo.WcfService
         List<Lansazo.DataAccess.GetNominaHorasExtra_Result> NominaHorasExtraGet(string IdEncab, int idcliente);
         [OperationContract]
         List<Lansazo.DataAccess.Nomina_Items> NominaHorasExtraGetTarifas();
-        [OperationContract]
-        decimal NominaHorasExtraSaveChanges(Lansazo.DataAccess.Nomina_Movimientos nomMov);
         [OperationContract]
         bool NominaSaveChangesArray(List<Lansazo.DataAccess.MovimientosLiqUI> movs);
         #endregion Nomina_Movimientos
@@ -179,10 +151,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         int NominaCargosMaxima();
 
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.EntidadBaseUI NominaCargosSaveChanges(Lansazo.DataAccess.Nomina_Cargos cargo);
-        
         [OperationContract]
         Lansazo.DataAccess.ModificacionUI_V2 NominaCargosSaveChanges_V2(Lansazo.DataAccess.Nomina_Cargos cargo);
 
@@ -208,17 +176,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool NominaItemsDuplicada(int idItem);
 
-        /// <summary>
-        /// Here, unlike the other entities, the EntidadBaseUI version carries no obsolete mark and
-        /// the _V2 version does. Don't assume the usual pairing when choosing which one to call.
-        /// </summary>
-        [OperationContract]
-        Lansazo.DataAccess.EntidadBaseUI NominaItemsSaveChanges(Lansazo.DataAccess.Nomina_Items item);
-
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.ModificacionUI_V2 NominaItemsSaveChanges_V2(Lansazo.DataAccess.Nomina_Items item);
-
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.Nomina_Items> NominaItemsFind(bool todos, string codigo, string descripcion);
 
@@ -242,11 +199,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.GetNomina_Result> NominaGetResult(int IdEncab);
-        /// <summary>
-        /// The default value of esdisable does not reach clients across the service boundary.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
 
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> EmpleadosNominaFillCombosByDesprendible(int? idEmpresa);
@@ -258,12 +210,7 @@ namespace Lansazo.WcfService
         List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombos(params int?[] idclasif);
 
         [OperationContract]
-        List<Lansazo.DataAccess.Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab);
-
-        [OperationContract]
         int NominaMovimientosSaveChanges(Lansazo.DataAccess.Nomina_Movimientos nMov);
-        [OperationContract]
-        bool IsPayrollSettlement(string idEncab, int idCliente);
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.GetCalcularDiasLiquidados_Result> GetCalcularDiasLiquidados(DateTime fechaIni, DateTime fechaFin, string idContrato, decimal diasNomina);
 
@@ -393,9 +340,6 @@ namespace Lansazo.WcfService
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaTiemposFillCombos();
 
         [OperationContract]
-        List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombosMan(int? IdPlantilla);
-
-        [OperationContract]
         List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombosById(List<int> idItems);
 
         [OperationContract]
@@ -434,12 +378,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<VAportesNomina> AportesNominaGet(int IdEncab, int tipoAporte);
-        /// <summary>
-        /// The dates are passed as strings, so their format is a convention between client and
-        /// server and is not checked by the contract.
-        /// </summary>
-        [OperationContract]
-        bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin);
         [OperationContract]
         List<Comisiones_Configuracion> ComisionesGet(int opc);
 
@@ -448,9 +386,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         int ComisionesConfigDetSaveChanges(Comisiones_ConfiguracionDet comi);
-
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.Nomina_Movimientos> NominaMovimientosClasifGet(int IdEncab, int idCliente, int idClasif);
 
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaContratosFillsCombos(int[] IdContratos);
@@ -472,17 +407,7 @@ namespace Lansazo.WcfService
         List<Lansazo.DataAccess.LiqPrestacionesNomina_Result> LiqPrestacionesNomina(string idContrato, DateTime fechaIni, DateTime fechaFin, int IdItem);
 
         [OperationContract]
-        bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);
-
-        [OperationContract]
         List<Lansazo.DataAccess.LiquidarVacacionesNomina_Result> LiqVacacionesNomina(string idContrato, string fechaFin);
-
-        /// <summary>
-        /// The FechaIni and FechaFin dates are nullable. terceros and vacaciones are sent as whole
-        /// collections in one call.
-        /// </summary>
-        [OperationContract]
-        bool GenerarMovVacaciones(List<Lansazo.DataAccess.LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab);
 
         [OperationContract]
         List<int> PrestacionesLiqByCli(int idEncab);
@@ -569,9 +494,6 @@ namespace Lansazo.WcfService
         int NominaReteSaveChanges(Nomina_Movimientos nomMov);
 
         [OperationContract]
-        List<Lansazo.DataAccess.CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable);
-
-        [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaTiposReteFteFillsCombos();
         #endregion ReteFuente Itemes
 
@@ -594,9 +516,6 @@ namespace Lansazo.WcfService
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> TiposPagosUgppFillCombos();
         #endregion Tipos Aportantes y Pagos UGPP
 
-        [OperationContract]
-        string GetNominaCuentasItems(int IdItem);
-
         #region Nomina_MotivosRetiro
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaMotivosRetiroFillCombos();
@@ -606,13 +525,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         int NominaMovRetMaxima();
-
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.EntidadBaseUI NominaMotivosRetiroSaveChanges(Lansazo.DataAccess.Nomina_Motivos_Retiro NomMotRet);
-
-        [OperationContract]
-        Lansazo.DataAccess.ModificacionUI_V2 NominaMotivosRetiroSaveChanges_V2(Lansazo.DataAccess.Nomina_Motivos_Retiro NomMotRet);
 
         [OperationContract]
         bool NominaMotRetiroDuplicado(int IdMotRet);

@@ -9,14 +9,11 @@ namespace Lansazo.WcfService
 	/// those of the other contracts.
 	/// </summary>
 	[ServiceContract(Name = "ILansazoService")]
-	public interface IZS_Paises
+	public partial interface IZS_Paises
 	{
         #region INTERFACE IMPLEMENTATIONS of PAISES MODULE
         
         #region Paises
-
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.Paises> PaisesGet(int[] ids);
 
         [OperationContract]
         bool PaisesDuplicado(int IDPais);

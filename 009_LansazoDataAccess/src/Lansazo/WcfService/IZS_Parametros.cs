@@ -9,7 +9,7 @@ namespace Lansazo.WcfService
 	/// Shares the ILansazoService contract name with the payroll and countries contracts.
 	/// </summary>
 	[ServiceContract(Name = "ILansazoService")]
-	public interface IZS_Parametros
+	public partial interface IZS_Parametros
 	{
         #region INTERFACE IMPLEMENTATIONS of PARAMETROS MODULE
         #region ParametrosGrupos
@@ -32,20 +32,11 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool ParametrosSaveIndividualChange(Parametros par, string grupo = null, string descripcion = null);
-        [OperationContract]
-        Dictionary<int, string> ParametrosFindAll();
         
 
 
         #region Servicio versión 2 que lee todos los Parametros, los guarda en una caché y filtra los que le pasen por parámetro
 
-        /// <summary>
-        /// The asynchronous pattern pairs this Begin method with
-        /// EndParametrosFindorDefaultByDocs_Async. WCF exposes the pair as a single operation named
-        /// without the Begin prefix, so both names must stay matched.
-        /// </summary>
-        [OperationContract(AsyncPattern = true)]
-        IAsyncResult BeginParametrosFindorDefaultByDocs_Async(int[] Codigos, AsyncCallback callback, object asyncStatus);
         /// <summary>
         /// Has no OperationContract attribute, which the async pattern requires. Must return the
         /// result that belongs to the IAsyncResult from the matching Begin call.

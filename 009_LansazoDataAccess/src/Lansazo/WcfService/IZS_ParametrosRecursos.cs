@@ -12,14 +12,11 @@ namespace Lansazo.WcfService
     /// service contract on the wire; renaming it splits the contract and breaks clients.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_ParametrosRecursos
+    public partial interface IZS_ParametrosRecursos
     {
 
         [OperationContract]
         int ParametrosRecursosMaxima();
-
-        [OperationContract]
-        bool ParametrosRecursosSaveChanges(Parametros_Recursos para);
 
         [OperationContract]
         IEnumerable<Parametros_Recursos> ParametrosRecursosFind(bool todos, string idRecurso, string idTipo,string descripcion);
@@ -40,9 +37,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool ContratosParametrosRecursosSaveChanges(Nomina_Contratos_DocRecursos para, bool delete = false);
-
-        [OperationContract]
-        IEnumerable<Parametros_RecursosUI> TablaRecursosGet(string idValor, int idInterfaz, string idvalorcad = "");
 
         [OperationContract]
         bool ClientesParametrosRecursosSaveChanges(Clientes_DocRecursos para, bool delete = false);

@@ -8,11 +8,8 @@ namespace Lansazo.WcfService
     /// Shares the ILansazoService contract name with the other partial contracts.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_PermisosInterfacesUsuarios
+    public partial interface IZS_PermisosInterfacesUsuarios
     {
-        [OperationContract]
-        IEnumerable<GetPermisosUsuarios_Result> GetPermisosUsuarios_Result(int IdUsuario);
-
         [OperationContract]
         IEnumerable<VPermisosTotales> PermisosUsuariosFind(bool todos, string idUsuario,string esEspecial);
 
@@ -28,12 +25,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         string getNomClaseInterfaz(int id);
 
-        [OperationContract]
-        List<PermisosControlesUI> GetPermisosControlesPorUsuarioeInterface(int idusuario);
-
-        [OperationContract]
-        List<Permisos_ControlesPorUsuarios_Grid> GetPermisosControlesPorUsuarioGrid(int idusuario);
-
         /// <summary>
         /// Takes a grid permission record and returns a record of the same type.
         /// </summary>
@@ -42,11 +33,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool PermisosUsuariosGridSaveChanges(Permisos_ControlesPorUsuarios_Grid per);
 
-        /// <summary>
-        /// Looks up one permission entry by the combination of user, control and interface ids.
-        /// </summary>
-        [OperationContract]
-        PermisosControlesUI GetPermisosPorUsuarioeInterface(int idusuario, int idcontrol, int idinterface);
         [OperationContract]
         bool PermisosPorControlSaveChanges(PermisosControlesUI perCon);
 

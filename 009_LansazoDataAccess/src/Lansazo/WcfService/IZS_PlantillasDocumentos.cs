@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
     /// all partial contracts.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_PlantillasDocumentos
+    public partial interface IZS_PlantillasDocumentos
     {
 
         [OperationContract]
@@ -38,12 +38,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool PlantillaSaveChanges(List<PlantillasImpresionesDocs_Det> controls);
 
-        /// <summary>
-        /// Returns a list of ints where PlantillaSaveChanges returns only a bool.
-        /// </summary>
-        [OperationContract]
-        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det> controls);
-
         [OperationContract]
         int PlantillaNombreSaveChanges(PlantillasImpresionesDocs plantilla);
 
@@ -57,19 +51,6 @@ namespace Lansazo.WcfService
         bool PlantillasDetInsertar(int idPlantillaNuevo, int idPlantillaBase);
 
 
-        /// <summary>
-        /// A MemoryStream return needs a binding that can carry stream or byte content; a default
-        /// message size limit may cut off large templates.
-        /// </summary>
-        [OperationContract]
-        MemoryStream ExportarPlantilla(int idPlantilla, int idDoc);
-
-        /// <summary>
-        /// Takes a DataSet, the same kind of content that ExportarPlantilla produces.
-        /// </summary>
-        [OperationContract]
-        bool ImportarPlantilla(DataSet ds);
-
         [OperationContract]
         PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla);
 
@@ -81,17 +62,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<PlantillasImpresionesDocs_Tipos> PlantillasImpresionesDocsTiposFind(bool todos, string encargado, string descripcion);
-
-        /// <summary>
-        /// Kept for existing clients; new code calls the _V2 operation, which returns
-        /// ModificacionUI_V2.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI PlantillasDocsTiposSaveChanges(PlantillasImpresionesDocs_Tipos tipo);
-
-        [OperationContract]
-        ModificacionUI_V2 PlantillasDocsTiposSaveChanges_V2(PlantillasImpresionesDocs_Tipos tipo);
 
 
         /// <summary>

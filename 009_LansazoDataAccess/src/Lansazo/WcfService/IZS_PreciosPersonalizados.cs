@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// Part of the shared ILansazoService contract.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_PreciosPersonalizados
+    public partial interface IZS_PreciosPersonalizados
     {
         [OperationContract]
         IEnumerable<Inventarios_Precios_Personalizados> PreciosPerFind(bool todos, string IdSucursal, string IdAgrup, string IdInventario);
@@ -18,14 +18,5 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Inventarios_Precios_Personalizados> PreciosPerGet(int[] ids);
 
-        /// <summary>
-        /// Older clients still bind to this name; new callers use PreciosPerSaveChanges_V2.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI PreciosPerSaveChanges(Inventarios_Precios_Personalizados precio);
-
-        [OperationContract]
-        ModificacionUI_V2 PreciosPerSaveChanges_V2(Inventarios_Precios_Personalizados precio);
     }
 }

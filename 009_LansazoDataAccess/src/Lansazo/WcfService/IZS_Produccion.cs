@@ -11,7 +11,7 @@ namespace Lansazo.WcfService
     /// other partial contracts.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Produccion
+    public partial interface IZS_Produccion
     {
         [OperationContract]
         IEnumerable<Produccion_Tipos> ProduccionTiposGet(int[] ids);
@@ -95,15 +95,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool CalcularRutasProduccionMov(int idencabMov, int idInventario);
-
-        [OperationContract]
-        List<EntidadBaseUI> MovRutasProduccionFillCombosByMov(int idMov);
-
-        [OperationContract]
-        List<EntidadBaseUI> MovRutasProduccionFillCombos(int[] idRutas);
-
-        [OperationContract]
-        List<EntidadBaseUI> InvRutasProduccionFillCombosByInv(int idInv);
 
         [OperationContract]
         IEnumerable<VProduccion> VProduccionGet(int idEnc);

@@ -11,26 +11,10 @@ namespace Lansazo.WcfService
     /// across all of its partial interfaces.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Productos
+    public partial interface IZS_Productos
     {
         [OperationContract]
         IEnumerable<Inventarios> InventariosGet(int[] ids);
-
-        /// <summary>
-        /// Returns the older ModificacionUI; new callers use ProductosSaveChanges_V2.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        ModificacionUI ProductosSaveChanges(Inventarios producto);
-
-        [OperationContract]
-        ModificacionUI_V2 ProductosSaveChanges_V2(Inventarios producto);
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> Agrupacion1FillsCombos();
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
 
         /// <summary>
         /// TiposInv restricts the result to the listed inventory types; disable is a flag, and
@@ -66,25 +50,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EntidadBaseUI> InventariosFillsCombosBaseUI(int[] TiposInv, bool esOcul = false);
 
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI InventariosFormulasSaveChanges(Inventarios_Formulas invKit);
-
-        [OperationContract]
-        ModificacionUI_V2 InventariosFormulasSaveChanges_V2(Inventarios_Formulas invKit);
-
 
         [OperationContract]
         IEnumerable<Inventarios_Formulas> InventariosFormulasFind(bool todos, string producto);
-
-        /// <summary>
-        /// EsExist is a flag that further filters which serials are returned.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<CombosUI3> serialesFillCombos(int[] idInventario, bool disable, bool EsExist);
-
-        [OperationContract]
-        IEnumerable<CombosUI3> serialesFillCombosById(string[] NumSerial);
 
         /// <summary>
         /// Result is a double even though quantity values elsewhere in this contract are decimal.
@@ -106,33 +74,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<Inventarios> ProductosFillTopFive(string startStr, int[] invExt);
 
-        [Obsolete("Se debe usar la version V2, es el mismo nombre con el sufijo _v2")]
-        [OperationContract]
-        EntidadBaseUI InventariosDctosSaveChanges(Inventarios_Dctos_PorCantidades invDcto);
-
-        [OperationContract]
-        ModificacionUI_V2 InventariosDctosSaveChanges_V2(Inventarios_Dctos_PorCantidades encMov);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI ClientesInventariosCuposSaveChanges(Clientes_Inventarios_Cupos cliCup);
-
-        [OperationContract]
-        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_V2(Clientes_Inventarios_Cupos cliCup);
-
         /// <summary>
         /// Dates travel as strings here, so their format must match what the service parses;
         /// CuposProductosGet takes a DateTime instead.
         /// </summary>
         [OperationContract]
         bool CrearCuposProductos(int idCliente, string fechaIni, string fechaFin, decimal cantidad);
-
-        /// <summary>
-        /// Takes a product id, a quantity and a value, all three decimal except the id, and returns
-        /// a decimal.
-        /// </summary>
-        [OperationContract]
-        decimal GetDctoProducto(int IdInventario, decimal cantidad, decimal valor);
 
         /// <summary>
         /// Begin half of the async pattern; WCF maps it and EndInventariosFillsCombos_Async onto
@@ -150,12 +97,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Inventarios_Dctos_PorCantidades> InventariosDctosGet(int idInventario);
-
-        /// <summary>
-        /// Returns a plain string array, so callers depend on the position of each value.
-        /// </summary>
-        [OperationContract]
-        string[] InventarioDetalladoGet(int idInventario, string idCliente);
 
         [OperationContract]
         IEnumerable<ProductosUnidadesUI> InventariosUnidadesFillCombos();

@@ -7,7 +7,7 @@ namespace Lansazo.WcfService
     /// Shares the ILansazoService contract name with the other partial contracts.
     /// </summary>
     [System.ServiceModel.ServiceContract(Name = "ILansazoService")]
-    public interface IZS_PropiedadHorizonta
+    public partial interface IZS_PropiedadHorizonta
     {
         [System.ServiceModel.OperationContract]
         IEnumerable<PH_Conjuntos> PHCojuntosGet(int[] ids);
@@ -79,9 +79,6 @@ namespace Lansazo.WcfService
         IEnumerable<PHTercerosUI> PHInmueblesByInqFillsCombos(int IdInqilino);
 
         [System.ServiceModel.OperationContract]
-        IEnumerable<PHTercerosUI> PHInmueblesByPropFillsCombos(int IdPropietario);
-
-        [System.ServiceModel.OperationContract]
         IEnumerable<EntidadBaseUI> PHCodeudorSelect(int IdInmueble);
 
         /// <summary>
@@ -96,12 +93,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [System.ServiceModel.OperationContract]
         bool GenerarInmuebleInqi(int idInmueble, int IdCliente, System.DateTime fecha,int idEncab);
-
-        /// <summary>
-        /// Owner counterpart of GenerarInmuebleInqi, with the same parameters.
-        /// </summary>
-        [System.ServiceModel.OperationContract]
-        bool GenerarInmuebleProp(int idInmueble, int IdCliente, System.DateTime fecha, int idEncab);
 
         [System.ServiceModel.OperationContract]
         IEnumerable<EntidadBaseUI> PHInmueblesFillsCombos();

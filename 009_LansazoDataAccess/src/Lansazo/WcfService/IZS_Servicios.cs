@@ -10,27 +10,8 @@ namespace Lansazo.WcfService
     /// NOTA: Si se cambia el nombre de la interfaz "ILansazoService" ​​en el código o el archivo de configuración tambián se debe actualizar aquí.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Servicios
+    public partial interface IZS_Servicios
     {
 
-        [OperationContract]
-        IEnumerable<Inventarios> ServiciosGet(int[] ids);
-
-        /// <summary>
-        /// Obsolete but still exposed, so existing clients calling this name keep working.
-        /// </summary>
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        ModificacionUI ServiciosSaveChanges(Inventarios servicio);
-
-        [OperationContract]
-        ModificacionUI_V2 ServiciosSaveChanges_V2(Inventarios servicio);
-
-        /// <summary>
-        /// tipoident is a plain int, so every call must supply a value for it, unlike the optional
-        /// string filters.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<Inventarios> ServiciosFind(bool todos, string codigo, string descripcion, string contabilidad, int tipoident);
     }
 }

@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// NOTA: Si se cambia el nombre de la interfaz "ILansazoService" ​​en el código o el archivo de configuración tambián se debe actualizar aquí.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Synchronization
+    public partial interface IZS_Synchronization
     {
 
         [OperationContract]
@@ -142,42 +142,14 @@ namespace Lansazo.WcfService
         [OperationContract]
         Boolean SyncServidoresRangosActivo(int IdServ, int IdTabla, int idRango);
 
-        [OperationContract]
-        string SyncServidoresRangosGetConnWC();
-
-        [OperationContract]
-        string SyncServidoresRangosIdServidorActual();
-
-        [OperationContract]
-        List<EntidadBaseUI> SyncServidoresRangosValidarAplicar(List<SyncServidoresRangos> Rangos);
-
         #endregion
-
-        [OperationContract]
-        EntidadBaseUI SyncServidoresValidarRango(int idRango, int idtabla, int IdentRangoInf, int IdentRangoSup);
 
         [OperationContract]
         EntidadBaseUI SynParametrosSaveIndividualChange(SyncParametros par);
 
 
         [OperationContract]
-        EntidadBaseUI LoadConstraintsEsRangos(Boolean esCheck, String NomTabla);
-
-        /// <summary>
-        /// The argument order mixes names, connection data and flags; reorder only together with
-        /// every client proxy.
-        /// </summary>
-        [OperationContract]
-        EntidadBaseUI UpdateConstraintsRangoTabla(String Valor, String NomTabla, string connectionString, Boolean esBeforeSync, string primaryKey, int ident, string server);
-
-        [OperationContract]
-        EntidadBaseUI SincronizacionLoad(int idRemoteServer, List<SyncServidor> localServers, List<SyncTablas> tablasSync, int idEncMax);
-
-        [OperationContract]
         int SyncEstadosMaximo();
-
-        [OperationContract]
-        bool ParamControlSync(string id, string value);
 
         /// <summary>
         /// Returns the log as raw bytes, so the caller decides how to decode it.

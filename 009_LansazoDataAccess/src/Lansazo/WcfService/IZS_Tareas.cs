@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// NOTA: Si se cambia el nombre de la interfaz "ILansazoService" ​​en el código o el archivo de configuración tambián se debe actualizar aquí.
     /// </summary>
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Tareas
+    public partial interface IZS_Tareas
     {
         #region ALERTAS
         [OperationContract]
@@ -132,12 +132,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         List<EntidadBaseUI> SesionesSaldosFillCombos(int[] idclientes, int[] idInventarios);
-
-        /// <summary>
-        /// The dictionary keys are movement ids, each mapped to a flag.
-        /// </summary>
-        [OperationContract]
-        bool CalcularSesion(Dictionary<int,bool> IdEncabMovs, int tarea);
 
         #endregion
 

@@ -6,7 +6,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_Usuarios
+    public partial interface IZS_Usuarios
     {
         #region Usuarios
 
@@ -24,21 +24,6 @@ namespace Lansazo.WcfService
         /// <param name="ids">Si la variable ids tiene elementos val crear un filtro para traer solo uno o mas usuarios de esta cuenta</param>
         [OperationContract]
         IEnumerable<Usuarios> UsuariosGet(int[] ids);
-
-        /// <summary>
-        /// Modifica el usuario (usua) dentro de la entidad Usuarios, siempre y cuando este usuario exista
-        /// </summary>
-        /// <param name="usua">Datos de los campos modificados del usuario</param>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI UsuariosSaveChanges(Usuarios usua);
-
-        /// <summary>
-        /// Replacement for UsuariosSaveChanges; both stay in the contract while older clients
-        /// exist.
-        /// </summary>
-        [OperationContract]
-        ModificacionUI_V2 UsuariosSaveChanges_V2(Usuarios usua);
 
         /// <summary>
         /// Busca los usuarios por codigo o descripcion
@@ -78,13 +63,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool UsuariosRolesPerteneceUpdate(int idUsuario, string roles);
-
-        /// <summary>
-        /// esRol and esEspecial are strings, not bools, so the caller must send the values the
-        /// service expects.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
 
         /// <summary>
         /// Takes the user ids as one string, not as an array.

@@ -6,14 +6,9 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     [ServiceContract(Name = "ILansazoService")]
-    public interface IZS_VCrucesTodosDocs
+    public partial interface IZS_VCrucesTodosDocs
     {
         #region VCruces_TodosDocs
-
-        [OperationContract]
-        IEnumerable<VCruces_TodosDocs> VCruces_TodosDocsFind(bool todos, int idCliente,
-                                                             int[] idDocumento, int excluir,
-                                                             int idEncab, int idCentroC);
 
         /// <summary>
         /// idEncab is a string while the other ids are ints; the nullable ids can be left null when

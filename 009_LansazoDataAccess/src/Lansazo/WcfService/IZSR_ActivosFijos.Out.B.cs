@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 18); this part stays out of the build until they come in.
+    public partial interface IZSR_ActivosFijos
+    {
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_CREATE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_UPDATE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_DELETE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetProyeccionesActivosPend?IdActivos={IdActivos}&Fecha={Fecha}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetProyeccionesActivosPend_Result_NoRef> GetProyeccionesActivosPend(string IdActivos, string Fecha);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosAgrupados?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetActivosFijosAgrup_Result_NoRef> GetActivosFijosAgrupados(string fecha, string idActivo, string cuentas, bool esAgrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosDet?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetActivosFijosDet_Result_NoRef> GetActivosFijosDet(string fecha, string idActivo, string cuentas, bool esAgrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_CREATE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_UPDATE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_DELETE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosGet?idinv={idinv}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Inventarios_ActivosFijos_NoRef ActivosFijosGet(int idinv);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&contabilidad={contabilidad}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VActivosFijos_NoRef> ActivosFijosFind(bool todos, string codigo, string descripcion, string contabilidad);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActivosProyeccionesGet?idAct={idAct}&idTipo={idTipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_ActivosFijos_Proyeccion_NoRef> ActivosProyeccionesGet(int idAct, int idTipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VActivosFijosContablesGet?idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VActivos_FijosContables_NoRef> VActivosFijosContablesGet(int idInventario);
+    }
+}

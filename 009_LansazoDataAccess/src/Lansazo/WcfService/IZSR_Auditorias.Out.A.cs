@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    public partial interface IZSR_Auditorias
+    {
+        /// <summary>
+        /// Int32 query parameters are converted by WCF. A missing value binds as 0, and a
+        /// non-numeric value fails the request before the implementation is called.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosGet?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Encabezados_NoRef> AuditoriaEncabezadosGet(Int32 IdEncab);
+
+        /// <summary>
+        /// IdEncabs is a single string, unlike the Int32 id of the other Get operations. Any list
+        /// format inside it is decided by the implementation, not by this contract.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosGetCast?IdEncabs={IdEncabs}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_NoRef> AuditoriaEncabezadosGetCast(string IdEncabs);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovGetCast?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_Mov_NoRef> AuditoriaEncabezadosMovGetCast(Int32 IdEncab);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosContGetCast?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_Cont_NoRef> AuditoriaEncabezadosContGetCast(Int32 IdEncab);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovFind?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezadosMov_NoRef> AuditoriaEncabezadosMovFind(Int32 IdEncab);
+
+        /// <summary>
+        /// IdEncab is optional in the C# signature, but the default does not make the query
+        /// parameter optional in the URI. When the query string omits it, WCF binds the string
+        /// parameter to null, which matches the declared default.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovGet?IdEncabMov={IdEncabMov}&IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Encabezados_Mov_NoRef> AuditoriaEncabezadosMovGet(String IdEncabMov, String IdEncab = null);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosContFind?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezadosCont_NoRef> AuditoriaEncabezadosContFind(Int32 IdEncab);
+
+        /// <summary>
+        /// Same rule as the Mov lookup: both ids are strings bound from the query string, and a
+        /// missing IdEncab arrives as null.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosContGet?IdEncabCont={IdEncabCont}&IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Encabezados_Cont_NoRef> AuditoriaEncabezadosContGet(String IdEncabCont, String IdEncab = null);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosFind?todos={todos}&opera={opera}&documentos={documentos}&empresa={empresa}&numDocumento={numDocumento}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}&sucursal={sucursal}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezados_NoRef> AuditoriaEncabezadosFind(Boolean todos, String opera, String documentos, String empresa, String numDocumento, String idCliente1, String fechaini, String fechafin, String sucursal);
+
+        /// <summary>
+        /// Takes the same filters as AuditoriaEncabezadosFind except opera and returns the same row
+        /// type. Keep the two parameter lists aligned when adding a filter to either.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovContDelFind?todos={todos}&documentos={documentos}&empresa={empresa}&numDocumento={numDocumento}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}&sucursal={sucursal}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezados_NoRef> AuditoriaEncabezadosMovContDelFind(Boolean todos, String documentos, String empresa, String numDocumento, String idCliente1, String fechaini, String fechafin, String sucursal);
+
+        /// <summary>
+        /// This operation sits in the audit contract but has no parameters and returns
+        /// EntidadBaseUI items. Its route has no query string, so any extra parameters a client
+        /// appends are ignored by template matching.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "NominaTiemposFillCombos",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaTiemposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaProductosGet?IdInv={IdInv}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Inventarios_NoRef> AuditoriaProductosGet(Int32 IdInv);
+
+        /// <summary>
+        /// Returns a List rather than an IEnumerable, as do the Tickets and prospects operations.
+        /// Both serialize to a JSON array, so changing between them does not alter the wire format.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesProspectosGet?IdProspecto={IdProspecto}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Audit_ClientesProspectos_NoRef> AuditoriaClientesProspectosGet(Int32 IdProspecto);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaCuentasGet?Idcuent={Idcuent}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Cuentas_NoRef> AuditoriaCuentasGet(Int32 Idcuent);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesGet?IdCli={IdCli}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Clientes_NoRef> AuditoriaClientesGet(Int32 IdCli);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaInventariosFind?todos={todos}&opera={opera}&IdInventario={IdInventario}&NomInventario={NomInventario}&CodInventario={CodInventario}&IdAgrup1={IdAgrup1}&IdAgrup2={IdAgrup2}&contabilidad={contabilidad}&tipoident={tipoident}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_NoRef> AuditoriaInventariosFind(Boolean todos, String opera, String IdInventario, String NomInventario, String CodInventario, String IdAgrup1, String IdAgrup2, String contabilidad, String tipoident);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesFind?todos={todos}&opera={opera}&IdCliente={IdCliente}&IdTipoRegimen={IdTipoRegimen}&IdTipoIdent={IdTipoIdent}&IdCiudad={IdCiudad}&Identificacion={Identificacion}&Nombre={Nombre}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_NoRef> AuditoriaClientesFind(Boolean todos, String opera, String IdCliente, String IdTipoRegimen, String IdTipoIdent, String IdCiudad, String Identificacion, String Nombre);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaCuentasFind?todos={todos}&opera={opera}&IdCuenta={IdCuenta}&IdGrupoCuenta={IdGrupoCuenta}&IdCuentaTipo={IdCuentaTipo}&IdClasif={IdClasif}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Cuentas_NoRef> AuditoriaCuentasFind(Boolean todos, String opera, String IdCuenta, String IdGrupoCuenta, String IdCuentaTipo, String IdClasif);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesProspectosFind?todos={todos}&opera={opera}&IdProspecto={IdProspecto}&Nombres={Nombres}&IdCiudad={IdCiudad}&IdEstado={IdEstado}&IdClienteConv={IdClienteConv}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Clientes_Prospectos_NoRef> AuditoriaClientesProspectosFind(Boolean todos, String opera, String IdProspecto, String Nombres, String IdCiudad, String IdEstado, String IdClienteConv);
+
+        /// <summary>
+        /// IdAuto is a string here, while the other single-record audit lookups take Int32 ids.
+        /// Clients must not assume numeric parsing or the 0 default applies to it.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaAutomotoresGet?IdAuto={IdAuto}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Automotores_NoRef> AuditoriaAutomotoresGet(String IdAuto);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaMantenimientos_RegistrosGet?MantReg={MantReg}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Mantenimientos_Registros_NoRef> AuditoriaMantenimientos_RegistrosGet(Int32 MantReg);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaAutomotoresFind?todos={todos}&opera={opera}&placa={placa}&chasis={chasis}&motor={motor}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Automotores_NoRef> AuditoriaAutomotoresFind(Boolean todos, String opera, String placa, String chasis, String motor);
+
+        /// <summary>
+        /// The operation name and route contain the spelling "Manteniminetos". Clients call this
+        /// exact path, so correcting the spelling changes the URL.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaManteniminetosRegistrosFind?todos={todos}&opera={opera}&idAuto={idAuto}&tipoMant={tipoMant}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Automotores_Mantenimientos_Registros_NoRef> AuditoriaManteniminetosRegistrosFind(Boolean todos, String opera, String idAuto, String tipoMant);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaTicketsGet?IdTicket={IdTicket}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Audit_Tickets_NoRef> AuditoriaTicketsGet(Int32 IdTicket);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaTicketsFind?todos={todos}&opera={opera}&IdTicket={IdTicket}&Codigo={Codigo}&IdCliente={IdCliente}&IdEstado={IdEstado}&IdResponsable={IdResponsable}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Tickets_NoRef> AuditoriaTicketsFind(Boolean todos, String opera, String IdTicket, String Codigo, String IdCliente, String IdEstado, String IdResponsable);
+
+        /// <summary>
+        /// POST, PUT and DELETE share one UriTemplate, so the HTTP verb alone decides whether the
+        /// entry is created, updated or deleted. Changing any one template or method splits that
+        /// routing.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "POST",
+                UriTemplate = "AuditEmailsSaveChanges",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.Bare)]
+        Int32 AuditEmailsSaveChanges_CREATE(Audit_Emails_NoRef AuditEmail);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "PUT",
+                UriTemplate = "AuditEmailsSaveChanges",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.Bare)]
+        Int32 AuditEmailsSaveChanges_UPDATE(Audit_Emails_NoRef AuditEmail);
+
+        /// <summary>
+        /// DELETE here carries a JSON body, not an id in the URI, so clients must send the whole
+        /// entry with the request.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "DELETE",
+                UriTemplate = "AuditEmailsSaveChanges",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.Bare)]
+        Int32 AuditEmailsSaveChanges_DELETE(Audit_Emails_NoRef AuditEmail);
+
+        /// <summary>
+        /// Both keys are required to select the e-mail audit rows. Either one missing from the
+        /// query string binds as 0.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEmailsGet?IdCodigo={IdCodigo}&IdInterface={IdInterface}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Emails_NoRef> AuditoriaEmailsGet(Int32 IdCodigo, Int32 IdInterface);
+
+        /// <summary>
+        /// This is declared as GET although it triggers an update. Intermediaries or browsers may
+        /// repeat or cache GET requests, so the operation can run more than once per client action.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaUpdate",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool AuditoriaUpdate();
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 18); this part stays out of the build until they come in.
+    public partial interface IZSR_Ciudades
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CiudadesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Ciudades_NoRef> CiudadesGet(string ids);
+    }
+}

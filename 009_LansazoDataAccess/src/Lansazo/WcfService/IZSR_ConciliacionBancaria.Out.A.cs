@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    public partial interface IZSR_ConciliacionBancaria
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionBancariaTipoDebitoCredito", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> ConciliacionBancariaTipoDebitoCredito();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetConciliacionContable?empresas={empresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&cuentas={cuentas}&docs={docs}&idConcil={idConcil}&EsAntiguosContab={EsAntiguosContab}&IdEncab={IdEncab}&EsAntiguosExt={EsAntiguosExt}&ReInit={ReInit}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int GetConciliacionContable(string empresas, string fechaIni, string fechaFin, string cuentas, string docs, int idConcil, bool EsAntiguosContab, int IdEncab, bool EsAntiguosExt, bool ReInit);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionMatch?idconcil={idconcil}&Aprox={Aprox}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ConciliacionMatch(int idconcil, string Aprox);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionManual?idconcil={idconcil}&movExt={movExt}&movContab={movContab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ConciliacionManual(int idconcil, string movExt, string movContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AproximacionesConcilGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> AproximacionesConcilGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionEncFind?todos={todos}&banco={banco}&descripcion={descripcion}&codigo={codigo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ConciliacionBanc_Encabezados_NoRef> ConciliacionEncFind(bool todos, string banco, string descripcion, string codigo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionEncSaveChanges_CREATE(ConciliacionBanc_Encabezados_NoRef ConEnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionEncSaveChanges_UPDATE(ConciliacionBanc_Encabezados_NoRef ConEnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionEncSaveChanges_DELETE(ConciliacionBanc_Encabezados_NoRef ConEnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionEncGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ConciliacionBanc_Encabezados_NoRef> ConciliacionEncGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionMovGet?idConci={idConci}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ConciliacionBanc_MovExtracto_NoRef> ConciliacionMovGet(int idConci);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionMovSaveChanges_CREATE(ConciliacionBanc_MovExtracto_NoRef ConMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionMovSaveChanges_UPDATE(ConciliacionBanc_MovExtracto_NoRef ConMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionMovSaveChanges_DELETE(ConciliacionBanc_MovExtracto_NoRef ConMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VContablesConcilGet?idConcil={idConcil}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VContablesConcil_NoRef> VContablesConcilGet(int idConcil);
+    }
+}

@@ -1,0 +1,336 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+using System.IO;
+using System.Collections;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    public partial interface IZSR_Generales
+    {
+        /// <summary>
+        /// PUT on the same URI as create. Only the verb separates update from insert.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "EspecialesTituloSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EspecialesTituloSaveChanges_UPDATE(Especiales_Titulo_NoRef esTi);
+
+        /// <summary>
+        /// DELETE carries the whole object in the body rather than an id in the URI. Clients must
+        /// be able to send a body with DELETE.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "EspecialesTituloSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EspecialesTituloSaveChanges_DELETE(Especiales_Titulo_NoRef esTi);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UltimoValorUnitarioPorProductoYTercero?idDocumento={idDocumento}&idCliente1={idCliente1}&idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        decimal UltimoValorUnitarioPorProductoYTercero(int idDocumento, string idCliente1, int idInventario);
+
+        /// <summary>
+        /// Most filters here are strings, including flags such as esNotGAAP and esIFRS. An omitted
+        /// query value binds as null, and the implementation must handle that case.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLibroAuxiliar?fechaIni={fechaIni}&fechaFin={fechaFin}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&idEmpresas={idEmpresas}&idcliente={idcliente}&agrupCC={agrupCC}&idCentroC={idCentroC}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}&suc={suc}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetLibroAuxiliar_Result_NoRef> GetLibroAuxiliar(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, string idEmpresas, string idcliente, string agrupCC, string idCentroC, string esNotGAAP, string esIFRS, string esAgrupIFRS,string suc);
+
+        /// <summary>
+        /// Detallar is a bool bound from the query string. Unlike the string flags, it fails
+        /// binding on anything other than true or false.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetBalancePrueba?fechaIni={fechaIni}&fechaFin={fechaFin}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&Detallar={Detallar}&IdEmpresas={IdEmpresas}&IdDocExc={IdDocExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&IdTercero={IdTercero}&esAgrupIFRS={esAgrupIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetBalancePrueba_Result_NoRef> GetBalancePrueba(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string IdTercero, string esAgrupIFRS);
+
+        /// <summary>
+        /// check is a bool and must parse as true or false.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetVentasPorMes?fechaIni={fechaIni}&fechaFin={fechaFin}&idCliente={idCliente}&IdEmpresas={IdEmpresas}&IdCentroCosto={IdCentroCosto}&idDocs={idDocs}&idSucursal={idSucursal}&idProducto={idProducto}&check={check}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetVentasPorMes_Result_NoRef> GetVentasPorMes(string fechaIni, string fechaFin, string idCliente, string IdEmpresas, string IdCentroCosto, string idDocs, string idSucursal, string idProducto, bool check);
+
+        /// <summary>
+        /// The flags EsAgrupCentro, esKit and esAgrupDoc are bools, so each one is required to
+        /// parse. The id lists, such as idDocs and idBodega, arrive as single strings.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetVentasPorCliente?idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&idDocs={idDocs}&idEmpleado={idEmpleado}&idProducto={idProducto}&IdCliente={IdCliente}&EsAgrupCentro={EsAgrupCentro}&esKit={esKit}&idCentroCosto={idCentroCosto}&esAgrupDoc={esAgrupDoc}&idSucursal={idSucursal}&idDir={idDir}&idBodega={idBodega}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetVentasAgrupadoPorCliVend_Result_NoRef> GetVentasPorCliente(string idEmpresas,string fechaIni, string fechaFin, string idDocs, string idEmpleado, string idProducto, string IdCliente, bool EsAgrupCentro, bool esKit, string idCentroCosto,bool esAgrupDoc, string idSucursal,string idDir,string idBodega);
+
+        /// <summary>
+        /// Declared as IEnumerable. The serializer enumerates it when it writes the response, so a
+        /// deferred query would run at that point.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoResultados?fechaIni={fechaIni}&fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetEstadoResultados_Result_NoRef> GetEstadoResultados(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string esAgrupIFRS, string idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetBalanceGeneral?fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetBalanceGeneral_Result_NoRef> GetBalanceGeneral(string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string esAgrupIFRS);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuenta?idCliente={idCliente}&IdEncab={IdEncab}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoCuenta_Result_NoRef> GetEstadoCuenta(string idCliente, string IdEncab, string fecha);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuentaPorFechaCorte?fecha={fecha}&cliente={cliente}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&tipo={tipo}&idEmpresa={idEmpresa}&IdVendedor={IdVendedor}&IdSucursal={IdSucursal}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&fechaIniR={fechaIniR}&fechaFinR={fechaFinR}&esPagos={esPagos}&idDir={idDir}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoCuentaFechaCorte_Result_NoRef> GetEstadoCuentaPorFechaCorte(string fecha, string cliente, string cuentaIni, string cuentaFin, string tipo, string idEmpresa, string IdVendedor, string IdSucursal, string IdCentroCosto, string esNotGAAP, string esIFRS, string fechaIniR, string fechaFinR, string esPagos, string idDir);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetImptoRetenciones?fechaini={fechaini}&fechafin={fechafin}&idgrucue={idgrucue}&idemps={idemps}&idcliente={idcliente}&esDetallado={esDetallado}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetImptoRetenciones_Result_NoRef> GetImptoRetenciones(string fechaini, string fechafin, string idgrucue, string idemps, string idcliente, bool esDetallado);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetDocsDiferencias?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}&tipo={tipo}&idEncab={idEncab}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetDocsDiferencias_Result_NoRef> GetDocsDiferencias(string fechaIni, string fechaFin, string idEmpresas, string tipo, string idEncab, string esNotGAAP, string esIFRS);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetMayorYBalances?fechaIni={fechaIni}&fechaFin={fechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetMayorYBalances_Result_NoRef> GetMayorYBalances(string fechaIni, string fechaFin, string codCuentaIni, string codCuentaFin, string idEmpresas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLibroDiario?fechaIni={fechaIni}&fechaFin={fechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&idEmpresas={idEmpresas}&idCliente={idCliente}&idCentroCosto={idCentroCosto}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetLibroDiario_Result_NoRef> GetLibroDiario(string fechaIni, string fechaFin, string codCuentaIni, string codCuentaFin, string idEmpresas, string idCliente, string idCentroCosto);
+
+        /// <summary>
+        /// idcliente is an int here, while the related reports take the client id as a string.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetCostoVenta?idEmpresas={idEmpresas}&idcliente={idcliente}&fechaIni={fechaIni}&fechaFin={fechaFin}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetCostoVenta(string idEmpresas, int idcliente, string fechaIni, string fechaFin);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetInventarioYBalances?FechaIni={FechaIni}&FechaFin={FechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&IdEmpresas={IdEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetInventarioYBalances_Result_NoRef> GetInventarioYBalances(string FechaIni, string FechaFin, string codCuentaIni, string codCuentaFin, string IdEmpresas);
+
+        /// <summary>
+        /// GetArqueoCaja and GetArqueoCajaByPc share identical parameters and result type and
+        /// differ only by URI.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetArqueoCaja?idDocumentos={idDocumentos}&idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&Idsucursales={Idsucursales}&Idbodega={Idbodega}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetArqueoCajaParent_Result_NoRef> GetArqueoCaja(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, String Idbodega);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetArqueoCajaByPc?idDocumentos={idDocumentos}&idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&Idsucursales={Idsucursales}&Idbodega={Idbodega}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetArqueoCajaParent_Result_NoRef> GetArqueoCajaByPc(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, String Idbodega);
+
+        /// <summary>
+        /// fechaIniT and fechaFinT are DateTime values bound from the query string. WCF's
+        /// query-string converter must parse them, unlike the string dates used by the other
+        /// operations.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ValidarCostoPromedio?idEmpresas={idEmpresas}&fechaIniT={fechaIniT}&fechaFinT={fechaFinT}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<VEncabezados_NoRef> ValidarCostoPromedio(string idEmpresas, DateTime fechaIniT, DateTime fechaFinT);
+
+        /// <summary>
+        /// This is a GET whose result is returned as a string rather than a typed list.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CancelarCuentasImptos?fechaIni={fechaIni}&fechaFin={fechaFin}&idCliente={idCliente}&idEmpresas={idEmpresas}&idCentroC={idCentroC}&esNotGAAP={esNotGAAP}&esNotIFRS={esNotIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string CancelarCuentasImptos(string fechaIni, string fechaFin, string idCliente, string idEmpresas, string idCentroC, string esNotGAAP, string esNotIFRS);
+
+        /// <summary>
+        /// Returns a raw Stream with a Bare body style, so WCF writes the stream bytes unchanged.
+        /// The implementation must produce the JSON text itself, and the declared JSON response
+        /// format does not serialize anything here. porMes is a short parsed from the query string,
+        /// and a non-numeric value fails before the operation runs.
+        /// </summary>
+        [OperationContract]
+        [WebGet(
+
+       UriTemplate = "GetEstadoResultadosComparative?fechaIni={fechaIni}&fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&porMes={porMes}&rango={rango}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}&idCliente={idCliente}",
+       ResponseFormat = WebMessageFormat.Json,
+       BodyStyle = WebMessageBodyStyle.Bare)]
+        Stream GetEstadoResultadosComparative(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, short porMes, string rango, string esNotGAAP, string esIFRS, string esAgrupIFRS, string idCliente);
+
+        /// <summary>
+        /// POST because ListfechaFin is a list, which a query-string template cannot bind. With a
+        /// wrapped body every parameter must be a named member of one JSON object. The return value
+        /// is a Stream, so the response JSON comes from the implementation.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+       Method = "POST",
+       UriTemplate = "GetBalanceGeneralComparative",
+       RequestFormat = WebMessageFormat.Json,
+       ResponseFormat = WebMessageFormat.Json,
+       BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Stream GetBalanceGeneralComparative(List<string> ListfechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, bool esRango, string esNotGAAP, string esIFRS, string esAgrupIFRS);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "HistClinControlPaciente?fechaIni={fechaIni}&fechaFin={fechaFin}&IdCliente={IdCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<HistClinControlPaciente_Result_NoRef> HistClinControlPaciente(string fechaIni, string fechaFin, string IdCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "HistClinEvolucion?fechaIni={fechaIni}&fechaFin={fechaFin}&IdCliente={IdCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<HistClinEvolucion_Result_NoRef> HistClinEvolucion(string fechaIni, string fechaFin, string IdCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetConsecutivosFaltantes?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetConsecutivosFaltantes_Result_NoRef> GetConsecutivosFaltantes(string fechaIni, string fechaFin, string idEmpresas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoResultadosPorCentroCosto?fechaIni={fechaIni}&fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetEstadoResultadosPorCentroCosto_Result_NoRef> GetEstadoResultadosPorCentroCosto(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS);
+
+        /// <summary>
+        /// Same parameter list as GetBalancePrueba, returning budget rows.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetPresupuesto?fechaIni={fechaIni}&fechaFin={fechaFin}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&Detallar={Detallar}&IdEmpresas={IdEmpresas}&IdDocExc={IdDocExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&IdTercero={IdTercero}&esAgrupIFRS={esAgrupIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetPresupuesto_Result_NoRef> GetPresupuesto(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string IdTercero, string esAgrupIFRS);
+
+        /// <summary>
+        /// VEnc travels as a named member of a wrapped JSON body. The parameter type is
+        /// VEncabezados, not a _NoRef type, so the whole graph has to serialize.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "SerializeJson", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetInvKardexPorLote?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&loteInicial={loteInicial}&loteFinal={loteFinal}&bodegaInicial={bodegaInicial}&bodegaFinal={bodegaFinal}&productoInicial={productoInicial}&productoFinal={productoFinal}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetInvKardexPorLote_Result_NoRef> GetInvKardexPorLote(DateTime fechaInicial, DateTime fechaFinal, string loteInicial, string loteFinal, string bodegaInicial, string bodegaFinal, string productoInicial, string productoFinal);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetKardexInventario?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&bodegaInicial={bodegaInicial}&bodegaFinal={bodegaFinal}&productoInicial={productoInicial}&productoFinal={productoFinal}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetKardexInventario_Result_NoRef> GetKardexInventario(DateTime fechaInicial, DateTime fechaFinal, string bodegaInicial, string bodegaFinal, string productoInicial, string productoFinal);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetKardexInventarioPorAgrupaciones?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&bodegaInicial={bodegaInicial}&bodegaFinal={bodegaFinal}&productoInicial={productoInicial}&productoFinal={productoFinal}&agrupacion1={agrupacion1}&agrupacion2={agrupacion2}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetKardexInventarioPorAgrupaciones_Result_NoRef> GetKardexInventarioPorAgrupaciones(DateTime fechaInicial, DateTime fechaFinal, string bodegaInicial, string bodegaFinal, string productoInicial, string productoFinal, string agrupacion1 = null, string agrupacion2 = null);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetKardexInventarioOrden?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&bodegaInicial={bodegaInicial}&bodegaFinal={bodegaFinal}&productoInicial={productoInicial}&productoFinal={productoFinal}&orden={orden}&columnasGrupos={columnasGrupos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetKardexInventario_Result_NoRef> GetKardexInventarioOrden(DateTime fechaInicial, DateTime fechaFinal, string bodegaInicial, string bodegaFinal, string productoInicial, string productoFinal, string orden, string columnasGrupos);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "listarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Especiales_Titulo_NoRef> listarEspeciales_Titulo();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "insertarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void insertarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "actualizarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void actualizarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "eliminarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void eliminarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetVentasAgrupadoPorCliVend?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&cliente={cliente}&vendedor={vendedor}&documento={documento}&sucursal={sucursal}&ciudad={ciudad}&producto={producto}&consecutivoInicio={consecutivoInicio}&consecutivoFin={consecutivoFin}&incluirTrasladosEnVentas={incluirTrasladosEnVentas}&incluirVentasNoManuales={incluirVentasNoManuales}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetVentasAgrupadoPorCliVend_Result_NoRef> GetVentasAgrupadoPorCliVend(DateTime fechaInicial, DateTime fechaFinal, string cliente, string vendedor, string documento, string sucursal, string ciudad, string producto, string consecutivoInicio, string consecutivoFin, bool incluirTrasladosEnVentas, bool incluirVentasNoManuales);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuentaFechaCorte?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&cuentaInicial={cuentaInicial}&cuentaFinal={cuentaFinal}&tercerosInicial={tercerosInicial}&tercerosFinal={tercerosFinal}&centroCostoInicial={centroCostoInicial}&centroCostoFinal={centroCostoFinal}&saldosApertura={saldosApertura}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoCuentaFechaCorte_Result_NoRef> GetEstadoCuentaFechaCorte(DateTime fechaInicial, DateTime fechaFinal, string cuentaInicial, string cuentaFinal, string tercerosInicial, string tercerosFinal, string centroCostoInicial, string centroCostoFinal, bool saldosApertura);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "getConsecutivosFaltantes", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetConsecutivosFaltantes_Result_NoRef> getConsecutivosFaltantes(byte? p_prefijo, string p_inicio, string p_fin, byte p_tercero);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "getEstadoResultadosPorCentroCosto_Generales?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&ajustadoPorInflacion={ajustadoPorInflacion}&estadoPlano={estadoPlano}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoResultadosPorCentroCosto_Result_NoRef> getEstadoResultadosPorCentroCosto(DateTime fechaInicial, DateTime fechaFinal, bool ajustadoPorInflacion, bool estadoPlano);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "getBalanceGeneralPorCentroCosto_Generales?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&reExpresado={reExpresado}&AjustadoPorInflacion={AjustadoPorInflacion}&BalancePlano={BalancePlano}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetBalanceGeneralPorCentroCosto_Result_NoRef> getBalanceGeneralPorCentroCosto(DateTime fechaInicial, DateTime fechaFinal, int reExpresado, bool AjustadoPorInflacion, bool BalancePlano);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "getBalancePruebaPorCentroCosto_Generales?cuentaInicial={cuentaInicial}&cuentaFinal={cuentaFinal}&fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&saldosDeApertura={saldosDeApertura}&nivelCuentas={nivelCuentas}&ajustadoPorInflacion={ajustadoPorInflacion}&balancePlano={balancePlano}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetBalancePruebaPorCentroCosto_Result_NoRef> getBalancePruebaPorCentroCosto(string cuentaInicial, string cuentaFinal, DateTime fechaInicial, DateTime fechaFinal, bool saldosDeApertura, int nivelCuentas, bool ajustadoPorInflacion, bool balancePlano);
+    }
+}

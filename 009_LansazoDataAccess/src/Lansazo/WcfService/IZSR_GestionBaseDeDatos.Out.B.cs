@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 18); this part stays out of the build until they come in.
+    public partial interface IZSR_GestionBaseDeDatos
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LicenceConnectionUserCheckIfIsAlive?idConexion={idConexion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool? LicenceConnectionUserCheckIfIsAlive(string idConexion);
+
+        [OperationContract(AsyncPattern = true)]
+        [WebInvoke(Method = "GET", UriTemplate = "GetBDNames", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IAsyncResult BeginGetBDNames(AsyncCallback callback, Object asyncState);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "BeginPruebaNewDB", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetInstanceNameFromWebConfig?messageResult={messageResult}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetInstanceNameFromWebConfig(string messageResult);
+    }
+}

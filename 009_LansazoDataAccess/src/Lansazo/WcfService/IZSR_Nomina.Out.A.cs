@@ -1,0 +1,649 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    public partial interface IZSR_Nomina
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosNominaFillCombos?esdisable={esdisable}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosNominaFillCombosByDesprendible?idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> EmpleadosNominaFillCombosByDesprendible(string idEmpresa);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaBasesSaveChanges_CREATE(DataAccess.Nomina_Bases_NoRef nb);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaBasesSaveChanges_UPDATE(DataAccess.Nomina_Bases_NoRef nb);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaBasesSaveChanges_DELETE(DataAccess.Nomina_Bases_NoRef nb);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesGet?IdBases={IdBases}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Bases_NoRef> NominaBasesGet(string IdBases);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaMovimientosItemsSaveChanges_CREATE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaMovimientosItemsSaveChanges_UPDATE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaMovimientosItemsSaveChanges_DELETE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionFind?todos={todos}&idPlantilla={idPlantilla}&idBase={idBase}&idItem={idItem}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Configuracion_NoRef> NominaConfiguracionFind(bool todos, string idPlantilla, string idBase, string idItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionSaveChanges_CREATE(DataAccess.Nomina_Configuracion_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionSaveChanges_UPDATE(DataAccess.Nomina_Configuracion_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionSaveChanges_DELETE(DataAccess.Nomina_Configuracion_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaConfiguracionCuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionCuentasSaveChanges_CREATE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaConfiguracionCuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionCuentasSaveChanges_UPDATE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaConfiguracionCuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionCuentasSaveChanges_DELETE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesPorContratoGet?idConfig={idConfig}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Bases_PorContrato_NoRef> NominaBasesPorContratoGet(int idConfig);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaMovimientosGet?IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Movimientos_NoRef> NominaMovimientosGet(int IdEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "DesprendibleNominaGet?IdEncab={IdEncab}&IdContratos={IdContratos}&idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetDesprendibleNomina_Result_NoRef> DesprendibleNominaGet(int IdEncab, string IdContratos, int idEmpresa);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "IdEncabForDesprendibleNominaGet?FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}&esNominaElectronica={esNominaElectronica}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetDesprendibleNomina_Result_NoRef> IdEncabForDesprendibleNominaGet(DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa, bool esNominaElectronica = false);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaClasifGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaClasifSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaClasifSaveChanges_CREATE(Nomina_Clasificacion_NoRef clasf);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaClasifSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaClasifSaveChanges_UPDATE(Nomina_Clasificacion_NoRef clasf);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaClasifSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaClasifSaveChanges_DELETE(Nomina_Clasificacion_NoRef clasf);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaClasifFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AportesNominaGet?IdEncab={IdEncab}&tipoAporte={tipoAporte}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VAportesNomina_NoRef> AportesNominaGet(int IdEncab, int tipoAporte);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ContratoLiquidado?idContrato={idContrato}&fechaIni={fechaIni}&fechaFin={fechaFin}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombosMan?IdPlantilla={IdPlantilla}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<NominaItemsUI> NominaItemsFillCombosMan(string IdPlantilla);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaItemsFillCombosById", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        List<NominaItemsUI> NominaItemsFillCombosById(List<int> idItems);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ComisionesGet?opc={opc}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Comisiones_Configuracion_NoRef> ComisionesGet(int opc);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ComisionesConfigSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ComisionesConfigSaveChanges_CREATE(Comisiones_Configuracion comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ComisionesConfigSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ComisionesConfigSaveChanges_UPDATE(Comisiones_Configuracion comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ComisionesConfigSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ComisionesConfigSaveChanges_DELETE(Comisiones_Configuracion comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ComisionesConfigDetSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ComisionesConfigDetSaveChanges_CREATE(Comisiones_ConfiguracionDet comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ComisionesConfigDetSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ComisionesConfigDetSaveChanges_UPDATE(Comisiones_ConfiguracionDet comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ComisionesConfigDetSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ComisionesConfigDetSaveChanges_DELETE(Comisiones_ConfiguracionDet comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaMovimientosClasifGet?IdEncab={IdEncab}&idCliente={idCliente}&idClasif={idClasif}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Movimientos_NoRef> NominaMovimientosClasifGet(int IdEncab, int idCliente, int idClasif);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaContratosFillsCombos?IdContratos={IdContratos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaContratosFillsCombos(string IdContratos);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaContratosFillsCombosTotal", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaContratosFillsCombosTotal();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaContratosFillsCombosById?IdCliente={IdCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaContratosFillsCombosById(int IdCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaContratosFillsByIdsContratos?idContratos={idContratos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaContratosFillsByIdsContratos(string idContratos);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosPrestacionesGet?empresa={empresa}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VNominaCorte_NoRef> EmpleadosPrestacionesGet(int empresa);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LiqPrestacionesNomina?idContrato={idContrato}&fechaIni={fechaIni}&fechaFin={fechaFin}&IdItem={IdItem}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<LiqPrestacionesNomina_Result_NoRef> LiqPrestacionesNomina(string idContrato, DateTime fechaIni, DateTime fechaFin, int IdItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LiqVacacionesNominaByControl?idContrato={idContrato}&fechaFin={fechaFin}&IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LiqVacacionesNomina?idContrato={idContrato}&fechaFin={fechaFin}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<LiquidarVacacionesNomina_Result_NoRef> LiqVacacionesNomina(string idContrato, string fechaFin);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "GenerarMovVacaciones", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool GenerarMovVacaciones(List<LiquidarVacacionesNomina_Result> vacaciones, string terceros, int IdItem, string FechaIni, string FechaFin, int IdEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaSaveChangesArray", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaSaveChangesArray(List<MovimientosLiqUI> movs);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PrestacionesLiqByCli?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<int> PrestacionesLiqByCli(int idEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPrestacionesDeleteAll?idEncab={idEncab}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaPrestacionesDeleteAll(int idEncab, string idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaVacacionesGet?idEncab={idEncab}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetVacaciones_Result_NoRef> NominaVacacionesGet(int idEncab, int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaCentrosCostosDuplicada?idCentroCosto={idCentroCosto}&idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaCentrosCostosDuplicada(int idCentroCosto, int idContrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaCentroCostosGet?idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Contratos_CentroCostos_NoRef> NominaCentroCostosGet(int idContrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_CREATE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_UPDATE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_DELETE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsProgramadosFind?todos={todos}&contrato={contrato}&tipo={tipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_ItemsProgramados_NoRef> NominaItemsProgramadosFind(bool todos, string contrato, string tipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetNominaItemsProgramados?idContrato={idContrato}&fechaIni={fechaIni}&fechaFin={fechaFin}&esSinFiltro={esSinFiltro}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetNominaItemsProgramados_Result_NoRef> GetNominaItemsProgramados(int idContrato, string fechaIni, string fechaFin, bool esSinFiltro);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetReteFteDet?idEncab={idEncab}&fechaIni1={fechaIni1}&fechaFin1={fechaFin1}&fechaIni2={fechaIni2}&fechaFin2={fechaFin2}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetReteFteDet_Result_NoRef> GetReteFteDet(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetReteFteTotal?idEncab={idEncab}&fechaIni1={fechaIni1}&fechaFin1={fechaFin1}&fechaIni2={fechaIni2}&fechaFin2={fechaFin2}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetReteFteTotal_Result_NoRef> GetReteFteTotal(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombosByRete?idcontrato={idcontrato}&IdEncab={IdEncab}&disable={disable}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetArchivoUgpp?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetInformeUGPP_Result_NoRef> GetArchivoUgpp(string fechaIni, string fechaFin, string idEmpresas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetAportanteUgpp?idtercero={idtercero}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetAportanteUgpp_Result_NoRef> GetAportanteUgpp(string idtercero);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetNominaCuentasItems?IdItem={IdItem}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetNominaCuentasItems(int IdItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetNominaMotivosRetiro?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Motivos_Retiro_NoRef> GetNominaMotivosRetiro(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaMovRetMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NominaMovRetMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaMotivosRetiroSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaMotivosRetiroSaveChanges_CREATE(Nomina_Motivos_Retiro_NoRef NomMotRet);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaMotivosRetiroSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaMotivosRetiroSaveChanges_UPDATE(Nomina_Motivos_Retiro_NoRef NomMotRet);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaMotivosRetiroSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaMotivosRetiroSaveChanges_DELETE(Nomina_Motivos_Retiro_NoRef NomMotRet);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaMotivosRetiroFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Comisiones_Configuracion_NoRef> NominaConfiguracionComisionesGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesDuplicada?IdComi={IdComi}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaConfiguracionComisionesDuplicada(int IdComi);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaConfiguracionComisionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI NominaConfiguracionComisionesSaveChanges_CREATE(Nomina_Comisiones_Configuracion comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaConfiguracionComisionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI NominaConfiguracionComisionesSaveChanges_UPDATE(Nomina_Comisiones_Configuracion comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaConfiguracionComisionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI NominaConfiguracionComisionesSaveChanges_DELETE(Nomina_Comisiones_Configuracion comi);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NominaConfiguracionComisionesMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesEmpleadosUpdate?IdNomComision={IdNomComision}&IdClientes={IdClientes}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaConfiguracionComisionesEmpleadosUpdate(int IdNomComision, string IdClientes);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesEmpleadosSelect?IdNomComision={IdNomComision}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaConfiguracionComisionesEmpleadosSelect(int IdNomComision);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesDeleteAll?idcomi={idcomi}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaConfiguracionComisionesDeleteAll(int idcomi);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LiquidarNominaHijos?idEncab={idEncab}&IdEmpresa={IdEmpresa}&idEmpleado={idEmpleado}&idNomMov={idNomMov}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool LiquidarNominaHijos(int idEncab, int IdEmpresa, string idEmpleado, string idNomMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "DispersarNomina?idEncab={idEncab}&idNomMov={idNomMov}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool DispersarNomina(int idEncab, string idNomMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaNotasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaNotasSaveChanges_CREATE(Nomina_Notas NomNot);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaNotasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaNotasSaveChanges_UPDATE(Nomina_Notas NomNot);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaNotasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaNotasSaveChanges_DELETE(Nomina_Notas NomNot);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaHorasExtraSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        decimal NominaHorasExtraSaveChanges(Nomina_Movimientos_NoRef nomMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombos?idclasif={idclasif}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<NominaItemsUI> NominaItemsFillCombos(string idclasif);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaMovimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int NominaMovimientosSaveChanges_CREATE(Nomina_Movimientos_NoRef nMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaMovimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int NominaMovimientosSaveChanges_UPDATE(Nomina_Movimientos_NoRef nMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaMovimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int NominaMovimientosSaveChanges_DELETE(Nomina_Movimientos_NoRef nMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "IsPayrollSettlement?idEncab={idEncab}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool IsPayrollSettlement(string idEncab, int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetCalcularDiasLiquidados?fechaIni={fechaIni}&fechaFin={fechaFin}&idContrato={idContrato}&diasNomina={diasNomina}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetCalcularDiasLiquidados_Result_NoRef> GetCalcularDiasLiquidados(DateTime fechaIni, DateTime fechaFin, string idContrato, decimal diasNomina);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLiquidarNomina?idEmpresa={idEmpresa}&idCliente1={idCliente1}&esAnulado={esAnulado}&esBloqueado={esBloqueado}&esRevisado={esRevisado}&esImpreso={esImpreso}&fecha={fecha}&fechaIni={fechaIni}&fechFin={fechFin}&idMoneda={idMoneda}&Cantidad={Cantidad}&IdEncab={IdEncab}&IdEmpleado={IdEmpleado}&ValorBase={ValorBase}&AuxTransporte={AuxTransporte}&diasLiquidar={diasLiquidar}&esNew={esNew}&esFondoSolid={esFondoSolid}&esAuxDed={esAuxDed}&EsHorasExt={EsHorasExt}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int GetLiquidarNomina(string idEmpresa, string idCliente1, string esAnulado, string esBloqueado, string esRevisado, string esImpreso, DateTime fecha, DateTime fechaIni, DateTime fechFin, int idMoneda, decimal Cantidad, string IdEncab, string IdEmpleado, string ValorBase, string AuxTransporte, string diasLiquidar, bool esNew, bool esFondoSolid, bool esAuxDed, bool EsHorasExt);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLiquidarNominaAndUpdatePlantilla?idEmpresa={idEmpresa}&idCliente1={idCliente1}&esAnulado={esAnulado}&esBloqueado={esBloqueado}&esRevisado={esRevisado}&esImpreso={esImpreso}&fecha={fecha}&fechaIni={fechaIni}&fechFin={fechFin}&idMoneda={idMoneda}&Cantidad={Cantidad}&IdEncab={IdEncab}&IdEmpleado={IdEmpleado}&ValorBase={ValorBase}&AuxTransporte={AuxTransporte}&diasLiquidar={diasLiquidar}&esNew={esNew}&esFondoSolid={esFondoSolid}&esAuxDed={esAuxDed}&EsHorasExt={EsHorasExt}&idContratos={idContratos}&esIdPlantillaQuincenal={esIdPlantillaQuincenal}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int GetLiquidarNominaAndUpdatePlantilla(string idEmpresa, string idCliente1, string esAnulado, string esBloqueado, string esRevisado, string esImpreso, DateTime fecha, DateTime fechaIni, DateTime fechFin, int idMoneda, decimal Cantidad, string IdEncab, string IdEmpleado, string ValorBase, string AuxTransporte, string diasLiquidar, bool esNew, bool esFondoSolid, bool esAuxDed, bool EsHorasExt, string idContratos, bool esIdPlantillaQuincenal);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaDeduciblesDevengadosGet?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaPlantillasFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaTipoSalarioFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaTipoSalarioFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaTipoSalarioGet?IdTipoSalario={IdTipoSalario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Nomina_Contratos_TipoSalario_NoRef> NominaTipoSalarioGet(string IdTipoSalario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasInsert?IdPlantillaNuevo={IdPlantillaNuevo}&NomPlantillaNuevo={NomPlantillaNuevo}&IdPlantillaBase={IdPlantillaBase}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaPlantillasInsert(int IdPlantillaNuevo, string NomPlantillaNuevo, string IdPlantillaBase);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasGet?IdPlantillas={IdPlantillas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Nomina_Plantillas_NoRef> NominaPlantillasGet(string IdPlantillas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasDelete?idPlantilla={idPlantilla}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaPlantillasDelete(int idPlantilla);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NominaPlantillasMaxima();
+    }
+}

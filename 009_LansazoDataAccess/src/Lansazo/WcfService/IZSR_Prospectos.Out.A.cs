@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    public partial interface IZSR_Prospectos
+    {
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesProspectosProductosCompSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosProductosCompSaveChanges_CREATE(Clientes_Prospectos_Productos_Comp_NoRef ClienteProspectosProductosComp);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesProspectosProductosCompSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosProductosCompSaveChanges_UPDATE(Clientes_Prospectos_Productos_Comp_NoRef ClienteProspectosProductosComp);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesProspectosProductosCompSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosProductosCompSaveChanges_DELETE(Clientes_Prospectos_Productos_Comp_NoRef ClienteProspectosProductosComp);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosCompDuplicada?ProsProdComp={ProsProdComp}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ClientesProspectosProductosCompDuplicada(int ProsProdComp);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosCompMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int ClientesProspectosProductosCompMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosCompFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_Productos_Comp_NoRef> ClientesProspectosProductosCompFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosCompFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ClientesProspectosProductosCompFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosSeguimGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_Seguim_NoRef> ProspectosSeguimGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Prospectos_seguimSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Prospectos_seguimSaveChanges_CREATE(Clientes_Prospectos_Seguim_NoRef SegPros);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Prospectos_seguimSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Prospectos_seguimSaveChanges_UPDATE(Clientes_Prospectos_Seguim_NoRef SegPros);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Prospectos_seguimSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Prospectos_seguimSaveChanges_DELETE(Clientes_Prospectos_Seguim_NoRef SegPros);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosSeguimFind?todos={todos}&idPros={idPros}&idEnc={idEnc}&fechaini={fechaini}&fechafin={fechafin}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_Seguim_NoRef> ProspectosSeguimFind(bool todos, string idPros, string idEnc, string fechaini, string fechafin);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosProductosFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> ProspectosProductosFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosMediosFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> ProspectosMediosFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosDeleteALL?pros={pros}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ProspectosDeleteALL(int pros);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VProspectosGet?idpros={idpros}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VProspectos_NoRef> VProspectosGet(string idpros);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Prospectos_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Prospectos_EspecialSaveChanges_CREATE(Clientes_Prospectos_Especial_NoRef pro);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Prospectos_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Prospectos_EspecialSaveChanges_UPDATE(Clientes_Prospectos_Especial_NoRef pro);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Prospectos_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Prospectos_EspecialSaveChanges_DELETE(Clientes_Prospectos_Especial_NoRef pro);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Prospectos_EspecialGet?idprop={idprop}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Clientes_Prospectos_Especial_NoRef Prospectos_EspecialGet(int idprop);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_Productos_NoRef> ClientesProspectosProductosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesProspectosProductosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosProductosSaveChanges_CREATE(Clientes_Prospectos_Productos_NoRef ClienteProspectosProductos);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesProspectosProductosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosProductosSaveChanges_UPDATE(Clientes_Prospectos_Productos_NoRef ClienteProspectosProductos);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesProspectosProductosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosProductosSaveChanges_DELETE(Clientes_Prospectos_Productos_NoRef ClienteProspectosProductos);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosDuplicada?ProsProd={ProsProd}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ClientesProspectosProductosDuplicada(int ProsProd);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int ClientesProspectosProductosMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_Productos_NoRef> ClientesProspectosProductosFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ClientesProspectosProductosFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosMediosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<Clientes_Prospectos_Medios_NoRef> ClientesProspectosMediosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesProspectosMediosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosMediosSaveChanges_CREATE(Clientes_Prospectos_Medios_NoRef ClienteProspectosMedios);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesProspectosMediosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosMediosSaveChanges_UPDATE(Clientes_Prospectos_Medios_NoRef ClienteProspectosMedios);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesProspectosMediosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosMediosSaveChanges_DELETE(Clientes_Prospectos_Medios_NoRef ClienteProspectosMedios);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosMediosDuplicada?ProsMed={ProsMed}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ClientesProspectosMediosDuplicada(int ProsMed);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosMediosMaximo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int ClientesProspectosMediosMaximo();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosMediosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<Clientes_Prospectos_Medios_NoRef> ClientesProspectosMediosFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosMediosFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<EntidadBaseUI> ClientesProspectosMediosFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosEstadosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<Clientes_Prospectos_Estados_NoRef> ClientesProspectosEstadosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesProspectosEstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosEstadosSaveChanges_CREATE(Clientes_Prospectos_Estados_NoRef ClienteProspectosEstados);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesProspectosEstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosEstadosSaveChanges_UPDATE(Clientes_Prospectos_Estados_NoRef ClienteProspectosEstados);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesProspectosEstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesProspectosEstadosSaveChanges_DELETE(Clientes_Prospectos_Estados_NoRef ClienteProspectosEstados);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosEstadoDuplicada?ProsEst={ProsEst}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ClientesProspectosEstadoDuplicada(int ProsEst);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosEstadosMaximo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int ClientesProspectosEstadosMaximo();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosEstadosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<Clientes_Prospectos_Estados_NoRef> ClientesProspectosEstadosFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosEstadosFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<EntidadBaseUI> ClientesProspectosEstadosFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosProductosCompGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.IEnumerable<Clientes_Prospectos_Productos_Comp_NoRef> ClientesProspectosProductosCompGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosFillsCombos?idUsuario={idUsuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ProspectosFillsCombos(string idUsuario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosEstadosFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ProspectosEstadosFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ProspectosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI ProspectosSaveChanges_CREATE(Clientes_Prospectos_NoRef prospecto);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ProspectosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI ProspectosSaveChanges_UPDATE(Clientes_Prospectos_NoRef prospecto);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ProspectosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI ProspectosSaveChanges_DELETE(Clientes_Prospectos_NoRef prospecto);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosGet?ids={ids}&idUsuario={idUsuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_NoRef> ProspectosGet(string ids, string idUsuario);
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    public partial interface IZSR_RIPS
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetIdClienteByCodigoInterno?codigo={codigo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int Rips_GetIdClienteByCodigoInterno(string codigo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetCodigoInternoByIdCliente?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string Rips_GetCodigoInternoByIdCliente(int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_TiposAfiliacionFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> Rips_TiposAfiliacionFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_TiposAfiliacionMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int Rips_TiposAfiliacionMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_EncabezadosOrdenamientoValidarRepetidos?NumOrdenamiento={NumOrdenamiento}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Boolean Rips_EncabezadosOrdenamientoValidarRepetidos(string NumOrdenamiento);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetCodigoBodegaByIdBodega?idBodega={idBodega}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string Rips_GetCodigoBodegaByIdBodega(int idBodega);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetIdBodegaByCodigoBodega?Abrev={Abrev}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int Rips_GetIdBodegaByCodigoBodega(string Abrev);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetVRipsEncabezados?idencab={idencab}&idsExcluded={idsExcluded}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<VRips_Encabezados_NoRef> Rips_GetVRipsEncabezados(string idencab = null, string idsExcluded = null);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_SetRipEncabezado?idRip={idRip}&idEncabMov={idEncabMov}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool Rips_SetRipEncabezado(int idRip, string idEncabMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_VRipsEncabezadosFind?todos={todos}&idPaciente={idPaciente}&idMedico={idMedico}&idEnfermero={idEnfermero}&idElaboro={idElaboro}&idSolicitante={idSolicitante}&idConductor={idConductor}&idInventario={idInventario}&idEncabMov={idEncabMov}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<VRips_Encabezados_NoRef> Rips_VRipsEncabezadosFind(bool todos, string idPaciente, string idMedico, string idEnfermero, string idElaboro, string idSolicitante, string idConductor, string idInventario, string idEncabMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_EncabezadosConsecutivoValidarRepetidos?NumConsecutivo={NumConsecutivo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Boolean Rips_EncabezadosConsecutivoValidarRepetidos(string NumConsecutivo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_ConsecutivoNuevo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string Rips_ConsecutivoNuevo();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_CountByIdEncabMov?idEncabMov={idEncabMov}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int Rips_CountByIdEncabMov(int idEncabMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_EncabezadosGet?idRips={idRips}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<Lansazo.DataAccess.Rips_Encabezados_NoRef> Rips_EncabezadosGet(string idRips);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Rips_EncabezadosSaveChange", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Rips_EncabezadosSaveChange(Rips_Encabezados_NoRef REnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_AreasTiposFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<EntidadBaseUI> Rips_AreasTiposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_HoraTiposFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<EntidadBaseUI> Rips_HoraTiposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_ServicioClasesFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<EntidadBaseUI> Rips_ServicioClasesFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_DiaTiposFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<EntidadBaseUI> Rips_DiaTiposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_TransporteTiposFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<EntidadBaseUI> Rips_TransporteTiposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetInformeRIPS?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}&idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<Lansazo.DataAccess.GetInformeRIPS_Result_NoRef> Rips_GetInformeRIPS(string fechaIni, string fechaFin, string idEmpresas, string idInventario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetTopFiveDiagnostics?startStr={startStr}&idsEx={idsEx}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<Lansazo.DataAccess.Rips_Diagnosticos_NoRef> Rips_GetTopFiveDiagnostics(string startStr, string idsEx);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetDiagnosticsByCod?cod={cod}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Rips_Diagnosticos_NoRef Rips_GetDiagnosticsByCod(string cod);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Rips_GetDiagnosticsById?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.List<Lansazo.DataAccess.Rips_Diagnosticos_NoRef> Rips_GetDiagnosticsById(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Rips_DiagnosticosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Rips_DiagnosticosSaveChanges_CREATE(Rips_Diagnosticos_NoRef rd);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Rips_DiagnosticosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Rips_DiagnosticosSaveChanges_UPDATE(Rips_Diagnosticos_NoRef rd);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Rips_DiagnosticosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int Rips_DiagnosticosSaveChanges_DELETE(Rips_Diagnosticos_NoRef rd);
+    }
+}

@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their REST wrappers (issue 18); this part stays out of the build until they come in.
+    public partial interface IZSR_Tareas
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UpdateAlertResolFactuPorNumeracion?CurrentUser={CurrentUser}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool UpdateAlertResolFactuPorNumeracion(int CurrentUser);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosTareasGet?idU={idU}&idT={idT}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<TareasUsuario_Result_NoRef> UsuariosTareasGet(int idU, string idT = null);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "RecordatorioTareasUsuario?idU={idU}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Usuarios_Tareas RecordatorioTareasUsuario(int idU);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "TareasByTiposGet?idGenerico={idGenerico}&tipos={tipos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Usuarios_Tareas_NoRef> TareasByTiposGet(string idGenerico, string tipos);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "UsuariosTareasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int UsuariosTareasSaveChanges_CREATE(Usuarios_Tareas_NoRef tareas);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "UsuariosTareasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int UsuariosTareasSaveChanges_UPDATE(Usuarios_Tareas_NoRef tareas);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "UsuariosTareasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int UsuariosTareasSaveChanges_DELETE(DataAccess.Usuarios_Tareas_NoRef tareas);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "UsuariosTareasSaveChanges_Tareas", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int UsuariosTareasSaveChanges(DataAccess.Usuarios_Tareas_NoRef tareas);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "UsuariosTareasSaveChangesByList", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Tuple<int, int, string>> UsuariosTareasSaveChangesByList(List<DataAccess.Usuarios_Tareas_NoRef> ListTareas, bool esDelTareas);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "TareasActualizarbyRol", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int TareasActualizarbyRol(DataAccess.Usuarios_Tareas_NoRef tarea);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosTareasMaximoDeleteALL?idgenerico={idgenerico}&idTarea={idTarea}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool UsuariosTareasMaximoDeleteALL(string idgenerico, string idTarea);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "RecordatorioActualizarTarea?cod={cod}&Tipo={Tipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        void RecordatorioActualizarTarea(int cod, string Tipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "RecordatorioValidarExistencia?id={id}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Usuarios_Tareas_NoRef> RecordatorioValidarExistencia(int id);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasConsultarClientes?tipo={tipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI> CitasConsultarClientes(int tipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasConsultaDeAgenda", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Usuarios_Tareas_NoRef> CitasConsultaDeAgenda();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasIdClienteIdEjecutor?idtarea={idtarea}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        CitasClienteEjecutorUI CitasIdClienteIdEjecutor(int idtarea);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CalendariosSavechanged", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int CalendariosSavechanged(DataAccess.Calendarios_Turnos_NoRef turno);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CalendarioTurnosGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Calendarios_Turnos_NoRef> CalendarioTurnosGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CalendariosDiasGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.EntidadBaseUI> CalendariosDiasGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CalendariosTipoGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.EntidadBaseUI> CalendariosTipoGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasEstadoFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.CombosUI> CitasEstadoFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasConsultarCita?IdCita={IdCita}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        DataAccess.Usuarios_Tareas CitasConsultarCita(int IdCita);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CalendariosValidarHorario?fechaini={fechaini}&fechafin={fechafin}&idejecutor={idejecutor}&dia={dia}&IdCita={IdCita}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string CalendariosValidarHorario(DateTime fechaini, DateTime fechafin, int idejecutor, int dia, int IdCita);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasFechasFestivas", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Calendarios_Festivos_NoRef> CitasFechasFestivas();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CitasEstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CitasEstadosSaveChanges_CREATE(Citas_Estados_NoRef estado);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "CitasEstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CitasEstadosSaveChanges_UPDATE(Citas_Estados_NoRef estado);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "CitasEstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CitasEstadosSaveChanges_DELETE(Citas_Estados_NoRef estado);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasEstadoDuplicado?IdEst={IdEst}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool CitasEstadoDuplicado(int IdEst);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasEstadosMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int CitasEstadosMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasEstadosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Citas_Estados_NoRef> CitasEstadosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasEstadosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Citas_Estados_NoRef> CitasEstadosFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasClientesUpdate?IdTarea={IdTarea}&Clientes={Clientes}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool CitasClientesUpdate(int IdTarea, string Clientes);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CitasClientesSelect?idTarea={idTarea}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> CitasClientesSelect(int idTarea);
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    public partial interface IZS_DocElectronicos
+    {
+        /// <summary>
+        /// Both save versions are exposed. This one returns ModificacionUI and _V2 returns
+        /// ModificacionUI_V2.
+        /// </summary>
+        [OperationContract]
+        ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc);
+
+        [OperationContract]
+        ModificacionUI_V2 DocElectronicosSaveChanges_V2(DocElectronicos doc);
+
+        [OperationContract]
+        ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc);
+
+        /// <summary>
+        /// Every filter is optional. WCF does not carry these default values over to generated
+        /// proxies, so callers there pass null for the filters they leave unused.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<DocElectronicos> DocElectronicosFind(bool todos, DateTime? fechaIniRecep = null,
+        DateTime? fechaFinRecep = null,
+        DateTime? fechaIni = null,
+        DateTime? fechaFin = null,
+        string prefijo = null,
+        string nroDoc = null,
+        string tipoDoc = null,
+        string nitEmisor = null,
+        string tipoDocSincro = null,
+        string nitReceptor = null);
+
+        /// <summary>
+        /// Returns VDocElectronicos instead of DocElectronicos and adds an estadoDoc filter. The
+        /// same rule about defaults applies.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<VDocElectronicos> DocElectronicosFind_V2(bool todos, DateTime? fechaIniRecep = null,
+        DateTime? fechaFinRecep = null,
+        DateTime? fechaIni = null,
+        DateTime? fechaFin = null,
+        string prefijo = null,
+        string nroDoc = null,
+        string tipoDoc = null,
+        string nitEmisor = null,
+        string tipoDocSincro = null,
+        string nitReceptor = null,
+        string estadoDoc = null);
+
+        [OperationContract]
+        ModificacionUI_V2 DocElectronicosEquivalenciasSaveChanges(DocElectronicos_Equivalencias doc);
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    public partial interface IZS_Empresas
+    {
+        [OperationContract]
+        string EmpresaRepresentanteContador(int IdEmpresas);
+
+        [OperationContract]
+        IEnumerable<Empresas_ActividadesEcon> EmpresasActivGet(int[] ids);
+
+        /// <summary>
+        /// Superseded by EmpresasActivSaveChanges_V2; kept only for existing bindings.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI EmpresasActivSaveChanges(Empresas_ActividadesEcon EmpreAct);
+
+        [OperationContract]
+        ModificacionUI_V2 EmpresasActivSaveChanges_V2(Empresas_ActividadesEcon EmpreAct);
+
+        [OperationContract]
+        bool EmpresasActivDuplicada(int idActiv);
+
+        [OperationContract]
+        int EmpresasActivMaxima();
+
+        [OperationContract]
+        IEnumerable<Empresas_ActividadesEcon> EmpresasActivFind(bool todos, string codigo, string descripcion);
+    }
+}

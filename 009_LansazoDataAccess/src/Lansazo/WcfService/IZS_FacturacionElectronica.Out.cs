@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Threading.Tasks;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    public partial interface IZS_FacturacionElectronica
+    {
+        /// <summary>
+        /// UI-Envia documentos a facturar electronicamente     
+        /// </summary>
+        /// <param name="idEncab">Id de Encabezado</param>
+        /// -Campos Tuple (Resolucion, Documento, Fecha, Cufe)
+        /// <param name="datosDocCruce">Si es Documento NC o ND informar esta información. De lo contario vacío. </param>
+        /// <param name="decimalFormat">Formato de decimales para el documento a enviar, separo por "|"; 00:Decimales, 01:Simbolo(.,) </param>
+        /// <param name="datosAdjunto">Datos del documento a adjuntar con el XML, cualquiera -EJ: Representacion grafica </param>
+        /// <param name="Idversion">Id de la version a enviar: 2/FE ó 4/FC Default=2</param>
+        /// -Campos KeyValuePair (Extensión, Documento_Base64)
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        RespuestaFactElectronicaUI SendDocFactElectronica(int idEncab, Tuple<string, string, DateTime, string> datosDocCruce,
+                            string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int Idversion = 2);
+
+        /// <summary>
+        /// Envia documentos a facturar electronicamente
+        /// </summary>
+        /// <param name="idEncab">Id de Encabezado</param>
+        /// <param name="decimalFormat">Formato de decimales para el documento a enviar, separo por "|"; 00:Decimales, 01:Simbolo(.,) </param>
+        /// -Campos Tuple (Resolucion, Documento, Fecha, Cufe)
+        /// -Campos KeyValuePair (Extensión, Documento_Base64)
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        RespuestaFactElectronicaUI SendDocFactElectronica_v3(int idEncab, List<CrucesFE> datosDocCruce, string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int concepNote , int? idProv, int FeVer);
+
+        /// <summary>
+        /// Kept callable for existing clients, but the warning points callers to
+        /// SendDocElectronico_V2, which returns RespuestaDocElectronicoUI instead of
+        /// RespuestaFactElectronicaUI.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        Task<RespuestaFactElectronicaUI> SendDocElectronico(int idEncab, int idVersion);
+
+        /// <summary>
+        /// Task-based operation: WCF runs it asynchronously on the server, while the contract
+        /// clients see stays the same request and reply.
+        /// </summary>
+        [OperationContract]
+        Task<RespuestaDocElectronicoUI> SendDocElectronico_V2(int idEncab, int idVersion);
+
+        /// <summary>
+        /// Takes no version argument, unlike SendDocElectronico_V2, so the version is not chosen by
+        /// the caller.
+        /// </summary>
+        [OperationContract]
+        Task<RespuestaDocElectronicoUI> SendDocElectronico_V3(int idEncab);
+
+        /// <summary>
+        /// Trae el Código QR del documento radicado
+        /// </summary>
+        /// <param name="idEncab">Id de Encabezado</param>
+        [OperationContract]
+        string GenerateQrDocFactElectronica(int idEncab);
+
+        /// <summary>
+        /// The ref parameter carries a message back to the caller alongside the returned tuple
+        /// (Resolucion, Documento, Fecha, Cufe).
+        /// </summary>
+        [OperationContract]
+        Tuple<string, string, DateTime, string> ValidarNotaCreditoFactElectronica(int idEncab, string concepto, ref string respuesta);
+
+        /// <summary>
+        /// Returns a list of crossings instead of one tuple, so a note can reference several
+        /// documents; the validation message comes back through the ref parameter.
+        /// </summary>
+        [OperationContract]
+        List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, ref string mensajeValidacion);
+
+        /// <summary>
+        /// Marked obsolete with error: true, so any caller compiled against this interface fails to
+        /// build; it stays in the contract only to keep the operation name on the wire.
+        /// </summary>
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica(int[] idEncabs);
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica_v3(int[] idEncabs, bool esEnvioFe, int feVersion);
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaNew(int[] idEncabs, bool esEstadoProveedor = true);
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaHKA(int[] idEncabs);
+
+        /// <summary>
+        /// The only ConsultDocFactElectronica variant shown here that is not marked obsolete.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs);
+
+        /// <summary>
+        /// Besides the returned list, a summary message comes back through the out parameter.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> UpdateEstadosByIdFactElectronica(int[] idEncabs, out string respuesta);
+
+        [OperationContract]
+        IEnumerable<FacturacionElectronica_Proveedores_Estados> EstadosProveeFactElectronica_Find(bool todos, int idEstadoEnv, string idProveedor = "");
+
+        /// <summary>
+        /// UI-Envia documentos a facturar electronicamente
+        /// </summary>
+        /// <param name="listDocs">Información documentos a enviar: idEncab, archivo a enviar</param>
+        /// <param name="decimalFormat">Formato de decimales para el documento a enviar, separo por "|"; 00:Decimales, 01:Simbolo(.,) </param>
+        /// -Campos Tuple (Resolucion, Documento, Fecha, Cufe)
+        /// -Campos Tuple (idEncabFact, archivoEnviar)
+        /// -Campos KeyValuePair (Extensión, Documento_Base64)
+        [OperationContract]
+        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, 
+                            string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> datosDocCruce);
+
+        /// <summary>
+        /// Each Tuple item carries (idEncab, attachment, nullable int, int); the returned Tuple
+        /// pairs each response with an int and a bool per document.
+        /// </summary>
+        [OperationContract]
+        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs,
+                            string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote);
+
+        /// <summary>
+        /// Same Tuple shape as SendDocSoporteElectronicaByBloque, and cross-references are keyed by
+        /// int in a Dictionary of CrucesFE lists.
+        /// </summary>
+        [OperationContract]
+        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs,
+                            string decimalFormat, Dictionary<int, List<CrucesFE>> datosDocCruce, int conceptoND);
+
+        /// <summary>
+        /// Reenvía correo con el XML y Adjuntos
+        /// </summary>
+        /// <param name="enc">IDs encabezados de documentos</param>
+        /// <param name="emails">Lista de destinatarios</param>
+        [OperationContract]
+        List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(int[] enc, List<string> emails);
+
+        /// <summary>
+        /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
+        /// </summary>
+        /// <param name="idsEmp">Ids de las empresas para las que se quiere obtener la info.</param>
+        /// <param name="tipoDoc">tipo de documento</param>
+        [OperationContract]
+        string GetAllMsgElectronicBilling(int[] idsEmp, int tipoDoc);
+
+        /// <summary>
+        /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
+        /// </summary>
+        /// <param name="idEmpresa">Id de empresa del documento</param>
+        /// <param name="tipoDoc">tipo de documento</param>
+        /// <param name="token">token del cliente</param>
+        /// <param name="idTipoEnvio">Tipo de envio</param>
+        [OperationContract]
+        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, int? tipoDoc, string token, int? idTipoEnvio);
+
+        /// <summary>
+        /// Returns the result as a string; GetCaducityCertificateDate takes the same arguments.
+        /// </summary>
+        [OperationContract]
+        string GetCaducityCertificate(int[] idsEmp, int tipoDoc);
+
+        [OperationContract]
+        string GetCaducityCertificateDate(int[] idsEmp, int tipoDoc);
+
+        /// <summary>
+        /// The _v3 overload adds a token password, version and provider instead of a production
+        /// flag.
+        /// </summary>
+        [OperationContract]
+        string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion);
+
+        [OperationContract]
+        string ValidateTokenFactElectronica_v3(int idCliente, string token, string tokenPass, int feVersion, int feIdProv);
+
+        [OperationContract]
+        string ValidateTokenNomElectronica(int idCliente, string token, string tokenPass, int neVersion, int neIdProv);
+
+        /// <summary>
+        /// Answers with only a bool; ValidateTokenDocSoporte2 returns a string message and also
+        /// takes the client id.
+        /// </summary>
+        [OperationContract]
+        bool ValidateTokenDocSoporte(string token, int idVersion);
+
+        [OperationContract]
+        string ValidateTokenDocSoporte2(int idCliente, string token, int idVersion);
+
+        [OperationContract]
+        bool ValidateTokenRadian(string token, int idVersion);
+
+        [OperationContract]
+        string ValidateTokenRadian2(int idCliente, string token, int idVersion);
+
+        /// <summary>
+        /// idTipo defaults to 1 when the caller leaves it out.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<RespuestaNomElectronicaUI> SendDocNominaElectronica(int idNomina, int[] idDetalles, int idTipo = 1);
+
+        /// <summary>
+        /// Synchronous predecessor of SendDocSoporteElectronico_V2.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        RespuestaFactElectronicaUI SendDocSoporteElectronico(int idEncab, int idVersion);
+
+        [OperationContract]
+        Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        RespuestaFactElectronicaUI SendDocRadian(int idEncab, int idVersion);
+
+        /// <summary>
+        /// Takes no version argument, unlike SendDocRadian.
+        /// </summary>
+        [OperationContract]
+        RespuestaRadianUI SendDocRadian2(int idEncab);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        RespuestaDocSoporteUI ConsultarDocumentoRadian(int idEncab, int idVersion);
+
+        [OperationContract]
+        RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab);
+
+        [OperationContract]
+        RespuestaDocumentos DescargarNomina(int idDetalle);
+
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombos(int[] idsDetalleRel);
+
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombosById(int idCliente, int idEmpresa);
+
+        /// <summary>
+        /// IdContratos arrives as one string, not an array; the V2 variant returns one response per
+        /// record instead of an int.
+        /// </summary>
+        [OperationContract]
+        int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
+
+        [OperationContract]
+        List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
+
+        /// <summary>
+        /// Same signature as SendDocRadian2.
+        /// </summary>
+        [OperationContract]
+        RespuestaRadianUI SendDocRadian3(int idEncab);
+
+        /// <summary>
+        /// Descarga el Documento XML por medio del CUFE(PDF y XML)
+        /// </summary>
+        /// <param name="idEmp">Id Empresa</param>
+        /// <param name="cufe">Código CUFE</param>
+        [OperationContract]
+        RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe);
+
+        [OperationContract]
+        DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent);
+
+        /// <summary>
+        /// Descarga los documentos del empleado
+        /// </summary>
+        /// <param name="idEncab">Id Encabezado</param>
+        /// <param name="tipoDescarga">TipoDescarga: 1-ZIP, 2-PDF, 3-XML</param>
+        [OperationContract]
+        RespuestaDocumentos DescargarDocumentos(int idEncab, int tipoDescarga);
+    }
+}

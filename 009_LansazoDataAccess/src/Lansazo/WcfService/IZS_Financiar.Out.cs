@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    public partial interface IZS_Financiar
+    {
+        /// <summary>
+        // Financiar Movimiento
+        /// </summary>
+        [OperationContract]
+        bool FinanciarMov(List<FinanciarUI> list, string fechaIni, int CuotaAct);
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+namespace Lansazo.WcfService
+{
+	// These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+	public partial interface IZS_Paises
+	{
+        [OperationContract]
+        IEnumerable<Lansazo.DataAccess.Paises> PaisesGet(int[] ids);
+	}
+}

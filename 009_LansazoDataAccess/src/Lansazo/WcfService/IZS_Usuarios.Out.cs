@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    public partial interface IZS_Usuarios
+    {
+        /// <summary>
+        /// Modifica el usuario (usua) dentro de la entidad Usuarios, siempre y cuando este usuario exista
+        /// </summary>
+        /// <param name="usua">Datos de los campos modificados del usuario</param>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI UsuariosSaveChanges(Usuarios usua);
+
+        /// <summary>
+        /// Replacement for UsuariosSaveChanges; both stay in the contract while older clients
+        /// exist.
+        /// </summary>
+        [OperationContract]
+        ModificacionUI_V2 UsuariosSaveChanges_V2(Usuarios usua);
+
+        /// <summary>
+        /// esRol and esEspecial are strings, not bools, so the caller must send the values the
+        /// service expects.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
+    }
+}
