@@ -6,6 +6,7 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Web;
 using System.Threading;
+using System.Xml;
 using Lansazo.WcfService;
 
 namespace Lansazo.ServiceHost
@@ -33,7 +34,7 @@ namespace Lansazo.ServiceHost
         public static System.ServiceModel.ServiceHost OpenSoapService(Uri address)
         {
             var soap = new System.ServiceModel.ServiceHost(typeof(LansazoService), address);
-            soap.AddServiceEndpoint(typeof(ILansazoService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
+            soap.AddServiceEndpoint(typeof(ILansazoService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max }, "");
             soap.Open();
             return soap;
         }
@@ -42,7 +43,7 @@ namespace Lansazo.ServiceHost
         public static WebServiceHost OpenRestService(Uri address)
         {
             var rest = new WebServiceHost(typeof(LansazoServiceRest), address);
-            rest.AddServiceEndpoint(typeof(ILansazoServiceRest), new WebHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "")
+            rest.AddServiceEndpoint(typeof(ILansazoServiceRest), new WebHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max }, "")
                 .Behaviors.Add(new WebHttpBehavior());
             rest.Open();
             return rest;

@@ -13,25 +13,35 @@ namespace Lansazo.Tests
     public class ServiceHostTests
     {
         [Fact]
-        public void HostOpensTheSoapAndRestServicesAndTheyAnswer()
+        public void SoapServiceAnswersThroughItsWrapper()
         {
-            var soapAddress = new Uri("http://127.0.0.1:8746/LansazoService/");
-            var restAddress = new Uri("http://127.0.0.1:8747/LansazoServiceRest/");
-            var soap = Program.OpenSoapService(soapAddress);
-            var rest = Program.OpenRestService(restAddress);
+            var address = new Uri("http://127.0.0.1:8746/LansazoService/");
+            var host = Program.OpenSoapService(address);
             try
             {
-                var client = new ChannelFactory<ILansazoService>(new BasicHttpBinding(), new EndpointAddress(soapAddress)).CreateChannel();
+                var client = new ChannelFactory<ILansazoService>(new BasicHttpBinding(), new EndpointAddress(address)).CreateChannel();
                 Assert.Empty(client.GetModifiedFilesToUpdate(new List<FileVersion>()));
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
 
+        [Fact]
+        public void RestServiceAnswersWithJson()
+        {
+            var address = new Uri("http://127.0.0.1:8747/LansazoServiceRest/");
+            var host = Program.OpenRestService(address);
+            try
+            {
                 var web = new WebClient();
-                web.DownloadString(new Uri(restAddress, "MonedasFillsCombos"));
+                web.DownloadString(new Uri(address, "MonedasFillsCombos"));
                 Assert.StartsWith("application/json", web.ResponseHeaders[HttpResponseHeader.ContentType]);
             }
             finally
             {
-                soap.Close();
-                rest.Close();
+                host.Close();
             }
         }
 
