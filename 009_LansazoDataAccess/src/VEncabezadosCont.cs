@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// twice in one graph.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class VEncabezadosCont : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VEncabezadosCont : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// part of the wire shape. Renaming one changes the contract that the other side must match.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class VEncabezadosMov : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VEncabezadosMov : IObjectWithEstate, INotifyPropertyChanged
     {
         /// <summary>
         /// Backing fields are paired one to one with the properties below. Nullable fields keep

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using BarcodeLib;
 using static BarcodeLib.Barcode;
 using Lansazo.WcfService;
-using Lansazo.Utils;
 using Lansazo.BusinessEntity;
 
 namespace Lansazo.Disenador
@@ -144,22 +143,6 @@ namespace Lansazo.Disenador
             // The date is taken from the local clock and culture at load time, so a preview left
             // open keeps the day it was opened.
             FechaActual.Text = DateTime.Now.ToLongDateString();
-        }
-
-        protected internal override bool cargarFuentes()
-        {
-            // Distinct drops repeated ids so each contract is fetched and shown once, e.g. 4, 9, 4
-            // becomes 4, 9. An empty list yields an empty array and the query gets no ids.
-            var busc =contractIds.Select(x => x).Distinct().ToArray();
-
-            // One call fetches the contract rows for all selected ids; whatever comes back becomes
-            // the header source the labels read from.
-            IEnumerable<VNominaContratos> _busqueda =Context.VNominaContratosGet(busc);
-            bsReporteEncabezado.DataSource = _busqueda;
-
-            // This always reports success; a failing service call surfaces as an exception rather
-            // than as false.
-            return true;
         }
 
         #endregion

@@ -118,7 +118,7 @@ namespace Lansazo.Disenador
 
             if (PlantillaInvalida((PlantillasUI)PlantillasDocs.ActiveRow.ListObject))
             {
-                MessageBoxes.Show("", MessageBoxIcon.Warning);
+                Lansazo.Utilidades.Datos.MessageBoxes.Informacion("", MessageBoxIcon.Warning);
                 return false;
             }
             return true;
@@ -277,32 +277,6 @@ namespace Lansazo.Disenador
             CargarVistaPrevia();
         }
 
-        private void RefreshTemplate()
-        {
-            if (ConfirmarActualizacion() == DialogResult.Yes)
-            {
-                // ActiveRow must be set here. After the refresh, the selection is reset to the
-                // first row, which throws if the list is empty.
-                int idPlantilla = ((PlantillasUI)PlantillasDocs.ActiveRow.ListObject).PlantillaId;
-                Contexto.ActualizarPlantilla(idPlantilla);
-                PlantillasDocs.ActiveRow = PlantillasDocs.Rows.First();
-            }
-        }
-
-        private void OnFormClosing(object sender, CancelEventArgs e)
-        {
-            ErrorReporter.Report(this);
-        }
-
-        private void OnFormShown(object sender, EventArgs e)
-        {
-            TraducirFormulario(this);
-            if (!vistaActiva)
-            {
-                vistaActiva = true;
-            }
-        }
-
         private void LoadHeaderRetentions()
         {
             // EndEdit commits any pending edit so that Current reflects what the user typed before
@@ -313,7 +287,7 @@ namespace Lansazo.Disenador
 
             // The query is materialized once, so later reads of RetentionResults do not call the
             // context again.
-            RetentionResults = Contexto.GenerarRetenciones(encabezado.IdEncabezado).ToList();
+            RetentionResults = LansazoService.GenerarRetenciones(encabezado.IdEncabezado).ToList();
         }
 
         private void OnPreviewReset(object sender, EventArgs e)

@@ -3,6 +3,7 @@ namespace Lansazo.Disenador
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.Printing;
+    using Infragistics.Win.UltraWinPrintPreviewDialog;
     using PdfSharp.Drawing;
     using PdfSharp.Drawing.Layout;
     using PdfSharp.Pdf;
@@ -30,15 +31,15 @@ namespace Lansazo.Disenador
             // printed page and for the PDF, and the normal drawing below is skipped.
             if (lbl.Appearance.TextHAlign == HAlign.Default)
             {
-                ElementoDesglozar(g, gfx, lbl, rect, texto, 4, 4, 4, false);
-                ElementoDesglozar(g, gfx, lbl, _rect, texto, 4, 4, 4, true);
+                FitLabelText(g, gfx, lbl, rect, texto, 4, 4, 4, false);
+                FitLabelText(g, gfx, lbl, _rect, texto, 4, 4, 4, true);
                 return;
             }
             // A font that differs from the label's own font is drawn as a path instead of plain
             // text.
             if (fuente != lbl.Font)
             {
-                DrawStringPath(texto, fuente, lbl.Appearance.ForeColor, lbl.Appearance.BackColor, rect, rect_, g, gfx);
+                DrawLabelText(texto, fuente, lbl.Appearance.ForeColor, lbl.Appearance.BackColor, rect, rect_, g, gfx);
                 return;
             }
             g.DrawString(texto, fuente, new SolidBrush(lbl.Appearance.ForeColor), rect, ObtenerStringFormat(lbl));
@@ -51,68 +52,6 @@ namespace Lansazo.Disenador
                 new XSolidBrush(XColor.FromArgb(_ColorTrans.ToArgb())),
                 rect_, XStringFormats.TopLeft);
 
-        }
-        protected internal void Url_Click(object sender, EventArgs e)
-        {
-            Control lbl = (Control)sender;
-            // Labels with no Tag are not links and clicking them does nothing.
-            if (!string.IsNullOrEmpty(Convert.ToString(lbl.Tag)))
-            {
-                string path = FuncionesVigenteDispose(Convert.ToString(lbl.Tag));
-                try
-                {
-                    System.Diagnostics.Process.Start(path);
-                }
-                catch
-                {
-                    // Any failure to start the target is reported as an invalid URL.
-                    MessageBox.Show("URL invalido", "Seleccionar URL", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
-
-        private string ExpandLabelText(string texto)
-        {
-            Control label = null;
-
-            // obtener valores
-            string newTexto = texto.Replace("\\\\\\", "%").Replace("///", "!");
-
-            var list = newTexto.Split(new string[] { "%" }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (var item in list)
-            {
-                // Only segments that contain "A|" and end with '|' are placeholders; the markers
-                // are stripped to get the label name to look up.
-                if (item.Contains("A|") && item.Last() == '|')
-                {
-                    string etiqueta = item.Replace("A|", "").Replace("|", "");
-                    // Header labels are matched by Name, while column and contract labels are
-                    // matched by Tag, so the same placeholder can resolve differently per panel.
-                    label = PnlEncabezados.Controls.OfType<Control>().ToList().Where(x => x.Name == etiqueta).DefaultIfEmpty().FirstOrDefault();
-                    if (label == null)
-                        label = ColumnsPanel.Controls.OfType<Control>().ToList().Where(x => x.Tag == etiqueta).DefaultIfEmpty().FirstOrDefault();
-                    if (label == null)
-                        label = ContractPanel.Controls.OfType<Control>().ToList().Where(x => x.Tag == etiqueta).DefaultIfEmpty().FirstOrDefault();
-                    if (label != null)
-                    {
-                        // A label whose own text holds placeholders is expanded recursively; two
-                        // labels that refer to each other would recurse without end.
-                        if (label.Text.Contains("A|"))
-                        {
-                            // Replacement is done on the original text, so a segment is
-                            // substituted wherever it occurs, not just once.
-                            texto = texto.Replace(item, ExpandLabelText(label.Text));
-                            texto = FuncionesVigenteDispose(texto);
-                        }
-                        else
-                        {
-                            texto = texto.Replace(item, label.Text);
-                        }
-                    }
-
-                }
-            }
-            return texto;
         }
         private void ShowPageSetupDialog(object sender, EventArgs e)
         {
@@ -158,11 +97,11 @@ namespace Lansazo.Disenador
             {
                 // The GDI+ style flags are cast straight to the PDF style; if the font cannot be
                 // created, Arial at the same size and style is used instead.
-                return new XFont(x.Name, x.SizeInPoints, (XFontStyle)x.Style);
+                return new XFont(x.Name, x.SizeInPoints, (XFontStyleEx)x.Style);
             }
             catch (Exception)
             {
-                return new XFont("Arial", x.SizeInPoints, (XFontStyle)x.Style);
+                return new XFont("Arial", x.SizeInPoints, (XFontStyleEx)x.Style);
             }
         }
         private XTextFormatter CreateTextFormatter(XGraphics g, UltraLabel lbl)

@@ -50,11 +50,6 @@ namespace Lansazo.Disenador
             }
         }
 
-        private void OnFormLoad(object sender, EventArgs e)
-        {
-            LiquidarContenedor();
-        }
-
         private void LoadTitle(object sender, EventArgs e)
         {
             // Key 1 holds the template name; when it is missing the result is empty and no

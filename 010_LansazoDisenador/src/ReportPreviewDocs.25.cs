@@ -247,16 +247,6 @@ namespace Lansazo.Disenador
 			}
 		}
 
-		internal sealed class ControlTextFilter
-		{
-			public string ControlText;
-
-			internal bool MatchesControlText(Control c)
-			{
-				return c.Name == ControlText;
-			}
-		}
-
 		internal sealed class ReverseGridRowFilter
 		{
 			public Control Anchor;
@@ -669,26 +659,6 @@ namespace Lansazo.Disenador
 			}
 		}
 
-		internal sealed class LabelContext
-		{
-			public UltraLabel Label;
-
-			internal bool MatchesLabelText(Control c)
-			{
-				return c.Name == Label.Text;
-			}
-
-			internal bool MatchesLabelTextAlternate(Control c)
-			{
-				return c.Name == Label.Text;
-			}
-
-			internal bool MatchesLabelTextFallback(Control c)
-			{
-				return c.Name == Label.Text;
-			}
-		}
-
 		internal sealed class ComboFilter
 		{
 			public string Text;
@@ -737,9 +707,5 @@ namespace Lansazo.Disenador
 				return c.Name == Name.Trim();
 			}
 		}
-
-		public delegate void ImportButtonEventHandler(int idButton, Form report, int? _idDocumento, int? plantillasDocs);
-
-		public delegate void EditButtonEventHandler(string idButton, UltraCombo PlantillasDocs, int _idDocumento, int _tipoPlant, int plantillasDocs);
 	}
 }

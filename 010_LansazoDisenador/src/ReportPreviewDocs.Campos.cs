@@ -7,6 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Lansazo.DataAccess;
 using Lansazo.WcfService;
+using PdfSharp.Pdf;
 
 namespace Lansazo.Disenador
 {
@@ -28,7 +29,7 @@ namespace Lansazo.Disenador
         private string FormatoDecimales;
         private LicenceInfoUI LicenceInfo;
         private Dictionary<int, string> DescriptionsById;
-        private int _idDocumento;
+        protected internal int _idDocumento;
         protected internal List<PlantillasUI> _plant = new List<PlantillasUI>();
 
         // Settings read from the templates (loadReport).
@@ -71,6 +72,82 @@ namespace Lansazo.Disenador
         private bool Arrastrando;
         private int InicioArrastreX;
         private int InicioArrastreY;
+
+        // The picker of elements (.9, .10): its rows are being refreshed; the elements to save, in the
+        // order they changed; the order ("z" position) given to each element's id; moving the selection
+        // on a grid (anchor cell, whether moving is on).
+        private bool isLoading;
+        private readonly List<Control> layoutControls = new List<Control>();
+        private readonly Dictionary<int, string> ItemNamesById = new Dictionary<int, string>();
+        private bool puedeMoverControles;
+        private bool grouppanapp;
+        private int columnainicial;
+        private int filainicial;
+        private bool controlsInitialized;
+        private bool backgroundVisible;
+
+        // The document shown (.15, .17): the template and the document (header) it is filled with, the
+        // property and period of an extraction document, the flags read from DescriptionsById, and the
+        // rows of the document (movement and accounting lines, and copies the filters start from).
+        protected internal int _idplantilla;
+        protected internal int _idencab;
+        /// <summary>The contracts a certificate is made for, joined by commas (ReportPreviewCertif).</summary>
+        protected internal string NumCont;
+        private bool esExtrac;
+        private int idInmueble;
+        private DateTime peridoIni;
+        private bool ShowHeaderBlock;
+        private bool isAlternateLayout;
+        private string barcodeValue;
+        private bool isTrimmed;
+        private List<VEncabezadosMov> MovementHeaders = new List<VEncabezadosMov>();
+        private List<VEncabezadosMov> MovementHeadersCopy = new List<VEncabezadosMov>();
+        private List<VEncabezadosCont> ContractHeaders = new List<VEncabezadosCont>();
+        private List<VEncabezadosCont> ContableHeadersCopy = new List<VEncabezadosCont>();
+        private List<GenerarRetenciones_Result> RetentionResults = new List<GenerarRetenciones_Result>();
+
+        // Printing and the PDF (.14, .18, .20): the titles read from DescriptionsById, the page and its
+        // margins, the offsets the sections are drawn at, the borders to draw, the counters that carry a
+        // document over several pages, and the state of the run (first page, last page, to the printer).
+        private string MovementTitle;
+        private string ContractTitle;
+        private string DocumentTitle;
+        private PdfDocument document;
+        private decimal? FirstPageLimit;
+        private decimal? BottomMargin;
+        private int PageHeight;
+        private int PageWidth;
+        private string PaperKindName;
+        private int CurrentX;
+        private int CurrentY2;
+        private int FooterOffset;
+        private int HeaderOffset;
+        private int BottomPadding;
+        private int ColumnOffsetX;
+        private readonly List<Tuple<int, int, int, Color>> IntColorRanges = new List<Tuple<int, int, int, Color>>();
+        private readonly List<Tuple<float, float, float, Color>> FloatColorRanges = new List<Tuple<float, float, float, Color>>();
+        private decimal PageNumberValue;
+        private int MovementCount;
+        private int pageCount;
+        private int pageFlag;
+        private int rowCount;
+        private int columnCount;
+        private int currentPage;
+        private int pageIndex;
+        private float scaleFactor;
+        private readonly List<CombosUI2> comboItems = new List<CombosUI2>();
+        private bool HasPendingHeader;
+        private bool HasPrimaryHeader;
+        private bool DetailOverflowed;
+        private bool FooterDrawn;
+        private bool IsLastPage;
+        private bool isPrintInPrinter;
+        private bool CloseHandled;
+        private bool isBusy;
+        /// <summary>The form runs for the web program: the preview is prepared but not shown, and no PDF is asked for.</summary>
+        private bool esWeb;
+        /// <summary>The form runs as the designer: it stays open after a PDF is saved.</summary>
+        private bool isdesign;
         #endregion
 
         /// <summary>

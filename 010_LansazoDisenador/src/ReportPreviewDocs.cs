@@ -16,7 +16,6 @@ namespace Lansazo.Disenador
             set { this.LansazoService = value; }
         }
 
-        public delegate void EditButtonEventHandler(Dictionary<int, string> _paramsDocs);
         /// <summary>
         /// The event wraps editButtonHandler so subscribers attach to that delegate field.
         /// </summary>
@@ -26,7 +25,6 @@ namespace Lansazo.Disenador
             remove { editButtonHandler -= value; }
         }
 
-        public delegate void ImportButtonEventHandler(Dictionary<int, string> _paramsDocs);
         public event ImportButtonEventHandler ImportButton
         {
             add { ImportHandler += value; }
@@ -63,8 +61,7 @@ namespace Lansazo.Disenador
         #endregion
 
         /// <summary>
-        /// tipoPlant is stored as HeaderRepeatCount and _paramsDocs as DescriptionsById; the
-        /// handlers of EditButton and ImportButton receive a dictionary of the same type.
+        /// tipoPlant is stored as HeaderRepeatCount and _paramsDocs as DescriptionsById.
         /// </summary>
         public ReportPreviewDocs(int tipoPlant,
             Dictionary<int, string> _paramsDocs, LicenceInfoUI _licenceCurrent, string _FormatoDecimales, ILansazoService _context)
