@@ -131,7 +131,7 @@ namespace Lansazo.Disenador
         {
             // Templates are asked for with kind 1 and cached in _plant so the combo and later
             // lookups share the same list.
-            IEnumerable<PlantillasUI> _plantillas = Context.PlantillasDocsFillsCombosByTipo(1);
+            IEnumerable<PlantillasUI> _plantillas = Context.GetPlantillaUIs(1);
             _plant = _plantillas.ToList();
             this.ReportHelper.FillCombo<PlantillasUI>(PlantillasDocs, _plant);
         }

@@ -191,10 +191,19 @@ namespace Lansazo.Disenador
     /// <summary>The template lists the preview asks the service for.</summary>
     internal static class Filtros
     {
-        /// <summary>The print templates of a document kind; control picks which of them (1: those of the document).</summary>
+        /// <summary>
+        /// The print templates of a document kind; control picks which of them (1: those of the document).
+        /// The service answers null when it can't read its data (no database): then there are none.
+        /// </summary>
         public static IEnumerable<PlantillasUI> GetPlantillasDocumentos(ILansazoService servicio, int idDocumento, int control)
         {
-            return servicio.PlantillasDocsFillsCombos(idDocumento, control);
+            return servicio.PlantillasDocsFillsCombos(idDocumento, control) ?? new List<PlantillasUI>();
+        }
+
+        /// <summary>The print templates of a template kind (PlantillasDocsFillsCombosByTipo); none when the service can't read them.</summary>
+        public static IEnumerable<PlantillasUI> GetPlantillaUIs(this ILansazoService servicio, int idTipoPlantilla)
+        {
+            return servicio.PlantillasDocsFillsCombosByTipo(idTipoPlantilla) ?? new List<PlantillasUI>();
         }
     }
 

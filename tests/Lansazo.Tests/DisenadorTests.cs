@@ -3,7 +3,9 @@ using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using Lansazo.DataAccess;
+using Infragistics.Win.Misc;
 using Lansazo.Disenador;
+using Lansazo.Disenador.Classes;
 using Lansazo.WcfService;
 using Xunit;
 
@@ -46,6 +48,52 @@ namespace Lansazo.Tests
                 Assert.Equal(0m, Field<decimal?>(form, "MargTop"));        // no template sets it
                 Assert.True(Field<bool>(form, "esQuitarEsp"));
                 Assert.Equal(2, Field<List<PlantillasUI>>(form, "_plant").Count);
+            }
+        }
+
+        /// <summary>A service client whose template (VPlantillasGet) has the given rows.</summary>
+        class DesignService : RealProxy
+        {
+            readonly List<VPlantillasDet> rows;
+            public DesignService(List<VPlantillasDet> rows) : base(typeof(ILansazoService)) { this.rows = rows; }
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                Assert.Equal("VPlantillasGet", call.MethodName);
+                Assert.Equal(5, call.Args[0]);
+                return new ReturnMessage(rows, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        [Fact]
+        public void LoadRecordsLaysTheTemplatesFieldsOutInTheirAreasAtTheirPositions()
+        {
+            var rows = new List<VPlantillasDet>
+            {
+                new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20 },
+                new VPlantillasDet { IdPlantillaDet = 32, IdControl = 9, NomControl = "ColValor", TipoSeccion = 1, PosIzquierda = 580, PosSuperior = 10, PosAncho = 200, PosAlto = 22, Valor = "Valor" },
+                new VPlantillasDet { IdPlantillaDet = 33, IdControl = 12, NomControl = "Firma", TipoSeccion = 2, PosIzquierda = 20, PosSuperior = 70, PosAncho = 90, PosAlto = 60, Recurso = new byte[] { 1 } },
+            };
+            var service = (ILansazoService)new DesignService(rows).GetTransparentProxy();
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", service))
+            {
+                typeof(ReportPreviewDocs).GetField("_idplantilla", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 5);
+                typeof(ReportPreviewDocs).GetMethod("LoadRecords", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+                var header = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls["diaFecha"];
+                Assert.Same(Field<ultraLabelDiseño>(form, "diaFecha"), header);      // the designer's own field
+                Assert.Equal(new[] { 300, 40, 50, 20 }, new[] { header.Left, header.Top, header.Width, header.Height });
+                Assert.Equal("4*31", header.Tag);
+
+                var column = Field<UltraExpandableGroupBoxPanel>(form, "ColumnsPanel").Controls["ColValor"];
+                Assert.IsType<ultraLabelDiseño>(column);                           // a new label for a name the form lacks
+                Assert.Equal(new[] { 580, 10, 200, 22 }, new[] { column.Left, column.Top, column.Width, column.Height });
+                Assert.Equal("Valor", column.Text);
+
+                var picture = Field<UltraExpandableGroupBoxPanel>(form, "ContractPanel").Controls["Firma"];
+                Assert.IsType<ultraPictureBoxDiseño>(picture);
+                Assert.Equal(new[] { 20, 70, 90, 60 }, new[] { picture.Left, picture.Top, picture.Width, picture.Height });
+                Assert.Equal("12*33*", picture.Tag);
             }
         }
     }
