@@ -20,13 +20,14 @@ namespace Lansazo.Tests
         {
             var before = ReadLog().Length;
 
-            // The test host names no MainEntities connection, so the context fails inside the query's try.
+            // The test host's MainEntities connection points at 127.0.0.1, where no database runs: the query gets
+            // past the model and fails opening the connection, inside the query's try.
             var cuentas = new Common().CuentasFillsCombosAll(1);
 
             Assert.Null(cuentas);
             var added = ReadLog().Substring(before);
             Assert.Contains("[ERROR]", added);
-            Assert.Contains("MainEntities", added);
+            Assert.Contains("Error al consultar Cuentas", added);
         }
     
 
