@@ -49,10 +49,10 @@ namespace Lansazo.WcfService
             {
                 if (todos || where.Length == 0)
                 {
-                    // Clientes_Prospectos is loaded eagerly because the context is disposed before
+                    // Clientes (the manager) is loaded eagerly because the context is disposed before
                     // the caller reads the entities, so lazy loading afterwards would fail. The
                     // filtered branch includes the same navigation by its string name.
-                    return mdc.Inventarios_Bodegas.OrderBy(Inventarios_Bodegas => Inventarios_Bodegas.NomBodega).Include(IIn => IIn.Clientes_Prospectos).ToList();
+                    return mdc.Inventarios_Bodegas.OrderBy(Inventarios_Bodegas => Inventarios_Bodegas.NomBodega).Include(IIn => IIn.Clientes).ToList();
                 }
                 else
                 {
@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
                     // instead of the DbSet.
                     var cre = ((IObjectContextAdapter)mdc).ObjectContext.CreateObjectSet<Inventarios_Bodegas>();
                     cre.MergeOption = MergeOption.AppendOnly;
-                    return cre.Where(where, values.ToArray()).OrderBy(Inventarios_Bodegas => Inventarios_Bodegas.NomBodega).Include("Clientes_Prospectos").ToList();
+                    return cre.Where(where, values.ToArray()).OrderBy(Inventarios_Bodegas => Inventarios_Bodegas.NomBodega).Include("Clientes").ToList();
                 }
             }
             finally

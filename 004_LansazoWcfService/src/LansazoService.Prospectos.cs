@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosFC.FillsCombos(true, idUsuario);
+                return new Common().ProspectosFillsCombos(idUsuario);
             }
             catch (Exception exc)
             {
@@ -32,7 +32,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosFC.FillsCombos_Estados(true);
+                return new Common().ClientesProspectosEstadosFillCombos();
             }
             catch (Exception exc)
             {
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosFC.SaveChanges(true, prospecto);
+                return General.ConvertFromNewV2ToModificacionUI(new Common().ProspectosSaveChanges(prospecto));
 
             }
             catch (Exception exc)
@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
 
             try
             {
-                return ProspectosF.Find(true, todos, nombre, ciudad, idEstado, idVendedor, idUsuario, fechaini, fechafin,
+                return new Common().ProspectosFind(todos, nombre, ciudad, idEstado, idVendedor, idUsuario, fechaini, fechafin,
                     EsSinseg, fechaIniSeg, fechaFinSeg);
             }
             catch (Exception exc)
@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosF.Get(true, ids, idUsuario);
+                return new Common().ProspectosGet(ids, idUsuario);
             }
             catch (Exception exc)
             {
@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosSeg.Get(true, ids);
+                return new Common().ProspectosSeguimGet(ids);
             }
             catch (Exception exc)
             {
@@ -113,9 +113,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The returned int comes straight from ProspectosSeg.SaveChanges. On failure it is
+                // The returned int comes straight from Prospectos_seguimSaveChanges. On failure it is
                 // 0, so a caller cannot tell a logged error from a save that returned 0.
-                return ProspectosSeg.SaveChanges(true, SegPros);
+                return new Common().Prospectos_seguimSaveChanges(SegPros);
             }
             catch (Exception exc)
             {
@@ -129,7 +129,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosSeg.Find(true, todos, idPros, idEnc, fechaini, fechafin);
+                return new Common().ProspectosSeguimFind(todos, idPros, idEnc, fechaini, fechafin);
             }
             catch (Exception exc)
             {
@@ -142,7 +142,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosFC.FillsCombos_Productos(true);
+                return new Common().ClientesProspectosProductosFillCombos();
             }
             catch (Exception exc)
             {
@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosFC.FillsCombos_Medios(true);
+                return new Common().ClientesProspectosMediosFillCombos();
             }
             catch (Exception exc)
             {
@@ -168,7 +168,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosF.GetArchivosClientes(true, idCliente);
+                return new Common().ClientesArchivosGet(idCliente);
             }
             catch (Exception exc)
             {
@@ -183,7 +183,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosF.DeleteALL(true, pros);
+                return new Common().ProspectosDeleteALL(pros);
             }
             catch (Exception exc)
             {
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosVista.Get(true, idpros);
+                return new Common().VProspectosGet(idpros);
             }
             catch (Exception exc)
             {
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEspecial.SaveChanges(true, pro);
+                return new Common().Prospectos_EspecialSaveChanges(pro);
             }
             catch (Exception exc)
             {
@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEspecial.Get(true, idprop);
+                return new Common().Prospectos_EspecialGet(idprop);
             }
             catch (Exception exc)
             {
@@ -242,7 +242,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductos.Get(true, ids);
+                return new Common().ClientesProspectosProductosGet(ids);
             }
             catch (Exception exc)
             {
@@ -257,7 +257,7 @@ namespace Lansazo.WcfService
             {
                 // Same save as the _V2 method below; this one converts the result to
                 // EntidadBaseUI.
-                return ProspectosProductos.SaveChanges(true, ClienteProspectosProductos).ConvertTo();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesProspectosProductos_SaveChanges(ClienteProspectosProductos));
             }
             catch (Exception exc)
             {
@@ -270,7 +270,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductos.SaveChanges(true, ClienteProspectosProductos);
+                return new Common().ClientesProspectosProductos_SaveChanges(ClienteProspectosProductos);
             }
             catch (Exception exc)
             {
@@ -285,7 +285,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductos.Duplicado(true, ProsProd);
+                return new Common().ClientesProspectosProductosDuplicada(ProsProd);
             }
             catch (Exception exc)
             {
@@ -300,7 +300,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductos.Maximo(true);
+                return new Common().ClientesProspectosProductosMaxima();
             }
             catch (Exception exc)
             {
@@ -314,7 +314,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductos.Find(true, todos, codigo, descripcion);
+                return new Common().ClientesProspectosProductosFind(todos, codigo, descripcion);
             }
             catch (Exception exc)
             {
@@ -327,7 +327,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductos.FillCombos(true);
+                return new Common().ClientesProspectosProductosFillCombos();
             }
             catch (Exception exc)
             {
@@ -344,7 +344,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosF.FechaMaxSegPros(true, todos, nombre, ciudad, idEstado, idVendedor, idUsuario, fechaini, fechafin, EsSinseg, fechaIniSeg, fechaFinSeg);
+                return new Common().FechaMaximaSeguimientoPros(todos, nombre, ciudad, idEstado, idVendedor, idUsuario, fechaini, fechafin, EsSinseg, fechaIniSeg, fechaFinSeg);
             }
             catch (Exception exc)
             {
@@ -364,7 +364,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosMedios.Get(true, ids);
+                return new Common().ClientesProspectosMediosGet(ids);
             }
             catch (Exception exc)
             {
@@ -379,7 +379,7 @@ namespace Lansazo.WcfService
             {
                 // Same save as the _V2 method below; this one converts the result to
                 // EntidadBaseUI.
-                return ProspectosMedios.SaveChanges(true, ClienteProspectosMedios).ConvertTo();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesProspectosMedios_SaveChanges(ClienteProspectosMedios));
             }
             catch (Exception exc)
             {
@@ -392,7 +392,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosMedios.SaveChanges(true, ClienteProspectosMedios);
+                return new Common().ClientesProspectosMedios_SaveChanges(ClienteProspectosMedios);
             }
             catch (Exception exc)
             {
@@ -405,7 +405,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosMedios.Duplicado(true, ProsMed);
+                return new Common().ClientesProspectosMediosDuplicada(ProsMed);
             }
             catch (Exception exc)
             {
@@ -418,7 +418,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosMedios.Maximo(true);
+                return new Common().ClientesProspectosMediosMaximo();
             }
             catch (Exception exc)
             {
@@ -431,7 +431,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosMedios.Find(true, todos, codigo, descripcion);
+                return new Common().ClientesProspectosMediosFind(todos, codigo, descripcion);
             }
             catch (Exception exc)
             {
@@ -444,7 +444,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosMedios.FillCombos(true);
+                return new Common().ClientesProspectosMediosFillCombos();
             }
             catch (Exception exc)
             {
@@ -464,7 +464,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEstados.Get(true, ids);
+                return new Common().ClientesProspectosEstadosGet(ids);
             }
             catch (Exception exc)
             {
@@ -479,7 +479,7 @@ namespace Lansazo.WcfService
             {
                 // Same save as the _V2 method below; this one converts the result to
                 // EntidadBaseUI.
-                return ProspectosEstados.SaveChanges(true, ClienteProspectosEstados).ConvertTo();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesProspectosEstados_SaveChanges(ClienteProspectosEstados));
             }
             catch (Exception exc)
             {
@@ -492,7 +492,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEstados.SaveChanges(true, ClienteProspectosEstados);
+                return new Common().ClientesProspectosEstados_SaveChanges(ClienteProspectosEstados);
             }
             catch (Exception exc)
             {
@@ -505,7 +505,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEstados.Duplicado(true, ProsEst);
+                return new Common().ClientesProspectosEstadosDuplicada(ProsEst);
             }
             catch (Exception exc)
             {
@@ -518,7 +518,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEstados.Maximo(true);
+                return new Common().ClientesProspectosEstadosMaximo();
             }
             catch (Exception exc)
             {
@@ -531,7 +531,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEstados.Find(true, todos, codigo, descripcion);
+                return new Common().ClientesProspectosEstadosFind(todos, codigo, descripcion);
             }
             catch (Exception exc)
             {
@@ -544,7 +544,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosEstados.FillCombos(true);
+                return new Common().ClientesProspectosEstadosFillCombos();
             }
             catch (Exception exc)
             {
@@ -564,7 +564,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.Get(true, ids);
+                return new Common().ClientesProspectosProductosCompGet(ids);
             }
             catch (Exception exc)
             {
@@ -579,7 +579,7 @@ namespace Lansazo.WcfService
             {
                 // Same save as the _V2 method below; this one converts the result to
                 // EntidadBaseUI.
-                return ProspectosProductosComp.SaveChanges(true, ClienteProspectosProductosComp).ConvertTo();
+                return General.ConvertFromNewV2ToEntidadBaseUI(new Common().ClientesProspectosProductosComp_SaveChanges(ClienteProspectosProductosComp));
             }
             catch (Exception exc)
             {
@@ -592,7 +592,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.SaveChanges(true, ClienteProspectosProductosComp);
+                return new Common().ClientesProspectosProductosComp_SaveChanges(ClienteProspectosProductosComp);
             }
             catch (Exception exc)
             {
@@ -605,7 +605,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.Duplicado(true, ProsProdComp);
+                return new Common().ClientesProspectosProductosComp_Duplicada(ProsProdComp);
             }
             catch (Exception exc)
             {
@@ -618,7 +618,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosProductosComp.Maximo(true);
+                return new Common().ClientesProspectosProductosComp_Maxima();
             }
             catch (Exception exc)
             {

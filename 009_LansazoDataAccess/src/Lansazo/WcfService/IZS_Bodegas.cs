@@ -29,6 +29,9 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 BodegasSaveChanges_V2(Inventarios_Bodegas bodega);
 
         [OperationContract]
+        IEnumerable<Inventarios_Bodegas> BodegasFind(bool todos, string encargado, string descripcion, string abreviatura);
+
+        [OperationContract]
         Boolean BodegasDuplicada(int IdBod);
 
         [OperationContract]

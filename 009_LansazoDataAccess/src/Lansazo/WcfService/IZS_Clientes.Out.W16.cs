@@ -62,9 +62,6 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 ClientesDeleteAll_V2(int idCli);
 
         [OperationContract]
-        List<Clientes_Archivos> ClientesArchivosGet(string idCliente);
-
-        [OperationContract]
         IEnumerable<EntidadBaseUI> ClientesInvCuposFillCombos(int? idCli, bool disable);
 
         /// <summary>

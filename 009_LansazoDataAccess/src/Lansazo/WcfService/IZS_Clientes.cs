@@ -124,6 +124,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EmpleadosIU> ClientesEmpleadosFillCombosById(int[] idCliente);
 
+        [OperationContract]
+        List<Clientes_Archivos> ClientesArchivosGet(string idCliente);
+
         /// <summary>
         /// Returns a decimal so credit amounts keep their exact decimal value.
         /// </summary>
