@@ -22,3 +22,13 @@ namespace Lansazo.DataAccess
         private Nullable<decimal> _Precio;
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class Empresas
+    {
+        /// <summary>Common.6.EmpresaRepresentanteContador.cs: the third party who is the company's accountant (a column of another version).</summary>
+        [DataMember] public Nullable<int> IdRepresentanteContador { get { return _IdRepresentanteContador; } set { if (!Equals(_IdRepresentanteContador, value)) { _IdRepresentanteContador = value; OnPropertyChanged("IdRepresentanteContador"); } } }
+        private Nullable<int> _IdRepresentanteContador;
+    }
+}

@@ -9,9 +9,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_Empresas
     {
         [OperationContract]
-        string EmpresaRepresentanteContador(int IdEmpresas);
-
-        [OperationContract]
         IEnumerable<Empresas_ActividadesEcon> EmpresasActivGet(int[] ids);
 
         /// <summary>

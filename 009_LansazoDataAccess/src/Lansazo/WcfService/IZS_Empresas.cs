@@ -43,6 +43,9 @@ namespace Lansazo.WcfService
         bool EmpresaDuplicada(int idEmpresad);
 
         [OperationContract]
+        string EmpresaRepresentanteContador(int IdEmpresas);
+
+        [OperationContract]
         IEnumerable<Empresas> EmpresasFind(bool todos, string nit, string descripcion);
 
         [OperationContract]

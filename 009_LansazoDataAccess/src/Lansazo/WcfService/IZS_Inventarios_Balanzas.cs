@@ -17,6 +17,16 @@ namespace Lansazo.WcfService
         IEnumerable<Inventarios_Balanzas> BalanzasGet(int[] ids);
 
         /// <summary>
+        /// Kept for older clients; new code uses BalanzasSaveChanges_V2.
+        /// </summary>
+        [OperationContract]
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        EntidadBaseUI BalanzasSaveChanges(Inventarios_Balanzas balanzas);
+
+        [OperationContract]
+        ModificacionUI_V2 BalanzasSaveChanges_V2(Inventarios_Balanzas balanza);
+
+        /// <summary>
         /// Takes the code as an int, unlike most find operations, which take it as a string.
         /// </summary>
         [OperationContract]

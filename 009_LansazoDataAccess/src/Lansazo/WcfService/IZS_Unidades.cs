@@ -12,6 +12,17 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Inventarios_Unidades> UnidadesGet(int[] ids);
+
+        /// <summary>
+        /// Marked as migrated; new callers use UnidadesSaveChanges_V2, and this operation stays for
+        /// older clients.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        EntidadBaseUI UnidadesSaveChanges(Inventarios_Unidades unidad);
+
+        [OperationContract]
+        ModificacionUI_V2 UnidadesSaveChanges_V2(Inventarios_Unidades unidad);
         
 
         [OperationContract]
