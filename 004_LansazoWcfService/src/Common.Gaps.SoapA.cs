@@ -28,5 +28,139 @@ namespace Lansazo.WcfService
                     .ToList();
             }
         }
+
+        /// <summary>
+        /// Common.8.cs: whether a client's save checks its traceability (that the stored record did
+        /// not change since the client program read it): the setting TrazabilidadActiva ("1" or
+        /// "true" turns it on).
+        /// </summary>
+        private bool TrazabilidadActiva()
+        {
+            string valor = System.Configuration.ConfigurationManager.AppSettings["TrazabilidadActiva"];
+            return valor == "1" || string.Equals(valor, "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Common.8.cs: the traceability check of a client's save: a client that is stored already
+        /// must carry the date of its last change as it is stored (ClientesSaveChanges hands the
+        /// stored dates back after each save); otherwise another user changed it meanwhile.
+        /// </summary>
+        private ModificacionUI_V2 ClientesValidarTrazabilidad(Clientes cliente)
+        {
+            var resultado = new ModificacionUI_V2();
+            resultado.Cod_Resp = 0;
+            resultado.Mensaje = "";
+            if (cliente.ChangeTracker.State == EntityStateLocal.Added)
+                return resultado;
+            using (var dbContext = new MainEntities())
+            {
+                var almacenado = dbContext.Clientes.AsNoTracking().Where(r => r.IdCliente == cliente.IdCliente)
+                    .Select(r => new { r.FechaUltModificacion }).FirstOrDefault();
+                if (almacenado != null && almacenado.FechaUltModificacion != cliente.FechaUltModificacion)
+                    return ReturnObjInvalid(Lansazo.Utilidades.KBM.Constants.Return_Code_Trazabilidad_RecordModificated,
+                        Lansazo.Utilidades.KBM.Constants.Return_Message_Trazabilidad_RecordModificated);
+            }
+            return resultado;
+        }
+
+        /// <summary>Common.8.cs: the reply of a refused or failed save, its code and its message.</summary>
+        private static ModificacionUI_V2 ReturnObjInvalid(int codigo, string mensaje)
+        {
+            return new ModificacionUI_V2(codigo, mensaje);
+        }
+
+        /// <summary>Common.8.cs: the client's types (Clientes_Tipos), by id.</summary>
+        private IEnumerable<EntidadBaseUI> ClientesTiposGet(int idCliente)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.Clientes_Tipos)
+                    .Select(t => new EntidadBaseUI { Codigo = t.IdTipo, Descripcion = t.NomTipo }).ToList();
+            }
+        }
+
+        /// <summary>Common.8.cs: the client's fiscal responsibilities, by id.</summary>
+        private IEnumerable<EntidadBaseUI> ClientesResponsabilidadFiscalGet(int idCliente)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.FacturacionElectronica_ResponsabilidadFiscal)
+                    .Select(t => new EntidadBaseUI { Codigo = t.IdResFiscal, Descripcion = t.NomResFiscal }).ToList();
+            }
+        }
+
+        /// <summary>Common.8.cs: the client's tax types, by id.</summary>
+        private IEnumerable<EntidadBaseUI> ClientesImpuestosGet(int idCliente)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.Impuestos_Tipos)
+                    .Select(t => new EntidadBaseUI { Codigo = t.IdTipo, Descripcion = t.NomTipo }).ToList();
+            }
+        }
+
+        /// <summary>Common.8.cs: stores the client's types, given as comma-joined ids ("3,7"), in place of the stored ones.</summary>
+        private bool ClientesTiposSave(int idCliente, string ids)
+        {
+            return ClientesCatalogoSave(idCliente, ids, c => c.Clientes_Tipos, (db, lista) => db.Clientes_Tipos.Where(t => lista.Contains(t.IdTipo)).ToList());
+        }
+
+        /// <summary>Common.8.cs: stores the client's fiscal responsibilities, given as comma-joined ids, in place of the stored ones.</summary>
+        private bool ClientesResponsabilidadFiscalSave(int idCliente, string ids)
+        {
+            return ClientesCatalogoSave(idCliente, ids, c => c.FacturacionElectronica_ResponsabilidadFiscal, (db, lista) => db.FacturacionElectronica_ResponsabilidadFiscal.Where(t => lista.Contains(t.IdResFiscal)).ToList());
+        }
+
+        /// <summary>Common.8.cs: stores the client's tax types, given as comma-joined ids, in place of the stored ones.</summary>
+        private bool ClientesImpuestosSave(int idCliente, string ids)
+        {
+            return ClientesCatalogoSave(idCliente, ids, c => c.Impuestos_Tipos, (db, lista) => db.Impuestos_Tipos.Where(t => lista.Contains(t.IdTipo)).ToList());
+        }
+
+        /// <summary>Replaces the catalogue entries a client is joined to by those of the comma-joined ids; true when saved.</summary>
+        private bool ClientesCatalogoSave<T>(int idCliente, string ids, Func<Clientes, ICollection<T>> coleccion, Func<MainEntities, int[], List<T>> catalogo) where T : class
+        {
+            int[] lista = ids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+            using (var dbContext = new MainEntities())
+            {
+                Clientes cliente = dbContext.Clientes.FirstOrDefault(c => c.IdCliente == idCliente);
+                if (cliente == null)
+                    return false;
+                ICollection<T> actuales = coleccion(cliente);
+                actuales.Clear();
+                foreach (T entrada in catalogo(dbContext, lista))
+                    actuales.Add(entrada);
+                dbContext.SaveChanges();
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Common.13.ClientesDeleteAll.cs: the step before the delete procedure: a client that
+        /// documents name as their client may not be deleted (145, as a route with clients in
+        /// Common.29.cs).
+        /// </summary>
+        private ModificacionUI_V2 ClientesDeleteDo(int idCli)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                if (dbContext.Encabezados.AsNoTracking().Any(e => e.IdCliente1 == idCli))
+                    return new ModificacionUI_V2() { Cod = 145, Msg = "Ya existen documentos asociados al cliente." };
+            }
+            return new ModificacionUI_V2() { Cod = 0, Msg = "" };
+        }
+    }
+}
+
+namespace Lansazo.WcfService
+{
+    /// <summary>Extensions that Common.8.cs calls and that no file held.</summary>
+    public static class SoapAExtensions
+    {
+        /// <summary>Common.8.cs: whether both lists hold the same values (in any order).</summary>
+        public static bool IsExis<T>(this T[] lista, T[] otra)
+        {
+            return new HashSet<T>(lista).SetEquals(otra);
+        }
     }
 }

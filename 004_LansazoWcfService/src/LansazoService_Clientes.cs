@@ -190,23 +190,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false)
-        {
-            try
-            {
-                var dal = new Common();
-                // esdisable defaults to false for callers that omit it.
-                return dal.EmpleadosNominaFillCombos(esdisable);
-            }
-            catch (Exception ex)
-            {
-                ExceptionList.AddException(new FaultException<LansazoException>(new LansazoException(
-                                "Error EmpleadosNominaFillCombos.", ExceptionList.GetDetailedMessage(ex),
-                                "EmpleadosNominaFillCombos en LansazoService", ExceptionList.GetStack(ex))));
-                return null;
-            }
-        }
-
         public bool ClientesDeleteAll(int idCli)
         {
             try

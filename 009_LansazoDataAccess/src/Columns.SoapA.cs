@@ -32,3 +32,48 @@ namespace Lansazo.DataAccess
         private Nullable<int> _IdRepresentanteContador;
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Common.8.cs: a catalogue id that the client program sends with a client (its types or its
+    /// taxes), which ClientesSaveChanges stores after the client through ClientesTiposSave and
+    /// ClientesImpuestosSave.
+    /// </summary>
+    [DataContract]
+    public class Clientes_CatalogoTipos
+    {
+        [DataMember] public int SCatalogoTipos { get; set; }
+    }
+
+    /// <summary>Common.8.cs: a fiscal responsibility id that the client program sends with a client (stored through ClientesResponsabilidadFiscalSave).</summary>
+    [DataContract]
+    public class Clientes_ResponsabilidadFiscal
+    {
+        [DataMember] public int ResponsabilidadFiscal { get; set; }
+    }
+
+    public partial class Clientes
+    {
+        /// <summary>Common.8.cs: the client's types as sent by the client program.</summary>
+        [DataMember] public List<Clientes_CatalogoTipos> Tipos { get { return _Tipos ?? (_Tipos = new List<Clientes_CatalogoTipos>()); } set { _Tipos = value; } }
+        private List<Clientes_CatalogoTipos> _Tipos;
+
+        /// <summary>Common.8.cs: the client's fiscal responsibilities as sent by the client program.</summary>
+        [DataMember] public List<Clientes_ResponsabilidadFiscal> ResponsabilidadFiscal { get { return _ResponsabilidadFiscal ?? (_ResponsabilidadFiscal = new List<Clientes_ResponsabilidadFiscal>()); } set { _ResponsabilidadFiscal = value; } }
+        private List<Clientes_ResponsabilidadFiscal> _ResponsabilidadFiscal;
+
+        /// <summary>Common.8.cs: the client's tax types as sent by the client program.</summary>
+        [DataMember] public List<Clientes_CatalogoTipos> Impuestos { get { return _Impuestos ?? (_Impuestos = new List<Clientes_CatalogoTipos>()); } set { _Impuestos = value; } }
+        private List<Clientes_CatalogoTipos> _Impuestos;
+
+        /// <summary>Common.8.cs: the client's addresses.</summary>
+        [NotMapped] public TrackableCollection<Clientes_Direcciones> Direcciones { get { return Clientes_Direcciones; } set { Clientes_Direcciones = value; } }
+
+        /// <summary>Common.8.cs: whether the client's product quotas are checked (InvCupoTiene).</summary>
+        public void ValidarCupo(bool validarCupo)
+        {
+            InvCupoTiene = validarCupo;
+        }
+    }
+}

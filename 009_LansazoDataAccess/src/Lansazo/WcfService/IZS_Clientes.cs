@@ -24,6 +24,20 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Clientes_Inventarios_Cupos> ClientesInvCuposGet(int id);
 
+        [OperationContract]
+        bool ClientesCupoInvCheckSaveChanges(int idCli, bool validarCupo);
+
+        /// <summary>
+        /// Marked as migrated; new code must call ClientesSaveChanges_V2, which returns
+        /// ModificacionUI_V2 instead of ModificacionUI.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        ModificacionUI ClientesSaveChanges(Clientes cliente);
+
+        [OperationContract]
+        ModificacionUI_V2 ClientesSaveChanges_V2(Clientes cliente);
+
 
         [OperationContract]
         IEnumerable<Clientes_Direcciones> ClientesDirGet(int idCliente);
@@ -41,8 +55,27 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool ClienteDuplicado_V2(string Identificacion, int TipoIdent, int IdCliente = 0, int IdEstablec = 0);
 
+        /// <summary>
+        /// The optional parameters let older callers pass only the tipoClientes array and disable;
+        /// idCliente defaults to null.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> ClientesFillsCombos(int[] tipoClientes, bool disable, bool esOcul = false, bool EsPerso = false, int? idCliente = null);
+
+        [OperationContract]
+        IEnumerable<ClientesUI> ClientesFillCombosDocs(int[] tipoClientes, string campo);
+
+        [OperationContract]
+        IEnumerable<ClientesUI> ClientesFillCombosEmps();
+
         [OperationContract]
         IEnumerable<CombosUI> ClientesFillsCombosbyBasic(int[] tipoClientes, bool disable, bool esOcul = false);
+
+        [OperationContract]
+        IEnumerable<ClientesUI> ClientesFillCombosDocsById(int idCliente, bool disable);
+
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> ClientesFillCombosById(int[] idCliente, bool disable);
 
         /// <summary>
         /// The wire names are swapped against the C# names: tipoIdentificacion is sent as
@@ -58,6 +91,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EntidadBaseUI> ClientesTiposFillsCombos();
 
+        /// <summary>
+        /// idCliente goes in as a string here, though most other operations take an int.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<ClientesDirUI> ClientesDireccionesFillCombos(string idCliente);
+
         [OperationContract]
         IEnumerable<EntidadBaseUI> ClientesTiposSelect(int idCliente);
 
@@ -66,6 +105,17 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<Clientes_Tipos> ClientesTiposFind(int[] idTipoCliente);
+
+        /// <summary>
+        /// Marked as migrated; ClientesDeleteAll_V2 returns a ModificacionUI_V2 result instead of a
+        /// bool.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        bool ClientesDeleteAll(int idCli);
+
+        [OperationContract]
+        ModificacionUI_V2 ClientesDeleteAll_V2(int idCli);
 
 
         /// <summary>
@@ -165,6 +215,9 @@ namespace Lansazo.WcfService
         EntidadBaseUI CuentasBancosSaveChanges(Clientes_Empleados_Bancos cuenta);
         [OperationContract]
         ModificacionUI_V2 CuentasBancosSaveChanges_V2(Clientes_Empleados_Bancos cuenta);
+
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> ClientesInvCuposFillCombos(int? idCli, bool disable);
 
         /// <summary>
         /// respon and trib in the next update are single strings, like tipos in
