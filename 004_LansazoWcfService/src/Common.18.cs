@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
 				{
 					// The validation result replaces the default response, so a passing product
 					// keeps whatever Ids and dates that result carries.
-					strActualizarResultados = ValidateInventario(producto);
+					strActualizarResultados = ValidateServicio(producto);
 					if (strActualizarResultados.IdMsje != 0)
 					{
 						return strActualizarResultados;

@@ -38,13 +38,13 @@ namespace Lansazo.WcfService
                 // Passing EsExist true keeps only serials with stock above zero. Passing false
                 // keeps only those at zero or below. Distinct drops rows that repeat the same
                 // number, type and flags.
-                return entity.VSeriales.Where(p => idInventario.Contains(p.IdInventario) && ((p.Existencia > 0) ==(EsExist))).Select(q => new CombosUI3
+                return entity.VSeriales.Where(p => idInventario.Contains(p.IdInventario) && ((p.Existencia > 0) ==(EsExist))).Select(q => new { q.NumSerial, q.Tipo, q.IdTipoReg }).Distinct().AsEnumerable().Select(q => new CombosUI3
                 {
                     Codigo = q.NumSerial,
                     Descripcion = q.Tipo + " - " + q.NumSerial,
                     VActiva = disable,
-                    IdTipo=q.IdTipoReg
-                }).Distinct().ToList();
+                    IdTipo = Convert.ToInt32(q.IdTipoReg)
+                }).ToList();
             }
         }
     }

@@ -36,13 +36,13 @@ namespace Lansazo.WcfService
 
                 // Every row built here has VActiva false. Serials that are not found are simply
                 // left out of the result.
-                return entity.VSeriales.Where(p => NumSerial.Contains(p.NumSerial)).Select(q => new CombosUI3
+                return entity.VSeriales.Where(p => NumSerial.Contains(p.NumSerial)).Select(q => new { q.NumSerial, q.Tipo, q.IdTipoReg }).Distinct().AsEnumerable().Select(q => new CombosUI3
                 {
                     Codigo = q.NumSerial,
                     Descripcion = q.Tipo + " - " + q.NumSerial,
                     VActiva = false,
-                    IdTipo = q.IdTipoReg
-                }).Distinct().ToList();
+                    IdTipo = Convert.ToInt32(q.IdTipoReg)
+                }).ToList();
             }
         }
     }

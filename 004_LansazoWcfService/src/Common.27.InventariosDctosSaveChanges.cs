@@ -66,7 +66,7 @@ namespace Lansazo.WcfService
             {
                 Tools.escribirLogFile(Tools.ExceptionMessage("400", exc.Source, "1010", exc.Message));
 
-                string m2 = ExceptionManager(exc);
+                string m2 = ExceptionManager.HandleExpception(this, exc);
                 // The ExceptionManager text is preferred, and the raw exception message is used
                 // only when it returns an empty string.
                 return new() { NroRegistros = 106, Mensaje = m2 != "" ? m2 : exc.Message };

@@ -149,6 +149,52 @@ namespace Lansazo.WcfService
             }
             return new ModificacionUI_V2() { Cod = 0, Msg = "" };
         }
+
+        /// <summary>Common.27 parts: whether a save validates first (the switch ValidarDatos, Common.Saving.cs).</summary>
+        private bool _accesoValidoDB => ValidarDatos;
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.24 uses.</summary>
+        private string WCFModuloExcepciones(Exception ex) => SQLMensajeError(ex);
+
+        /// <summary>
+        /// Common.27.ClientesInventariosCuposSaveChanges.cs: the checks a client's product quota
+        /// passes before it is saved, ValidateInvCupo (Common.15.cs).
+        /// </summary>
+        private ModificacionUI_V2 inClienteInvEditable(Clientes_Inventarios_Cupos cliCup) => ValidateInvCupo(cliCup);
+
+        /// <summary>
+        /// Common.27.InventariosDctosSaveChanges.cs: the checks a quantity discount passes before it
+        /// is saved, in the form of ValidateInvCupo beside it: a product (103), a range whose end is
+        /// not below its start (107) and a discount, as a percentage or a value (107); a deletion
+        /// is not checked.
+        /// </summary>
+        private ModificacionUI_V2 invDctosEditable(Inventarios_Dctos_PorCantidades invDcto)
+        {
+            var mui = new ModificacionUI_V2();
+            mui.NroRegistros = 0;
+            mui.Mensaje = "";
+            if (invDcto.ChangeTracker.State == EntityStateLocal.Deleted)
+                return mui;
+            if (invDcto.IdInventario == 0)
+            {
+                mui.NroRegistros = 103;
+                mui.Mensaje = "Por favor, seleccione un inventario";
+                return mui;
+            }
+            if (invDcto.RangoFin < invDcto.RangoIni)
+            {
+                mui.NroRegistros = 107;
+                mui.Mensaje = "El rango final no puede ser menor que el inicial";
+                return mui;
+            }
+            if (!invDcto.Porcentaje.HasValue && !invDcto.Valor.HasValue)
+            {
+                mui.NroRegistros = 107;
+                mui.Mensaje = "Por favor, digite el descuento";
+                return mui;
+            }
+            return mui;
+        }
     }
 }
 

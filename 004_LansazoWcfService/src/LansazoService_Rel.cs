@@ -254,38 +254,8 @@ namespace Lansazo.WcfService
         }
 
 
-        // On failure this returns zero, which is the same as "no discount". A failed lookup
-        // therefore prices the item without a discount instead of stopping the sale.
-        public decimal GetDctoProducto(int IdInventario, decimal cantidad, decimal valor)
-        {
-            try
-            {
-                return new Common().GetDctoProducto(IdInventario, cantidad, valor);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return decimal.Zero;
-            }
-        }
 
 
-
-
-        // Null means failure. Callers must not index into the array without checking for null
-        // first.
-        public string[] InventarioDetalladoGet(int idInventario, string idCliente)
-        {
-            try
-            {
-                return new Common().InventarioDetalladoGet(idInventario, idCliente);
-            }
-            catch (Exception err)
-            {
-                Log.WriteLine("ERROR", "Class='{0}' / Error={1} / InnerException={2}", "LansazoService", System.Reflection.MethodBase.GetCurrentMethod().Name, Log.GetAllMessages(err), err.ToString());
-                return null;
-            }
-        }
 
 
         #endregion Productos KT

@@ -77,3 +77,15 @@ namespace Lansazo.DataAccess
         }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class Inventarios_Formulas
+    {
+        /// <summary>
+        /// Common.24.ValidateFormula.cs: the formula's key (null while it has none, as a new
+        /// formula's id 0).
+        /// </summary>
+        [NotMapped] public System.Data.Entity.Core.EntityKey EntityKey { get { return IdFormula == 0 ? null : new System.Data.Entity.Core.EntityKey("MainEntities.Inventarios_Formulas", "IdFormula", IdFormula); } }
+    }
+}

@@ -251,6 +251,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         string CalculateCheckDigit(string identificacion);
 
+        /// <summary>
+        /// Declared as a Task, so WCF runs it as an asynchronous operation while clients still see
+        /// a single request/reply.
+        /// </summary>
+        [OperationContract]
+        System.Threading.Tasks.Task<string> CodigoPostalGet(string direccion, int idCiudad, int idPais);
+
         [OperationContract]
         IEnumerable<EntidadBaseUI> TipoIdentificacionFillsCombos();
 

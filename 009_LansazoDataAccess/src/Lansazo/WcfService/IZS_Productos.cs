@@ -17,6 +17,16 @@ namespace Lansazo.WcfService
         IEnumerable<Inventarios> InventariosGet(int[] ids);
 
         /// <summary>
+        /// Returns the older ModificacionUI; new callers use ProductosSaveChanges_V2.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        ModificacionUI ProductosSaveChanges(Inventarios producto);
+
+        [OperationContract]
+        ModificacionUI_V2 ProductosSaveChanges_V2(Inventarios producto);
+
+        /// <summary>
         /// TiposInv restricts the result to the listed inventory types; disable is a flag, and
         /// campo is a string parameter.
         /// </summary>
@@ -50,9 +60,25 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EntidadBaseUI> InventariosFillsCombosBaseUI(int[] TiposInv, bool esOcul = false);
 
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI InventariosFormulasSaveChanges(Inventarios_Formulas invKit);
+
+        [OperationContract]
+        ModificacionUI_V2 InventariosFormulasSaveChanges_V2(Inventarios_Formulas invKit);
+
 
         [OperationContract]
         IEnumerable<Inventarios_Formulas> InventariosFormulasFind(bool todos, string producto);
+
+        /// <summary>
+        /// EsExist is a flag that further filters which serials are returned.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<CombosUI3> serialesFillCombos(int[] idInventario, bool disable, bool EsExist);
+
+        [OperationContract]
+        IEnumerable<CombosUI3> serialesFillCombosById(string[] NumSerial);
 
         /// <summary>
         /// Result is a double even though quantity values elsewhere in this contract are decimal.
@@ -73,6 +99,20 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         List<Inventarios> ProductosFillTopFive(string startStr, int[] invExt);
+
+        [Obsolete("Se debe usar la version V2, es el mismo nombre con el sufijo _v2")]
+        [OperationContract]
+        EntidadBaseUI InventariosDctosSaveChanges(Inventarios_Dctos_PorCantidades invDcto);
+
+        [OperationContract]
+        ModificacionUI_V2 InventariosDctosSaveChanges_V2(Inventarios_Dctos_PorCantidades encMov);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI ClientesInventariosCuposSaveChanges(Clientes_Inventarios_Cupos cliCup);
+
+        [OperationContract]
+        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_V2(Clientes_Inventarios_Cupos cliCup);
 
         /// <summary>
         /// Dates travel as strings here, so their format must match what the service parses;
