@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
                     // catch below returns null instead of a list.
                     return bbd.GetPermisosControlesUsuarios(idusuario, string.Format(FormatoConexionPermisos, servidor, instancia)).Select(z => new PermisosControlesUI()
                     {
-                        IdControl         = z.IdControl,
+                        IdControl         = (int)z.IdControl,
                         IdControlInt      = z.IdControlInt,
                         NomClase          = getNomClaseInterfaz((int)z.IdInterface),
                         Detalle           = z.Detalle,
@@ -77,7 +77,7 @@ namespace Lansazo.WcfService
                         EsActivado        = z.EsActivado,
                         BandGridColumn    = z.BandGridColumn,
                         keyName           = z.KeyName,
-                        IdInterface       = z.IdInterface,
+                        IdInterface       = (int)z.IdInterface,
                         CaptionControl    = z.CaptionControl
                     }).GroupBy(z => new { z.IdControlInt, z.IdInterface }).Select(z => z.FirstOrDefault()).ToList();
 

@@ -195,6 +195,19 @@ namespace Lansazo.WcfService
             }
             return mui;
         }
+
+        /// <summary>
+        /// Common.55.GetPermisosUsuarios_Result.cs: how the licence's roles and server (each
+        /// opened with "[") are given to the permissions procedure: closed and joined as the
+        /// licence joins them ("[roles]:[server]").
+        /// </summary>
+        private string FormatoRoles => "{0}]:{1}]";
+
+        /// <summary>
+        /// Common.56.GetPermisosControlesPorUsuarioeInterface.cs: how the permissions' server and
+        /// instance are given to the procedure: joined as the licence joins them ("server;instance").
+        /// </summary>
+        private string FormatoConexionPermisos => "{0};{1}";
     }
 }
 

@@ -89,3 +89,41 @@ namespace Lansazo.DataAccess
         [NotMapped] public System.Data.Entity.Core.EntityKey EntityKey { get { return IdFormula == 0 ? null : new System.Data.Entity.Core.EntityKey("MainEntities.Inventarios_Formulas", "IdFormula", IdFormula); } }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class LicenceInfoUI
+    {
+        /// <summary>Common.55.GetPermisosUsuarios_Result.cs: the server the licence names (of the form "roles:server").</summary>
+        [DataMember] public string Servidor { get; set; }
+
+        /// <summary>Common.56.GetPermisosControlesPorUsuarioeInterface.cs: the SQL instance of the permissions ("server;instance").</summary>
+        [DataMember] public string connectionRepository { get; set; }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>Common.56.GetPermisosControlesPorUsuarioeInterface.cs: the columns of the procedure's answer of another version (unset where the procedure gives none).</summary>
+    public partial class GetPermisosControlesUsuarios_Result
+    {
+        [DataMember] public string Detalle { get; set; }
+        [DataMember] public Nullable<bool> EsVisible { get; set; }
+        [NotMapped] public Nullable<bool> EsActivado { get { return EsActivo; } set { EsActivo = value; } }
+        [DataMember] public string BandGridColumn { get; set; }
+        [DataMember] public string KeyName { get; set; }
+        [DataMember] public string CaptionControl { get; set; }
+    }
+
+    public partial class PermisosControlesUI
+    {
+        /// <summary>Common.56: the class name of the control's interface.</summary>
+        [DataMember] public string NomClase { get; set; }
+        /// <summary>Common.56: the grid column (band) the control stands for.</summary>
+        [DataMember] public string BandGridColumn { get; set; }
+        /// <summary>Common.56: the control's key name.</summary>
+        [DataMember] public string keyName { get; set; }
+        /// <summary>Common.56: the control's caption.</summary>
+        [DataMember] public string CaptionControl { get; set; }
+    }
+}

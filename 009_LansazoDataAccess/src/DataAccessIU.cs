@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// or renaming members changes the wire shape both sides must share.
     /// </summary>
     [DataContract]
-    public class LicenceInfoUI
+    public partial class LicenceInfoUI
     {
         [DataMember]
         public int ErrorCode { get; set; }

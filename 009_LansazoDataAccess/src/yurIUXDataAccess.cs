@@ -198,7 +198,7 @@ namespace Lansazo.DataAccess
      /// records, so shared instances keep their identity through serialization.
      /// </summary>
      [DataContract(IsReference = true)]
-    public class GetPermisosControlesUsuarios_Result
+    public partial class GetPermisosControlesUsuarios_Result
     {
         private Nullable<int> _idUsuario;
         private Nullable<int> _idControl;

@@ -8,12 +8,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_PermisosInterfacesUsuarios
     {
         [OperationContract]
-        IEnumerable<GetPermisosUsuarios_Result> GetPermisosUsuarios_Result(int IdUsuario);
-
-        [OperationContract]
-        List<PermisosControlesUI> GetPermisosControlesPorUsuarioeInterface(int idusuario);
-
-        [OperationContract]
         List<Permisos_ControlesPorUsuarios_Grid> GetPermisosControlesPorUsuarioGrid(int idusuario);
 
         /// <summary>

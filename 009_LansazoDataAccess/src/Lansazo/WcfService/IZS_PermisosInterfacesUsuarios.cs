@@ -11,6 +11,9 @@ namespace Lansazo.WcfService
     public partial interface IZS_PermisosInterfacesUsuarios
     {
         [OperationContract]
+        IEnumerable<GetPermisosUsuarios_Result> GetPermisosUsuarios_Result(int IdUsuario);
+
+        [OperationContract]
         IEnumerable<VPermisosTotales> PermisosUsuariosFind(bool todos, string idUsuario,string esEspecial);
 
         /// <summary>
@@ -24,6 +27,9 @@ namespace Lansazo.WcfService
         string getInterfazVideo(int numinterfaz);
         [OperationContract]
         string getNomClaseInterfaz(int id);
+
+        [OperationContract]
+        List<PermisosControlesUI> GetPermisosControlesPorUsuarioeInterface(int idusuario);
 
         /// <summary>
         /// Takes a grid permission record and returns a record of the same type.

@@ -14,6 +14,17 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Sucursales> SucursalesGet(int[] ids);
 
+        /// <summary>
+        /// Obsolete but still exposed, so existing clients calling this name keep working; new code
+        /// uses the _V2 operation.
+        /// </summary>
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI SucursalesSaveChanges(Sucursales Sucursal);
+
+        [OperationContract]
+        ModificacionUI_V2 SucursalesSaveChanges_V2(Sucursales Sucursal);
+
         [OperationContract]
         Boolean SucursalesDuplicada(int IdSucur);
 
