@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
                 {
                     // Special users stay visible only when the caller has the special-access menu
                     // entry. Without it, they are filtered out.
-                    bool acceso = DataAccess.GetMenuAcceso(esEspecial, "AccesosEspeciales");
+                    bool acceso = GetMenuAcceso(esEspecial, "AccesosEspeciales");
 
                     if (acceso == false)
                     {

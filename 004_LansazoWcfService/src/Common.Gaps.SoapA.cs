@@ -208,6 +208,21 @@ namespace Lansazo.WcfService
         /// instance are given to the procedure: joined as the licence joins them ("server;instance").
         /// </summary>
         private string FormatoConexionPermisos => "{0};{1}";
+
+        /// <summary>
+        /// Common.54.UsuariosFillsCombos.cs: whether the user (its id, or its name) holds the menu
+        /// entry whose form is nomForm (MenuPorUsuario).
+        /// </summary>
+        private bool GetMenuAcceso(string usuario, string nomForm)
+        {
+            int idUsuario;
+            bool porId = int.TryParse(usuario, out idUsuario);
+            using (var dbContext = new MainEntities())
+            {
+                return dbContext.MenuPorUsuario.AsNoTracking().Any(m => m.Menu.NomForm == nomForm
+                    && (porId ? m.IdUsuario == idUsuario : m.Usuarios.NomUsuario == usuario));
+            }
+        }
     }
 }
 

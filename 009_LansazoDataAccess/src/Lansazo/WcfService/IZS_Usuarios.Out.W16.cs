@@ -22,12 +22,5 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         ModificacionUI_V2 UsuariosSaveChanges_V2(Usuarios usua);
-
-        /// <summary>
-        /// esRol and esEspecial are strings, not bools, so the caller must send the values the
-        /// service expects.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
     }
 }

@@ -65,6 +65,13 @@ namespace Lansazo.WcfService
         bool UsuariosRolesPerteneceUpdate(int idUsuario, string roles);
 
         /// <summary>
+        /// esRol and esEspecial are strings, not bools, so the caller must send the values the
+        /// service expects.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
+
+        /// <summary>
         /// Takes the user ids as one string, not as an array.
         /// </summary>
         [OperationContract]
