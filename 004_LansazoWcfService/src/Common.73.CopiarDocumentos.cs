@@ -15,7 +15,6 @@ using System.Net.Http;
 using System.Data.SqlClient;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
-using static Lansazo.DataAccess.VTiposProductosExt;
 
 namespace Lansazo.WcfService
 {
@@ -34,9 +33,9 @@ namespace Lansazo.WcfService
                 System.Data.Entity.Core.Objects.ObjectParameter messageErrorMsg = new System.Data.Entity.Core.Objects.ObjectParameter("__MessageErrorFromSPMsg",
                 typeof(int));
 
-                // The business class id is supplied here rather than by the caller; the
+                // The caller's context (the procedure's infoUsuario) is supplied here; the
                 // procedure's outputs arrive through the two ObjectParameters after the call.
-                clsMain.MovimientosCopiarDocumentos(idEncabBasado, idMoneda, Nota, fecha, fechaVence, idDocumento, idCliente1, idCliente2, esvisible,
+                clsMain.CopiarDocumentos(idEncabBasado, idMoneda, Nota, fecha, fechaVence, idDocumento, idCliente1, idCliente2, esvisible,
                         IdPago, UtilDAL.GetClaseEmpresarialIdFromThisOrExeFile(this), messageErrorMsg, messageError, IdEncabMovs, IdVende, esCont);
 
                 if (messageError.Value != null)

@@ -223,6 +223,41 @@ namespace Lansazo.WcfService
                     && (porId ? m.IdUsuario == idUsuario : m.Usuarios.NomUsuario == usuario));
             }
         }
+
+        /// <summary>
+        /// Common.72.InventariosActualizarPrecios.cs: writes the model of a price change (its code
+        /// and text) to the service's log.
+        /// </summary>
+        private void Buildlog(ModificacionUI_V2 modelo)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "InventariosActualizarPrecios: " + modelo.ErrorCode + " " + modelo.ErrorMessage);
+        }
+
+        /// <summary>
+        /// Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the account statement's rows of the
+        /// header idEncab (of the client idCliente, when given) at the cut date, GetEstadoCuenta.
+        /// </summary>
+        private List<GetEstadoCuenta_Result> LoadEstadoCuentaList(int? idEncab, int? idCliente, string fechaCorte)
+        {
+            return GetEstadoCuenta(idCliente, idEncab, fechaCorte);
+        }
+
+        /// <summary>
+        /// Common.76.LoadRegistroOrden.cs: the header idEncab for a list, described by its
+        /// document's code and its number (empty when there is no such header).
+        /// </summary>
+        private IEnumerable<EntidadBaseUI> EntidadBaseUIGet(int idEncab)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return (from e in dbContext.Encabezados.AsNoTracking()
+                        join d in dbContext.Documentos.AsNoTracking() on e.IdDocumento equals d.IdDocumento
+                        where e.IdEncab == idEncab
+                        select new { e.IdEncab, d.CodDocumento, e.NumDocumento }).ToList()
+                       .Select(x => new EntidadBaseUI { Codigo = x.IdEncab, Descripcion = x.CodDocumento + " " + x.NumDocumento, VActiva = true })
+                       .ToList();
+            }
+        }
     }
 }
 

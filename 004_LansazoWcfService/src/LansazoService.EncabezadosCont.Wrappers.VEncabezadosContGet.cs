@@ -7,32 +7,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoService
     {
-        public IEnumerable<VEncabezadosCont> VEncabezadosContGet(int[] ids)
-        {
-            try
-            {
-                return new Common().VEncabezadosContGet(ids);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "VEncabezadosContGet", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public ModificacionUI_V2 EncabezadosContValidate(Encabezados_Cont encCont)
-        {
-            try
-            {
-                return new Common().EncabezadosContValidate(encCont);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosContValidate", exc.StackTrace), exc.Message);
-            }
-        }
-
         public List<GetEstadoCuenta_Result> EncabezadosCont_CopiarEstadoCuenta(int idencab)
         {
             try
@@ -43,32 +17,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EncabezadosCont_CopiarEstadoCuenta", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<int> Encabezados_ContByDoc(List<List<Encabezados_Cont>> encContList, Encabezados enc)
-        {
-            try
-            {
-                return new Common().Encabezados_ContByDoc(encContList, enc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "Encabezados_ContByDoc", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public IEnumerable<VEncabezadosCont> VExtractoCuentaGet(int idInmueble, DateTime periodIni)
-        {
-            try
-            {
-                return new Common().VExtractoCuentaGet(idInmueble, periodIni);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "VExtractoCuentaGet", exc.StackTrace), exc.Message);
             }
         }
 

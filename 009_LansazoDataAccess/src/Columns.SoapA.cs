@@ -127,3 +127,27 @@ namespace Lansazo.DataAccess
         [DataMember] public string CaptionControl { get; set; }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class Encabezados
+    {
+        /// <summary>Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the header's prefix (null when it has none).</summary>
+        [NotMapped] public string NumeroPrefijo { get { return IdPrefijo; } set { IdPrefijo = value; } }
+    }
+
+    public partial class GetEstadoCuenta_Result
+    {
+        /// <summary>Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the code of the row's document, its document code and number ("FV123").</summary>
+        [NotMapped] public string CodigoEncabezado { get { return CodDocumento + NumDocumento; } }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    public partial class VCruces_Origen
+    {
+        /// <summary>Common.76.LoadRegistroOrden.cs: the header at the other end of the crossing.</summary>
+        [NotMapped] public int IdEncabOrigen { get { return IdEncab1; } set { IdEncab1 = value; } }
+    }
+}

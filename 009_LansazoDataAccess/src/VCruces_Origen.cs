@@ -12,7 +12,7 @@ using System.Threading;
 /// is written once and comes back as a single shared object rather than two copies.
 /// </summary>
 [DataContract(IsReference=true)]
-public class VCruces_Origen: IObjectWithEstate, INotifyPropertyChanged
+public partial class VCruces_Origen: IObjectWithEstate, INotifyPropertyChanged
 {
     #region Primitive Properties
     /// <summary>

@@ -3,7 +3,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>The data-access entry that Common.73's queries open their contexts through.</summary>
-    public static class UtilDAL
+    public static partial class UtilDAL
     {
         /// <summary>A new MainEntities context (ContextFactory); the caller disposes it.</summary>
         public static MainEntities GetMainEntities()

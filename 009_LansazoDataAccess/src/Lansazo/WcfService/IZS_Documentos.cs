@@ -15,6 +15,13 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> DocumentosFillsCombos(bool? esMov = null, bool? esCont = null);
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.Documentos> DocumentosGet(bool todos, int[] ids);
+
+        /// <summary>
+        /// The several nullable parameters mean each of those values is optional. IdEncabMovs is a
+        /// string, so a list of ids travels in one value.
+        /// </summary>
+        [OperationContract]
+        int CopiarDocumentos(int idEncabBasado, int idMoneda, string Nota, DateTime fecha, DateTime fechaVence, int? idDocumento, int? idCliente1, int? idCliente2, bool? esvisible, int? IdPago, string IdEncabMovs, int? IdVende,bool esCont);
         [OperationContract]
         bool DocumentosSaveChanges(List<Documentos> par);
         [OperationContract]

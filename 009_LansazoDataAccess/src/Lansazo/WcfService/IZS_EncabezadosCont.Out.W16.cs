@@ -25,9 +25,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         ModificacionUI_V2 EncabezadosContSaveChanges_V2(Encabezados_Cont encCont);
 
-        [OperationContract]
-        List<GetEstadoCuenta_Result> EncabezadosCont_CopiarEstadoCuenta(int idencab);
-
         /// <summary>
         /// Each inner list is one group of accounting entries to record against the header enc; the
         /// returned ids belong to the generated results.

@@ -54,6 +54,9 @@ namespace Lansazo.WcfService
         bool Encabezados_ContVariosSaveChanges(List<Encabezados_Cont> enc);
 
         [OperationContract]
+        List<GetEstadoCuenta_Result> EncabezadosCont_CopiarEstadoCuenta(int idencab);
+
+        [OperationContract]
         List<VIdAbonaCruces> AbonaDocCrucesGet(int idencabcont);
 
         /// <summary>

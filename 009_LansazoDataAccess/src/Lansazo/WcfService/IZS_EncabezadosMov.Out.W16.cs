@@ -44,8 +44,5 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         bool validateCruceKit(int IdEncabMov);
-
-        [OperationContract]
-        string LoadRegistroOrden(int idmov);
     }
 }

@@ -55,5 +55,8 @@ namespace Lansazo.WcfService
         [OperationContract]
         int UpdateEscluirMov(int IdEncabMov);
 
+        [OperationContract]
+        string LoadRegistroOrden(int idmov);
+
     }
 }

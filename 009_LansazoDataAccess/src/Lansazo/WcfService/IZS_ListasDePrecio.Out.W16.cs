@@ -10,12 +10,5 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         bool ListasPreciosSaveChanges(Inventarios_Precios precios);
-
-        /// <summary>
-        /// Applies a fixed amount and a percentage to every chosen item across every chosen list,
-        /// so either amount may be zero.
-        /// </summary>
-        [OperationContract]
-        bool InventariosActualizarPrecios(List<int> productos, List<int> listas, decimal porvalor, decimal porPorcentaje);
     }
 }

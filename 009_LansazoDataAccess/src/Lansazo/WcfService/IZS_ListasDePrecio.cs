@@ -22,6 +22,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<GetListaPrecioPorInventario_Result> GetlistasPreciosPorInventario(int idInventario);
 
+        /// <summary>
+        /// Applies a fixed amount and a percentage to every chosen item across every chosen list,
+        /// so either amount may be zero.
+        /// </summary>
+        [OperationContract]
+        bool InventariosActualizarPrecios(List<int> productos, List<int> listas, decimal porvalor, decimal porPorcentaje);
+
     }
 
     #endregion
