@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using Lansazo.Utilidades;
 using Lansazo.DataAccess;
 using System.Linq;
 using System.Web;

@@ -258,6 +258,15 @@ namespace Lansazo.WcfService
                        .ToList();
             }
         }
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: whether a save validates first (the switch ValidarDatos, Common.Saving.cs).</summary>
+        private bool IsSynchronizing() => ValidarDatos;
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the reply of a save, its code and its message.</summary>
+        private static ModificacionUI_V2 Responde(int codigo, string mensaje) => new ModificacionUI_V2(codigo, mensaje);
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the name of the class whose operation failed, at the head of its log entry.</summary>
+        private string WhatAmI() => GetType().Name + ": ";
     }
 }
 
@@ -271,5 +280,45 @@ namespace Lansazo.WcfService
         {
             return new HashSet<T>(lista).SetEquals(otra);
         }
+
+        /// <summary>
+        /// Common.80.ContabilizacionesSaveChanges.cs: records, once the accounting rule is saved,
+        /// its stored state (id, code, name, whether active) in the service's log, and gives its
+        /// id for the save's reply.
+        /// </summary>
+        public static int CreateAudit(this Contabilizaciones con)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "Contabilizaciones " + con.ChangeTracker.State + ": " + con.IdContab + " " + con.CodContab + " " + con.NomContab + (con.EsActivo ? " activa" : " inactiva"));
+            return con.IdContab;
+        }
+    }
+}
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The texts of a save's replies and log entries (Common.80.ContabilizacionesSaveChanges.cs).</summary>
+    public static class VerBaseDatos
+    {
+        public sealed class Respuestas
+        {
+            /// <summary>A save that wrote nothing (Common.NoSeHanRealizadoCambios).</summary>
+            public string NoCambios => Common.NoSeHanRealizadoCambios;
+
+            /// <summary>What stands between the error and its stack trace in a log entry.</summary>
+            public string GrabarError => " | ";
+        }
+
+        private static readonly Respuestas respuestas = new Respuestas();
+
+        public static Respuestas Response() => respuestas;
+    }
+}
+
+namespace Lansazo.Utilidades
+{
+    public static partial class Utilidad
+    {
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: writes an error to the service's log.</summary>
+        public static void GrabarError(string mensaje) => Lansazo.General.LansazoLog.WriteEntry("ERROR", mensaje);
     }
 }

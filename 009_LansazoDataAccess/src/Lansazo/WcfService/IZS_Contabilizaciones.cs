@@ -15,6 +15,17 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         IEnumerable<EntidadBaseUI> ContabilizacionesFillsCombos();
+
+        /// <summary>
+        /// Kept so existing clients keep working. New code calls ContabilizacionesSaveChanges_V2,
+        /// which returns ModificacionUI_V2.
+        /// </summary>
+        [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        EntidadBaseUI ContabilizacionesSaveChanges(Contabilizaciones Con);
+
+        [OperationContract]
+        ModificacionUI_V2 ContabilizacionesSaveChanges_V2(Contabilizaciones Con);
         /// <summary>
         /// Duplicates are checked by the code string, not by id.
         /// </summary>
