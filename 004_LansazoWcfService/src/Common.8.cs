@@ -153,10 +153,10 @@ namespace Lansazo.WcfService
 				    tiposArray.Length > 0) {
 					var tiposActuales = new int[0];
 					if (cliente.ChangeTracker.State != EntityStateLocal.Added)
-						tiposActuales = ClientesTiposGet( cliente.IdCliente )
-						    .Select( x => x.Id ).ToArray();
+						tiposActuales = ClientesTiposSelect( cliente.IdCliente )
+						    .Select( x => (int)x.Value ).ToArray();
 					if (!tiposArray.IsExis<int>( tiposActuales ))
-						if (!ClientesTiposSave( cliente.IdCliente, string.Join( ",", tiposArray ) ))
+						if (!ClientesTiposUpdate( cliente.IdCliente, string.Join( ",", tiposArray ) ))
 							return ReturnObjInvalid( Constants.Return_Code_Trazabilidad_RecordModificated,
 							    Constants.Return_Message_Trazabilidad_RecordModificated );
 				}
@@ -164,10 +164,10 @@ namespace Lansazo.WcfService
 				    respArray.Length > 0) {
 					var Array4 = new int[0];
 					if (cliente.ChangeTracker.State != EntityStateLocal.Added)
-						Array4 = ClientesResponsabilidadFiscalGet( cliente.IdCliente )
-						    .Select( x => x.Id ).ToArray();
+						Array4 = ClientesResFiscalSelect( cliente.IdCliente )
+						    .Select( x => x.Value ).ToArray();
 					if (!respArray.IsExis<int>( Array4 ))
-						if (!ClientesResponsabilidadFiscalSave( cliente.IdCliente, string.Join( ",", respArray ) ))
+						if (!ClientesRespFiscalUpdate( cliente.IdCliente, string.Join( ",", respArray ) ))
 							return ReturnObjInvalid( Constants.Return_Code_Trazabilidad_RecordModificated,
 							    Constants.Return_Message_Trazabilidad_RecordModificated );
 				}
@@ -175,10 +175,10 @@ namespace Lansazo.WcfService
 				    impuestosArray.Length > 0) {
 					var impuestosActuales = new int[0];
 					if (cliente.ChangeTracker.State != EntityStateLocal.Added)
-						impuestosActuales = ClientesImpuestosGet( cliente.IdCliente )
-						    .Select( x => x.Id ).ToArray();
+						impuestosActuales = ClientesTipoTributoSelect( cliente.IdCliente )
+						    .Select( x => x.Value ).ToArray();
 					if (!impuestosArray.IsExis<int>( impuestosActuales ))
-						if (!ClientesImpuestosSave( cliente.IdCliente, string.Join( ",", impuestosArray ) ))
+						if (!ClientesTributoslUpdate( cliente.IdCliente, string.Join( ",", impuestosArray ) ))
 							return ReturnObjInvalid( Constants.Return_Code_Trazabilidad_RecordModificated,
 							    Constants.Return_Message_Trazabilidad_RecordModificated );
 				}
