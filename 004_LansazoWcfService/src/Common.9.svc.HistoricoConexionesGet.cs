@@ -27,7 +27,7 @@ namespace Lansazo.WcfService
                 {
 
                     CommandText = "";
-                    Licencia = Licencias.LeerPor(this);
+                    Licencia = LicenciaActivada();
                     if (Licencia != null)
                     {
                         DatabaseName = SimpleAES.Decrypt(Licencia.Nombre);

@@ -24,8 +24,8 @@ namespace Lansazo.WcfService
             {
                 using (MainEntities ContextTran = new MainEntities())
                 {
-                    DtoLib.Users Usr = Usuarios.LeerPor(this);
-                    Lansazo.DataAccess.Licencias Licencia = Licencias.LeerPor(this);
+                    DtoLib.Users Usr = UsuarioLeer();
+                    Lansazo.DataAccess.Licencias Licencia = LicenciaActivada();
                     if (Licencia != null)
                     {
                         DatabaseName = SimpleAES.Decrypt(Licencia.Nombre);

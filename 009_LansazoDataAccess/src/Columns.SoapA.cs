@@ -151,3 +151,16 @@ namespace Lansazo.DataAccess
         [NotMapped] public int IdEncabOrigen { get { return IdEncab1; } set { IdEncab1 = value; } }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class Licencias
+    {
+        /// <summary>
+        /// Common.9.svc.HistoricoConexiones*: the licensed database's name, encrypted (a column of
+        /// another version's licence; this version's LicenciasActivacion row holds none, so it stays
+        /// null).
+        /// </summary>
+        public string Nombre { get; set; }
+    }
+}

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// messages.
     /// </summary>
     [DataContract]
-    public class Licencias
+    public partial class Licencias
     {
         public int IdActivacion { get; set; }
 
