@@ -201,6 +201,53 @@ namespace Lansazo.WcfService
 
         /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the name of the class whose operation failed, at the head of its log entry.</summary>
         private string WhatAmI() => GetType().Name + ": ";
+
+        /// <summary>
+        /// Common.63.EncabezadosSaveChanges.cs: the insert path of a new header: it is saved and read
+        /// back, as the update path beside it does, so the caller gets the number and dates the
+        /// database gave it; a save that wrote nothing answers 2011.
+        /// </summary>
+        private ModificacionUI_V2 EncabezadosSaveChangesInsert(Encabezados encabezado)
+        {
+            using (var db = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext.SavingChanges += new EventHandler(this.OnSavingChanges);
+                db.ApplyChanges<Encabezados>(encabezado);
+                if (db.SaveChanges() <= 0)
+                    return responseMessageRegisterNotFound(2011);
+                return db.Encabezados.Where(x => x.IdEncab == encabezado.IdEncab).Select(x => new ModificacionUI_V2()
+                {
+                    IdNumber1 = x.IdEncab,
+                    IdNumber2 = x.NumDocumento,
+                    FechaCreacion = x.FechaCreacion,
+                    FechaUltModificacion = x.FechaUltModificacion
+                }).FirstOrDefault();
+            }
+        }
+
+        /// <summary>Common.63.EncabezadosSaveChanges.cs: the reply of a header's save that wrote nothing, with its code.</summary>
+        private ModificacionUI_V2 responseMessageRegisterNotFound(int codigo)
+        {
+            return new ModificacionUI_V2(codigo, NoSeHanRealizadoCambios);
+        }
+
+        /// <summary>
+        /// EncPagoDetByPlantillas (LansazoService.partial.Encabezados.cs): the payments of the
+        /// header idencab as the document templates print them: each one's form of payment
+        /// (Codigo) and its value (Descripcion).
+        /// </summary>
+        public List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab)
+        {
+            using (var db = new MainEntities())
+            {
+                return db.Encabezados_PagoDet.AsNoTracking()
+                    .Where(p => p.IdEncab == idencab)
+                    .Select(p => new { p.Encabezados_PagoDet_FormasPago.NomFormaPago, p.ValorPago })
+                    .ToList()
+                    .Select(p => new EntidadBaseUI2 { Codigo = p.NomFormaPago, Descripcion = (p.ValorPago ?? 0).ToString("N2"), VActiva = true })
+                    .ToList();
+            }
+        }
     }
 }
 

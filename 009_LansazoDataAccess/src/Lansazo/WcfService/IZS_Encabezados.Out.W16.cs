@@ -8,13 +8,6 @@ namespace Lansazo.WcfService
     // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
     public partial interface IZS_Encabezados
     {
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados Encabezado);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        ModificacionUI EncabezadosSaveChanges(Encabezados Encabezado);
-
         /// <summary>
         /// Superseded by the _V2 overload, which can leave out the header itself through IdEncab.
         /// </summary>

@@ -22,6 +22,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Encabezados> EncabezadosGet(int[] ids);
 
+        [OperationContract]
+        ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados Encabezado);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        ModificacionUI EncabezadosSaveChanges(Encabezados Encabezado);
+
         /// <summary>
         /// Each tuple returns a note id, whether it was updated, and a message, so a batch can
         /// partly succeed.

@@ -89,6 +89,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Encabezados_PagoDet_Agrupacion> Encabezados_PagosDet_AgrupacionGet(int[] ids);
 
+        [OperationContract]
+        List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab);
+
         /// <summary>
         /// Returns the total across the payment methods of one header as a decimal, so currency
         /// amounts avoid binary rounding.

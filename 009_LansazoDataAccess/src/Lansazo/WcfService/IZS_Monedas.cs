@@ -61,5 +61,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Monedas> MonedasFind(bool todos, string codigo, string descripcion, string abrev);
 
+        /// <summary>
+        /// Task-based contract; WCF still exposes it as a single MonedaTRMActualGet operation to
+        /// clients.
+        /// </summary>
+        [OperationContract]
+        Task<decimal> MonedaTRMActualGet(int idMoneda, DateTime fecha);
+
     }
 }
