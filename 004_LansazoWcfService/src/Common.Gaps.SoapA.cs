@@ -248,6 +248,37 @@ namespace Lansazo.WcfService
                     .ToList();
             }
         }
+
+        /// <summary>
+        /// CostoPromedioRowsDet (LansazoService.2.2.CostoPromedioRowsDet.cs): the average-cost rows
+        /// between the two dates, GetCostoPromedioDet; the call names no product, so the rows of
+        /// every product come back (esTodos).
+        /// </summary>
+        public IEnumerable<GetCostoPromedioDet_Result> getRows(string fechaIni, string fechaFin, bool esTodos)
+        {
+            using (var context = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
+                return context.GetCostoPromedioDet(fechaFin, fechaIni, null).ToList();
+            }
+        }
+
+        /// <summary>
+        /// CalcularCostoPromedioGeneral (LansazoService.2.2.CostoPromedioRowsDet.cs): computes the
+        /// average cost up to FechaFin (of idInventario, or of every product with esTodos) with the
+        /// procedure the Windows service runs (CalcularCostoPromedioGeneral); a recalculation
+        /// (esRecal) first clears the cost history of that cut date (CostoPromDeleteALL).
+        /// </summary>
+        public void CalcularCostoPromActGeneral(string FechaFin, int? idInventario, bool esTodos, bool esRecal)
+        {
+            if (esRecal)
+                CostoPromDeleteALL(FechaFin);
+            using (var context = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
+                context.CalcularCostoPromedioGeneral(FechaFin, idInventario, esTodos);
+            }
+        }
     }
 }
 
