@@ -41,19 +41,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<FacturacionElectronica_Proveedores_Estados> EstadosProveeFactElectronica_Find(bool todos, int idEstadoEnv, string idProveedor = "")
-        {
-            try
-            {
-                return new Common().EstadosProveeFactElectronica_Find(todos, idEstadoEnv, idProveedor);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "EstadosProveeFactElectronica_Find", exc.StackTrace), exc.Message);
-            }
-        }
-
         /// <summary>True when Common saved the prices without errors.</summary>
         public bool ListasPreciosSaveChanges(Inventarios_Precios precios)
         {
