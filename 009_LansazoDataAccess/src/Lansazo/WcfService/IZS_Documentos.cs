@@ -24,6 +24,7 @@ namespace Lansazo.WcfService
         int CopiarDocumentos(int idEncabBasado, int idMoneda, string Nota, DateTime fecha, DateTime fechaVence, int? idDocumento, int? idCliente1, int? idCliente2, bool? esvisible, int? IdPago, string IdEncabMovs, int? IdVende,bool esCont);
         [OperationContract]
         bool DocumentosSaveChanges(List<Documentos> par);
+
         [OperationContract]
         IEnumerable<DocumentosUI> CopiarDocFillsCombos(int idDocumento);
         /// <summary>

@@ -55,12 +55,6 @@ namespace Lansazo.WcfService
         [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
         Lansazo.DataAccess.ModificacionUI_V2 NominaItemsSaveChanges_V2(Lansazo.DataAccess.Nomina_Items item);
 
-        /// <summary>
-        /// The default value of esdisable does not reach clients across the service boundary.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
-
         [OperationContract]
         List<Lansazo.DataAccess.Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab);
 

@@ -14,18 +14,5 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
-
-        /// <summary>
-        /// Takes a product id, a quantity and a value, all three decimal except the id, and returns
-        /// a decimal.
-        /// </summary>
-        [OperationContract]
-        decimal GetDctoProducto(int IdInventario, decimal cantidad, decimal valor);
-
-        /// <summary>
-        /// Returns a plain string array, so callers depend on the position of each value.
-        /// </summary>
-        [OperationContract]
-        string[] InventarioDetalladoGet(int idInventario, string idCliente);
     }
 }

@@ -5,12 +5,9 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: the back ends of these operations call a member that nothing tells (the WcfService csproj names it on their Remove lines).
     public partial interface IZS_Documentos
     {
-        [OperationContract]
-        string DocumentosPorTipoCliente(int[] idtipocliente);
-
         /// <summary>
         /// The ids and dates come in as strings while the other ids are nullable ints, and the rows
         /// come back as CopiarDocumentosBasados_Result.

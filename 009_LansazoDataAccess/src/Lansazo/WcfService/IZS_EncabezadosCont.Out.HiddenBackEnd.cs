@@ -5,7 +5,7 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: the only back ends of these operations (in the Common parts the WcfService csproj names with their reason) go through the hidden tables (ResourceStrings, Lookup.GetInt, an encoded message, obfuscated proxies), which are not decoded.
     public partial interface IZS_EncabezadosCont
     {
         [OperationContract]
@@ -24,13 +24,6 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         ModificacionUI_V2 EncabezadosContSaveChanges_V2(Encabezados_Cont encCont);
-
-        /// <summary>
-        /// Each inner list is one group of accounting entries to record against the header enc; the
-        /// returned ids belong to the generated results.
-        /// </summary>
-        [OperationContract]
-        List<int> Encabezados_ContByDoc(List<List<Encabezados_Cont>> encContList, Encabezados enc);
 
         [OperationContract]
         IEnumerable<VEncabezadosCont> VExtractoCuentaGet(int idInmueble, DateTime periodIni);

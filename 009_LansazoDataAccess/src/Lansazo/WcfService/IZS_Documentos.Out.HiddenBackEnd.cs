@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: the only back ends of these operations (in the Common parts the WcfService csproj names with their reason) go through the hidden tables (ResourceStrings, Lookup.GetInt, an encoded message, obfuscated proxies), which are not decoded.
+    public partial interface IZS_Documentos
+    {
+        [OperationContract]
+        string DocumentosPorTipoCliente(int[] idtipocliente);
+    }
+}

@@ -1,0 +1,38 @@
+using Lansazo.DataAccess;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: the back ends of these operations call a member that nothing tells (the WcfService csproj names it on their Remove lines).
+    public partial interface IZS_Encabezados
+    {
+        /// <summary>
+        /// Superseded by the _V2 overload, which can leave out the header itself through IdEncab.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int NumDocumento, int tipDocumento);
+
+        /// <summary>
+        /// IdEncab defaults to 0 for a new header; when editing, pass the current id so its own
+        /// number is not counted as a duplicate.
+        /// </summary>
+        [OperationContract]
+        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int NumDocumento, int tipDocumento, int IdEncab = 0);
+
+        /// <summary>
+        /// Takes its input as an array of strings rather than a typed request.
+        /// </summary>
+        [OperationContract]
+        DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI EstadosSaveChanges(Encabezados_Estados estado);
+
+        [OperationContract]
+        ModificacionUI_V2 EstadosSaveChanges_V2(Encabezados_Estados estado);
+    }
+}
