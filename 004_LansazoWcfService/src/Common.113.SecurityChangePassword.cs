@@ -32,7 +32,7 @@ namespace Lansazo.WcfService
 
             zDcPassword(_Usuario);
 
-            _Usuario.Password = HashPassword(newPassword, _Usuario.Salt);
+            _Usuario.Password = SecurityEncodePassword(newPassword, _Usuario.Salt);
             _Usuario.CambiarPassword = false;
             MarkObjectTracker.MarkAsModified(_Usuario);
 

@@ -27,11 +27,11 @@ namespace Lansazo.WcfService
             //Ciframos el password, con la sal del usuario si la tiene
             if (_Usuario.Salt == null)
             {
-                encrypted = xCifrar.mtdEncriptar(password);
+                encrypted = SecurityEncryptAES(password);
             }
             else
             {
-                encrypted = HashPassword(password, _Usuario.Salt);
+                encrypted = SecurityEncodePassword(password, _Usuario.Salt);
             }
 
             if (encrypted == _Usuario.Password && _Usuario.Activo)

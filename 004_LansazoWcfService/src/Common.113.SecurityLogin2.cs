@@ -24,12 +24,9 @@ namespace Lansazo.WcfService
                                                     nomEquipo,
                                                     token,
                                                     idProcess);
-                if (msgResult == "OK")
+                if (msgResult != "OK")
                 {
                     Login.Status = LoginStatus.Failed;
-                }
-                else
-                {
                     Login.Motivo = msgResult;
                 }
 

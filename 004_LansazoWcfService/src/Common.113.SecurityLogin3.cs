@@ -33,12 +33,9 @@ namespace Lansazo.WcfService
                                                     nomEquipo,
                                                     Login.SessionId.ToString(),
                                                     idProcess);
-                if (msgResult == "OK")
+                if (msgResult != "OK")
                 {
                     Login.Status = LoginStatus.Failed;
-                }
-                else
-                {
                     Login.Motivo = msgResult;
                 }
 

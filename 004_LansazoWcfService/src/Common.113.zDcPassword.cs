@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
 
             if (_Usuario.ClaveAutorizacion != null && _Usuario.ClaveAutorizacionCifrada != null)
             {
-                _Usuario.ClaveAutorizacionHash = HashPassword(_Usuario.ClaveAutorizacionCifrada.Trim(), _Usuario.Salt);
+                _Usuario.ClaveAutorizacionHash = SecurityEncodePassword(_Usuario.ClaveAutorizacionCifrada.Trim(), _Usuario.Salt);
             }
         }
     }

@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
                 }
                 List<Parametros> lParametroMsg = new List<Parametros>();
                 lParametroMsg.Add(param);
-                SaveOrUpdateProvider(lParametroMsg);
+                ParametrosSaveChanges(lParametroMsg);
             }
 
             try
@@ -56,9 +56,9 @@ namespace Lansazo.WcfService
 
             var date = DateTime.Now;
             string sFecha = date.ToString("dd/MM/yyyy HH:mm:ss");
-            string[] dateParts = sFecha.Substring(0, 15).Split((char)195);
+            string[] dateParts = sFecha.Substring(0, 10).Split('/');
             int[] dateData = dateParts.Select(d => Convert.ToInt32(d)).ToArray();
-            string[] timeParts = sFecha.Split((char)195)[1].Split((char)205);
+            string[] timeParts = sFecha.Split(' ')[1].Split(':');
             int[] timeData = timeParts.Select(d => Convert.ToInt32(d)).ToArray();
 
             fecha = new DateTime(dateData[2], dateData[1], dateData[0], timeData[0], timeData[1], timeData[2]);
@@ -72,7 +72,7 @@ namespace Lansazo.WcfService
             List<Parametros> lParametro = new List<Parametros>();
 
             lParametro.Add(param);
-            SaveOrUpdateProvider(lParametro);
+            ParametrosSaveChanges(lParametro);
         }
     }
 }

@@ -63,9 +63,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool SecurityChangePassword(string user, string oldPassword, string newPassword, string nomEquipo, int idProcess);
 
-        [OperationContract]
-        string GetSqlVersion();
-
         /// <summary>
         /// The out values are filled in even when the result is false, so messageResult can explain
         /// why the check failed.

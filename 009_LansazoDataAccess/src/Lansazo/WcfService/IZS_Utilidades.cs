@@ -61,6 +61,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         EntidadBaseUI UpdateFileLansazoService(string path, byte[] file, string user, string password);
 
+        [OperationContract]
+        string GetSqlVersion();
+
         #endregion Security
 
 
