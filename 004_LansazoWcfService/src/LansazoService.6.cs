@@ -101,33 +101,9 @@ namespace Lansazo.WcfService
                                                     IZS_DocElectronicos
     {
         #region  HistoricoConexionesGet
-        public bool HistoricoConexionesGet()
-        {
-            try
-            {
-                return (new Common().HistoricoConexionesGet());
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region ParticionDownloadBackupL
-        public string[] ParticionDownloadBackupL(string fileName)
-        {
-            try
-            {
-                return (new Common().ParticionDownloadBackupL(fileName));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region SendFileL
@@ -140,18 +116,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region BeginGetBDNames
-        public IAsyncResult BeginGetBDNames(AsyncCallback callback, object asyncState)
-        {
-            try
-            {
-                return (new Common().BeginGetBDNames(callback, asyncState));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return null;
-            }
-        }
         #endregion
 
         #region EndGetBDNames
@@ -373,21 +337,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region VerifySqlInstance
-        public bool VerifySqlInstance(out string machineName, out string instanceName, out string messageResult, string esAdmin)
-        {
-            try
-            {
-                return (new Common().VerifySqlInstance(out machineName, out instanceName, out messageResult, esAdmin));
-            }
-            catch (Exception ex)
-            {
-                instanceName = null;
-                messageResult = null;
-                machineName = null;
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region ParametrosGrupos
@@ -397,18 +346,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region ParametrosRecursosSaveChanges
-        public bool ParametrosRecursosSaveChanges(Parametros_Recursos para)
-        {
-            try
-            {
-                return (new Common().ParametrosRecursosSaveChanges(para));
-            }
-            catch (Exception ex)
-            {
-                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
-                return false;
-            }
-        }
         #endregion
 
         #region ParametrosRecursosFind

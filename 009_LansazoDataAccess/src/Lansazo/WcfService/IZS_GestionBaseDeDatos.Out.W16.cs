@@ -28,11 +28,5 @@ namespace Lansazo.WcfService
 
         [System.ServiceModel.OperationContract(AsyncPattern = true)]
         System.IAsyncResult BeginGetBDNames(System.AsyncCallback callback, object asyncState);
-
-        [System.ServiceModel.OperationContract(AsyncPattern = true)]
-        System.IAsyncResult BeginCreateNewDB(string DBName, string TxtFiles, int NumFile, byte[] data, bool EsParticionado, System.AsyncCallback callback, object asyncState);
-
-        [System.ServiceModel.OperationContract(IsOneWay = true)]
-        void BeginPruebaNewDB(string DBName, string TxtFiles, int NumFile, byte[] data, bool EsParticionado,string valParMsg, string[] valRest);
     }
 }

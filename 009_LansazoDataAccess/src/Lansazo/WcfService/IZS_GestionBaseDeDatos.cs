@@ -119,7 +119,13 @@ namespace Lansazo.WcfService
         System.IAsyncResult BeginDownloadNube(string Lic, string[] bkPaths, string ftpSitios, string ftpUsers, string ftpPasswords, System.AsyncCallback callback, object asyncState);
         System.Collections.Generic.Dictionary<string, byte[]> EndDownloadNube(System.IAsyncResult result);
 
+        [System.ServiceModel.OperationContract(AsyncPattern = true)]
+        System.IAsyncResult BeginCreateNewDB(string DBName, string TxtFiles, int NumFile, byte[] data, bool EsParticionado, System.AsyncCallback callback, object asyncState);
+
         string EndCreateNewDB(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContract(IsOneWay = true)]
+        void BeginPruebaNewDB(string DBName, string TxtFiles, int NumFile, byte[] data, bool EsParticionado,string valParMsg, string[] valRest);
 
         [System.ServiceModel.OperationContract]
         void ReceiveTempsBackup(string TempName, byte[] dataFile);

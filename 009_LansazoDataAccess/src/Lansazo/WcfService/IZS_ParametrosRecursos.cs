@@ -39,6 +39,9 @@ namespace Lansazo.WcfService
         bool ContratosParametrosRecursosSaveChanges(Nomina_Contratos_DocRecursos para, bool delete = false);
 
         [OperationContract]
+        IEnumerable<Parametros_RecursosUI> TablaRecursosGet(string idValor, int idInterfaz, string idvalorcad = "");
+
+        [OperationContract]
         bool ClientesParametrosRecursosSaveChanges(Clientes_DocRecursos para, bool delete = false);
 
         [OperationContract]
