@@ -10,27 +10,5 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         string EmpresaRepresentanteContador(int IdEmpresas);
-
-        [OperationContract]
-        IEnumerable<Empresas_ActividadesEcon> EmpresasActivGet(int[] ids);
-
-        /// <summary>
-        /// Superseded by EmpresasActivSaveChanges_V2; kept only for existing bindings.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI EmpresasActivSaveChanges(Empresas_ActividadesEcon EmpreAct);
-
-        [OperationContract]
-        ModificacionUI_V2 EmpresasActivSaveChanges_V2(Empresas_ActividadesEcon EmpreAct);
-
-        [OperationContract]
-        bool EmpresasActivDuplicada(int idActiv);
-
-        [OperationContract]
-        int EmpresasActivMaxima();
-
-        [OperationContract]
-        IEnumerable<Empresas_ActividadesEcon> EmpresasActivFind(bool todos, string codigo, string descripcion);
     }
 }

@@ -100,6 +100,7 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<CombosUI4> TipoTributoFillsCombos();
+
     }
 
     /// <summary>

@@ -19,12 +19,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         ModificacionUI_V2 ProductosSaveChanges_V2(Inventarios producto);
 
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> Agrupacion1FillsCombos();
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
-
         [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
         [OperationContract]
         EntidadBaseUI InventariosFormulasSaveChanges(Inventarios_Formulas invKit);

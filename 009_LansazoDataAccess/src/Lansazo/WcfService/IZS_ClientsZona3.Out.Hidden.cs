@@ -8,7 +8,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: the only wrappers of these operations (LansazoService.3.cs, LansazoService.4.cs) write their texts through the hidden tables CodigosDeError(n) and Resource.ResourceLoader.GetString2, which are not decoded.
     public partial interface IZS_ClientsZona3
     {
         /// <summary>
