@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
                 // Every movement is financed with the same start date and installment value. The
                 // result becomes true once all items have run; an exception from any item
                 // propagates instead of returning false.
-                list.ToList().ForEach(item => CommonSP_ManageMovLoteFinanciamiento(item.IdEncab, fechaIni, CuotaAct, false));
+                list.ToList().ForEach(item => db.FinanciarMovimientos(item.Codigo, item.Cuotas, item.ListAbon, item.ListInt, item.CuotaIni, fechaIni, CuotaAct, UsuarioActual, new System.Data.Entity.Core.Objects.ObjectParameter("exito", typeof(int))));
                 ok = true;
             }
 

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// Property names are lowercase with underscores because they are the field names a serializer
     /// writes for the image request; renaming any property changes the payload.
     /// </summary>
-    public class DataGPTVelvilin
+    public partial class DataGPTVelvilin
     {
         string modelName;
         public string model_name
@@ -89,7 +89,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// Wraps the parameters in a single "request" member, so the payload nests every field under
     /// that key instead of sending them at the top level.
     /// </summary>
-    public class RequestGPTVelvilin
+    public partial class RequestGPTVelvilin
     {
         DataGPTVelvilin requestData;
         public DataGPTVelvilin request
@@ -103,7 +103,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// Carries only the task identifier returned when a generation is submitted; the later result
     /// is read into ResponseGPTVelvilin2.
     /// </summary>
-    public class ResponseGPTVelvilin1
+    public partial class ResponseGPTVelvilin1
     {
         string taskId;
 
@@ -118,7 +118,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// Videos and audios are typed as object lists, so their items keep no shape and must be
     /// inspected before use; either list stays null when absent from the payload.
     /// </summary>
-    public class ResponseGPTVelvilin2
+    public partial class ResponseGPTVelvilin2
     {
         Extra extraData;
 
@@ -184,7 +184,7 @@ namespace Lansazo.DataAccess.ChatGPT
         }
     }
 
-    public class ResponseGPTImage
+    public partial class ResponseGPTImage
     {
         string imageUrl;
 

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// One generated image of the task-result reply (ResponseGPTVelvilin2.images): the address the
     /// image is downloaded from.
     /// </summary>
-    public class ImageVelvilin
+    public partial class ImageVelvilin
     {
         string imageUrl;
 

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess.ChatGPT
     /// State of a generation task in the task-result reply (ResponseGPTVelvilin2.task). The caller
     /// polls until progress_percent reaches 100 with the succeeded status, then reads the images.
     /// </summary>
-    public class TaskVelvilin
+    public partial class TaskVelvilin
     {
         string statusValue;
 

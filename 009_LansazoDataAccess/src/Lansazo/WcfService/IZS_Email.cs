@@ -14,6 +14,19 @@ namespace Lansazo.WcfService
     {
 
         /// <summary>
+        /// Kept so existing clients keep working. New code calls sendEmailPasswordReset_V2, which
+        /// takes the same parameters.
+        /// </summary>
+        [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        ErrorMessage sendEmailPasswordReset(
+            string to,
+            string toDescription,
+            string password,
+            string customMessage
+            );
+
+        /// <summary>
         /// Same signature as the obsolete version; the outcome comes back in an ErrorMessage.
         /// </summary>
         [OperationContract]

@@ -19,6 +19,12 @@ namespace Lansazo.WcfService
 
         #region MovimientoFinanciero
         /// <summary>
+        // Financiar Movimiento
+        /// </summary>
+        [OperationContract]
+        bool FinanciarMov(List<FinanciarUI> list, string fechaIni, int CuotaAct);
+
+        /// <summary>
         /// Returns rows from the GetTablaAmortizacion result type for one header id.
         /// </summary>
         [OperationContract]

@@ -10,8 +10,5 @@ namespace Lansazo.WcfService
         /// </summary>
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.List<Lansazo.DataAccess.Clientes_Historia_Clinica> HistoriaClinicaReportes(System.DateTime fechaini, System.DateTime FechaFin, int tipo, object valor, out string[] Mpubli);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.Dictionary<int, int> HistoriaClinicaOdontologicaDientesFillCombos();
     }
 }

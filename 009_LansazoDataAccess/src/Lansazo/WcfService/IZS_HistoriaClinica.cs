@@ -84,5 +84,8 @@ namespace Lansazo.WcfService
         [System.ServiceModel.OperationContract]
         Lansazo.DataAccess.EntidadBaseUI Historia_Clinica_Periodontograma_SaveChanges(Lansazo.DataAccess.Clientes_Historia_Clinica_Odontologia_Periodontograma periodontograma);
 
+        [System.ServiceModel.OperationContract]
+        System.Collections.Generic.Dictionary<int, int> HistoriaClinicaOdontologicaDientesFillCombos();
+
     }
 }

@@ -15,5 +15,14 @@ namespace Lansazo.WcfService
         [OperationContract]
         ResponseGPTChat GetAnswerFromChatGpt(string prompt);
 
+        [OperationContract]
+        ResponseGPTImage GetImageFromChatGpt(string prompt);
+
+        /// <summary>
+        /// Same result type as the image request above, so callers handle both providers alike.
+        /// </summary>
+        [OperationContract]
+        ResponseGPTImage GetImageFromVelvilin(string prompt);
+
     }
 }
