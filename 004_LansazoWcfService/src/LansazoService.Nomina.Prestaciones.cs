@@ -52,37 +52,7 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>
-        /// This returns only success or failure. The detailed vacation results come from
-        /// LiqVacacionesNomina.
-        /// </summary>
-        public bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab)
-        {
-            try
-            {
-                return new Common().LiqVacacionesNominaByControl(idContrato, fechaFin, IdEncab);
-            }
-            catch (Exception ex)
-            {
-                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "LiqVacacionesNominaByControl", ex.ToString());
-                return false;
-            }
-        }
 
-        public bool GenerarMovVacaciones(List<LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab)
-        {
-            try
-            {
-                // The vacaciones list, the terceros array and the nullable dates are forwarded as
-                // given. Null or empty inputs are handled, or not, by the business layer.
-                return new Common().GenerarMovVacaciones(vacaciones, terceros, IdItem, FechaIni, FechaFin, IdEncab);
-            }
-            catch (Exception ex)
-            {
-                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "GenerarMovVacaciones", ex.ToString());
-                return false;
-            }
-        }
 
         /// <summary>
         /// The disable flag is passed through and only affects the list the business layer builds.
@@ -100,22 +70,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>
-        /// The account data comes back as a single string. Null is returned on failure, so a null
-        /// result does not by itself mean the item has no accounts.
-        /// </summary>
-        public string GetNominaCuentasItems(int IdItem)
-        {
-            try
-            {
-                return new Common().GetNominaCuentasItems(IdItem);
-            }
-            catch (Exception ex)
-            {
-                FaultExceptionLansazo.CreateLansazoException(ex.HResult.ToString(), ex.Message, "GetNominaCuentasItems", ex.ToString());
-                return null;
-            }
-        }
 
     }
 }

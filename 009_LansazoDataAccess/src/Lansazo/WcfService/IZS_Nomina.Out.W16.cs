@@ -68,19 +68,6 @@ namespace Lansazo.WcfService
         bool IsPayrollSettlement(string idEncab, int idCliente);
 
         [OperationContract]
-        List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombosMan(int? IdPlantilla);
-
-        /// <summary>
-        /// The dates are passed as strings, so their format is a convention between client and
-        /// server and is not checked by the contract.
-        /// </summary>
-        [OperationContract]
-        bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin);
-
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.Nomina_Movimientos> NominaMovimientosClasifGet(int IdEncab, int idCliente, int idClasif);
-
-        [OperationContract]
         bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);
 
         /// <summary>
@@ -89,12 +76,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool GenerarMovVacaciones(List<Lansazo.DataAccess.LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab);
-
-        [OperationContract]
-        List<Lansazo.DataAccess.CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable);
-
-        [OperationContract]
-        string GetNominaCuentasItems(int IdItem);
 
         [OperationContract]
         [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]

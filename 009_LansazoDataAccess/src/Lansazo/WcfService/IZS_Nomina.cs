@@ -340,6 +340,9 @@ namespace Lansazo.WcfService
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaTiemposFillCombos();
 
         [OperationContract]
+        List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombosMan(int? IdPlantilla);
+
+        [OperationContract]
         List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombosById(List<int> idItems);
 
         [OperationContract]
@@ -378,6 +381,13 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<VAportesNomina> AportesNominaGet(int IdEncab, int tipoAporte);
+
+        /// <summary>
+        /// The dates are passed as strings, so their format is a convention between client and
+        /// server and is not checked by the contract.
+        /// </summary>
+        [OperationContract]
+        bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin);
         [OperationContract]
         List<Comisiones_Configuracion> ComisionesGet(int opc);
 
@@ -386,6 +396,9 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         int ComisionesConfigDetSaveChanges(Comisiones_ConfiguracionDet comi);
+
+        [OperationContract]
+        IEnumerable<Lansazo.DataAccess.Nomina_Movimientos> NominaMovimientosClasifGet(int IdEncab, int idCliente, int idClasif);
 
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaContratosFillsCombos(int[] IdContratos);
@@ -494,6 +507,9 @@ namespace Lansazo.WcfService
         int NominaReteSaveChanges(Nomina_Movimientos nomMov);
 
         [OperationContract]
+        List<Lansazo.DataAccess.CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable);
+
+        [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> NominaTiposReteFteFillsCombos();
         #endregion ReteFuente Itemes
 
@@ -514,6 +530,7 @@ namespace Lansazo.WcfService
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> TiposAportantesUgppFillCombos();
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.EntidadBaseUI> TiposPagosUgppFillCombos();
+
         #endregion Tipos Aportantes y Pagos UGPP
 
         #region Nomina_MotivosRetiro

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends write their texts or constants through the hidden tables (ResourceStrings, Lookup.GetInt, StringTraductor, CodigosDeError(n), ResourceLoader.GetString2), which are not decoded.
+    public partial interface IZS_Nomina
+    {
+        [OperationContract]
+        string GetNominaCuentasItems(int IdItem);
+    }
+}
