@@ -59,18 +59,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public int ConciliacionConfiSaveChanges(ConciliacionBanc_Configuracion confi)
-        {
-            try
-            {
-                return new Common().ConciliacionConfiSaveChanges(confi);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConciliacionConfiSaveChanges", exc.StackTrace), exc.Message);
-            }
-        }
 
         public bool ConciliacionManual(int idconcil, string movExt, string movContab)
         {

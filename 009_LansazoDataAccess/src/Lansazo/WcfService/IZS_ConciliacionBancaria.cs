@@ -29,6 +29,7 @@ namespace Lansazo.WcfService
         EntidadBaseUI ConciliacionMovSaveChanges(ConciliacionBanc_MovExtracto ConMov);
         [OperationContract]
         IEnumerable<CombosUI> ConciliacionTiposFillsCombos();
+
         /// <summary>
         /// Reads the accounting side of one reconciliation, keyed by idConcil.
         /// </summary>
@@ -57,20 +58,26 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> ConciliacionBancariaConfigurarCuentasFillComboCuenta();
         [OperationContract]
         IEnumerable<ConciliacionBanc_Config_Cuentas> ConciliacionBancariaConfigurarCuentaFind(bool todos, string PalabraClave, string IdAgrup);
+
         [OperationContract]
         IEnumerable<ConciliacionBanc_Tipos> ConciliacionTipoFind(bool todos, string codigo, string descripcion);
+
         [OperationContract]
         IEnumerable<ConciliacionBanc_Configuracion> ConciliacioConfiGet(int idConcil);
+
         [OperationContract]
         IEnumerable<EntidadBaseUI> ConciliacionAgrupacionesFillsCombos();
+
         [OperationContract]
         bool ConciliacionAgrupacionDuplicado(int IdAgrup);
         [OperationContract]
         bool ConciliacionBancariaAgrupacionSaveChanges(ConciliacionBanc_Config_Agrup concil);
         [OperationContract]
         int ConciliacionAgrupacionMaxima();
+
         [OperationContract]
         IEnumerable<ConciliacionBanc_Config_Cuentas> ConciliacionBancComodinesGet(int idConcil);
+
         /// <summary>
         /// Saves the account configuration and also ties it to IdConcil.
         /// </summary>

@@ -16,18 +16,5 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         List<int> UsuariosCorreosSendMails(int idTipoEnvio, List<EmailUI> mailToStringEbUI, int idPlantilla, int[] selectedIds, string Asunto, string Copia, string CopiaOculta,string From,bool EsAgrup, string plantilla, int[] IdAdjuntos,string idemps= "0",string fecha="01/01/2000");
-
-        /// <summary>
-        /// Returns the template with its tags filled in for one recipient. The same rules about
-        /// string dates and defaults hold as for UsuariosCorreosSendMails.
-        /// </summary>
-        [OperationContract]
-        string replaceTagsOnWebBrowser(EmailUI mail, int idTipoEnvio, string plantilla, string idemps = "0", string fechaFin = "01/01/2000");
-
-        /// <summary>
-        /// Returns a Dictionary keyed by int, built from header ids that are passed in as strings.
-        /// </summary>
-        [OperationContract]
-        Dictionary<int, string> replacePdfName(string[] IdEncabs);
     }
 }

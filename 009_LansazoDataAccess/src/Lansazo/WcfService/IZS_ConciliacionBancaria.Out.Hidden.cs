@@ -7,7 +7,7 @@ using System.Collections;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: their wrappers or back ends write texts or constants through the hidden tables (ResourceStrings, Lookup.GetInt, StringTraductor, CodigosDeError(n), ResourceLoader.GetString2), which are not decoded.
     public partial interface IZS_ConciliacionBancaria
     {
         /// <summary>
@@ -30,9 +30,6 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool ConciliacionMatch(int idconcil, string Aprox);
-
-        [OperationContract]
-        int ConciliacionConfiSaveChanges(ConciliacionBanc_Configuracion confi);
 
         /// <summary>
         /// Movement ids are passed as strings, so several ids can arrive in one value.
