@@ -40,7 +40,7 @@ namespace Lansazo.WcfService
 
                 lo_de_siempre(nvo);
 
-                resultado = new Common().ClientesTiposDireccionesSave(nvo);
+                resultado = new Common().ClientesTiposDireccionesSaveChanges(nvo);
             }
             catch (Exception ex)
             {

@@ -18,6 +18,30 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ClientesTiposDirecciones
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposDireccionesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesTiposDireccionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_CREATE(Clientes_TiposDireccion_NoRef TipoDireccion);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesTiposDireccionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_UPDATE(Clientes_TiposDireccion_NoRef TipoDireccion);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesTiposDireccionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesTiposDireccionesSaveChanges_DELETE(Clientes_TiposDireccion_NoRef TipoDireccion);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposDireccionesMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -28,6 +52,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ClientesTiposDireccionesDuplicada(int IdTipDir);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposDireccionesFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_TiposDireccion_NoRef> ClientesTiposDireccionesFind(bool todos, string codigo, string descripcion);
 
     }
 }
