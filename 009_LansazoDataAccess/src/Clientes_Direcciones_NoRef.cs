@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Lansazo.DataAccess
 {
-    public class Clientes_Direcciones_NoRef
+    public partial class Clientes_Direcciones_NoRef
     {
         public System.Int32 IdClienteDir  { get; set; }
         public System.Int32 IdCliente  { get; set; }

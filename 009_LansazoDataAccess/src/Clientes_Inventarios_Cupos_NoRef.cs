@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// One customer's allowed quantity of a stock item, in one unit, for a date range; navigation
     /// properties are virtual so they can be loaded on access.
     /// </summary>
-    public class Clientes_Inventarios_Cupos_NoRef
+    public partial class Clientes_Inventarios_Cupos_NoRef
     {
         public int IdInvCupos { get; set; }
         public System.DateTime FechaIni { get; set; }

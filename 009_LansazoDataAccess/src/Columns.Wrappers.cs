@@ -110,7 +110,7 @@ namespace Lansazo.DataAccess
 
     // LansazoServiceRest.3.cs: OperacionBusquedasAutomaticasGeneral.ConvertTo_NoRef(empresa, item): the
     // client's copy onto the new entity before its state is set and Common saves it.
-    public static class OperacionBusquedasAutomaticasGeneral
+    public static partial class OperacionBusquedasAutomaticasGeneral
     {
         public static void ConvertTo_NoRef(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
     }

@@ -182,7 +182,7 @@ namespace Lansazo.DataAccess
     }
     ////Clase que devuelve respuesta al login
     [DataContract]
-    public class LoginResponse_NoRef
+    public partial class LoginResponse_NoRef
     {
         [DataMember]
         public Usuarios_NoRef Usuario { get; set; }
@@ -210,7 +210,7 @@ namespace Lansazo.DataAccess
     }
     ////Clase que devuelve respuesta al login
     [DataContract]
-    public class LoginResponse2_NoRef
+    public partial class LoginResponse2_NoRef
     {
         [DataMember]
         public Usuarios_NoRef Usuario { get; set; }

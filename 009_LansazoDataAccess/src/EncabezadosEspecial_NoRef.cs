@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Holds up to forty free-text fields for one document header. Nothing here limits their length
     /// or requires any to be set, so each may be null.
     /// </summary>
-    public class EncabezadosEspecial_NoRef
+    public partial class EncabezadosEspecial_NoRef
     {
         /// <summary>
         /// Key of the owning header. It should match the id of the header reached through

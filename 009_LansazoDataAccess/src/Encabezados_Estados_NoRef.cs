@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Carries the same data without change tracking, notifications or link fixup; its collections
     /// are left null until assigned.
     /// </summary>
-    public class Encabezados_Estados_NoRef
+    public partial class Encabezados_Estados_NoRef
     {
         public int IdEstado { get; set; }
         public string NomEstado { get; set; }

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Flat key record with no change tracking or navigation links; every field but IdKey is
     /// nullable, so callers must handle a missing value on any of them.
     /// </summary>
-    public class Encabezados_Llaves_NoRef
+    public partial class Encabezados_Llaves_NoRef
     {
         public int IdKey { get; set; }
         public Nullable<int> IdEncab { get; set; }

@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     /// line and its header's Encabezados_PagoDet collection survives a round trip.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Encabezados_PagoDet : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_PagoDet : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

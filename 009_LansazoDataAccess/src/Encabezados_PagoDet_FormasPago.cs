@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// in the serialized graph. Without it, the cycles could not be written.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Encabezados_PagoDet_FormasPago : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_PagoDet_FormasPago : IObjectWithEstate, INotifyPropertyChanged
     {
         System.Int32 idFormaPago = default(System.Int32);
 

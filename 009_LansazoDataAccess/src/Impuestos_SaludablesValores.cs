@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// No Metadata documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Impuestos_SaludablesValores : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Impuestos_SaludablesValores : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Plain record for a stored resource, with no change tracking, no notification and no link
     /// fixup. Setting a navigation property here updates only this side of the link.
     /// </summary>
-    public class Parametros_Recursos_NoRef
+    public partial class Parametros_Recursos_NoRef
     {
         public Parametros_Recursos_NoRef() { }
         public int IdRecurso { get; set; }

@@ -18,7 +18,7 @@ namespace Lansazo.DataAccess
 	/// serialized.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	public class Reparacion_Marcas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+	public partial class Reparacion_Marcas : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
 	{
 		private int _IdMarca;
 		private string _NomMarca;

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the tag without change tracking, notifications or serialization attributes;
     /// setting one member never updates another.
     /// </summary>
-    public class Usuarios_CorreosPlantillasTags_NoRef
+    public partial class Usuarios_CorreosPlantillasTags_NoRef
     {
         #region Primitive Properties
     

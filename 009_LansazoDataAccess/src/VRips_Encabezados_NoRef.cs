@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess;
 /// notification, validation or serialization attributes, so assigning a value never marks anything
 /// as modified.
 /// </summary>
-public class VRips_Encabezados_NoRef
+public partial class VRips_Encabezados_NoRef
 {
 	private int idRip;
 
