@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
                 int[] cds = !String.IsNullOrEmpty(IdCiudades)
                    ? IdCiudades.Split('t').Select(int.Parse).ToArray()
                    : null;
-                return Ciudades.FillsCombosById(rc, disable, cds);
+                return rc.CiudadesFillsCombosById(disable, cds);
             }
             catch (Exception ex)
             {
@@ -41,7 +41,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Ciudades.FillsCombosByPais(this.ctx, idPais);
+                return this.ctx.CiudadesFillsCombosByPais(idPais);
             }
             catch (Exception ex)
             {

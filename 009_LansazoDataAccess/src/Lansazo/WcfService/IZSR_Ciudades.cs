@@ -54,6 +54,18 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> CiudadesFillsCombos(bool disable);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CiudadesFillsCombosById?disable={disable}&IdCiudades={IdCiudades}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> CiudadesFillsCombosById(bool disable, string IdCiudades);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CiudadesFillsCombosByPais?idPais={idPais}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> CiudadesFillsCombosByPais(int idPais);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CiudadesFillsCombosdep?todos={todos}&id={id}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -39,23 +39,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Cuentas_TiposPuc_NoRef> CuentasTiposPucFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "CuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 CuentasSaveChanges_CREATE(Cuentas_NoRef cuen);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "CuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 CuentasSaveChanges_UPDATE(Cuentas_NoRef cuen);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "CuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 CuentasSaveChanges_DELETE(Cuentas_NoRef cuen);
     }
 }

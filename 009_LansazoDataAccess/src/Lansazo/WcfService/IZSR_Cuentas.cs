@@ -30,6 +30,24 @@ namespace Lansazo.WcfService
         IEnumerable<Cuentas_NoRef> CuentasGetByCodCuenta(string codcuenta, int idtipopuc);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 CuentasSaveChanges_CREATE(Cuentas_NoRef cuen);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "CuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 CuentasSaveChanges_UPDATE(Cuentas_NoRef cuen);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "CuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 CuentasSaveChanges_DELETE(Cuentas_NoRef cuen);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CuentasDuplicado?cuen={cuen}&idtipopuc={idtipopuc}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -41,6 +41,24 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string ParametrosFindOrDefault(int codigo, string defaultValue);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ParametrosFindorDefaultByDocs?Codigos={Codigos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Dictionary<int, string> ParametrosFindorDefaultByDocs(string Codigos);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ParametrosFindAll", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Dictionary<int, string> ParametrosFindAll();
+
+        [OperationContract(AsyncPattern = true)]
+        [WebInvoke(Method = "GET", UriTemplate = "ParametrosFindorDefaultByDocs_Async?Codigos={Codigos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IAsyncResult BeginParametrosFindorDefaultByDocs_Async(string Codigos, AsyncCallback callback, object asyncStatus);
+
         Dictionary<int, string> EndParametrosFindorDefaultByDocs_Async(IAsyncResult result);
 
         [OperationContract]
