@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Empresas.EmpresaDuplicada(GetDataCommon, idEmpresad);
+                return GetDataCommon.EmpresaDuplicada(idEmpresad);
             }
             catch (Exception e)
             {
@@ -39,29 +39,12 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>
-        /// Returns null both when the lookup fails and when the data layer itself yields null.
-        /// </summary>
-        public String EmpresaRepresentanteContador(int IdEmpresa)
-        {
-            try
-            {
-                var GetDataCommon = new Common();
-                return Empresas.EmpresaRepresentanteContador(GetDataCommon, IdEmpresa);
-            }
-            catch (Exception e)
-            {
-                Log.Error("Mensaje: " + e.ParaMensaje() + " *** " + "Pila: " + e.ParaPila());
-                return null;
-            }
-        }
-
         public IEnumerable<EntidadBaseUI> EmpresaCondEspFillsCombos()
         {
             try
             {
                 var GetDataCommon = new Common();
-                return Empresas.CondEspFills(GetDataCommon);
+                return GetDataCommon.EmpresaCondEspFillsCombos();
             }
             catch (Exception e)
             {
@@ -142,7 +125,7 @@ namespace Lansazo.WcfService
 
                 // Must follow ConvertTo_NoRef so the ESTADO set here is the one saved.
                 edicion(item);
-                bOr = Lansazo.DataAccess.Empresas_FeEspeciales.SaveChanges(GetDataCommon, item);
+                bOr = GetDataCommon.Empresas_EspecialSaveChanges(item);
             }
             catch (Exception e)
             {
@@ -223,7 +206,7 @@ namespace Lansazo.WcfService
 
                 // Applied after the copy so its ESTADO value is the one saved.
                 edicion(item);
-                r = Lansazo.DataAccess.Inventarios_Lotes.SaveChanges(GetDataCommon, item);
+                r = GetDataCommon.LotesSaveChanges(item);
             }
             catch (Exception e)
             {
@@ -287,7 +270,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot, IdLote);
+                return GetDataCommon.LotesDuplicado_V2(lot, IdLote);
             }
             catch (Exception e)
             {
@@ -304,7 +287,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot);
+                return GetDataCommon.LotesDuplicado_V2(lot);
             }
             catch (Exception e)
             {
@@ -321,7 +304,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Lansazo.DataAccess.Inventarios_Lotes.LotesDuplicado(GetDataCommon, lot, IdLote);
+                return GetDataCommon.LotesDuplicado_V2(lot, IdLote);
             }
             catch (Exception e)
             {
@@ -338,7 +321,7 @@ namespace Lansazo.WcfService
             try
             {
                 var GetDataCommon = new Common();
-                return Lansazo.DataAccess.Inventarios_Lotes.Fills(GetDataCommon, act, disable);
+                return GetDataCommon.LotesFillsCombos(act, disable);
             }
             catch (Exception e)
             {

@@ -42,6 +42,12 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 EmpresasSaveChanges_DELETE(Empresas_NoRef empresa);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpresaDuplicada?idEmpresad={idEmpresad}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool EmpresaDuplicada(int idEmpresad);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmpresasFind?todos={todos}&nit={nit}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -66,6 +72,12 @@ namespace Lansazo.WcfService
         IEnumerable<EmpresasUI> EmpresasFillsCombosById(int idEmpresa);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpresaCondEspFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> EmpresaCondEspFillsCombos();
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmpresasFactElectProve", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -76,6 +88,36 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<CombosUI> EmpresasFactElectEnvio(int idProveedor, string idTipoResol = "0");
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "FacturacionElectronica_TipoEnvioFind?todos={todos}&idTipoEnvio={idTipoEnvio}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Lansazo.DataAccess.FacturacionElectronica_TipoEnvio_NoRef> FacturacionElectronica_TipoEnvioFind(bool todos, string idTipoEnvio);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Empresas_FeEspecialGet?id={id}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Lansazo.DataAccess.Empresas_FeEspeciales_NoRef> Empresas_FeEspecialGet(int id);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Empresas_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Empresas_EspecialSaveChanges_CREATE(Lansazo.DataAccess.Empresas_FeEspeciales_NoRef espEmp);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Empresas_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Empresas_EspecialSaveChanges_UPDATE(Lansazo.DataAccess.Empresas_FeEspeciales_NoRef espEmp);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Empresas_EspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Empresas_EspecialSaveChanges_DELETE(Lansazo.DataAccess.Empresas_FeEspeciales_NoRef espEmp);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PermisosAlertasCalendarios?Permiso={Permiso}&Empresa={Empresa}", RequestFormat = WebMessageFormat.Json,
