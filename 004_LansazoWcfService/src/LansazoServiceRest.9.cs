@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
                 var cc = GetContext();
                 int ti;
                 int.TryParse(tipoident == null ? "" : tipoident, out ti);
-                return InventariosFind(cc, todos, codigo, descripcion, contabilidad, ti).Select(c => new Inventarios_NoRef(c)).ToList();
+                return cc.ServiciosFind(todos, codigo, descripcion, contabilidad, ti).Select(c => new Inventarios_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup1Get(cc, string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray()).Select(c => new Inventarios_Agrup1_NoRef(c)).ToList();
+                return cc.InventariosAgrup1Get(string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray()).Select(c => new Inventarios_Agrup1_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {
@@ -145,7 +145,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup1Duplicada(cc, InvenAgr1);
+                return cc.InventariosAgrup1Duplicada(InvenAgr1);
             }
             catch (Exception ex)
             {
@@ -160,7 +160,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup1Find(cc, todos, id, codigo, descripcion).Select(c => new Inventarios_Agrup1_NoRef(c)).ToList();
+                return cc.InventariosAgrup1Find(todos, id, codigo, descripcion).Select(c => new Inventarios_Agrup1_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {
@@ -175,7 +175,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup1Maxima(cc);
+                return cc.InventariosAgrup1Maxima();
             }
             catch (Exception ex)
             {
@@ -190,7 +190,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return Agrupacion1FillsCombos(cc);
+                return cc.Agrupacion1FillsCombos();
             }
             catch (Exception ex)
             {
@@ -209,7 +209,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup2Get(cc, string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray()).Select(c => new Inventarios_Agrup2_NoRef(c)).ToList();
+                return cc.InventariosAgrup2Get(string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray()).Select(c => new Inventarios_Agrup2_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {
@@ -281,7 +281,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup2Duplicada(cc, InvenAgr2);
+                return cc.InventariosAgrup2Duplicada(InvenAgr2);
             }
             catch (Exception ex)
             {
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup2Find(cc, todos, id, codigo, descripcion).Select(c => new Inventarios_Agrup2_NoRef(c)).ToList();
+                return cc.InventariosAgrup2Find(todos, id, codigo, descripcion).Select(c => new Inventarios_Agrup2_NoRef(c)).ToList();
             }
             catch (Exception ex)
             {
@@ -311,7 +311,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return InventariosAgrup2Maxima(cc);
+                return cc.InventariosAgrup2Maxima();
             }
             catch (Exception ex)
             {
@@ -326,7 +326,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return Agrupacion2FillsCombos(cc);
+                return cc.Agrupacion2FillsCombos();
             }
             catch (Exception ex)
             {
@@ -345,7 +345,7 @@ namespace Lansazo.WcfService
             try
             {
                 var cc = GetContext();
-                return EmpresasActivGet(cc, string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray()).Select(c => new Empresas_ActividadesEcon_NoRef(c));
+                return cc.EmpresasActivGet(string.IsNullOrEmpty(ids) ? null : ids.Split('t').Select(int.Parse).ToArray()).Select(c => new Empresas_ActividadesEcon_NoRef(c));
             }
             catch (Exception ex)
             {

@@ -33,3 +33,31 @@ namespace Lansazo.DataAccess
         }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    // LansazoServiceRest.9.cs: c => { Inventarios_Agrup1.Add(c); } / Inventarios_Agrup1.Remove(c): the row added to or
+    // removed from its table's set, i.e. marked Added or Deleted for the save that follows.
+    public partial class Inventarios
+    {
+        public static void Remove(Inventarios fila) => fila.MarkAsDeleted();
+    }
+
+    public partial class Inventarios_Agrup1
+    {
+        public static void Add(Inventarios_Agrup1 fila) => fila.MarkAsAdded();
+        public static void Remove(Inventarios_Agrup1 fila) => fila.MarkAsDeleted();
+    }
+
+    public partial class Inventarios_Agrup2
+    {
+        public static void Add(Inventarios_Agrup2 fila) => fila.MarkAsAdded();
+        public static void Remove(Inventarios_Agrup2 fila) => fila.MarkAsDeleted();
+    }
+
+    public partial class Empresas_ActividadesEcon
+    {
+        public static void Add(Empresas_ActividadesEcon fila) => fila.MarkAsAdded();
+        public static void Remove(Empresas_ActividadesEcon fila) => fila.MarkAsDeleted();
+    }
+}

@@ -195,17 +195,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string[] InventarioDetalladoGet(Int32 idInventario, string idCliente);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Agrupacion1FillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> Agrupacion1FillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Agrupacion2FillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
     }
 }

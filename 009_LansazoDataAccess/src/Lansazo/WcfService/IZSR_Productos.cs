@@ -67,5 +67,17 @@ namespace Lansazo.WcfService
 
         IEnumerable<ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Agrupacion1FillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> Agrupacion1FillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Agrupacion2FillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
+
     }
 }

@@ -18,6 +18,24 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Servicios
     {
         [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ServiciosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ServiciosSaveChanges_UPDATE(Inventarios_NoRef servicio);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ServiciosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ServiciosSaveChanges_DELETE(Inventarios_NoRef servicio);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ServiciosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&contabilidad={contabilidad}&tipoident={tipoident}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_NoRef> ServiciosFind(bool todos, string codigo, string descripcion, string contabilidad, string tipoident);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ServiciosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
