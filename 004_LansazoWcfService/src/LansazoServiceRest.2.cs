@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
             // entity differs, so any new operation for this type needs only a new mark lambda.
             try
             {
-                return this.GenericSaveChanges(ClienteProspectosProductosComp, (Clientes_Prospectos_Productos_Comp total) => total.MarkAsAdded());
+                return this.SaveProspectProductoComp(ClienteProspectosProductosComp, (Clientes_Prospectos_Productos_Comp total) => total.MarkAsAdded());
             }
             catch (Exception e)
             {
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return this.GenericSaveChanges(ClienteProspectosProductosComp, (Clientes_Prospectos_Productos_Comp total) => total.MarkAsModified());
+                return this.SaveProspectProductoComp(ClienteProspectosProductosComp, (Clientes_Prospectos_Productos_Comp total) => total.MarkAsModified());
 
             }
             catch (Exception e)
@@ -148,7 +148,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return this.GenericSaveChanges(ClienteProspectosProductosComp, (Clientes_Prospectos_Productos_Comp total) => total.MarkAsDeleted());
+                return this.SaveProspectProductoComp(ClienteProspectosProductosComp, (Clientes_Prospectos_Productos_Comp total) => total.MarkAsDeleted());
             }
             catch (Exception e)
             {
@@ -216,7 +216,7 @@ namespace Lansazo.WcfService
             {
                 // ToList runs the picklist query inside the try, so errors are logged here and the
                 // caller gets null.
-                return FillCombosUI.Instancia(this.CR()).ClientesProspectosProductosComp_Find().ToList(); ;
+                return new Common().ClientesProspectosProductosCompFillsCombos().ToList(); ;
             }
             catch (Exception e)
             {
@@ -275,7 +275,7 @@ namespace Lansazo.WcfService
                 OperacionesDeGuardado(bodegaAGuardar);
                 bodega.CopiarPara(bodegaAGuardar);
 
-                resultado = this.ContextoUTB().GuardarCambios(bodegaAGuardar);
+                resultado = this.ContextoUTB().BodegasSaveChanges(bodegaAGuardar);
             }
             catch (Exception e)
             {
@@ -330,7 +330,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return FillCombosUI.Instancia(this.CR()).Inventarios_Bodegas_Find().ToList();
+                return new Common().BodegasFillsCombos().ToList();
             }
             catch (Exception e)
             {
@@ -347,7 +347,7 @@ namespace Lansazo.WcfService
                 // Same 't'-separated id list as BodegasGet: "4t9" asks for ids 4 and 9, and empty
                 // or null passes null to the finder. A non-numeric part throws inside the try, so
                 // the picklist comes back as null.
-                return FillCombosUI.Instancia(this.CR()).Inventarios_Bodegas_Find(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).ToList();
+                return new Common().BodegasFillsCombosById(!ids.VaciaONula() ? ids.Split('t').Select(int.Parse).ToArray() : null).ToList();
             }
             catch (Exception e)
             {
@@ -411,7 +411,7 @@ namespace Lansazo.WcfService
                 OperacionesDeGuardado(ObjetoAGuardar);
                 objeto.CopiarPara(ObjetoAGuardar);
 
-                resultado = this.ContextoUTB().GuardarCambios(ObjetoAGuardar);
+                resultado = this.ContextoUTB().BalanzasSaveChanges(ObjetoAGuardar);
             }
             catch (Exception e)
             {

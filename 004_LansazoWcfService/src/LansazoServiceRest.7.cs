@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
 
                 // A new connection wrapper is opened for each save. Nothing here shares it with
                 // other calls.
-                item = invDctoOby.SaveChanges_V2(OpenCnn());
+                item = OpenCnn().InventariosDctosSaveChanges(invDctoOby);
             } catch (Exception ex) {
                 Log.Error(ex.ToString());
                 item = null;
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
                     cli_Inv_Cup.Maestros = null;
                 }
 
-                return cli_Inv_Cup.SaveChanges_V2(commonOpen);
+                return commonOpen.ClientesInventariosCuposSaveChanges(cli_Inv_Cup);
             } catch (Exception ex) {
                 Log.Error(ex.ToString());
                 return null;
@@ -179,7 +179,7 @@ namespace Lansazo.WcfService
                                  ? null
                                  : TiposInv.Split('t').Select(int.Parse).ToArray();
 
-                return Inventarios.BeginInventariosFillsCombos_Async(cnn, disable, campo,
+                return cnn.BeginInventariosFillsCombos_Async(disable, campo,
                                                                      tiposInv, callback, asyncStatus);
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
         // which happens after this method has returned and outside its try block.
         public IEnumerable<Inventarios_Dctos_PorCantidades_NoRef> InventariosDctosGet(Int32 idInventario) {
             try {
-                return Inventarios.InventariosDctosGet(OpenCnn(), idInventario).Select(p => p.ToNoRef());
+                return OpenCnn().InventariosDctosGet(idInventario).Select(p => p.ToNoRef());
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
@@ -202,7 +202,7 @@ namespace Lansazo.WcfService
         // result is null, not an empty array.
         public string[] InventarioDetalladoGet(Int32 idInventario, string idCliente) {
             try {
-                return Inventarios.InventarioDetalladoGet(OpenCnn(), idInventario, idCliente);
+                return OpenCnn().InventarioDetalladoGet(idInventario, idCliente);
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
 
                 // A blank idAgrup becomes null, meaning no group filter. A non-numeric value
                 // throws and the method returns null.
-                return Inventarios.InventariosFillsCombosByAgrup(cnn, tiposInv, esOcul, string.IsNullOrWhiteSpace(idAgrup) ? (int?)null : int.Parse(idAgrup));
+                return cnn.InventariosFillsCombosByAgrup(tiposInv, esOcul, string.IsNullOrWhiteSpace(idAgrup) ? (int?)null : int.Parse(idAgrup));
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
 
                 funtionCRUD.Invoke(clienteZona1);
 
-                item = clienteZona1.SaveChanges_V2(OpenCnn());
+                item = OpenCnn().ClientesZona1SaveChanges(clienteZona1);
             } catch (Exception ex) {
                 Log.Error(ex.ToString());
                 item = null;
@@ -305,7 +305,7 @@ namespace Lansazo.WcfService
         // A failure returns false, so an error reads the same as "not a duplicate".
         public bool ClientesZona1Duplicada(int IdZon1) {
             try {
-                return Clientes_Zona1.ClientesZona1Duplicada(OpenCnn(), IdZon1);
+                return OpenCnn().ClientesZona1Duplicada(IdZon1);
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return false;
@@ -315,7 +315,7 @@ namespace Lansazo.WcfService
         // A failure returns 0, which cannot be told apart from a real maximum of 0.
         public int ClientesZona1Maxima() {
             try {
-                return Clientes_Zona1.ClientesZona1Maxima(OpenCnn());
+                return OpenCnn().ClientesZona1Maxima();
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return 0;
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
         // The list is materialized inside the try block, so conversion errors are caught here.
         public IEnumerable<Clientes_Zona1_NoRef> ClientesZona1Find(bool todos, string codigo, string descripcion) {
             try {
-                var items = Clientes_Zona1.ClientesZona1Find(OpenCnn(), todos, codigo, descripcion);
+                var items = OpenCnn().ClientesZona1Find(todos, codigo, descripcion);
                 return items.Select(p => p.ToNoRef()).ToList();
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
@@ -335,7 +335,7 @@ namespace Lansazo.WcfService
 
         public IEnumerable<EntidadBaseUI> ClientesZona1FillsCombos() {
             try {
-                return Clientes_Zona1.ClientesZona1FillsCombos(OpenCnn());
+                return OpenCnn().ClientesZona1FillsCombos();
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;
@@ -376,7 +376,7 @@ namespace Lansazo.WcfService
 
                 funtionCRUD.Invoke(clienteZona2);
 
-                item = clienteZona2.SaveChanges_V2(OpenCnn());
+                item = OpenCnn().ClientesZona2SaveChanges(clienteZona2);
             } catch (Exception ex) {
                 Log.Error(ex.ToString());
                 item = null;

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// row when it is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Clientes_Inventarios_Cupos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Inventarios_Cupos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

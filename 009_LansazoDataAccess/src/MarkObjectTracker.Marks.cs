@@ -20,6 +20,11 @@ namespace Lansazo.DataAccess
         public static T CompState_Update<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
         public static T CompState_Delete<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsDeleted(trackingItem);
 
+        // LansazoServiceRest.7.cs: (p) => p.DoCreate() / DoUpdate() / DoDelete().
+        public static T DoCreate<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsAdded(trackingItem);
+        public static T DoUpdate<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
+        public static T DoDelete<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsDeleted(trackingItem);
+
         // LansazoServiceRest.2.2.cs and .10.cs: nvo => { nvo.Resetdiscr_TipoDireccion(); nvo.setStateAdded(); }, the
         // create of a catalogue row whose key the client chose: the row's tracking starts afresh before it is
         // marked Added, so that mark is the only one it carries.

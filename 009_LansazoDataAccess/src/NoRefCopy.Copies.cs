@@ -50,6 +50,9 @@ namespace Lansazo.DataAccess
         public static Clientes_Inventarios_Cupos AttachEntityProperties(this Clientes_Inventarios_Cupos_NoRef origen, Clientes_Inventarios_Cupos destino) => NoRefCopy.CopyProperties(origen, destino);
         public static Inventarios_Dctos_PorCantidades AttachEntityProperties(this Inventarios_Dctos_PorCantidades_NoRef origen, Inventarios_Dctos_PorCantidades destino) => NoRefCopy.CopyProperties(origen, destino);
 
+        // and InventariosDctosGet(idInventario).Select(p => p.ToNoRef()).
+        public static Inventarios_Dctos_PorCantidades_NoRef ToNoRef(this Inventarios_Dctos_PorCantidades origen) => NoRefCopy.CopyProperties(origen, new Inventarios_Dctos_PorCantidades_NoRef());
+
         // LansazoServiceRest.7.svc.cs: res.Select(x => x.G2_To_NoRef()).
         public static Nomina_ItemsProgramados_NoRef G2_To_NoRef(this Nomina_ItemsProgramados origen) => new Nomina_ItemsProgramados_NoRef(origen);
         public static GetNominaItemsProgramados_Result_NoRef G2_To_NoRef(this GetNominaItemsProgramados_Result origen) => NoRefCopy.CopyProperties(origen, new GetNominaItemsProgramados_Result_NoRef());

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Lansazo.DataAccess
+{
+    // Members that the REST wrappers of issue 17 (LansazoServiceRest.cs to .9.svc.cs in 004) read on an entity under
+    // the names of another version, each joined to the member of this version that holds it.
+
+    public partial class Clientes_Inventarios_Cupos
+    {
+        /// <summary>LansazoServiceRest.7.cs: the row's change state as EF names it (the same values as EntityStateLocal).</summary>
+        [NotMapped] public System.Data.Entity.EntityState Estado { get { return (System.Data.Entity.EntityState)ChangeTracker.State; } set { ChangeTracker.State = (EntityStateLocal)value; } }
+
+        /// <summary>LansazoServiceRest.7.cs: the product of the quota (its master row), cleared with the client before a delete.</summary>
+        [NotMapped] public Inventarios Maestros { get { return Inventarios; } set { Inventarios = value; } }
+    }
+}
