@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
         {
             // Only delete is exposed here for scheduled items; any failure is logged and the
             // client receives null.
-            try { return ApplyItemsProgramadosChanges(item, DeleteItemsProgramados); }
+            try { return ExecuteItemsProgramadosSave(item, DeleteItemsProgramados); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
 
         public List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab,  bool disable)
         {
-            try { return BLNomina_ReteFte.NominaItemsFillCombosByRete(new Common(true), idcontrato, IdEncab, disable); }
+            try { return new Common(true).NominaItemsFillCombosByRete(idcontrato, IdEncab, disable); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -106,7 +106,7 @@ namespace Lansazo.WcfService
         public int NominaMovRetMaxima()
         {
             // Returns 0 on failure, which callers cannot tell apart from a genuine zero.
-            try { return BLNomina_Movimientos.GetNominaMovRetMaxima(new Common(true)); }
+            try { return new Common(true).NominaMovRetMaxima(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return 0; }
         }
 
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
             ModificacionUI_V2 resp = null;
             try
             {
-                Nomina_Motivos_Retiro nomMotRet = BLNomina_Motivos_Retiro.GetBaseDto();
+                Nomina_Motivos_Retiro nomMotRet = new Nomina_Motivos_Retiro();
                 NomMotRet.CopyTo(nomMotRet);
                 actSave(nomMotRet);
 

@@ -41,12 +41,12 @@ namespace Lansazo.WcfService
         {
             // Each public save method wraps the shared helper, logs anything that escapes it and
             // returns null, so callers must treat null as failure.
-            try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return this.ProcessClientesZona2(ClienteZona2, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public ModificacionUI_V2 ClientesZona2SaveChanges_DELETE(Clientes_Zona2_NoRef ClienteZona2)
         {
-            try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return this.ProcessClientesZona2(ClienteZona2, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Find(bool todos, string codigo, string descripcion)
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
         public int InventariosListaMaxima()
         {
             // On error this returns 0 instead of a next code.
-            try { return Inventarios_Listas_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+            try { return new Common().InventariosListaMaxima(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Inventarios_Listas_NoRef> InventariosListaFind(bool todos, string codigo, string descripcion)
         {
             // ToList runs the query inside the try, so errors become null.
-            try { return Inventarios_Listas_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosListaFind(todos, codigo, descripcion).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         /// <summary>
@@ -172,14 +172,14 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<EntidadBaseUI> InventariosListaFillsCombos()
         {
-            try { return Inventarios_Listas_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosListaFillsCombos(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos()
         {
             // Uses Inventarios_Op rather than Inventarios_Listas_Op, although it sits in the price
             // list region.
-            try { return Inventarios_Op.Tipos_FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosTiposFillsCombos(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         #endregion

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain second-level zone record with no change tracking and no link fixup. Setting Clientes
     /// does not update each customer's zone, and Clientes stays null until assigned.
     /// </summary>
-    public class Clientes_Zona2_NoRef
+    public partial class Clientes_Zona2_NoRef
     {
         #region Primitive Properties
     

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// One inventory price list with its linked prices, users and customers.
     /// </summary>
-    public class Inventarios_Listas_NoRef
+    public partial class Inventarios_Listas_NoRef
     {
         /// <summary>
         /// The constructor leaves every collection null, so callers must assign one before adding

@@ -60,6 +60,22 @@ namespace Lansazo.DataAccess
         public static Clientes_Inventarios_Cupos_NoRef ProyectarDesde(Clientes_Inventarios_Cupos origen) => NoRefCopy.CopyProperties(origen, new Clientes_Inventarios_Cupos_NoRef());
     }
 
+    // LansazoServiceRest.8.cs: rows.Select(i => (Clientes_Zona2_NoRef)i), the row as the client's copy.
+    public partial class Clientes_Zona2_NoRef
+    {
+        public static explicit operator Clientes_Zona2_NoRef(Clientes_Zona2 origen) => NoRefCopy.CopyProperties(origen, new Clientes_Zona2_NoRef());
+    }
+
+    public partial class Clientes_Zona3_NoRef
+    {
+        public static explicit operator Clientes_Zona3_NoRef(Clientes_Zona3 origen) => NoRefCopy.CopyProperties(origen, new Clientes_Zona3_NoRef());
+    }
+
+    public partial class Inventarios_Listas_NoRef
+    {
+        public static explicit operator Inventarios_Listas_NoRef(Inventarios_Listas origen) => NoRefCopy.CopyProperties(origen, new Inventarios_Listas_NoRef());
+    }
+
     // LansazoServiceRest.15.cs: rows.Select(EncabezadosEspecial_NoRef.Create).
     public partial class EncabezadosEspecial_NoRef
     {
