@@ -25,6 +25,9 @@ namespace Lansazo.DataAccess
         // LansazoServiceRest.3.svc.cs: cb.PopularPorPoco(cue), the client's copy onto the new account.
         public static Cuentas PopularPorPoco(this Cuentas destino, Cuentas_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
 
+        // LansazoServiceRest.2.cs: ClientesProspectosProductosCompFind(...).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).
+        public static Clientes_Prospectos_Productos_Comp_NoRef ClientesProspectosProductosComp_CopiarANoRef(this Clientes_Prospectos_Productos_Comp origen) => new Clientes_Prospectos_Productos_Comp_NoRef(origen);
+
         // LansazoServiceRest.4.svc.cs: rows.Select(c => c.Encabezados_ContGet_NoRef()) and the other results of accounting headers.
         public static Encabezados_Cont_NoRef Encabezados_ContGet_NoRef(this Encabezados_Cont origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Cont_NoRef());
         public static Encabezados_ContEspecial_NoRef Encabezados_ContEspecial_NoRefGet(this Encabezados_ContEspecial origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial_NoRef());
