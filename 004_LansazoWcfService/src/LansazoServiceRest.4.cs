@@ -100,7 +100,7 @@ namespace Lansazo.WcfService
 					clientes.Clientes_Adicional.ChangeTracker.State = clientes.ChangeTracker.State;
 				}
 
-				return new Common().SaveChanges_CREATE(clientes);
+				return new Common().ClientesSaveChanges(clientes);
 			}
 			catch (Exception ex)
 			{
@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
 				AuxiliarClientes.EmpleadosConvertir_NoRef_de(cliente_Rel, cliEmple);
 				negocio.Invoke(cliEmple);
 
-				return new Common().SaveChanges_CREATE(cliEmple, esClin);
+				return new Common().ClientesEmpleadosSaveChanges(cliEmple, esClin);
 			}
 			catch (Exception ex)
 			{
@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
 				// tipoClientes is split without a null check, so a null value throws here and the
 				// method returns null. idCliente comes in as text, and empty or null becomes a
 				// null int? rather than 0.
-				return new Common().ClientsFillsCombos(tipoClientes.Split('|').Select(int.Parse).ToArray(), disable, esOcul, EsPerso, String.IsNullOrEmpty(idCliente) ? (int?)null : Convert.ToInt32(idCliente));
+				return new Common().ClientesFillsCombos(tipoClientes.Split('|').Select(int.Parse).ToArray(), disable, esOcul, EsPerso, String.IsNullOrEmpty(idCliente) ? (int?)null : Convert.ToInt32(idCliente));
 			}
 			catch (Exception ex)
 			{

@@ -12,5 +12,20 @@ namespace Lansazo.WcfService
         {
             internal static void LlenarEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
         }
+
+        // LansazoServiceRest.4.cs: AuxiliarClientes.Convertir_NoRef_de(cliente, clientes): the client's copy onto the
+        // new Clientes, with its special-data row when the copy carries one, so that the save takes it with the
+        // client (the wrapper then gives that row the client's state); the employee's copy onto the new row.
+        private static class AuxiliarClientes
+        {
+            internal static void Convertir_NoRef_de(Clientes_NoRef origen, Clientes destino)
+            {
+                NoRefCopy.CopyProperties(origen, destino);
+                if (origen.Clientes_Especial != null)
+                    destino.Clientes_Especial = NoRefCopy.CopyProperties(origen.Clientes_Especial, new Clientes_Especial());
+            }
+
+            internal static void EmpleadosConvertir_NoRef_de(Clientes_Empleados_NoRef origen, Clientes_Empleados destino) => NoRefCopy.CopyProperties(origen, destino);
+        }
     }
 }

@@ -13,4 +13,14 @@ namespace Lansazo.DataAccess
         /// <summary>LansazoServiceRest.7.cs: the product of the quota (its master row), cleared with the client before a delete.</summary>
         [NotMapped] public Inventarios Maestros { get { return Inventarios; } set { Inventarios = value; } }
     }
+
+    public partial class Clientes
+    {
+        /// <summary>
+        /// LansazoServiceRest.4.cs: the client's additional-data row of another version, which the save gives the
+        /// client's state when it is there. This version's client copy (Clientes_NoRef) carries no such row and the
+        /// model no such table, so nothing sets it and it stays empty.
+        /// </summary>
+        [NotMapped] public IObjectWithEstate Clientes_Adicional { get; set; }
+    }
 }

@@ -37,6 +37,66 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> ClientesIdenExistentesGet();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_NoRef> ClientesGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesInvCuposGet?id={id}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Inventarios_Cupos_NoRef> ClientesInvCuposGet(int id);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesCupoInvCheckSaveChanges_CREATE?idCli={idCli}&validarCupo={validarCupo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ClientesCupoInvCheckSaveChanges_CREATE(int idCli, bool validarCupo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesSaveChanges_CREATE(Clientes_NoRef cliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesSaveChanges_UPDATE(Clientes_NoRef cliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesSaveChanges_DELETE(Clientes_NoRef cliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesEmpleadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        ModificacionUI_V2 ClientesEmpleadosSaveChanges_CREATE(Clientes_Empleados_NoRef cliente, bool esClin);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesEmpleadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        ModificacionUI_V2 ClientesEmpleadosSaveChanges_UPDATE(Clientes_Empleados_NoRef cliente, bool esClin);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesEmpleadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        ModificacionUI_V2 ClientesEmpleadosSaveChanges_DELETE(Clientes_Empleados_NoRef cliente, bool esClin);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesDirGet?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Direcciones_NoRef> ClientesDirGet(int idCliente);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesTiposUpdate?idCliente={idCliente}&tipos={tipos}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -83,6 +143,18 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ClienteDuplicado_V2(string Identificacion, int TipoIdent, int IdCliente = 0, int IdEstablec = 0);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesFind?todos={todos}&regimen={regimen}&tipoIdentificacion={tipoIdentificacion}&ciudad={ciudad}&identificacion={identificacion}&nombre={nombre}&clitipo={clitipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_NoRef> ClientesFind(bool todos, string regimen, string tipoIdentificacion, string ciudad, string identificacion, string nombre, string clitipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesFillsCombos?tipoClientes={tipoClientes}&disable={disable}&esOcul={esOcul}&EsPerso={EsPerso}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ClientesFillsCombos(string tipoClientes, bool disable, bool esOcul = false, bool EsPerso = false, string idCliente = null);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetCupoCredito?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
