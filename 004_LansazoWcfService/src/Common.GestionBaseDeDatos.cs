@@ -331,21 +331,19 @@ namespace Lansazo.WcfService
             return ConfigurationManager.AppSettings[key];
         }
 
-        /// <summary>The web application the service runs as (its root under IIS, NomRootWCF of its licence).</summary>
+        /// <summary>The application the service runs as: the root its licence is activated for (RootDeLaLicencia, Common.Licencia.cs).</summary>
         public string GetCurrentApp()
         {
-            return System.Web.Hosting.HostingEnvironment.ApplicationVirtualPath ?? AppDomain.CurrentDomain.FriendlyName;
+            return RootDeLaLicencia();
         }
         #endregion
 
         #region Licencias
-        /// <summary>The licence's serial: field 3 of the activation token, as the Windows service reads it (null without activation).</summary>
+        /// <summary>The licence's serial (GetLicenceInfo, Common.Licencia.cs; null without activation).</summary>
         private string LicenciaSerial()
         {
-            Licencias activacion = LicenciasActivacionGet().FirstOrDefault();
-            if (activacion == null || string.IsNullOrWhiteSpace(activacion.Activacion)) return null;
-            string[] datos = new CriptoUtil().DecryptAES(activacion.Activacion).Split(',');
-            return datos.Length > 3 ? datos[3] : null;
+            LicenceInfoUI licencia = GetLicenceInfo();
+            return licencia == null ? null : licencia.EnterpriseSerial;
         }
 
         /// <summary>
@@ -354,7 +352,7 @@ namespace Lansazo.WcfService
         /// </summary>
         private LicenceInfoUI LicenciaServidorConsultar(string licence, string PcName, string VersionAPP)
         {
-            return new LicenceInfoUI() { ErrorCode = 1, IsApproved = 0, MachineName = PcName, RootWCF = GetCurrentApp(), ErrorMessage = "El servidor de licencias no aprobó la activación de " + licence };
+            return new LicenceInfoUI() { ErrorCode = 1, IsApproved = 0, MachineName = PcName, RootWCF = RootDeLaLicencia(), ErrorMessage = "El servidor de licencias no aprobó la activación de " + licence };
         }
 
         /// <summary>The last licence review of this service (its activation's UltimaRevision); empty without activation.</summary>
@@ -372,7 +370,7 @@ namespace Lansazo.WcfService
             using (MainEntities ctx = new MainEntities())
             {
                 ctx.Database.ExecuteSqlCommand("update master.dbo.LicenciasActivacion set UltimaRevision = @p0 where NomServidorWCF = @p1 and NomRootWCF = @p2",
-                    fecha, ConfigurationManager.AppSettings["ServerName"] ?? Environment.MachineName, GetCurrentApp());
+                    fecha, ServidorDeLaLicencia(), RootDeLaLicencia());
             }
             return string.Empty;
         }
@@ -391,7 +389,7 @@ namespace Lansazo.WcfService
             using (MainEntities ctx = new MainEntities())
             {
                 return ctx.Database.ExecuteSqlCommand("insert into master.dbo.LicenciasActivacion (NomServidorWCF, NomRootWCF, Activacion, UltimaRevision) values (@p0, @p1, @p2, @p3)",
-                    ConfigurationManager.AppSettings["ServerName"] ?? Environment.MachineName, GetCurrentApp(), data, DateTime.Now) > 0;
+                    ServidorDeLaLicencia(), RootDeLaLicencia(), data, DateTime.Now) > 0;
             }
         }
 

@@ -111,16 +111,16 @@ namespace Lansazo.WcfService
 
         /// <summary>
         /// The activations of this service: the LicenciasActivacion rows (in master, as the Windows
-        /// service reads them) of its server (the ServerName setting, or the machine) and web root.
+        /// service reads them) of its server and root (the ones LicenciaActivada reads, Common.Licencia.cs),
+        /// one row a licence.
         /// </summary>
         private List<Licencias> LicenciasActivacionGet()
         {
-            string servidor = ConfigurationManager.AppSettings["ServerName"] ?? Environment.MachineName;
             using (MainEntities ctx = new MainEntities())
             {
                 return ctx.Database.SqlQuery<Licencias>(
                     "select IdActivacion, NomServidorWCF, NomRootWCF, NomInstanciaSql, Activacion, HashActivacion, UltimaRevision from master.dbo.LicenciasActivacion where NomServidorWCF = @p0 and NomRootWCF = @p1",
-                    servidor, GetCurrentApp()).ToList();
+                    ServidorDeLaLicencia(), RootDeLaLicencia()).ToList();
             }
         }
     }
