@@ -60,7 +60,7 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>The licence connections (all, or the active or closed ones).</summary>
-        private List<LicenciasConexiones> getLicenciasDisponibles(bool todos, bool esActivo)
+        public List<LicenciasConexiones> getLicenciasDisponibles(bool todos, bool esActivo)
         {
             using (MainEntities ctx = new MainEntities())
             {

@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel;
 using System.Collections.Generic;
 using Lansazo.DataAccess;
 using Lansazo.General;
@@ -44,6 +45,19 @@ namespace Lansazo.WcfService
             {
                 GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
                 return null;
+            }
+        }
+
+        public bool HistoricoConexionesInsert()
+        {
+            try
+            {
+                return new Common().HistoricoConexionesInsert();
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "HistoricoConexionesInsert", exc.StackTrace), exc.Message);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().LicenceInfoGet();
+                return new Common().GetLicenceInfo();
             }
             catch (Exception exc)
             {
@@ -23,24 +23,12 @@ namespace Lansazo.WcfService
             }
         }
 
-        public bool LicenceConnectionUserLogOff(string idConexion)
-        {
-            try
-            {
-                return new Common().LicenceConnectionUserLogOff(idConexion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "LicenceConnectionUserLogOff", exc.StackTrace), exc.Message);
-            }
-        }
 
         public System.Collections.Generic.List<Lansazo.DataAccess.LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo)
         {
             try
             {
-                return new Common().LicenceConnectionUserGet(todos, esActivo);
+                return new Common().getLicenciasDisponibles(todos, esActivo);
             }
             catch (Exception exc)
             {
@@ -49,17 +37,5 @@ namespace Lansazo.WcfService
             }
         }
 
-        public bool HistoricoConexionesInsert()
-        {
-            try
-            {
-                return new Common().HistoricoConexionesInsert();
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "HistoricoConexionesInsert", exc.StackTrace), exc.Message);
-            }
-        }
     }
 }

@@ -9,15 +9,6 @@ namespace Lansazo.WcfService
         Lansazo.DataAccess.EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar);
 
         [System.ServiceModel.OperationContract]
-        Lansazo.DataAccess.LicenceInfoUI LicenceInfoGet();
-
-        [System.ServiceModel.OperationContract]
-        bool LicenceConnectionUserLogOff(string idConexion);
-
-        [System.ServiceModel.OperationContract]
-        System.Collections.Generic.List<Lansazo.DataAccess.LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo);
-
-        [System.ServiceModel.OperationContract]
         bool HistoricoConexionesInsert();
 
         [System.ServiceModel.OperationContract]

@@ -60,6 +60,9 @@ namespace Lansazo.WcfService
         string GetLog(int signal);
 
         [System.ServiceModel.OperationContract]
+        Lansazo.DataAccess.LicenceInfoUI LicenceInfoGet();
+
+        [System.ServiceModel.OperationContract]
         string LicenceSelectLastUpdate();
 
         [System.ServiceModel.OperationContract]
@@ -70,6 +73,9 @@ namespace Lansazo.WcfService
 
         [System.ServiceModel.OperationContract]
         Lansazo.DataAccess.LicenceInfoUI LicenceInfoGetActivation(string licence, string PcName, string VersionAPP);
+
+        [System.ServiceModel.OperationContract]
+        System.Collections.Generic.List<Lansazo.DataAccess.LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo);
 
         [System.ServiceModel.OperationContract]
         bool? LicenceConnectionUserCheckIfIsAlive(string idConexion);

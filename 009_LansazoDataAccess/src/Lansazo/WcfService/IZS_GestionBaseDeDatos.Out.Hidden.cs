@@ -1,0 +1,11 @@
+
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their wrappers or back ends write texts or constants through the hidden tables (ResourceStrings, Lookup.GetInt, StringTraductor, CodigosDeError(n), ResourceLoader.GetString2), which are not decoded.
+    public partial interface IZS_GestionBaseDeDatos
+    {
+        [System.ServiceModel.OperationContract]
+        bool LicenceConnectionUserLogOff(string idConexion);
+    }
+}
