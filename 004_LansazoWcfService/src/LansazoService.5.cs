@@ -102,21 +102,6 @@ namespace Lansazo.WcfService
 
 #region CRUCE DE DOCUMENTOS O SALDOS A FAVOR TODO EN UNO
 
-        public IEnumerable<VCruces_TodosDocs> VCruces_TodosDocsFind(bool todos, int idCliente, int[] idDocumento, int excluir, int idEncab, int idCentroC)
-        {
-            try
-            {
-                // The excluir, idEncab and idCentroC values are passed on as plain ints with no
-                // checks in this layer.
-                return new Common().VCruces_TodosDocsFind(todos, idCliente, idDocumento, excluir, idEncab, idCentroC);
-            }
-            catch (Exception ex)
-            {
-                Conexion.LogFile.SaveExeptionLog(
-                    string.Concat("Error al LansazoService/VCruces_TodosDocsFind: ",
-                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
-            }
-        }
 
 #endregion
 
@@ -125,55 +110,8 @@ namespace Lansazo.WcfService
         
 
 
-        public List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det> controls)
-        {
-            try
-            {
-                // The helper returns a list of ints, and null stands for failure.
-                return new Common().PlantillaUpdate(controls);
-            }
-            catch (Exception ex)
-            {
-                Conexion.LogFile.SaveExeptionLog(
-                    string.Concat("Error al LansazoService/PlantillaUpdate: ",
-                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
-            }
-        }
 
-        public MemoryStream ExportarPlantilla(int idPlantilla, int idDoc)
-        {
-            try
-            {
-                // The MemoryStream is created by the helper and handed to the caller, who owns it
-                // from this point. Nothing here disposes it or resets its position.
-                return new Common().ExportarPlantilla(idPlantilla, idDoc);
-            }
-            catch (Exception ex)
-            {
-                Conexion.LogFile.SaveExeptionLog(
-                    string.Concat("Error al LansazoService/ExportarPlantilla: ",
-                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
-                return null;
-            }
-        }
 
-        public bool ImportarPlantilla(DataSet ds)
-        {
-            try
-            {
-                // The DataSet is forwarded unchanged. Any check of its tables is left to the
-                // helper.
-                return new Common().ImportarPlantilla(ds);
-            }
-            catch (Exception ex)
-            {
-                Conexion.LogFile.SaveExeptionLog(
-                    string.Concat("Error al LansazoService/ImportarPlantilla: ",
-                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex)));
-                // false covers both a rejected import and an import that threw.
-                return false;
-            }
-        }
 
         public EntidadBaseUI PlantillasDocsTiposSaveChanges(PlantillasImpresionesDocs_Tipos tipo)
         {

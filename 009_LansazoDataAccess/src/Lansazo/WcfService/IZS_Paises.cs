@@ -16,6 +16,9 @@ namespace Lansazo.WcfService
         #region Paises
 
         [OperationContract]
+        IEnumerable<Lansazo.DataAccess.Paises> PaisesGet(int[] ids);
+
+        [OperationContract]
         bool PaisesDuplicado(int IDPais);
 
         [OperationContract]

@@ -63,6 +63,17 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<PlantillasImpresionesDocs_Tipos> PlantillasImpresionesDocsTiposFind(bool todos, string encargado, string descripcion);
 
+        /// <summary>
+        /// Kept for existing clients; new code calls the _V2 operation, which returns
+        /// ModificacionUI_V2.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        [OperationContract]
+        EntidadBaseUI PlantillasDocsTiposSaveChanges(PlantillasImpresionesDocs_Tipos tipo);
+
+        [OperationContract]
+        ModificacionUI_V2 PlantillasDocsTiposSaveChanges_V2(PlantillasImpresionesDocs_Tipos tipo);
+
 
         /// <summary>
         /// Nullable: null is a valid result when the type has no default template.

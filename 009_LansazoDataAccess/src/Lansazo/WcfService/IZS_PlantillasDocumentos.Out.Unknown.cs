@@ -8,7 +8,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: what their back ends call is told by no file (each Remove line of 004_LansazoWcfService/Lansazo.WcfService.csproj names the member).
     public partial interface IZS_PlantillasDocumentos
     {
         /// <summary>
@@ -29,16 +29,5 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool ImportarPlantilla(DataSet ds);
-
-        /// <summary>
-        /// Kept for existing clients; new code calls the _V2 operation, which returns
-        /// ModificacionUI_V2.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        EntidadBaseUI PlantillasDocsTiposSaveChanges(PlantillasImpresionesDocs_Tipos tipo);
-
-        [OperationContract]
-        ModificacionUI_V2 PlantillasDocsTiposSaveChanges_V2(PlantillasImpresionesDocs_Tipos tipo);
     }
 }
