@@ -45,11 +45,11 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                Error.todo(Messages.ErrorControlled, Error.Logeo(ex), Messages.StackTrace, Error.StackTrace(ex));
-                string descrip = Error.ManageError(this, ex);
+                global::Lansazo.WcfService.Error.todo(Messages.ErrorControlled, global::Lansazo.WcfService.Error.Logeo(ex), Messages.StackTrace, global::Lansazo.WcfService.Error.StackTrace(ex));
+                string descrip = global::Lansazo.WcfService.Error.ManageError(this, ex);
                 // Code 106 marks an exception; the stack trace is sent back when ManageError gives
                 // no description.
-                return new ModificacionUI_V2(106, string.IsNullOrEmpty(descrip) ? Error.StackTrace(ex) : descrip);
+                return new ModificacionUI_V2(106, string.IsNullOrEmpty(descrip) ? global::Lansazo.WcfService.Error.StackTrace(ex) : descrip);
             }
         }
     }

@@ -29,20 +29,6 @@ namespace Lansazo.WcfService {
         , IZS_InterfazPOS, IZS_FacturacionElectronica, IZS_CodigoDeBarras, IZS_MaximosYMinimos
         , IZS_ClientesPuntos, IZS_PreciosPersonalizados, IZS_Web, IZS_InteligenciaArtificial, IZS_DocElectronicos
     {
-        public List<VMenuUserSelect> MenuFromUserTopTen(int userId, string startStr, bool esTodos)
-        {
-            try
-            {
-                // startStr and esTodos are passed unchanged to the data layer. Null on failure,
-                // not an empty list.
-                return new Common().MenuFromUserTopTen(userId, startStr, esTodos);
-            }
-            catch (Exception e)
-            {
-                HelperServiceDAL.RegistrarError($"LansazoService => {e.ExcepToStr()} => {e.InnerException.ExcepToStr()}");
-                return null;
-            }
-        }
 
         #region Menu Favoritos
         #endregion

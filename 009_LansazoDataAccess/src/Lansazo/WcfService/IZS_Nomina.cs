@@ -23,6 +23,14 @@ namespace Lansazo.WcfService
         bool NominaTiposContratosDuplicada(int IdTipo);
 
         /// <summary>
+        /// Marked obsolete but still exposed. Existing clients keep calling it, so its signature
+        /// must not change. New callers use the _V2 operation below.
+        /// </summary>
+        [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        Lansazo.DataAccess.EntidadBaseUI NominaTiposContratosSaveChanges(Lansazo.DataAccess.Nomina_TiposContratos tipo);
+
+        /// <summary>
         /// Returns ModificacionUI_V2 instead of EntidadBaseUI. Keep both operations while older
         /// clients still bind to the first one.
         /// </summary>
@@ -73,6 +81,13 @@ namespace Lansazo.WcfService
         int Nomina_BasesItemsMaxima();
 
         [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        Lansazo.DataAccess.EntidadBaseUI Nomina_BasesItemsSaveChanges(Lansazo.DataAccess.Nomina_BasesItems bitems);
+
+        [OperationContract]
+        Lansazo.DataAccess.ModificacionUI_V2 Nomina_BasesItemsSaveChanges_V2(Lansazo.DataAccess.Nomina_BasesItems bitems);
+
+        [OperationContract]
         bool Nomina_BasesItemsDuplicada(int IdBaseItem);
 
         [OperationContract]
@@ -97,6 +112,13 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
            bool ContratosDuplicada(int IdCont);
+
+        [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        Lansazo.DataAccess.EntidadBaseUI NominaContratosSaveChanges(Lansazo.DataAccess.Nomina_Contratos contrato);
+
+        [OperationContract]
+        Lansazo.DataAccess.ModificacionUI_V2 NominaContratosSaveChanges_V2(Lansazo.DataAccess.Nomina_Contratos contrato);
         #endregion Duplicado
 
         #region  SaveChanges
@@ -118,6 +140,13 @@ namespace Lansazo.WcfService
         IEnumerable<Lansazo.DataAccess.Nomina_Sueldos> NominaSueldosGet(int IdContrato);
         [OperationContract]
         int NominaSueldosSaveChanges(Lansazo.DataAccess.Nomina_Sueldos sueldo);
+
+        /// <summary>
+        /// Nullable esActivo lets a caller pass null as a third value, distinct from true and
+        /// false.
+        /// </summary>
+        [OperationContract]
+        List<Lansazo.DataAccess.EntidadBaseUI> NominaClientesContratosFillCombos(bool? esActivo);
         #endregion Sueldos de contratos
         #endregion NominaContratos
         #region NominaClientesContratos
@@ -152,6 +181,10 @@ namespace Lansazo.WcfService
         int NominaCargosMaxima();
 
         [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        Lansazo.DataAccess.EntidadBaseUI NominaCargosSaveChanges(Lansazo.DataAccess.Nomina_Cargos cargo);
+
+        [OperationContract]
         Lansazo.DataAccess.ModificacionUI_V2 NominaCargosSaveChanges_V2(Lansazo.DataAccess.Nomina_Cargos cargo);
 
         [OperationContract]
@@ -175,6 +208,13 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         bool NominaItemsDuplicada(int idItem);
+
+        /// <summary>
+        /// Here, unlike the other entities, the EntidadBaseUI version carries no obsolete mark and
+        /// the _V2 version does. Don't assume the usual pairing when choosing which one to call.
+        /// </summary>
+        [OperationContract]
+        Lansazo.DataAccess.EntidadBaseUI NominaItemsSaveChanges(Lansazo.DataAccess.Nomina_Items item);
 
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.Nomina_Items> NominaItemsFind(bool todos, string codigo, string descripcion);
