@@ -8,24 +8,11 @@ namespace Lansazo.WcfService
     // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
     public partial interface IZS_Nomina
     {
-        [OperationContract]
-        decimal NominaHorasExtraSaveChanges(Lansazo.DataAccess.Nomina_Movimientos nomMov);
-
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.ModificacionUI_V2 NominaItemsSaveChanges_V2(Lansazo.DataAccess.Nomina_Items item);
-
         /// <summary>
         /// The default value of esdisable does not reach clients across the service boundary.
         /// </summary>
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
-
-        [OperationContract]
-        List<Lansazo.DataAccess.Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab);
-
-        [OperationContract]
-        bool IsPayrollSettlement(string idEncab, int idCliente);
 
         [OperationContract]
         bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);

@@ -162,6 +162,9 @@ namespace Lansazo.WcfService
         List<Lansazo.DataAccess.GetNominaHorasExtra_Result> NominaHorasExtraGet(string IdEncab, int idcliente);
         [OperationContract]
         List<Lansazo.DataAccess.Nomina_Items> NominaHorasExtraGetTarifas();
+
+        [OperationContract]
+        decimal NominaHorasExtraSaveChanges(Lansazo.DataAccess.Nomina_Movimientos nomMov);
         [OperationContract]
         bool NominaSaveChangesArray(List<Lansazo.DataAccess.MovimientosLiqUI> movs);
         #endregion Nomina_Movimientos
@@ -217,6 +220,10 @@ namespace Lansazo.WcfService
         Lansazo.DataAccess.EntidadBaseUI NominaItemsSaveChanges(Lansazo.DataAccess.Nomina_Items item);
 
         [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        Lansazo.DataAccess.ModificacionUI_V2 NominaItemsSaveChanges_V2(Lansazo.DataAccess.Nomina_Items item);
+
+        [OperationContract]
         IEnumerable<Lansazo.DataAccess.Nomina_Items> NominaItemsFind(bool todos, string codigo, string descripcion);
 
         #endregion Nomina_Items
@@ -250,7 +257,13 @@ namespace Lansazo.WcfService
         List<Lansazo.DataAccess.NominaItemsUI> NominaItemsFillCombos(params int?[] idclasif);
 
         [OperationContract]
+        List<Lansazo.DataAccess.Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab);
+
+        [OperationContract]
         int NominaMovimientosSaveChanges(Lansazo.DataAccess.Nomina_Movimientos nMov);
+
+        [OperationContract]
+        bool IsPayrollSettlement(string idEncab, int idCliente);
         [OperationContract]
         IEnumerable<Lansazo.DataAccess.GetCalcularDiasLiquidados_Result> GetCalcularDiasLiquidados(DateTime fechaIni, DateTime fechaFin, string idContrato, decimal diasNomina);
 
