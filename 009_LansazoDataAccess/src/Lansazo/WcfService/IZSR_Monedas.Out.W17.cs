@@ -12,12 +12,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Monedas
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Moneda_TRMDuplicado?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        decimal Moneda_TRMDuplicado(int idMoneda, string fecha);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MonedasFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&abrev={abrev}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -31,6 +31,12 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> MonedasFillsCombosById(string idMonedas);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Moneda_TRMDuplicado?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        decimal Moneda_TRMDuplicado(int idMoneda, string fecha);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "Moneda_TRMSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
