@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
                     {
                         IdEmpresa = t.IdEmpresa,
                         Empresa = t.Empresa,
-                        idCliente = t.idCliente,
+                        IdCliente = t.IdCliente,
                         Cliente = t.Cliente,
                         CuentaId = t.CuentaId,
                         Cuenta = t.Cuenta,
@@ -137,7 +137,7 @@ namespace Lansazo.WcfService
                         ReteIca = t.ReteIca,
                         Rentasamt = t.Rentasamt,
 
-                        idCliente = t.idCliente,
+                        IdCliente = t.IdCliente,
                         NitCC = t.NitCC,
                         Fecha = t.Fecha,
                         Tarifa = t.Tarifa,
@@ -211,7 +211,7 @@ namespace Lansazo.WcfService
                         IdDocumento = t.IdDocumento,
                         Prefijo = t.Prefijo,
                         IdPrefijo = t.IdPrefijo,
-                        numeroDoc = t.numeroDoc,
+                        NumDocumento = t.NumDocumento,
                         Fecha = t.Fecha,
                         cliente = t.cliente,
                         IdCliente = t.IdCliente,
@@ -274,10 +274,10 @@ namespace Lansazo.WcfService
                         Cliente = t.Cliente,
                         Fecha = t.Fecha,
                         DescripcionEncabezado = t.DescripcionEncabezado,
-                        CtaCodigo = t.CtaCodigo,
-                        NombreCuenta = t.NombreCuenta,
-                        DB = t.DB,
-                        CR = t.CR,
+                        CodCuenta = t.CodCuenta,
+                        NomCuenta = t.NomCuenta,
+                        Debito = t.Debito,
+                        Credito = t.Credito,
                         Grupo = t.Grupo,
                         prefijoPrincipal = t.prefijoPrincipal,
                         encabPrincipal = t.encabPrincipal,
@@ -285,22 +285,6 @@ namespace Lansazo.WcfService
                         esNotGAAP = t.esNotGAAP,
                         esIFRS = t.esIFRS
                     }).ToList();
-
-            }
-            catch (Exception e)
-            {
-                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
-                return null;
-            }
-        }
-
-        // Returns the cost of sales as a single string built by Access. idcliente is a plain int,
-        // so a client cannot leave it empty. A failure returns null.
-        public string GetCostoVenta(string idEmpresas, int idcliente, string fechaIni, string fechaFin)
-        {
-            try
-            {
-                return new Common().GetCostoVenta(idEmpresas, idcliente, fechaIni, fechaFin);
 
             }
             catch (Exception e)
@@ -350,14 +334,14 @@ namespace Lansazo.WcfService
                 return new Common().GetArqueoCaja(idDocumentos, idEmpresas, fechaIni, fechaFin, Idsucursales, Idbodega)
                     .Select(t => new GetArqueoCajaParent_Result_NoRef
                     {
-                        IdEncabezado = t.IdEncabezado,
+                        IdEncab = t.IdEncab,
                         IdEmpresa = t.IdEmpresa,
                         IdDocumento = t.IdDocumento,
                         idPrefijos = t.idPrefijos,
                         Fecha = t.Fecha,
                         FechaSistema = t.FechaSistema,
-                        Empresa = t.Empresa,
-                        Sucursal = t.Sucursal,
+                        NomEmpresa = t.NomEmpresa,
+                        NomSucursal = t.NomSucursal,
                         Bodega = t.Bodega,
                         FormaPago = t.FormaPago,
                         Cliente = t.Cliente,
@@ -366,11 +350,11 @@ namespace Lansazo.WcfService
                         IdSucursal = t.IdSucursal,
                         IdBodega = t.IdBodega,
                         EsEgreso = t.EsEgreso,
-                        numerodoc = t.numerodoc,
+                        NumDocumento = t.NumDocumento,
                         TipoDoc = t.TipoDoc,
                         TotalFacturaFullImpto = t.TotalFacturaFullImpto,
                         vendedor = t.vendedor,
-                        documento = t.documento
+                        Documento = t.Documento
                     }).ToList();
 
             }
@@ -389,14 +373,14 @@ namespace Lansazo.WcfService
                 return new Common().GetArqueoCajaByPc(idDocumentos, idEmpresas, fechaIni, fechaFin, Idsucursales, Idbodega)
                     .Select(t => new GetArqueoCajaParent_Result_NoRef
                     {
-                        IdEncabezado = t.IdEncabezado,
+                        IdEncab = t.IdEncab,
                         IdEmpresa = t.IdEmpresa,
                         IdDocumento = t.IdDocumento,
                         idPrefijos = t.idPrefijos,
                         Fecha = t.Fecha,
                         FechaSistema = t.FechaSistema,
-                        Empresa = t.Empresa,
-                        Sucursal = t.Sucursal,
+                        NomEmpresa = t.NomEmpresa,
+                        NomSucursal = t.NomSucursal,
                         Bodega = t.Bodega,
                         FormaPago = t.FormaPago,
                         Cliente = t.Cliente,
@@ -405,100 +389,13 @@ namespace Lansazo.WcfService
                         IdSucursal = t.IdSucursal,
                         IdBodega = t.IdBodega,
                         EsEgreso = t.EsEgreso,
-                        numerodoc = t.numerodoc,
+                        NumDocumento = t.NumDocumento,
                         TipoDoc = t.TipoDoc,
                         TotalFacturaFullImpto = t.TotalFacturaFullImpto,
                         vendedor = t.vendedor,
-                        documento = t.documento
+                        Documento = t.Documento
                     }).ToList();
 
-            }
-            catch (Exception e)
-            {
-                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
-                return null;
-            }
-        }
-        // Unlike most methods here, the dates arrive as DateTime, not text. The returned headers
-        // are mapped with every VEncabezados_NoRef field, including DetCostoPromBodegas.
-        public List<VEncabezados_NoRef> ValidarCostoPromedio(string idEmpresas, DateTime fechaIniT, DateTime fechaFinT)      
-        {
-            try
-            {
-                return new Common().ValidarCostoPromedio(idEmpresas, fechaIniT, fechaFinT)
-                    .Select(t => new VEncabezados_NoRef
-                    {
-                       Id = t.Id,
-                       IdEmpresa = t.IdEmpresa,
-                       IdPrefijo = t.IdPrefijo,
-                       IdDocumento = t.IdDocumento,
-                       Numero = t.Numero,
-                       Fecha = t.Fecha,
-                       DescripcionEncabezado = t.DescripcionEncabezado,
-                       TipoEncabezado = t.TipoEncabezado,
-                       MonedaEncabezado = t.MonedaEncabezado,
-                       ValorTotal = t.ValorTotal,
-                       ValorCuenta = t.ValorCuenta,
-                       ValorBase = t.ValorBase,
-                       ValorTotalME = t.ValorTotalME,
-                       Creador = t.Creador,
-                       Aprobador = t.Aprobador,
-                       Notas = t.Notas,
-                       Anulado = t.Anulado,
-                       Procesado = t.Procesado,
-                       Registros = t.Registros,
-                       UnidadesTotal = t.UnidadesTotal,
-                       CuentaTipo = t.CuentaTipo,
-                       CuentaCodigo = t.CuentaCodigo,
-                       CuentaValor = t.CuentaValor,
-                       CuentaValorBase = t.CuentaValorBase,
-                       Valor = t.Valor,
-                       ValorMEPago = t.ValorMEPago,
-                       CtaPP = t.CtaPP,
-                       Valor1 = t.Valor1,
-                       Valor2 = t.Valor2,
-                       MonedaPago = t.MonedaPago,
-                       TasaCambio = t.TasaCambio,
-                       CtaPPValor = t.CtaPPValor,
-                       CtaPPValorBase = t.CtaPPValorBase,
-                       IdPago = t.IdPago,
-                       CtaP = t.CtaP,
-                       ValorAplica = t.ValorAplica,
-                       ValorMEAplica = t.ValorMEAplica,
-                       FechaCruce = t.FechaCruce,
-                       Cerrado = t.Cerrado,
-                       IdCuentaPrimeraRetencion = t.IdCuentaPrimeraRetencion,
-                       IdCuentaSegundaRetencion = t.IdCuentaSegundaRetencion,
-                       IdCuentaSegundaRetencion2 = t.IdCuentaSegundaRetencion2,
-                       IdCuentaSegundaRetencion3 = t.IdCuentaSegundaRetencion3,
-                       FechaContable = t.FechaContable,
-                       Fecha1 = t.Fecha1,
-                       Fecha2 = t.Fecha2,
-                       IdGLJournalEntries = t.IdGLJournalEntries,
-                       DetCostoPromBodegas = t.DetCostoPromBodegas
-                    }).ToList();
-
-            }
-            catch (Exception e)
-            {
-                Log.Error(string.Format("Exception: {0}, StackTrace: {1}", e.GetMessage(), e.StackTrace.ToString()));
-                return null;
-            }
-        }
-        // Runs the tax account closing for the range and returns the text Access produces, or null
-        // on failure. The parameter esNotGAAP feeds _esGAAP and esNotIFRS feeds _esIFRS; the
-        // values pass through without inversion, in that order.
-        public string CancelarCuentasImptos(string fechaIni, string fechaFin, string idCliente, string idEmpresas, string idCentroC, string esNotGAAP, string esNotIFRS)
-        {
-            try
-            {
-                // Blank customer or cost center becomes null, meaning no restriction on that
-                // field.
-                int? _idCliente = idCliente.IsEmptyOrNull() ? null as int? : idCliente.aInt();
-                int? _idCentroCosto = idCentroC.IsEmptyOrNull() ? null as int? : idCentroC.aInt();
-                bool? _esGAAP = esNotGAAP.IsEmptyOrNull() ? null as bool? : esNotGAAP.aBool();
-                bool? _esIFRS = esNotIFRS.IsEmptyOrNull() ? null as bool? : esNotIFRS.aBool();
-                return new Common().CancelarCuentasImptos(fechaIni, fechaFin, _idCliente, idEmpresas, _idCentroCosto, _esGAAP, _esIFRS);
             }
             catch (Exception e)
             {

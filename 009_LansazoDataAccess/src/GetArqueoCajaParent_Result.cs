@@ -432,7 +432,7 @@ namespace Lansazo.DataAccess
     /// Plain counterpart without serialization attributes; its collections hold the plain child
     /// types, so converting from the reference version must convert each child too.
     /// </summary>
-    public class GetArqueoCajaParent_Result_NoRef
+    public partial class GetArqueoCajaParent_Result_NoRef
     {
         public Nullable<int> KeyRow { get; set; }
         public int IdEncab { get; set; }

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
 	using System;
 	
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class GetDocsDiferencias_Result
+	public partial class GetDocsDiferencias_Result
 	{
     	private int _IdEncab;
 

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// is never sent through the data contract serializer as a reference-tracked graph. Setters
     /// store values unconditionally.
     /// </summary>
-    public class GetDocsDiferencias_Result_NoRef
+    public partial class GetDocsDiferencias_Result_NoRef
     {
         private int _IdEncab;
         public int IdEncab

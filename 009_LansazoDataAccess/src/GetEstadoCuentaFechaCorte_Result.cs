@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// clients.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class GetEstadoCuentaFechaCorte_Result
+    public partial class GetEstadoCuentaFechaCorte_Result
     {
         /// <summary>
         /// Backing fields are not serialized directly; only the DataMember properties below are. A

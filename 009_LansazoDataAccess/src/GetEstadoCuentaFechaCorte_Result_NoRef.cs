@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Plain copy of GetEstadoCuentaFechaCorte_Result for the REST service: its columns only, with no tracking, notification or links.
     /// </summary>
-    public class GetEstadoCuentaFechaCorte_Result_NoRef
+    public partial class GetEstadoCuentaFechaCorte_Result_NoRef
     {
         public GetEstadoCuentaFechaCorte_Result_NoRef()
         {

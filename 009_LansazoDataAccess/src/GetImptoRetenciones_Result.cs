@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// must understand.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class GetImptoRetenciones_Result
+    public partial class GetImptoRetenciones_Result
     {
         /// <summary>
         /// Every field left out of the result stays at its default: 0 for ints, null for decimals

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// together whenever a column is added or renamed, or copies between them will silently drop
     /// values.
     /// </summary>
-    public class GetImptoRetenciones_Result_NoRef
+    public partial class GetImptoRetenciones_Result_NoRef
     {
         /// <summary>
         /// Field defaults match the data-contract class: 0 for ints, null for decimals and strings.

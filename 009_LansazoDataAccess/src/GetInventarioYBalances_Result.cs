@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// deserialization.
     /// </summary>
     [DataContract(IsReference=true)]
-    public class GetInventarioYBalances_Result
+    public partial class GetInventarioYBalances_Result
     {
         #region Primitive Properties
         /// <summary>

@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// tracking. It mirrors GetInventarioYBalances_Result member by member, so any column added to
     /// one must be added to the other, or mappings between them lose data.
     /// </summary>
-    public class GetInventarioYBalances_Result_NoRef
+    public partial class GetInventarioYBalances_Result_NoRef
     {
         #region Primitive Properties
 

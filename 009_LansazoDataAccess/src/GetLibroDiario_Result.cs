@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// attribute drops that value from the wire without any error.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class GetLibroDiario_Result
+    public partial class GetLibroDiario_Result
     {
         private int orden;
         private System.Nullable<int> anno;

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Every setter stores what it is given, so null strings and null nullable fields pass straight
     /// through and callers must handle them when reading.
     /// </summary>
-    public class GetLibroDiario_Result_NoRef
+    public partial class GetLibroDiario_Result_NoRef
     {
         private int ordenField;
         /// <summary>

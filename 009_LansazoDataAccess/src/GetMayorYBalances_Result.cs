@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
 	
 	/// <summary>Represents the resulting row from executing the GetMayorYBalances sproc.</summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class GetMayorYBalances_Result
+	public partial class GetMayorYBalances_Result
 	{
 		
 		/// <summary>

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
 {
 	
 	/// <summary>Represents the resulting row from executing the GetMayorYBalances sproc.</summary>
-	public class GetMayorYBalances_Result_NoRef
+	public partial class GetMayorYBalances_Result_NoRef
 	{
 		
 		/// <summary>

@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     /// and every Nullable&lt;decimal&gt; empty.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class GetVentasPorMes_Result
+    public partial class GetVentasPorMes_Result
     {
         /// <summary>
         /// Backing fields hold exactly what the properties expose. No setter derives, validates or

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// name callers receive. There is no reference tracking: an instance reachable twice is written
     /// twice.
     /// </summary>
-    public class GetVentasPorMes_Result_NoRef
+    public partial class GetVentasPorMes_Result_NoRef
     {
         /// <summary>
         /// Non-nullable, unlike the other keys, so a row that never had it set carries 0 rather

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 /// accept that id/ref form.
 /// </summary>
 [DataContract(IsReference=true)]
-public class GetEstadoResultados_Result
+public partial class GetEstadoResultados_Result
 {
 /// <summary>
 /// Backing fields mirror the public properties one to one. Keep the two classes in step when a
@@ -866,7 +866,7 @@ public Nullable<decimal> SaldoFinExt
 /// property is written, and no object ids are emitted. Duplicates in a graph are therefore written
 /// out again rather than shared.
 /// </summary>
-public class GetEstadoResultados_Result_NoRef
+public partial class GetEstadoResultados_Result_NoRef
 {
 private string codCuenta;
 private string nomCuentaNomCliente;

@@ -731,7 +731,7 @@ namespace Lansazo.DataAccess
     /// properties without reference tracking. An instance that is shared twice in a graph is
     /// written twice. A cycle cannot be serialized with these settings.
     /// </summary>
-    public class GetEstadoCuenta_Result_NoRef
+    public partial class GetEstadoCuenta_Result_NoRef
     {
         /// <summary>
         /// The defaults are the same as in the reference-tracking class. Value-type fields start at

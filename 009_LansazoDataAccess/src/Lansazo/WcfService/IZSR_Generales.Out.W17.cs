@@ -12,31 +12,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Generales
     {
         /// <summary>
-        /// PUT on the same URI as create. Only the verb separates update from insert.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EspecialesTituloSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool EspecialesTituloSaveChanges_UPDATE(Especiales_Titulo_NoRef esTi);
-
-        /// <summary>
-        /// DELETE carries the whole object in the body rather than an id in the URI. Clients must
-        /// be able to send a body with DELETE.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EspecialesTituloSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool EspecialesTituloSaveChanges_DELETE(Especiales_Titulo_NoRef esTi);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UltimoValorUnitarioPorProductoYTercero?idDocumento={idDocumento}&idCliente1={idCliente1}&idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        decimal UltimoValorUnitarioPorProductoYTercero(int idDocumento, string idCliente1, int idInventario);
-
-        /// <summary>
         /// Most filters here are strings, including flags such as esNotGAAP and esIFRS. An omitted
         /// query value binds as null, and the implementation must handle that case.
         /// </summary>
@@ -57,15 +32,6 @@ namespace Lansazo.WcfService
         List<GetBalancePrueba_Result_NoRef> GetBalancePrueba(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar, string IdEmpresas, string IdDocExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string IdTercero, string esAgrupIFRS);
 
         /// <summary>
-        /// check is a bool and must parse as true or false.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetVentasPorMes?fechaIni={fechaIni}&fechaFin={fechaFin}&idCliente={idCliente}&IdEmpresas={IdEmpresas}&IdCentroCosto={IdCentroCosto}&idDocs={idDocs}&idSucursal={idSucursal}&idProducto={idProducto}&check={check}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetVentasPorMes_Result_NoRef> GetVentasPorMes(string fechaIni, string fechaFin, string idCliente, string IdEmpresas, string IdCentroCosto, string idDocs, string idSucursal, string idProducto, bool check);
-
-        /// <summary>
         /// The flags EsAgrupCentro, esKit and esAgrupDoc are bools, so each one is required to
         /// parse. The id lists, such as idDocs and idBodega, arrive as single strings.
         /// </summary>
@@ -75,57 +41,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<GetVentasAgrupadoPorCliVend_Result_NoRef> GetVentasPorCliente(string idEmpresas,string fechaIni, string fechaFin, string idDocs, string idEmpleado, string idProducto, string IdCliente, bool EsAgrupCentro, bool esKit, string idCentroCosto,bool esAgrupDoc, string idSucursal,string idDir,string idBodega);
 
-        /// <summary>
-        /// Declared as IEnumerable. The serializer enumerates it when it writes the response, so a
-        /// deferred query would run at that point.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoResultados?fechaIni={fechaIni}&fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<GetEstadoResultados_Result_NoRef> GetEstadoResultados(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string esAgrupIFRS, string idCliente);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetBalanceGeneral?fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<GetBalanceGeneral_Result_NoRef> GetBalanceGeneral(string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string esAgrupIFRS);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuenta?idCliente={idCliente}&IdEncab={IdEncab}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetEstadoCuenta_Result_NoRef> GetEstadoCuenta(string idCliente, string IdEncab, string fecha);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuentaPorFechaCorte?fecha={fecha}&cliente={cliente}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&tipo={tipo}&idEmpresa={idEmpresa}&IdVendedor={IdVendedor}&IdSucursal={IdSucursal}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&fechaIniR={fechaIniR}&fechaFinR={fechaFinR}&esPagos={esPagos}&idDir={idDir}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetEstadoCuentaFechaCorte_Result_NoRef> GetEstadoCuentaPorFechaCorte(string fecha, string cliente, string cuentaIni, string cuentaFin, string tipo, string idEmpresa, string IdVendedor, string IdSucursal, string IdCentroCosto, string esNotGAAP, string esIFRS, string fechaIniR, string fechaFinR, string esPagos, string idDir);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetImptoRetenciones?fechaini={fechaini}&fechafin={fechafin}&idgrucue={idgrucue}&idemps={idemps}&idcliente={idcliente}&esDetallado={esDetallado}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetImptoRetenciones_Result_NoRef> GetImptoRetenciones(string fechaini, string fechafin, string idgrucue, string idemps, string idcliente, bool esDetallado);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetDocsDiferencias?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}&tipo={tipo}&idEncab={idEncab}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetDocsDiferencias_Result_NoRef> GetDocsDiferencias(string fechaIni, string fechaFin, string idEmpresas, string tipo, string idEncab, string esNotGAAP, string esIFRS);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetMayorYBalances?fechaIni={fechaIni}&fechaFin={fechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetMayorYBalances_Result_NoRef> GetMayorYBalances(string fechaIni, string fechaFin, string codCuentaIni, string codCuentaFin, string idEmpresas);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetLibroDiario?fechaIni={fechaIni}&fechaFin={fechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&idEmpresas={idEmpresas}&idCliente={idCliente}&idCentroCosto={idCentroCosto}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetLibroDiario_Result_NoRef> GetLibroDiario(string fechaIni, string fechaFin, string codCuentaIni, string codCuentaFin, string idEmpresas, string idCliente, string idCentroCosto);
 
         /// <summary>
         /// idcliente is an int here, while the related reports take the client id as a string.
@@ -135,28 +55,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string GetCostoVenta(string idEmpresas, int idcliente, string fechaIni, string fechaFin);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetInventarioYBalances?FechaIni={FechaIni}&FechaFin={FechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&IdEmpresas={IdEmpresas}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetInventarioYBalances_Result_NoRef> GetInventarioYBalances(string FechaIni, string FechaFin, string codCuentaIni, string codCuentaFin, string IdEmpresas);
-
-        /// <summary>
-        /// GetArqueoCaja and GetArqueoCajaByPc share identical parameters and result type and
-        /// differ only by URI.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetArqueoCaja?idDocumentos={idDocumentos}&idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&Idsucursales={Idsucursales}&Idbodega={Idbodega}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetArqueoCajaParent_Result_NoRef> GetArqueoCaja(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, String Idbodega);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetArqueoCajaByPc?idDocumentos={idDocumentos}&idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&Idsucursales={Idsucursales}&Idbodega={Idbodega}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetArqueoCajaParent_Result_NoRef> GetArqueoCajaByPc(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, String Idbodega);
 
         /// <summary>
         /// fechaIniT and fechaFinT are DateTime values bound from the query string. WCF's

@@ -46,6 +46,31 @@ namespace Lansazo.WcfService
         bool EspecialesTituloSaveChanges_CREATE(Especiales_Titulo_NoRef esTi);
 
         /// <summary>
+        /// PUT on the same URI as create. Only the verb separates update from insert.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "EspecialesTituloSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EspecialesTituloSaveChanges_UPDATE(Especiales_Titulo_NoRef esTi);
+
+        /// <summary>
+        /// DELETE carries the whole object in the body rather than an id in the URI. Clients must
+        /// be able to send a body with DELETE.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "EspecialesTituloSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EspecialesTituloSaveChanges_DELETE(Especiales_Titulo_NoRef esTi);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UltimoValorUnitarioPorProductoYTercero?idDocumento={idDocumento}&idCliente1={idCliente1}&idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        decimal UltimoValorUnitarioPorProductoYTercero(int idDocumento, string idCliente1, int idInventario);
+
+        /// <summary>
         /// fechaCorte arrives as text, so its parsing and format are left to the implementation.
         /// </summary>
         [OperationContract]
@@ -53,6 +78,83 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         decimal ValorUnitarioPorCostoPromedio(int idInventario, string fechaCorte);
+
+        /// <summary>
+        /// check is a bool and must parse as true or false.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetVentasPorMes?fechaIni={fechaIni}&fechaFin={fechaFin}&idCliente={idCliente}&IdEmpresas={IdEmpresas}&IdCentroCosto={IdCentroCosto}&idDocs={idDocs}&idSucursal={idSucursal}&idProducto={idProducto}&check={check}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetVentasPorMes_Result_NoRef> GetVentasPorMes(string fechaIni, string fechaFin, string idCliente, string IdEmpresas, string IdCentroCosto, string idDocs, string idSucursal, string idProducto, bool check);
+
+        /// <summary>
+        /// Declared as IEnumerable. The serializer enumerates it when it writes the response, so a
+        /// deferred query would run at that point.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoResultados?fechaIni={fechaIni}&fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&esAgrupIFRS={esAgrupIFRS}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetEstadoResultados_Result_NoRef> GetEstadoResultados(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string esAgrupIFRS, string idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuenta?idCliente={idCliente}&IdEncab={IdEncab}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoCuenta_Result_NoRef> GetEstadoCuenta(string idCliente, string IdEncab, string fecha);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoCuentaPorFechaCorte?fecha={fecha}&cliente={cliente}&cuentaIni={cuentaIni}&cuentaFin={cuentaFin}&tipo={tipo}&idEmpresa={idEmpresa}&IdVendedor={IdVendedor}&IdSucursal={IdSucursal}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}&fechaIniR={fechaIniR}&fechaFinR={fechaFinR}&esPagos={esPagos}&idDir={idDir}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoCuentaFechaCorte_Result_NoRef> GetEstadoCuentaPorFechaCorte(string fecha, string cliente, string cuentaIni, string cuentaFin, string tipo, string idEmpresa, string IdVendedor, string IdSucursal, string IdCentroCosto, string esNotGAAP, string esIFRS, string fechaIniR, string fechaFinR, string esPagos, string idDir);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetImptoRetenciones?fechaini={fechaini}&fechafin={fechafin}&idgrucue={idgrucue}&idemps={idemps}&idcliente={idcliente}&esDetallado={esDetallado}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetImptoRetenciones_Result_NoRef> GetImptoRetenciones(string fechaini, string fechafin, string idgrucue, string idemps, string idcliente, bool esDetallado);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetDocsDiferencias?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}&tipo={tipo}&idEncab={idEncab}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetDocsDiferencias_Result_NoRef> GetDocsDiferencias(string fechaIni, string fechaFin, string idEmpresas, string tipo, string idEncab, string esNotGAAP, string esIFRS);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetMayorYBalances?fechaIni={fechaIni}&fechaFin={fechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetMayorYBalances_Result_NoRef> GetMayorYBalances(string fechaIni, string fechaFin, string codCuentaIni, string codCuentaFin, string idEmpresas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLibroDiario?fechaIni={fechaIni}&fechaFin={fechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&idEmpresas={idEmpresas}&idCliente={idCliente}&idCentroCosto={idCentroCosto}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetLibroDiario_Result_NoRef> GetLibroDiario(string fechaIni, string fechaFin, string codCuentaIni, string codCuentaFin, string idEmpresas, string idCliente, string idCentroCosto);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetInventarioYBalances?FechaIni={FechaIni}&FechaFin={FechaFin}&codCuentaIni={codCuentaIni}&codCuentaFin={codCuentaFin}&IdEmpresas={IdEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetInventarioYBalances_Result_NoRef> GetInventarioYBalances(string FechaIni, string FechaFin, string codCuentaIni, string codCuentaFin, string IdEmpresas);
+
+        /// <summary>
+        /// GetArqueoCaja and GetArqueoCajaByPc share identical parameters and result type and
+        /// differ only by URI.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetArqueoCaja?idDocumentos={idDocumentos}&idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&Idsucursales={Idsucursales}&Idbodega={Idbodega}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetArqueoCajaParent_Result_NoRef> GetArqueoCaja(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, String Idbodega);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetArqueoCajaByPc?idDocumentos={idDocumentos}&idEmpresas={idEmpresas}&fechaIni={fechaIni}&fechaFin={fechaFin}&Idsucursales={Idsucursales}&Idbodega={Idbodega}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetArqueoCajaParent_Result_NoRef> GetArqueoCajaByPc(string idDocumentos, string idEmpresas, string fechaIni, string fechaFin, string Idsucursales, String Idbodega);
 
         /// <summary>
         /// Locking uses GET even though it changes state, so any GET-issuing client or cache can
