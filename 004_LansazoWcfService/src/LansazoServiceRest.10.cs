@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
                 var nvo = new Lansazo.DataAccess.Cuentas_TiposPuc();
                 TipoPuc.YoSoy(nvo);
                 lo_de_siempre(nvo);
-                resultado = new Common().CuentasTiposPucSave(nvo);
+                resultado = new Common().CuentasTiposPucSaveChanges(nvo);
             }
             catch (Exception ex)
             {

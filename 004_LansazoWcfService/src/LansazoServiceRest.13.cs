@@ -17,6 +17,7 @@ using Encabezados_PagoDet_FormasPago = Lansazo.DataAccess.Encabezados_PagoDet_Fo
 using Encabezados_PagoDet_Agrupacion_NoRef = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion_NoRef;
 using Encabezados_PagoDet_Agrupacion = Lansazo.DataAccess.Encabezados_PagoDet_Agrupacion;
 using Encabezados = Lansazo.DataAccess.Encabezados;
+using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {

@@ -36,6 +36,12 @@ namespace Lansazo.WcfService
         List<EntidadBaseUI> Encabezados_PagosDet_FormasPagoFillCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncPagoDetByIdEncab?idencab={idencab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_PagoDet_NoRef> EncPagoDetByIdEncab(int idencab);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "EncPagoSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -58,6 +64,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         int EncPagoSaveChangesFactPos(Encabezados_PagoDet_NoRef encP);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_FormasPagoGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoGet(string ids);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_FormasPagoMaxima", RequestFormat = WebMessageFormat.Json,
@@ -100,6 +112,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<EntidadBaseUI> Encabezados_PagoDet_TiposTarjFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_FormasPagoFind?todos={todos}&agrupacion={agrupacion}&tipoTarj={tipoTarj}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Encabezados_PagoDet_FormasPago_NoRef> Encabezados_PagosDet_FormasPagoFind(bool todos, string agrupacion, string tipoTarj, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Encabezados_PagosDet_AgrupacionMaxima", RequestFormat = WebMessageFormat.Json,

@@ -103,6 +103,12 @@ namespace Lansazo.WcfService
         bool MonedasDuplicada(int idMon);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "MonedasFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&abrev={abrev}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Monedas_NoRef> MonedasFind(bool todos, string codigo, string descripcion, string abrev);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MonedaTRMActualGet?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
