@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
+using Status = Lansazo.DataAccess.EntityStateLocal;
 
 namespace Lansazo.WcfService
 {
@@ -91,7 +92,7 @@ namespace Lansazo.WcfService
                 applyChanges(r);
                 // Any failure is logged and returns false, so callers cannot tell a thrown error
                 // from a save that returned false.
-                return new Common().EncabezadosEspecialSave(r);
+                return new Common().EncabezadosEspecialSaveChanges(r);
             }
             catch (Exception ex)
             {
@@ -151,7 +152,7 @@ namespace Lansazo.WcfService
             {
                 // Takes the same combo query as EstadosFillCombos, restricted to the one state
                 // with this Id.
-                return new Common().Estados_Get_ForCombos(e => e.Id == IdEstado);
+                return new Common().EstadosFillCombosById(IdEstado);
             }
             catch (Exception ex)
             {
@@ -164,16 +165,9 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var db = JxcBLL.Db;
-
-                Expression<Func<Encabezados_Estados, bool>> filter = x => false;
-                if (todos) filter = FuncUtils.OrElse(filter, x => true);
-                if (!string.IsNullOrEmpty(codigo)) filter = FuncUtils.OrElse(filter, x => x.Codigo.Contains(codigo));
-                if (!string.IsNullOrEmpty(descripcion)) filter = FuncUtils.OrElse(filter, x => x.Descripcion.Contains(descripcion));
-
                 // ToList runs the query inside the try, so query errors are logged here and return
                 // null.
-                return db.Estados_Get(filter).Select(Encabezados_Estados_NoRef.Create).ToList();
+                return new Common().EstadosFind(todos, codigo, descripcion).Select(Encabezados_Estados_NoRef.Create).ToList();
             }
             catch (Exception ex)
             {
@@ -209,7 +203,7 @@ namespace Lansazo.WcfService
                 var o = new Encabezados_Estados();
                 estado.CopyInSelf(o);
                 applyChanges(o);
-                return new Common().EncabezadosEstadosSave(o);
+                return new Common().EstadosSaveChanges(o);
             }
             catch (Exception ex)
             {
@@ -312,19 +306,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public List<int> EncabezadosSinMovs(int idElaboro, int IdDocumento)
-        {
-            try
-            {
-                return new Common().EncabezadosSinMovs(idElaboro, IdDocumento);
-            }
-            catch (Exception ex)
-            {
-                Log.Error(ex);
-                return null;
-            }
-        }
-
         #endregion Documentos
 
         #region EncabezadosTipos
@@ -359,7 +340,7 @@ namespace Lansazo.WcfService
                 var o = new Encabezados_Llaves();
                 llave.CopyInSelf(o);
                 applyChanges(o);
-                return new Common().EncabezadosLlavesSave(o);
+                return new Common().EncabezadosLLavesSaveChanges(o);
             }
             catch (Exception ex)
             {

@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// written once instead of recursing, and both ends arrive as the same shared instances.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class EncabezadosEspecial : IObjectWithEstate, INotifyPropertyChanged
+    public partial class EncabezadosEspecial : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdEncab;
         private string _Especial_01;

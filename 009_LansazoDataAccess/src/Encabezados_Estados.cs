@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     /// documents and headers survive a round trip without duplicating entities.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Encabezados_Estados : object, IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_Estados : object, IObjectWithEstate, INotifyPropertyChanged
     {
         private int IdEstadoField;
         
