@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the size with no change tracking, notifications or link fixup; changing one
     /// side of the link leaves the other unchanged.
     /// </summary>
-    public class Inventarios_Colores_Tallas_NoRef
+    public partial class Inventarios_Colores_Tallas_NoRef
     {
         #region Primitive Properties
     

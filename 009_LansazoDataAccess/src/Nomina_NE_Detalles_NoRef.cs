@@ -8,7 +8,7 @@ namespace Lansazo.DataAccess
     /// means the concept was not reported, which is not the same as a zero amount. Anything that
     /// sums or serializes these fields has to decide how to treat null.
     /// </summary>
-    public class Nomina_NE_Detalles_NoRef
+    public partial class Nomina_NE_Detalles_NoRef
     {
         public int IdDetalle { get; set; }
         public int IdNomina { get; set; }

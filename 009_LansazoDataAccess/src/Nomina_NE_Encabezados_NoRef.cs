@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of a payroll header with no change tracking or notices; nullable ids mark
     /// optional currency, payment means, payment form and version, while the rest are always set.
     /// </summary>
-    public class Nomina_NE_Encabezados_NoRef
+    public partial class Nomina_NE_Encabezados_NoRef
     {
         public int IdNomina { get; set; }
         public int CodNomina { get; set; }

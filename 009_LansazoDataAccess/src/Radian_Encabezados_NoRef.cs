@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// stores the value as given, so nothing here enforces the required fields or keeps navigation
     /// properties consistent with the id fields.
     /// </summary>
-    public class Radian_Encabezados_NoRef
+    public partial class Radian_Encabezados_NoRef
     {
         /// <summary>
         /// (PK) Llave única de los encabezados de los documentos electrónicos

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Untracked version of the event entity: no change notices, no serialization attributes, and
     /// no back-reference fixup between the collection and Radian_Encabezados_NoRef.Radian_Eventos.
     /// </summary>
-    public class Radian_Eventos_NoRef
+    public partial class Radian_Eventos_NoRef
     {
         /// <summary>
         /// (PK) Llave única de los eventos de radian.

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain record of one sync run for one table, with no change tracking or notification. The two
     /// server ids pair with the two SyncServidor navigation properties.
     /// </summary>
-    public class SyncEstado_NoRef
+    public partial class SyncEstado_NoRef
     {
         public int IdSync { get; set; }
         public int IdServidorRemoto { get; set; }

@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {	
 	// SyncServidor_NoRef
-	public class SyncServidor_NoRef
+	public partial class SyncServidor_NoRef
 	{
 		// Primitives
 		private int _IdServidor;

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of SyncTablas with auto-properties only: no change tracking, no property
     /// notifications and no back-reference fixup.
     /// </summary>
-    public class SyncTablas_NoRef
+    public partial class SyncTablas_NoRef
     {
         #region Primitive Properties
 

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Esta clase es un objeto no replicado utilizado por el DataPortal  
     /// que representa estados que no son replicados en el servidor  
     /// </summary>
-    public class VCierresDocsCont_NoRef
+    public partial class VCierresDocsCont_NoRef
     {
         /// <summary>
         /// Same members as VCierresDocsCont but without DataContract, change tracking or

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Esta clase es un objeto no replicado utilizado por el DataPortal  
     /// que representa estados que no son replicados en el servidor  
     /// </summary>
-    public class VCierresDocs_NoRef
+    public partial class VCierresDocs_NoRef
     {
         /// <summary>
         /// Plain holder for an inventory line of a closed document, without DataContract, change

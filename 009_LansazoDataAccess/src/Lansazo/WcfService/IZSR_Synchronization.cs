@@ -18,6 +18,156 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Synchronization
     {
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_AgregarSyncServidor", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidor_NoRef Sync_AgregarSyncServidor(Lansazo.DataAccess.SyncServidor_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_ModificarSyncServidor", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidor_NoRef Sync_ModificarSyncServidor(Lansazo.DataAccess.SyncServidor_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_EliminarSyncServidor", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Sync_EliminarSyncServidor(Lansazo.DataAccess.SyncServidor_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncServidor", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidor_NoRef Sync_MostrarSyncServidor(Lansazo.DataAccess.SyncServidor_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncServidorById", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidor_NoRef Sync_MostrarSyncServidorById(Lansazo.DataAccess.SyncServidor_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_AgregarSyncEstado", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncEstado_NoRef Sync_AgregarSyncEstado(Lansazo.DataAccess.SyncEstado_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_ModificarSyncEstado", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncEstado_NoRef Sync_ModificarSyncEstado(Lansazo.DataAccess.SyncEstado_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_EliminarSyncEstado", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Sync_EliminarSyncEstado(Lansazo.DataAccess.SyncEstado_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncEstado", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncEstado_NoRef Sync_MostrarSyncEstado(Lansazo.DataAccess.SyncEstado_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncEstadoById", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncEstado_NoRef Sync_MostrarSyncEstadoById(Lansazo.DataAccess.SyncEstado_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_AgregarSyncTablas", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncTablas_NoRef Sync_AgregarSyncTablas(Lansazo.DataAccess.SyncTablas_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_ModificarSyncTablas", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncTablas_NoRef Sync_ModificarSyncTablas(Lansazo.DataAccess.SyncTablas_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_EliminarSyncTablas", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Sync_EliminarSyncTablas(Lansazo.DataAccess.SyncTablas_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncTablas", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncTablas_NoRef Sync_MostrarSyncTablas(Lansazo.DataAccess.SyncTablas_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncTablasById", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncTablas_NoRef Sync_MostrarSyncTablasById(Lansazo.DataAccess.SyncTablas_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_AgregarSyncParametros", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncParametros_NoRef Sync_AgregarSyncParametros(Lansazo.DataAccess.SyncParametros_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_ModificarSyncParametros", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncParametros_NoRef Sync_ModificarSyncParametros(Lansazo.DataAccess.SyncParametros_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_EliminarSyncParametros", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Sync_EliminarSyncParametros(Lansazo.DataAccess.SyncParametros_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncParametros", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncParametros_NoRef Sync_MostrarSyncParametros(Lansazo.DataAccess.SyncParametros_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncParametrosById", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncParametros_NoRef Sync_MostrarSyncParametrosById(Lansazo.DataAccess.SyncParametros_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_AgregarSyncServidoresRangos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidoresRangos_NoRef Sync_AgregarSyncServidoresRangos(Lansazo.DataAccess.SyncServidoresRangos_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_ModificarSyncServidoresRangos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidoresRangos_NoRef Sync_ModificarSyncServidoresRangos(Lansazo.DataAccess.SyncServidoresRangos_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_EliminarSyncServidoresRangos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Sync_EliminarSyncServidoresRangos(Lansazo.DataAccess.SyncServidoresRangos_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncServidoresRangos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidoresRangos_NoRef Sync_MostrarSyncServidoresRangos(Lansazo.DataAccess.SyncServidoresRangos_NoRef Ent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Sync_MostrarSyncServidoresRangosById", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        Lansazo.DataAccess.SyncServidoresRangos_NoRef Sync_MostrarSyncServidoresRangosById(Lansazo.DataAccess.SyncServidoresRangos_NoRef Ent);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "SyncTablasGet?ids={ids}&ConSincro={ConSincro}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
