@@ -92,7 +92,7 @@ namespace Lansazo.WcfService
 			{
 				// The UI object goes directly to the data layer. This returns false both on
 				// failure and when the update itself returns false.
-				return new Common().PermisosPorControlSaveChanges_UPDATE(perCon);
+				return new Common().PermisosPorControlSaveChanges(perCon);
 			}
 			catch (Exception ex)
 			{
