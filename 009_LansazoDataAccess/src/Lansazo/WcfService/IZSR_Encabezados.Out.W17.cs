@@ -125,12 +125,6 @@ namespace Lansazo.WcfService
         DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosSinMovs?idElaboro={idElaboro}&IdDocumento={IdDocumento}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<int> EncabezadosSinMovs(int idElaboro, int IdDocumento);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosLLavesFind?todos={todos}&documento={documento}&empresa={empresa}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -141,30 +135,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 EncabezadosLLavesSaveChanges_CREATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_UPDATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_DELETE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncRestringidoPorLLave", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        string[] EncRestringidoPorLLave(Encabezados_NoRef enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosClientesUpdate", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadosClientesUpdate(List<int> ListEncab, string Clientes);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "getListVEncabezados", RequestFormat = WebMessageFormat.Json,

@@ -11,12 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_EncabezadosCont
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "VEncabezadosContGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VEncabezadosCont_NoRef> VEncabezadosContGet(string ids);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "VExtractoCuentaGet?idInmueble={idInmueble}&periodIni={periodIni}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

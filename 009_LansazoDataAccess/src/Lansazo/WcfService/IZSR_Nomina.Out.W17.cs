@@ -11,18 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Nomina
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosNominaFillCombos?esdisable={esdisable}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosNominaFillCombosByDesprendible?idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> EmpleadosNominaFillCombosByDesprendible(string idEmpresa);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -11,12 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Productos
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "CrearCuposProductos?idCliente={idCliente}&fechaIni={fechaIni}&fechaFin={fechaFin}&cantidad={cantidad}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool CrearCuposProductos(int idCliente, string fechaIni, string fechaFin, decimal cantidad);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CuposProductosGet?idCliente={idCliente}&fecha={fecha}&idInv={idInv}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

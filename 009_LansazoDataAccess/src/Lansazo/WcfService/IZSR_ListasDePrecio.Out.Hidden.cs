@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    // Out of the build: the only wrappers of these operations (LansazoServiceRest.16.cs) write their log texts through the hidden string table ResourceStrings, which is not decoded.
     public partial interface IZSR_ListasDePrecio
     {
         [OperationContract]

@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    // Out of the build: the only wrappers of these operations (LansazoServiceRest.16.cs, .17.cs) write their log texts through the hidden string table ResourceStrings, which is not decoded.
     public partial interface IZSR_Documentos
     {
         [OperationContract]
@@ -33,12 +33,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<DocumentosUI> CopiarDocFillsCombos(int idDocumento);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "CopiarDocReplaceTags", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void CopiarDocReplaceTags(IEnumerable<CopiarDocumentosBasados_Result> resultcdb);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "DocumentosPorTipoCliente?idtipocliente={idtipocliente}", RequestFormat = WebMessageFormat.Json,
