@@ -11,24 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_PreciosPersonalizados
     {
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "PreciosPerSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 PreciosPerSaveChanges_CREATE(Inventarios_Precios_Personalizados_NoRef precio);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "PreciosPerSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 PreciosPerSaveChanges_UPDATE(Inventarios_Precios_Personalizados_NoRef precio);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "PreciosPerSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 PreciosPerSaveChanges_DELETE(Inventarios_Precios_Personalizados_NoRef precio);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PreciosPerFind?todos={todos}&IdSucursal={IdSucursal}&IdAgrup={IdAgrup}&IdInventario={IdInventario}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
