@@ -335,42 +335,6 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 NominaItemsProgramadosSaveChanges_UPDATE(Nomina_ItemsProgramados_NoRef item);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Add_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Delete_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Update_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Add_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Update_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Delete_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
-
-        [OperationContract]
         [WebInvoke(Method = "DELETE", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -240,6 +240,42 @@ namespace Lansazo.WcfService
         IEnumerable<Nomina_ItemsProgramados_NoRef> NominaItemsProgramadosGet(string ids);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ItemsReteFteSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

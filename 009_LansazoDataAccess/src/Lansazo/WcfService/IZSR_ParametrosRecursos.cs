@@ -24,6 +24,150 @@ namespace Lansazo.WcfService
         bool ParametrosRecursosDelete(int idRecurso);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_Contratos_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_Contratos_DocRecursos(Nomina_Contratos_DocRecursos Nomina_Contratos_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_Contratos_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_Contratos_DocRecursos(Nomina_Contratos_DocRecursos Nomina_Contratos_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_Contratos_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_Contratos_DocRecursos(Nomina_Contratos_DocRecursos Nomina_Contratos_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Clientes_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Clientes_DocRecursos(Clientes_DocRecursos Clientes_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Clientes_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Clientes_DocRecursos(Clientes_DocRecursos Clientes_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Clientes_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Clientes_DocRecursos(Clientes_DocRecursos Clientes_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Clientes_Prospectos_DocRecursos2", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Clientes_Prospectos_DocRecursos2(Clientes_Prospectos_DocRecursos2 Clientes_Prospectos_DocRecursos2);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Clientes_Prospectos_DocRecursos2", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Clientes_Prospectos_DocRecursos2(Clientes_Prospectos_DocRecursos2 Clientes_Prospectos_DocRecursos2);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Clientes_Prospectos_DocRecursos2", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Clientes_Prospectos_DocRecursos2(Clientes_Prospectos_DocRecursos2 Clientes_Prospectos_DocRecursos2);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Inventarios_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Inventarios_DocRecursos(Inventarios_DocRecursos Inventarios_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Inventarios_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Inventarios_DocRecursos(Inventarios_DocRecursos Inventarios_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Inventarios_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Inventarios_DocRecursos(Inventarios_DocRecursos Inventarios_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Empresas_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Empresas_DocRecursos(Empresas_DocRecursos Empresas_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Empresas_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Empresas_DocRecursos(Empresas_DocRecursos Empresas_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Empresas_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Empresas_DocRecursos(Empresas_DocRecursos Empresas_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Reparacion_Automotores_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Reparacion_Automotores_DocRecursos(Reparacion_Automotores_DocRecursos Reparacion_Automotores_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Reparacion_Automotores_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Reparacion_Automotores_DocRecursos(Reparacion_Automotores_DocRecursos Reparacion_Automotores_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Reparacion_Automotores_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Reparacion_Automotores_DocRecursos(Reparacion_Automotores_DocRecursos Reparacion_Automotores_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Encabezados_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Encabezados_DocRecursos(Encabezados_DocRecursos Encabezados_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Encabezados_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Encabezados_DocRecursos(Encabezados_DocRecursos Encabezados_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Encabezados_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Encabezados_DocRecursos(Encabezados_DocRecursos Encabezados_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_DocElectronicos_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_DocElectronicos_DocRecursos(DocElectronicos_DocRecursos DocElectronicos_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_DocElectronicos_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_DocElectronicos_DocRecursos(DocElectronicos_DocRecursos DocElectronicos_DocRec);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_DocElectronicos_DocRecursos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_DocElectronicos_DocRecursos(DocElectronicos_DocRecursos DocElectronicos_DocRec);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "GetModifiedWinService", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
