@@ -222,30 +222,6 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> ClientesFillsCombos(string tipoClientes, bool disable, bool esOcul = false, bool EsPerso = false, string idCliente = null);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "listarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Clientes_TiposIdent_NoRef> listarClientes_TiposIdent();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void insertarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void actualizarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
-
-        [OperationContract]
         [WebInvoke(Method = "PUT", UriTemplate = "ClientesDirSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

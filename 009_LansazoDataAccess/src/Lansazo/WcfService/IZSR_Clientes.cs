@@ -85,6 +85,30 @@ namespace Lansazo.WcfService
         bool ClienteDuplicado_V2(string Identificacion, int TipoIdent, int IdCliente = 0, int IdEstablec = 0);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "listarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Clientes_TiposIdent_NoRef> listarClientes_TiposIdent();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "insertarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void insertarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "actualizarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void actualizarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "eliminarClientes_TiposIdent", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void eliminarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetCupoCredito?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -71,30 +71,6 @@ namespace Lansazo.WcfService
         IEnumerable<Contabilizaciones_Costos_NoRef> ContabilizacionesCostosGet(string idCont);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Listar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Contabilizaciones_Costos_NoRef> Listar_Contabilizaciones_Costos();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void insertar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void actualizar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "contabilizarDoc_Validar?fechaIni={fechaIni}&fechaFin={fechaFin}&prefDoc={prefDoc}&comprobIni={comprobIni}&comprobFin={comprobFin}&maestroCuentas={maestroCuentas}&maestroTerceros={maestroTerceros}&maestroCentroCosto={maestroCentroCosto}&deLaEmpresa={deLaEmpresa}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

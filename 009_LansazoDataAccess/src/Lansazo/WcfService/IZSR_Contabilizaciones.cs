@@ -47,5 +47,29 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> Contabilizaciones_TiposFillsCombos();
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Listar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Contabilizaciones_Costos_NoRef> Listar_Contabilizaciones_Costos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "insertar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void insertar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "actualizar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void actualizar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "eliminar_Contabilizaciones_Costos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void eliminar_Contabilizaciones_Costos(Contabilizaciones_Costos_NoRef p_Contabilizaciones_Costos);
+
     }
 }

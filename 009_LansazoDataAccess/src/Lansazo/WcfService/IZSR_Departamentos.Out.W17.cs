@@ -27,29 +27,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 DepartamentosSaveChanges_UPDATE(Departamentos_NoRef Deps);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "listarDepartamentos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Departamentos_NoRef> listarDepartamentos();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertarDepartamentos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void insertarDepartamentos(Departamentos_NoRef pDepartamentos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizarDepartamentos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void actualizarDepartamentos(Departamentos_NoRef pDepartamentos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminarDepartamentos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminarDepartamentos(Departamentos_NoRef pDepartamentos);
     }
 }

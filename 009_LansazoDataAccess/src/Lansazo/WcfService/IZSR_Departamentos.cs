@@ -23,5 +23,29 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> DepartamentoFillsCombos();
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "listarDepartamentos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Departamentos_NoRef> listarDepartamentos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "insertarDepartamentos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void insertarDepartamentos(Departamentos_NoRef pDepartamentos);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "actualizarDepartamentos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void actualizarDepartamentos(Departamentos_NoRef pDepartamentos);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "eliminarDepartamentos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void eliminarDepartamentos(Departamentos_NoRef pDepartamentos);
+
     }
 }

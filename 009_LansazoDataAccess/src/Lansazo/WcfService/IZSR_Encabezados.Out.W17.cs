@@ -165,11 +165,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool EncabezadosClientesUpdate(List<int> ListEncab, string Clientes);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "getListVEncabezados", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<VEncabezados_NoRef> getListVEncabezados();
     }
 }

@@ -274,30 +274,6 @@ namespace Lansazo.WcfService
         List<GetKardexInventario_Result_NoRef> GetKardexInventarioOrden(DateTime fechaInicial, DateTime fechaFinal, string bodegaInicial, string bodegaFinal, string productoInicial, string productoFinal, string orden, string columnasGrupos);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "listarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Especiales_Titulo_NoRef> listarEspeciales_Titulo();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void insertarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void actualizarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetVentasAgrupadoPorCliVend?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&cliente={cliente}&vendedor={vendedor}&documento={documento}&sucursal={sucursal}&ciudad={ciudad}&producto={producto}&consecutivoInicio={consecutivoInicio}&consecutivoFin={consecutivoFin}&incluirTrasladosEnVentas={incluirTrasladosEnVentas}&incluirVentasNoManuales={incluirVentasNoManuales}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -331,6 +331,30 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         DateTime GetFechaNow();
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "listarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Especiales_Titulo_NoRef> listarEspeciales_Titulo();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "insertarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void insertarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "actualizarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void actualizarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "eliminarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void eliminarEspeciales_Titulo(Especiales_Titulo_NoRef p_Especiales_Titulo);
+
 
 
     }

@@ -209,12 +209,6 @@ namespace Lansazo.WcfService
         IEnumerable<VHistoriaClinica_Email_NoRef> VHistoriaClinicaGetEmail(int idHistoriaClinica);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ListExamenes", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<string> ListExamenes();
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetHistClinControlPaciente?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

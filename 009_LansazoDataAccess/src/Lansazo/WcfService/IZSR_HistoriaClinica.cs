@@ -17,5 +17,11 @@ namespace Lansazo.WcfService
     [ServiceContract(Name = "ILansazoServiceRest")]
     public partial interface IZSR_HistoriaClinica
     {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ListExamenes", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<string> ListExamenes();
+
     }
 }

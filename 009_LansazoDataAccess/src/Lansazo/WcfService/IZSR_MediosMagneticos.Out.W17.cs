@@ -41,60 +41,6 @@ namespace Lansazo.WcfService
         EntidadBaseUI MediosMag_IncluirMovContablesSaveChanges_CREATE(MediosMag_IncluirMovContables_NoRef movCont);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Listar_MediosMag_Agrupaciones", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<MediosMag_Agrupaciones_NoRef> Listar_MediosMag_Agrupaciones();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertar_MediosMag_Agrupaciones", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        MediosMag_Agrupaciones_NoRef insertar_MediosMag_Agrupaciones(MediosMag_Agrupaciones_NoRef p_MediosMag_Agrupaciones);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizar_MediosMag_Agrupaciones", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        MediosMag_Agrupaciones_NoRef actualizar_MediosMag_Agrupaciones(MediosMag_Agrupaciones_NoRef p_MediosMag_Agrupaciones);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminar_MediosMag_Agrupaciones", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminar_MediosMag_Agrupaciones(MediosMag_Agrupaciones_NoRef p_MediosMag_Agrupaciones);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Listar_MediosMag_Conceptos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<MediosMag_Conceptos_NoRef> Listar_MediosMag_Conceptos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Listar_MediosMag_Conceptos_Convenciones", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<MediosMag_Convenciones_NoRef> Listar_MediosMag_Conceptos_Convenciones();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "actualizar_MediosMag_CuentasFormato", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        MediosMag_CuentasFormato_NoRef actualizar_MediosMag_CuentasFormato(MediosMag_CuentasFormato_NoRef p_MediosMag_CuentasFormato);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "insertar_MediosMag_CuentasFormato", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        MediosMag_CuentasFormato_NoRef insertar_MediosMag_CuentasFormato(MediosMag_CuentasFormato_NoRef p_MediosMag_CuentasFormato);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "eliminar_MediosMag_CuentasFormato", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void eliminar_MediosMag_CuentasFormato(MediosMag_CuentasFormato_NoRef p_MediosMag_CuentasFormato);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MediosMag_ConvencionesFind?todos={todos}&idconvencion={idconvencion}&tipo={tipo}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
