@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// value, so every rule about ranges, nulls or uniqueness has to be enforced by whoever fills
     /// or saves the record.
     /// </summary>
-    public class Inventarios_Unidades_NoRef
+    public partial class Inventarios_Unidades_NoRef
     {
         private int _IdUnidad;
         private string _NomUnidad;

@@ -216,7 +216,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Clase de entidad de Inventarios_Unidades_Tipos.
     /// </summary>
-    public class Inventarios_Unidades_Tipos_NoRef
+    public partial class Inventarios_Unidades_Tipos_NoRef
     {
         #region Propiedades primitivas
         /// <summary>

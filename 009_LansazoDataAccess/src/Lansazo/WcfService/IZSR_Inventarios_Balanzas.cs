@@ -35,5 +35,23 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int BalanzasTramasMaxima();
 
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "BalanzasTramasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int BalanzasTramasSaveChanges_CREATE(Inventarios_Balanzas_Tramas_NoRef BalTra);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "BalanzasTramasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int BalanzasTramasSaveChanges_UPDATE(Inventarios_Balanzas_Tramas_NoRef BalTra);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "BalanzasTramasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int BalanzasTramasSaveChanges_DELETE(Inventarios_Balanzas_Tramas_NoRef BalTra);
+
     }
 }

@@ -69,11 +69,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<VEncabezadosMov_Det_NoRef> EncabezadosMovUnidadEquivalente(int idinventario, string docs, int idunidad, int idempresa);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UnidadesTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> UnidadesTiposFillsCombos();
     }
 }

@@ -23,5 +23,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<UnidadesUI> UnidadesFillsCombos();
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UnidadesTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> UnidadesTiposFillsCombos();
+
     }
 }

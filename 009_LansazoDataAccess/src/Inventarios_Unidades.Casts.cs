@@ -1,0 +1,19 @@
+namespace Lansazo.DataAccess
+{
+    // LansazoServiceRest.Inventarios_Unidades.cs, .Inventarios_Unidades_Tipos.cs: (X_NoRef)entity, the client's copy of
+    // a row the wrapper read (its columns, NoRefCopy).
+    public partial class Inventarios_Unidades_Tipos_NoRef
+    {
+        public static explicit operator Inventarios_Unidades_Tipos_NoRef(Inventarios_Unidades_Tipos source) => NoRefCopy.CopyProperties(source, new Inventarios_Unidades_Tipos_NoRef());
+    }
+
+    public partial class Inventarios_Unidades_NoRef
+    {
+        public static explicit operator Inventarios_Unidades_NoRef(Inventarios_Unidades source) => NoRefCopy.CopyProperties(source, new Inventarios_Unidades_NoRef());
+    }
+
+    public partial class VEncabezadosMov_Det_NoRef
+    {
+        public static explicit operator VEncabezadosMov_Det_NoRef(VEncabezadosMov_Det source) => NoRefCopy.CopyProperties(source, new VEncabezadosMov_Det_NoRef());
+    }
+}
