@@ -15,5 +15,23 @@ namespace Lansazo.WcfService
         {
             internal static bool uStringVacio(string texto) => string.IsNullOrEmpty(texto);
         }
+
+        // LansazoServiceRest_IFRS.cs: BuildRiesgoEntity(riesgo, marca), the risk's save in the form of its neighbour
+        // BuildIntervaloEntity: the client's copy becomes the entity, the caller's action marks it, Common saves it.
+        private EntidadBaseUI BuildRiesgoEntity(IFRS_Riesgos_Deterioro_NoRef riesgo, Action<IFRS_Riesgos_Deterioro> actionChangesInContext)
+        {
+            try
+            {
+                IFRS_Riesgos_Deterioro ries = new IFRS_Riesgos_Deterioro();
+                ConversorJsonTipos.ReferenciaToIFRSRiesgo(riesgo, ries);
+                actionChangesInContext(ries);
+                return new Common().IFRSRiesgosSaveChanges(ries);
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.LogException(ex.ToString());
+                return null;
+            }
+        }
     }
 }

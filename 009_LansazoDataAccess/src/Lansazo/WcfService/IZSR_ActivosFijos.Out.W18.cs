@@ -63,29 +63,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 ActivosFijosSaveChanges_DELETE(Inventarios_ActivosFijos_NoRef activoFijo);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosGet?idinv={idinv}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Inventarios_ActivosFijos_NoRef ActivosFijosGet(int idinv);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&contabilidad={contabilidad}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VActivosFijos_NoRef> ActivosFijosFind(bool todos, string codigo, string descripcion, string contabilidad);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ActivosProyeccionesGet?idAct={idAct}&idTipo={idTipo}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_ActivosFijos_Proyeccion_NoRef> ActivosProyeccionesGet(int idAct, int idTipo);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "VActivosFijosContablesGet?idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VActivos_FijosContables_NoRef> VActivosFijosContablesGet(int idInventario);
     }
 }

@@ -60,10 +60,22 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> ActivosFijosFillCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosGet?idinv={idinv}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Inventarios_ActivosFijos_NoRef ActivosFijosGet(int idinv);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosMetodosFillCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> ActivosFijosMetodosFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&contabilidad={contabilidad}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VActivosFijos_NoRef> ActivosFijosFind(bool todos, string codigo, string descripcion, string contabilidad);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GenerarDepreciacion?facTiempo={facTiempo}&Idtipo={Idtipo}&idActivo={idActivo}&idSecuencia={idSecuencia}&ValorCuota={ValorCuota}&UnidProducidas={UnidProducidas}&esRecal={esRecal}&Valorizacion={Valorizacion}", RequestFormat = WebMessageFormat.Json,
@@ -72,10 +84,22 @@ namespace Lansazo.WcfService
         bool GenerarDepreciacion(int facTiempo, int Idtipo, int idActivo, int idSecuencia, decimal ValorCuota, string UnidProducidas, bool esRecal, decimal Valorizacion);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActivosProyeccionesGet?idAct={idAct}&idTipo={idTipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_ActivosFijos_Proyeccion_NoRef> ActivosProyeccionesGet(int idAct, int idTipo);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosContable?idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int GetActivosFijosContable(int idInventario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VActivosFijosContablesGet?idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VActivos_FijosContables_NoRef> VActivosFijosContablesGet(int idInventario);
 
     }
 }
