@@ -9,11 +9,11 @@ namespace Lansazo.WcfService
     // (on the context the wrapper passes) and the saves (Fntr_B_*: the entity marked for its action and saved by
     // Common's SaveChanges of its table) that these wrappers call. What a save answers is kept with the entity and
     // read back by Consecutivo*ADMIN once the save has run.
-    public static partial class HelperSingletonLansazo
+    public static class HelperSingletonLansazo
     {
         private static readonly ConditionalWeakTable<object, object> respuestas = new ConditionalWeakTable<object, object>();
 
-        internal static void Guardar(object entidad, object respuesta)
+        private static void Guardar(object entidad, object respuesta)
         {
             respuestas.Remove(entidad);
             respuestas.Add(entidad, respuesta);
@@ -53,6 +53,11 @@ namespace Lansazo.WcfService
         public static IEnumerable<Inventarios_Unidades> Invnt_U_GetXCriter(MainEntities contexto, bool todos, string codigo, string descripcion, int? tipoUnidad) => new Common().UnidadesFind(todos, codigo, descripcion, tipoUnidad);
         public static IEnumerable<CombosUI> Invnt_PT_FillCombos(MainEntities contexto) => new Common().ProdProcesosFillCombos();
         public static List<VEncabezadosMov_Det> Vencenc_UnidadEquivalente(MainEntities contexto, int idinventario, int[] docs, int idunidad, int idempresa) => new Common().EncabezadosMovUnidadEquivalente(idinventario, docs, idunidad, idempresa);
+
+        public static void Fntr_B_Inventarios_UnidadesSaveChangesCreate(Inventarios_Unidades unidad) => GuardarUnidad(unidad.MarkAsAdded());
+        public static void Fntr_B_Inventarios_UnidadesSaveChangesUpdate(Inventarios_Unidades unidad) => GuardarUnidad(unidad.MarkAsModified());
+        public static void Fntr_B_Inventarios_UnidadesSaveChangesDelete(Inventarios_Unidades unidad) => GuardarUnidad(unidad.MarkAsDeleted());
+        private static void GuardarUnidad(Inventarios_Unidades unidad) => Guardar(unidad, new Common().UnidadesSaveChanges(unidad));
 
         #endregion
 

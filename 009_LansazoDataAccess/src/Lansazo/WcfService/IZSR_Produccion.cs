@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Produccion
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProdProcesosFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<CombosUI> ProdProcesosFillCombos();
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
