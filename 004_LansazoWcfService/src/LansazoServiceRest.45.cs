@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
                 // The state must be set after mapping and before the update call, so the mapping
                 // does not overwrite it.
                 accion(entdb);
-                ent = GetDbContext(false).UpdateProduccionAgrupacion2(entdb);
+                ent = GetDbContext(false).ProduccionAgrup2SaveChanges(entdb);
             }
             catch (Exception ex)
             {

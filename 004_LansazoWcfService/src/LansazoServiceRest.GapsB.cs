@@ -33,5 +33,16 @@ namespace Lansazo.WcfService
                 return null;
             }
         }
+
+        // LansazoServiceRest.56.cs: Conexiones.SqlExecute(sql), the statement run as written on the company's database
+        // (name=MainEntities); outside a transaction, as ALTER LOGIN requires.
+        private static class Conexiones
+        {
+            internal static void SqlExecute(string sql)
+            {
+                using (MainEntities contexto = ContextFactory.CreateContext())
+                    contexto.Database.ExecuteSqlCommand(System.Data.Entity.TransactionalBehavior.DoNotEnsureTransaction, sql);
+            }
+        }
     }
 }

@@ -208,11 +208,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string[] ParticionDownloadBackupL(string fileName);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "Crear_SqlUser", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        void Crear_SqlUser(EntityLansazoGeneral_NoRef p);
     }
 }

@@ -56,6 +56,12 @@ namespace Lansazo.WcfService
 
         Dictionary<string, byte[]> EndDownloadFileToClient(IAsyncResult result);
 
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Crear_SqlUser", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Crear_SqlUser(EntityLansazoGeneral_NoRef p);
+
         IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result);
 
         [OperationContract(AsyncPattern = true)]

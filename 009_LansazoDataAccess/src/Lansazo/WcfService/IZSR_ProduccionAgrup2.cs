@@ -18,10 +18,40 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ProduccionAgrup2
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProduccionAgrup2Get?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Produccion_Agrup2_NoRef> ProduccionAgrup2Get(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ProduccionAgrup2SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ProduccionAgrup2SaveChanges_CREATE(Produccion_Agrup2_NoRef ProdAgr2);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ProduccionAgrup2SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ProduccionAgrup2SaveChanges_UPDATE(Produccion_Agrup2_NoRef ProdAgr2);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ProduccionAgrup2SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ProduccionAgrup2SaveChanges_DELETE(Produccion_Agrup2_NoRef ProdAgr2);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionAgrup2Duplicada?IdAgr2={IdAgr2}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ProduccionAgrup2Duplicada(int IdAgr2);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProduccionAgrup2Find?todos={todos}&id={id}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Produccion_Agrup2_NoRef> ProduccionAgrup2Find(bool todos, string id, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionAgrup2Maxima", RequestFormat = WebMessageFormat.Json,
