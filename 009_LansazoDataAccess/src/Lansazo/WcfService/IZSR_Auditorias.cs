@@ -17,5 +17,103 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Auditorias
     {
 
+        /// <summary>
+        /// Int32 query parameters are converted by WCF. A missing value binds as 0, and a
+        /// non-numeric value fails the request before the implementation is called.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosGet?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Encabezados_NoRef> AuditoriaEncabezadosGet(Int32 IdEncab);
+
+        /// <summary>
+        /// IdEncabs is a single string, unlike the Int32 id of the other Get operations. Any list
+        /// format inside it is decided by the implementation, not by this contract.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosGetCast?IdEncabs={IdEncabs}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_NoRef> AuditoriaEncabezadosGetCast(string IdEncabs);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovGetCast?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_Mov_NoRef> AuditoriaEncabezadosMovGetCast(Int32 IdEncab);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosContGetCast?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Encabezados_Cont_NoRef> AuditoriaEncabezadosContGetCast(Int32 IdEncab);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovFind?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezadosMov_NoRef> AuditoriaEncabezadosMovFind(Int32 IdEncab);
+
+        /// <summary>
+        /// IdEncab is optional in the C# signature, but the default does not make the query
+        /// parameter optional in the URI. When the query string omits it, WCF binds the string
+        /// parameter to null, which matches the declared default.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovGet?IdEncabMov={IdEncabMov}&IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Encabezados_Mov_NoRef> AuditoriaEncabezadosMovGet(String IdEncabMov, String IdEncab = null);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosContFind?IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezadosCont_NoRef> AuditoriaEncabezadosContFind(Int32 IdEncab);
+
+        /// <summary>
+        /// Same rule as the Mov lookup: both ids are strings bound from the query string, and a
+        /// missing IdEncab arrives as null.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosContGet?IdEncabCont={IdEncabCont}&IdEncab={IdEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Encabezados_Cont_NoRef> AuditoriaEncabezadosContGet(String IdEncabCont, String IdEncab = null);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosFind?todos={todos}&opera={opera}&documentos={documentos}&empresa={empresa}&numDocumento={numDocumento}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}&sucursal={sucursal}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezados_NoRef> AuditoriaEncabezadosFind(Boolean todos, String opera, String documentos, String empresa, String numDocumento, String idCliente1, String fechaini, String fechafin, String sucursal);
+
     }
 }

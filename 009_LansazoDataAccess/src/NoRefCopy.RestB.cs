@@ -1,0 +1,13 @@
+namespace Lansazo.DataAccess
+{
+    // The client copies (_NoRef) that the REST files of issue 18 call and NoRefCopy.Copies.cs doesn't hold: the
+    // columns of the row (NoRefCopy).
+    public static class NoRefCopiesRestB
+    {
+        // LansazoServiceRest.33.cs: the audited rows cast to the rows they record (Common.AuditoriaEncabezados*GetCast),
+        // then rows.Select(a => a.ToNoRef()).
+        public static Encabezados_NoRef ToNoRef(this Encabezados origen) => NoRefCopy.CopyProperties(origen, new Encabezados_NoRef());
+        public static Encabezados_Mov_NoRef ToNoRef(this Encabezados_Mov origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Mov_NoRef());
+        public static Encabezados_Cont_NoRef ToNoRef(this Encabezados_Cont origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Cont_NoRef());
+    }
+}
