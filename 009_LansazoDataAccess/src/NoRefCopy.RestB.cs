@@ -9,5 +9,8 @@ namespace Lansazo.DataAccess
         public static Encabezados_NoRef ToNoRef(this Encabezados origen) => NoRefCopy.CopyProperties(origen, new Encabezados_NoRef());
         public static Encabezados_Mov_NoRef ToNoRef(this Encabezados_Mov origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Mov_NoRef());
         public static Encabezados_Cont_NoRef ToNoRef(this Encabezados_Cont origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Cont_NoRef());
+
+        // LansazoServiceRest.39.cs: rows.Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).
+        public static GenerarImptosDet_Result_NoRef _CopyTo_GenerarImptosDet_Result_NoRef(this GenerarImptosDet_Result origen) => NoRefCopy.CopyProperties(origen, new GenerarImptosDet_Result_NoRef());
     }
 }

@@ -120,10 +120,70 @@ namespace Lansazo.WcfService
         int ConciliacionAgrupacionMaxima();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionEncFind?todos={todos}&banco={banco}&descripcion={descripcion}&codigo={codigo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ConciliacionBanc_Encabezados_NoRef> ConciliacionEncFind(bool todos, string banco, string descripcion, string codigo);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionEncSaveChanges_CREATE(ConciliacionBanc_Encabezados_NoRef ConEnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionEncSaveChanges_UPDATE(ConciliacionBanc_Encabezados_NoRef ConEnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionEncSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionEncSaveChanges_DELETE(ConciliacionBanc_Encabezados_NoRef ConEnc);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionEncGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ConciliacionBanc_Encabezados_NoRef> ConciliacionEncGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ConciliacionMovGet?idConci={idConci}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ConciliacionBanc_MovExtracto_NoRef> ConciliacionMovGet(int idConci);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionMovSaveChanges_CREATE(ConciliacionBanc_MovExtracto_NoRef ConMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionMovSaveChanges_UPDATE(ConciliacionBanc_MovExtracto_NoRef ConMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ConciliacionMovSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ConciliacionMovSaveChanges_DELETE(ConciliacionBanc_MovExtracto_NoRef ConMov);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ConciliacionTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<CombosUI> ConciliacionTiposFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VContablesConcilGet?idConcil={idConcil}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VContablesConcil_NoRef> VContablesConcilGet(int idConcil);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ConciliacionContabSaveChanges", RequestFormat = WebMessageFormat.Json,

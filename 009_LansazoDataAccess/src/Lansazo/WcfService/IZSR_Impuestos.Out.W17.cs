@@ -39,47 +39,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         EntidadBaseUI ImptosRenglonesSaveChanges_UPDATE(Impuestos_Renglones_NoRef impto);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ImptosRenglonesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ImptosRenglonesSaveChanges_DELETE(Impuestos_Renglones_NoRef impto);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ImpuestosVersionesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Impuestos_Versiones_NoRef> ImpuestosVersionesGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ImpuestosVersionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ImpuestosVersionesSaveChanges_CREATE(Impuestos_Versiones_NoRef imp);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ImpuestosVersionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ImpuestosVersionesSaveChanges_UPDATE(Impuestos_Versiones_NoRef imp);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ImpuestosVersionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI ImpuestosVersionesSaveChanges_DELETE(Impuestos_Versiones_NoRef imp);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ImpuestosVersionesFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Impuestos_Versiones_NoRef> ImpuestosVersionesFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ValorImptoDet?txrfechaIni={txrfechaIni}&txtfechaFin={txtfechaFin}&txtEmpresas={txtEmpresas}&funcion={funcion}&txtIdCliExc={txtIdCliExc}&txtCiud={txtCiud}&idcli={idcli}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GenerarImptosDet_Result_NoRef> ValorImptoDet(string txrfechaIni, string txtfechaFin, string txtEmpresas, string funcion, string txtIdCliExc, string txtCiud, string idcli);
     }
 }
