@@ -124,7 +124,7 @@ namespace Lansazo.WcfService
                 cg.ParseFromNoRef(datos);
                 operacion(cg);
 
-                result = GetConnection().Clientes_Historia_Clinica_Odontologia_DienteDet_SaveChanges(cg);
+                result = GetConnection().EstadoDientes_SaveChanges(cg);
             }
             catch (Exception ex)
             {
@@ -210,7 +210,7 @@ namespace Lansazo.WcfService
                 cg.ParseFromNoRef(datos);
                 operacion(cg);
 
-                result = GetConnection().Clientes_Historia_Clinica_Odontologia_Periodontograma_SaveChanges(cg);
+                result = GetConnection().Historia_Clinica_Periodontograma_SaveChanges(cg);
             }
             catch (Exception ex)
             {
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
             {
                 // The dictionary from the data layer is returned as is, with no conversion, so the
                 // try covers the whole call. A null return means the call failed and was logged.
-                return GetConnection().HistoriaClinicaOdontologicaDientesFillCombos();
+                return GetConnection().HistoriaClinicaDientesConsultas();
             }
             catch (Exception ex)
             {
@@ -369,28 +369,6 @@ namespace Lansazo.WcfService
                 return false;
             }
 
-        }
-
-        /// <summary>
-        /// Obtiene los registros del consolidado de costos promedios.
-        /// </summary>
-        /// <param name="fechaIni">Fecha inicial.</param>
-        /// <param name="fechaFin">Fecha final.</param>
-        /// <param name="esTodos">Si es todos.</param>
-        public List<GetCostoPromedioDet_Result_NoRef> CostoPromedioRowsDet(string fechaIni, string fechaFin, bool esTodos)
-        {
-            try
-            {
-                // The dates are passed through as strings with no parsing here. Their format is
-                // whatever GetCostoPromedioDet accepts. ToList keeps conversion errors inside this
-                // try.
-                return GetConnection().GetCostoPromedioDet(fechaIni, fechaFin, esTodos).Select(ste => ste.ParseNoRef()).ToList();
-            }
-            catch (Exception ex)
-            {
-                EscribirLog(Errores(ex, "CostoPromedioRowsDet"));
-                return null;
-            }
         }
 
         #endregion

@@ -44,5 +44,17 @@ namespace Lansazo.WcfService
                     contexto.Database.ExecuteSqlCommand(System.Data.Entity.TransactionalBehavior.DoNotEnsureTransaction, sql);
             }
         }
+
+        // LansazoServiceRest.44.cs: GetIds(ids), the ids the client sends ("2t3t4"; none: all rows).
+        private static int[] GetIds(string ids) => APIUtilidades.ObtenerArrayDesdeString(ids);
+        // [end of LansazoServiceRest part]
+    }
+
+    // Text helpers under the names the REST files of issue 18 call them by.
+    internal static class LansazoServiceRestBTextExtensions
+    {
+        // LansazoServiceRest.44.cs: cantAcum.EsNumDec(out valor), true when the text is a decimal number.
+        internal static bool EsNumDec(this string texto, out decimal valor) => decimal.TryParse(texto, out valor);
+        // [end of text extensions]
     }
 }

@@ -18,6 +18,24 @@ namespace Lansazo.WcfService
     public partial interface IZSR_CostoPromedio
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VCostoPromHistoricoAgrupGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VCostoProm_Historico_Agrup_NoRef> VCostoPromHistoricoAgrupGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosByHistCosto?fechaCorte={fechaCorte}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<VInventariosHistoricoCosto_NoRef> InventariosByHistCosto(DateTime fechaCorte);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CostoPromedioHistSaveChanges?IdEncabMov={IdEncabMov}&costoProm={costoProm}&CostoAcum={CostoAcum}&cantAcum={cantAcum}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool CostoPromedioHistSaveChanges(int IdEncabMov, decimal costoProm, decimal CostoAcum, string cantAcum);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ValidarCostoByFecha?fechaCorte={fechaCorte}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -18,6 +18,96 @@ namespace Lansazo.WcfService
     public partial interface IZSR_HistoriaClinica
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Historia_Clinica_OdontologicaGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Historia_Clinica_Odontologia_NoRef> Historia_Clinica_OdontologicaGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Clientes_HistoriaClinica_Odontologia_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI Clientes_HistoriaClinica_Odontologia_SaveChanges_CREATE(Clientes_Historia_Clinica_Odontologia_NoRef GHOdontologia);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Clientes_HistoriaClinica_Odontologia_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI Clientes_HistoriaClinica_Odontologia_SaveChanges_UPDATE(Clientes_Historia_Clinica_Odontologia_NoRef GHOdontologia);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Clientes_HistoriaClinica_Odontologia_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI Clientes_HistoriaClinica_Odontologia_SaveChanges_DELETE(Clientes_Historia_Clinica_Odontologia_NoRef GHOdontologia);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EstadoDientes_Get?IdHistClin={IdHistClin}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Historia_Clinica_Odontologia_DienteDet_NoRef> EstadoDientes_Get(int IdHistClin);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Get_Convenciones", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Historia_Clinica_Odontologia_Convenciones_NoRef> Get_Convenciones();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "EstadoDientes_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI EstadoDientes_SaveChanges_CREATE(Clientes_Historia_Clinica_Odontologia_DienteDet_NoRef DetalleD);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "EstadoDientes_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI EstadoDientes_SaveChanges_UPDATE(Clientes_Historia_Clinica_Odontologia_DienteDet_NoRef DetalleD);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "EstadoDientes_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI EstadoDientes_SaveChanges_DELETE(Clientes_Historia_Clinica_Odontologia_DienteDet_NoRef DetalleD);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Historia_Clinica_Periodontograma_Get?idHistoriaClinica={idHistoriaClinica}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Historia_Clinica_Odontologia_Periodontograma_NoRef> Historia_Clinica_Periodontograma_Get(int idHistoriaClinica);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Historia_Clinica_Periodontograma_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI Historia_Clinica_Periodontograma_SaveChanges_CREATE(Clientes_Historia_Clinica_Odontologia_Periodontograma_NoRef periodontograma);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Historia_Clinica_Periodontograma_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI Historia_Clinica_Periodontograma_SaveChanges_UPDATE(Clientes_Historia_Clinica_Odontologia_Periodontograma_NoRef periodontograma);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Historia_Clinica_Periodontograma_SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI Historia_Clinica_Periodontograma_SaveChanges_DELETE(Clientes_Historia_Clinica_Odontologia_Periodontograma_NoRef periodontograma);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "HistoriaClinicaOdontologicaDientesFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Dictionary<int, int> HistoriaClinicaOdontologicaDientesFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VHistoriaClinicaGetEmail?idHistoriaClinica={idHistoriaClinica}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VHistoriaClinica_Email_NoRef> VHistoriaClinicaGetEmail(int idHistoriaClinica);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ListExamenes", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
