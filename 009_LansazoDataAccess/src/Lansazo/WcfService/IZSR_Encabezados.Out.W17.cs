@@ -135,11 +135,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 EncabezadosLLavesSaveChanges_CREATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "getListVEncabezados", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<VEncabezados_NoRef> getListVEncabezados();
     }
 }
