@@ -152,17 +152,6 @@ namespace Lansazo.WcfService
         #endregion
         #region Inventarios
 
-        // A failure returns 0, which is the same value as "no discount", so callers cannot tell an
-        // error from a product without a quantity discount.
-        public decimal GetDctoProducto(Int32 IdInventario, decimal cantidad, decimal valor) {
-            try {
-                return new Common().GetDctoProducto(IdInventario, cantidad, valor);
-            } catch (Exception ex) {
-                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
-                return 0;
-            }
-        }
-
         // This is the begin half of the APM pair. Its IAsyncResult must be passed to
         // EndInventariosFillsCombos_Async. On error it returns null and the callback is not
         // started here.
@@ -192,17 +181,6 @@ namespace Lansazo.WcfService
         public IEnumerable<Inventarios_Dctos_PorCantidades_NoRef> InventariosDctosGet(Int32 idInventario) {
             try {
                 return OpenCnn().InventariosDctosGet(idInventario).Select(p => p.ToNoRef());
-            } catch (Exception ex) {
-                Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
-                return null;
-            }
-        }
-
-        // Returns whatever array the data layer builds for this product and client. On error the
-        // result is null, not an empty array.
-        public string[] InventarioDetalladoGet(Int32 idInventario, string idCliente) {
-            try {
-                return OpenCnn().InventarioDetalladoGet(idInventario, idCliente);
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;

@@ -17,5 +17,53 @@ namespace Lansazo.WcfService
     [ServiceContract(Name = "ILansazoServiceRest")]
     public partial interface IZSR_ClientesZona1
     {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona1Get?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Zona1_NoRef> ClientesZona1Get(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesZona1SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesZona1SaveChanges_CREATE(Clientes_Zona1_NoRef ClienteZona1);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesZona1SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesZona1SaveChanges_UPDATE(Clientes_Zona1_NoRef ClienteZona1);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesZona1SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesZona1SaveChanges_DELETE(Clientes_Zona1_NoRef ClienteZona1);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona1Duplicada?IdZon1={IdZon1}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ClientesZona1Duplicada(int IdZon1);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona1Maxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int ClientesZona1Maxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona1Find?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Zona1_NoRef> ClientesZona1Find(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona1FillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ClientesZona1FillsCombos();
+
     }
 }

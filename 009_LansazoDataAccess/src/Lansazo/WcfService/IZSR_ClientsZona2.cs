@@ -18,6 +18,18 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ClientsZona2
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona2Get?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Get(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesZona2SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesZona2SaveChanges_CREATE(Clientes_Zona2_NoRef ClienteZona2);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesZona2Duplicada?IdZon2={IdZon2}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -11,12 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_InterfazPOS
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosFillsCombosByAgrup?TiposInv={TiposInv}&esOcul={esOcul}&idAgrup={idAgrup}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> InventariosFillsCombosByAgrup(string TiposInv, bool esOcul = false, string idAgrup = null);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "InterfazPosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_InterfazPOS
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosFillsCombosByAgrup?TiposInv={TiposInv}&esOcul={esOcul}&idAgrup={idAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> InventariosFillsCombosByAgrup(string TiposInv, bool esOcul = false, string idAgrup = null);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InterfazPosItemsOrdenMaxima?Usu={Usu}&Tipo={Tipo}&idAgrup={idAgrup}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

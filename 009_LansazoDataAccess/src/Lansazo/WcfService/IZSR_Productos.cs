@@ -65,7 +65,55 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> InventariosFillCombosByIdTipo(bool includeDisabledItems, string idTipoInv);
 
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 InventariosDctosSaveChanges_CREATE(Inventarios_Dctos_PorCantidades_NoRef invDcto);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 InventariosDctosSaveChanges_UPDATE(Inventarios_Dctos_PorCantidades_NoRef invDcto);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 InventariosDctosSaveChanges_DELETE(Inventarios_Dctos_PorCantidades_NoRef invDcto);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesInventariosCuposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_CREATE(Clientes_Inventarios_Cupos_NoRef cliCup);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesInventariosCuposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_UPDATE(Clientes_Inventarios_Cupos_NoRef cliCup);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesInventariosCuposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_DELETE(Clientes_Inventarios_Cupos_NoRef cliCup);
+
+        [OperationContract(AsyncPattern = true)]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosFillsCombos_Async?disable={disable}&campo={campo}&TiposInv={TiposInv}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IAsyncResult BeginInventariosFillsCombos_Async(bool disable, string campo, string TiposInv, AsyncCallback callback, object asyncStatus);
+
         IEnumerable<ProductosUI> EndInventariosFillsCombos_Async(IAsyncResult result);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosDctosGet?idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_Dctos_PorCantidades_NoRef> InventariosDctosGet(Int32 idInventario);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Agrupacion1FillsCombos", RequestFormat = WebMessageFormat.Json,
