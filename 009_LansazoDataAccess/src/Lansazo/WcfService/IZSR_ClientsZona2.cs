@@ -30,6 +30,18 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 ClientesZona2SaveChanges_CREATE(Clientes_Zona2_NoRef ClienteZona2);
 
         [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesZona2SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesZona2SaveChanges_UPDATE(Clientes_Zona2_NoRef ClienteZona2);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesZona2SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesZona2SaveChanges_DELETE(Clientes_Zona2_NoRef ClienteZona2);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesZona2Duplicada?IdZon2={IdZon2}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -40,6 +52,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int ClientesZona2Maxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona2Find?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Find(bool todos, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesZona2FillsCombos", RequestFormat = WebMessageFormat.Json,

@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ClientsZona3
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona3Get?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Zona3_NoRef> ClientesZona3Get(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ClientesZona3SaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -46,6 +52,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int ClientesZona3Maxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesZona3Find?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Zona3_NoRef> ClientesZona3Find(bool todos, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesZona3FillsCombos", RequestFormat = WebMessageFormat.Json,

@@ -18,10 +18,34 @@ namespace Lansazo.WcfService
     public partial interface IZSR_InventariosListas
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosListasGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_Listas_NoRef> InventariosListasGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InventariosListasDuplicada?InvList={InvList}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool InventariosListasDuplicada(int InvList);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosListaMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int InventariosListaMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosListaFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_Listas_NoRef> InventariosListaFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosListaFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> InventariosListaFillsCombos();
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetListasPropiedades?idLista={idLista}", RequestFormat = WebMessageFormat.Json,
@@ -34,6 +58,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, string idSucursal, int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos();
 
     }
 }
