@@ -48,6 +48,12 @@ namespace Lansazo.WcfService
         bool EmpresaDuplicada(int idEmpresad);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpresaRepresentanteContador?IdEmpresa={IdEmpresa}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        String EmpresaRepresentanteContador(int IdEmpresa);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmpresasFind?todos={todos}&nit={nit}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
