@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
 
                 lo_de_siempre(nvo);
 
-                resultado = new Common().UsuariosSave(nvo);                
+                resultado = new Common().UsuariosSaveChanges(nvo);                
             }
             catch (Exception ex)
             {

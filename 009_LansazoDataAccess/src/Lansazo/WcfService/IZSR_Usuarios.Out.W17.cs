@@ -15,23 +15,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 UsuariosSaveChanges_CREATE(Usuarios_NoRef usua);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 UsuariosSaveChanges_UPDATE(Usuarios_NoRef usua);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 UsuariosSaveChanges_DELETE(Usuarios_NoRef usua);
     }
 }

@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    // These operations stay out: their only wrappers (LansazoServiceRest.3.3.Common164.cs) call Common.164's reconciliation back ends (Common.164.ConciliacionBancariaTipoDebitoCredito.cs, .GetConciliacionContable.cs, .ConciliacionMatch.cs, .ConciliacionManual.cs, .AproximacionesConcilGet.cs), which go through the hidden string table StringTraductor.TraducirTexto (rule: not decoded).
     public partial interface IZSR_ConciliacionBancaria
     {
         [OperationContract]
