@@ -195,6 +195,78 @@ namespace Lansazo.WcfService
             }
             return mui;
         }
+
+        /// <summary>
+        /// Common.55.GetPermisosUsuarios_Result.cs: how the licence's roles and server (each
+        /// opened with "[") are given to the permissions procedure: closed and joined as the
+        /// licence joins them ("[roles]:[server]").
+        /// </summary>
+        private string FormatoRoles => "{0}]:{1}]";
+
+        /// <summary>
+        /// Common.56.GetPermisosControlesPorUsuarioeInterface.cs: how the permissions' server and
+        /// instance are given to the procedure: joined as the licence joins them ("server;instance").
+        /// </summary>
+        private string FormatoConexionPermisos => "{0};{1}";
+
+        /// <summary>
+        /// Common.54.UsuariosFillsCombos.cs: whether the user (its id, or its name) holds the menu
+        /// entry whose form is nomForm (MenuPorUsuario).
+        /// </summary>
+        private bool GetMenuAcceso(string usuario, string nomForm)
+        {
+            int idUsuario;
+            bool porId = int.TryParse(usuario, out idUsuario);
+            using (var dbContext = new MainEntities())
+            {
+                return dbContext.MenuPorUsuario.AsNoTracking().Any(m => m.Menu.NomForm == nomForm
+                    && (porId ? m.IdUsuario == idUsuario : m.Usuarios.NomUsuario == usuario));
+            }
+        }
+
+        /// <summary>
+        /// Common.72.InventariosActualizarPrecios.cs: writes the model of a price change (its code
+        /// and text) to the service's log.
+        /// </summary>
+        private void Buildlog(ModificacionUI_V2 modelo)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "InventariosActualizarPrecios: " + modelo.ErrorCode + " " + modelo.ErrorMessage);
+        }
+
+        /// <summary>
+        /// Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the account statement's rows of the
+        /// header idEncab (of the client idCliente, when given) at the cut date, GetEstadoCuenta.
+        /// </summary>
+        private List<GetEstadoCuenta_Result> LoadEstadoCuentaList(int? idEncab, int? idCliente, string fechaCorte)
+        {
+            return GetEstadoCuenta(idCliente, idEncab, fechaCorte);
+        }
+
+        /// <summary>
+        /// Common.76.LoadRegistroOrden.cs: the header idEncab for a list, described by its
+        /// document's code and its number (empty when there is no such header).
+        /// </summary>
+        private IEnumerable<EntidadBaseUI> EntidadBaseUIGet(int idEncab)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return (from e in dbContext.Encabezados.AsNoTracking()
+                        join d in dbContext.Documentos.AsNoTracking() on e.IdDocumento equals d.IdDocumento
+                        where e.IdEncab == idEncab
+                        select new { e.IdEncab, d.CodDocumento, e.NumDocumento }).ToList()
+                       .Select(x => new EntidadBaseUI { Codigo = x.IdEncab, Descripcion = x.CodDocumento + " " + x.NumDocumento, VActiva = true })
+                       .ToList();
+            }
+        }
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: whether a save validates first (the switch ValidarDatos, Common.Saving.cs).</summary>
+        private bool IsSynchronizing() => ValidarDatos;
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the reply of a save, its code and its message.</summary>
+        private static ModificacionUI_V2 Responde(int codigo, string mensaje) => new ModificacionUI_V2(codigo, mensaje);
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the name of the class whose operation failed, at the head of its log entry.</summary>
+        private string WhatAmI() => GetType().Name + ": ";
     }
 }
 
@@ -208,5 +280,45 @@ namespace Lansazo.WcfService
         {
             return new HashSet<T>(lista).SetEquals(otra);
         }
+
+        /// <summary>
+        /// Common.80.ContabilizacionesSaveChanges.cs: records, once the accounting rule is saved,
+        /// its stored state (id, code, name, whether active) in the service's log, and gives its
+        /// id for the save's reply.
+        /// </summary>
+        public static int CreateAudit(this Contabilizaciones con)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "Contabilizaciones " + con.ChangeTracker.State + ": " + con.IdContab + " " + con.CodContab + " " + con.NomContab + (con.EsActivo ? " activa" : " inactiva"));
+            return con.IdContab;
+        }
+    }
+}
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The texts of a save's replies and log entries (Common.80.ContabilizacionesSaveChanges.cs).</summary>
+    public static class VerBaseDatos
+    {
+        public sealed class Respuestas
+        {
+            /// <summary>A save that wrote nothing (Common.NoSeHanRealizadoCambios).</summary>
+            public string NoCambios => Common.NoSeHanRealizadoCambios;
+
+            /// <summary>What stands between the error and its stack trace in a log entry.</summary>
+            public string GrabarError => " | ";
+        }
+
+        private static readonly Respuestas respuestas = new Respuestas();
+
+        public static Respuestas Response() => respuestas;
+    }
+}
+
+namespace Lansazo.Utilidades
+{
+    public static partial class Utilidad
+    {
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: writes an error to the service's log.</summary>
+        public static void GrabarError(string mensaje) => Lansazo.General.LansazoLog.WriteEntry("ERROR", mensaje);
     }
 }
