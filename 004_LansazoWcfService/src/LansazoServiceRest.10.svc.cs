@@ -105,7 +105,7 @@ namespace Lansazo.WcfService
                 // in the payload.
                 extraAssignment(uDt);
 
-                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(false), uDt);
+                uDtOut = new Common(false).DocElectronicosSaveChanges(uDt);
             }
             catch (Exception e)
             { Log.Error(e); uDtOut = null; }
@@ -188,7 +188,7 @@ namespace Lansazo.WcfService
                 DateTime DateIniEmision = toDate(fechaini);
                 DateTime DateFinEmision = toDate(fechafin);
 
-                return DocElectronicos.GetDocElectronicos(c, todos, DateIniRecep, DateFinRecep, DateIniEmision, DateFinEmision,
+                return c.DocElectronicosFind(todos, DateIniRecep, DateFinRecep, DateIniEmision, DateFinEmision,
                     prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }

@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// attached files do not loop or duplicate.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class DocElectronicos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class DocElectronicos : IObjectWithEstate, INotifyPropertyChanged
     {
         [DataMember]
         public int IdDoc 
