@@ -9,12 +9,6 @@ namespace Lansazo.WcfService
     // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
     public partial interface IZS_Productos
     {
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> Agrupacion1FillsCombos();
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
-
         /// <summary>
         /// Takes a product id, a quantity and a value, all three decimal except the id, and returns
         /// a decimal.
