@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_PermisosInterfacesUsuarios
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetPermisosUsuarios_Result?IdUsuario={IdUsuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetPermisosUsuarios_Result_NoRef> GetPermisosUsuarios_Result(int IdUsuario);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PermisosUsuariosFind?todos={todos}&idUsuario={idUsuario}&esEspecial={esEspecial}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -42,6 +48,18 @@ namespace Lansazo.WcfService
         string getNomClaseInterfaz(int id);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetPermisosControlesPorUsuarioeInterface?idusuario={idusuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<PermisosControlesUI> GetPermisosControlesPorUsuarioeInterface(int idusuario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetPermisosControlesPorUsuarioGrid?idusuario={idusuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Permisos_ControlesPorUsuarios_Grid_NoRef> GetPermisosControlesPorUsuarioGrid(int idusuario);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "verifUsuariosGrid", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -64,6 +82,18 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         bool PermisosUsuariosGridSaveChanges_DELETE(Permisos_ControlesPorUsuarios_Grid_NoRef per);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetPermisosPorUsuarioeInterface?idusuario={idusuario}&idcontrol={idcontrol}&idinterface={idinterface}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        PermisosControlesUI GetPermisosPorUsuarioeInterface(int idusuario, int idcontrol, int idinterface);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "PermisosPorControlSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool PermisosPorControlSaveChanges_UPDATE(PermisosControlesUI perCon);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PermisosInterfacesFind", RequestFormat = WebMessageFormat.Json,

@@ -11,12 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Usuarios
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosFillsCombos?todos={todos}&esRol={esRol}&esEspecial={esEspecial}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "UsuariosSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

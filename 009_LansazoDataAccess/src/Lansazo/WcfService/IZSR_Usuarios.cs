@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Usuarios
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosFillsCombos?todos={todos}&esRol={esRol}&esEspecial={esEspecial}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> UsuariosFillsCombos(bool todos, string esRol, string esEspecial);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "UsuariosFillsCombosByActivo", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
