@@ -23,5 +23,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         decimal SaldoPuntosGet(int idCliente);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetClientesPuntos?fechaFin={fechaFin}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetClientesPuntos_Result_NoRef> GetClientesPuntos(string fechaFin, string idCliente);
+
     }
 }

@@ -12,14 +12,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_DocElectronicos
     {
         [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosGet?ids={ids}", 
-            Method = "GET", 
-            RequestFormat = WebMessageFormat.Json, 
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<DocElectronicos_NoRef> DocElectronicosGet(string ids);
-
-        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosSaveChanges", 
             BodyStyle = WebMessageBodyStyle.Bare,
             RequestFormat = WebMessageFormat.Json,
@@ -57,17 +49,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json, 
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosFind?todos={todos}&fechaIniRecep={fechaIniRecep}&fechaFinRecep={fechaFinRecep}&fechaIni={fechaIni}&fechaFin={fechaFin}&prefijo={prefijo}&nroDoc={nroDoc}&tipoDoc={tipoDoc}&nitEmisor={nitEmisor}&tipoDocSincro={tipoDocSincro}&nitReceptor={nitReceptor}", 
-            Method = "GET", 
-            RequestFormat = WebMessageFormat.Json, 
-            ResponseFormat = WebMessageFormat.Json, 
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<DocElectronicos_NoRef>
-                DocElectronicosFind(bool todos, string fechaIniRecep, string fechaFinRecep, string fechaIni,
-                                                string fechaFin, string prefijo, string nroDoc, string tipoDoc, 
-                                                string nitEmisor, string tipoDocSincro, string nitReceptor);
 
         [OperationContract]
         [WebInvoke(UriTemplate = "v2/DocElectronicosFind?todos={todos}&fechaIniRecep={fechaIniRecep}&fechaFinRecep={fechaFinRecep}&fechaIni={fechaIni}&fechaFin={fechaFin}&prefijo={prefijo}&nroDoc={nroDoc}&tipoDoc={tipoDoc}&nitEmisor={nitEmisor}&tipoDocSincro={tipoDocSincro}&nitReceptor={nitReceptor}&estadoDoc={estadoDoc}",

@@ -24,5 +24,17 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         ResponseGPTChat GetAnswerFromChatGpt(string prompt);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetImageFromChatGpt?prompt={prompt}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        ResponseGPTImage GetImageFromChatGpt(string prompt);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetImageFromVelvilin?prompt={prompt}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        ResponseGPTImage GetImageFromVelvilin(string prompt);
+
     }
 }
