@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    // Out of the build: EncPagoDetByPlantillas (LansazoServiceRest.14.EncPagoDetByPlantillas.cs) calls Common.EncPagoDetByPlantillas(idencab), and nothing tells which payment details of a header its templates give: no procedure, table or column bears the name.
     public partial interface IZSR_FormasDePago
     {
         [OperationContract]
