@@ -290,22 +290,6 @@ namespace Lansazo.WcfService
 
         #region Documentos
 
-        // A null txtObjects is treated as an empty array, so each string is wrapped in a Texto
-        // only when present.
-        public DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects)
-        {
-            try
-            {
-                var db = JxcBLL.Db;
-                return db.EncabezadosInitialDoc((txtObjects ?? new string[0]).Select(r => new Texto(r)));
-            }
-            catch (Exception ex)
-            {
-                Log.Error(ex);
-                return null;
-            }
-        }
-
         #endregion Documentos
 
         #region EncabezadosTipos

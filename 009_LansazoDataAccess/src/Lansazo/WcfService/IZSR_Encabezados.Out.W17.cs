@@ -119,12 +119,6 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezadosCont_NoRef> VEncabezadosContFind(bool todos, string cuentas, string clientes, string ccostos, string documentos, string deducible, string rangoini, string rangofin, string fechaini, string fechafin);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosInitialDoc", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosLLavesFind?todos={todos}&documento={documento}&empresa={empresa}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
