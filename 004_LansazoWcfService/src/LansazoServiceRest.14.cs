@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
 
         /// <summary>
         /// This shared body serves create, update and delete. It copies the DTO into a fresh
-        /// entity, saves it, and then runs the specific action on that same entity. Failures here
+        /// entity, runs the specific action (the record state) on it, and then saves it. Failures here
         /// are handled through ZLog and return null, so the callers' own catch blocks never receive
         /// them.
         /// </summary>
@@ -29,13 +29,11 @@ namespace Lansazo.WcfService
                 {
                     Encabezados_NoRef.CopyTo(Encabezado, EncabezadosTmp);
                     var db = GetLansazoBd();
-                    // The save runs before the action, so the action sees EncabezadosTmp in
-                    // whatever state the save left it. Its result is returned even though the
-                    // action also runs.
-                    var retorno = db.EncabezadosSaveChanges_Save(EncabezadosTmp);
-
-                    // The action is optional. A null action only saves.
+                    // The action is optional. A null action only saves. It runs before the save,
+                    // so the save sees the record state it sets.
                     actionQueryExec?.Invoke(EncabezadosTmp);
+
+                    var retorno = db.EncabezadosSaveChanges(EncabezadosTmp);
 
                     return retorno;
                 } while (false);
