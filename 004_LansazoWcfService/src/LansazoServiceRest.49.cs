@@ -26,7 +26,7 @@ namespace Lansazo.WcfService
                 // only the new entity and relies on what the action has set on it.
                 this.GetModificarMetadata<PlantillasImpresionesCodigosDeBarras>(plantilla, registroNuevo, action);
 
-                id = new Common().PlantillasCodeBarSaveChanges(registroNuevo);
+                id = new Common().PlantillasNombreCodeBarSaveChanges(registroNuevo);
             }
             catch (Exception ex)
             {
@@ -289,23 +289,6 @@ namespace Lansazo.WcfService
             {
                 error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
                 return false;
-            }
-        }
-
-        /// <summary>
-        /// Returns null on failure, so callers must check for null before reading the tuple's
-        /// items.
-        /// </summary>
-        public Tuple<bool, List<int>, List<int>> MaximosYMinimosUpdateAlertas(int idUsuario)
-        {
-            try
-            {
-                return new Common().MaximosYMinimosUpdateAlertas(idUsuario);
-            }
-            catch (Exception ex)
-            {
-                error.ControlarError(error.GetProcedimiento(ex.StackTrace), error.GetId(ex), ex.StackTrace, error.GetMensaje(ex));
-                return null;
             }
         }
 

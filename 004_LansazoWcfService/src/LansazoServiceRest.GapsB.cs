@@ -47,6 +47,18 @@ namespace Lansazo.WcfService
 
         // LansazoServiceRest.44.cs: GetIds(ids), the ids the client sends ("2t3t4"; none: all rows).
         private static int[] GetIds(string ids) => APIUtilidades.ObtenerArrayDesdeString(ids);
+        // LansazoServiceRest.49.cs: GetModificarMetadata<X>(copia, registroNuevo, accion) fills the new row from the
+        // client's copy and runs the action that marks it: SetNuevoMetadata (added), SetModificarMetadata (modified),
+        // SetBorrarMetadata (deleted).
+        private void GetModificarMetadata<T>(object copia, T registro, Action<T> accion) where T : class
+        {
+            NoRefCopy.CopyProperties(copia, registro);
+            accion(registro);
+        }
+
+        private void SetNuevoMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsAdded();
+        private void SetModificarMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsModified();
+        private void SetBorrarMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsDeleted();
         // [end of LansazoServiceRest part]
     }
 

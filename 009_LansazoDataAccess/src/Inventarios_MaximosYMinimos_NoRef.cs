@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Plain data record for an item's stock limits; the class itself checks nothing, so ordering
     /// between CantMinima, PuntoReorden and CantMaxima is not enforced here.
     /// </summary>
-    public class Inventarios_MaximosYMinimos_NoRef
+    public partial class Inventarios_MaximosYMinimos_NoRef
     {
         public Inventarios_MaximosYMinimos_NoRef() { }
         public int IdMaximo { get; set; }

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Esta clase define los campos de la tabla Inventarios_Precios_Personalizados
     /// </summary>
-    public class Inventarios_Precios_Personalizados_NoRef
+    public partial class Inventarios_Precios_Personalizados_NoRef
     {
         /// <summary>
         /// Obtiene o asigna el id de precio personalizado

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// notification and no serialization attributes. Setters store any value unchecked, so nothing
     /// here enforces that CantMinima is at most CantMaxima or that PuntoReorden lies between them.
     /// </summary>
-    public class VMaximosYMinimos_NoRef
+    public partial class VMaximosYMinimos_NoRef
     {
         private int _IdMaximo;
         private int _IdInventario;

@@ -29,12 +29,45 @@ namespace Lansazo.WcfService
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasNombreCodeBarGet?idPlantilla={idPlantilla}", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         PlantillasImpresionesCodigosDeBarras PlantillasNombreCodeBarGet(int idPlantilla);
 
+        /// <summary>
+        /// Create, update and delete share one URI template and are told apart only by HTTP verb.
+        /// Changing one template without the others splits the resource.
+        /// </summary>
+        [OperationContractAttribute, WebInvoke(Method = "POST", UriTemplate = "PlantillasNombreCodeBarSaveChanges", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json, BodyStyle = WebMessageBodyStyle.Bare)]
+        int PlantillasNombreCodeBarSaveChanges_CREATE(PlantillasImpresionesCodigosDeBarras_NoRef plantilla);
+
+        /// <summary>
+        /// Bare means the JSON body is the template object itself, not wrapped in a property named
+        /// after the parameter.
+        /// </summary>
+        [OperationContractAttribute, WebInvoke(Method = "PUT", UriTemplate = "PlantillasNombreCodeBarSaveChanges", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json, BodyStyle = WebMessageBodyStyle.Bare)]
+        int PlantillasNombreCodeBarSaveChanges_UPDATE(PlantillasImpresionesCodigosDeBarras_NoRef plantilla);
+
+        [OperationContractAttribute, WebInvoke(Method = "DELETE", UriTemplate = "PlantillasNombreCodeBarSaveChanges", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json, BodyStyle = WebMessageBodyStyle.Bare)]
+        int PlantillasNombreCodeBarSaveChanges_DELETE(PlantillasImpresionesCodigosDeBarras_NoRef plantilla);
+
         #endregion
 
         #region ========================= PLANTILLAS CODIGOS DE BARRAS DETALLE =========================
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasCodeBar_DetGet?idPlantilla={idPlantilla}", BodyStyle = WebMessageBodyStyle.WrappedRequest, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         PlantillasImpresionesCodigosDeBarras_Det PlantillasCodeBar_DetGet(int idPlantilla);
+
+        /// <summary>
+        /// The detail operations follow the same one-template, verb-dispatched pattern as the
+        /// header operations above.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "PlantillasCodeBar_DetSaveChanges", BodyStyle = WebMessageBodyStyle.Bare, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        EntidadBaseUI PlantillasCodeBar_DetSaveChanges_CREATE(PlantillasImpresionesCodigosDeBarras_Det_NoRef CodeBar_Det);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "PlantillasCodeBar_DetSaveChanges", BodyStyle = WebMessageBodyStyle.Bare, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        EntidadBaseUI PlantillasCodeBar_DetSaveChanges_UPDATE(PlantillasImpresionesCodigosDeBarras_Det_NoRef CodeBar_Det);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "PlantillasCodeBar_DetSaveChanges", BodyStyle = WebMessageBodyStyle.Bare, RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
+        EntidadBaseUI PlantillasCodeBar_DetSaveChanges_DELETE(PlantillasImpresionesCodigosDeBarras_Det_NoRef CodeBar_Det);
 
         /// <summary>
         /// This removes the template's detail lines by id from the query string. DELETE carries no

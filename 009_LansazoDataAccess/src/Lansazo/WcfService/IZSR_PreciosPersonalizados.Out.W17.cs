@@ -27,17 +27,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 PreciosPerSaveChanges_DELETE(Inventarios_Precios_Personalizados_NoRef precio);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "PreciosPerFind?todos={todos}&IdSucursal={IdSucursal}&IdAgrup={IdAgrup}&IdInventario={IdInventario}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Precios_Personalizados_NoRef> PreciosPerFind(bool todos, string IdSucursal, string IdAgrup, string IdInventario);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "PreciosPerGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Precios_Personalizados_NoRef> PreciosPerGet(string ids);
     }
 }

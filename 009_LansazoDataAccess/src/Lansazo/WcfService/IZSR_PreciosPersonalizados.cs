@@ -17,5 +17,17 @@ namespace Lansazo.WcfService
     [ServiceContract(Name = "ILansazoServiceRest")]
     public partial interface IZSR_PreciosPersonalizados
     {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PreciosPerFind?todos={todos}&IdSucursal={IdSucursal}&IdAgrup={IdAgrup}&IdInventario={IdInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_Precios_Personalizados_NoRef> PreciosPerFind(bool todos, string IdSucursal, string IdAgrup, string IdInventario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PreciosPerGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_Precios_Personalizados_NoRef> PreciosPerGet(string ids);
+
     }
 }
