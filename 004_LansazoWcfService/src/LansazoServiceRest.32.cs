@@ -40,7 +40,7 @@ namespace Lansazo.WcfService
 
                 // The cost-center id is compared against the idTercero column of the assignment
                 // row. The result is true if the contract already has a row for that tercero.
-                return db.Nomina_Contratos_CentroCostos.Any(x => x.idTercero == idCentroCosto && x.idContrato == idContrato);
+                return db.Nomina_Contratos_CentroCostos.Any(x => x.IdCentroCosto == idCentroCosto && x.IdContrato == idContrato);
               
 
             }
@@ -64,7 +64,7 @@ namespace Lansazo.WcfService
 
                 // This is an IQueryable projection returned without ToList, so the query runs when
                 // the caller enumerates it, after this try block has exited.
-                return db.Nomina_Contratos_CentroCostos.Where(x => x.idContrato == idContrato).Select(x=> new Nomina_Contratos_CentroCostos_NoRef(x));
+                return db.Nomina_Contratos_CentroCostos.Where(x => x.IdContrato == idContrato).Select(x=> new Nomina_Contratos_CentroCostos_NoRef(x));
 
             }
             catch (Exception e)

@@ -311,30 +311,6 @@ namespace Lansazo.WcfService
         List<GetVacaciones_Result_NoRef> NominaVacacionesGet(int idEncab, int idCliente);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaCentrosCostosDuplicada?idCentroCosto={idCentroCosto}&idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool NominaCentrosCostosDuplicada(int idCentroCosto, int idContrato);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaCentroCostosGet?idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_Contratos_CentroCostos_NoRef> NominaCentroCostosGet(int idContrato);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_CREATE(Nomina_ItemsProgramados_NoRef item);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_UPDATE(Nomina_ItemsProgramados_NoRef item);
-
-        [OperationContract]
         [WebInvoke(Method = "DELETE", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -234,10 +234,34 @@ namespace Lansazo.WcfService
         int NominaCentrosCostosSaveChanges_DELETE(Nomina_Contratos_CentroCostos NCentro);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaCentrosCostosDuplicada?idCentroCosto={idCentroCosto}&idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaCentrosCostosDuplicada(int idCentroCosto, int idContrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaCentroCostosGet?idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Contratos_CentroCostos_NoRef> NominaCentroCostosGet(int idContrato);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaItemsProgramadosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Nomina_ItemsProgramados_NoRef> NominaItemsProgramadosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_CREATE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_UPDATE(Nomina_ItemsProgramados_NoRef item);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,

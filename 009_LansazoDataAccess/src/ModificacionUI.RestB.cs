@@ -1,0 +1,17 @@
+namespace Lansazo.DataAccess
+{
+    // LansazoServiceRest.32.cs: new ModificacionUI_V2("Ocurrió un error", (int)ModificacionUI.OperacionesUI.Error), the reply
+    // of a save that failed: its message and the error code (1, as the service's ResultadosEnum.Error).
+    public partial class ModificacionUI
+    {
+        public enum OperacionesUI
+        {
+            Error = 1
+        }
+    }
+
+    public partial class ModificacionUI_V2
+    {
+        public ModificacionUI_V2(string errorMessage, int errorCode) : this(errorCode, errorMessage) { }
+    }
+}
