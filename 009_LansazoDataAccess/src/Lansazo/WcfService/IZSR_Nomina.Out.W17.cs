@@ -41,12 +41,6 @@ namespace Lansazo.WcfService
         bool NominaBasesSaveChanges_DELETE(DataAccess.Nomina_Bases_NoRef nb);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesGet?IdBases={IdBases}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<DataAccess.Nomina_Bases_NoRef> NominaBasesGet(string IdBases);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -63,12 +57,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool NominaMovimientosItemsSaveChanges_DELETE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionFind?todos={todos}&idPlantilla={idPlantilla}&idBase={idBase}&idItem={idItem}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<DataAccess.Nomina_Configuracion_NoRef> NominaConfiguracionFind(bool todos, string idPlantilla, string idBase, string idItem);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -105,12 +93,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI NominaConfiguracionCuentasSaveChanges_DELETE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesPorContratoGet?idConfig={idConfig}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<DataAccess.Nomina_Bases_PorContrato_NoRef> NominaBasesPorContratoGet(int idConfig);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaMovimientosGet?IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,

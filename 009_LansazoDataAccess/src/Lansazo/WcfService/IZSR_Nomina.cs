@@ -30,10 +30,22 @@ namespace Lansazo.WcfService
         bool NominaBasesDelete(int idBase);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesGet?IdBases={IdBases}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Bases_NoRef> NominaBasesGet(string IdBases);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaBasesMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int NominaBasesMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionFind?todos={todos}&idPlantilla={idPlantilla}&idBase={idBase}&idItem={idItem}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Configuracion_NoRef> NominaConfiguracionFind(bool todos, string idPlantilla, string idBase, string idItem);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionesDeleteAll?IdConfig={IdConfig}", RequestFormat = WebMessageFormat.Json,
@@ -46,6 +58,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<DataAccess.NominaBasesItemsPersonalizadosAndPorContratoUI> NominaBasesItemsPersonalizadaGet(string IdBase, int IdConfig, int idPlantilla, string operacion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesPorContratoGet?idConfig={idConfig}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Bases_PorContrato_NoRef> NominaBasesPorContratoGet(int idConfig);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaBasesFillCombos", RequestFormat = WebMessageFormat.Json,
