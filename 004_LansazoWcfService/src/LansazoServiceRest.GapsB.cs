@@ -59,6 +59,18 @@ namespace Lansazo.WcfService
         private void SetNuevoMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsAdded();
         private void SetModificarMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsModified();
         private void SetBorrarMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsDeleted();
+        // LansazoServiceRest.27.cs: XmlSistemaDefaultEmpresa.ConexionBDprincipal(), the back end of the company's main
+        // database: Common (as LansazoServiceRest.BackEnd.Wrappers.cs gives it under the other versions' names).
+        private static class XmlSistemaDefaultEmpresa
+        {
+            internal static Common ConexionBDprincipal() => new Common();
+        }
+
+        // LansazoServiceRest.27.cs: XmlContextDml<X_NoRef, X>.Save(copia, entidad), the client's copy onto the new row.
+        private static class XmlContextDml<TCopia, TEntidad> where TCopia : class where TEntidad : class
+        {
+            internal static void Save(TCopia copia, TEntidad entidad) => NoRefCopy.CopyProperties(copia, entidad);
+        }
         // [end of LansazoServiceRest part]
     }
 

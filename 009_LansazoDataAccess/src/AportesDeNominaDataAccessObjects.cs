@@ -206,7 +206,7 @@ namespace Lansazo.DataAccess
     /// Same fields without data contract, change events or tracker. Assigning a value here never
     /// marks anything modified.
     /// </summary>
-    public class VAportesNomina_NoRef
+    public partial class VAportesNomina_NoRef
     {
         private string _NomClasif;
         private int _IdClasif;

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// One entry of a tax due-date calendar. Plain get/set properties with no validation, so any
     /// value (including a null description or an unset date) is stored as given.
     /// </summary>
-    public class Calendario_Impuestos_NoRef
+    public partial class Calendario_Impuestos_NoRef
     {
         private int idCalImpto;
         /// <summary>

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// A copy of the same fields without change tracking, notifications or serialization
     /// attributes; setting a key here leaves the navigation properties untouched.
     /// </summary>
-    public class Encabezados_Aportes_Fijos_NoRef
+    public partial class Encabezados_Aportes_Fijos_NoRef
     {
         public int IdEncabAporte { get; set; }
         public int IdEncab { get; set; }

@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
 	/// Plain counterpart of GetClienteHistDiag_Result: same nullable ids, no serialization
 	/// attributes, and setters that always assign.
 	/// </summary>
-	public class GetClienteHistDiag_Result_NoRef
+	public partial class GetClienteHistDiag_Result_NoRef
 	{
 		private int? idRipDiagnostico;
 

@@ -447,7 +447,7 @@ namespace Lansazo.DataAccess
 	using System;
 	using System.Runtime.Serialization;
 	
-	public class GetDesprendibleNomina_Result_NoRef
+	public partial class GetDesprendibleNomina_Result_NoRef
 	{
     	public int IdCLiente { get; set; }
     

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess {
     /// Attribute-free copy of the amortization record with the same fields and types. Keep it in
     /// step with the contract class when adding or removing members.
     /// </summary>
-    public class GetTablaAmortizacion_Result_NoRef {
+    public partial class GetTablaAmortizacion_Result_NoRef {
         /// <summary>
         /// Non-nullable int: 0 when unset.
         /// </summary>

@@ -393,7 +393,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of the record with no change tracking, change events or link upkeep; setting
     /// IdBalanza here never touches Inventarios_Balanzas, so key and link can differ.
     /// </summary>
-    public class Inventarios_Balanzas_PorEquipo_NoRef
+    public partial class Inventarios_Balanzas_PorEquipo_NoRef
     {
         private int _idAuto;
         private string _nomEquipo;

@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain data record for a payroll classification; no property validates its value, so any rule
     /// on these fields is kept by whoever fills or reads the object.
     /// </summary>
-    public class Nomina_Clasificacion_NoRef
+    public partial class Nomina_Clasificacion_NoRef
     {
         /// <summary>
         /// Constructor sets nothing: every collection starts null, not empty, so callers must check

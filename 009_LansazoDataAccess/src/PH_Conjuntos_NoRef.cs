@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain version of the complex with no change tracking, notifications or fixup; keys and
     /// navigations are independent and nothing keeps them consistent.
     /// </summary>
-    public class PH_Conjuntos_NoRef
+    public partial class PH_Conjuntos_NoRef
     {
         private Ciudades_NoRef _ciudades;
         /// <summary>

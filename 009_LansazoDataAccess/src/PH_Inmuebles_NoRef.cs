@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain data record with no logic of its own. Virtual members let a subclass, such as a
     /// lazy-loading proxy, override the navigation properties.
     /// </summary>
-    public class PH_Inmuebles_NoRef
+    public partial class PH_Inmuebles_NoRef
     {
         public int IdInmueble { get; set; }
         public string NumMatricula { get; set; }

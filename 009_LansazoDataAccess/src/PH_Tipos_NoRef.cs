@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
     /// Plain copy of a unit type without change tracking, notification or link fixup. Items in
     /// PH_Inmuebles get no link back to this record.
     /// </summary>
-    public  class PH_Tipos_NoRef
+    public partial class PH_Tipos_NoRef
     {
         private int _idtipo;
         private string _nomtipo;

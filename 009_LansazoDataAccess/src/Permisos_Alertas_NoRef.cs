@@ -4,7 +4,7 @@ namespace Lansazo.DataAccess
     /// Untracked mirror of Permisos_Alertas for plain data use. Its collections are not kept
     /// consistent with the linked records.
     /// </summary>
-    public class Permisos_Alertas_NoRef
+    public partial class Permisos_Alertas_NoRef
     {
         public Permisos_Alertas_NoRef() { }
         public int IdPermAlerta { get; set; }

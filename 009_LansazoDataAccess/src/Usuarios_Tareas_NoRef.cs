@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Lansazo.DataAccess
 {
-    public class Usuarios_Tareas_NoRef
+    public partial class Usuarios_Tareas_NoRef
     {
         /// <summary>
         /// The constructor sets nothing, so Citas_Clientes and Usuarios_Tareas1 stay null until

@@ -118,7 +118,7 @@ namespace Lansazo.DataAccess
     /// plain type and writes every public read/write property. Repeated instances are written as
     /// separate copies, with no shared ids.
     /// </summary>
-    public class GetPermisosAlertas_Result_NoRef
+    public partial class GetPermisosAlertas_Result_NoRef
     {
         private int _idPermAlerta;
         private string _nomPermAlerta;
