@@ -223,6 +223,50 @@ namespace Lansazo.WcfService
                     && (porId ? m.IdUsuario == idUsuario : m.Usuarios.NomUsuario == usuario));
             }
         }
+
+        /// <summary>
+        /// Common.72.InventariosActualizarPrecios.cs: writes the model of a price change (its code
+        /// and text) to the service's log.
+        /// </summary>
+        private void Buildlog(ModificacionUI_V2 modelo)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "InventariosActualizarPrecios: " + modelo.ErrorCode + " " + modelo.ErrorMessage);
+        }
+
+        /// <summary>
+        /// Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the account statement's rows of the
+        /// header idEncab (of the client idCliente, when given) at the cut date, GetEstadoCuenta.
+        /// </summary>
+        private List<GetEstadoCuenta_Result> LoadEstadoCuentaList(int? idEncab, int? idCliente, string fechaCorte)
+        {
+            return GetEstadoCuenta(idCliente, idEncab, fechaCorte);
+        }
+
+        /// <summary>
+        /// Common.76.LoadRegistroOrden.cs: the header idEncab for a list, described by its
+        /// document's code and its number (empty when there is no such header).
+        /// </summary>
+        private IEnumerable<EntidadBaseUI> EntidadBaseUIGet(int idEncab)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return (from e in dbContext.Encabezados.AsNoTracking()
+                        join d in dbContext.Documentos.AsNoTracking() on e.IdDocumento equals d.IdDocumento
+                        where e.IdEncab == idEncab
+                        select new { e.IdEncab, d.CodDocumento, e.NumDocumento }).ToList()
+                       .Select(x => new EntidadBaseUI { Codigo = x.IdEncab, Descripcion = x.CodDocumento + " " + x.NumDocumento, VActiva = true })
+                       .ToList();
+            }
+        }
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: whether a save validates first (the switch ValidarDatos, Common.Saving.cs).</summary>
+        private bool IsSynchronizing() => ValidarDatos;
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the reply of a save, its code and its message.</summary>
+        private static ModificacionUI_V2 Responde(int codigo, string mensaje) => new ModificacionUI_V2(codigo, mensaje);
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the name of the class whose operation failed, at the head of its log entry.</summary>
+        private string WhatAmI() => GetType().Name + ": ";
     }
 }
 
@@ -236,5 +280,45 @@ namespace Lansazo.WcfService
         {
             return new HashSet<T>(lista).SetEquals(otra);
         }
+
+        /// <summary>
+        /// Common.80.ContabilizacionesSaveChanges.cs: records, once the accounting rule is saved,
+        /// its stored state (id, code, name, whether active) in the service's log, and gives its
+        /// id for the save's reply.
+        /// </summary>
+        public static int CreateAudit(this Contabilizaciones con)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "Contabilizaciones " + con.ChangeTracker.State + ": " + con.IdContab + " " + con.CodContab + " " + con.NomContab + (con.EsActivo ? " activa" : " inactiva"));
+            return con.IdContab;
+        }
+    }
+}
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The texts of a save's replies and log entries (Common.80.ContabilizacionesSaveChanges.cs).</summary>
+    public static class VerBaseDatos
+    {
+        public sealed class Respuestas
+        {
+            /// <summary>A save that wrote nothing (Common.NoSeHanRealizadoCambios).</summary>
+            public string NoCambios => Common.NoSeHanRealizadoCambios;
+
+            /// <summary>What stands between the error and its stack trace in a log entry.</summary>
+            public string GrabarError => " | ";
+        }
+
+        private static readonly Respuestas respuestas = new Respuestas();
+
+        public static Respuestas Response() => respuestas;
+    }
+}
+
+namespace Lansazo.Utilidades
+{
+    public static partial class Utilidad
+    {
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: writes an error to the service's log.</summary>
+        public static void GrabarError(string mensaje) => Lansazo.General.LansazoLog.WriteEntry("ERROR", mensaje);
     }
 }

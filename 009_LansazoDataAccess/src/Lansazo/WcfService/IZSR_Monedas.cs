@@ -31,6 +31,12 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> MonedasFillsCombosById(string idMonedas);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Moneda_TRMDuplicado?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        decimal Moneda_TRMDuplicado(int idMoneda, string fecha);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "Moneda_TRMSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -95,6 +101,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool MonedasDuplicada(int idMon);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "MonedasFind?todos={todos}&codigo={codigo}&descripcion={descripcion}&abrev={abrev}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Monedas_NoRef> MonedasFind(bool todos, string codigo, string descripcion, string abrev);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MonedaTRMActualGet?idMoneda={idMoneda}&fecha={fecha}", RequestFormat = WebMessageFormat.Json,
