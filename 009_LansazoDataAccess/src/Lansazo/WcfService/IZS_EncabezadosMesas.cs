@@ -17,6 +17,14 @@ namespace Lansazo.WcfService
         [OperationContract]
         int EncabezadosMesaMaxima();
 
+        /// <summary>
+        /// Attribute order has no effect; this is obsolete just like the other pre-V2 SaveChanges
+        /// operations.
+        /// </summary>
+        [OperationContract]
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        EntidadBaseUI EncabezadosMesasSaveChanges(Encabezados_Mesas encMesas);
+
         [OperationContract]
         ModificacionUI_V2 EncabezadosMesasSaveChanges_V2(Encabezados_Mesas encMesas);
 

@@ -48,5 +48,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Impuestos_Versiones> ImpuestosVersionesFind(bool todos, string codigo, string descripcion);
 
+        /// <summary>
+        /// Detail counterpart of ValorImpto, taking the same kind of string filters but without
+        /// versions, line map or factor.
+        /// </summary>
+        [OperationContract]
+        List<GenerarImptosDet_Result> ValorImptoDet(string txrfechaIni, string txtfechaFin, 
+            string txtEmpresas, string funcion, string idCliExc, string txtCiud, int? idcli);
+
     }
 }

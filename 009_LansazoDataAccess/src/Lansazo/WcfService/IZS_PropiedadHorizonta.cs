@@ -79,6 +79,9 @@ namespace Lansazo.WcfService
         IEnumerable<PHTercerosUI> PHInmueblesByInqFillsCombos(int IdInqilino);
 
         [System.ServiceModel.OperationContract]
+        IEnumerable<PHTercerosUI> PHInmueblesByPropFillsCombos(int IdPropietario);
+
+        [System.ServiceModel.OperationContract]
         IEnumerable<EntidadBaseUI> PHCodeudorSelect(int IdInmueble);
 
         /// <summary>
