@@ -27,35 +27,7 @@ namespace Lansazo.WcfService
     {
         #region IZS_Nomina
 
-        // Every operation in this partial class has the same shape: forward to Common (the
-        // facade), and on any exception log the method name, message and stack
-        // trace through BLUtilidades.Error, then return a neutral value. No exception crosses the
-        // service boundary, so callers only ever see the neutral value.
-        public EntidadBaseUI NominaMotivosRetiroSaveChanges(Nomina_Motivos_Retiro NomMotRet)
-        {
-            // A null result means the save threw. The caller cannot tell that apart from a facade
-            // that returned null on purpose, so the log is the only record of what failed.
-            try
-            { return General.ConvertFromNewV2ToEntidadBaseUI(new Common().NominaMotivosRetiroSaveChanges(NomMotRet)); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                return null;
-            }
-        }
 
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_V2(Nomina_Motivos_Retiro NomMotRet)
-        {
-            try
-            { return new Common().NominaMotivosRetiroSaveChanges(NomMotRet); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                return null;
-            }
-        }
 
         #region Liquidacion Nomina
         
@@ -67,15 +39,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Nomina Electronica
-        // On failure this returns null in place of a RespuestaDocumentos, so download callers must
-        // handle a null response as well as any error state the response itself carries.
-        public RespuestaDocumentos DescargarNomina(int idDetalle)
-        {
-            try{ return new Common().DescargarNomina(idDetalle); }
-            catch (Exception ex){
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})",BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                return null;}
-        }
 
         #endregion
 
@@ -87,34 +50,7 @@ namespace Lansazo.WcfService
 
         #region Importaciones
         
-        // A false result means the header failed electronic-invoice validation or the validation
-        // threw, and callers see both as a rejection.
-        public bool EncabezadoImport_ValidateFactElec(Encabezados encImp)
-        {
-            try
-            {
-                return new Common().EncabezadoImport_ValidateFactElec(encImp);
-            }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
 
-                return false;
-            }
-        }
-
-        public List<EntidadBaseUI> ImportarClientesAsociacion(List<EntidadBaseUI> liCliAs, out string arreglo)
-        {
-            try
-            { return new Common().ImportarClientesAsociacion(liCliAs, out arreglo); }
-            catch (Exception ex)
-            {
-                BLUtilidades.Error(string.Format("Error al ejecutar el {0}. ({1} - {2})", 
-                    BRHelpers.GetCurrentMethod(), ex.Message, ex.StackTrace));
-                arreglo = null;
-                return null;
-            }
-        }
 
         #endregion
 

@@ -13,9 +13,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_Auditorias
     {
         [OperationContract]
-        List<Encabezados> AuditoriaEncabezadosGetCast(int[] IdEncabs);
-
-        [OperationContract]
         List<Encabezados_Mov> AuditoriaEncabezadosMovGetCast(int IdEncab);
 
         [OperationContract]

@@ -19,6 +19,9 @@ namespace Lansazo.WcfService
         #region EncabezadosAudit
 
         [OperationContract]
+        List<Encabezados> AuditoriaEncabezadosGetCast(int[] IdEncabs);
+
+        [OperationContract]
         IEnumerable<Audit_Encabezados> AuditoriaEncabezadosGet(int IdEncab);
         #endregion EncabezadosAudit
 

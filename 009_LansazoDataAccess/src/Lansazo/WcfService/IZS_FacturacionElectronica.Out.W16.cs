@@ -241,9 +241,6 @@ namespace Lansazo.WcfService
         RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab);
 
         [OperationContract]
-        RespuestaDocumentos DescargarNomina(int idDetalle);
-
-        [OperationContract]
         IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombos(int[] idsDetalleRel);
 
         [OperationContract]

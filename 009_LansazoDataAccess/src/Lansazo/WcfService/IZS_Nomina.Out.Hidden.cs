@@ -10,5 +10,12 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         string GetNominaCuentasItems(int IdItem);
+
+        [OperationContract]
+        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
+        Lansazo.DataAccess.EntidadBaseUI NominaMotivosRetiroSaveChanges(Lansazo.DataAccess.Nomina_Motivos_Retiro NomMotRet);
+
+        [OperationContract]
+        Lansazo.DataAccess.ModificacionUI_V2 NominaMotivosRetiroSaveChanges_V2(Lansazo.DataAccess.Nomina_Motivos_Retiro NomMotRet);
     }
 }

@@ -23,12 +23,5 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool GenerarMovVacaciones(List<Lansazo.DataAccess.LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab);
-
-        [OperationContract]
-        [System.Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        Lansazo.DataAccess.EntidadBaseUI NominaMotivosRetiroSaveChanges(Lansazo.DataAccess.Nomina_Motivos_Retiro NomMotRet);
-
-        [OperationContract]
-        Lansazo.DataAccess.ModificacionUI_V2 NominaMotivosRetiroSaveChanges_V2(Lansazo.DataAccess.Nomina_Motivos_Retiro NomMotRet);
     }
 }

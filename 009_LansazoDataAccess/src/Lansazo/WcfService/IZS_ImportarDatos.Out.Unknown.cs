@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: what their back ends call is told by no file (each Remove line of 004_LansazoWcfService/Lansazo.WcfService.csproj names the member).
     public partial interface IZS_ImportarDatos
     {
        [OperationContract]
