@@ -33,18 +33,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public ModificacionUI_V2 DocElectronicosEquivalenciasSaveChanges(DocElectronicos_Equivalencias doc)
-        {
-            try
-            {
-                return new Common().DocElectronicosEquivalenciasSaveChanges(doc);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DocElectronicosEquivalenciasSaveChanges", exc.StackTrace), exc.Message);
-            }
-        }
 
         public ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc)
         {

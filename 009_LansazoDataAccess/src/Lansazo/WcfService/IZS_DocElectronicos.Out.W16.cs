@@ -9,19 +9,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_DocElectronicos
     {
         /// <summary>
-        /// Both save versions are exposed. This one returns ModificacionUI and _V2 returns
-        /// ModificacionUI_V2.
-        /// </summary>
-        [OperationContract]
-        ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc);
-
-        [OperationContract]
-        ModificacionUI_V2 DocElectronicosSaveChanges_V2(DocElectronicos doc);
-
-        [OperationContract]
-        ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc);
-
-        /// <summary>
         /// Every filter is optional. WCF does not carry these default values over to generated
         /// proxies, so callers there pass null for the filters they leave unused.
         /// </summary>
@@ -53,8 +40,5 @@ namespace Lansazo.WcfService
         string tipoDocSincro = null,
         string nitReceptor = null,
         string estadoDoc = null);
-
-        [OperationContract]
-        ModificacionUI_V2 DocElectronicosEquivalenciasSaveChanges(DocElectronicos_Equivalencias doc);
     }
 }

@@ -14,6 +14,19 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<DocElectronicos> DocElectronicosGet(int[] ids);
 
+        /// <summary>
+        /// Both save versions are exposed. This one returns ModificacionUI and _V2 returns
+        /// ModificacionUI_V2.
+        /// </summary>
+        [OperationContract]
+        ModificacionUI DocElectronicosSaveChanges(DocElectronicos doc);
+
+        [OperationContract]
+        ModificacionUI_V2 DocElectronicosSaveChanges_V2(DocElectronicos doc);
+
+        [OperationContract]
+        ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc);
+
         [OperationContract]
         bool DocElectronicosDuplicada(int idDoc);
 
