@@ -119,18 +119,6 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezadosCont_NoRef> VEncabezadosContFind(bool todos, string cuentas, string clientes, string ccostos, string documentos, string deducible, string rangoini, string rangofin, string fechaini, string fechafin);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosInitialDoc", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosSinMovs?idElaboro={idElaboro}&IdDocumento={IdDocumento}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<int> EncabezadosSinMovs(int idElaboro, int IdDocumento);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosLLavesFind?todos={todos}&documento={documento}&empresa={empresa}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -141,35 +129,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 EncabezadosLLavesSaveChanges_CREATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_UPDATE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosLLavesSaveChanges_DELETE(Encabezados_Llaves_NoRef llave);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncRestringidoPorLLave", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        string[] EncRestringidoPorLLave(Encabezados_NoRef enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosClientesUpdate", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadosClientesUpdate(List<int> ListEncab, string Clientes);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "getListVEncabezados", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<VEncabezados_NoRef> getListVEncabezados();
     }
 }

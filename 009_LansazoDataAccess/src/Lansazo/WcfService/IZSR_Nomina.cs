@@ -30,10 +30,22 @@ namespace Lansazo.WcfService
         bool NominaBasesDelete(int idBase);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesGet?IdBases={IdBases}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Bases_NoRef> NominaBasesGet(string IdBases);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaBasesMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int NominaBasesMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionFind?todos={todos}&idPlantilla={idPlantilla}&idBase={idBase}&idItem={idItem}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Configuracion_NoRef> NominaConfiguracionFind(bool todos, string idPlantilla, string idBase, string idItem);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionesDeleteAll?IdConfig={IdConfig}", RequestFormat = WebMessageFormat.Json,
@@ -46,6 +58,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<DataAccess.NominaBasesItemsPersonalizadosAndPorContratoUI> NominaBasesItemsPersonalizadaGet(string IdBase, int IdConfig, int idPlantilla, string operacion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaBasesPorContratoGet?idConfig={idConfig}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.Nomina_Bases_PorContrato_NoRef> NominaBasesPorContratoGet(int idConfig);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaBasesFillCombos", RequestFormat = WebMessageFormat.Json,
@@ -234,10 +252,70 @@ namespace Lansazo.WcfService
         int NominaCentrosCostosSaveChanges_DELETE(Nomina_Contratos_CentroCostos NCentro);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaCentrosCostosDuplicada?idCentroCosto={idCentroCosto}&idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaCentrosCostosDuplicada(int idCentroCosto, int idContrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaCentroCostosGet?idContrato={idContrato}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Contratos_CentroCostos_NoRef> NominaCentroCostosGet(int idContrato);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaItemsProgramadosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Nomina_ItemsProgramados_NoRef> NominaItemsProgramadosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_CREATE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_UPDATE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_BasesItems", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_BasesItems(Nomina_BasesItems Nomina_BasesItem);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Add_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Update_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Update_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Delete_Nomina_Contratos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        void Delete_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ItemsReteFteSaveChanges", RequestFormat = WebMessageFormat.Json,

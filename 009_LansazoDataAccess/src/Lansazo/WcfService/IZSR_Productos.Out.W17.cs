@@ -11,12 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Productos
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "CrearCuposProductos?idCliente={idCliente}&fechaIni={fechaIni}&fechaFin={fechaFin}&cantidad={cantidad}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool CrearCuposProductos(int idCliente, string fechaIni, string fechaFin, decimal cantidad);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CuposProductosGet?idCliente={idCliente}&fecha={fecha}&idInv={idInv}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -135,77 +129,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<ProductosUI> InventariosFillsCombos(bool disable, string campo, string TiposInv);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosDctosSaveChanges_CREATE(Inventarios_Dctos_PorCantidades_NoRef invDcto);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosDctosSaveChanges_UPDATE(Inventarios_Dctos_PorCantidades_NoRef invDcto);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 InventariosDctosSaveChanges_DELETE(Inventarios_Dctos_PorCantidades_NoRef invDcto);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ClientesInventariosCuposSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_CREATE(Clientes_Inventarios_Cupos_NoRef cliCup);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ClientesInventariosCuposSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_UPDATE(Clientes_Inventarios_Cupos_NoRef cliCup);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesInventariosCuposSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ClientesInventariosCuposSaveChanges_DELETE(Clientes_Inventarios_Cupos_NoRef cliCup);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetDctoProducto?IdInventario={IdInventario}&cantidad={cantidad}&valor={valor}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        decimal GetDctoProducto(Int32 IdInventario, decimal cantidad, decimal valor);
-
-        [OperationContract(AsyncPattern = true)]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosFillsCombos_Async?disable={disable}&campo={campo}&TiposInv={TiposInv}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IAsyncResult BeginInventariosFillsCombos_Async(bool disable, string campo, string TiposInv, AsyncCallback callback, object asyncStatus);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventariosDctosGet?idInventario={idInventario}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Dctos_PorCantidades_NoRef> InventariosDctosGet(Int32 idInventario);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "InventarioDetalladoGet?idInventario={idInventario}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string[] InventarioDetalladoGet(Int32 idInventario, string idCliente);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Agrupacion1FillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> Agrupacion1FillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "Agrupacion2FillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> Agrupacion2FillsCombos();
     }
 }

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // The names that the REST files of issue 18 (LansazoServiceRest.20 to .57 and the named files) call under
+    // their versions' names, joined to what the project already holds (as LansazoServiceRest.Gaps.cs does for
+    // the others).
+    public partial class LansazoServiceRest
+    {
+        // LansazoServiceRest.Inventarios_Unidades.cs: bbno.uStringVacio(texto), "an empty value means no filter".
+        private static class bbno
+        {
+            internal static bool uStringVacio(string texto) => string.IsNullOrEmpty(texto);
+        }
+
+        // LansazoServiceRest_IFRS.cs: BuildRiesgoEntity(riesgo, marca), the risk's save in the form of its neighbour
+        // BuildIntervaloEntity: the client's copy becomes the entity, the caller's action marks it, Common saves it.
+        private EntidadBaseUI BuildRiesgoEntity(IFRS_Riesgos_Deterioro_NoRef riesgo, Action<IFRS_Riesgos_Deterioro> actionChangesInContext)
+        {
+            try
+            {
+                IFRS_Riesgos_Deterioro ries = new IFRS_Riesgos_Deterioro();
+                ConversorJsonTipos.ReferenciaToIFRSRiesgo(riesgo, ries);
+                actionChangesInContext(ries);
+                return new Common().IFRSRiesgosSaveChanges(ries);
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.LogException(ex.ToString());
+                return null;
+            }
+        }
+
+        // LansazoServiceRest.56.cs: Conexiones.SqlExecute(sql), the statement run as written on the company's database
+        // (name=MainEntities); outside a transaction, as ALTER LOGIN requires.
+        private static class Conexiones
+        {
+            internal static void SqlExecute(string sql)
+            {
+                using (MainEntities contexto = ContextFactory.CreateContext())
+                    contexto.Database.ExecuteSqlCommand(System.Data.Entity.TransactionalBehavior.DoNotEnsureTransaction, sql);
+            }
+        }
+
+        // LansazoServiceRest.44.cs: GetIds(ids), the ids the client sends ("2t3t4"; none: all rows).
+        private static int[] GetIds(string ids) => APIUtilidades.ObtenerArrayDesdeString(ids);
+        // LansazoServiceRest.49.cs: GetModificarMetadata<X>(copia, registroNuevo, accion) fills the new row from the
+        // client's copy and runs the action that marks it: SetNuevoMetadata (added), SetModificarMetadata (modified),
+        // SetBorrarMetadata (deleted).
+        private void GetModificarMetadata<T>(object copia, T registro, Action<T> accion) where T : class
+        {
+            NoRefCopy.CopyProperties(copia, registro);
+            accion(registro);
+        }
+
+        private void SetNuevoMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsAdded();
+        private void SetModificarMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsModified();
+        private void SetBorrarMetadata<T>(T registro) where T : IObjectWithEstate => registro.MarkAsDeleted();
+        // LansazoServiceRest.27.cs: XmlSistemaDefaultEmpresa.ConexionBDprincipal(), the back end of the company's main
+        // database: Common (as LansazoServiceRest.BackEnd.Wrappers.cs gives it under the other versions' names).
+        private static class XmlSistemaDefaultEmpresa
+        {
+            internal static Common ConexionBDprincipal() => new Common();
+        }
+
+        // LansazoServiceRest.27.cs: XmlContextDml<X_NoRef, X>.Save(copia, entidad), the client's copy onto the new row.
+        private static class XmlContextDml<TCopia, TEntidad> where TCopia : class where TEntidad : class
+        {
+            internal static void Save(TCopia copia, TEntidad entidad) => NoRefCopy.CopyProperties(copia, entidad);
+        }
+        // [end of LansazoServiceRest part]
+    }
+
+    // Text helpers under the names the REST files of issue 18 call them by.
+    internal static class LansazoServiceRestBTextExtensions
+    {
+        // LansazoServiceRest.44.cs: cantAcum.EsNumDec(out valor), true when the text is a decimal number.
+        internal static bool EsNumDec(this string texto, out decimal valor) => decimal.TryParse(texto, out valor);
+        // [end of text extensions]
+    }
+}
