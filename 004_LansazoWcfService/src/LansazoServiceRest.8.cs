@@ -41,12 +41,12 @@ namespace Lansazo.WcfService
         {
             // Each public save method wraps the shared helper, logs anything that escapes it and
             // returns null, so callers must treat null as failure.
-            try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return this.ProcessClientesZona2(ClienteZona2, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public ModificacionUI_V2 ClientesZona2SaveChanges_DELETE(Clientes_Zona2_NoRef ClienteZona2)
         {
-            try { return this.ApplyClientesZona2Change(ClienteZona2, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return this.ProcessClientesZona2(ClienteZona2, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<Clientes_Zona2_NoRef> ClientesZona2Find(bool todos, string codigo, string descripcion)
@@ -90,68 +90,13 @@ namespace Lansazo.WcfService
             try { return new Common().InventariosListasGet(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
-        // Shared path for create, update and delete of price lists: copy the NoRef object into a
-        // new Inventarios_Listas, mark its state with op, then save. The mark comes after CopyTo.
-        ModificacionUI_V2 ApplyInventariosListasChange(Inventarios_Listas_NoRef entity, Action<Inventarios_Listas> op)
-        {
-            ModificacionUI_V2 resp = null;
-            try
-            {
-                Inventarios_Listas r = new Inventarios_Listas();
-                entity.CopyTo(r);
-                op(r);
-
-                resp = new Common().InventariosListasSaveChanges(r);
-            }
-            catch (Exception e)
-            {
-                // A failed save is logged and reported to the caller as null, not as an exception.
-                Logger.LogError(e.LogError());
-                resp = null;
-            }
-            return resp;
-        }
-
-        /// <summary>
-        /// Guarda un Inventarios_Listas (INSERT)
-        /// </summary>
-        /// <param name="InventarioLista">Inventarios_Listas con sus cambios</param>
-        /// <returns>Retorna ModificacionUI con la respuesta</returns>
-        public ModificacionUI_V2 InventariosListasSaveChanges_CREATE(Inventarios_Listas_NoRef InventarioLista)
-        {
-            // MarkAsAdded makes the save an insert.
-            try { return this.ApplyInventariosListasChange(InventarioLista, r => r.MarkAsAdded()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
-        }
-
-        /// <summary>
-        /// Guarda un Inventarios_Listas (UPDATE)
-        /// </summary>
-        /// <param name="InventarioLista">Inventarios_Listas con sus cambios</param>
-        /// <returns>Retorna ModificacionUI con la respuesta</returns>
-        public ModificacionUI_V2 InventariosListasSaveChanges_UPDATE(Inventarios_Listas_NoRef InventarioLista)
-        {
-            // MarkAsModified makes the save an update.
-            try { return this.ApplyInventariosListasChange(InventarioLista, r => r.MarkAsModified()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
-        }
-
-        /// <summary>
-        /// Guarda un Inventarios_Listas (DELETE)
-        /// </summary>
-        /// <param name="InventarioLista">Inventarios_Listas con sus cambios</param>
-        /// <returns>Retorna ModificacionUI con la respuesta</returns>
-        public ModificacionUI_V2 InventariosListasSaveChanges_DELETE(Inventarios_Listas_NoRef InventarioLista)
-        {
-            // MarkAsDeleted makes the save a delete.
-            try { return this.ApplyInventariosListasChange(InventarioLista, r => r.MarkAsDeleted()); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
-        }
-
         /// <summary>
         /// Máximo valor de Inventarios_Listas + 1
         /// </summary>
         public int InventariosListaMaxima()
         {
             // On error this returns 0 instead of a next code.
-            try { return Inventarios_Listas_Op.Maxima(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
+            try { return new Common().InventariosListaMaxima(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return 0; }
         }
 
         /// <summary>
@@ -164,7 +109,7 @@ namespace Lansazo.WcfService
         public IEnumerable<Inventarios_Listas_NoRef> InventariosListaFind(bool todos, string codigo, string descripcion)
         {
             // ToList runs the query inside the try, so errors become null.
-            try { return Inventarios_Listas_Op.Find(Db.New(Connect: true), todos, codigo, descripcion).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosListaFind(todos, codigo, descripcion).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         /// <summary>
@@ -172,14 +117,14 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<EntidadBaseUI> InventariosListaFillsCombos()
         {
-            try { return Inventarios_Listas_Op.FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosListaFillsCombos(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos()
         {
             // Uses Inventarios_Op rather than Inventarios_Listas_Op, although it sits in the price
             // list region.
-            try { return Inventarios_Op.Tipos_FillsCombos(Db.New(Connect: true)); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosTiposFillsCombos(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         #endregion

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their wrappers or back ends write texts or constants through the hidden tables (ResourceStrings, Lookup.GetInt, StringTraductor, CodigosDeError(n), ResourceLoader.GetString2), which are not decoded.
+    public partial interface IZS_Menu
+    {
+        /// <summary>
+        /// esTodos and startStr filter the returned list; the name alone does not limit the count.
+        /// </summary>
+        [OperationContract]
+        List<VMenuUserSelect> MenuFromUserTopTen(int userId, string startStr, bool esTodos);
+    }
+}
