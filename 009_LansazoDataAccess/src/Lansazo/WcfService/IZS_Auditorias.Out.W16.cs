@@ -13,12 +13,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_Auditorias
     {
         [OperationContract]
-        List<Encabezados_Mov> AuditoriaEncabezadosMovGetCast(int IdEncab);
-
-        [OperationContract]
-        List<Encabezados_Cont> AuditoriaEncabezadosContGetCast(int IdEncab);
-
-        [OperationContract]
         IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
 
         /// <summary>

@@ -36,6 +36,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<VEncabezadosMov> AuditoriaEncabezadosMovFind(int IdEncab);
 
+        [OperationContract]
+        List<Encabezados_Mov> AuditoriaEncabezadosMovGetCast(int IdEncab);
+
         #endregion EncabezadosMovAudit
 
         #region EncabezadosContAudit
@@ -47,6 +50,9 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         IEnumerable<Audit_Encabezados_Cont> AuditoriaEncabezadosContGet(int? IdEncabCont, int? IdEncab = null);
+
+        [OperationContract]
+        List<Encabezados_Cont> AuditoriaEncabezadosContGetCast(int IdEncab);
 
         #endregion EncabezadosContAudit
 

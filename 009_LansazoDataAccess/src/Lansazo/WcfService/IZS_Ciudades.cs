@@ -40,6 +40,15 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> CiudadesFillsCombosdep(bool todos, int id);
 
         [OperationContract]
+        IEnumerable<EntidadBaseUI> CiudadesFillsCombosByPais(int idPais);
+
+        /// <summary>
+        /// disable is passed through with the id list, as in CiudadesFillsCombos.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<EntidadBaseUI> CiudadesFillsCombosById(bool disable, int[] IdCiudades);
+
+        [OperationContract]
         IEnumerable<EntidadBaseUI> CiudadesFillsCombos(bool disable);
     }
 }

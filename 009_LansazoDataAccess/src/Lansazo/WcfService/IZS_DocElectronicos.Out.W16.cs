@@ -9,22 +9,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_DocElectronicos
     {
         /// <summary>
-        /// Every filter is optional. WCF does not carry these default values over to generated
-        /// proxies, so callers there pass null for the filters they leave unused.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<DocElectronicos> DocElectronicosFind(bool todos, DateTime? fechaIniRecep = null,
-        DateTime? fechaFinRecep = null,
-        DateTime? fechaIni = null,
-        DateTime? fechaFin = null,
-        string prefijo = null,
-        string nroDoc = null,
-        string tipoDoc = null,
-        string nitEmisor = null,
-        string tipoDocSincro = null,
-        string nitReceptor = null);
-
-        /// <summary>
         /// Returns VDocElectronicos instead of DocElectronicos and adds an estadoDoc filter. The
         /// same rule about defaults applies.
         /// </summary>

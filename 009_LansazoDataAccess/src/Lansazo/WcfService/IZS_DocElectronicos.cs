@@ -30,6 +30,22 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool DocElectronicosDuplicada(int idDoc);
 
+        /// <summary>
+        /// Every filter is optional. WCF does not carry these default values over to generated
+        /// proxies, so callers there pass null for the filters they leave unused.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<DocElectronicos> DocElectronicosFind(bool todos, DateTime? fechaIniRecep = null,
+        DateTime? fechaFinRecep = null,
+        DateTime? fechaIni = null,
+        DateTime? fechaFin = null,
+        string prefijo = null,
+        string nroDoc = null,
+        string tipoDoc = null,
+        string nitEmisor = null,
+        string tipoDocSincro = null,
+        string nitReceptor = null);
+
         [OperationContract]
         IEnumerable<Parametros_Recursos> DocElectronicosRecursoFind(bool todos, string idDoc, string idTipo);
 

@@ -43,5 +43,12 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<EntidadBaseUI> InventariosTiposFillsCombos();
+
+        /// <summary>
+        /// Returns two parallel arrays, nullable values and flags, for one item, list and customer;
+        /// the branch is optional.
+        /// </summary>
+        [OperationContract]
+        Tuple<decimal?[], bool[]> GetListasPropiedadesAll(int idInventario, int idLista, int? idSucursal, int idCliente);
     }
 }

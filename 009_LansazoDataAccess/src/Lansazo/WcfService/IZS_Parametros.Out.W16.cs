@@ -8,9 +8,6 @@ namespace Lansazo.WcfService
 	// These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
 	public partial interface IZS_Parametros
 	{
-        [OperationContract]
-        Dictionary<int, string> ParametrosFindAll();
-
         /// <summary>
         /// The asynchronous pattern pairs this Begin method with
         /// EndParametrosFindorDefaultByDocs_Async. WCF exposes the pair as a single operation named

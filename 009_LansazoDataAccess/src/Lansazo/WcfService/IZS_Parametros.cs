@@ -32,6 +32,9 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         bool ParametrosSaveIndividualChange(Parametros par, string grupo = null, string descripcion = null);
+
+        [OperationContract]
+        Dictionary<int, string> ParametrosFindAll();
         
 
 

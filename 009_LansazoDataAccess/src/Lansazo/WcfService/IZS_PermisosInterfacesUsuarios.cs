@@ -31,6 +31,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<PermisosControlesUI> GetPermisosControlesPorUsuarioeInterface(int idusuario);
 
+        [OperationContract]
+        List<Permisos_ControlesPorUsuarios_Grid> GetPermisosControlesPorUsuarioGrid(int idusuario);
+
         /// <summary>
         /// Takes a grid permission record and returns a record of the same type.
         /// </summary>
@@ -38,6 +41,12 @@ namespace Lansazo.WcfService
         Permisos_ControlesPorUsuarios_Grid verifUsuariosGrid(Permisos_ControlesPorUsuarios_Grid liPer);
         [OperationContract]
         bool PermisosUsuariosGridSaveChanges(Permisos_ControlesPorUsuarios_Grid per);
+
+        /// <summary>
+        /// Looks up one permission entry by the combination of user, control and interface ids.
+        /// </summary>
+        [OperationContract]
+        PermisosControlesUI GetPermisosPorUsuarioeInterface(int idusuario, int idcontrol, int idinterface);
 
         [OperationContract]
         bool PermisosPorControlSaveChanges(PermisosControlesUI perCon);
