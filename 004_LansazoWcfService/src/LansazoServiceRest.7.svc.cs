@@ -78,12 +78,6 @@ namespace Lansazo.WcfService
 
         //*************  MOTIVOS DE RETIRO *************
 
-        public string GetNominaCuentasItems(int IdItem)
-        {
-            try { return new Common().GetNominaCuentasItems(IdItem); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> GetNominaMotivosRetiro(string ids)
         {
             try
@@ -108,42 +102,6 @@ namespace Lansazo.WcfService
             // Returns 0 on failure, which callers cannot tell apart from a genuine zero.
             try { return new Common(true).NominaMovRetMaxima(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return 0; }
-        }
-
-        // Shared path for create, update and delete of termination reasons. Starts from the data
-        // layer's base entity so defaults it sets are kept for fields the copy does not overwrite.
-        private ModificacionUI_V2 ApplyMotivoRetiroChanges(Nomina_Motivos_Retiro_NoRef NomMotRet, Action<Nomina_Motivos_Retiro> actSave)
-        {
-            ModificacionUI_V2 resp = null;
-            try
-            {
-                Nomina_Motivos_Retiro nomMotRet = new Nomina_Motivos_Retiro();
-                NomMotRet.CopyTo(nomMotRet);
-                actSave(nomMotRet);
-
-                Common oUser = new Common(true);
-                resp = new Common().NominaMotivosRetiroSaveChanges(nomMotRet);
-            }
-            catch (Exception ex) { LogService.LogError(ex.ToString()); resp = new ModificacionUI_V2(0, ex.GetDetail()); }
-            return resp;
-        }
-
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_CREATE(Nomina_Motivos_Retiro_NoRef NomMotRet)
-        {
-            try { return ApplyMotivoRetiroChanges(NomMotRet, AddMotivosRetiro); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_UPDATE(Nomina_Motivos_Retiro_NoRef NomMotRet)
-        {
-            try { return ApplyMotivoRetiroChanges(NomMotRet, UpdateMotivosRetiro); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_DELETE(Nomina_Motivos_Retiro_NoRef NomMotRet)
-        {
-            try { return ApplyMotivoRetiroChanges(NomMotRet, DeleteMotivosRetiro); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion)

@@ -318,6 +318,36 @@ namespace Lansazo.WcfService
         void Delete_Nomina_Contratos(Nomina_Contratos Nomina_Contrato);
 
         [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_DELETE(Nomina_ItemsProgramados_NoRef item);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsProgramadosFind?todos={todos}&contrato={contrato}&tipo={tipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_ItemsProgramados_NoRef> NominaItemsProgramadosFind(bool todos, string contrato, string tipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetNominaItemsProgramados?idContrato={idContrato}&fechaIni={fechaIni}&fechaFin={fechaFin}&esSinFiltro={esSinFiltro}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetNominaItemsProgramados_Result_NoRef> GetNominaItemsProgramados(int idContrato, string fechaIni, string fechaFin, bool esSinFiltro);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetReteFteDet?idEncab={idEncab}&fechaIni1={fechaIni1}&fechaFin1={fechaFin1}&fechaIni2={fechaIni2}&fechaFin2={fechaFin2}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetReteFteDet_Result_NoRef> GetReteFteDet(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetReteFteTotal?idEncab={idEncab}&fechaIni1={fechaIni1}&fechaFin1={fechaFin1}&fechaIni2={fechaIni2}&fechaFin2={fechaFin2}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetReteFteTotal_Result_NoRef> GetReteFteTotal(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ItemsReteFteSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -342,10 +372,28 @@ namespace Lansazo.WcfService
         int NominaReteSaveChanges_DELETE(Nomina_Movimientos nomMov);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombosByRete?idcontrato={idcontrato}&IdEncab={IdEncab}&disable={disable}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaTiposReteFteFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> NominaTiposReteFteFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetArchivoUgpp?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetInformeUGPP_Result_NoRef> GetArchivoUgpp(string fechaIni, string fechaFin, string idEmpresas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetAportanteUgpp?idtercero={idtercero}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetAportanteUgpp_Result_NoRef> GetAportanteUgpp(string idtercero);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "TiposAportantesUgppFillCombos", RequestFormat = WebMessageFormat.Json,
@@ -366,10 +414,28 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> NominaMotivosRetiroFillCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetNominaMotivosRetiro?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Motivos_Retiro_NoRef> GetNominaMotivosRetiro(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaMovRetMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NominaMovRetMaxima();
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaMotRetiroDuplicado?IdMotRet={IdMotRet}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool NominaMotRetiroDuplicado(int IdMotRet);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaMotivosRetiroFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "GuardarAgregarNoRefer_Nomina_Comisiones_Configuracion", RequestFormat = WebMessageFormat.Json,
