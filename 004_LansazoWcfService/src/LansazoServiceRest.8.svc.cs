@@ -104,18 +104,18 @@ namespace Lansazo.WcfService
         // An empty idInventario is sent as null rather than 0, so BL_CostoPromedio receives no
         // specific item. Any other text goes through Funciones.ValInt. FechaFin is passed on as
         // the caller's string, unparsed.
-        public void CalcularCostoPromedioGeneral(string FechaFin, string idInventario, bool esTodos, bool esRecal) => BL_CostoPromedio.LlamarDeForm(TemporalParaActualizarConexion(), FechaFin,
+        public void CalcularCostoPromedioGeneral(string FechaFin, string idInventario, bool esTodos, bool esRecal) => TemporalParaActualizarConexion().CalcularCostoPromActGeneral(FechaFin,
             !Funciones.EstaVacia(idInventario) ? Funciones.ValInt(idInventario) : (int?)null, esTodos, esRecal);
 
         // The inventory id is handled as in CalcularCostoPromedioGeneral: empty text becomes null,
         // and anything else goes through ValInt. No exception is caught here, so a failure reaches
         // the service caller.
         public void CalcularCostoVentaPromedio(string FechaFin, string IdInventario, bool esTodos) =>
-            BL_CostoPromedio.LlamarCostoDeVenta(TemporalParaActualizarConexion(), FechaFin, !Funciones.EstaVacia(IdInventario) ? Funciones.ValInt(IdInventario) : (int?)null, esTodos);
+            TemporalParaActualizarConexion().CalcularCostoVentaPromedio(FechaFin, !Funciones.EstaVacia(IdInventario) ? Funciones.ValInt(IdInventario) : (int?)null, esTodos);
 
         // Removes the cost records for the given end date. There is no try/catch, so errors are
         // not logged here.
-        public void CostoPromDeleteALL(string FechaFin) => BL_CostoPromedio.CostoProm_DELETEALL(TemporalParaActualizarConexion(), FechaFin);
+        public void CostoPromDeleteALL(string FechaFin) => TemporalParaActualizarConexion().CostoPromDeleteALL(FechaFin);
 
         public IEnumerable<Codigos_Impresoras_NoRef> CodigosImpresorasGet(string ids)
         {
@@ -151,7 +151,7 @@ namespace Lansazo.WcfService
                 // The action must run before the save, because the save only persists what the
                 // action has set on the entity.
                 accion(codigo);
-                ent = BL_CodigosImpresoras.SaveChanges_CREATE(TemporalParaActualizarConexion(), codigo);
+                ent = TemporalParaActualizarConexion().CodigosImpresorasSaveChanges(codigo);
             }
             catch (Exception e)
             {
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyPrinterCodeChange(cod, (c) => BL_CodigosImpresoras.Act_CREATE(c));
+                return ApplyPrinterCodeChange(cod, (c) => c.MarkAsAdded());
             }
             catch (Exception e)
             {
@@ -182,7 +182,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyPrinterCodeChange(cod, (c) => BL_CodigosImpresoras.Act_UPDATE(c));
+                return ApplyPrinterCodeChange(cod, (c) => c.MarkAsModified());
             }
             catch (Exception e)
             {
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyPrinterCodeChange(cod, (c) => BL_CodigosImpresoras.Act_DELETE(c));
+                return ApplyPrinterCodeChange(cod, (c) => c.MarkAsDeleted());
             }
             catch (Exception e)
             {
@@ -233,7 +233,7 @@ namespace Lansazo.WcfService
                 Tickets ticket = tk.ToEntity();
 
                 accion(ticket);
-                mod = BL_Tickets.SaveChanges_CREATE(TemporalParaActualizarConexion(), ticket);
+                mod = TemporalParaActualizarConexion().TicketsSaveChanges(ticket);
             }
             catch (Exception e)
             {
@@ -248,7 +248,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyTicketChange(ticket, (t) => BL_Tickets.Act_CREATE(t));
+                return ApplyTicketChange(ticket, (t) => t.MarkAsAdded());
             }
             catch (Exception e)
             {
@@ -262,7 +262,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyTicketChange(ticket, (t) => BL_Tickets.Act_UPDATE(t));
+                return ApplyTicketChange(ticket, (t) => t.MarkAsModified());
             }
             catch (Exception e)
             {
@@ -276,7 +276,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyTicketChange(ticket, (t) => BL_Tickets.Act_DELETE(t));
+                return ApplyTicketChange(ticket, (t) => t.MarkAsDeleted());
             }
             catch (Exception e)
             {
@@ -290,7 +290,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_Tickets.Agrup1_FillsCombos(TemporalParaActualizarConexion());
+                return TemporalParaActualizarConexion().TicketsAgrup1FillsCombos();
             }
             catch (Exception e)
             {
@@ -304,7 +304,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return BL_Tickets.Agrup2_FillsCombos(TemporalParaActualizarConexion());
+                return TemporalParaActualizarConexion().TicketsAgrup2FillsCombos();
             }
             catch (Exception e)
             {
@@ -323,7 +323,7 @@ namespace Lansazo.WcfService
                 Tickets_Seguim segTick = st.ToEntity();
 
                 accion(segTick);
-                return BL_Tickets_Seguim.SaveChanges_CREATE(TemporalParaActualizarConexion(), segTick);
+                return TemporalParaActualizarConexion().Tickets_SeguimSaveChanges(segTick);
             }
             catch (Exception e)
             {
@@ -340,7 +340,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyTicketTrackingChange(SegTick, (t) => BL_Tickets_Seguim.Act_CREATE(t));
+                return ApplyTicketTrackingChange(SegTick, (t) => t.MarkAsAdded());
             }
             catch (Exception e)
             {
@@ -353,7 +353,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyTicketTrackingChange(SegTick, (t) => BL_Tickets_Seguim.Act_UPDATE(t));
+                return ApplyTicketTrackingChange(SegTick, (t) => t.MarkAsModified());
             }
             catch (Exception e)
             {
@@ -366,7 +366,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyTicketTrackingChange(SegTick, (t) => BL_Tickets_Seguim.Act_DELETE(t));
+                return ApplyTicketTrackingChange(SegTick, (t) => t.MarkAsDeleted());
             }
             catch (Exception e)
             {
@@ -400,7 +400,7 @@ namespace Lansazo.WcfService
                 // The grouping ids use the same 't'-separated format as the other Get methods. An
                 // empty string passes null on to Agrup1_Get.
                 int[] arrayIds = Funciones.EstaVacia(ids) ? null : ids.Split(new[] { 't' }).Select(int.Parse).ToArray();
-                return BL_Tickets.Agrup1_Get(cnn, arrayIds).Select(t => new Tickets_Agrup1_NoRef(t));
+                return cnn.TicketsAgrup1Get(arrayIds).Select(t => new Tickets_Agrup1_NoRef(t));
             }
             catch (Exception e)
             {

@@ -11,6 +11,12 @@ namespace Lansazo.WcfService
             return text.aInt();
         }
 
+        /// <summary>LansazoServiceRest.8.svc.cs: Funciones.EstaVacia(ids), the text is empty (null or "").</summary>
+        public static bool EstaVacia(string text) => string.IsNullOrEmpty(text);
+
+        /// <summary>LansazoServiceRest.8.svc.cs: Funciones.ValInt(idInventario), the text as a whole number (as ToInt reads it).</summary>
+        public static int ValInt(string text) => ToInt(text);
+
         /// <summary>The message of the innermost exception (the log facility's Log.GetMessage).</summary>
         public static string ExceptionMessage(Exception ex)
         {

@@ -24,6 +24,30 @@ namespace Lansazo.WcfService
         IEnumerable<Codigos_Impresoras_NoRef> CodigosImpresorasFind(bool todos, string NomDriver, string NomImpresora);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CodigosImpresorasGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Codigos_Impresoras_NoRef> CodigosImpresorasGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CodigosImpresorasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CodigosImpresorasSaveChanges_CREATE(Codigos_Impresoras_NoRef cod);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "CodigosImpresorasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CodigosImpresorasSaveChanges_UPDATE(Codigos_Impresoras_NoRef cod);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "CodigosImpresorasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CodigosImpresorasSaveChanges_DELETE(Codigos_Impresoras_NoRef cod);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CodigosImpresorasDuplicada?IdDriv={IdDriv}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
