@@ -1,3 +1,4 @@
+using System.Globalization;
 using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
@@ -6,6 +7,10 @@ namespace Lansazo.WcfService
     // joined to what the project has for them.
     public partial class LansazoServiceRest
     {
+        // LansazoServiceRest.svc.cs: DateTime.TryParseExact(json_date, "yyyy-MM-ddTHH:mm:ssZ", CI_EN, ...), the dates the
+        // client sends read in English (Gregorian calendar, English names).
+        private static readonly CultureInfo CI_EN = new CultureInfo("en-US");
+
         // LansazoServiceRest.cs: RNGeneral.LlenarEntidad(clientCopy, entidad), the client's copy onto the new
         // entity before its state is set and Common saves it (the one copy of the columns, NoRefCopy).
         private static class RNGeneral

@@ -53,86 +53,6 @@ namespace Lansazo.WcfService
             return result;
         }
 
-        static List<KeyValuePair<string, byte[]>> BuildFileEntries(List<PayloadHolder> imagenes)
-        {
-            var documentosAdjuntos = imagenes?.Where(c => !string.IsNullOrEmpty(c.Nombre)).Select(c => new KeyValuePair<string, byte[]>(c.Nombre + ".png", Convert.FromBase64String(c.Img.Replace("data:image/png;base64,", "")))).Where(c => c.Value != null).ToList();
-            if (documentosAdjuntos == null)
-            {
-                documentosAdjuntos = new List<KeyValuePair<string, byte[]>>();
-            }
-            return documentosAdjuntos;
-        }
-
-        #region Login
-
-        private LansazoServiceRest()
-        {
-            try
-            {
-                WebOperationContext context = WebOperationContext.Current;
-                context.OutgoingResponse.Headers.Add("X-Custom-Header-1", "value-1");
-                if (context.IncomingRequest.Method == "REQUEST_METHOD")
-                {
-                    context.OutgoingResponse.Headers.Add("X-Custom-Header-2", "value-2");
-                    context.OutgoingResponse.Headers.Add("X-Custom-Header-3", "value-3");
-                    context.OutgoingResponse.StatusCode = HttpStatusCode.OK;
-                    return;
-                }
-
-                // Verifica que el token esté enviado en el header
-                Message requestMessage = OperationContext.Current.RequestContext.RequestMessage;
-                HttpRequestMessageProperty httpRequest = (HttpRequestMessageProperty)requestMessage.Properties[HttpRequestMessageProperty.Name];
-
-                var endPointTrim = requestMessage.Headers.To.ToString().Split('/')[4];
-                if (Common.EndPointsByPass.Contains(endPointTrim))
-                    return;
-
-                string token = httpRequest.Headers.Get(HttpRequestHeader.Authorization.ToString());
-                if (string.IsNullOrWhiteSpace(token))
-                {
-                    throw new WebFaultException(HttpStatusCode.BadRequest);
-                }
-
-                var headarUserAgent = token.Split(':');
-                if (headarUserAgent.Length != 5)
-                {
-                    throw new WebFaultException(HttpStatusCode.BadRequest);
-                }
-
-                string connectionName = headarUserAgent[1];
-
-                // Almacena en caché los tokens
-                ObjectCache memoryCache = MemoryCache.Default;
-                string cacheKey = "TOKENS";
-                if (!memoryCache.Contains(cacheKey))
-                {
-                    List<LicenciasConexiones> fpagosCache = GestionBaseDeDatos.ObtenerConexiones(GetEntity(), false, true);
-                    CacheItemPolicy cacheItemPolicy = new CacheItemPolicy();
-                    cacheItemPolicy.AbsoluteExpiration = DateTime.Now.AddMinutes(10);
-                    memoryCache.Set(cacheKey, fpagosCache, cacheItemPolicy);
-                }
-
-                List<LicenciasConexiones> tokens = (List<LicenciasConexiones>)memoryCache.Get(cacheKey);
-
-                bool tokenHeader = tokens.Where(ti => ti.CadenaConexion == connectionName).Count() > 0;
-                if (!tokenHeader)
-                {
-                    throw new WebFaultException(HttpStatusCode.BadRequest);
-                }
-            }
-            catch (WebFaultException ex)
-            {
-                SoporteClientes.Soporte.ControlExcepciones(ex.ToString());
-                throw;
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
-        }
-
-        #endregion
-
         #region Prospectos
 
         public IEnumerable<EntidadBaseUI> ProspectosFillsCombos(string idUsuario)
@@ -141,7 +61,7 @@ namespace Lansazo.WcfService
             {
                 Common entity = GetEntity();
                 int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
-                return ProspectosBL.Instance.FillCombo(entity, ID_Usuario);
+                return entity.ProspectosFillsCombos(ID_Usuario);
             }
             catch (Exception ex)
             {
@@ -154,7 +74,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ProspectosBL.Instance.FillComboEstado(GetEntity());
+                return GetEntity().ClientesProspectosEstadosFillCombos();
             }
             catch (Exception ex)
             {
@@ -170,7 +90,7 @@ namespace Lansazo.WcfService
                 Clientes_Prospectos objPros = Clientes_Prospectos.CreateClientes(0);
                 prospecto.MigrarA(objPros);
                 action.Invoke(objPros);
-                return ProspectosBL.Instance.SaveChanges(GetEntity(), objPros);
+                return General.ConvertFromNewV2ToModificacionUI(GetEntity().ProspectosSaveChanges(objPros));
             }
             catch (Exception ex)
             {
@@ -255,7 +175,7 @@ namespace Lansazo.WcfService
                 {
                     diaSinseguimiento2 = ParseDate(fechaFinSeg);
                 }
-                var result = ProspectosBL.Instance.Find(entity, todos, nombre, ciudad, estados, idVendedor, ID_Usuario, fechainicio, fechatermino, SinSeg, diaSinseguimiento1, diaSinseguimiento2);
+                var result = entity.ProspectosFind(todos, nombre, ciudad, estados, idVendedor, ID_Usuario, fechainicio, fechatermino, SinSeg, diaSinseguimiento1, diaSinseguimiento2);
                 return result.Select(r => new Tuple<Clientes_Prospectos_NoRef, DateTime?>(r.Item1.MigrarA<Clientes_Prospectos_NoRef>(), r.Item2)).ToList();
             }
             catch (Exception ex)
@@ -273,7 +193,7 @@ namespace Lansazo.WcfService
                 Common entity = GetEntity();
                 int[] idss = !string.IsNullOrEmpty(ids) ? ids.Split(',').Select(int.Parse).ToArray() : null;
                 int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
-                return ProspectosBL.Instance.FindByIds(entity, idss, ID_Usuario).Select(r => r.MigrarA<Clientes_Prospectos_NoRef>()).ToList();
+                return entity.ProspectosGet(idss, ID_Usuario).Select(r => r.MigrarA<Clientes_Prospectos_NoRef>()).ToList();
             }
             catch (Exception ex)
             {

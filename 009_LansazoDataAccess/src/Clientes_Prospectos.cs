@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     /// it is reached twice in one graph, as the links back and forth do.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Clientes_Prospectos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Clientes_Prospectos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -23,4 +23,10 @@ namespace Lansazo.DataAccess
         /// </summary>
         [NotMapped] public IObjectWithEstate Clientes_Adicional { get; set; }
     }
+
+    public partial class Clientes_Prospectos
+    {
+        /// <summary>LansazoServiceRest.svc.cs: a => a.ObjectState = EntityState.Added: the row's change state as EF names it (the same values as EntityStateLocal), marked as MarkObjectTracker marks it.</summary>
+        [NotMapped] public System.Data.Entity.EntityState ObjectState { get { return (System.Data.Entity.EntityState)ChangeTracker.State; } set { ChangeTracker.EsTracking = true; ChangeTracker.State = (EntityStateLocal)value; } }
+    }
 }

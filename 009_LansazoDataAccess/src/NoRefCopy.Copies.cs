@@ -28,6 +28,11 @@ namespace Lansazo.DataAccess
         // LansazoServiceRest.2.cs: ClientesProspectosProductosCompFind(...).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).
         public static Clientes_Prospectos_Productos_Comp_NoRef ClientesProspectosProductosComp_CopiarANoRef(this Clientes_Prospectos_Productos_Comp origen) => new Clientes_Prospectos_Productos_Comp_NoRef(origen);
 
+        // LansazoServiceRest.svc.cs: prospecto.MigrarA(objPros), the client's copy onto the new prospect; rows back as
+        // r.MigrarA<Clientes_Prospectos_NoRef>().
+        public static Clientes_Prospectos MigrarA(this Clientes_Prospectos_NoRef origen, Clientes_Prospectos destino) => NoRefCopy.CopyProperties(origen, destino);
+        public static TDestino MigrarA<TDestino>(this Clientes_Prospectos origen) where TDestino : class, new() => NoRefCopy.CopyProperties(origen, new TDestino());
+
         // LansazoServiceRest.4.svc.cs: rows.Select(c => c.Encabezados_ContGet_NoRef()) and the other results of accounting headers.
         public static Encabezados_Cont_NoRef Encabezados_ContGet_NoRef(this Encabezados_Cont origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Cont_NoRef());
         public static Encabezados_ContEspecial_NoRef Encabezados_ContEspecial_NoRefGet(this Encabezados_ContEspecial origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial_NoRef());

@@ -144,6 +144,13 @@ namespace Lansazo.DataAccess
         public static Cuentas Create() => new Cuentas();
     }
 
+    // LansazoServiceRest.svc.cs: Clientes_Prospectos.CreateClientes(0), a new prospect (its key as given) to fill from
+    // the client's copy.
+    public partial class Clientes_Prospectos
+    {
+        public static Clientes_Prospectos CreateClientes(int idProspecto) => new Clientes_Prospectos { IdProspecto = idProspecto };
+    }
+
     // LansazoServiceRest.2.cs, .24.cs: X x = X.Create(), a new row to fill from the client's copy.
     public partial class Inventarios_Balanzas
     {

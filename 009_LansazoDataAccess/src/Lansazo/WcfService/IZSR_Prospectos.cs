@@ -161,5 +161,41 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         System.Collections.Generic.IEnumerable<Clientes_Prospectos_Productos_Comp_NoRef> ClientesProspectosProductosCompGet(string ids);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosFillsCombos?idUsuario={idUsuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ProspectosFillsCombos(string idUsuario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosEstadosFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ProspectosEstadosFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ProspectosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI ProspectosSaveChanges_CREATE(Clientes_Prospectos_NoRef prospecto);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ProspectosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI ProspectosSaveChanges_UPDATE(Clientes_Prospectos_NoRef prospecto);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ProspectosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI ProspectosSaveChanges_DELETE(Clientes_Prospectos_NoRef prospecto);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosGet?ids={ids}&idUsuario={idUsuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_Prospectos_NoRef> ProspectosGet(string ids, string idUsuario);
+
     }
 }
