@@ -19,5 +19,17 @@ namespace Lansazo.WcfService
                 return context.SaveChanges() > 0;
             }
         }
+
+        /// <summary>
+        /// LansazoServiceRest.28.cs: the save of a header's or an electronic document's resource link under the name its
+        /// version gives it (SaveChanges(link, validar)): SaveChange; the electronic document's answers the service's
+        /// reply (105 when nothing was written, as Common's saves report it).
+        /// </summary>
+        public bool SaveChanges(Encabezados_DocRecursos entidad, bool validar) => SaveChange(entidad, validar);
+
+        public ModificacionUI_V2 SaveChanges(DocElectronicos_DocRecursos entidad, bool validar)
+        {
+            return SaveChange(entidad, validar) ? Utils.NuevaConfirmacionOk() : Utils.NuevaConfirmacionError(105, "¡No hubo cambios!");
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
             {
                 // Delete is done by marking the cloned entity as deleted, the same pattern the
                 // Encabezados endpoints use through their helper.
-                return SaveReparacionAutomotoresDocRecursos(para, (p) => p.MarkAsDeleted());
+                return ApplyReparacionAutomotoresDocRecursos(para, (p) => p.MarkAsDeleted());
             }
             catch (Exception _e)
             {
@@ -190,25 +190,6 @@ namespace Lansazo.WcfService
                 );
                 return null;
             }
-        }
-
-        public List<VMenuUserSelect_NoRef> MenuFromUserTopTen(int userId, string startStr, bool esTodos)
-        {
-            // Same contract as MenuFromUserGet: null means the call failed, and a list means it
-            // succeeded.
-            List<VMenuUserSelect_NoRef> _result = null;
-            try
-            {
-                _result = _ctxRep(true).MenuFromUserTopTen(userId, startStr, esTodos).Select(r => r.Clonar_NoRef()).ToList();
-            }
-            catch (Exception _e)
-            {
-                Log.Error(
-                     "route: " + _e.GetBaseException().Message
-                    + ConstantesGlobales.SeparadorMensajes + _e.StackTrace
-                );
-            }
-            return _result;
         }
 
     }

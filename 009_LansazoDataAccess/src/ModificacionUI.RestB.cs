@@ -13,5 +13,9 @@ namespace Lansazo.DataAccess
     public partial class ModificacionUI_V2
     {
         public ModificacionUI_V2(string errorMessage, int errorCode) : this(errorCode, errorMessage) { }
+
+        // LansazoServiceRest.28.cs: new ModificacionUI_V2 { isValid = false, uimodif_valorinicial = "ERROR" }, the reply of a
+        // save that failed: not valid is an error code (1, as the service's ResultadosEnum.Error).
+        public bool isValid { get => ErrorCode == 0; set => ErrorCode = value ? 0 : 1; }
     }
 }

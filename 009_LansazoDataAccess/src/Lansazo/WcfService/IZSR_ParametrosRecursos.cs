@@ -126,10 +126,52 @@ namespace Lansazo.WcfService
         bool Reparacion_AutomotoresParametrosRecursosSaveChanges_UPDATE(Reparacion_Automotores_DocRecursos_NoRef para);
 
         [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Reparacion_AutomotoresParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Reparacion_AutomotoresParametrosRecursosSaveChanges_DELETE(Lansazo.DataAccess.Reparacion_Automotores_DocRecursos_NoRef para);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EncabezadosParametrosRecursosSaveChanges_CREATE(Lansazo.DataAccess.Encabezados_DocRecursos_NoRef para);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EncabezadosParametrosRecursosSaveChanges_UPDATE(Lansazo.DataAccess.Encabezados_DocRecursos_NoRef para);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool EncabezadosParametrosRecursosSaveChanges_DELETE(Lansazo.DataAccess.Encabezados_DocRecursos_NoRef para);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosDelete?idRecurso={idRecurso}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ParametrosRecursosDelete(int idRecurso);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "DocElectronicosParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 DocElectronicosParametrosRecursosSaveChanges_CREATE(DocElectronicos_DocRecursos_NoRef para);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "DocElectronicosParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 DocElectronicosParametrosRecursosSaveChanges_UPDATE(DocElectronicos_DocRecursos_NoRef para);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "DocElectronicosParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 DocElectronicosParametrosRecursosSaveChanges_DELETE(DocElectronicos_DocRecursos_NoRef para);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "Add_Nomina_Contratos_DocRecursos", RequestFormat = WebMessageFormat.Json,
