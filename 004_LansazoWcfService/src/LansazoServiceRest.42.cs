@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
 			{
 				// The callback and the save both work on Data, the entity built by Clone from the
 				// NoRef contract, not on the incoming Alert object.
-				Permisos_Alertas Data = (Permisos_Alertas)Lansazo.Common.Serializar.Clone(Alert);
+				Permisos_Alertas Data = (Permisos_Alertas)Serializar.Clone(Alert);
 				// A null callback is skipped and Data is saved exactly as cloned.
 				O?.Invoke((Permisos_Alertas)Data);
 
@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
 			{
 				// The id is forced to 0, so any IdPermisoAlerta sent by the client never reaches
 				// saveChanges on this path.
-				return SavePermisosAlertas(Alert, Del, (x) => { x.IdPermisoAlerta = 0; });
+				return SavePermisosAlertas(Alert, Del, (x) => { x.IdPermAlerta = 0; });
 			}
 			catch (Exception ex)
 			{
@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return SavePermisosAlertas(Alert, Del, (x) => { x.IdPermisoAlerta = 0; });
+				return SavePermisosAlertas(Alert, Del, (x) => { });
 			}
 			catch (Exception ex)
 			{
@@ -269,7 +269,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				Calendarios_Festivos Data = (Calendarios_Festivos)Lansazo.Common.Serializar.Clone(calFest);
+				Calendarios_Festivos Data = (Calendarios_Festivos)Serializar.Clone(calFest);
 
 				// A null callback is skipped, leaving Data as cloned.
 				O?.Invoke((Calendarios_Festivos)Data);
@@ -316,8 +316,8 @@ namespace Lansazo.WcfService
 			try
 			{
 
-				// The empty callback keeps the IdFestivo sent by the client.
-				return SaveCalendarioFestivo(calFest, (x) => { });
+				// The callback keeps the IdFestivo sent by the client and marks the row modified.
+				return SaveCalendarioFestivo(calFest, (x) => { x.MarkAsModified(); });
 
 			}
 			catch (Exception ex)
@@ -336,7 +336,7 @@ namespace Lansazo.WcfService
 			try
 			{
 
-				return SaveCalendarioFestivo(calFest, (x) => { x.IdFestivo = 0; });
+				return SaveCalendarioFestivo(calFest, (x) => { x.MarkAsDeleted(); });
 
 			}
 			catch (Exception ex)

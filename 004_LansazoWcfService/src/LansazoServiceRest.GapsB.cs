@@ -71,6 +71,36 @@ namespace Lansazo.WcfService
         {
             internal static void Save(TCopia copia, TEntidad entidad) => NoRefCopy.CopyProperties(copia, entidad);
         }
+        // LansazoServiceRest.42.cs: Business.Alertas, the back end of the alerts and tax calendars under its version's
+        // name: Common's methods of the same work. The client's copy carries no change mark; Del tells the action
+        // (0, 1, 2, 3: the places of Crear, Leer, Actualizar, Eliminar in ECRUD, whose Eliminar is 3), and the row is
+        // marked by it before Common saves it.
+        private static class Business
+        {
+            internal static class Alertas
+            {
+                internal static ModificacionUI_V2 saveChanges(Common cn, Permisos_Alertas alerta, int Del)
+                {
+                    if (Del == (int)Constant.ECRUD.Eliminar) alerta.MarkAsDeleted();
+                    else if (Del == 2) alerta.MarkAsModified();
+                    return cn.PermisosAlertasSaveChanges(alerta, Del);
+                }
+
+                internal static List<Calendario_Impuestos> CalendariosImpuestosGet(Common cn, int[] ids) => cn.CalendariosImpuestosGetDatos(ids);
+            }
+        }
+        // LansazoServiceRest.42.cs: (Permisos_Alertas)Serializar.Clone(alerta) (Lansazo.Common.Serializar in its version),
+        // the row to save made from the client's copy (X_NoRef): a new row of the entity the copy stands for (the type
+        // of its name without "_NoRef", in Lansazo.DataAccess) holding the copy's columns (NoRefCopy).
+        private static class Serializar
+        {
+            internal static object Clone(object copia)
+            {
+                var tipoCopia = copia.GetType();
+                var tipo = tipoCopia.Name.EndsWith("_NoRef") ? tipoCopia.Assembly.GetType(tipoCopia.Namespace + "." + tipoCopia.Name.Substring(0, tipoCopia.Name.Length - "_NoRef".Length)) : tipoCopia;
+                return NoRefCopy.CopyProperties(copia, Activator.CreateInstance(tipo));
+            }
+        }
         // [end of LansazoServiceRest part]
     }
 

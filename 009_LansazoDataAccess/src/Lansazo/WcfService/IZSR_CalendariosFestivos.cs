@@ -17,5 +17,29 @@ namespace Lansazo.WcfService
     [ServiceContract(Name = "ILansazoServiceRest")]
     public partial interface IZSR_CalendariosFestivos
     {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CalendariosFestivosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Calendarios_Festivos_NoRef> CalendariosFestivosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CalendariosFestivosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CalendariosFestivosSaveChanges_CREATE(Calendarios_Festivos_NoRef calFest);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "CalendariosFestivosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CalendariosFestivosSaveChanges_UPDATE(Calendarios_Festivos_NoRef calFest);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "CalendariosFestivosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI CalendariosFestivosSaveChanges_DELETE(Calendarios_Festivos_NoRef calFest);
+
     }
 }

@@ -18,6 +18,24 @@ namespace Lansazo.WcfService
     public partial interface IZSR_PropiedadHorizonta
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PHCojuntosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PH_Conjuntos_NoRef> PHCojuntosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PHInmueblesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PH_Inmuebles_NoRef> PHInmueblesGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PHTiposGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PH_Tipos_NoRef> PHTiposGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PHTiposMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -94,6 +112,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> PHCojuntosFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PHTiposFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PH_Tipos_NoRef> PHTiposFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PHConjuntosFind?todos={todos}&administrador={administrador}&NomConjunto={NomConjunto}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PH_Conjuntos_NoRef> PHConjuntosFind(bool todos, string administrador, string NomConjunto);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PHInmueblesFind?todos={todos}&conjunto={conjunto}&matricula={matricula}&Propietario={Propietario}&Inquilino={Inquilino}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PH_Inmuebles_NoRef> PHInmueblesFind(bool todos, string conjunto, string matricula, string Propietario, string Inquilino);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "InmueblesParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
