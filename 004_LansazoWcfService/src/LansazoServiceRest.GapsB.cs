@@ -101,6 +101,26 @@ namespace Lansazo.WcfService
                 return NoRefCopy.CopyProperties(copia, Activator.CreateInstance(tipo));
             }
         }
+        // LansazoServiceRest.50.cs: dat.<tabla>.<método>(proxy, ...), the data layer of its version by table: the
+        // Common methods of the same work (the proxy flag, as GetDbContext's, changes nothing).
+        private static class dat
+        {
+            internal static class DocElectronicos_Documentos
+            {
+                internal static ModificacionUI_V2 GenerarDocumentoDesdeDoc_UI(bool proxy, int idDoc, int tipoImplementacion, string prefijoSelec, int? idFormaPagoSelec, int? idCentroCostoSelec) => new Common().GenerarDocumento(idDoc, tipoImplementacion, prefijoSelec, idFormaPagoSelec, idCentroCostoSelec);
+            }
+
+            internal static class DocElectronicos_Equivalencias
+            {
+                internal static ModificacionUI_V2 GenerarEquivalenciasDesdeDoc_UI(bool proxy, int idDoc) => new Common().GenerarEquivalencia(idDoc);
+                internal static IEnumerable<Lansazo.DataAccess.DocElectronicos_Equivalencias> ReadByPrimaryKeyQuery(bool proxy, int[] ids) => new Common().DocElectronicosEquivalenciasGet(ids);
+            }
+
+            internal static class Parametros_Recursos
+            {
+                internal static IEnumerable<Lansazo.DataAccess.Parametros_Recursos> FindByKeys(bool proxy, bool todos, string idDoc, string idTipo) => new Common().DocElectronicosRecursoFind(todos, idDoc, idTipo);
+            }
+        }
         // [end of LansazoServiceRest part]
     }
 

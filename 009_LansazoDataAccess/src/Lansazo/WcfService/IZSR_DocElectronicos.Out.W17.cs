@@ -81,30 +81,6 @@ namespace Lansazo.WcfService
                                                 string nitEmisor, string tipoDocSincro, string nitReceptor, string estadoDoc);
 
         [OperationContract]
-        [WebInvoke(UriTemplate = "GenerarDocumento?idDoc={idDoc}&tipoImplementacion={tipoImplementacion}&prefijoSelec={prefijoSelec}&idFormaPagoSelec={idFormaPagoSelec}&idCentroCostoSelec={idCentroCostoSelec}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 GenerarDocumento(int idDoc, int tipoImplementacion, string prefijoSelec, string idFormaPagoSelec, string idCentroCostoSelec);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "GenerarEquivalencia?idDoc={idDoc}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 GenerarEquivalencia(int idDoc);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosRecursoFind?todos={todos}&idDoc={idDoc}&idTipo={idTipo}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        IEnumerable<Parametros_Recursos_NoRef> DocElectronicosRecursoFind(bool todos, string idDoc, string idTipo);
-
-        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasSaveChanges",
             RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
@@ -127,21 +103,5 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.Bare,
             Method = "DELETE")]
         ModificacionUI_V2 DocElectronicosEquivalenciasSaveChanges_DELETE(DocElectronicos_Equivalencias_NoRef para);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasGet?ids={ids}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<DocElectronicos_Equivalencias_NoRef> DocElectronicosEquivalenciasGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasFind?todos={todos}&identificacion={identificacion}&idInventario={idInventario}&idContab={idContab}",
-            Method = "GET",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<DocElectronicos_Equivalencias_NoRef> DocElectronicosEquivalenciasFind(bool todos, string identificacion, string idInventario, string idContab);
     }
 }

@@ -35,6 +35,46 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> DocElectronicosFillsCombos();
 
+        [OperationContract]
+        [WebInvoke(UriTemplate = "GenerarDocumento?idDoc={idDoc}&tipoImplementacion={tipoImplementacion}&prefijoSelec={prefijoSelec}&idFormaPagoSelec={idFormaPagoSelec}&idCentroCostoSelec={idCentroCostoSelec}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 GenerarDocumento(int idDoc, int tipoImplementacion, string prefijoSelec, string idFormaPagoSelec, string idCentroCostoSelec);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "GenerarEquivalencia?idDoc={idDoc}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 GenerarEquivalencia(int idDoc);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosRecursoFind?todos={todos}&idDoc={idDoc}&idTipo={idTipo}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        IEnumerable<Parametros_Recursos_NoRef> DocElectronicosRecursoFind(bool todos, string idDoc, string idTipo);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasGet?ids={ids}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<DocElectronicos_Equivalencias_NoRef> DocElectronicosEquivalenciasGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasFind?todos={todos}&identificacion={identificacion}&idInventario={idInventario}&idContab={idContab}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<DocElectronicos_Equivalencias_NoRef> DocElectronicosEquivalenciasFind(bool todos, string identificacion, string idInventario, string idContab);
+
 
 
 
