@@ -69,72 +69,6 @@ namespace Lansazo.WcfService
             return new ModificacionUI_V2(codigo, mensaje);
         }
 
-        /// <summary>Common.8.cs: the client's types (Clientes_Tipos), by id.</summary>
-        private IEnumerable<EntidadBaseUI> ClientesTiposGet(int idCliente)
-        {
-            using (var dbContext = new MainEntities())
-            {
-                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.Clientes_Tipos)
-                    .Select(t => new EntidadBaseUI { Codigo = t.IdTipo, Descripcion = t.NomTipo }).ToList();
-            }
-        }
-
-        /// <summary>Common.8.cs: the client's fiscal responsibilities, by id.</summary>
-        private IEnumerable<EntidadBaseUI> ClientesResponsabilidadFiscalGet(int idCliente)
-        {
-            using (var dbContext = new MainEntities())
-            {
-                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.FacturacionElectronica_ResponsabilidadFiscal)
-                    .Select(t => new EntidadBaseUI { Codigo = t.IdResFiscal, Descripcion = t.NomResFiscal }).ToList();
-            }
-        }
-
-        /// <summary>Common.8.cs: the client's tax types, by id.</summary>
-        private IEnumerable<EntidadBaseUI> ClientesImpuestosGet(int idCliente)
-        {
-            using (var dbContext = new MainEntities())
-            {
-                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.Impuestos_Tipos)
-                    .Select(t => new EntidadBaseUI { Codigo = t.IdTipo, Descripcion = t.NomTipo }).ToList();
-            }
-        }
-
-        /// <summary>Common.8.cs: stores the client's types, given as comma-joined ids ("3,7"), in place of the stored ones.</summary>
-        private bool ClientesTiposSave(int idCliente, string ids)
-        {
-            return ClientesCatalogoSave(idCliente, ids, c => c.Clientes_Tipos, (db, lista) => db.Clientes_Tipos.Where(t => lista.Contains(t.IdTipo)).ToList());
-        }
-
-        /// <summary>Common.8.cs: stores the client's fiscal responsibilities, given as comma-joined ids, in place of the stored ones.</summary>
-        private bool ClientesResponsabilidadFiscalSave(int idCliente, string ids)
-        {
-            return ClientesCatalogoSave(idCliente, ids, c => c.FacturacionElectronica_ResponsabilidadFiscal, (db, lista) => db.FacturacionElectronica_ResponsabilidadFiscal.Where(t => lista.Contains(t.IdResFiscal)).ToList());
-        }
-
-        /// <summary>Common.8.cs: stores the client's tax types, given as comma-joined ids, in place of the stored ones.</summary>
-        private bool ClientesImpuestosSave(int idCliente, string ids)
-        {
-            return ClientesCatalogoSave(idCliente, ids, c => c.Impuestos_Tipos, (db, lista) => db.Impuestos_Tipos.Where(t => lista.Contains(t.IdTipo)).ToList());
-        }
-
-        /// <summary>Replaces the catalogue entries a client is joined to by those of the comma-joined ids; true when saved.</summary>
-        private bool ClientesCatalogoSave<T>(int idCliente, string ids, Func<Clientes, ICollection<T>> coleccion, Func<MainEntities, int[], List<T>> catalogo) where T : class
-        {
-            int[] lista = ids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
-            using (var dbContext = new MainEntities())
-            {
-                Clientes cliente = dbContext.Clientes.FirstOrDefault(c => c.IdCliente == idCliente);
-                if (cliente == null)
-                    return false;
-                ICollection<T> actuales = coleccion(cliente);
-                actuales.Clear();
-                foreach (T entrada in catalogo(dbContext, lista))
-                    actuales.Add(entrada);
-                dbContext.SaveChanges();
-                return true;
-            }
-        }
-
         /// <summary>
         /// Common.13.ClientesDeleteAll.cs: the step before the delete procedure: a client that
         /// documents name as their client may not be deleted (145, as a route with clients in
@@ -149,6 +83,202 @@ namespace Lansazo.WcfService
             }
             return new ModificacionUI_V2() { Cod = 0, Msg = "" };
         }
+
+        /// <summary>Common.27 parts: whether a save validates first (the switch ValidarDatos, Common.Saving.cs).</summary>
+        private bool _accesoValidoDB => ValidarDatos;
+
+        /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.24 uses.</summary>
+        private string WCFModuloExcepciones(Exception ex) => SQLMensajeError(ex);
+
+        /// <summary>
+        /// Common.27.ClientesInventariosCuposSaveChanges.cs: the checks a client's product quota
+        /// passes before it is saved, ValidateInvCupo (Common.15.cs).
+        /// </summary>
+        private ModificacionUI_V2 inClienteInvEditable(Clientes_Inventarios_Cupos cliCup) => ValidateInvCupo(cliCup);
+
+        /// <summary>
+        /// Common.27.InventariosDctosSaveChanges.cs: the checks a quantity discount passes before it
+        /// is saved, in the form of ValidateInvCupo beside it: a product (103), a range whose end is
+        /// not below its start (107) and a discount, as a percentage or a value (107); a deletion
+        /// is not checked.
+        /// </summary>
+        private ModificacionUI_V2 invDctosEditable(Inventarios_Dctos_PorCantidades invDcto)
+        {
+            var mui = new ModificacionUI_V2();
+            mui.NroRegistros = 0;
+            mui.Mensaje = "";
+            if (invDcto.ChangeTracker.State == EntityStateLocal.Deleted)
+                return mui;
+            if (invDcto.IdInventario == 0)
+            {
+                mui.NroRegistros = 103;
+                mui.Mensaje = "Por favor, seleccione un inventario";
+                return mui;
+            }
+            if (invDcto.RangoFin < invDcto.RangoIni)
+            {
+                mui.NroRegistros = 107;
+                mui.Mensaje = "El rango final no puede ser menor que el inicial";
+                return mui;
+            }
+            if (!invDcto.Porcentaje.HasValue && !invDcto.Valor.HasValue)
+            {
+                mui.NroRegistros = 107;
+                mui.Mensaje = "Por favor, digite el descuento";
+                return mui;
+            }
+            return mui;
+        }
+
+        /// <summary>
+        /// Common.55.GetPermisosUsuarios_Result.cs: how the licence's roles and server (each
+        /// opened with "[") are given to the permissions procedure: closed and joined as the
+        /// licence joins them ("[roles]:[server]").
+        /// </summary>
+        private string FormatoRoles => "{0}]:{1}]";
+
+        /// <summary>
+        /// Common.56.GetPermisosControlesPorUsuarioeInterface.cs: how the permissions' server and
+        /// instance are given to the procedure: joined as the licence joins them ("server;instance").
+        /// </summary>
+        private string FormatoConexionPermisos => "{0};{1}";
+
+        /// <summary>
+        /// Common.54.UsuariosFillsCombos.cs: whether the user (its id, or its name) holds the menu
+        /// entry whose form is nomForm (MenuPorUsuario).
+        /// </summary>
+        private bool GetMenuAcceso(string usuario, string nomForm)
+        {
+            int idUsuario;
+            bool porId = int.TryParse(usuario, out idUsuario);
+            using (var dbContext = new MainEntities())
+            {
+                return dbContext.MenuPorUsuario.AsNoTracking().Any(m => m.Menu.NomForm == nomForm
+                    && (porId ? m.IdUsuario == idUsuario : m.Usuarios.NomUsuario == usuario));
+            }
+        }
+
+        /// <summary>
+        /// Common.72.InventariosActualizarPrecios.cs: writes the model of a price change (its code
+        /// and text) to the service's log.
+        /// </summary>
+        private void Buildlog(ModificacionUI_V2 modelo)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "InventariosActualizarPrecios: " + modelo.ErrorCode + " " + modelo.ErrorMessage);
+        }
+
+        /// <summary>
+        /// Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the account statement's rows of the
+        /// header idEncab (of the client idCliente, when given) at the cut date, GetEstadoCuenta.
+        /// </summary>
+        private List<GetEstadoCuenta_Result> LoadEstadoCuentaList(int? idEncab, int? idCliente, string fechaCorte)
+        {
+            return GetEstadoCuenta(idCliente, idEncab, fechaCorte);
+        }
+
+        /// <summary>
+        /// Common.76.LoadRegistroOrden.cs: the header idEncab for a list, described by its
+        /// document's code and its number (empty when there is no such header).
+        /// </summary>
+        private IEnumerable<EntidadBaseUI> EntidadBaseUIGet(int idEncab)
+        {
+            using (var dbContext = new MainEntities())
+            {
+                return (from e in dbContext.Encabezados.AsNoTracking()
+                        join d in dbContext.Documentos.AsNoTracking() on e.IdDocumento equals d.IdDocumento
+                        where e.IdEncab == idEncab
+                        select new { e.IdEncab, d.CodDocumento, e.NumDocumento }).ToList()
+                       .Select(x => new EntidadBaseUI { Codigo = x.IdEncab, Descripcion = x.CodDocumento + " " + x.NumDocumento, VActiva = true })
+                       .ToList();
+            }
+        }
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: whether a save validates first (the switch ValidarDatos, Common.Saving.cs).</summary>
+        private bool IsSynchronizing() => ValidarDatos;
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the reply of a save, its code and its message.</summary>
+        private static ModificacionUI_V2 Responde(int codigo, string mensaje) => new ModificacionUI_V2(codigo, mensaje);
+
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the name of the class whose operation failed, at the head of its log entry.</summary>
+        private string WhatAmI() => GetType().Name + ": ";
+
+        /// <summary>
+        /// Common.63.EncabezadosSaveChanges.cs: the insert path of a new header: it is saved and read
+        /// back, as the update path beside it does, so the caller gets the number and dates the
+        /// database gave it; a save that wrote nothing answers 2011.
+        /// </summary>
+        private ModificacionUI_V2 EncabezadosSaveChangesInsert(Encabezados encabezado)
+        {
+            using (var db = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext.SavingChanges += new EventHandler(this.OnSavingChanges);
+                db.ApplyChanges<Encabezados>(encabezado);
+                if (db.SaveChanges() <= 0)
+                    return responseMessageRegisterNotFound(2011);
+                return db.Encabezados.Where(x => x.IdEncab == encabezado.IdEncab).Select(x => new ModificacionUI_V2()
+                {
+                    IdNumber1 = x.IdEncab,
+                    IdNumber2 = x.NumDocumento,
+                    FechaCreacion = x.FechaCreacion,
+                    FechaUltModificacion = x.FechaUltModificacion
+                }).FirstOrDefault();
+            }
+        }
+
+        /// <summary>Common.63.EncabezadosSaveChanges.cs: the reply of a header's save that wrote nothing, with its code.</summary>
+        private ModificacionUI_V2 responseMessageRegisterNotFound(int codigo)
+        {
+            return new ModificacionUI_V2(codigo, NoSeHanRealizadoCambios);
+        }
+
+        /// <summary>
+        /// EncPagoDetByPlantillas (LansazoService.partial.Encabezados.cs): the payments of the
+        /// header idencab as the document templates print them: each one's form of payment
+        /// (Codigo) and its value (Descripcion).
+        /// </summary>
+        public List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab)
+        {
+            using (var db = new MainEntities())
+            {
+                return db.Encabezados_PagoDet.AsNoTracking()
+                    .Where(p => p.IdEncab == idencab)
+                    .Select(p => new { p.Encabezados_PagoDet_FormasPago.NomFormaPago, p.ValorPago })
+                    .ToList()
+                    .Select(p => new EntidadBaseUI2 { Codigo = p.NomFormaPago, Descripcion = (p.ValorPago ?? 0).ToString("N2"), VActiva = true })
+                    .ToList();
+            }
+        }
+
+        /// <summary>
+        /// CostoPromedioRowsDet (LansazoService.2.2.CostoPromedioRowsDet.cs): the average-cost rows
+        /// between the two dates, GetCostoPromedioDet; the call names no product, so the rows of
+        /// every product come back (esTodos).
+        /// </summary>
+        public IEnumerable<GetCostoPromedioDet_Result> getRows(string fechaIni, string fechaFin, bool esTodos)
+        {
+            using (var context = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
+                return context.GetCostoPromedioDet(fechaFin, fechaIni, null).ToList();
+            }
+        }
+
+        /// <summary>
+        /// CalcularCostoPromedioGeneral (LansazoService.2.2.CostoPromedioRowsDet.cs): computes the
+        /// average cost up to FechaFin (of idInventario, or of every product with esTodos) with the
+        /// procedure the Windows service runs (CalcularCostoPromedioGeneral); a recalculation
+        /// (esRecal) first clears the cost history of that cut date (CostoPromDeleteALL).
+        /// </summary>
+        public void CalcularCostoPromActGeneral(string FechaFin, int? idInventario, bool esTodos, bool esRecal)
+        {
+            if (esRecal)
+                CostoPromDeleteALL(FechaFin);
+            using (var context = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
+                context.CalcularCostoPromedioGeneral(FechaFin, idInventario, esTodos);
+            }
+        }
     }
 }
 
@@ -162,5 +292,45 @@ namespace Lansazo.WcfService
         {
             return new HashSet<T>(lista).SetEquals(otra);
         }
+
+        /// <summary>
+        /// Common.80.ContabilizacionesSaveChanges.cs: records, once the accounting rule is saved,
+        /// its stored state (id, code, name, whether active) in the service's log, and gives its
+        /// id for the save's reply.
+        /// </summary>
+        public static int CreateAudit(this Contabilizaciones con)
+        {
+            Lansazo.General.LansazoLog.WriteEntry("INFO", "Contabilizaciones " + con.ChangeTracker.State + ": " + con.IdContab + " " + con.CodContab + " " + con.NomContab + (con.EsActivo ? " activa" : " inactiva"));
+            return con.IdContab;
+        }
+    }
+}
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The texts of a save's replies and log entries (Common.80.ContabilizacionesSaveChanges.cs).</summary>
+    public static class VerBaseDatos
+    {
+        public sealed class Respuestas
+        {
+            /// <summary>A save that wrote nothing (Common.NoSeHanRealizadoCambios).</summary>
+            public string NoCambios => Common.NoSeHanRealizadoCambios;
+
+            /// <summary>What stands between the error and its stack trace in a log entry.</summary>
+            public string GrabarError => " | ";
+        }
+
+        private static readonly Respuestas respuestas = new Respuestas();
+
+        public static Respuestas Response() => respuestas;
+    }
+}
+
+namespace Lansazo.Utilidades
+{
+    public static partial class Utilidad
+    {
+        /// <summary>Common.80.ContabilizacionesSaveChanges.cs: writes an error to the service's log.</summary>
+        public static void GrabarError(string mensaje) => Lansazo.General.LansazoLog.WriteEntry("ERROR", mensaje);
     }
 }

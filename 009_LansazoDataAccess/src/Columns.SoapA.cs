@@ -77,3 +77,90 @@ namespace Lansazo.DataAccess
         }
     }
 }
+
+namespace Lansazo.DataAccess
+{
+    public partial class Inventarios_Formulas
+    {
+        /// <summary>
+        /// Common.24.ValidateFormula.cs: the formula's key (null while it has none, as a new
+        /// formula's id 0).
+        /// </summary>
+        [NotMapped] public System.Data.Entity.Core.EntityKey EntityKey { get { return IdFormula == 0 ? null : new System.Data.Entity.Core.EntityKey("MainEntities.Inventarios_Formulas", "IdFormula", IdFormula); } }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    public partial class LicenceInfoUI
+    {
+        /// <summary>Common.55.GetPermisosUsuarios_Result.cs: the server the licence names (of the form "roles:server").</summary>
+        [DataMember] public string Servidor { get; set; }
+
+        /// <summary>Common.56.GetPermisosControlesPorUsuarioeInterface.cs: the SQL instance of the permissions ("server;instance").</summary>
+        [DataMember] public string connectionRepository { get; set; }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>Common.56.GetPermisosControlesPorUsuarioeInterface.cs: the columns of the procedure's answer of another version (unset where the procedure gives none).</summary>
+    public partial class GetPermisosControlesUsuarios_Result
+    {
+        [DataMember] public string Detalle { get; set; }
+        [DataMember] public Nullable<bool> EsVisible { get; set; }
+        [NotMapped] public Nullable<bool> EsActivado { get { return EsActivo; } set { EsActivo = value; } }
+        [DataMember] public string BandGridColumn { get; set; }
+        [DataMember] public string KeyName { get; set; }
+        [DataMember] public string CaptionControl { get; set; }
+    }
+
+    public partial class PermisosControlesUI
+    {
+        /// <summary>Common.56: the class name of the control's interface.</summary>
+        [DataMember] public string NomClase { get; set; }
+        /// <summary>Common.56: the grid column (band) the control stands for.</summary>
+        [DataMember] public string BandGridColumn { get; set; }
+        /// <summary>Common.56: the control's key name.</summary>
+        [DataMember] public string keyName { get; set; }
+        /// <summary>Common.56: the control's caption.</summary>
+        [DataMember] public string CaptionControl { get; set; }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    public partial class Encabezados
+    {
+        /// <summary>Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the header's prefix (null when it has none).</summary>
+        [NotMapped] public string NumeroPrefijo { get { return IdPrefijo; } set { IdPrefijo = value; } }
+    }
+
+    public partial class GetEstadoCuenta_Result
+    {
+        /// <summary>Common.79.EncabezadosCont_CopiarEstadoCuenta.cs: the code of the row's document, its document code and number ("FV123").</summary>
+        [NotMapped] public string CodigoEncabezado { get { return CodDocumento + NumDocumento; } }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    public partial class VCruces_Origen
+    {
+        /// <summary>Common.76.LoadRegistroOrden.cs: the header at the other end of the crossing.</summary>
+        [NotMapped] public int IdEncabOrigen { get { return IdEncab1; } set { IdEncab1 = value; } }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    public partial class Licencias
+    {
+        /// <summary>
+        /// Common.9.svc.HistoricoConexiones*: the licensed database's name, encrypted (a column of
+        /// another version's licence; this version's LicenciasActivacion row holds none, so it stays
+        /// null).
+        /// </summary>
+        public string Nombre { get; set; }
+    }
+}
