@@ -6,15 +6,12 @@ namespace Lansazo.WcfService
 {
     public partial class Common
     {
-        /// <summary>
-        /// The teeth of the odontogram for the tooth combo boxes (LansazoService.10, LansazoServiceRest.44.cs): each
-        /// tooth's id (IdDiente) with its tooth number (CodDiente), from Clientes_Historia_Clinica_Odontologia_Dientes.
-        /// </summary>
+        /// <summary>The teeth of the odontogram for the tooth combos: each tooth's id and its code (CodDiente).</summary>
         public Dictionary<int, int> HistoriaClinicaDientesConsultas()
         {
-            using (MainEntities context = new MainEntities())
+            using (MainEntities ctx = new MainEntities())
             {
-                return context.Clientes_Historia_Clinica_Odontologia_Dientes.AsNoTracking().ToDictionary(d => d.IdDiente, d => d.CodDiente);
+                return ctx.Clientes_Historia_Clinica_Odontologia_Dientes.ToDictionary(d => d.IdDiente, d => d.CodDiente);
             }
         }
     }

@@ -18,62 +18,6 @@ namespace Lansazo.WcfService
 
         #region IZSR_PreciosPersonalizados
     {
-        /// <summary>
-        /// On failure returns null, the same as the other save endpoints. Callers must treat null
-        /// as "not saved".
-        /// </summary>
-        public ModificacionUI_V2 PreciosPerSaveChanges_CREATE(Inventarios_Precios_Personalizados_NoRef precio)
-        {
-            try
-            {
-                return ApplyCustomPriceChange(precio, c => { c.Login = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        /// <summary>
-        /// Shared by the CREATE, UPDATE and DELETE price endpoints. A new entity is filled from the
-        /// request, and then the caller's audit fields are applied. Any exception is logged here
-        /// and turns into null, so the callers' own catch blocks seldom run.
-        /// </summary>
-        private ModificacionUI_V2 ApplyCustomPriceChange(Inventarios_Precios_Personalizados_NoRef uSave, Action<Inventarios_Precios_Personalizados> extraAssignment)
-        {
-            ModificacionUI_V2 uDtOut;
-            try
-            {
-                Inventarios_Precios_Personalizados uDt = new Inventarios_Precios_Personalizados();
-
-                // This copy must come before extraAssignment. The audit fields set afterwards then
-                // win over any Login, LoginEdita, FechaDel or UsuarioDel values sent by the
-                // client.
-                uSave.EditarEntidad(uDt);
-                extraAssignment(uDt);
-                // Price changes build Common with true. The electronic-document endpoints below
-                // use false, so keep each group consistent when adding endpoints.
-                uDtOut = new Common().PreciosPerSaveChanges(uDt);
-
-            }
-            catch (Exception e)
-            { Log.Error(e); uDtOut = null; }
-            return uDtOut;
-        }
-        public ModificacionUI_V2 PreciosPerSaveChanges_UPDATE(Inventarios_Precios_Personalizados_NoRef precio)
-        {
-            try
-            {
-                return ApplyCustomPriceChange(precio, c => { c.LoginEdita = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        public ModificacionUI_V2 PreciosPerSaveChanges_DELETE(Inventarios_Precios_Personalizados_NoRef precio)
-        {
-            try
-            {
-                // A delete goes through the same save path as create and update. It stamps
-                // FechaDel with server local time and UsuarioDel with the current user.
-                return ApplyCustomPriceChange(precio, c => { c.FechaDel = DateTime.Now; c.UsuarioDel = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
         #endregion IZSR_PreciosPersonalizados
 
         #region IZSR_ClientesPuntos
@@ -144,81 +88,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
         }
-        /// <summary>
-        /// Same pattern as ApplyCustomPriceChange, but saved through DocElectronicos with
-        /// Common(false). Request values are copied first and the audit fields are overwritten
-        /// after. On failure it logs and returns null.
-        /// </summary>
-        private ModificacionUI_V2 ApplyElectronicDocChange(DocElectronicos_NoRef uSave, Action<DocElectronicos> extraAssignment)
-        {
-            ModificacionUI_V2 uDtOut;
-            try
-            {
-                DocElectronicos uDt = new DocElectronicos();
-
-                uSave.EditarEntidad(uDt);
-                // Runs after EditarEntidad so the server-side user and timestamp replace anything
-                // in the payload.
-                extraAssignment(uDt);
-
-                uDtOut = DocElectronicos.DocElectronicosSaveChanges(new Common(false), uDt);
-            }
-            catch (Exception e)
-            { Log.Error(e); uDtOut = null; }
-            return uDtOut;
-        }
-        public ModificacionUI_V2 DocElectronicosSaveChanges_CREATE(DocElectronicos_NoRef doc)
-        {
-            try
-            {
-                return ApplyElectronicDocChange(doc, c => { c.Login = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        public ModificacionUI_V2 DocElectronicosSaveChanges_UPDATE(DocElectronicos_NoRef doc)
-        {
-            try
-            {
-                return ApplyElectronicDocChange(doc, c => { c.LoginEdita = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        public ModificacionUI_V2 DocElectronicosSaveChanges_DELETE(DocElectronicos_NoRef doc)
-        {
-            try
-            {
-                return ApplyElectronicDocChange(doc, c => { c.FechaDel = DateTime.Now; c.UsuarioDel = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
-        /// <summary>
-        /// Takes the raw request stream and deserializes it itself, as the comment inside explains.
-        /// After that it follows the same create path as DocElectronicosSaveChanges_CREATE.
-        /// </summary>
-        public ModificacionUI_V2 DocElectronicosSaveChanges_CREATE_V2(System.IO.Stream body)
-        {
-            try
-            {
-                //Necesario ya que VS solo deserializa los post request que envien el objeto directamente y no la estructura HTTP que se produce
-                DocElectronicos_NoRef uSave = General.DeserializeJsonBodyV2<DocElectronicos_NoRef>(body);
-                return ApplyElectronicDocChange(uSave, c => { c.Login = Common.UsuarioActual; });
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
 
         #region DuplicarYBorrar
-        /// <summary>
-        /// Delegates to DuplicarYBorrar for the given document id. It returns null when that call
-        /// throws.
-        /// </summary>
-        public ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc)
-        {
-            try
-            {
-                return new Common().DocElectronicosDeleteALL(idDoc);
-            }
-            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
-        }
         #endregion
 
         public IEnumerable<DocElectronicos_NoRef> DocElectronicosFind(bool todos, string fechaIniRecep, string fechafinRecep, string fechaini, string fechafin,
@@ -244,7 +115,7 @@ namespace Lansazo.WcfService
                 DateTime DateIniEmision = toDate(fechaini);
                 DateTime DateFinEmision = toDate(fechafin);
 
-                return DocElectronicos.GetDocElectronicos(c, todos, DateIniRecep, DateFinRecep, DateIniEmision, DateFinEmision,
+                return c.DocElectronicosFind(todos, DateIniRecep, DateFinRecep, DateIniEmision, DateFinEmision,
                     prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor).Select(d => d.A_DocElectronicos_NoRef()).ToList();
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }

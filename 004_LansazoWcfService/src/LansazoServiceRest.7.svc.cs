@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
         {
             // Only delete is exposed here for scheduled items; any failure is logged and the
             // client receives null.
-            try { return ApplyItemsProgramadosChanges(item, DeleteItemsProgramados); }
+            try { return ExecuteItemsProgramadosSave(item, DeleteItemsProgramados); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
 
         public List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab,  bool disable)
         {
-            try { return BLNomina_ReteFte.NominaItemsFillCombosByRete(new Common(true), idcontrato, IdEncab, disable); }
+            try { return new Common(true).NominaItemsFillCombosByRete(idcontrato, IdEncab, disable); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
@@ -78,12 +78,6 @@ namespace Lansazo.WcfService
 
         //*************  MOTIVOS DE RETIRO *************
 
-        public string GetNominaCuentasItems(int IdItem)
-        {
-            try { return new Common().GetNominaCuentasItems(IdItem); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> GetNominaMotivosRetiro(string ids)
         {
             try
@@ -106,44 +100,8 @@ namespace Lansazo.WcfService
         public int NominaMovRetMaxima()
         {
             // Returns 0 on failure, which callers cannot tell apart from a genuine zero.
-            try { return BLNomina_Movimientos.GetNominaMovRetMaxima(new Common(true)); }
+            try { return new Common(true).NominaMovRetMaxima(); }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return 0; }
-        }
-
-        // Shared path for create, update and delete of termination reasons. Starts from the data
-        // layer's base entity so defaults it sets are kept for fields the copy does not overwrite.
-        private ModificacionUI_V2 ApplyMotivoRetiroChanges(Nomina_Motivos_Retiro_NoRef NomMotRet, Action<Nomina_Motivos_Retiro> actSave)
-        {
-            ModificacionUI_V2 resp = null;
-            try
-            {
-                Nomina_Motivos_Retiro nomMotRet = BLNomina_Motivos_Retiro.GetBaseDto();
-                NomMotRet.CopyTo(nomMotRet);
-                actSave(nomMotRet);
-
-                Common oUser = new Common(true);
-                resp = new Common().NominaMotivosRetiroSaveChanges(nomMotRet);
-            }
-            catch (Exception ex) { LogService.LogError(ex.ToString()); resp = new ModificacionUI_V2(0, ex.GetDetail()); }
-            return resp;
-        }
-
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_CREATE(Nomina_Motivos_Retiro_NoRef NomMotRet)
-        {
-            try { return ApplyMotivoRetiroChanges(NomMotRet, AddMotivosRetiro); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_UPDATE(Nomina_Motivos_Retiro_NoRef NomMotRet)
-        {
-            try { return ApplyMotivoRetiroChanges(NomMotRet, UpdateMotivosRetiro); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
-        }
-
-        public ModificacionUI_V2 NominaMotivosRetiroSaveChanges_DELETE(Nomina_Motivos_Retiro_NoRef NomMotRet)
-        {
-            try { return ApplyMotivoRetiroChanges(NomMotRet, DeleteMotivosRetiro); }
-            catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
         }
 
         public IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion)

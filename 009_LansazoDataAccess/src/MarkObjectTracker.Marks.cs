@@ -20,6 +20,11 @@ namespace Lansazo.DataAccess
         public static T CompState_Update<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
         public static T CompState_Delete<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsDeleted(trackingItem);
 
+        // LansazoServiceRest.7.cs: (p) => p.DoCreate() / DoUpdate() / DoDelete().
+        public static T DoCreate<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsAdded(trackingItem);
+        public static T DoUpdate<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
+        public static T DoDelete<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsDeleted(trackingItem);
+
         // LansazoServiceRest.2.2.cs and .10.cs: nvo => { nvo.Resetdiscr_TipoDireccion(); nvo.setStateAdded(); }, the
         // create of a catalogue row whose key the client chose: the row's tracking starts afresh before it is
         // marked Added, so that mark is the only one it carries.
@@ -31,5 +36,33 @@ namespace Lansazo.DataAccess
             trackingItem.ChangeTracker = new ObjectChangeTracker();
             return trackingItem;
         }
+    }
+}
+
+namespace Lansazo.DataAccess
+{
+    // LansazoServiceRest.9.cs: c => { Inventarios_Agrup1.Add(c); } / Inventarios_Agrup1.Remove(c): the row added to or
+    // removed from its table's set, i.e. marked Added or Deleted for the save that follows.
+    public partial class Inventarios
+    {
+        public static void Remove(Inventarios fila) => fila.MarkAsDeleted();
+    }
+
+    public partial class Inventarios_Agrup1
+    {
+        public static void Add(Inventarios_Agrup1 fila) => fila.MarkAsAdded();
+        public static void Remove(Inventarios_Agrup1 fila) => fila.MarkAsDeleted();
+    }
+
+    public partial class Inventarios_Agrup2
+    {
+        public static void Add(Inventarios_Agrup2 fila) => fila.MarkAsAdded();
+        public static void Remove(Inventarios_Agrup2 fila) => fila.MarkAsDeleted();
+    }
+
+    public partial class Empresas_ActividadesEcon
+    {
+        public static void Add(Empresas_ActividadesEcon fila) => fila.MarkAsAdded();
+        public static void Remove(Empresas_ActividadesEcon fila) => fila.MarkAsDeleted();
     }
 }

@@ -25,6 +25,9 @@ namespace Lansazo.DataAccess
         // LansazoServiceRest.3.svc.cs: cb.PopularPorPoco(cue), the client's copy onto the new account.
         public static Cuentas PopularPorPoco(this Cuentas destino, Cuentas_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
 
+        // LansazoServiceRest.2.cs: ClientesProspectosProductosCompFind(...).Select(x => x.ClientesProspectosProductosComp_CopiarANoRef()).
+        public static Clientes_Prospectos_Productos_Comp_NoRef ClientesProspectosProductosComp_CopiarANoRef(this Clientes_Prospectos_Productos_Comp origen) => new Clientes_Prospectos_Productos_Comp_NoRef(origen);
+
         // LansazoServiceRest.4.svc.cs: rows.Select(c => c.Encabezados_ContGet_NoRef()) and the other results of accounting headers.
         public static Encabezados_Cont_NoRef Encabezados_ContGet_NoRef(this Encabezados_Cont origen) => NoRefCopy.CopyProperties(origen, new Encabezados_Cont_NoRef());
         public static Encabezados_ContEspecial_NoRef Encabezados_ContEspecial_NoRefGet(this Encabezados_ContEspecial origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial_NoRef());
@@ -49,6 +52,9 @@ namespace Lansazo.DataAccess
         public static Clientes_Zona2 AttachEntityProperties(this Clientes_Zona2_NoRef origen, Clientes_Zona2 destino) => NoRefCopy.CopyProperties(origen, destino);
         public static Clientes_Inventarios_Cupos AttachEntityProperties(this Clientes_Inventarios_Cupos_NoRef origen, Clientes_Inventarios_Cupos destino) => NoRefCopy.CopyProperties(origen, destino);
         public static Inventarios_Dctos_PorCantidades AttachEntityProperties(this Inventarios_Dctos_PorCantidades_NoRef origen, Inventarios_Dctos_PorCantidades destino) => NoRefCopy.CopyProperties(origen, destino);
+
+        // and InventariosDctosGet(idInventario).Select(p => p.ToNoRef()).
+        public static Inventarios_Dctos_PorCantidades_NoRef ToNoRef(this Inventarios_Dctos_PorCantidades origen) => NoRefCopy.CopyProperties(origen, new Inventarios_Dctos_PorCantidades_NoRef());
 
         // LansazoServiceRest.7.svc.cs: res.Select(x => x.G2_To_NoRef()).
         public static Nomina_ItemsProgramados_NoRef G2_To_NoRef(this Nomina_ItemsProgramados origen) => new Nomina_ItemsProgramados_NoRef(origen);

@@ -11,18 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Nomina
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosNominaFillCombos?esdisable={esdisable}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EmpleadosNominaFillCombosByDesprendible?idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> EmpleadosNominaFillCombosByDesprendible(string idEmpresa);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -291,96 +279,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<GetVacaciones_Result_NoRef> NominaVacacionesGet(int idEncab, int idCliente);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "NominaItemsProgramadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 NominaItemsProgramadosSaveChanges_DELETE(Nomina_ItemsProgramados_NoRef item);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsProgramadosFind?todos={todos}&contrato={contrato}&tipo={tipo}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_ItemsProgramados_NoRef> NominaItemsProgramadosFind(bool todos, string contrato, string tipo);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetNominaItemsProgramados?idContrato={idContrato}&fechaIni={fechaIni}&fechaFin={fechaFin}&esSinFiltro={esSinFiltro}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetNominaItemsProgramados_Result_NoRef> GetNominaItemsProgramados(int idContrato, string fechaIni, string fechaFin, bool esSinFiltro);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetReteFteDet?idEncab={idEncab}&fechaIni1={fechaIni1}&fechaFin1={fechaFin1}&fechaIni2={fechaIni2}&fechaFin2={fechaFin2}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetReteFteDet_Result_NoRef> GetReteFteDet(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetReteFteTotal?idEncab={idEncab}&fechaIni1={fechaIni1}&fechaFin1={fechaFin1}&fechaIni2={fechaIni2}&fechaFin2={fechaFin2}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetReteFteTotal_Result_NoRef> GetReteFteTotal(int idEncab, string fechaIni1, string fechaFin1, string fechaIni2, string fechaFin2);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombosByRete?idcontrato={idcontrato}&IdEncab={IdEncab}&disable={disable}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<CombosUI> NominaItemsFillCombosByRete(int idcontrato, int IdEncab, bool disable);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetArchivoUgpp?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetInformeUGPP_Result_NoRef> GetArchivoUgpp(string fechaIni, string fechaFin, string idEmpresas);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetAportanteUgpp?idtercero={idtercero}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetAportanteUgpp_Result_NoRef> GetAportanteUgpp(string idtercero);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetNominaCuentasItems?IdItem={IdItem}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string GetNominaCuentasItems(int IdItem);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetNominaMotivosRetiro?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_Motivos_Retiro_NoRef> GetNominaMotivosRetiro(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaMovRetMaxima", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int NominaMovRetMaxima();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "NominaMotivosRetiroSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 NominaMotivosRetiroSaveChanges_CREATE(Nomina_Motivos_Retiro_NoRef NomMotRet);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "NominaMotivosRetiroSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 NominaMotivosRetiroSaveChanges_UPDATE(Nomina_Motivos_Retiro_NoRef NomMotRet);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "NominaMotivosRetiroSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 NominaMotivosRetiroSaveChanges_DELETE(Nomina_Motivos_Retiro_NoRef NomMotRet);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaMotivosRetiroFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionComisionesGet", RequestFormat = WebMessageFormat.Json,

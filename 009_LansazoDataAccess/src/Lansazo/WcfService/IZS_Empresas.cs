@@ -103,6 +103,7 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         IEnumerable<CombosUI4> TipoTributoFillsCombos();
+
     }
 
     /// <summary>

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.ServiceModel;
+using System.Transactions;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: what their back ends call is told by no file (each Remove line of 004_LansazoWcfService/Lansazo.WcfService.csproj names the member).
+    public partial interface IZS_PlantillasDocumentos
+    {
+        /// <summary>
+        /// Returns a list of ints where PlantillaSaveChanges returns only a bool.
+        /// </summary>
+        [OperationContract]
+        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det> controls);
+
+        /// <summary>
+        /// A MemoryStream return needs a binding that can carry stream or byte content; a default
+        /// message size limit may cut off large templates.
+        /// </summary>
+        [OperationContract]
+        MemoryStream ExportarPlantilla(int idPlantilla, int idDoc);
+
+        /// <summary>
+        /// Takes a DataSet, the same kind of content that ExportarPlantilla produces.
+        /// </summary>
+        [OperationContract]
+        bool ImportarPlantilla(DataSet ds);
+    }
+}
