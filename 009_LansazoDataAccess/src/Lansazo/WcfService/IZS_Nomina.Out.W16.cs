@@ -11,8 +11,6 @@ namespace Lansazo.WcfService
         /// <summary>
         /// The default value of esdisable does not reach clients across the service boundary.
         /// </summary>
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
 
         [OperationContract]
         bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);
@@ -21,7 +19,5 @@ namespace Lansazo.WcfService
         /// The FechaIni and FechaFin dates are nullable. terceros and vacaciones are sent as whole
         /// collections in one call.
         /// </summary>
-        [OperationContract]
-        bool GenerarMovVacaciones(List<Lansazo.DataAccess.LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab);
     }
 }
