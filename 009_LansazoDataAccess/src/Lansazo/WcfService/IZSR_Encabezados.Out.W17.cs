@@ -11,36 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Encabezados
     {
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosSaveChanges_CREATE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosSaveChanges_UPDATE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 EncabezadosSaveChanges_DELETE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int numDocumento, int tipDocumento);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado_V2?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}&IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int numDocumento, int tipDocumento, int IdEncab = 0);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "VEncabezadosGetVarios?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

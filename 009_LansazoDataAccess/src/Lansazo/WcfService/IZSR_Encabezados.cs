@@ -30,6 +30,24 @@ namespace Lansazo.WcfService
         IEnumerable<Encabezados_NoRef> EncabezadosGet(string ids);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 EncabezadosSaveChanges_CREATE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 EncabezadosSaveChanges_UPDATE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "EncabezadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 EncabezadosSaveChanges_DELETE(Lansazo.DataAccess.Encabezados_NoRef Encabezado);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosSaveChangeConceptos?notasIds={notasIds}&idConcepto={idConcepto}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
