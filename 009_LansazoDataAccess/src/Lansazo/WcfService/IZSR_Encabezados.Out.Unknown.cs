@@ -10,6 +10,7 @@ namespace Lansazo.WcfService
     // Out of the build: EncabezadosSinMovs (LansazoServiceRest.15.EncabezadosSinMovs.cs) calls Common.EncabezadosSinMovs(idElaboro, IdDocumento), and nothing tells whose headers it lists: no Encabezados column or table names who made (elaboro) a header.
     // EncabezadosInitialDoc (LansazoServiceRest.15.EncabezadosInitialDoc.cs): its back end Common.EncabezadosInitialDoc (Common.67.cs) fills the initial document from loaders that nothing tells (IZS_Encabezados' operation stays out for the same reason).
     // EncabezadoNumeracionDuplicado and _V2 (LansazoServiceRest.14.Common63Numeracion.cs): their back ends (Common.63.EncabezadoNumeracionDuplicado.cs, _V2.cs) read EncabezadosConsultar_V2, and nothing tells where it reads whether voided headers count.
+    // EstadosSaveChanges_CREATE/_UPDATE/_DELETE (LansazoServiceRest.15.Common66.cs): their back end Common.EstadosSaveChanges (Common.66.EstadosSaveChanges.cs) validates through ValidateEstado, whose members (UsuarioSinAutorizacion, LansazoServicios.Autoretenedores) nothing tells.
     public partial interface IZSR_Encabezados
     {
         [OperationContract]
@@ -35,5 +36,23 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int numDocumento, int tipDocumento, int IdEncab = 0);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 EstadosSaveChanges_CREATE(Encabezados_Estados_NoRef estado);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 EstadosSaveChanges_UPDATE(Encabezados_Estados_NoRef estado);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 EstadosSaveChanges_DELETE(Encabezados_Estados_NoRef estado);
     }
 }
