@@ -12,45 +12,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_DocElectronicos
     {
         [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosSaveChanges", 
-            BodyStyle = WebMessageBodyStyle.Bare,
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            Method = "POST")]
-        ModificacionUI_V2 DocElectronicosSaveChanges_CREATE(DocElectronicos_NoRef doc);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosSaveChanges",
-            BodyStyle = WebMessageBodyStyle.Bare,
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            Method = "PUT")]
-        ModificacionUI_V2 DocElectronicosSaveChanges_UPDATE(DocElectronicos_NoRef doc);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosSaveChanges",
-            BodyStyle = WebMessageBodyStyle.Bare,
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            Method = "DELETE")]
-        ModificacionUI_V2 DocElectronicosSaveChanges_DELETE(DocElectronicos_NoRef doc);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "v2/DocElectronicosSaveChanges",
-            BodyStyle = WebMessageBodyStyle.Bare,
-            ResponseFormat = WebMessageFormat.Json,
-            Method = "POST")]
-        ModificacionUI_V2 DocElectronicosSaveChanges_CREATE_V2(Stream body);
-
-        [OperationContract]
-        [WebInvoke(UriTemplate = "DocElectronicosDeleteALL?idDoc={idDoc}", 
-            Method = "DELETE", 
-            RequestFormat = WebMessageFormat.Json, 
-            ResponseFormat = WebMessageFormat.Json, 
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc);
-
-        [OperationContract]
         [WebInvoke(UriTemplate = "v2/DocElectronicosFind?todos={todos}&fechaIniRecep={fechaIniRecep}&fechaFinRecep={fechaFinRecep}&fechaIni={fechaIni}&fechaFin={fechaFin}&prefijo={prefijo}&nroDoc={nroDoc}&tipoDoc={tipoDoc}&nitEmisor={nitEmisor}&tipoDocSincro={tipoDocSincro}&nitReceptor={nitReceptor}&estadoDoc={estadoDoc}",
             Method = "GET",
             RequestFormat = WebMessageFormat.Json,
