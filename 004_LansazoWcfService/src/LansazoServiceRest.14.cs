@@ -9,6 +9,21 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest 
     {
+        public List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab)
+        {
+            try
+            {
+                var db = GetLansazoBd();
+                return db.EncPagoDetByPlantillas(idencab);
+            }
+            catch (Exception ex)
+            {
+                Log.Error("LansazoWcfServiceLog",
+                    Mensaje.Concatenar("Error en: ", Mensaje.MetodoActual(2), "; Error:", ex.Message));
+
+                return null;
+            }
+        }
 
         /// <summary>
         /// This shared body serves create, update and delete. It copies the DTO into a fresh

@@ -162,6 +162,12 @@ namespace Lansazo.WcfService
         IEnumerable<Encabezados_PagoDet_Agrupacion_NoRef> Encabezados_PagosDet_AgrupacionGet(string ids);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncPagoDetByPlantillas?idencab={idencab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncPagoTotalFormasPago?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
