@@ -262,23 +262,6 @@ namespace Lansazo.WcfService
                 return context.GetCostoPromedioDet(fechaFin, fechaIni, null).ToList();
             }
         }
-
-        /// <summary>
-        /// CalcularCostoPromedioGeneral (LansazoService.2.2.CostoPromedioRowsDet.cs): computes the
-        /// average cost up to FechaFin (of idInventario, or of every product with esTodos) with the
-        /// procedure the Windows service runs (CalcularCostoPromedioGeneral); a recalculation
-        /// (esRecal) first clears the cost history of that cut date (CostoPromDeleteALL).
-        /// </summary>
-        public void CalcularCostoPromActGeneral(string FechaFin, int? idInventario, bool esTodos, bool esRecal)
-        {
-            if (esRecal)
-                CostoPromDeleteALL(FechaFin);
-            using (var context = new MainEntities())
-            {
-                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
-                context.CalcularCostoPromedioGeneral(FechaFin, idInventario, esTodos);
-            }
-        }
     }
 }
 

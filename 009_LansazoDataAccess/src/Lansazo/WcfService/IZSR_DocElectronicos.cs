@@ -20,6 +20,45 @@ namespace Lansazo.WcfService
         IEnumerable<DocElectronicos_NoRef> DocElectronicosGet(string ids);
 
         [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosSaveChanges", 
+            BodyStyle = WebMessageBodyStyle.Bare,
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            Method = "POST")]
+        ModificacionUI_V2 DocElectronicosSaveChanges_CREATE(DocElectronicos_NoRef doc);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosSaveChanges",
+            BodyStyle = WebMessageBodyStyle.Bare,
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            Method = "PUT")]
+        ModificacionUI_V2 DocElectronicosSaveChanges_UPDATE(DocElectronicos_NoRef doc);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosSaveChanges",
+            BodyStyle = WebMessageBodyStyle.Bare,
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            Method = "DELETE")]
+        ModificacionUI_V2 DocElectronicosSaveChanges_DELETE(DocElectronicos_NoRef doc);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "v2/DocElectronicosSaveChanges",
+            BodyStyle = WebMessageBodyStyle.Bare,
+            ResponseFormat = WebMessageFormat.Json,
+            Method = "POST")]
+        ModificacionUI_V2 DocElectronicosSaveChanges_CREATE_V2(Stream body);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosDeleteALL?idDoc={idDoc}", 
+            Method = "DELETE", 
+            RequestFormat = WebMessageFormat.Json, 
+            ResponseFormat = WebMessageFormat.Json, 
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        ModificacionUI_V2 DocElectronicosDeleteALL(int idDoc);
+
+        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosDuplicada?idDoc={idDoc}",
             Method = "GET",           
             ResponseFormat = WebMessageFormat.Json,
@@ -53,6 +92,46 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json, 
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> DocElectronicosFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "GenerarDocumento?idDoc={idDoc}&tipoImplementacion={tipoImplementacion}&prefijoSelec={prefijoSelec}&idFormaPagoSelec={idFormaPagoSelec}&idCentroCostoSelec={idCentroCostoSelec}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 GenerarDocumento(int idDoc, int tipoImplementacion, string prefijoSelec, string idFormaPagoSelec, string idCentroCostoSelec);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "GenerarEquivalencia?idDoc={idDoc}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 GenerarEquivalencia(int idDoc);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosRecursoFind?todos={todos}&idDoc={idDoc}&idTipo={idTipo}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        IEnumerable<Parametros_Recursos_NoRef> DocElectronicosRecursoFind(bool todos, string idDoc, string idTipo);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasGet?ids={ids}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<DocElectronicos_Equivalencias_NoRef> DocElectronicosEquivalenciasGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(UriTemplate = "DocElectronicosEquivalenciasFind?todos={todos}&identificacion={identificacion}&idInventario={idInventario}&idContab={idContab}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<DocElectronicos_Equivalencias_NoRef> DocElectronicosEquivalenciasFind(bool todos, string identificacion, string idInventario, string idContab);
 
 
 
