@@ -36,7 +36,7 @@ namespace Lansazo.WcfService
                 // This has no ToList, unlike the sibling methods, so the query runs only when the
                 // result is enumerated after this method returns. Errors raised then are not
                 // caught or logged by this catch.
-                return BCuposClientes_Inventarios.ProductosGet(GetDB(true), idCliente, fecha, idInv).Select(e => e.Cupos_NoRef);
+                return GetDB(true).CuposProductosGet(idCliente, fecha, idInv).Select(e => e.Cupos_NoRef);
             }
             catch (Exception ex)
             {
@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
             {
                 // ToList runs the search inside the try, so a database failure is logged and the
                 // method returns null.
-                return BInventarios.Consultar(GetDB(true), todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude)
+                return GetDB(true).ProductosFind(todos, agrupacion1, agrupacion2, nombre, codigo, EsInclude)
                     .Select(e => e.Inventarios_NoRef).ToList();
             }
             catch (Exception ex)
@@ -92,7 +92,7 @@ namespace Lansazo.WcfService
                 nombre = nombre ?? string.Empty;
                 codigo = codigo ?? string.Empty;
                 // ToList keeps query execution inside the try, so errors are logged here.
-                return BInventarios.ConsultarInventariosImagen(DB, todos, agrupacion1, agrupacion2, nombre, codigo).Select(e => e.VInventariosImagen_NoRef).ToList();
+                return DB.ProductosImageFind(todos, agrupacion1, agrupacion2, nombre, codigo).Select(e => e.VInventariosImagen_NoRef).ToList();
             }
             catch (Exception ex)
             {
@@ -122,7 +122,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyInventarioEspecialChange(inv, BInventarios_Especial.Add);
+                return ApplyInventarioEspecialChange(inv, e => e.MarkAsAdded());
             }
             catch (Exception ex)
             {
@@ -136,7 +136,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyInventarioEspecialChange(inv, BInventarios_Especial.Edit);
+                return ApplyInventarioEspecialChange(inv, e => e.MarkAsModified());
             }
             catch (Exception ex)
             {
@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyInventarioEspecialChange(inv, BInventarios_Especial.Delete);
+                return ApplyInventarioEspecialChange(inv, e => e.MarkAsDeleted());
             }
             catch (Exception ex)
             {
@@ -187,7 +187,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyInventarioFormulaChange(invKit, BInventarios_Formulas.Add);
+                return ApplyInventarioFormulaChange(invKit, e => e.MarkAsAdded());
             }
             catch (Exception ex)
             {
@@ -200,7 +200,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyInventarioFormulaChange(invKit, BInventarios_Formulas.Edit);
+                return ApplyInventarioFormulaChange(invKit, e => e.MarkAsModified());
             }
             catch (Exception ex)
             {
@@ -213,7 +213,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ApplyInventarioFormulaChange(invKit, BInventarios_Formulas.Delete);
+                return ApplyInventarioFormulaChange(invKit, e => e.MarkAsDeleted());
             }
             catch (Exception ex)
             {

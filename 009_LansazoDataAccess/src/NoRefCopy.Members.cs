@@ -28,6 +28,12 @@ namespace Lansazo.DataAccess
         [NotMapped] public Impuestos_SaludablesValores_NoRef Impuestos_SaludablesValores_NoRef => NoRefCopy.CopyProperties(this, new Impuestos_SaludablesValores_NoRef());
     }
 
+    // LansazoServiceRest.2.svc.cs: CuposProductosGet(...).Select(e => e.Cupos_NoRef), the quota as the client's copy.
+    public partial class Clientes_Inventarios_Cupos
+    {
+        [NotMapped] public Clientes_Inventarios_Cupos_NoRef Cupos_NoRef => NoRefCopy.CopyProperties(this, new Clientes_Inventarios_Cupos_NoRef());
+    }
+
     // LansazoServiceRest.13.cs: rows.Select(x => x.MonedasNoRef), x.Encabezados_PagoDet_NoRef, x.PagForToNoRef.
     public partial class Monedas
     {
