@@ -29,4 +29,35 @@ namespace Lansazo.DataAccess
         /// <summary>LansazoServiceRest.svc.cs: a => a.ObjectState = EntityState.Added: the row's change state as EF names it (the same values as EntityStateLocal), marked as MarkObjectTracker marks it.</summary>
         [NotMapped] public System.Data.Entity.EntityState ObjectState { get { return (System.Data.Entity.EntityState)ChangeTracker.State; } set { ChangeTracker.EsTracking = true; ChangeTracker.State = (EntityStateLocal)value; } }
     }
+
+    /// <summary>
+    /// LansazoServiceRest.4.svc.cs: enc => enc.State = EstadosRegistros.No_ModificadoModificado / .EliminadoEliminado: the
+    /// record states an accounting line goes to its save with, under that version's names (the values of EntityStateLocal).
+    /// </summary>
+    public enum EstadosRegistros
+    {
+        No_ModificadoModificado = EntityStateLocal.Modified,
+        EliminadoEliminado = EntityStateLocal.Deleted,
+    }
+
+    public partial class Encabezados_Cont
+    {
+        /// <summary>LansazoServiceRest.4.svc.cs: the line's key (enc.Id = default before a create, so the store gives it).</summary>
+        [NotMapped] public int Id { get { return IdEncabCont; } set { IdEncabCont = value; } }
+
+        /// <summary>LansazoServiceRest.4.svc.cs: the line's record state, set as MarkObjectTracker marks it.</summary>
+        [NotMapped] public EstadosRegistros State { get { return (EstadosRegistros)ChangeTracker.State; } set { this.MarkAs((EntityStateLocal)value); } }
+    }
+
+    public partial class Encabezados_ContEspecial
+    {
+        /// <summary>
+        /// LansazoServiceRest.4.svc.cs: the special row's own key of another version (cleared before a create). This
+        /// version's row has none: its key is the line's IdEncabCont, which the client's copy gives, so this one is no column.
+        /// </summary>
+        [NotMapped] public int Id { get; set; }
+
+        /// <summary>LansazoServiceRest.4.svc.cs: the special row's record state, set as MarkObjectTracker marks it.</summary>
+        [NotMapped] public EstadosRegistros State { get { return (EstadosRegistros)ChangeTracker.State; } set { this.MarkAs((EntityStateLocal)value); } }
+    }
 }

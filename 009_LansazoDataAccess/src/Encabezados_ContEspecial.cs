@@ -10,7 +10,7 @@ namespace Lansazo.DataAccess
     /// object instead of duplicated copies.
     /// </summary>
     [DataContractAttribute(IsReference=true)]
-    public class Encabezados_ContEspecial : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Encabezados_ContEspecial : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Propiedades de clase
         private int _idEncabCont;

@@ -38,6 +38,9 @@ namespace Lansazo.DataAccess
         public static Encabezados_ContEspecial_NoRef Encabezados_ContEspecial_NoRefGet(this Encabezados_ContEspecial origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial_NoRef());
         public static GenerarRetenciones_Result_NoRef GenerarRetenciones_ResultGet_NoRef(this GenerarRetenciones_Result origen) => NoRefCopy.CopyProperties(origen, new GenerarRetenciones_Result_NoRef());
         public static GetEstadoCuenta_Result_NoRef GetEstadoCuenta_ResultGet_NoRef(this GetEstadoCuenta_Result origen) => NoRefCopy.CopyProperties(origen, new GetEstadoCuenta_Result_NoRef());
+        // and the client's rows back: encContEsp.Encabezados_ContEspecialGet(), ec.Encabezados_ContSet(enc).
+        public static Encabezados_ContEspecial Encabezados_ContEspecialGet(this Encabezados_ContEspecial_NoRef origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial());
+        public static Encabezados_Cont Encabezados_ContSet(this Encabezados_Cont_NoRef origen, Encabezados_Cont destino) => NoRefCopy.CopyProperties(origen, destino);
 
         // LansazoServiceRest.5.svc.cs: rows.Select(x => x.AArnoRef()).
         public static Contabilizaciones_NoRef AArnoRef(this Contabilizaciones origen) => NoRefCopy.CopyProperties(origen, new Contabilizaciones_NoRef());

@@ -24,6 +24,12 @@ namespace Lansazo.WcfService
         int EncabezadosContCantidad(string idEncabe);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosContGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Encabezados_Cont_NoRef> EncabezadosContGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AbonaDocFillsCombos?idAbonaDoc={idAbonaDoc}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -64,6 +70,60 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         EntidadBaseUI Encabezados_ContDeleteALL(int idEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "Encabezados_ContEspecialGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Encabezados_ContEspecial_NoRef> Encabezados_ContEspecialGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Encabezados_ContEspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Encabezados_ContEspecialSaveChanges_CREATE(Encabezados_ContEspecial_NoRef encContEsp);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Encabezados_ContEspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Encabezados_ContEspecialSaveChanges_UPDATE(Encabezados_ContEspecial_NoRef encContEsp);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Encabezados_ContEspecialSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Encabezados_ContEspecialSaveChanges_DELETE(Encabezados_ContEspecial_NoRef encContEsp);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GenerarRetenciones?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<DataAccess.GenerarRetenciones_Result_NoRef> GenerarRetenciones(int idEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Encabezados_ContVariosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Encabezados_ContVariosSaveChanges_CREATE(List<Encabezados_Cont_NoRef> enc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Encabezados_ContVariosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Encabezados_ContVariosSaveChanges_UPDATE(List<Encabezados_Cont_NoRef> enc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Encabezados_ContVariosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool Encabezados_ContVariosSaveChanges_DELETE(List<Encabezados_Cont_NoRef> enc);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosCont_CopiarEstadoCuenta?idencab={idencab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetEstadoCuenta_Result_NoRef> EncabezadosCont_CopiarEstadoCuenta(int idencab);
 
     }
 }
