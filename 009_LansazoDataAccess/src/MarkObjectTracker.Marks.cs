@@ -25,6 +25,11 @@ namespace Lansazo.DataAccess
         public static T DoUpdate<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
         public static T DoDelete<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsDeleted(trackingItem);
 
+        // LansazoServiceRest.5.svc.cs: Cc => Cc.utCreatedDefaultValues() for a create, Cc.utUpdatedDefaultValues() for
+        // its update (and, as written there, for its delete).
+        public static T utCreatedDefaultValues<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsAdded(trackingItem);
+        public static T utUpdatedDefaultValues<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
+
         // LansazoServiceRest.2.2.cs and .10.cs: nvo => { nvo.Resetdiscr_TipoDireccion(); nvo.setStateAdded(); }, the
         // create of a catalogue row whose key the client chose: the row's tracking starts afresh before it is
         // marked Added, so that mark is the only one it carries.

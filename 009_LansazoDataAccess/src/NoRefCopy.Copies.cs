@@ -48,6 +48,10 @@ namespace Lansazo.DataAccess
         public static Contabilizaciones_Costos_NoRef AArnoRef(this Contabilizaciones_Costos origen) => new Contabilizaciones_Costos_NoRef(origen);
         public static Departamentos_NoRef AArnoRef(this Departamentos origen) => NoRefCopy.CopyProperties(origen, new Departamentos_NoRef());
         public static VIdAbonaCruces_NoRef AArnoRef(this VIdAbonaCruces origen) => NoRefCopy.CopyProperties(origen, new VIdAbonaCruces_NoRef());
+        // and cc.CargarcEntNoFKObj2(Con), the client's copy onto the new row.
+        public static Contabilizaciones CargarcEntNoFKObj2(this Contabilizaciones destino, Contabilizaciones_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
+        public static Contabilizaciones_Det CargarcEntNoFKObj2(this Contabilizaciones_Det destino, Contabilizaciones_Det_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
+        public static Departamentos CargarcEntNoFKObj2(this Departamentos destino, Departamentos_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
 
         // LansazoServiceRest.6.svc.cs: a.FromNoRef(medCuen), the client's copy onto the new entity.
         public static MediosMag_CuentasFormato FromNoRef(this MediosMag_CuentasFormato destino, MediosMag_CuentasFormato_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);

@@ -18,10 +18,28 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Departamentos
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "DepartamentosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Departamentos_NoRef> DepartamentosGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "DepartamentoFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> DepartamentoFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "DepartamentosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 DepartamentosSaveChanges_CREATE(Departamentos_NoRef Deps);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "DepartamentosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 DepartamentosSaveChanges_UPDATE(Departamentos_NoRef Deps);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "listarDepartamentos", RequestFormat = WebMessageFormat.Json,

@@ -125,5 +125,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<GetEstadoCuenta_Result_NoRef> EncabezadosCont_CopiarEstadoCuenta(int idencab);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AbonaDocCrucesGet?idencabcont={idencabcont}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<VIdAbonaCruces_NoRef> AbonaDocCrucesGet(int idencabcont);
+
     }
 }

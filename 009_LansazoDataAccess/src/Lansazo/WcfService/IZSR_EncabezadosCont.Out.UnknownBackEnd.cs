@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their REST wrappers (issue 17); this part stays out of the build until they come in.
+    // This operation stays out: its only wrapper (LansazoServiceRest.5.svc.cs, moved into LansazoServiceRest.5.svc.Encabezados_ContByDoc.cs) calls Common.Encabezados_ContByDoc (Common.79.Encabezados_ContByDoc.cs), which stays out: it calls Encabezados.DecToHex and GetModificacion, which no file, entity, table or neighbour tells.
     public partial interface IZSR_EncabezadosCont
     {
         [OperationContract]
@@ -15,11 +15,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<int> Encabezados_ContByDoc(List<List<Encabezados_Cont>> encContList, Encabezados enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AbonaDocCrucesGet?idencabcont={idencabcont}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<VIdAbonaCruces_NoRef> AbonaDocCrucesGet(int idencabcont);
     }
 }
