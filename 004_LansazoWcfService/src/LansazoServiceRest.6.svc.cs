@@ -14,11 +14,6 @@ namespace Lansazo.WcfService
     {
         #region Medios Magneticos
 
-        /// <summary>
-        /// Null filters are replaced by empty strings before the query; results are materialized
-        /// with ToList inside the using block so the context is still open while they are read.
-        /// </summary>
-        public IEnumerable<MediosMag_Convenciones_NoRef> MediosMag_ConvencionesFind(bool todos, string idconvencion, string tipo) { try { { Common p = dbC(); return p.MediosMag_ConvencionesFind(todos, idconvencion ?? "", tipo ?? "").Select(a => new MediosMag_Convenciones_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
         public IEnumerable<VersionesMediosUI> MediosVersionesFillCombos() { try { { Common p = dbC(); return p.MediosVersionesFillCombos().ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
@@ -48,9 +43,9 @@ namespace Lansazo.WcfService
             }
             return result;
         }
-        public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_CREATE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => c.SaveChanges_CREATE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
-        public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_UPDATE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => c.SaveChanges_UPDATE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
-        public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_DELETE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => c.SaveChanges_DELETE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_CREATE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => dbC().MediosMag_CuentasFormatoSaveChanges(c.MarkAsAdded())); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_UPDATE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => dbC().MediosMag_CuentasFormatoSaveChanges(c.MarkAsModified())); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public EntidadBaseUI MediosMag_CuentasFormatoSaveChanges_DELETE(MediosMag_CuentasFormato_NoRef medCuen) { try { return ApplyCuentasFormatoChanges(medCuen, (c) => dbC().MediosMag_CuentasFormatoSaveChanges(c.MarkAsDeleted())); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         public IEnumerable<VersionesMediosUI> MediosConceptosFillCombos(int idFormato) { try { { Common p = dbC(); return p.MediosConceptosFillCombos(idFormato).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
         /// <summary>
@@ -64,9 +59,9 @@ namespace Lansazo.WcfService
         /// A null IdVersion is sent as an empty string; ToList runs the query before the context is
         /// disposed.
         /// </summary>
-        public IEnumerable<MediosMag_CuentasFormato_NoRef> MediosMag_CuentasFormatosFind(bool todos, string IdVersion) { try { { Common p = dbC(); return p.MediosMag_CuentasFormatosFind(todos, IdVersion ?? "").Select(a => new MediosMag_CuentasFormato_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<MediosMag_CuentasFormato_NoRef> MediosMag_CuentasFormatosFind(bool todos, string IdVersion) { try { { Common p = dbC(); return p.MediosMag_CuentasFormatosFind(todos, Funciones.ToInt(IdVersion ?? "")).Select(a => new MediosMag_CuentasFormato_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
-        public IEnumerable<MediosMag_Cuentas_Especiales_NoRef> MediosMag_CuentasEspecialesFind(bool todos, string IdVersion) { try { { Common p = dbC(); return p.MediosMag_CuentasEspecialesFind(todos, IdVersion ?? "").Select(a => new MediosMag_Cuentas_Especiales_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<MediosMag_Cuentas_Especiales_NoRef> MediosMag_CuentasEspecialesFind(bool todos, string IdVersion) { try { { Common p = dbC(); return p.MediosMag_CuentasEspecialesFind(todos, Funciones.ToInt(IdVersion ?? "")).Select(a => new MediosMag_Cuentas_Especiales_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
         /// Same pattern as the account-format helper: convert, save through the supplied action,
@@ -94,9 +89,9 @@ namespace Lansazo.WcfService
             }
             return result;
         }
-        public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_CREATE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => c.SaveChanges_CREATE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
-        public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_UPDATE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => c.SaveChanges_UPDATE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
-        public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_DELETE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => c.SaveChanges_DELETE()); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_CREATE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => dbC().MediosMag_CuentasEspecialesSaveChanges(c.MarkAsAdded())); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_UPDATE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => dbC().MediosMag_CuentasEspecialesSaveChanges(c.MarkAsModified())); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public EntidadBaseUI MediosMag_CuentasEspecialesSaveChanges_DELETE(MediosMag_Cuentas_Especiales_NoRef cuenEsp) { try { return ApplyCuentasEspecialesChanges(cuenEsp, (c) => dbC().MediosMag_CuentasEspecialesSaveChanges(c.MarkAsDeleted())); } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         public IEnumerable<VersionesMediosUI> MediosFormatosFillCombos() { try { { Common p = dbC(); return p.MediosFormatosFillCombos().ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
@@ -126,49 +121,6 @@ namespace Lansazo.WcfService
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }
 
-        /// <summary>
-        /// The non-referenced rows are unwrapped back to their result entities before building the
-        /// XML; a null res throws inside the try and comes back as null. The returned dictionary
-        /// holds the generated content as strings keyed by name.
-        /// </summary>
-        public System.Collections.Generic.Dictionary<string, string> GetMediosXML(List<GetMediosMagneticos_Result_NoRef> res, VersionesMediosUI Version, DateTime fechaIni, DateTime fechaFin, DateTime fechaEnv, string year, int concept)
-        {
-            try
-            {
-                { Common p = dbC(); return p.GetMediosXML(res.Select(y => y.GetMediosMagneticos_Result).ToList(), Version, fechaIni, fechaFin, fechaEnv, year, concept); }
-            }
-            catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
-        }
-
-        /// <summary>
-        /// Builds the serializable root object for format 1001 version 8 from the report rows;
-        /// versions 9 and 10 below use their own generated classes, so each version keeps a
-        /// separate endpoint.
-        /// </summary>
-        public Lansazo.DataAccess.z1001V8.mas GetMediosXML1001V8(List<GetMediosMagneticos_Result_NoRef> res)
-        {
-            try
-            {
-                { Common p = dbC(); return p.GetMediosXML1001V8(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
-            }
-            catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
-        }
-        public Lansazo.DataAccess.z1001V9.mas GetMediosXML1001V9(List<GetMediosMagneticos_Result_NoRef> res)
-        {
-            try
-            {
-                { Common p = dbC(); return p.GetMediosXML1001V9(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
-            }
-            catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
-        }
-        public Lansazo.DataAccess.Formato1001V10.mas GetMediosXML1001V10(List<GetMediosMagneticos_Result_NoRef> res)
-        {
-            try
-            {
-                { Common p = dbC(); return p.GetMediosXML1001V10(res.Select(y => y.GetMediosMagneticos_Result).ToList()); }
-            }
-            catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
-        }
         #endregion
     }
 

@@ -11,6 +11,13 @@ namespace Lansazo.WcfService
         // client sends read in English (Gregorian calendar, English names).
         private static readonly CultureInfo CI_EN = new CultureInfo("en-US");
 
+        // LansazoServiceRest.6.svc.cs: CLogs.LogError(type, "N/A", Strings.MSG_ERROR_APP, exception), the title of the
+        // application's error entries.
+        private static class Strings
+        {
+            internal const string MSG_ERROR_APP = "Error de la aplicación";
+        }
+
         // LansazoServiceRest.cs: RNGeneral.LlenarEntidad(clientCopy, entidad), the client's copy onto the new
         // entity before its state is set and Common saves it (the one copy of the columns, NoRefCopy).
         private static class RNGeneral

@@ -60,4 +60,22 @@ namespace Lansazo.DataAccess
         /// <summary>LansazoServiceRest.4.svc.cs: the special row's record state, set as MarkObjectTracker marks it.</summary>
         [NotMapped] public EstadosRegistros State { get { return (EstadosRegistros)ChangeTracker.State; } set { this.MarkAs((EntityStateLocal)value); } }
     }
+
+    public partial class MediosMag_CuentasFormato
+    {
+        /// <summary>LansazoServiceRest.6.svc.cs: the mapping's key, by which the saved row is read back (Common.90's save answers it as Codigo).</summary>
+        [NotMapped] public int Id { get { return Codigo; } set { Codigo = value; } }
+
+        /// <summary>LansazoServiceRest.6.svc.cs: the saved row as the screens' base entity, its key as its code.</summary>
+        [NotMapped] public EntidadBaseUI EntityBase => new EntidadBaseUI { Codigo = Codigo };
+    }
+
+    public partial class MediosMag_Cuentas_Especiales
+    {
+        /// <summary>LansazoServiceRest.6.svc.cs: the special account's key, by which the saved row is read back.</summary>
+        [NotMapped] public int Id { get { return IdAuto; } set { IdAuto = value; } }
+
+        /// <summary>LansazoServiceRest.6.svc.cs: the saved row as the screens' base entity, its key as its code.</summary>
+        [NotMapped] public EntidadBaseUI EntityBase => new EntidadBaseUI { Codigo = IdAuto };
+    }
 }

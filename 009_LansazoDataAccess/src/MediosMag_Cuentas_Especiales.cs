@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
 
     // MediosMag_Cuentas_Especiales
     [DataContract(IsReference = true)]
-    public class MediosMag_Cuentas_Especiales : IObjectWithEstate, INotifyPropertyChanged
+    public partial class MediosMag_Cuentas_Especiales : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _IdAuto;
         private int _IdVersion;

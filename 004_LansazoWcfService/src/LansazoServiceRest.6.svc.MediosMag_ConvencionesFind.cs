@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.Eventing.Reader;
+using System.Linq;
+using System.Security.Authentication;
+using Lansazo.DataAccess;
+using System.ServiceModel.Dispatcher;
+using Newtonsoft.Json.Linq;
+using Microsoft.Win32;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        /// <summary>
+        /// Null filters are replaced by empty strings before the query; results are materialized
+        /// with ToList inside the using block so the context is still open while they are read.
+        /// </summary>
+        public IEnumerable<MediosMag_Convenciones_NoRef> MediosMag_ConvencionesFind(bool todos, string idconvencion, string tipo) { try { { Common p = dbC(); return p.MediosMag_ConvencionesFind(todos, idconvencion ?? "", tipo ?? "").Select(a => new MediosMag_Convenciones_NoRef(a)).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+    }
+}
