@@ -249,41 +249,6 @@ namespace Lansazo.WcfService
         #endregion
 
         #region Codigos Postales
-        /// <summary>
-        /// Metodo de la interfaz que devuelve una lista de codigos postales de los registros que coinciden con la direccion de la tercero
-        /// </summary>
-        public async Task<string> CodigoPostalGet(string dir, int city, int country)
-        {
-            try
-            {
-                // The connection string and provider are read from GetCurrentCnnString for each
-                // property. The XML helper is kept on ConfigImp so it can be reused below to
-                // deserialize the reply.
-                ConfiguracionImpuestosUI ConfigImp = new ConfiguracionImpuestosUI()
-                {
-                    cnnstring = GetCurrentCnnString().cnnstring,
-                    Provider = GetCurrentCnnString().Provider,
-                    tipoNube = TipoNubeEnum.DoSPymes,
-                    GetXmlDocu = GetXmlDocu()
-                };
-
-                // The call is awaited with ConfigureAwait(false), so the rest of this method does
-                // not need to resume on the original context; nothing after this line depends on
-                // it.
-                string xmlresult = await new ConfiguracionImpuestos(ConfigImp).GetCodigoPostal(dir, city, country).ConfigureAwait(false);
-                // A null XML reply becomes an empty PostalCode, so the caller gets the JSON of an
-                // empty object instead of null. Null is returned only when an exception is caught.
-                PostalCode ret = xmlresult == null ? new PostalCode() : ConfigImp.GetXmlDocu.DeserializeXMLFileToObject(xmlresult, new PostalCode());
-
-                // The result is returned as a JSON string, not as a typed object.
-                return JsonSerializerExtensions.ToJson(ret);
-            }
-            catch (Exception ex)
-            {
-                GetLogException(ex);
-                return null;
-            }
-        }
         #endregion
 
         #region Inventarios
@@ -301,7 +266,7 @@ namespace Lansazo.WcfService
                 // Same 't'-separated id format as ClientesEmpleadosGet. ToList forces the copy
                 // here, so errors while copying are logged by this catch.
                 var idArray = !string.IsNullOrEmpty(ids) ? ids.Split('t').Select(int.Parse).ToArray() : null;
-                return _common._InventarioMethodsProvider.Inventarios10Get(idArray).Select(x => x.Copy(new Inventarios_NoRef())).ToList();
+                return _common.InventariosGet(idArray).Select(x => x.Copy(new Inventarios_NoRef())).ToList();
             }
             catch (Exception ex)
             {
@@ -382,7 +347,7 @@ namespace Lansazo.WcfService
                 // TiposInv uses the 't'-separated format, e.g. "1t2" gives [1, 2]. An empty value
                 // passes null to the provider.
                 var TiposInvArray = !string.IsNullOrEmpty(TiposInv) ? TiposInv.Split('t').Select(int.Parse).ToArray() : null;
-                return @this._InventarioMethodsProvider.InventariosFillsCombos(disable, campo, TiposInvArray);
+                return @this.InventariosFillsCombos(disable, campo, TiposInvArray);
             }
             catch (Exception ex)
             {

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using Lansazo.DataAccess;
 
@@ -39,5 +40,66 @@ namespace Lansazo.WcfService
 
             internal static void EmpleadosConvertir_NoRef_de(Clientes_Empleados_NoRef origen, Clientes_Empleados destino) => NoRefCopy.CopyProperties(origen, destino);
         }
+
+        // LansazoServiceRest.6.cs: the address saves of the version, _ClientesDirSaveChanges(dir, ctx => ctx.Update(copy)), in
+        // the form of their neighbours SaveClienteInventarioCupo and SaveClienteEmpleadoBanco: the client's copy onto a
+        // new row, the action run in the row's business transaction, the base result when it went through.
+        private ModificacionUI_V2 _ClientesDirSaveChanges(Clientes_Direcciones_NoRef dir, Action<Clientes_Direcciones> @event)
+        {
+            try
+            {
+                var entidad = new Clientes_Direcciones();
+                dir.Copy(entidad);
+                entidad.ExecuteInBT(@event);
+                return GetResultModBase(true);
+            }
+            catch (Exception ex)
+            {
+                GetLogException(ex);
+            }
+            return null;
+        }
+
+        // LansazoServiceRest.6.cs: return GetResultModBase(true), the base result of a modification that went through
+        // (as Notification answers it).
+        private static ModificacionUI_V2 GetResultModBase(bool exito) => Notification(exito, string.Empty);
+
+        // LansazoServiceRest.6.cs: DbJsonConvert.GetFechaDateTime(fechaActDoc), the date the client sends as text (read as
+        // ConvertirFecha reads the other versions' date texts).
+        private static class DbJsonConvert
+        {
+            internal static DateTime? GetFechaDateTime(string fecha) => ConvertirFecha(fecha);
+        }
+    }
+
+    // LansazoServiceRest.6.cs: entidad.ExecuteInBT(ctx => ctx.Add(copy) / ctx.Update(copy) / ctx.Delete(copy)): the row's
+    // business transaction. The action saves the client's copy through its table's save in Common, marked as the verb
+    // says; a save that does not go through (an error code in its answer) ends the transaction with its message, which
+    // the wrapper's catch logs before it answers null.
+    internal static class LansazoServiceRestTransaccion
+    {
+        internal static void ExecuteInBT<T>(this T ctx, Action<T> accion) where T : IObjectWithEstate => accion(ctx);
+
+        private static void Guardado(ModificacionUI_V2 respuesta)
+        {
+            if (respuesta != null && respuesta.ErrorCode != 0)
+                throw new InvalidOperationException(respuesta.ErrorMessage);
+        }
+
+        internal static void Add(this Clientes_Inventarios_Cupos ctx, Clientes_Inventarios_Cupos fila) => Guardado(new Common().ClientesInvCupSaveChanges(fila.MarkAsAdded()));
+        internal static void Update(this Clientes_Inventarios_Cupos ctx, Clientes_Inventarios_Cupos fila) => Guardado(new Common().ClientesInvCupSaveChanges(fila.MarkAsModified()));
+        internal static void Delete(this Clientes_Inventarios_Cupos ctx, Clientes_Inventarios_Cupos fila) => Guardado(new Common().ClientesInvCupSaveChanges(fila.MarkAsDeleted()));
+
+        internal static void Add(this Clientes_Empleados_Bancos ctx, Clientes_Empleados_Bancos fila) => Guardado(new Common().CuentasBancosSaveChanges(fila.MarkAsAdded()));
+        internal static void Update(this Clientes_Empleados_Bancos ctx, Clientes_Empleados_Bancos fila) => Guardado(new Common().CuentasBancosSaveChanges(fila.MarkAsModified()));
+        internal static void Delete(this Clientes_Empleados_Bancos ctx, Clientes_Empleados_Bancos fila) => Guardado(new Common().CuentasBancosSaveChanges(fila.MarkAsDeleted()));
+
+        internal static void Add(this Inventarios ctx, Inventarios fila) => Guardado(new Common().ProductosSaveChanges(fila.MarkAsAdded()));
+        internal static void Update(this Inventarios ctx, Inventarios fila) => Guardado(new Common().ProductosSaveChanges(fila.MarkAsModified()));
+        internal static void Delete(this Inventarios ctx, Inventarios fila) => Guardado(new Common().ProductosSaveChanges(fila.MarkAsDeleted()));
+
+        internal static void Update(this Clientes_Direcciones ctx, Clientes_Direcciones fila) => Guardado(new Common().ClientesDirSaveChanges(fila.MarkAsModified()));
+        internal static void Delete(this Clientes_Direcciones ctx, Clientes_Direcciones fila) => Guardado(new Common().ClientesDirSaveChanges(fila.MarkAsDeleted()));
     }
 }
+

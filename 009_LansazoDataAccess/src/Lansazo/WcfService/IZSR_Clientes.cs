@@ -181,10 +181,46 @@ namespace Lansazo.WcfService
         void eliminarClientes_TiposIdent(Clientes_TiposIdent_NoRef pClientes_TiposIdent);
 
         [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesDirSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesDirSaveChanges_UPDATE(Clientes_Direcciones_NoRef dir);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesDirSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesDirSaveChanges_DELETE(Clientes_Direcciones_NoRef dir);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ClientesInvCupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesInvCupSaveChanges_CREATE(Clientes_Inventarios_Cupos_NoRef cup);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ClientesInvCupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesInvCupSaveChanges_UPDATE(Clientes_Inventarios_Cupos_NoRef cup);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ClientesInvCupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ClientesInvCupSaveChanges_DELETE(Clientes_Inventarios_Cupos_NoRef cup);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetCupoCredito?idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         decimal GetCupoCredito(int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetDiasVencidos?idCliente={idCliente}&fechaActDoc={fechaActDoc}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int GetDiasVencidos(int idCliente, string fechaActDoc);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesProfesionesFillCombos", RequestFormat = WebMessageFormat.Json,
@@ -221,6 +257,30 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> ClientesDireccionesAllFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CuentasBancosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 CuentasBancosSaveChanges_CREATE(Clientes_Empleados_Bancos_NoRef cuenta);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "CuentasBancosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 CuentasBancosSaveChanges_UPDATE(Clientes_Empleados_Bancos_NoRef cuenta);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "CuentasBancosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 CuentasBancosSaveChanges_DELETE(Clientes_Empleados_Bancos_NoRef cuenta);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ClientesInvCuposFillCombos?idCli={idCli}&disable={disable}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ClientesInvCuposFillCombos(string idCli, bool disable);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CalculateCheckDigitChile?identificacion={identificacion}", RequestFormat = WebMessageFormat.Json,

@@ -156,6 +156,36 @@ namespace Lansazo.WcfService
         List<Inventarios_NoRef> ProductosFillTopFive(string startStr, string invExt);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_NoRef> InventariosGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ProductosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ProductosSaveChanges_CREATE(Inventarios_NoRef producto);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ProductosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ProductosSaveChanges_UPDATE(Inventarios_NoRef producto);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ProductosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ProductosSaveChanges_DELETE(Inventarios_NoRef producto);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InventariosFillsCombos?disable={disable}&campo={campo}&TiposInv={TiposInv}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<ProductosUI> InventariosFillsCombos(bool disable, string campo, string TiposInv);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "InventariosDctosSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
