@@ -69,72 +69,6 @@ namespace Lansazo.WcfService
             return new ModificacionUI_V2(codigo, mensaje);
         }
 
-        /// <summary>Common.8.cs: the client's types (Clientes_Tipos), by id.</summary>
-        private IEnumerable<EntidadBaseUI> ClientesTiposGet(int idCliente)
-        {
-            using (var dbContext = new MainEntities())
-            {
-                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.Clientes_Tipos)
-                    .Select(t => new EntidadBaseUI { Codigo = t.IdTipo, Descripcion = t.NomTipo }).ToList();
-            }
-        }
-
-        /// <summary>Common.8.cs: the client's fiscal responsibilities, by id.</summary>
-        private IEnumerable<EntidadBaseUI> ClientesResponsabilidadFiscalGet(int idCliente)
-        {
-            using (var dbContext = new MainEntities())
-            {
-                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.FacturacionElectronica_ResponsabilidadFiscal)
-                    .Select(t => new EntidadBaseUI { Codigo = t.IdResFiscal, Descripcion = t.NomResFiscal }).ToList();
-            }
-        }
-
-        /// <summary>Common.8.cs: the client's tax types, by id.</summary>
-        private IEnumerable<EntidadBaseUI> ClientesImpuestosGet(int idCliente)
-        {
-            using (var dbContext = new MainEntities())
-            {
-                return dbContext.Clientes.Where(c => c.IdCliente == idCliente).SelectMany(c => c.Impuestos_Tipos)
-                    .Select(t => new EntidadBaseUI { Codigo = t.IdTipo, Descripcion = t.NomTipo }).ToList();
-            }
-        }
-
-        /// <summary>Common.8.cs: stores the client's types, given as comma-joined ids ("3,7"), in place of the stored ones.</summary>
-        private bool ClientesTiposSave(int idCliente, string ids)
-        {
-            return ClientesCatalogoSave(idCliente, ids, c => c.Clientes_Tipos, (db, lista) => db.Clientes_Tipos.Where(t => lista.Contains(t.IdTipo)).ToList());
-        }
-
-        /// <summary>Common.8.cs: stores the client's fiscal responsibilities, given as comma-joined ids, in place of the stored ones.</summary>
-        private bool ClientesResponsabilidadFiscalSave(int idCliente, string ids)
-        {
-            return ClientesCatalogoSave(idCliente, ids, c => c.FacturacionElectronica_ResponsabilidadFiscal, (db, lista) => db.FacturacionElectronica_ResponsabilidadFiscal.Where(t => lista.Contains(t.IdResFiscal)).ToList());
-        }
-
-        /// <summary>Common.8.cs: stores the client's tax types, given as comma-joined ids, in place of the stored ones.</summary>
-        private bool ClientesImpuestosSave(int idCliente, string ids)
-        {
-            return ClientesCatalogoSave(idCliente, ids, c => c.Impuestos_Tipos, (db, lista) => db.Impuestos_Tipos.Where(t => lista.Contains(t.IdTipo)).ToList());
-        }
-
-        /// <summary>Replaces the catalogue entries a client is joined to by those of the comma-joined ids; true when saved.</summary>
-        private bool ClientesCatalogoSave<T>(int idCliente, string ids, Func<Clientes, ICollection<T>> coleccion, Func<MainEntities, int[], List<T>> catalogo) where T : class
-        {
-            int[] lista = ids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
-            using (var dbContext = new MainEntities())
-            {
-                Clientes cliente = dbContext.Clientes.FirstOrDefault(c => c.IdCliente == idCliente);
-                if (cliente == null)
-                    return false;
-                ICollection<T> actuales = coleccion(cliente);
-                actuales.Clear();
-                foreach (T entrada in catalogo(dbContext, lista))
-                    actuales.Add(entrada);
-                dbContext.SaveChanges();
-                return true;
-            }
-        }
-
         /// <summary>
         /// Common.13.ClientesDeleteAll.cs: the step before the delete procedure: a client that
         /// documents name as their client may not be deleted (145, as a route with clients in
@@ -267,6 +201,84 @@ namespace Lansazo.WcfService
 
         /// <summary>Common.80.ContabilizacionesSaveChanges.cs: the name of the class whose operation failed, at the head of its log entry.</summary>
         private string WhatAmI() => GetType().Name + ": ";
+
+        /// <summary>
+        /// Common.63.EncabezadosSaveChanges.cs: the insert path of a new header: it is saved and read
+        /// back, as the update path beside it does, so the caller gets the number and dates the
+        /// database gave it; a save that wrote nothing answers 2011.
+        /// </summary>
+        private ModificacionUI_V2 EncabezadosSaveChangesInsert(Encabezados encabezado)
+        {
+            using (var db = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext.SavingChanges += new EventHandler(this.OnSavingChanges);
+                db.ApplyChanges<Encabezados>(encabezado);
+                if (db.SaveChanges() <= 0)
+                    return responseMessageRegisterNotFound(2011);
+                return db.Encabezados.Where(x => x.IdEncab == encabezado.IdEncab).Select(x => new ModificacionUI_V2()
+                {
+                    IdNumber1 = x.IdEncab,
+                    IdNumber2 = x.NumDocumento,
+                    FechaCreacion = x.FechaCreacion,
+                    FechaUltModificacion = x.FechaUltModificacion
+                }).FirstOrDefault();
+            }
+        }
+
+        /// <summary>Common.63.EncabezadosSaveChanges.cs: the reply of a header's save that wrote nothing, with its code.</summary>
+        private ModificacionUI_V2 responseMessageRegisterNotFound(int codigo)
+        {
+            return new ModificacionUI_V2(codigo, NoSeHanRealizadoCambios);
+        }
+
+        /// <summary>
+        /// EncPagoDetByPlantillas (LansazoService.partial.Encabezados.cs): the payments of the
+        /// header idencab as the document templates print them: each one's form of payment
+        /// (Codigo) and its value (Descripcion).
+        /// </summary>
+        public List<EntidadBaseUI2> EncPagoDetByPlantillas(int idencab)
+        {
+            using (var db = new MainEntities())
+            {
+                return db.Encabezados_PagoDet.AsNoTracking()
+                    .Where(p => p.IdEncab == idencab)
+                    .Select(p => new { p.Encabezados_PagoDet_FormasPago.NomFormaPago, p.ValorPago })
+                    .ToList()
+                    .Select(p => new EntidadBaseUI2 { Codigo = p.NomFormaPago, Descripcion = (p.ValorPago ?? 0).ToString("N2"), VActiva = true })
+                    .ToList();
+            }
+        }
+
+        /// <summary>
+        /// CostoPromedioRowsDet (LansazoService.2.2.CostoPromedioRowsDet.cs): the average-cost rows
+        /// between the two dates, GetCostoPromedioDet; the call names no product, so the rows of
+        /// every product come back (esTodos).
+        /// </summary>
+        public IEnumerable<GetCostoPromedioDet_Result> getRows(string fechaIni, string fechaFin, bool esTodos)
+        {
+            using (var context = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
+                return context.GetCostoPromedioDet(fechaFin, fechaIni, null).ToList();
+            }
+        }
+
+        /// <summary>
+        /// CalcularCostoPromedioGeneral (LansazoService.2.2.CostoPromedioRowsDet.cs): computes the
+        /// average cost up to FechaFin (of idInventario, or of every product with esTodos) with the
+        /// procedure the Windows service runs (CalcularCostoPromedioGeneral); a recalculation
+        /// (esRecal) first clears the cost history of that cut date (CostoPromDeleteALL).
+        /// </summary>
+        public void CalcularCostoPromActGeneral(string FechaFin, int? idInventario, bool esTodos, bool esRecal)
+        {
+            if (esRecal)
+                CostoPromDeleteALL(FechaFin);
+            using (var context = new MainEntities())
+            {
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 0;
+                context.CalcularCostoPromedioGeneral(FechaFin, idInventario, esTodos);
+            }
+        }
     }
 }
 
