@@ -35,9 +35,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
 
-        [OperationContract]
-        List<int> EncabezadosSinMovs(int idElaboro, int idDocumento);
-
         [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
         [OperationContract]
         EntidadBaseUI EstadosSaveChanges(Encabezados_Estados estado);

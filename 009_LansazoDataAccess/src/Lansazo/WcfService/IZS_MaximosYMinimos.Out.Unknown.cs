@@ -6,7 +6,7 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: no file holds their back ends and none tells what they answer: ValidarCostoPromedio (which headers that check of the average cost returns), EncabezadosSinMovs (whose headers it lists: no column names who made a header), MaximosYMinimosUpdateAlertas (what it updates).
     public partial interface IZS_MaximosYMinimos
     {
         /// <summary>
