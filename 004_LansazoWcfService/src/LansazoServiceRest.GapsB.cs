@@ -71,6 +71,56 @@ namespace Lansazo.WcfService
         {
             internal static void Save(TCopia copia, TEntidad entidad) => NoRefCopy.CopyProperties(copia, entidad);
         }
+        // LansazoServiceRest.42.cs: Business.Alertas, the back end of the alerts and tax calendars under its version's
+        // name: Common's methods of the same work. The client's copy carries no change mark; Del tells the action
+        // (0, 1, 2, 3: the places of Crear, Leer, Actualizar, Eliminar in ECRUD, whose Eliminar is 3), and the row is
+        // marked by it before Common saves it.
+        private static class Business
+        {
+            internal static class Alertas
+            {
+                internal static ModificacionUI_V2 saveChanges(Common cn, Permisos_Alertas alerta, int Del)
+                {
+                    if (Del == (int)Constant.ECRUD.Eliminar) alerta.MarkAsDeleted();
+                    else if (Del == 2) alerta.MarkAsModified();
+                    return cn.PermisosAlertasSaveChanges(alerta, Del);
+                }
+
+                internal static List<Calendario_Impuestos> CalendariosImpuestosGet(Common cn, int[] ids) => cn.CalendariosImpuestosGetDatos(ids);
+            }
+        }
+        // LansazoServiceRest.42.cs: (Permisos_Alertas)Serializar.Clone(alerta) (Lansazo.Common.Serializar in its version),
+        // the row to save made from the client's copy (X_NoRef): a new row of the entity the copy stands for (the type
+        // of its name without "_NoRef", in Lansazo.DataAccess) holding the copy's columns (NoRefCopy).
+        private static class Serializar
+        {
+            internal static object Clone(object copia)
+            {
+                var tipoCopia = copia.GetType();
+                var tipo = tipoCopia.Name.EndsWith("_NoRef") ? tipoCopia.Assembly.GetType(tipoCopia.Namespace + "." + tipoCopia.Name.Substring(0, tipoCopia.Name.Length - "_NoRef".Length)) : tipoCopia;
+                return NoRefCopy.CopyProperties(copia, Activator.CreateInstance(tipo));
+            }
+        }
+        // LansazoServiceRest.50.cs: dat.<tabla>.<método>(proxy, ...), the data layer of its version by table: the
+        // Common methods of the same work (the proxy flag, as GetDbContext's, changes nothing).
+        private static class dat
+        {
+            internal static class DocElectronicos_Documentos
+            {
+                internal static ModificacionUI_V2 GenerarDocumentoDesdeDoc_UI(bool proxy, int idDoc, int tipoImplementacion, string prefijoSelec, int? idFormaPagoSelec, int? idCentroCostoSelec) => new Common().GenerarDocumento(idDoc, tipoImplementacion, prefijoSelec, idFormaPagoSelec, idCentroCostoSelec);
+            }
+
+            internal static class DocElectronicos_Equivalencias
+            {
+                internal static ModificacionUI_V2 GenerarEquivalenciasDesdeDoc_UI(bool proxy, int idDoc) => new Common().GenerarEquivalencia(idDoc);
+                internal static IEnumerable<Lansazo.DataAccess.DocElectronicos_Equivalencias> ReadByPrimaryKeyQuery(bool proxy, int[] ids) => new Common().DocElectronicosEquivalenciasGet(ids);
+            }
+
+            internal static class Parametros_Recursos
+            {
+                internal static IEnumerable<Lansazo.DataAccess.Parametros_Recursos> FindByKeys(bool proxy, bool todos, string idDoc, string idTipo) => new Common().DocElectronicosRecursoFind(todos, idDoc, idTipo);
+            }
+        }
         // [end of LansazoServiceRest part]
     }
 

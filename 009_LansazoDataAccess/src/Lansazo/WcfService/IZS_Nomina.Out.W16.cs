@@ -5,14 +5,6 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
-    public partial interface IZS_Nomina
-    {
-        /// <summary>
-        /// The default value of esdisable does not reach clients across the service boundary.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<Lansazo.DataAccess.EmpleadoNominaUI> EmpleadosNominaFillCombos(bool esdisable = false);
 
         [OperationContract]
         bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);

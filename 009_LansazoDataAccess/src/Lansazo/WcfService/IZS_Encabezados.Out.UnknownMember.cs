@@ -5,16 +5,9 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: the back ends of these operations call a member that nothing tells (the WcfService csproj names it on their Remove lines).
     public partial interface IZS_Encabezados
     {
-        [OperationContract]
-        ModificacionUI_V2 EncabezadosSaveChanges_V2(Encabezados Encabezado);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1")]
-        [OperationContract]
-        ModificacionUI EncabezadosSaveChanges(Encabezados Encabezado);
-
         /// <summary>
         /// Superseded by the _V2 overload, which can leave out the header itself through IdEncab.
         /// </summary>
@@ -41,11 +34,5 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         ModificacionUI_V2 EstadosSaveChanges_V2(Encabezados_Estados estado);
-
-        /// <summary>
-        /// Returns an array of strings for the given header.
-        /// </summary>
-        [OperationContract]
-        string[] EncRestringidoPorLLave(Encabezados enc);
     }
 }
