@@ -7,17 +7,5 @@ namespace Lansazo.WcfService
     {
         [System.ServiceModel.OperationContract]
         Lansazo.DataAccess.EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar);
-
-        [System.ServiceModel.OperationContract]
-        bool HistoricoConexionesInsert();
-
-        [System.ServiceModel.OperationContract]
-        bool HistoricoConexionesGet();
-
-        [System.ServiceModel.OperationContract]
-        string[] ParticionDownloadBackupL(string fileName);
-
-        [System.ServiceModel.OperationContract(AsyncPattern = true)]
-        System.IAsyncResult BeginGetBDNames(System.AsyncCallback callback, object asyncState);
     }
 }

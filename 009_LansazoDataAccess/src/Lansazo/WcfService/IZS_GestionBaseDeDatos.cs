@@ -91,9 +91,18 @@ namespace Lansazo.WcfService
 
         [System.ServiceModel.OperationContract]
         bool CursosProgramacionInsert(System.Data.DataSet ds);
+
+        [System.ServiceModel.OperationContract]
+        bool HistoricoConexionesInsert();
+
+        [System.ServiceModel.OperationContract]
+        bool HistoricoConexionesGet();
     
         [System.ServiceModel.OperationContract]
         string fillInfoVersion();
+
+        [System.ServiceModel.OperationContract]
+        string[] ParticionDownloadBackupL(string fileName);
 
         [System.ServiceModel.OperationContract]
         System.Collections.Generic.KeyValuePair<string,byte[]> SendFileL(string fileName, int NumFile);
@@ -102,6 +111,9 @@ namespace Lansazo.WcfService
         [System.ServiceModel.OperationContract(AsyncPattern = true)]
         System.IAsyncResult BeginDownloadFileToClient(string[] fileNames, System.AsyncCallback callback, object asyncState);
         System.Collections.Generic.Dictionary<string, byte[]> EndDownloadFileToClient(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContract(AsyncPattern = true)]
+        System.IAsyncResult BeginGetBDNames(System.AsyncCallback callback, object asyncState);
 
         System.Collections.Generic.IEnumerable<Lansazo.DataAccess.EntidadBaseUI2> EndGetBDNames(System.IAsyncResult result);
 
