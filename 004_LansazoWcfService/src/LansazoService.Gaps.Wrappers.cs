@@ -124,5 +124,103 @@ namespace Lansazo.WcfService
             }
         }
 
+        public IEnumerable<CombosUI> CierresAnterioresFillsCombos()
+        {
+            try
+            {
+                return new Common().Encabezados_Cierres_FillsCombos();
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/CierresAnterioresFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<CombosUI> AperturasAnterioresFillsCombos(int? idCliente)
+        {
+            try
+            {
+                return new Common().Aperturas_Anteriores_FillsCombos(idCliente);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/AperturasAnterioresFillsCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public IEnumerable<Encabezados_Cierres_FormasPago> getCargarFormasPagoDocs(int[] IdEncabs)
+        {
+            try
+            {
+                return new Common().getCargarFormasPagoDocs(IdEncabs);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/getCargarFormasPagoDocs: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public List<EntidadBaseUI> MovRutasProduccionFillCombosByMov(int idMov)
+        {
+            try
+            {
+                return new Common().MovRutasProduccionFillCombosByMov(idMov);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MovRutasProduccionFillCombosByMov: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public List<EntidadBaseUI> MovRutasProduccionFillCombos(int[] idRutas)
+        {
+            try
+            {
+                return new Common().MovRutasProduccionFillCombos(idRutas);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/MovRutasProduccionFillCombos: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public List<EntidadBaseUI> InvRutasProduccionFillCombosByInv(int idInv)
+        {
+            try
+            {
+                return new Common().InvRutasProduccionFillCombosByInv(idInv);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/InvRutasProduccionFillCombosByInv: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
+        public List<string> Encabezado_MovCruzadosList(int idEncab)
+        {
+            try
+            {
+                return new Common().Encabezado_MovCruzadosList(idEncab);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/Encabezado_MovCruzadosList: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
     }
 }

@@ -22,6 +22,9 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezadosCierres> EncabezadosCierresFind(bool todos, string idCliente1, DateTime fechaini, DateTime fechafin);
 
         [OperationContract]
+        IEnumerable<CombosUI> CierresAnterioresFillsCombos();
+
+        [OperationContract]
         EntidadBaseUI EncabezadosCierresSaveChanges(Encabezados_Cierres EncCierre);
 
         [OperationContract]
@@ -40,9 +43,18 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<GetDocumentosCierre_Result> GetDocumentosCierre(string docs, DateTime fechaFin, int? idSucursal, int? idVend);
 
+        /// <summary>
+        /// idCliente is nullable, so a call can be made without a client filter.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<CombosUI> AperturasAnterioresFillsCombos(int? idCliente);
+
 
         [OperationContract]
         IEnumerable<Encabezados_Cierres_FormasPago> FormasPagoAperturaGetByCierre(int idCierre);
+
+        [OperationContract]
+        IEnumerable<Encabezados_Cierres_FormasPago> getCargarFormasPagoDocs(int[] IdEncabs);
 
         /// <summary>
         /// IdEncabs goes in as one string here, while getCargarFormasPagoDocs takes an int array.

@@ -13,8 +13,5 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov);
-
-        [OperationContract]
-        List<string> Encabezado_MovCruzadosList(int idEncab);
     }
 }

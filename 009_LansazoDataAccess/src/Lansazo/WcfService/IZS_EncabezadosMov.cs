@@ -41,6 +41,9 @@ namespace Lansazo.WcfService
         IEnumerable<Encabezados_Mov> EncabezadosMovFinanciarGet(int ids);
 
         [OperationContract]
+        List<string> Encabezado_MovCruzadosList(int idEncab);
+
+        [OperationContract]
         IEnumerable<VEncabezadosMov_Det> EncabezadosMovFind(bool todos, string inventario, string bodegas, string clientes, string lote, string ccostos, int[] documentos, DateTime fechaini, DateTime fechafin, string empleado, string NumSerial);
 
         /// <summary>

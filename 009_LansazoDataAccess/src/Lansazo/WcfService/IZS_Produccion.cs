@@ -97,6 +97,15 @@ namespace Lansazo.WcfService
         bool CalcularRutasProduccionMov(int idencabMov, int idInventario);
 
         [OperationContract]
+        List<EntidadBaseUI> MovRutasProduccionFillCombosByMov(int idMov);
+
+        [OperationContract]
+        List<EntidadBaseUI> MovRutasProduccionFillCombos(int[] idRutas);
+
+        [OperationContract]
+        List<EntidadBaseUI> InvRutasProduccionFillCombosByInv(int idInv);
+
+        [OperationContract]
         IEnumerable<VProduccion> VProduccionGet(int idEnc);
 
         [OperationContract]

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Linq;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    public partial class Common
+    {
+        /// <summary>
+        /// The documents whose lines cross this header's lines (their IdEncabMov2 names one of them, as
+        /// a return names the sale it undoes), as prefix and number.
+        /// </summary>
+        public List<string> Encabezado_MovCruzadosList(int idEncab)
+        {
+            using (var db = new MainEntities())
+            {
+                var movs = db.Encabezados_Mov.Where(m => m.IdEncab == idEncab).Select(m => m.IdEncabMov);
+                return (from m in db.Encabezados_Mov
+                        join e in db.Encabezados on m.IdEncab equals e.IdEncab
+                        where m.IdEncabMov2 != null && movs.Contains(m.IdEncabMov2.Value) && m.IdEncab != idEncab
+                        select new { e.IdPrefijo, e.NumDocumento }).Distinct().ToList()
+                        .Select(d => (d.IdPrefijo ?? "") + d.NumDocumento).ToList();
+            }
+        }
+    }
+}
