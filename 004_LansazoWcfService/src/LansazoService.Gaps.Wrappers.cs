@@ -222,5 +222,19 @@ namespace Lansazo.WcfService
             }
         }
 
+        public IEnumerable<VDocElectronicos> DocElectronicosFind_V2(bool todos, DateTime? fechaIniRecep = null, DateTime? fechaFinRecep = null, DateTime? fechaIni = null, DateTime? fechaFin = null, string prefijo = null, string nroDoc = null, string tipoDoc = null, string nitEmisor = null, string tipoDocSincro = null, string nitReceptor = null, string estadoDoc = null)
+        {
+            try
+            {
+                return new Common().DocElectronicosFind_V2(todos, fechaIniRecep, fechaFinRecep, fechaIni, fechaFin, prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor, estadoDoc);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/DocElectronicosFind_V2: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
     }
 }

@@ -46,6 +46,23 @@ namespace Lansazo.WcfService
         string tipoDocSincro = null,
         string nitReceptor = null);
 
+        /// <summary>
+        /// Returns VDocElectronicos instead of DocElectronicos and adds an estadoDoc filter. The
+        /// same rule about defaults applies.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<VDocElectronicos> DocElectronicosFind_V2(bool todos, DateTime? fechaIniRecep = null,
+        DateTime? fechaFinRecep = null,
+        DateTime? fechaIni = null,
+        DateTime? fechaFin = null,
+        string prefijo = null,
+        string nroDoc = null,
+        string tipoDoc = null,
+        string nitEmisor = null,
+        string tipoDocSincro = null,
+        string nitReceptor = null,
+        string estadoDoc = null);
+
         [OperationContract]
         IEnumerable<Parametros_Recursos> DocElectronicosRecursoFind(bool todos, string idDoc, string idTipo);
 
