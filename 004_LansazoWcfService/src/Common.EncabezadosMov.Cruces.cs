@@ -22,5 +22,23 @@ namespace Lansazo.WcfService
                         .Select(d => (d.IdPrefijo ?? "") + d.NumDocumento).ToList();
             }
         }
+
+        /// <summary>
+        /// The checks of a document line before it is saved, in the form of EncabezadosContValidate
+        /// (Common.76.cs): a deleted line is not checked; a line needs its header (102), its product and
+        /// its warehouse (103).
+        /// </summary>
+        public ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov)
+        {
+            if (encMov.ChangeTracker.State == EntityStateLocal.Deleted)
+                return new ModificacionUI_V2(0, "");
+            if (encMov.IdEncab == 0)
+                return new ModificacionUI_V2(102, "Debe indicar el encabezado del movimiento");
+            if (encMov.IdInventario == 0)
+                return new ModificacionUI_V2(103, "Debe ingresar el producto del movimiento");
+            if (encMov.IdBodega == 0)
+                return new ModificacionUI_V2(103, "Debe ingresar la bodega del movimiento");
+            return new ModificacionUI_V2(0, "");
+        }
     }
 }

@@ -236,5 +236,19 @@ namespace Lansazo.WcfService
             }
         }
 
+        public ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov)
+        {
+            try
+            {
+                return new Common().EncabezadosMovValidate(encMov);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/EncabezadosMovValidate: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
     }
 }

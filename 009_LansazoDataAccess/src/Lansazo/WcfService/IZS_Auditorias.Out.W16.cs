@@ -12,9 +12,6 @@ namespace Lansazo.WcfService
     // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
     public partial interface IZS_Auditorias
     {
-        [OperationContract]
-        IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
-
         /// <summary>
         /// Every filter except tipoident is passed as a string; tipoident is a required int.
         /// </summary>

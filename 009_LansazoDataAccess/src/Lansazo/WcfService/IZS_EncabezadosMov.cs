@@ -15,6 +15,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<VEncabezadosMov> VEncabezadosMovGet(int[] ids);
 
+        /// <summary>
+        /// Validation without saving, paired with EncabezadosMovSaveChanges_V2.
+        /// </summary>
+        [OperationContract]
+        ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov);
+
         [OperationContract]
         IEnumerable<Encabezados_Mov> EncabezadosMovGet(int[] ids);
 

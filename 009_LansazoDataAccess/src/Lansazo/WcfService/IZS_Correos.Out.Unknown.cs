@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: no file holds their back ends and none tells what they do: AuditoriaEncabezadosMovContDelFind (which audit operation marks a deleted header: the Operaciones_Id that AuditoriaEncabezadosFind filters by), UsuariosCorreosSendMails (which sender each idTipoEnvio is: the process values of EnumProcesos_Lansazo), sendEmailMessage (which message it sends: it takes only the recipients, the company and a priority), DeleteTablesDB (what each of the groups to delete holds), HistoriaClinicaReportes (which report each tipo is and what it publishes in Mpubli).
     public partial interface IZS_Correos
     {
         /// <summary>

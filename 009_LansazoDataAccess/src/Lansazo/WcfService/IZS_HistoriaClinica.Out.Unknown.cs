@@ -1,0 +1,14 @@
+using System;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: no file holds their back ends and none tells what they do: AuditoriaEncabezadosMovContDelFind (which audit operation marks a deleted header: the Operaciones_Id that AuditoriaEncabezadosFind filters by), UsuariosCorreosSendMails (which sender each idTipoEnvio is: the process values of EnumProcesos_Lansazo), sendEmailMessage (which message it sends: it takes only the recipients, the company and a priority), DeleteTablesDB (what each of the groups to delete holds), HistoriaClinicaReportes (which report each tipo is and what it publishes in Mpubli).
+    public partial interface IZS_HistoriaClinica
+    {
+        /// <summary>
+        /// Metodos para reportes e historia clinica
+        /// </summary>
+        [System.ServiceModel.OperationContract]
+        System.Collections.Generic.List<Lansazo.DataAccess.Clientes_Historia_Clinica> HistoriaClinicaReportes(System.DateTime fechaini, System.DateTime FechaFin, int tipo, object valor, out string[] Mpubli);
+    }
+}
