@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: their back ends (Common.144's chat parts) go through IntelisisSql, the chat store: its database, tables and queries no file, entity set or setting names.
     public partial interface IZS_Chat
     {
         /// <summary>
