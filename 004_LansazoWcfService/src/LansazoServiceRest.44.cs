@@ -372,5 +372,27 @@ namespace Lansazo.WcfService
         }
 
         #endregion
+
+        /// <summary>
+        /// Obtiene los registros del consolidado de costos promedios.
+        /// </summary>
+        /// <param name="fechaIni">Fecha inicial.</param>
+        /// <param name="fechaFin">Fecha final.</param>
+        /// <param name="esTodos">Si es todos.</param>
+        public List<GetCostoPromedioDet_Result_NoRef> CostoPromedioRowsDet(string fechaIni, string fechaFin, bool esTodos)
+        {
+            try
+            {
+                // The dates are passed through as strings with no parsing here. Their format is
+                // whatever GetCostoPromedioDet accepts. ToList keeps conversion errors inside this
+                // try.
+                return GetConnection().getRows(fechaIni, fechaFin, esTodos).Select(ste => ste.ParseNoRef()).ToList();
+            }
+            catch (Exception ex)
+            {
+                EscribirLog(Errores(ex, "CostoPromedioRowsDet"));
+                return null;
+            }
+        }
     }
 }

@@ -12,5 +12,8 @@ namespace Lansazo.DataAccess
 
         // LansazoServiceRest.39.cs: rows.Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).
         public static GenerarImptosDet_Result_NoRef _CopyTo_GenerarImptosDet_Result_NoRef(this GenerarImptosDet_Result origen) => NoRefCopy.CopyProperties(origen, new GenerarImptosDet_Result_NoRef());
+
+        // LansazoServiceRest.44.cs: rows.Select(ste => ste.ParseNoRef()), the average-cost rows of Common.getRows.
+        public static GetCostoPromedioDet_Result_NoRef ParseNoRef(this GetCostoPromedioDet_Result origen) => NoRefCopy.CopyProperties(origen, new GetCostoPromedioDet_Result_NoRef());
     }
 }

@@ -36,6 +36,12 @@ namespace Lansazo.WcfService
         bool CostoPromedioHistSaveChanges(int IdEncabMov, decimal costoProm, decimal CostoAcum, string cantAcum);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CostoPromedioRowsDet?fechaIni={fechaIni}&fechaFin={fechaFin}&esTodos={esTodos}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetCostoPromedioDet_Result_NoRef> CostoPromedioRowsDet(string fechaIni, string fechaFin, bool esTodos);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ValidarCostoByFecha?fechaCorte={fechaCorte}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

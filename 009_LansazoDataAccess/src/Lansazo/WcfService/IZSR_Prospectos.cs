@@ -60,6 +60,12 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> ClientesProspectosProductosCompFillsCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "FechaMaximaSeguimientoPros?todos={todos}&nombre={nombre}&ciudad={ciudad}&idEstado={idEstado}&idVendedor={idVendedor}&idUsuario={idUsuario}&fechaini={fechaini}&fechafin={fechafin}&EsSinseg={EsSinseg}&fechaIniSeg={fechaIniSeg}&fechaFinSeg={fechaFinSeg}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        System.Collections.Generic.Dictionary<int, DateTime?> FechaMaximaSeguimientoPros(bool todos, string nombre, string ciudad, string idEstado, string idVendedor, string idUsuario, string fechaini, string fechafin, bool EsSinseg, string fechaIniSeg, string fechaFinSeg);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ClientesProspectosMediosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
