@@ -19,6 +19,9 @@ namespace Lansazo.WcfService
         #region EncabezadosAudit
 
         [OperationContract]
+        List<Encabezados> AuditoriaEncabezadosGetCast(int[] IdEncabs);
+
+        [OperationContract]
         IEnumerable<Audit_Encabezados> AuditoriaEncabezadosGet(int IdEncab);
         #endregion EncabezadosAudit
 
@@ -33,6 +36,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<VEncabezadosMov> AuditoriaEncabezadosMovFind(int IdEncab);
 
+        [OperationContract]
+        List<Encabezados_Mov> AuditoriaEncabezadosMovGetCast(int IdEncab);
+
         #endregion EncabezadosMovAudit
 
         #region EncabezadosContAudit
@@ -44,6 +50,9 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         IEnumerable<Audit_Encabezados_Cont> AuditoriaEncabezadosContGet(int? IdEncabCont, int? IdEncab = null);
+
+        [OperationContract]
+        List<Encabezados_Cont> AuditoriaEncabezadosContGetCast(int IdEncab);
 
         #endregion EncabezadosContAudit
 
