@@ -5,7 +5,9 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-
+    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    public partial interface IZS_Nomina
+    {
         [OperationContract]
         bool LiqVacacionesNominaByControl(string idContrato, DateTime fechaFin, int IdEncab);
 
