@@ -29,70 +29,9 @@ namespace Lansazo.WcfService
         #region NOMINA_BASES_POR_CONTRATO
 
         #endregion
-        public IEnumerable<Nomina_Movimientos_NoRef> NominaMovimientosGet(int IdEncab)
-        {
-            try
-            {
-                // Select is lazy. The cast to NoRef runs when the caller enumerates the result,
-                // after this try block has returned, so exceptions raised during enumeration are
-                // not caught here.
-                return DAL.NominaMovimientosGet(IdEncab).Select(e => (Nomina_Movimientos_NoRef)e);
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return null;
-            }
-        }
-        public IEnumerable<GetDesprendibleNomina_Result_NoRef> DesprendibleNominaGet(int IdEncab, string IdContratos, int idEmpresa)
-        {
-            try
-            {
-                // Lazy projection, same as NominaMovimientosGet: casting errors surface during
-                // enumeration, outside this catch.
-                return DAL.DesprendibleNominaGet(IdEncab, IdContratos, idEmpresa).Select(e => (GetDesprendibleNomina_Result_NoRef)e);
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return null;
-            }
-        }
-        public IEnumerable<GetDesprendibleNomina_Result_NoRef> IdEncabForDesprendibleNominaGet(DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa, bool esNominaElectronica = false)
-        {
-            try
-            {
-                // esNominaElectronica defaults to false, so callers that omit it get the
-                // non-electronic query.
-                return DAL.IdEncabForDesprendibleNominaGet(FeIni, FeFin, IdContratos, idEmpresa, esNominaElectronica).Select(e => (GetDesprendibleNomina_Result_NoRef)e);
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return null;
-            }
-        }
 
 
 
-
-        public IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifGet(string ids)
-        {
-            try
-            {
-                // An empty or null ids passes null to DAL.NominaClasifGet rather than an empty
-                // array. The list is split on the letter 't', not a comma, so "3t7t12" gives {3,
-                // 7, 12}. A non-numeric piece makes int.Parse throw, which is caught below and
-                // returns null.
-                var arrIDs = ids.NoVacio() ? ids.Split(new char[] { 't' }).Select(int.Parse).ToArray() : null;
-                return DAL.NominaClasifGet(arrIDs).Select(e => (Nomina_Clasificacion_NoRef)e);
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return null;
-            }
-        }
 
 
         #region NOMINA_CLASF
@@ -163,58 +102,6 @@ namespace Lansazo.WcfService
             }
         }
         #endregion
-        public IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifFind(bool todos, string codigo, string descripcion)
-        {
-            try
-            {
-                // ToList forces evaluation inside the try, so errors raised while projecting are
-                // caught and produce null.
-                return DAL.NominaClasifFind(todos, codigo, descripcion).Select(e => (Nomina_Clasificacion_NoRef)e).ToList();
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return null;
-            }
-        }
 
-        /// <summary>
-        ///  Consulto Los Aportes Por EncabNomina
-        /// </summary>
-        /// <param name="IdEncab">Id EncabNomina</param>
-        /// <param name="tipoAporte">Tipo de aporte</param>
-        public IEnumerable<VAportesNomina_NoRef> AportesNominaGet(int IdEncab, int tipoAporte)
-        {
-            try
-            {
-                // Lazy projection again; errors raised while enumerating the casts are not handled
-                // by this catch.
-                return DAL.AportesNominaGet(IdEncab, tipoAporte)
-                    .Select(e => (VAportesNomina_NoRef)e);
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return null;
-            }
-        }
-
-        /// <summary>
-        /// CONSULTA SI UN CONTRATO SE ENCUENTRA EN UN ENCABNOMINA LIQUIDADO.
-        /// </summary>
-        [Obsolete]
-        public bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin)
-        {
-            // Date bounds are passed to DAL as strings, unparsed.
-            try
-            {
-                return DAL.ContratoLiquidado(idContrato, fechaIni, fechaFin);
-            }
-            catch (Exception ex)
-            {
-                ErrorHandling(ex);
-                return false;
-            }
-        }
     }
 }

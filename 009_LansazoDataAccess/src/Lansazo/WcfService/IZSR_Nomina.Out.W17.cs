@@ -83,30 +83,6 @@ namespace Lansazo.WcfService
         ModificacionUI NominaConfiguracionCuentasSaveChanges_DELETE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaMovimientosGet?IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_Movimientos_NoRef> NominaMovimientosGet(int IdEncab);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "DesprendibleNominaGet?IdEncab={IdEncab}&IdContratos={IdContratos}&idEmpresa={idEmpresa}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<GetDesprendibleNomina_Result_NoRef> DesprendibleNominaGet(int IdEncab, string IdContratos, int idEmpresa);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "IdEncabForDesprendibleNominaGet?FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}&esNominaElectronica={esNominaElectronica}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<GetDesprendibleNomina_Result_NoRef> IdEncabForDesprendibleNominaGet(DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa, bool esNominaElectronica = false);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaClasifGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifGet(string ids);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "NominaClasifSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -123,24 +99,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 NominaClasifSaveChanges_DELETE(Nomina_Clasificacion_NoRef clasf);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "NominaClasifFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Nomina_Clasificacion_NoRef> NominaClasifFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AportesNominaGet?IdEncab={IdEncab}&tipoAporte={tipoAporte}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<VAportesNomina_NoRef> AportesNominaGet(int IdEncab, int tipoAporte);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ContratoLiquidado?idContrato={idContrato}&fechaIni={fechaIni}&fechaFin={fechaFin}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ContratoLiquidado(int idContrato, string fechaIni, string fechaFin);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombosMan?IdPlantilla={IdPlantilla}", RequestFormat = WebMessageFormat.Json,
