@@ -14,46 +14,6 @@ namespace Lansazo.WcfService
     {
         #region *Generales
 
-        public List<GetPresupuesto_Result_NoRef> GetPresupuesto(string fechaIni, string fechaFin, string cuentaIni, string cuentaFin, bool Detallar,
-            string IdEmpresas, string IdDocExc, string IdCentroCosto, string esNotGAAP, string esIFRS, string IdTercero, string esAgrupIFRS)
-        {
-            try
-            {
-                // Same empty-to-null rule, applied here to the cost center, the GAAP and IFRS
-                // flags, the third party and the IFRS grouping.
-                int? idCentroCosto = String.IsNullOrEmpty(IdCentroCosto) ? null : IdCentroCosto.toInt();
-                bool? esNotGAAPn = String.IsNullOrEmpty(esNotGAAP) ? null : esNotGAAP.toBoolean();
-                bool? esIFRSn = String.IsNullOrEmpty(esIFRS) ? null : esIFRS.toBoolean();
-                int? idTercero = String.IsNullOrEmpty(IdTercero) ? null : IdTercero.toInt();
-                bool? esAgrupIFRSn = String.IsNullOrEmpty(esAgrupIFRS) ? null : esAgrupIFRS.toBoolean();
-
-                Common oCommon = new Common();
-                return oCommon.GetPresupuesto(fechaIni, fechaFin, cuentaIni, cuentaFin, Detallar, IdEmpresas, IdDocExc, idCentroCosto, esNotGAAPn, esIFRSn, idTercero, esAgrupIFRSn)
-                    .Select(x => new GetPresupuesto_Result_NoRef(x)).ToList();
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                return null;
-            }
-        }
-
-
-        public string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect)
-        {
-            try
-            {
-                Common oCommon = new Common();
-                // Returns null when serialization throws, so a null result means failure rather
-                // than an empty document.
-                return oCommon.SerializeJson(VEnc, esFactura, IdDocElect);
-            }
-            catch (Exception ex)
-            {
-                ex.DepurarException();
-                return null;
-            }
-        }
 
         #endregion
 

@@ -26,38 +26,6 @@ namespace Lansazo.WcfService
         IZSR_InteligenciaArtificial, IZSR_DocElectronicos
     {
 
-        // Returns false when the call throws, so callers see that result both when the data layer
-        // returns false and after a logged exception.
-        public bool EmailDeleteAll()
-        {
-            const bool noTracking = true;
-            try
-            {
-                var cmm = Common.Instance(noTracking);
-                return cmm.EmailDeleteAll();
-            }
-            catch (Exception e)
-            {
-                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
-                return false;
-            }
-        }
-
-        public Dictionary<int, string> replacePdfName(string[] IdEncabs)
-        {
-            const bool noTracking = true;
-            try
-            {
-                var cmm = Common.Instance(noTracking);
-                return cmm.replacePdfName(IdEncabs);
-            }
-            catch (Exception e)
-            {
-                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
-                return null;
-            }
-        }
-
         // fechaIni is passed on as a string, and CuotaAct as given, with no parsing or checks in
         // this layer.
         public bool FinanciarMov(List<FinanciarUI> list, string fechaIni, int CuotaAct)
@@ -114,24 +82,6 @@ namespace Lansazo.WcfService
             }
         }
 
-
-        // Looks up scale configuration by workstation name and MAC address, exactly as given, and
-        // casts each row to Inventarios_Balanzas_NoRef. The list is built inside the try.
-        public List<Inventarios_Balanzas_NoRef> BalanzaGetDatosConfiguracion(string nomEquipo, string macAdress)
-        {
-            const bool noTracking = true;
-            try
-            {
-                var cmm = Common.Instance(noTracking);
-                return cmm.BalanzaGetDatosConfiguracion(nomEquipo, macAdress)
-                    .Select(inv => (Inventarios_Balanzas_NoRef) inv).ToList();
-            }
-            catch (Exception e)
-            {
-                ErrorLogger.Log("Error: " + e.GetBaseException().Message + Environment.NewLine + e.StackTrace);
-                return null;
-            }
-        }
 
         public IEnumerable<Inventarios_Balanzas_PorEquipo_NoRef> BalanzasPorEquipoGet()
         {

@@ -15,11 +15,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<Inventarios_Balanzas_NoRef> BalanzaGetDatosConfiguracion(string nomEquipo, string macAdress);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "BalanzasPorEquipoGet", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Inventarios_Balanzas_PorEquipo_NoRef> BalanzasPorEquipoGet();
     }
 }

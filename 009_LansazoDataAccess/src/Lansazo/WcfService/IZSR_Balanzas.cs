@@ -24,6 +24,12 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> BalanzasFillsCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "BalanzasPorEquipoGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Inventarios_Balanzas_PorEquipo_NoRef> BalanzasPorEquipoGet();
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "BalanzasPorEquipoSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -18,10 +18,28 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Financiar
     {
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "FinanciarMov", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool FinanciarMov(List<FinanciarUI> list, string fechaIni, int CuotaAct);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetTablaAmortizacion?IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetTablaAmortizacion_Result_NoRef> GetTablaAmortizacion(int IdEncab);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "DocCuotaPaga?IdEncabMov={IdEncabMov}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int DocCuotaPaga(int IdEncabMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosAportesFijosGet?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Encabezados_Aportes_Fijos_NoRef> EncabezadosAportesFijosGet(int idEncab);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "EncabezadosAportesFijosSaveChanges", RequestFormat = WebMessageFormat.Json,

@@ -49,30 +49,6 @@ namespace Lansazo.WcfService
        BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Stream GetBalanceGeneralComparative(List<string> ListfechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, bool esRango, string esNotGAAP, string esIFRS, string esAgrupIFRS);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "HistClinControlPaciente?fechaIni={fechaIni}&fechaFin={fechaFin}&IdCliente={IdCliente}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<HistClinControlPaciente_Result_NoRef> HistClinControlPaciente(string fechaIni, string fechaFin, string IdCliente);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "HistClinEvolucion?fechaIni={fechaIni}&fechaFin={fechaFin}&IdCliente={IdCliente}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<HistClinEvolucion_Result_NoRef> HistClinEvolucion(string fechaIni, string fechaFin, string IdCliente);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetConsecutivosFaltantes?fechaIni={fechaIni}&fechaFin={fechaFin}&idEmpresas={idEmpresas}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetConsecutivosFaltantes_Result_NoRef> GetConsecutivosFaltantes(string fechaIni, string fechaFin, string idEmpresas);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetEstadoResultadosPorCentroCosto?fechaIni={fechaIni}&fechaFin={fechaFin}&detallar={detallar}&empresas={empresas}&docsExc={docsExc}&IdCentroCosto={IdCentroCosto}&esNotGAAP={esNotGAAP}&esIFRS={esIFRS}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<GetEstadoResultadosPorCentroCosto_Result_NoRef> GetEstadoResultadosPorCentroCosto(string fechaIni, string fechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, string esNotGAAP, string esIFRS);
-
         /// <summary>
         /// Same parameter list as GetBalancePrueba, returning budget rows.
         /// </summary>

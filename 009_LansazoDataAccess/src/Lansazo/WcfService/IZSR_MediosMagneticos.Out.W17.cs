@@ -11,24 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_MediosMagneticos
     {
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "MediosMag_AgrupacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI MediosMag_AgrupacionesSaveChanges_CREATE(MediosMag_Agrupaciones_NoRef MMAgrup);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "MediosMag_AgrupacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI MediosMag_AgrupacionesSaveChanges_UPDATE(MediosMag_Agrupaciones_NoRef MMAgrup);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "MediosMag_AgrupacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI MediosMag_AgrupacionesSaveChanges_DELETE(MediosMag_Agrupaciones_NoRef MMAgrup);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MediosNumColFillCombos?IdFormato={IdFormato}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

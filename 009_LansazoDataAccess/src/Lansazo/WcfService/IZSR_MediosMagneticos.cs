@@ -30,6 +30,24 @@ namespace Lansazo.WcfService
         IEnumerable<MediosMag_Agrupaciones_NoRef> MediosMag_AgrupacionesFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MediosMag_AgrupacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MediosMag_AgrupacionesSaveChanges_CREATE(MediosMag_Agrupaciones_NoRef MMAgrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MediosMag_AgrupacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MediosMag_AgrupacionesSaveChanges_UPDATE(MediosMag_Agrupaciones_NoRef MMAgrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MediosMag_AgrupacionesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MediosMag_AgrupacionesSaveChanges_DELETE(MediosMag_Agrupaciones_NoRef MMAgrup);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MediosMag_AgrupacionesMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
