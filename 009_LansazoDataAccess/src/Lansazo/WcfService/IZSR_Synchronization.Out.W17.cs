@@ -89,24 +89,6 @@ namespace Lansazo.WcfService
         string GetConnectionString(bool EsWindows, string uttxtURL, string uctxtDatabase, string uttxtUname, string uctxtPass);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "SyncServidoresRangosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI SyncServidoresRangosSaveChanges_CREATE(SyncServidoresRangos_NoRef servidoresRangos);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "SyncServidoresRangosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI SyncServidoresRangosSaveChanges_UPDATE(SyncServidoresRangos_NoRef servidoresRangos);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "SyncServidoresRangosSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI SyncServidoresRangosSaveChanges_DELETE(SyncServidoresRangos_NoRef servidoresRangos);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "SyncServidoresRangosGetConnWC", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -129,12 +111,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         List<EntidadBaseUI> SyncServidoresRangosValidarAplicar(List<SyncServidoresRangos_NoRef> Rangos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "SynParametrosSaveIndividualChange", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        EntidadBaseUI SynParametrosSaveIndividualChange(SyncParametros_NoRef par);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "LoadConstraintsEsRangos?esCheck={esCheck}&NomTabla={NomTabla}", RequestFormat = WebMessageFormat.Json,

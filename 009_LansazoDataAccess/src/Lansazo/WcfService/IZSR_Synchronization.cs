@@ -330,6 +330,24 @@ namespace Lansazo.WcfService
         List<SyncServidoresRangos_NoRef> SyncServidoresRangosFind(bool todos, string IdServidor, string IdTabla);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "SyncServidoresRangosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI SyncServidoresRangosSaveChanges_CREATE(SyncServidoresRangos_NoRef servidoresRangos);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "SyncServidoresRangosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI SyncServidoresRangosSaveChanges_UPDATE(SyncServidoresRangos_NoRef servidoresRangos);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "SyncServidoresRangosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI SyncServidoresRangosSaveChanges_DELETE(SyncServidoresRangos_NoRef servidoresRangos);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "SyncServidoresRangosMaximo", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -364,6 +382,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         EntidadBaseUI SyncServidoresRangosSetIdent(String connectionString, int ident, String NomTabla, int identSup, String ColKey);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "SynParametrosSaveIndividualChange", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI SynParametrosSaveIndividualChange(SyncParametros_NoRef par);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "SyncEstadosMaximo", RequestFormat = WebMessageFormat.Json,
