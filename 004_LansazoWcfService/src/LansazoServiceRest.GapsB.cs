@@ -121,6 +121,13 @@ namespace Lansazo.WcfService
                 internal static IEnumerable<Lansazo.DataAccess.Parametros_Recursos> FindByKeys(bool proxy, bool todos, string idDoc, string idTipo) => new Common().DocElectronicosRecursoFind(todos, idDoc, idTipo);
             }
         }
+        // LansazoServiceRest2.cs: S_Seg.SecurityLogin(common, usuario, clave, equipo, ...), the sign-in of its version's
+        // security layer: Common's SecurityLogin3 (with the process id) and SecurityLogin2 (with the token).
+        private static class S_Seg
+        {
+            internal static LoginResponse2 SecurityLogin(Common cm, string user, string password, string nomEquipo, int idProcess) => cm.SecurityLogin3(user, password, nomEquipo, idProcess);
+            internal static LoginResponse SecurityLogin(Common cm, string user, string password, string nomEquipo, string token, int idProcess) => cm.SecurityLogin2(user, password, nomEquipo, token, idProcess);
+        }
         // [end of LansazoServiceRest part]
     }
 

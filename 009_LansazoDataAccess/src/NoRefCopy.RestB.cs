@@ -16,4 +16,11 @@ namespace Lansazo.DataAccess
         // LansazoServiceRest.44.cs: rows.Select(ste => ste.ParseNoRef()), the average-cost rows of Common.getRows.
         public static GetCostoPromedioDet_Result_NoRef ParseNoRef(this GetCostoPromedioDet_Result origen) => NoRefCopy.CopyProperties(origen, new GetCostoPromedioDet_Result_NoRef());
     }
+
+    // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's
+    // copy (the other direction of NoRefCopy.Members.cs's overload).
+    public partial class Parametros_Recursos_NoRef
+    {
+        public static Parametros_Recursos_NoRef FillFromEntity(Parametros_Recursos origen, Parametros_Recursos_NoRef destino) => NoRefCopy.CopyProperties(origen, destino);
+    }
 }

@@ -16,23 +16,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool? LicenceConnectionUserCheckIfIsAlive(string idConexion);
-
-        [OperationContract(AsyncPattern = true)]
-        [WebInvoke(Method = "GET", UriTemplate = "GetBDNames", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IAsyncResult BeginGetBDNames(AsyncCallback callback, Object asyncState);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "BeginPruebaNewDB", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetInstanceNameFromWebConfig?messageResult={messageResult}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string GetInstanceNameFromWebConfig(string messageResult);
     }
 }

@@ -62,6 +62,12 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.Bare)]
         void Crear_SqlUser(EntityLansazoGeneral_NoRef p);
 
+        [OperationContract(AsyncPattern = true)]
+        [WebInvoke(Method = "GET", UriTemplate = "GetBDNames", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IAsyncResult BeginGetBDNames(AsyncCallback callback, Object asyncState);
+
         IEnumerable<EntidadBaseUI2> EndGetBDNames(IAsyncResult result);
 
         [OperationContract(AsyncPattern = true)]
@@ -104,6 +110,12 @@ namespace Lansazo.WcfService
 
         Dictionary<string, byte[]> EndDownloadNube(IAsyncResult result);
 
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "BeginPruebaNewDB", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        void BeginPruebaNewDB(string DBName, string TxtFile, int NumFile, byte[] data, bool EsParticionado, string valParMsg, string[] valRest);
+
         [OperationContract(AsyncPattern = true)]
         [WebInvoke(Method = "POST", UriTemplate = "DeleteDB", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
@@ -117,6 +129,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string fillInfoVersion();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetInstanceNameFromWebConfig?messageResult={messageResult}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetInstanceNameFromWebConfig(string messageResult);
 
     }
 }

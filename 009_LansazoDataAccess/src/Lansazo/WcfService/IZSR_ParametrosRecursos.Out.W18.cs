@@ -27,17 +27,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         bool ParametrosRecursosSaveChanges_DELETE(Parametros_Recursos_NoRef para);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosFind?todos={todos}&idRecurso={idRecurso}&idTipo={idTipo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosFind(bool todos, string idRecurso, string idTipo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosGet(string ids);
     }
 }

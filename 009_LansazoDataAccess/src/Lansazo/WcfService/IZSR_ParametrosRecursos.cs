@@ -329,5 +329,17 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         int ParametrosRecursosMaxima();
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosFind?todos={todos}&idRecurso={idRecurso}&idTipo={idTipo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosFind(bool todos, string idRecurso, string idTipo, string descripcion);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosGet(string ids);
+
     }
 }
