@@ -15,5 +15,7 @@ namespace Lansazo.WcfService
         /// The FechaIni and FechaFin dates are nullable. terceros and vacaciones are sent as whole
         /// collections in one call.
         /// </summary>
+        [OperationContract]
+        bool GenerarMovVacaciones(List<Lansazo.DataAccess.LiquidarVacacionesNomina_Result> vacaciones, int[] terceros, int IdItem, DateTime? FechaIni, DateTime? FechaFin, int IdEncab);
     }
 }
