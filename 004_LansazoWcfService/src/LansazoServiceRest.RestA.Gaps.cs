@@ -19,6 +19,16 @@ namespace Lansazo.WcfService
             internal const string MSG_ERROR_APP = "Error de la aplicación";
         }
 
+        // LansazoServiceRest.9.svc.cs: (int)ServiceFacturacionElectronica.NominaElectronicaStatus.Pendiente, the sending status
+        // of an electronic payroll document that has not been sent yet (the first status).
+        private static class ServiceFacturacionElectronica
+        {
+            internal enum NominaElectronicaStatus
+            {
+                Pendiente
+            }
+        }
+
         // LansazoServiceRest.cs: RNGeneral.LlenarEntidad(clientCopy, entidad), the client's copy onto the new
         // entity before its state is set and Common saves it (the one copy of the columns, NoRefCopy).
         private static class RNGeneral

@@ -78,4 +78,14 @@ namespace Lansazo.DataAccess
         /// <summary>LansazoServiceRest.6.svc.cs: the saved row as the screens' base entity, its key as its code.</summary>
         [NotMapped] public EntidadBaseUI EntityBase => new EntidadBaseUI { Codigo = IdAuto };
     }
+
+    public partial class Nomina_NE_Encabezados
+    {
+        /// <summary>
+        /// LansazoServiceRest.9.svc.cs: the electronic payroll document's sending status of another version, set to pending on
+        /// a create (xEncab.NE_EstadoObjNomina = (int)NominaElectronicaStatus.Pendiente). This version's table has no such
+        /// column, so it is no column here either.
+        /// </summary>
+        [NotMapped] public int NE_EstadoObjNomina { get; set; }
+    }
 }

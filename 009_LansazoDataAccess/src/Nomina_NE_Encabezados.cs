@@ -13,7 +13,7 @@ namespace Lansazo.DataAccess
     /// related objects and detail lines can refer to each other in a cycle.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class Nomina_NE_Encabezados : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Nomina_NE_Encabezados : IObjectWithEstate, INotifyPropertyChanged
     {
         private int _idNomina;
         private int _codNomina;

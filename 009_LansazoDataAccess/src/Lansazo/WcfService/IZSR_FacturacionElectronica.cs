@@ -25,6 +25,76 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         void UpdateEstadosAllFactElectronica(string diasSincronizacion);
 
+        /// <summary>
+        /// POST, PUT and DELETE all share the "NomElectronicaEncabezadosSaveChanges" URI, so WCF
+        /// picks the operation by HTTP verb alone. Keep each verb unique on this template, or
+        /// dispatch becomes ambiguous.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "POST",
+            UriTemplate = "NomElectronicaEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaEncabezadosSaveChanges_CREATE(Nomina_NE_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// Update counterpart of the create operation above. It differs only by the PUT verb, with
+        /// the same bare body shape.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "PUT",
+            UriTemplate = "NomElectronicaEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaEncabezadosSaveChanges_UPDATE(Nomina_NE_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// Delete also reads the encabezado from the request body (bare), not from the query
+        /// string. Clients must send a body with DELETE.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "DELETE",
+            UriTemplate = "NomElectronicaEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaEncabezadosSaveChanges_DELETE(Nomina_NE_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// "ids" arrives as one query-string value, not a typed list. The format of the list is
+        /// decided by the implementation, so callers must match it.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaEncabezadosGet?ids={ids}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_NE_Encabezados_NoRef> NomElectronicaEncabezadosGet(string ids);
+
+        /// <summary>
+        /// "ids" is a single string parameter, like NomElectronicaEncabezadosGet. The list format
+        /// must match what the implementation parses.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaDetallesGet?ids={ids}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_NE_Detalles_NoRef> NomElectronicaDetallesGet(string ids);
+
+        /// <summary>
+        /// Unlike the "ids" variants, this filters by one integer nómina id taken from the query
+        /// string.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaDetallesGetByNomina?idNomina={idNomina}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Nomina_NE_Detalles_NoRef> NomElectronicaDetallesGetByNomina(int idNomina);
+
         #region Documentos soporte
 
         #endregion

@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using System.Data.SqlClient;
+
+namespace Lansazo.WcfService
+{
+    public partial class LansazoServiceRest
+    {
+        #region FacturacionElectronica
+
+        /// <summary>
+        /// OBSOLETO: YA NO SE DEBE USAR. Se tiene que utilizar: SendDocFactElectronica_v3
+        /// Metodo utilizado para realizar y verificar el envió de documentos electrónicos
+        /// </summary>
+        /// <param name="idEncab">Identificador de existencia del documento a enviar a facturación electrónica.</param>
+        /// <param name="datosDocCruce">Datos del documento cruzado.</param>
+        /// <param name="decimalFormat">Formato de los campos decimanes utilizados por la interfaz de configuración.</param>
+        /// <param name="datosAdjunto">Datos del documento adjunto.</param>
+        /// <param name="IdVersion">Versión para la facturación Electrónica</param>
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public RespuestaFactElectronicaUI SendDocFactElectronica(int idEncab, Tuple<string, string, DateTime, string> datosDocCruce, string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int IdVersion = 2)
+        {
+            try
+            {
+                return _dataBaseContext.SendDocFactElectronica(idEncab, datosDocCruce, decimalFormat, datosAdjunto, IdVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Metodo utilizado para realizar y verificar el envió de documentos electrónicos
+        /// </summary>
+        /// <param name="idEncab">Identificador de existencia del documento a enviar a facturación electrónica.</param>
+        /// <param name="datosDocCruce">Datos del documento cruzado.</param>
+        /// <param name="decimalFormat">Formato de los campos decimanes utilizados por la interfaz de configuración.</param>
+        /// <param name="datosAdjunto">Datos del documento adjunto.</param>
+        /// <param name="concepNote">Datos del motivo/concepto de la nota asociado a las tablas MD_Conceptos_Notas.</param>
+        /// <param name="idProv">datos de identificador</param>
+        /// <param name="FeVer">codigo o id de la version a enviar.</param>
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public RespuestaFactElectronicaUI SendDocFactElectronica_v3(int idEncab, List<CrucesFE> datosDocCruce, string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int concepNote, string idProv, int FeVer)
+        {
+            try
+            {
+                int? id = (!string.IsNullOrEmpty(idProv)) ? Convert.ToInt32(idProv) : new Nullable<int>();
+                return _dataBaseContext.SendDocFactElectronica_v3(idEncab, datosDocCruce, decimalFormat, datosAdjunto, concepNote, id, FeVer);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+    
+        /// <summary>
+        /// Enviar documento a facturación electronica
+        /// </summary>
+        /// <param name="idEncab">Id del documento en las existencias</param>
+        /// <param name="idVersion">Id de la versión a utilizar para el reporte (Anexo técnico)</param>
+        public async Task<RespuestaDocElectronicoUI> SendDocElectronico(int idEncab, int idVersion)
+        {
+            try
+            {
+                return await _dataBaseContext.SendDocElectronico(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Enviar documento a facturación electronica
+        /// </summary>
+        /// <param name="idEncab">Id del documento en las existencias</param>
+        /// <param name="idVersion">Id de la versión a utilizar para el reporte (Anexo técnico)</param>
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public async Task<RespuestaFactElectronicaUI> SendDocElectronico_V1(int idEncab, int idVersion)
+        {
+            try
+            {
+                return await _dataBaseContext.SendDocElectronico_V1(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+        
+        /// <summary>
+        /// Enviar documento a facturación electronica
+        /// </summary>
+        /// <param name="idEncab">Id del documento en las existencias</param>
+        /// <param name="idVersion">Id de la versión a utilizar para el reporte (Anexo técnico)</param>
+        public async Task<RespuestaDocElectronicoUI> SendDocElectronico_V2(int idEncab, int idVersion)
+        {
+            try
+            {
+                return await _dataBaseContext.SendDocElectronico_V2(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Enviar documento a facturación electrónica
+        /// </summary>
+        /// <param name="idEncab">Id del documento en las existencias</param>
+        public async Task<RespuestaDocElectronicoUI> SendDocElectronico_V3(int idEncab)
+        {
+            try
+            {
+                return await _dataBaseContext.SendDocElectronico_V3(idEncab);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Enviar nomina electronica a facturación electronica
+        /// </summary>
+        /// <param name="idNomina">Id del documento en las existencias</param>
+        /// <param name="idDetalles">Detalles de la nomina electronica</param>
+        /// <param name="idTipo">Id del tipo de nomina ("1" Noraml, "102" Ajuste)</param>
+        public IEnumerable<RespuestaNomElectronicaUI> SendDocNominaElectronica(int idNomina, string idDetalles, int idTipo = 1)
+        {
+            try
+            {
+                Common ecnt = _dataBaseContext;
+                int[] vs = (!string.IsNullOrEmpty(idDetalles)) ? vs = idDetalles.Split('\\').Select(int.Parse).ToArray() : vs = null;
+
+                return ecnt.SendDocNominaElectronica(idNomina, vs, idTipo);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Enviar documento a facturación electronica
+        /// </summary>
+        /// <param name="idEncab">Id del documento en las existencias</param>
+        /// <param name="idVersion">Id de la versión a utilizar para el reporte (Anexo técnico)</param>
+        public async Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico(int idEncab, int idVersion)
+        {
+            try
+            {
+                return await _dataBaseContext.SendDocSoporteElectronico(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// OBSOLETO: YA NO SE DEBE USAR. Se tiene que utilizar SendDocSoporteElectronico
+        /// Enviar documento a facturación electrónica.
+        /// </summary>
+        /// <param name="idEncab">Identificador del documento en las existencias.</param>
+        /// <param name="idVersion">Identificador del formato de la versión del reporte (Incluido en el anexo técnico).</param>
+        public RespuestaFactElectronicaUI SendDocSoporteElectronico_V1(int idEncab, int idVersion)
+        {
+            try
+            {
+                return _dataBaseContext.SendDocSoporteElectronico_V1(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Enviar documento a facturación electrónica de soporte
+        /// </summary>
+        /// <param name="idEncab">Id del documento en las existencias</param>
+        /// <param name="idVersion">Id de la versión a utilizar para el reporte (Anexo técnico)</param>
+        public async Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion)
+        {
+            try
+            {
+                return await _dataBaseContext.SendDocSoporteElectronico_V2(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Realiza un proceso de firma, zip y cargue del documento a la ruta definida en RESOLUCION_DIAN por la empresa.
+        /// </summary>
+        /// <param name="idEncab">Identificador de existencia del documento a firmar.</param>
+        /// <param name="idVersion">Identificador de la versión para el formato de anexo técnico.</param>
+        public RespuestaFactElectronicaUI SendDocRadian(int idEncab, int idVersion)
+        {
+            try
+            {
+                return _dataBaseContext.SendDocRadian(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Realiza un proceso de firma, zip y fisico, ademas de pedir un estado previo al envio.
+        /// </summary>
+        /// <param name="idEncab">Identificador de existencia del documento a firmar.</param>
+        public RespuestaRadianUI SendDocRadian2(int idEncab)
+        {
+            try
+            {
+                return _dataBaseContext.SendDocRadian2(idEncab);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Realiza un proceso de firma, zip y fisico.
+        /// </summary>
+        /// <param name="idEncab">Identificador de existencia del documento a firmar.</param>
+        public RespuestaRadianUI SendDocRadian3(int idEncab)
+        {
+            try
+            {
+                return _dataBaseContext.SendDocRadian3(idEncab);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Consultar el zip por CUFE
+        /// </summary>
+        public RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe)
+        {
+            try
+            {
+                return _dataBaseContext.GetZipByCUFE(idEmp, cufe);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Consultar la respuesta en la radian del documento electrónico
+        /// </summary>
+        public RespuestaDocSoporteUI ConsultarDocumentoRadian(int idEncab, int idVersion)
+        {
+            try
+            {
+                return _dataBaseContext.ConsultarDocumentoRadian(idEncab, idVersion);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Consultar la respuesta en la radian del documento electrónico
+        /// </summary>
+        public RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab)
+        {
+            try
+            {
+                return _dataBaseContext.ConsultarDocumentoRadian2(idEncab);
+            }
+            catch (Exception ex)
+            {
+                Log4Net.Error.Add(ex.Message, ex.GetType().FullName, "LansazoServiceRest", ex.StackTrace);
+                return null;
+            }
+        }
+
+        #endregion FacturacionElectronica
+    }
+}
