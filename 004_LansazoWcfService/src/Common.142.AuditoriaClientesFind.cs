@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
                 var resultset = objectSet.
                           Where(Where, parameters.ToArray()).
                           OrderBy(a => a.Sist_Fecha).ToList().
-                          Select(a => a as Clientes).
+                          Select(a => NoRefCopy.CopyProperties(a, new Clientes())).
                           OrderBy(b => b.IdCliente).ToList();
                 
                 return resultset;

@@ -118,7 +118,7 @@ namespace Lansazo.WcfService
 
                 // The sort by IdProspecto is stable, so each prospect's history stays in
                 // chronological order.
-                List<Clientes_Prospectos> resultset = resultsetAudit.Select(a => a as Clientes_Prospectos).ToList().OrderBy(b => b.IdProspecto).ToList();
+                List<Clientes_Prospectos> resultset = resultsetAudit.Select(a => NoRefCopy.CopyProperties(a, new Clientes_Prospectos())).ToList().OrderBy(b => b.IdProspecto).ToList();
                 
                 return resultset;
             }

@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
                 var resultset = objectSet.
                           Where(Where, parameters.ToArray()).
                           OrderBy(a => a.Sist_Fecha).ToList().
-                          Select(a => a as Cuentas).
+                          Select(a => NoRefCopy.CopyProperties(a, new Cuentas())).
                           OrderBy(b => b.IdCuenta).ToList();
                 // The list is ordered by IdCuenta, and within one account it keeps the Sist_Fecha
                 // order from the database.

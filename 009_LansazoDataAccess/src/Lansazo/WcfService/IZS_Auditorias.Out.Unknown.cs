@@ -14,5 +14,20 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
+
+        /// <summary>
+        /// Every filter except tipoident is passed as a string; tipoident is a required int.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<Inventarios> AuditoriaInventariosFind(bool todos, string opera, string IdInventario, string NomInventario, string CodInventario, string IdAgrup1, string IdAgrup2, string contabilidad, int tipoident);
+
+        [OperationContract]
+        IEnumerable<Reparacion_Automotores> AuditoriaAutomotoresFind(bool todos, string opera, string placa, string chasis, string motor);
+
+        [OperationContract]
+        IEnumerable<Reparacion_Automotores_Mantenimientos_Registros> AuditoriaManteniminetosRegistrosFind(bool todos, string opera, string idAuto, string tipoMant);
+
+        [OperationContract]
+        List<Tickets> AuditoriaTicketsFind(bool todos, string opera, string IdTicket, string Codigo, string IdCliente, string IdEstado, string IdResponsable);
     }
 }

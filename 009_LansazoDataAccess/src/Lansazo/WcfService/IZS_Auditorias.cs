@@ -69,6 +69,15 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Audit_Clientes> AuditoriaClientesGet(int IdCli);
 
+        [OperationContract]
+        IEnumerable<Clientes> AuditoriaClientesFind(bool todos, string opera, string IdCliente, string IdTipoRegimen, string IdTipoIdent, string IdCiudad, string Identificacion, string Nombre);
+
+        [OperationContract]
+        IEnumerable<Cuentas> AuditoriaCuentasFind(bool todos, string opera, string IdCuenta, string IdGrupoCuenta, string IdCuentaTipo, string IdClasif);
+
+        [OperationContract]
+        List<Clientes_Prospectos> AuditoriaClientesProspectosFind(bool todos, string opera, string IdProspecto, string Nombres, string IdCiudad, string IdEstado, string IdClienteConv);
+
         #endregion InventariosAudit
 
         #region CRM
