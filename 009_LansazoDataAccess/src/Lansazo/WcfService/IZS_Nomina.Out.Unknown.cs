@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // x
     public partial interface IZS_Nomina
     {
         [OperationContract]
