@@ -8,7 +8,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: their wrappers or back ends write texts or constants through the hidden tables (ResourceStrings, Lookup.GetInt, StringTraductor, CodigosDeError(n), ResourceLoader.GetString2), which are not decoded.
+    // Out of the build: the only wrappers of these operations (LansazoService.3.cs, LansazoService.4.cs) write their texts through the hidden tables CodigosDeError(n) and Resource.ResourceLoader.GetString2, which are not decoded.
     public partial interface IZS_ClientesAgrup3
     {
         [OperationContract]

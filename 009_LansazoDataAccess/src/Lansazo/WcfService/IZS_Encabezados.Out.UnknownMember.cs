@@ -34,5 +34,8 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         ModificacionUI_V2 EstadosSaveChanges_V2(Encabezados_Estados estado);
+
+        [OperationContract]
+        List<int> EncabezadosSinMovs(int idElaboro, int idDocumento);
     }
 }

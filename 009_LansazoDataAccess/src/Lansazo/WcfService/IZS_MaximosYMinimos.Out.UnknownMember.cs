@@ -6,7 +6,7 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: no file holds their back ends and none tells what they answer: ValidarCostoPromedio (which headers that check of the average cost returns), EncabezadosSinMovs (whose headers it lists: no column names who made a header), MaximosYMinimosUpdateAlertas (what it updates).
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_MaximosYMinimos
     {
         /// <summary>

@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: no file holds their back ends and none tells what they do: AuditoriaEncabezadosMovContDelFind (which audit operation marks a deleted header: the Operaciones_Id that AuditoriaEncabezadosFind filters by), UsuariosCorreosSendMails (which sender each idTipoEnvio is: the process values of EnumProcesos_Lansazo), sendEmailMessage (which message it sends: it takes only the recipients, the company and a priority), DeleteTablesDB (what each of the groups to delete holds), HistoriaClinicaReportes (which report each tipo is and what it publishes in Mpubli).
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_Correos
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: their back ends (Common.144's chat parts) go through IntelisisSql, the chat store: its database, tables and queries no file, entity set or setting names.
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_Chat
     {
         /// <summary>

@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: VerifySqlInstance's back end (Common_LANSAZOCore.VerifySqlInstance.cs) asks LansazoScripting.IsExistInstanceName(instanceName, true, false, esAdmin) == 1: what its two flags and the esAdmin text select is told by no file.
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_Utilidades
     {
         /// <summary>

@@ -1,0 +1,11 @@
+
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their only back ends write texts or constants through the hidden tables (ResourceStrings, Lookup.GetInt, StringTraductor), which are not decoded; the WcfService csproj names each back end on its Remove line.
+    public partial interface IZS_GestionBaseDeDatos
+    {
+        [System.ServiceModel.OperationContract]
+        bool LicenceConnectionUserLogOff(string idConexion);
+    }
+}

@@ -1,0 +1,11 @@
+
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
+    public partial interface IZS_GestionBaseDeDatos
+    {
+        [System.ServiceModel.OperationContract]
+        Lansazo.DataAccess.EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar);
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Transactions;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
+    public partial interface IZS_ParametrosRecursos
+    {
+        [OperationContract]
+        bool ParametrosRecursosSaveChanges(Parametros_Recursos para);
+    }
+}
