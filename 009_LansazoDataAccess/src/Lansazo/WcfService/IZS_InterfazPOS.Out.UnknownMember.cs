@@ -5,7 +5,7 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_InterfazPOS
     {
         [OperationContract]

@@ -6,21 +6,9 @@ using System.ServiceModel;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_Synchronization
     {
-        [OperationContract]
-        string SyncServidoresRangosGetConnWC();
-
-        [OperationContract]
-        string SyncServidoresRangosIdServidorActual();
-
-        [OperationContract]
-        List<EntidadBaseUI> SyncServidoresRangosValidarAplicar(List<SyncServidoresRangos> Rangos);
-
-        [OperationContract]
-        EntidadBaseUI SyncServidoresValidarRango(int idRango, int idtabla, int IdentRangoInf, int IdentRangoSup);
-
         [OperationContract]
         EntidadBaseUI LoadConstraintsEsRangos(Boolean esCheck, String NomTabla);
 
