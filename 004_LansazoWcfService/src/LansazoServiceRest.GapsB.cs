@@ -128,6 +128,12 @@ namespace Lansazo.WcfService
             internal static LoginResponse2 SecurityLogin(Common cm, string user, string password, string nomEquipo, int idProcess) => cm.SecurityLogin3(user, password, nomEquipo, idProcess);
             internal static LoginResponse SecurityLogin(Common cm, string user, string password, string nomEquipo, string token, int idProcess) => cm.SecurityLogin2(user, password, nomEquipo, token, idProcess);
         }
+        // LansazoServiceRest_Produccion.cs: CommonInventarios.InventariosRutasSaveChanges_IFace(common, ruta), the save of
+        // an item's production route under its version's name: Common.InventariosRutasSaveChanges.
+        private static class CommonInventarios
+        {
+            internal static ModificacionUI_V2 InventariosRutasSaveChanges_IFace(Common cn, Inventarios_RutasProduccion ruta) => cn.InventariosRutasSaveChanges(ruta);
+        }
         // [end of LansazoServiceRest part]
     }
 

@@ -84,9 +84,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // Delete passes an empty action, so the entity reaches the save exactly as
-                // converted from the DTO.
-                return SaveRouteChanges(ruta, (irp) => { });
+                // Delete marks the entity converted from the DTO as deleted before the save.
+                return SaveRouteChanges(ruta, (irp) => irp.MarkAsDeleted());
             }
             catch (Exception ex)
             {
@@ -118,7 +117,7 @@ namespace Lansazo.WcfService
 
                 Common Context = new Common();
 
-                resultado = Context.MovimientosInvRutasSaveChanges_IFace(emrp);
+                resultado = Context.MovimientosInvRutasSaveChanges(emrp);
             }
             catch (Exception ex)
             {
@@ -158,8 +157,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // Delete applies no stamp and sends the converted header unchanged.
-                return SaveMovRouteChanges(ruta, (emrp) => { });
+                // Delete marks the converted header as deleted.
+                return SaveMovRouteChanges(ruta, (emrp) => emrp.MarkAsDeleted());
             }
             catch (Exception ex)
             {
@@ -256,7 +255,7 @@ namespace Lansazo.WcfService
 
                 Common Context = new Common();
 
-                resultado = Context.ProduccionAgrup1SaveChanges_IFace(treg);
+                resultado = Context.ProduccionAgrup1SaveChanges(treg);
             }
             catch (Exception ex)
             {
@@ -296,8 +295,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // Delete passes a no-op action, so no marks are changed.
-                return SaveProduccionAgrup1Changes(ProdAgr1, (treg) => { });
+                // Delete marks the converted row as deleted.
+                return SaveProduccionAgrup1Changes(ProdAgr1, (treg) => treg.MarkAsDeleted());
             }
             catch (Exception ex)
             {
