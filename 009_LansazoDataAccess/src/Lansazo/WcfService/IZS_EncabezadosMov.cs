@@ -15,6 +15,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<VEncabezadosMov> VEncabezadosMovGet(int[] ids);
 
+        /// <summary>
+        /// Validation without saving, paired with EncabezadosMovSaveChanges_V2.
+        /// </summary>
+        [OperationContract]
+        ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov);
+
         [OperationContract]
         IEnumerable<Encabezados_Mov> EncabezadosMovGet(int[] ids);
 
@@ -39,6 +45,9 @@ namespace Lansazo.WcfService
         /// </summary>
         [OperationContract]
         IEnumerable<Encabezados_Mov> EncabezadosMovFinanciarGet(int ids);
+
+        [OperationContract]
+        List<string> Encabezado_MovCruzadosList(int idEncab);
 
         [OperationContract]
         IEnumerable<VEncabezadosMov_Det> EncabezadosMovFind(bool todos, string inventario, string bodegas, string clientes, string lote, string ccostos, int[] documentos, DateTime fechaini, DateTime fechafin, string empleado, string NumSerial);
