@@ -116,5 +116,71 @@ namespace Lansazo.WcfService
             }
         }
 
+
+        // Null or empty text filters are turned into "" so the data layer always gets non-null
+        // strings. The date strings are passed on as they arrive.
+        public IEnumerable<VDocElectronicos_NoRef> DocElectronicosFind_V2(bool todos, string fechaIniRecep, string fechafinRecep, string fechaini, string fechafin, string prefijo, string nroDoc, string tipoDoc, string nitEmisor, string tipoDocSincro, string nitReceptor, string estadoDoc)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(prefijo))
+                {
+                    prefijo = "";
+                }
+                if (string.IsNullOrEmpty(nroDoc))
+                {
+                    nroDoc = "";
+                }
+                if (string.IsNullOrEmpty(tipoDoc))
+                {
+                    tipoDoc = "";
+                }
+                if (string.IsNullOrEmpty(nitEmisor))
+                {
+                    nitEmisor = "";
+                }
+                if (string.IsNullOrEmpty(nitReceptor))
+                {
+                    nitReceptor = "";
+                }
+                if (string.IsNullOrEmpty(tipoDocSincro))
+                {
+                    tipoDocSincro = "";
+                }
+                if (string.IsNullOrEmpty(estadoDoc))
+                {
+                    estadoDoc = "";
+                }
+                var fechaInicioRecep = fechaIniRecep.ToDateTimeObject();
+                var fechaFinRecep = fechafinRecep.ToDateTimeObject();
+                var fechainicio = fechaini.ToDateTimeObject();
+                var fechafiin = fechafin.ToDateTimeObject();
+
+                var listado = dat.DocElectronicos_Documentos.DocElectronicosFind(false, todos,
+                    fechaInicioRecep, 
+                    fechaFinRecep, 
+                    fechainicio,
+                    fechafiin, 
+                    prefijo,
+                    nroDoc,
+                    tipoDoc,
+                    nitEmisor,
+                    tipoDocSincro,
+                    nitReceptor,
+                    estadoDoc
+
+                    );
+                // ToList runs the query and the conversion inside the try, so errors from either
+                // are logged here and the caller gets null.
+                return listado.Select(f => f.ToBusinessEntity_NoRef()).ToList();
+
+            }
+            catch (Exception ex)
+            {
+                this.ReportarExepcion("DocElectronicosFind_V2", ex.GetType().Name, ex.Message, ex.StackTrace);
+                // On any failure the caller gets null, not an empty list.
+                return null;
+            }
+        }
     }
 }

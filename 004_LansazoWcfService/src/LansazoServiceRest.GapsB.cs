@@ -107,6 +107,7 @@ namespace Lansazo.WcfService
         {
             internal static class DocElectronicos_Documentos
             {
+                internal static IEnumerable<VDocElectronicos> DocElectronicosFind(bool proxy, bool todos, DateTime fechaIniRecep, DateTime fechaFinRecep, DateTime fechaIni, DateTime fechaFin, string prefijo, string nroDoc, string tipoDoc, string nitEmisor, string tipoDocSincro, string nitReceptor, string estadoDoc) => new Common().DocElectronicosFind_V2(todos, fechaIniRecep, fechaFinRecep, fechaIni, fechaFin, prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor, estadoDoc);
                 internal static ModificacionUI_V2 GenerarDocumentoDesdeDoc_UI(bool proxy, int idDoc, int tipoImplementacion, string prefijoSelec, int? idFormaPagoSelec, int? idCentroCostoSelec) => new Common().GenerarDocumento(idDoc, tipoImplementacion, prefijoSelec, idFormaPagoSelec, idCentroCostoSelec);
             }
 

@@ -15,6 +15,9 @@ namespace Lansazo.DataAccess
 
         // LansazoServiceRest.44.cs: rows.Select(ste => ste.ParseNoRef()), the average-cost rows of Common.getRows.
         public static GetCostoPromedioDet_Result_NoRef ParseNoRef(this GetCostoPromedioDet_Result origen) => NoRefCopy.CopyProperties(origen, new GetCostoPromedioDet_Result_NoRef());
+
+        // LansazoServiceRest.50.cs: listado.Select(f => f.ToBusinessEntity_NoRef()), the received documents' search.
+        public static VDocElectronicos_NoRef ToBusinessEntity_NoRef(this VDocElectronicos origen) => NoRefCopy.CopyProperties(origen, new VDocElectronicos_NoRef());
     }
 
     // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's

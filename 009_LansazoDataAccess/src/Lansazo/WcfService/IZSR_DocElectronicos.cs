@@ -39,6 +39,17 @@ namespace Lansazo.WcfService
                                                 string nitEmisor, string tipoDocSincro, string nitReceptor);
 
         [OperationContract]
+        [WebInvoke(UriTemplate = "v2/DocElectronicosFind?todos={todos}&fechaIniRecep={fechaIniRecep}&fechaFinRecep={fechaFinRecep}&fechaIni={fechaIni}&fechaFin={fechaFin}&prefijo={prefijo}&nroDoc={nroDoc}&tipoDoc={tipoDoc}&nitEmisor={nitEmisor}&tipoDocSincro={tipoDocSincro}&nitReceptor={nitReceptor}&estadoDoc={estadoDoc}",
+            Method = "GET",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VDocElectronicos_NoRef>
+                DocElectronicosFind_V2(bool todos, string fechaIniRecep, string fechaFinRecep, string fechaIni,
+                                                string fechaFin, string prefijo, string nroDoc, string tipoDoc,
+                                                string nitEmisor, string tipoDocSincro, string nitReceptor, string estadoDoc);
+
+        [OperationContract]
         [WebInvoke(UriTemplate = "DocElectronicosMaxima",
             Method = "GET",
             RequestFormat = WebMessageFormat.Json,

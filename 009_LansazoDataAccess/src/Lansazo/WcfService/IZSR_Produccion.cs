@@ -102,6 +102,24 @@ namespace Lansazo.WcfService
         List<CombosUI> ProduccionProcesosFillCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "InventariosRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 InventariosRutasSaveChanges_CREATE(Inventarios_RutasProduccion_NoRef ruta);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "InventariosRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 InventariosRutasSaveChanges_UPDATE(Inventarios_RutasProduccion_NoRef ruta);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "InventariosRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 InventariosRutasSaveChanges_DELETE(Inventarios_RutasProduccion_NoRef ruta);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "InventariosRutasOrdenMaxima?IdInv={IdInv}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -114,6 +132,24 @@ namespace Lansazo.WcfService
         int MovimientosInvRutasOrdenMaxima(int idMov);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MovimientosInvRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int MovimientosInvRutasSaveChanges_CREATE(Encabezados_Mov_RutasProduccion_NoRef ruta);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MovimientosInvRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int MovimientosInvRutasSaveChanges_UPDATE(Encabezados_Mov_RutasProduccion_NoRef ruta);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MovimientosInvRutasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int MovimientosInvRutasSaveChanges_DELETE(Encabezados_Mov_RutasProduccion_NoRef ruta);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MovimientosInvRutasGet?idMov={idMov}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -124,6 +160,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool CalcularRutasProduccionMov(int idencabMov, int idInventario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "MovRutasProduccionFillCombosByMov?idMov={idMov}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> MovRutasProduccionFillCombosByMov(int idMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "MovRutasProduccionFillCombos?idRutas={idRutas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> MovRutasProduccionFillCombos(string idRutas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "InvRutasProduccionFillCombosByInv?idInv={idInv}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> InvRutasProduccionFillCombosByInv(int idInv);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "VProduccionGet?idEnc={idEnc}", RequestFormat = WebMessageFormat.Json,

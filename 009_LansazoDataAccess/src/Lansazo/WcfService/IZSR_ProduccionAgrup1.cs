@@ -24,6 +24,24 @@ namespace Lansazo.WcfService
         IEnumerable<Produccion_Agrup1_NoRef> ProduccionAgrup1Get(string ids);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ProduccionAgrup1SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ProduccionAgrup1SaveChanges_CREATE(Produccion_Agrup1_NoRef ProdAgr1);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ProduccionAgrup1SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ProduccionAgrup1SaveChanges_UPDATE(Produccion_Agrup1_NoRef ProdAgr1);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ProduccionAgrup1SaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI ProduccionAgrup1SaveChanges_DELETE(Produccion_Agrup1_NoRef ProdAgr1);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionAgrup1Duplicada?IdAgr1={IdAgr1}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
