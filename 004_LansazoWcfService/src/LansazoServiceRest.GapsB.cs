@@ -135,6 +135,58 @@ namespace Lansazo.WcfService
         {
             internal static ModificacionUI_V2 InventariosRutasSaveChanges_IFace(Common cn, Inventarios_RutasProduccion ruta) => cn.InventariosRutasSaveChanges(ruta);
         }
+        // LansazoServiceRestEF6G.cs: the business classes of its version (BL_Lansazo_ActividadesEcon, BLCentroCostos,
+        // BLSucursales, BLCiudades), each made on the back end (Conectar(), a Common) and called with it: Common's
+        // methods of the same work. Interface.Map(copia, entidad) fills the new row from the client's copy.
+        private class BL_Lansazo_ActividadesEcon
+        {
+            private readonly Common cn;
+            internal BL_Lansazo_ActividadesEcon(Common cn) { this.cn = cn; }
+            internal bool EmpresasActivDuplicada(int idActiv) => cn.EmpresasActivDuplicada(idActiv);
+            internal int EmpresasActivMaxima() => cn.EmpresasActivMaxima();
+            internal IEnumerable<Empresas_ActividadesEcon> EmpresasActivFind(bool todos, string codigo, string descripcion) => cn.EmpresasActivFind(todos, codigo, descripcion);
+            internal IEnumerable<CombosUI> ActividadesFillsCombos() => cn.ActividadesFillsCombos();
+            internal IEnumerable<CombosUI> ActividadesFillsCombosById(Common db, int[] idActiv, bool disable) => db.ActividadesFillsCombosById(idActiv, disable);
+            internal IEnumerable<EntidadBaseUI> ActividadesUpdate(string idActividad) => cn.ActividadesUpdate(idActividad);
+        }
+
+        private class BLCentroCostos
+        {
+            private readonly Common cn;
+            internal BLCentroCostos(Common cn) { this.cn = cn; }
+            internal IEnumerable<CentroCostos> CentroCGet(Common db, int[] ids) => db.CentroCGet(ids);
+            internal ModificacionUI_V2 SaveChanges(Common db, CentroCostos cc) => db.CentroCSaveChanges(cc);
+            internal bool CentroCDuplicado(Common db, int ccd) => db.CentroCDuplicado(ccd);
+            internal IEnumerable<EntidadBaseUI> CentroCostosFillsCombos() => cn.CentroCostosFillsCombos();
+            internal IEnumerable<EntidadBaseUI> CentroCostosFillsCombosById(Common db, int[] IdCentroC) => db.CentroCostosFillsCombosById(IdCentroC);
+            internal IEnumerable<CentroCostos> CentroCostosFind(Common db, bool todos, string id, string descripcion, string sucursal) => db.CentroCostosFind(todos, id, descripcion, sucursal);
+        }
+
+        private class BLSucursales
+        {
+            private readonly Common cn;
+            internal BLSucursales(Common cn) { this.cn = cn; }
+            internal IEnumerable<Sucursales> SucursalesGet(Common db, int[] ids) => db.SucursalesGet(ids);
+            internal ModificacionUI_V2 SaveChanges(Common db, Sucursales sucursal) => db.SucursalesSaveChanges(sucursal);
+            internal bool SucursalesDuplicada(Common db, int IdSucur) => db.SucursalesDuplicada(IdSucur);
+            internal IEnumerable<EntidadBaseUI> SucursalesFillsCombos() => cn.SucursalesFillsCombos();
+            internal IEnumerable<EntidadBaseUI> SucursalesFillsCombosById(Common db, int IdSucursal) => db.SucursalesFillsCombosById(IdSucursal);
+            internal IEnumerable<Sucursales> SucursalesGetDir(Common db) => db.SucursalesGetDir();
+            internal IEnumerable<Sucursales> SucursalesFind(Common db, bool todos, string codigo, string descripcion) => db.SucursalesFind(todos, codigo, descripcion);
+        }
+
+        private class BLCiudades
+        {
+            private readonly Common cn;
+            internal BLCiudades(Common cn) { this.cn = cn; }
+            internal IEnumerable<Ciudades> CiudadesGet(Common db, int[] ids) => db.CiudadesGet(ids);
+            internal ModificacionUI_V2 SaveChanges(Common db, Ciudades ciudad) => db.CiudadesSaveChanges(ciudad);
+        }
+
+        private static class Interface
+        {
+            internal static void Map(object copia, object entidad) => NoRefCopy.CopyProperties(copia, entidad);
+        }
         // [end of LansazoServiceRest part]
     }
 

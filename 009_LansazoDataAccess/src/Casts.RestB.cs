@@ -111,4 +111,19 @@ namespace Lansazo.DataAccess
     {
         public static explicit operator VAportesNomina_NoRef(VAportesNomina source) => NoRefCopy.CopyProperties(source, new VAportesNomina_NoRef());
     }
+
+    public partial class Empresas_ActividadesEcon_NoRef
+    {
+        public static explicit operator Empresas_ActividadesEcon_NoRef(Empresas_ActividadesEcon source) => NoRefCopy.CopyProperties(source, new Empresas_ActividadesEcon_NoRef());
+    }
+
+    public partial class CentroCostos_NoRef
+    {
+        public static explicit operator CentroCostos_NoRef(CentroCostos source) => NoRefCopy.CopyProperties(source, new CentroCostos_NoRef());
+    }
+
+    public partial class Ciudades_NoRef
+    {
+        public static explicit operator Ciudades_NoRef(Ciudades source) => NoRefCopy.CopyProperties(source, new Ciudades_NoRef());
+    }
 }

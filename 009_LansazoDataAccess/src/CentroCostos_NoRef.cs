@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Cost center record with its own fields plus navigation members to related entities; the
     /// navigations are virtual, so a proxying data layer can load them on demand.
     /// </summary>
-    public class CentroCostos_NoRef
+    public partial class CentroCostos_NoRef
     {
         private int _IdCentroCosto;
         private string _CodCentroCosto;

@@ -18,6 +18,9 @@ namespace Lansazo.DataAccess
 
         // LansazoServiceRest.50.cs: listado.Select(f => f.ToBusinessEntity_NoRef()), the received documents' search.
         public static VDocElectronicos_NoRef ToBusinessEntity_NoRef(this VDocElectronicos origen) => NoRefCopy.CopyProperties(origen, new VDocElectronicos_NoRef());
+
+        // LansazoServiceRestEF6G.cs: rows.Select(s => s.ToSucursal_NoRef()), the branches read.
+        public static Sucursales_NoRef ToSucursal_NoRef(this Sucursales origen) => NoRefCopy.CopyProperties(origen, new Sucursales_NoRef());
     }
 
     // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's

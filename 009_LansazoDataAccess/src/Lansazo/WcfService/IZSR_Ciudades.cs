@@ -77,5 +77,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Ciudades_NoRef> CiudadesFind(bool todos, string idCiudad, string descripcion);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CiudadesGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Ciudades_NoRef> CiudadesGet(string ids);
+
     }
 }

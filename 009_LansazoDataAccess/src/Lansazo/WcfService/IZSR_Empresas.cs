@@ -149,5 +149,23 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<CombosUI4> TipoTributoFillsCombos();
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActividadesFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<CombosUI> ActividadesFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActividadesFillsCombosById?idActiv={idActiv}&disable={disable}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<CombosUI> ActividadesFillsCombosById(string idActiv, bool disable);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ActividadesUpdate?idActividad={idActividad}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ActividadesUpdate(string idActividad);
+
     }
 }

@@ -41,5 +41,23 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 EmpresasActivSaveChanges_DELETE(Empresas_ActividadesEcon_NoRef EmpreAct);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivDuplicada?idActiv={idActiv}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool EmpresasActivDuplicada(int idActiv);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int EmpresasActivMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EmpresasActivFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Empresas_ActividadesEcon_NoRef> EmpresasActivFind(bool todos, string codigo, string descripcion);
+
     }
 }
