@@ -107,6 +107,7 @@ namespace Lansazo.WcfService
         {
             internal static class DocElectronicos_Documentos
             {
+                internal static IEnumerable<VDocElectronicos> DocElectronicosFind(bool proxy, bool todos, DateTime fechaIniRecep, DateTime fechaFinRecep, DateTime fechaIni, DateTime fechaFin, string prefijo, string nroDoc, string tipoDoc, string nitEmisor, string tipoDocSincro, string nitReceptor, string estadoDoc) => new Common().DocElectronicosFind_V2(todos, fechaIniRecep, fechaFinRecep, fechaIni, fechaFin, prefijo, nroDoc, tipoDoc, nitEmisor, tipoDocSincro, nitReceptor, estadoDoc);
                 internal static ModificacionUI_V2 GenerarDocumentoDesdeDoc_UI(bool proxy, int idDoc, int tipoImplementacion, string prefijoSelec, int? idFormaPagoSelec, int? idCentroCostoSelec) => new Common().GenerarDocumento(idDoc, tipoImplementacion, prefijoSelec, idFormaPagoSelec, idCentroCostoSelec);
             }
 
@@ -120,6 +121,71 @@ namespace Lansazo.WcfService
             {
                 internal static IEnumerable<Lansazo.DataAccess.Parametros_Recursos> FindByKeys(bool proxy, bool todos, string idDoc, string idTipo) => new Common().DocElectronicosRecursoFind(todos, idDoc, idTipo);
             }
+        }
+        // LansazoServiceRest2.cs: S_Seg.SecurityLogin(common, usuario, clave, equipo, ...), the sign-in of its version's
+        // security layer: Common's SecurityLogin3 (with the process id) and SecurityLogin2 (with the token).
+        private static class S_Seg
+        {
+            internal static LoginResponse2 SecurityLogin(Common cm, string user, string password, string nomEquipo, int idProcess) => cm.SecurityLogin3(user, password, nomEquipo, idProcess);
+            internal static LoginResponse SecurityLogin(Common cm, string user, string password, string nomEquipo, string token, int idProcess) => cm.SecurityLogin2(user, password, nomEquipo, token, idProcess);
+        }
+        // LansazoServiceRest_Produccion.cs: CommonInventarios.InventariosRutasSaveChanges_IFace(common, ruta), the save of
+        // an item's production route under its version's name: Common.InventariosRutasSaveChanges.
+        private static class CommonInventarios
+        {
+            internal static ModificacionUI_V2 InventariosRutasSaveChanges_IFace(Common cn, Inventarios_RutasProduccion ruta) => cn.InventariosRutasSaveChanges(ruta);
+        }
+        // LansazoServiceRestEF6G.cs: the business classes of its version (BL_Lansazo_ActividadesEcon, BLCentroCostos,
+        // BLSucursales, BLCiudades), each made on the back end (Conectar(), a Common) and called with it: Common's
+        // methods of the same work. Interface.Map(copia, entidad) fills the new row from the client's copy.
+        private class BL_Lansazo_ActividadesEcon
+        {
+            private readonly Common cn;
+            internal BL_Lansazo_ActividadesEcon(Common cn) { this.cn = cn; }
+            internal bool EmpresasActivDuplicada(int idActiv) => cn.EmpresasActivDuplicada(idActiv);
+            internal int EmpresasActivMaxima() => cn.EmpresasActivMaxima();
+            internal IEnumerable<Empresas_ActividadesEcon> EmpresasActivFind(bool todos, string codigo, string descripcion) => cn.EmpresasActivFind(todos, codigo, descripcion);
+            internal IEnumerable<CombosUI> ActividadesFillsCombos() => cn.ActividadesFillsCombos();
+            internal IEnumerable<CombosUI> ActividadesFillsCombosById(Common db, int[] idActiv, bool disable) => db.ActividadesFillsCombosById(idActiv, disable);
+            internal IEnumerable<EntidadBaseUI> ActividadesUpdate(string idActividad) => cn.ActividadesUpdate(idActividad);
+        }
+
+        private class BLCentroCostos
+        {
+            private readonly Common cn;
+            internal BLCentroCostos(Common cn) { this.cn = cn; }
+            internal IEnumerable<CentroCostos> CentroCGet(Common db, int[] ids) => db.CentroCGet(ids);
+            internal ModificacionUI_V2 SaveChanges(Common db, CentroCostos cc) => db.CentroCSaveChanges(cc);
+            internal bool CentroCDuplicado(Common db, int ccd) => db.CentroCDuplicado(ccd);
+            internal IEnumerable<EntidadBaseUI> CentroCostosFillsCombos() => cn.CentroCostosFillsCombos();
+            internal IEnumerable<EntidadBaseUI> CentroCostosFillsCombosById(Common db, int[] IdCentroC) => db.CentroCostosFillsCombosById(IdCentroC);
+            internal IEnumerable<CentroCostos> CentroCostosFind(Common db, bool todos, string id, string descripcion, string sucursal) => db.CentroCostosFind(todos, id, descripcion, sucursal);
+        }
+
+        private class BLSucursales
+        {
+            private readonly Common cn;
+            internal BLSucursales(Common cn) { this.cn = cn; }
+            internal IEnumerable<Sucursales> SucursalesGet(Common db, int[] ids) => db.SucursalesGet(ids);
+            internal ModificacionUI_V2 SaveChanges(Common db, Sucursales sucursal) => db.SucursalesSaveChanges(sucursal);
+            internal bool SucursalesDuplicada(Common db, int IdSucur) => db.SucursalesDuplicada(IdSucur);
+            internal IEnumerable<EntidadBaseUI> SucursalesFillsCombos() => cn.SucursalesFillsCombos();
+            internal IEnumerable<EntidadBaseUI> SucursalesFillsCombosById(Common db, int IdSucursal) => db.SucursalesFillsCombosById(IdSucursal);
+            internal IEnumerable<Sucursales> SucursalesGetDir(Common db) => db.SucursalesGetDir();
+            internal IEnumerable<Sucursales> SucursalesFind(Common db, bool todos, string codigo, string descripcion) => db.SucursalesFind(todos, codigo, descripcion);
+        }
+
+        private class BLCiudades
+        {
+            private readonly Common cn;
+            internal BLCiudades(Common cn) { this.cn = cn; }
+            internal IEnumerable<Ciudades> CiudadesGet(Common db, int[] ids) => db.CiudadesGet(ids);
+            internal ModificacionUI_V2 SaveChanges(Common db, Ciudades ciudad) => db.CiudadesSaveChanges(ciudad);
+        }
+
+        private static class Interface
+        {
+            internal static void Map(object copia, object entidad) => NoRefCopy.CopyProperties(copia, entidad);
         }
         // [end of LansazoServiceRest part]
     }

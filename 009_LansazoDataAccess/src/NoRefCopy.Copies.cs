@@ -38,6 +38,9 @@ namespace Lansazo.DataAccess
         public static Encabezados_ContEspecial_NoRef Encabezados_ContEspecial_NoRefGet(this Encabezados_ContEspecial origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial_NoRef());
         public static GenerarRetenciones_Result_NoRef GenerarRetenciones_ResultGet_NoRef(this GenerarRetenciones_Result origen) => NoRefCopy.CopyProperties(origen, new GenerarRetenciones_Result_NoRef());
         public static GetEstadoCuenta_Result_NoRef GetEstadoCuenta_ResultGet_NoRef(this GetEstadoCuenta_Result origen) => NoRefCopy.CopyProperties(origen, new GetEstadoCuenta_Result_NoRef());
+        // and the client's rows back: encContEsp.Encabezados_ContEspecialGet(), ec.Encabezados_ContSet(enc).
+        public static Encabezados_ContEspecial Encabezados_ContEspecialGet(this Encabezados_ContEspecial_NoRef origen) => NoRefCopy.CopyProperties(origen, new Encabezados_ContEspecial());
+        public static Encabezados_Cont Encabezados_ContSet(this Encabezados_Cont_NoRef origen, Encabezados_Cont destino) => NoRefCopy.CopyProperties(origen, destino);
 
         // LansazoServiceRest.5.svc.cs: rows.Select(x => x.AArnoRef()).
         public static Contabilizaciones_NoRef AArnoRef(this Contabilizaciones origen) => NoRefCopy.CopyProperties(origen, new Contabilizaciones_NoRef());
@@ -45,6 +48,10 @@ namespace Lansazo.DataAccess
         public static Contabilizaciones_Costos_NoRef AArnoRef(this Contabilizaciones_Costos origen) => new Contabilizaciones_Costos_NoRef(origen);
         public static Departamentos_NoRef AArnoRef(this Departamentos origen) => NoRefCopy.CopyProperties(origen, new Departamentos_NoRef());
         public static VIdAbonaCruces_NoRef AArnoRef(this VIdAbonaCruces origen) => NoRefCopy.CopyProperties(origen, new VIdAbonaCruces_NoRef());
+        // and cc.CargarcEntNoFKObj2(Con), the client's copy onto the new row.
+        public static Contabilizaciones CargarcEntNoFKObj2(this Contabilizaciones destino, Contabilizaciones_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
+        public static Contabilizaciones_Det CargarcEntNoFKObj2(this Contabilizaciones_Det destino, Contabilizaciones_Det_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
+        public static Departamentos CargarcEntNoFKObj2(this Departamentos destino, Departamentos_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);
 
         // LansazoServiceRest.6.svc.cs: a.FromNoRef(medCuen), the client's copy onto the new entity.
         public static MediosMag_CuentasFormato FromNoRef(this MediosMag_CuentasFormato destino, MediosMag_CuentasFormato_NoRef origen) => NoRefCopy.CopyProperties(origen, destino);

@@ -12,5 +12,21 @@ namespace Lansazo.DataAccess
 
         // LansazoServiceRest.39.cs: rows.Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).
         public static GenerarImptosDet_Result_NoRef _CopyTo_GenerarImptosDet_Result_NoRef(this GenerarImptosDet_Result origen) => NoRefCopy.CopyProperties(origen, new GenerarImptosDet_Result_NoRef());
+
+        // LansazoServiceRest.44.cs: rows.Select(ste => ste.ParseNoRef()), the average-cost rows of Common.getRows.
+        public static GetCostoPromedioDet_Result_NoRef ParseNoRef(this GetCostoPromedioDet_Result origen) => NoRefCopy.CopyProperties(origen, new GetCostoPromedioDet_Result_NoRef());
+
+        // LansazoServiceRest.50.cs: listado.Select(f => f.ToBusinessEntity_NoRef()), the received documents' search.
+        public static VDocElectronicos_NoRef ToBusinessEntity_NoRef(this VDocElectronicos origen) => NoRefCopy.CopyProperties(origen, new VDocElectronicos_NoRef());
+
+        // LansazoServiceRestEF6G.cs: rows.Select(s => s.ToSucursal_NoRef()), the branches read.
+        public static Sucursales_NoRef ToSucursal_NoRef(this Sucursales origen) => NoRefCopy.CopyProperties(origen, new Sucursales_NoRef());
+    }
+
+    // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's
+    // copy (the other direction of NoRefCopy.Members.cs's overload).
+    public partial class Parametros_Recursos_NoRef
+    {
+        public static Parametros_Recursos_NoRef FillFromEntity(Parametros_Recursos origen, Parametros_Recursos_NoRef destino) => NoRefCopy.CopyProperties(origen, destino);
     }
 }

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Security.Policy;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
+    public partial interface IZS_ImportarDatos
+    {
+       [OperationContract]
+       bool EncabezadoImport_ValidateFactElec(Encabezados encImp);
+
+        [OperationContract]
+        List<EntidadBaseUI> ImportarClientesAsociacion(List<EntidadBaseUI> liCliAs, out string arreglo);
+    }
+}

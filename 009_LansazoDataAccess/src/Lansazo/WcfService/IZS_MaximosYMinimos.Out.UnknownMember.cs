@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+using System.ServiceModel;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
+    public partial interface IZS_MaximosYMinimos
+    {
+        /// <summary>
+        /// Returns a flag plus two id lists for the user, carried as a Tuple.
+        /// </summary>
+        [OperationContract]
+        Tuple<bool, List<int>, List<int>> MaximosYMinimosUpdateAlertas(int idUsuario);
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
+    public partial interface IZS_VCrucesTodosDocs
+    {
+        [OperationContract]
+        IEnumerable<VCruces_TodosDocs> VCruces_TodosDocsFind(bool todos, int idCliente,
+                                                             int[] idDocumento, int excluir,
+                                                             int idEncab, int idCentroC);
+    }
+}
