@@ -229,44 +229,8 @@ namespace Lansazo.WcfService
             }
         }
 
-        public int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa)
-        {
-            try
-            {
-                return new Common().NomElectronicaInsertarEmpleados(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "NomElectronicaInsertarEmpleados", exc.StackTrace), exc.Message);
-            }
-        }
 
-        public List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa)
-        {
-            try
-            {
-                return new Common().NomElectronicaInsertarEmpleadosV2(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "NomElectronicaInsertarEmpleadosV2", exc.StackTrace), exc.Message);
-            }
-        }
 
-        public DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent)
-        {
-            try
-            {
-                return new Common().DianTerceroDatos(identificacion, tipoIdent);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "DianTerceroDatos", exc.StackTrace), exc.Message);
-            }
-        }
 
         public RespuestaDocumentos DescargarDocumentos(int idEncab, int tipoDescarga)
         {

@@ -12,5 +12,8 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         RespuestaDocumentos DescargarNomina(int idDetalle);
+
+        [OperationContract]
+        List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
     }
 }

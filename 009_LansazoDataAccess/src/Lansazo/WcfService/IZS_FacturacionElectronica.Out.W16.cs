@@ -247,16 +247,6 @@ namespace Lansazo.WcfService
         IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombosById(int idCliente, int idEmpresa);
 
         /// <summary>
-        /// IdContratos arrives as one string, not an array; the V2 variant returns one response per
-        /// record instead of an int.
-        /// </summary>
-        [OperationContract]
-        int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
-
-        [OperationContract]
-        List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
-
-        /// <summary>
         /// Same signature as SendDocRadian2.
         /// </summary>
         [OperationContract]
@@ -269,9 +259,6 @@ namespace Lansazo.WcfService
         /// <param name="cufe">Código CUFE</param>
         [OperationContract]
         RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe);
-
-        [OperationContract]
-        DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent);
 
         /// <summary>
         /// Descarga los documentos del empleado

@@ -138,6 +138,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<EntidadBaseUI> NomElectronicaTiposFillCombos();
 
+        /// <summary>
+        /// IdContratos arrives as one string, not an array; the V2 variant returns one response per
+        /// record instead of an int.
+        /// </summary>
+        [OperationContract]
+        int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
+
         #region NE_Info_Empleados
 
 
