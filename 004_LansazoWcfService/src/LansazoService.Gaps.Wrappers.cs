@@ -250,5 +250,19 @@ namespace Lansazo.WcfService
             }
         }
 
+        public IAsyncResult BeginParametrosFindorDefaultByDocs_Async(int[] Codigos, AsyncCallback callback, object asyncStatus)
+        {
+            try
+            {
+                return new Common().BeginParametrosFindorDefaultByDocs_Async(Codigos, callback, asyncStatus);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/BeginParametrosFindorDefaultByDocs_Async: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
+
     }
 }

@@ -35,6 +35,14 @@ namespace Lansazo.WcfService
 
         [OperationContract]
         Dictionary<int, string> ParametrosFindAll();
+
+        /// <summary>
+        /// The asynchronous pattern pairs this Begin method with
+        /// EndParametrosFindorDefaultByDocs_Async. WCF exposes the pair as a single operation named
+        /// without the Begin prefix, so both names must stay matched.
+        /// </summary>
+        [OperationContract(AsyncPattern = true)]
+        IAsyncResult BeginParametrosFindorDefaultByDocs_Async(int[] Codigos, AsyncCallback callback, object asyncStatus);
         
 
 
