@@ -152,5 +152,21 @@ namespace Lansazo.WcfService
         #region AUTOMOTORES
 
         #endregion
+
+        public IEnumerable<VCruces_TodosDocs> VCruces_TodosDocsFind(bool todos, int idCliente, int[] idDocumento, int excluir, int idEncab, int idCentroC)
+        {
+            try
+            {
+                // The excluir, idEncab and idCentroC values are passed on as plain ints with no
+                // checks in this layer.
+                return new Common().VCruces_TodosDocsFind(todos, idCliente, idDocumento, excluir, idEncab, idCentroC);
+            }
+            catch (Exception ex)
+            {
+                Conexion.LogFile.SaveExeptionLog(
+                    string.Concat("Error al LansazoService/VCruces_TodosDocsFind: ",
+                        ex.Message, "_###_Internal Error_###_ ", Conexion.LogFile.RefExpErrors(ex))); return null;
+            }
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Lansazo.WcfService
     {
         #region VCruces_TodosDocs
 
+        [OperationContract]
+        IEnumerable<VCruces_TodosDocs> VCruces_TodosDocsFind(bool todos, int idCliente,
+                                                             int[] idDocumento, int excluir,
+                                                             int idEncab, int idCentroC);
+
         /// <summary>
         /// idEncab is a string while the other ids are ints; the nullable ids can be left null when
         /// they do not apply.
