@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Clientes.GetIdClienteByCodigoInterno(Password.OpenConnection(true), codigo);
+                return new Common().Rips_GetIdClienteByCodigoInterno(codigo);
             }
             catch (Exception ex)
             {
@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Clientes.GetCodigoInternoByIdCliente(Password.OpenConnection(), idCliente);
+                return new Common().Rips_GetCodigoInternoByIdCliente(idCliente);
             }
             catch (Exception ex)
             {
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DataAccess.Rips_TiposAfiliacion.TiposAfiliacionFillCombos(Password.OpenConnection());
+                return new Common().Rips_TiposAfiliacionFillCombos();
             }
             catch (Exception ex)
             {
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return DataAccess.Rips_TiposAfiliacion.TiposAfiliacionMaxima(Password.OpenConnection());
+                return new Common().Rips_TiposAfiliacionMaxima();
             }
             catch (Exception ex)
             {
@@ -95,7 +95,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.EncabezadosOrdenamientoValidarRepetidos(Password.OpenConnection(), NumOrdenamiento);
+                return new Common().Rips_EncabezadosOrdenamientoValidarRepetidos(NumOrdenamiento);
             }
             catch (Exception ex)
             {
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.GetCodigoBodegaByIdBodega(Password.OpenConnection(), idBodega);
+                return new Common().Rips_GetCodigoBodegaByIdBodega(idBodega);
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.GetIdBodegaByCodigoBodega(Password.OpenConnection(), Abrev);
+                return new Common().Rips_GetIdBodegaByCodigoBodega(Abrev);
             }
             catch (Exception ex)
             {
@@ -179,7 +179,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.SetRipEncabezado_Detalles(Password.OpenConnection(), idRip, (idEncabMov is null || idEncabMov == "" ? (int?)null : int.Parse(idEncabMov)));
+                return new Common().Rips_SetRipEncabezado(idRip, (idEncabMov is null || idEncabMov == "" ? (int?)null : int.Parse(idEncabMov)));
             }
             catch (Exception ex)
             {
@@ -203,7 +203,7 @@ namespace Lansazo.WcfService
                 int.TryParse(idInventario ?? "", out int idInventario_);
                 int.TryParse(idEncabMov ?? "", out int idEncabMov_);
 
-                var listRips_Enc = VRips_Encabezados.VRipsEncabezadosFind(Common, todos, idPaciente_, idMedico_, idEnfermero_, idElaboro_, idSolicitante_, idConductor_, idInventario_, idEncabMov_);
+                var listRips_Enc = Common.Rips_VRipsEncabezadosFind(todos, idPaciente_, idMedico_, idEnfermero_, idElaboro_, idSolicitante_, idConductor_, idInventario_, idEncabMov_);
 
                 return (from o in listRips_Enc select VRips_Encabezados_NoRef.New(o)).ToList();
 
@@ -224,7 +224,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.EncabezadosConsecutivoValidarRepetidos(Password.OpenConnection(), NumConsecutivo);
+                return new Common().Rips_EncabezadosConsecutivoValidarRepetidos(NumConsecutivo);
             }
             catch (Exception ex)
             {
@@ -237,7 +237,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.ConsecutivoNuevo(Password.OpenConnection());
+                return new Common().Rips_ConsecutivoNuevo();
             }
             catch (Exception ex)
             {
@@ -250,7 +250,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return Lansazo.DataAccess.Rips_Encabezados.CountByIdEncabMov(Password.OpenConnection(), idEncabMov);
+                return new Common().Rips_CountByIdEncabMov(idEncabMov);
             }
             catch (Exception ex)
             {

@@ -11,24 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Correos
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGetByIdUsuario?idsUsuario={idsUsuario}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_Correos_NoRef> UsuariosCorreosGetByIdUsuario(string idsUsuario = null);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGet?idsEmail={idsEmail}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_Correos_NoRef> UsuariosCorreosGet(string idsEmail);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGetPlantillaTags?idTipoPlantilla={idTipoPlantilla}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_CorreosPlantillasTags_NoRef> UsuariosCorreosGetPlantillaTags(string idTipoPlantilla);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EmailDeleteAll", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

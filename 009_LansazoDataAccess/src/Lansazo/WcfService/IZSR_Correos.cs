@@ -36,6 +36,18 @@ namespace Lansazo.WcfService
         int UsuariosCorreosSaveChanges_DELETE(Usuarios_Correos_NoRef usuCorr);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGetByIdUsuario?idsUsuario={idsUsuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Usuarios_Correos_NoRef> UsuariosCorreosGetByIdUsuario(string idsUsuario = null);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGet?idsEmail={idsEmail}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Usuarios_Correos_NoRef> UsuariosCorreosGet(string idsEmail);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Usuarios_correosGetEmail?ids={ids}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -46,6 +58,12 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<EntidadBaseUI> UsuariosCorreosPlantillasTipoFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosCorreosGetPlantillaTags?idTipoPlantilla={idTipoPlantilla}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Usuarios_CorreosPlantillasTags_NoRef> UsuariosCorreosGetPlantillaTags(string idTipoPlantilla);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "TercerosGetEmail?ids={ids}", RequestFormat = WebMessageFormat.Json,
