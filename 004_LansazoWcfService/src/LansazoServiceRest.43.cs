@@ -26,29 +26,11 @@ namespace Lansazo.WcfService
 					string.IsNullOrEmpty(IdHistoria) == false ?
 					(int?)Convert.ToInt32(IdHistoria) : null;
 
-				List<GetClienteHistDiag_Result> list = DataAccess.Clientes_Historia_Clinica.HistoriaClinicaRipsGet(DataAccess.Entidad.ContextSingletonWcf(), IdHistoria: idhist);
+				List<GetClienteHistDiag_Result> list = new Common().HistoriaClinicaRipsGet(IdHistoria: idhist);
 
 				// Each entity is converted to its NoRef form so the result can be returned without
 				// entity references.
 				return list.Select(x => (GetClienteHistDiag_Result_NoRef)x).ToList();
-			}
-			catch (Exception ex)
-			{
-				UtilidadArchivos.EscribirLog("Error " + ex.Source + " -> " + LansazoUtilidades.ObtenerMensajeErrorDetalle(ex) + " " + ex.StackTrace);
-				return null;
-			}
-		}
-
-		// Runs a history report for the date range; tipo and valor pass straight to
-		// pHistoriaClinicaReportes and Mpubli is passed by reference. Returns null on any error.
-		public List<Clientes_Historia_Clinica> HistoriaClinicaReportes(DateTime fechaini, DateTime FechaFin, int tipo, object valor, string[] Mpubli)
-		{
-			try
-			{
-				object list = Clientes_Historia_Clinica.pHistoriaClinicaReportes(DataAccess.Entidad.ContextSingletonWcf(), fechaini, FechaFin, tipo, valor, ref Mpubli);
-				// A direct cast: if the data layer returns anything other than this list type, the
-				// cast throws and the catch turns it into a null result.
-				return (List<Clientes_Historia_Clinica>)list;
 			}
 			catch (Exception ex)
 			{
@@ -63,7 +45,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return DataAccess.Clientes_Historia_Clinica.pHistoriaClinicaDeleteALL(DataAccess.Entidad.ContextSingletonWcf(), IdHist);
+				return new Common().HistoriaClinicaDeleteALL(IdHist);
 			}
 			catch (Exception ex)
 			{
@@ -77,7 +59,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return DataAccess.Clientes_Historia_Clinica.pObtenerMaximoHistoria(DataAccess.Entidad.ContextSingletonWcf());
+				return new Common().HistoriaClinicaObtenerMaximo();
 			}
 			catch (Exception ex)
 			{
@@ -100,7 +82,7 @@ namespace Lansazo.WcfService
 				// the esDelete flag passed to pSaveChangesCont.
 				MarkObjectTracker.MarkAsAdded(pContacto);
 
-				Res = DataAccess.Clientes_Historia_Clinica_Contactos.pSaveChangesCont(DataAccess.Entidad.ContextSingletonWcf(), pContacto, esDelete);
+				Res = new Common().ContactoHistClinicaSaveChange(pContacto, esDelete);
 			}
 			catch (Exception ex)
 			{
@@ -115,7 +97,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				return DataAccess.Clientes_Historia_Clinica_Contactos.ClientesContactosHistGet(DataAccess.Entidad.ContextSingletonWcf(), idcont, idhist);
+				return new Common().ClientesContactosHistGet(idcont, idhist);
 			}
 			catch (Exception ex)
 			{
@@ -138,7 +120,7 @@ namespace Lansazo.WcfService
 				// acts on whatever state the entity carries at that point.
 				habilitarCampoPK(pEvolucion);
 
-				pEntidadBaseUI = DataAccess.Clientes_Historia_Clinica_Evolucion.pSaveChanges(DataAccess.Entidad.ContextSingletonWcf(), pEvolucion);
+				pEntidadBaseUI = new Common().Clientes_HistoriaClinica_Evolucion_SaveChanges(pEvolucion);
 			}
 			catch (Exception ex)
 			{
@@ -211,7 +193,7 @@ namespace Lansazo.WcfService
 				else
 					rIds = ids.Split(char.Parse(Constantes.SEPARADOR_IDS)).Select(s => int.Parse(s)).ToArray();
 
-				var lst = Clientes_Historia_Clinica_Evolucion.Evolucion_ClinicaGet(DataAccess.Entidad.ContextSingletonWcf(), rIds);
+				var lst = new Common().Evolucion_ClinicaGet(rIds);
 				// The Select is deferred, so each entity is converted when the caller enumerates
 				// the result, after this try block has returned.
 				return lst.Select(x => (Clientes_Historia_Clinica_Evolucion_NoRef)x);
@@ -229,7 +211,7 @@ namespace Lansazo.WcfService
 		{
 			try
 			{
-				IEnumerable<Usuarios_Tareas> lst = Usuarios_Tareas.Citas_ClinicaGet(Entidad.ContextSingletonWcf(), IdGen, IdInter);
+				IEnumerable<Usuarios_Tareas> lst = new Common().Citas_ClinicaGet(IdGen, IdInter);
 				return lst.Select(x => (Usuarios_Tareas_NoRef)x);
 			}
 			catch (Exception ex)
@@ -253,7 +235,7 @@ namespace Lansazo.WcfService
 				// state is set here.
 				habilitarCampoPK(pCita);
 
-				pEntidadBaseUI = DataAccess.Usuarios_Tareas.pSaveChanges(DataAccess.Entidad.ContextSingletonWcf(), pCita);
+				pEntidadBaseUI = new Common().Clientes_HistoriaClinica_GridCitas_SaveChanges(pCita);
 			}
 			catch (Exception ex)
 			{
@@ -322,7 +304,7 @@ namespace Lansazo.WcfService
 
 				habilitarCampoPK(pDiagnostico);
 
-				pEntidadBaseUI = DataAccess.Clientes_Historia_Clinica_Diagnostico.pSaveChanges(DataAccess.Entidad.ContextSingletonWcf(), pDiagnostico);
+				pEntidadBaseUI = new Common().Clientes_HistoriaClinica_Diagnosticos_SaveChanges(pDiagnostico);
 			}
 			catch (Exception ex)
 			{
@@ -384,7 +366,7 @@ namespace Lansazo.WcfService
 			try
 			{
 				int[] rIds = string.IsNullOrEmpty(ids) ? null : ids.Split(char.Parse(Constantes.SEPARADOR_IDS)).Select(s => int.Parse(s)).ToArray();
-				var lst = Clientes_Historia_Clinica_Diagnostico.Diagnostico_ClinicaGet(Entidad.ContextSingletonWcf(), rIds);
+				var lst = new Common().Diagnostico_ClinicaGet(rIds);
 				// The conversion is deferred here too and runs only when the caller enumerates the
 				// result.
 				return lst.Select(x => (Clientes_Historia_Clinica_Diagnostico_NoRef)x);

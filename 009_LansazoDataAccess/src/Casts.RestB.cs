@@ -126,4 +126,14 @@ namespace Lansazo.DataAccess
     {
         public static explicit operator Ciudades_NoRef(Ciudades source) => NoRefCopy.CopyProperties(source, new Ciudades_NoRef());
     }
+
+    public partial class Clientes_Historia_Clinica_Evolucion_NoRef
+    {
+        public static explicit operator Clientes_Historia_Clinica_Evolucion_NoRef(Clientes_Historia_Clinica_Evolucion source) => NoRefCopy.CopyProperties(source, new Clientes_Historia_Clinica_Evolucion_NoRef());
+    }
+
+    public partial class Clientes_Historia_Clinica_Diagnostico_NoRef
+    {
+        public static explicit operator Clientes_Historia_Clinica_Diagnostico_NoRef(Clientes_Historia_Clinica_Diagnostico source) => NoRefCopy.CopyProperties(source, new Clientes_Historia_Clinica_Diagnostico_NoRef());
+    }
 }

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Plain copy with no change tracking, notification or link fixup; keys and references are
     /// independent and may disagree.
     /// </summary>
-    public class Clientes_Historia_Clinica_Diagnostico_NoRef
+    public partial class Clientes_Historia_Clinica_Diagnostico_NoRef
     {
         public int IdRipDiagnostico { get; set; }
         public int IdHistoriaClinica { get; set; }

@@ -320,7 +320,7 @@ namespace Lansazo.DataAccess
     /// attributes. Setters store values as given, and keys are not kept in step with the navigation
     /// properties.
     /// </summary>
-    public class Clientes_Historia_Clinica_Evolucion_NoRef
+    public partial class Clientes_Historia_Clinica_Evolucion_NoRef
     {
         
         private int idEvolucion;
