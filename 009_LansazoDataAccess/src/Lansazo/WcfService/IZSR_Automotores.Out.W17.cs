@@ -113,12 +113,6 @@ namespace Lansazo.WcfService
         IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Mant_Tipos_NoRef> MantenimientosTiposGet(string ids);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -135,36 +129,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 MantenimientosTiposSaveChanges_DELETE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposDuplicada?TipoMant={TipoMant}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool MantenimientosTiposDuplicada(int TipoMant);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Mant_Tipos_NoRef> MantenimientosTiposFind(bool todos, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposMaxima", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int MantenimientosTiposMaxima();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> MantenimientosTiposFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Agrup_NoRef> AutomotoresAgrupGet(string ids);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -185,36 +149,6 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 AutomotoresAgrupSaveChanges_DELETE(Reparacion_Automotores_Agrup_NoRef agrup);
 
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupDuplicada?Agrup={Agrup}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool AutomotoresAgrupDuplicada(int Agrup);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupFind?todos={todos}&id={id}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Agrup_NoRef> AutomotoresAgrupFind(bool todos, string id, string codigo, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupMaxima", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int AutomotoresAgrupMaxima();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosGet?idAuto={idAuto}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Mantenimientos_NoRef> MantenimientosGet(string idAuto);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosGetById?idMant={idMant}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Mantenimientos_NoRef> MantenimientosGetById(int idMant);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -231,18 +165,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         EntidadBaseUI MantenimientosSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_NoRef mant);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "GenerarTiempoMaquina", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool GenerarTiempoMaquina(Encabezados enc);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MantenimientosRegFind?todos={todos}&IdAutomotor={IdAutomotor}&IdTipoMant={IdTipoMant}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Automotores_Mantenimientos_Registros_NoRef> MantenimientosRegFind(bool todos, string IdAutomotor, string IdTipoMant);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
