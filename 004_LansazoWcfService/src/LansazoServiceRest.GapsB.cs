@@ -187,6 +187,15 @@ namespace Lansazo.WcfService
         {
             internal static void Map(object copia, object entidad) => NoRefCopy.CopyProperties(copia, entidad);
         }
+        // LansazoServiceRest.26.cs: ReparacionesAutoDataAccess, the vehicle maintenance data layer of its version: Common's
+        // methods of the same work (Common.Automotores.Mantenimientos.cs).
+        private static class ReparacionesAutoDataAccess
+        {
+            internal static int GenerarAlertaMantenimientos(int ValorMant, int usuario, string IdAutomotor) => new Common().GenerarAlertaMantenimientos(ValorMant, usuario, IdAutomotor);
+            internal static decimal EncabezadosMov_CantidadFinMaxima(string IdAuto) => new Common().EncabezadosMov_CantidadFinMaxima(IdAuto);
+            internal static int ValidateLastRegMaquinaria(int IdEncab) => new Common().ValidateLastRegMaquinaria(IdEncab);
+            internal static bool ValidateLastRegMantenimiento(string IdAuto, int TipoMant, DateTime fecha, int Idreg) => new Common().ValidateLastRegMantenimiento(IdAuto, TipoMant, fecha, Idreg);
+        }
         // [end of LansazoServiceRest part]
     }
 

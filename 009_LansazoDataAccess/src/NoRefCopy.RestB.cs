@@ -21,6 +21,9 @@ namespace Lansazo.DataAccess
 
         // LansazoServiceRestEF6G.cs: rows.Select(s => s.ToSucursal_NoRef()), the branches read.
         public static Sucursales_NoRef ToSucursal_NoRef(this Sucursales origen) => NoRefCopy.CopyProperties(origen, new Sucursales_NoRef());
+
+        // LansazoServiceRest.26.cs: versions.Select(v => v.GetNoRef()), the database versions read.
+        public static LansazoVersiones_NoRef GetNoRef(this LansazoVersiones origen) => NoRefCopy.CopyProperties(origen, new LansazoVersiones_NoRef());
     }
 
     // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's

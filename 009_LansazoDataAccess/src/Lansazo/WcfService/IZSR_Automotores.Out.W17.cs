@@ -183,29 +183,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 MantenimientosRegSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GenerarAlertaMantenimientos?ValorMant={ValorMant}&usuario={usuario}&IdAutomotor={IdAutomotor}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int GenerarAlertaMantenimientos(int ValorMant, int usuario, string IdAutomotor);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosMov_CantidadFinMaxima?IdAuto={IdAuto}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        decimal EncabezadosMov_CantidadFinMaxima(string IdAuto);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ValidateLastRegMaquinaria?IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int ValidateLastRegMaquinaria(int IdEncab);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ValidateLastRegMantenimiento?IdAuto={IdAuto}&TipoMant={TipoMant}&fecha={fecha}&Idreg={Idreg}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ValidateLastRegMantenimiento(string IdAuto, int TipoMant, DateTime fecha, int Idreg);
     }
 }

@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Utilidades
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetSqlVersion", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetSqlVersion();
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "GetModifiedFilesToUpdate", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
