@@ -1,12 +1,20 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Linq;
 using Lansazo.WinService;
 using Xunit;
+using Xunit.Abstractions;
+
+// Under Mono, EF's search for the model's resources (res://*/) looks at System.Web's hosting environment, which
+// switches ConfigurationManager to System.Web's configuration: from then on the process reads no appSettings.
+// The Windows service reads its schedule from appSettings, so its tests run before the tests that use a context.
+[assembly: TestCollectionOrderer("Lansazo.Tests.WinServiceTestsFirst", "Lansazo.Tests")]
 
 namespace Lansazo.Tests
 {
@@ -82,6 +90,14 @@ namespace Lansazo.Tests
         {
             try { using (new TcpClient("127.0.0.1", port)) return true; }
             catch (SocketException) { return false; }
+        }
+    }
+
+    public class WinServiceTestsFirst : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName.Contains(nameof(WinServiceTests)) ? 0 : 1);
         }
     }
 }
