@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
                 string cacheKey = "TOKENS";
                 if (!memoryCache.Contains(cacheKey))
                 {
-                    List<LicenciasConexiones> fpagosCache = GestionBaseDeDatos.ObtenerConexiones(GetEntity(), false, true);
+                    List<LicenciasConexiones> fpagosCache = GetEntity().getLicenciasDisponibles(false, true);
                     CacheItemPolicy cacheItemPolicy = new CacheItemPolicy();
                     cacheItemPolicy.AbsoluteExpiration = DateTime.Now.AddMinutes(10);
                     memoryCache.Set(cacheKey, fpagosCache, cacheItemPolicy);

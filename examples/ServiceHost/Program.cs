@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Net;
+using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -44,7 +46,7 @@ namespace Lansazo.ServiceHost
         {
             var rest = new WebServiceHost(typeof(LansazoServiceRest), address);
             rest.AddServiceEndpoint(typeof(ILansazoServiceRest), new WebHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max }, "")
-                .Behaviors.Add(new WebHttpBehavior());
+                .Behaviors.Add(new WebFaultHttpBehavior());
             rest.Open();
             return rest;
         }
@@ -61,10 +63,40 @@ namespace Lansazo.ServiceHost
     }
 
     /// <summary>
+    /// WebHttpBehavior that answers a WebFaultException (the service's own refusals, such as its request check's
+    /// 400 BadRequest) with its HTTP status and the status's name as JSON, as the framework's WebHttpBehavior does;
+    /// Mono 6.8's answers every fault with 500.
+    /// </summary>
+    class WebFaultHttpBehavior : WebHttpBehavior
+    {
+        protected override void AddServerErrorHandlers(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+            endpointDispatcher.ChannelDispatcher.ErrorHandlers.Add(new WebFaultErrorHandler());
+        }
+
+        class WebFaultErrorHandler : IErrorHandler
+        {
+            public bool HandleError(Exception error) => error is FaultException;
+
+            public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+            {
+                var status = error.GetType().GetProperty("StatusCode")?.GetValue(error) as HttpStatusCode?;
+                if (!(error is FaultException) || status == null)
+                    return;
+                fault = Message.CreateMessage(version, null, status.ToString(), new DataContractJsonSerializer(typeof(string)));
+                fault.Properties.Add(WebBodyFormatMessageProperty.Name, new WebBodyFormatMessageProperty(WebContentFormat.Json));
+                var response = new HttpResponseMessageProperty { StatusCode = status.Value };
+                response.Headers[HttpResponseHeader.ContentType] = "application/json";
+                fault.Properties.Add(HttpResponseMessageProperty.Name, response);
+            }
+        }
+    }
+
+    /// <summary>
     /// WebHttpBehavior for Mono 6.8, whose UriTemplate binds a catch-all segment ({*idRecurso}) to the
     /// template's fixed prefix as well ("GetResourceById/12" for "12"): the prefix is taken off again.
     /// </summary>
-    class CatchAllWebHttpBehavior : WebHttpBehavior
+    class CatchAllWebHttpBehavior : WebFaultHttpBehavior
     {
         protected override IDispatchMessageFormatter GetRequestDispatchFormatter(OperationDescription operation, ServiceEndpoint endpoint)
         {

@@ -8,21 +8,18 @@ namespace Lansazo.Tests
     public class RestPartATests
     {
         [Fact]
-        public void AProspectWithoutANameIsRefusedBeforeTheDatabase()
+        public void ARequestWhoseTokenIsNotFiveFieldsIsRefusedBeforeTheLicensedConnectionsAreRead()
         {
             var address = new Uri("http://127.0.0.1:8760/LansazoServiceRest/");
             var host = Program.OpenRestService(address);
             try
             {
-                // LansazoServiceRest.svc.cs: the client's prospect copied onto a new prospect, marked added and
-                // handed to Common's save, which refuses a prospect without a name (102) before it opens a context.
+                // LansazoServiceRest.svc.cs's request check: the Authorization header must hold five fields, the second
+                // naming the connection; a malformed one is refused (400) before the licence connections are read.
                 var web = new WebClient();
-                web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                var answer = web.UploadString(new Uri(address, "ProspectosSaveChanges"), "POST", "{\"IdProspecto\":0,\"Nombres\":\"\"}");
-
-                Assert.StartsWith("application/json", web.ResponseHeaders[HttpResponseHeader.ContentType]);
-                Assert.Contains("\"HuboError\":102", answer);
-                Assert.Contains("Debe indicar el nombre del prospecto.", answer);
+                web.Headers[HttpRequestHeader.Authorization] = "Lansazo:conexion";
+                var error = Assert.Throws<WebException>(() => web.DownloadString(new Uri(address, "ProspectosFillsCombos")));
+                Assert.Equal(HttpStatusCode.BadRequest, ((HttpWebResponse)error.Response).StatusCode);
             }
             finally
             {

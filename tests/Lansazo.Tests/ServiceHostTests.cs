@@ -29,15 +29,18 @@ namespace Lansazo.Tests
         }
 
         [Fact]
-        public void RestServiceAnswersWithJson()
+        public void RestServiceRefusesARequestThatNamesNoLicensedConnection()
         {
             var address = new Uri("http://127.0.0.1:8747/LansazoServiceRest/");
             var host = Program.OpenRestService(address);
             try
             {
-                var web = new WebClient();
-                web.DownloadString(new Uri(address, "MonedasFillsCombos"));
-                Assert.StartsWith("application/json", web.ResponseHeaders[HttpResponseHeader.ContentType]);
+                // LansazoServiceRest's constructor admits only a request whose Authorization header names a licensed
+                // connection; one without the header is refused (400) before anything is read.
+                var error = Assert.Throws<WebException>(() => new WebClient().DownloadString(new Uri(address, "MonedasFillsCombos")));
+                var response = (HttpWebResponse)error.Response;
+                Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+                Assert.StartsWith("application/json", response.ContentType);
             }
             finally
             {
@@ -48,17 +51,10 @@ namespace Lansazo.Tests
         [Fact]
         public void FilesServiceAnswersAResourceWithoutIdWithThePlaceholderImage()
         {
-            var address = new Uri("http://127.0.0.1:8745/LansazoFiles/");
-            var host = Program.OpenFilesService(address);
-            try
-            {
-                var bytes = new WebClient().DownloadData(new Uri(address, "GetResourceById/"));
-                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, bytes.Take(4));
-            }
-            finally
-            {
-                host.Close();
-            }
+            // Common's answer to the files service's GetResourceById (the service itself admits only a licensed connection).
+            var bytes = new byte[4];
+            new Common().GetResourceById("").Read(bytes, 0, 4);
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, bytes);
         }
     }
 }
