@@ -15,62 +15,6 @@ namespace Lansazo.WcfService
     {
         // ===========================================================
         #region "FRM PLANTILLAS IMPRESIONES DOCumentos PLANTILLAS"
-        // ===========================================================
-        /// <summary>
-        /// Almacena en PlantillasImpresionesDocs_Det si un control es customizado, y si NO es customizado lo deja con null
-        /// </summary>
-        public List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det_NoRef> controls)
-        {
-            try
-            {
-                Common context = new Common();
-                // Each client control is converted to its entity before the batch update. A null
-                // list throws in Select, and the method then logs it and returns null, not an
-                // empty list.
-                return PlantillasImpresionesDocs_Det.PlantillaUpdate(context, controls.Select(x => PlantillasImpresionesDocs_Det.Convertir(x)).ToList());
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                // Every method in this region logs the message and stack trace under the declaring
-                // type name. It then returns the empty value for its return type: null, false or
-                // 0.
-                return null;
-            }
-
-        }
-
-        public System.IO.MemoryStream ExportarPlantilla(int idPlantilla, int idDoc)
-        {
-            try
-            {
-                Common context = new Common();
-                // Returns a stream built from the template and document ids. On failure the caller
-                // gets null, not an empty stream.
-                return PlantillasImpresionesDocs.ExportarPlantilla(context, idPlantilla, idDoc);
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
-
-        public bool ImportarPlantilla(DataSet ds)
-        {
-            try
-            {
-                Common context = new Common();
-                // Returns false both when the import reports false and when it throws.
-                return PlantillasImpresionesDocs.ImportarPlantilla(context, ds);
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return false;
-            }
-
-        }
 
         public PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla)
         {
@@ -79,7 +23,7 @@ namespace Lansazo.WcfService
                 Common context = new Common();
                 // A template that is not found and a failed lookup may both reach the client as
                 // null.
-                return PlantillasImpresionesDocs.PlantillasNombreGet(context, idPlantilla);
+                return context.PlantillasNombreGet(idPlantilla);
             }
             catch (Exception ex)
             {
@@ -97,7 +41,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                return PlantillasImpresionesDocs_Tipos.PlantillasTiposFillCombos(context);
+                return context.PlantillasTiposFillCombos();
             }
             catch (Exception ex)
             {
@@ -114,12 +58,12 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                // Only Id and Descripcion reach the client. ToList runs the query here so that
+                // Only the id and name (IdTipoPlantilla, NomTipoPlantilla) reach the client. ToList runs the query here so that
                 // failures are caught by this method.
-                return PlantillasImpresionesDocs_Tipos.PlantillasImpresionesDocsTiposFind(context, todos, encargado, descripcion).Select(x => new PlantillasImpresionesDocs_Tipos_NoRef()
+                return context.PlantillasImpresionesDocsTiposFind(todos, encargado, descripcion).Select(x => new PlantillasImpresionesDocs_Tipos_NoRef()
                 {
-                    Id = x.Id,
-                    Descripcion = x.Descripcion
+                    IdTipoPlantilla = x.IdTipoPlantilla,
+                    NomTipoPlantilla = x.NomTipoPlantilla
                 }).ToList();
             }
             catch (Exception ex)
@@ -146,7 +90,7 @@ namespace Lansazo.WcfService
                 if (action != null)
                     action(_tipo);
                 // Each save gets its own context instead of sharing one with other calls.
-                modificacion = PlantillasImpresionesDocs_Tipos.PlantillasDocsTipos_SaveChanges(new Common(), _tipo);
+                modificacion = new Common().PlantillasDocsTiposSaveChanges(_tipo);
             }
             catch (Exception ex)
             {
@@ -176,7 +120,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                int? temp = PlantillasImpresionesDocs.IdPlantillaPredByTipo(context, IdTipo);
+                int? temp = context.IdPlantillaPredByTipo(IdTipo);
                 // A template type with no default template returns 0. A failed lookup also returns
                 // 0, so callers cannot tell the two cases apart.
                 return temp ?? 0;
@@ -203,7 +147,7 @@ namespace Lansazo.WcfService
                 Common context = new Common();
                 // Every catalog lookup in this region opens its own context and returns null on
                 // error, so callers must handle null as well as an empty list.
-                return Reparacion_Automotores.MarcasFillsCombos(context);
+                return context.MarcasFillsCombos();
             }
             catch (Exception ex)
             {
@@ -223,7 +167,7 @@ namespace Lansazo.WcfService
                 automotor.Convert(_automotor);
                 if (action != null)
                     action(_automotor);
-                modificacion = Reparacion_Automotores.ReparacionAutomotores_SaveChanges(new Common(), _automotor);
+                modificacion = new Common().AutomotoresSaveChanges(_automotor);
             }
             catch (Exception ex)
             {
@@ -287,7 +231,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                return Reparacion_Automotores.AutomotorDuplicada(context, IdAutomotor);
+                return context.AutomotorDuplicada(IdAutomotor);
             }
             catch (Exception ex)
             {
@@ -298,78 +242,12 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<Reparacion_Automotores_NoRef> AutomotoresFind(bool todos, string Placa, string Chasis, string Motor, string CodInventario)
-        {
-            try
-            {
-                Common context = new Common();
-                // ToList runs the query inside the try block, so database errors are logged and
-                // turned into null. Only the listed fields are copied to the DTO.
-                return Reparacion_Automotores.AutomotoresFind(context, todos, Placa, Chasis, Motor, CodInventario).Select(x => new Reparacion_Automotores_NoRef()
-                {
-                    IdAutomotor = x.IdAutomotor,
-                    IdInventario = x.IdInventario,
-                    InventariosIdInventario = x.InventariosIdInventario,
-                    InventariosNombre = x.InventariosNombre,
-                    PlacaNumero = x.PlacaNumero,
-                    Prefijo = x.Prefijo,
-                    Marco = x.Marco,
-                    MotorNumero = x.MotorNumero,
-                    ModeloAnio = x.ModeloAnio,
-                    Kilometraje = x.Kilometraje,
-                    Descripcion = x.Descripcion,
-                    Politica = x.Politica
-                }).ToList();
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
-
-        public IEnumerable<Reparacion_Automotores_NoRef> AutomotoresGet(string ids)
-        {
-            try
-            {
-                Common context = new Common();
-                // Automotive ids are kept as strings and split on commas with no trimming, so "A1,
-                // B2" searches for " B2" with a leading space. A null ids string throws here, and
-                // the method then logs it and returns null.
-                string[] array = ids.Split(',');
-                IEnumerable<Reparacion_Automotores> automotores = new Common().AutomotoresGet(array);
-                // The projection is returned without ToList, so the query runs only when the
-                // caller enumerates the result, after this method has returned. An exception
-                // raised at that point is not handled by this catch block.
-                return automotores.Select(x => new Reparacion_Automotores_NoRef()
-                {
-                    IdAutomotor = x.IdAutomotor,
-                    IdInventario = x.IdInventario,
-                    InventariosIdInventario = x.InventariosIdInventario,
-                    InventariosNombre = x.InventariosNombre,
-                    PlacaNumero = x.PlacaNumero,
-                    Prefijo = x.Prefijo,
-                    Marco = x.Marco,
-                    MotorNumero = x.MotorNumero,
-                    ModeloAnio = x.ModeloAnio,
-                    Kilometraje = x.Kilometraje,
-                    Descripcion = x.Descripcion,
-                    Politica = x.Politica
-                });
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                return null;
-            }
-        }
-
         public IEnumerable<CombosUI2> AutomotoresFillsCombos()
         {
             try
             {
                 Common context = new Common();
-                return Reparacion_Automotores.AutomotoresFillsCombos(context);
+                return context.AutomotoresFillsCombos();
             }
             catch (Exception ex)
             {
@@ -393,7 +271,7 @@ namespace Lansazo.WcfService
                 return automotoresMarcas.Select(x => new Reparacion_Marcas_NoRef()
                 {
                     IdMarca = x.IdMarca,
-                    Descripcion = x.Descripcion
+                    NomMarca = x.NomMarca
                 });
             }
             catch (Exception ex)
@@ -412,7 +290,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                return Reparacion_Marcas.ReparacionMarcasMaxima(context);
+                return context.ReparacionMarcasMaxima();
             }
             catch (Exception ex)
             {
@@ -434,7 +312,7 @@ namespace Lansazo.WcfService
                 marca.Convert(_marca);
                 if (action != null)
                     action(_marca);
-                modificacion = Reparacion_Marcas.ReparacionMarcas_SaveChanges(new Common(), _marca);
+                modificacion = new Common().ReparacionMarcasSaveChanges(_marca);
             }
             catch (Exception ex)
             {
@@ -492,7 +370,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                return Reparacion_Marcas.ReparacionMarcasDuplicada(context, IdMarca);
+                return context.ReparacionMarcasDuplicada(IdMarca);
             }
             catch (Exception ex)
             {
@@ -508,7 +386,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                return Reparacion_Tipos.Reparacion_TiposFillsCombos(context);
+                return context.ReparacionTiposFillsCombos();
             }
             catch (Exception ex)
             {
@@ -522,7 +400,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common context = new Common();
-                return Reparacion_Clasif.Reparacion_ClasifFillsCombos(context);
+                return context.ReparacionClasifFillsCombos();
             }
             catch (Exception ex)
             {
@@ -537,11 +415,11 @@ namespace Lansazo.WcfService
             {
                 Common context = new Common();
                 // The query runs inside the try block because of ToList, and only IdMarca and
-                // Descripcion are sent back.
-                return Reparacion_Marcas.Reparacion_MarcasFind(context, todos, codigo, descripcion).Select(x => new Reparacion_Marcas_NoRef()
+                // NomMarca are sent back.
+                return context.ReparacionMarcasFind(todos, codigo, descripcion).Select(x => new Reparacion_Marcas_NoRef()
                 {
                     IdMarca = x.IdMarca,
-                    Descripcion = x.Descripcion
+                    NomMarca = x.NomMarca
                 }).ToList();
             }
             catch (Exception ex)

@@ -11,36 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Automotores
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "MarcasFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> MarcasFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "AutomotoresSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 AutomotoresSaveChanges_CREATE(Reparacion_Automotores_NoRef automotor);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "AutomotoresSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 AutomotoresSaveChanges_UPDATE(Reparacion_Automotores_NoRef automotor);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "AutomotoresSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 AutomotoresSaveChanges_DELETE(Reparacion_Automotores_NoRef automotor);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AutomotorDuplicada?IdAutomotor={IdAutomotor}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool AutomotorDuplicada(string IdAutomotor);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AutomotoresFind?todos={todos}&Placa={Placa}&Chasis={Chasis}&Motor={Motor}&CodInventario={CodInventario}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -51,66 +21,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Reparacion_Automotores_NoRef> AutomotoresGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<CombosUI2> AutomotoresFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasGet(string ids);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasMaxima", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int ReparacionMarcasMaxima();
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ReparacionMarcasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ReparacionMarcasSaveChanges_CREATE(Reparacion_Marcas_NoRef marca);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "ReparacionMarcasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ReparacionMarcasSaveChanges_UPDATE(Reparacion_Marcas_NoRef marca);
-
-        [OperationContract]
-        [WebInvoke(Method = "DELETE", UriTemplate = "ReparacionMarcasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 ReparacionMarcasSaveChanges_DELETE(Reparacion_Marcas_NoRef marca);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasDuplicada?IdMarca={IdMarca}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ReparacionMarcasDuplicada(int IdMarca);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ReparacionTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> ReparacionTiposFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ReparacionClasifFillsCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> ReparacionClasifFillsCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,

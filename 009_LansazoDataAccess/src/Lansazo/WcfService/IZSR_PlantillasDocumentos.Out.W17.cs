@@ -130,35 +130,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         bool ImportarPlantilla(DataSet ds);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "PlantillasNombreGet?idPlantilla={idPlantilla}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "PlantillasTiposFillCombos", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<EntidadBaseUI> PlantillasTiposFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "PlantillasImpresionesDocsTiposFind?todos={todos}&encargado={encargado}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<PlantillasImpresionesDocs_Tipos_NoRef> PlantillasImpresionesDocsTiposFind(bool todos, string encargado, string descripcion);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "PlantillasDocsTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        ModificacionUI_V2 PlantillasDocsTiposSaveChanges_UPDATE(PlantillasImpresionesDocs_Tipos_NoRef tipo);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "IdPlantillaPredByTipo?IdTipo={IdTipo}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int IdPlantillaPredByTipo(int IdTipo);
     }
 }

@@ -19,10 +19,28 @@ namespace Lansazo.WcfService
     public partial interface IZSR_PlantillasDocumentos
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PlantillasNombreGet?idPlantilla={idPlantilla}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        PlantillasImpresionesDocs PlantillasNombreGet(int idPlantilla);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasImpresionesControlesFillCombos?IdTipoPlantilla={IdTipoPlantilla}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<CombosUI2> PlantillasImpresionesControlesFillCombos(int IdTipoPlantilla);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PlantillasTiposFillCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> PlantillasTiposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "PlantillasImpresionesDocsTiposFind?todos={todos}&encargado={encargado}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<PlantillasImpresionesDocs_Tipos_NoRef> PlantillasImpresionesDocsTiposFind(bool todos, string encargado, string descripcion);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "PlantillasDocsTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
@@ -31,10 +49,22 @@ namespace Lansazo.WcfService
         ModificacionUI_V2 PlantillasDocsTiposSaveChanges_CREATE(PlantillasImpresionesDocs_Tipos_NoRef tipo);
 
         [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "PlantillasDocsTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 PlantillasDocsTiposSaveChanges_UPDATE(PlantillasImpresionesDocs_Tipos_NoRef tipo);
+
+        [OperationContract]
         [WebInvoke(Method = "DELETE", UriTemplate = "PlantillasDocsTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         ModificacionUI_V2 PlantillasDocsTiposSaveChanges_DELETE(PlantillasImpresionesDocs_Tipos_NoRef tipo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "IdPlantillaPredByTipo?IdTipo={IdTipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int IdPlantillaPredByTipo(int IdTipo);
 
     }
 }
