@@ -374,6 +374,7 @@ namespace Lansazo.WcfService
             return toRet;
         }
 
+
         // Public entry point for creating an inclusion record of accounting moves in the reports.
         // It returns null both when the save fails and when this wrapper itself throws.
         public EntidadBaseUI MediosMag_IncluirMovContablesSaveChanges_CREATE(MediosMag_IncluirMovContables_NoRef movCont)

@@ -196,6 +196,17 @@ namespace Lansazo.WcfService
             internal static int ValidateLastRegMaquinaria(int IdEncab) => new Common().ValidateLastRegMaquinaria(IdEncab);
             internal static bool ValidateLastRegMantenimiento(string IdAuto, int TipoMant, DateTime fecha, int Idreg) => new Common().ValidateLastRegMantenimiento(IdAuto, TipoMant, fecha, Idreg);
         }
+        // LansazoServiceRestpartialHistoriaClinica.Wrappers.cs: Vifs.NotNull(texto) (text given) and Tfunc.ValInt(texto)
+        // (the text as a number, as the service reads numbers it is sent: aInt).
+        private static class Vifs
+        {
+            internal static bool NotNull(string texto) => !string.IsNullOrEmpty(texto);
+        }
+
+        private static class Tfunc
+        {
+            internal static int ValInt(string texto) => texto.aInt();
+        }
         // [end of LansazoServiceRest part]
     }
 

@@ -230,18 +230,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>
-        /// Unlike the other operations, there is no try/catch here. Exceptions reach the WCF
-        /// caller, and a null Diags throws when Select is called.
-        /// </summary>
-        public void HistoriaClinicaRipsSaveChanges(List<GetClienteHistDiag_Result_NoRef> Diags, string IdHistoria)
-        {
-            var listdiag = Diags.Select(C => new GetClienteHistDiag_Result(C)).ToList();
-            // A null or empty IdHistoria is sent as null. Otherwise the text is converted with
-            // Tfunc.ValInt.
-            new Common().HistoriaClinicaRipsSaveChanges(listdiag, Vifs.NotNull(IdHistoria) ? (int?)Tfunc.ValInt(IdHistoria) : null);
-        }
-
         public List<Clientes_Antecedentes_Medicos_NoRef> HistoriaClinicaAntecedentesGet(int IdCliente)
         {
             try

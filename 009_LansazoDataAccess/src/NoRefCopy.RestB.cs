@@ -32,4 +32,12 @@ namespace Lansazo.DataAccess
     {
         public static Parametros_Recursos_NoRef FillFromEntity(Parametros_Recursos origen, Parametros_Recursos_NoRef destino) => NoRefCopy.CopyProperties(origen, destino);
     }
+
+    // LansazoServiceRestpartialHistoriaClinica.Wrappers.cs: Diags.Select(C => new GetClienteHistDiag_Result(C)), the
+    // client's diagnoses as the rows Common.HistoriaClinicaRipsSaveChanges saves (their columns, NoRefCopy).
+    public partial class GetClienteHistDiag_Result
+    {
+        public GetClienteHistDiag_Result() { }
+        public GetClienteHistDiag_Result(GetClienteHistDiag_Result_NoRef origen) { NoRefCopy.CopyProperties(origen, this); }
+    }
 }

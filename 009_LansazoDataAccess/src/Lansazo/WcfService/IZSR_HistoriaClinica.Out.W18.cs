@@ -71,12 +71,6 @@ namespace Lansazo.WcfService
         bool HistoriaClinicaAntecedentesSaveChanges_DELETE(Clientes_Antecedentes_Medicos_NoRef Antecedente);
 
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "HistoriaClinicaRipsSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        void HistoriaClinicaRipsSaveChanges(List<GetClienteHistDiag_Result_NoRef> Diags, string IdHistoria);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "HistoriaClinicaAntecedentesGet?IdCliente={IdCliente}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

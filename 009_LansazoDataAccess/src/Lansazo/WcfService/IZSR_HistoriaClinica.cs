@@ -215,5 +215,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<string> ListExamenes();
 
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "HistoriaClinicaRipsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        void HistoriaClinicaRipsSaveChanges(List<GetClienteHistDiag_Result_NoRef> Diags, string IdHistoria);
+
     }
 }
