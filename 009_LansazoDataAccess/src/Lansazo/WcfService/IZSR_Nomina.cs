@@ -582,6 +582,24 @@ namespace Lansazo.WcfService
         int Nomina_BasesItemsMaxima();
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Nomina_BasesItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 Nomina_BasesItemsSaveChanges_CREATE(Nomina_BasesItems_NoRef bitems);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "Nomina_BasesItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 Nomina_BasesItemsSaveChanges_UPDATE(Nomina_BasesItems_NoRef bitems);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "Nomina_BasesItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 Nomina_BasesItemsSaveChanges_DELETE(Nomina_BasesItems_NoRef bitems);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Nomina_BasesItemsDuplicada?IdBaseItem={IdBaseItem}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -610,6 +628,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool ContratosDuplicada(int IdCont);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaContratosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaContratosSaveChanges_CREATE(Nomina_Contratos_NoRef contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaContratosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaContratosSaveChanges_UPDATE(Nomina_Contratos_NoRef contrato);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaContratosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 NominaContratosSaveChanges_DELETE(Nomina_Contratos_NoRef contrato);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaSueldosGet?IdContrato={IdContrato}", RequestFormat = WebMessageFormat.Json,
