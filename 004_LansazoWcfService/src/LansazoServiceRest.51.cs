@@ -134,15 +134,6 @@ namespace Lansazo.WcfService
             }
 
             /// <summary>
-            /// Despite the name, this does no numeric parsing; it hands the string to
-            /// AccesoPermisoData.Id_Interface and returns whatever id that lookup yields.
-            /// </summary>
-            internal int ConvertStringToInt(string Cadena_Acceso)
-            {
-                return AccesoPermisoData.Id_Interface(Cadena_Acceso);
-            }
-
-            /// <summary>
             /// Builds a detached copy of a customer type so it can be sent without its graph of
             /// related records.
             /// </summary>
