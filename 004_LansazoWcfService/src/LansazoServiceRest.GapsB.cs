@@ -207,6 +207,13 @@ namespace Lansazo.WcfService
         {
             internal static int ValInt(string texto) => texto.aInt();
         }
+        // LansazoServiceRest.NominaEncabezados.cs: Utils.LogError(string.Concat(strings.ErrorStart, tipo,
+        // strings.LansazoServiceClass, pila)), the pieces of its log entry around the exception's type and stack.
+        private static class strings
+        {
+            internal const string ErrorStart = "Error: ";
+            internal const string LansazoServiceClass = " en LansazoServiceRest: ";
+        }
         // [end of LansazoServiceRest part]
     }
 

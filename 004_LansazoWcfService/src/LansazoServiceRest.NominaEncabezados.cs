@@ -134,7 +134,7 @@ namespace Lansazo.WcfService
             bool result;
             try
             {
-                result = InstanceDB.Nomina_IsPayrollSettlement(idEncab, idCliente);
+                result = InstanceDB.IsPayrollSettlement(idEncab, idCliente);
             }
             catch (Exception ex)
             {
@@ -227,7 +227,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return InstanceDB.Nomina_DeduciblesDevengadosGet(idEncab);
+                return InstanceDB.NominaDeduciblesDevengadosGet(idEncab);
             }
             catch (Exception ex)
             {

@@ -480,6 +480,108 @@ namespace Lansazo.WcfService
         IEnumerable<Nomina_Motivos_Retiro_NoRef> NominaMotivosRetiroFind(bool todos, string codigo, string descripcion);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaHorasExtraSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        decimal NominaHorasExtraSaveChanges(Nomina_Movimientos_NoRef nomMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaItemsFillCombos?idclasif={idclasif}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<NominaItemsUI> NominaItemsFillCombos(string idclasif);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaMovimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int NominaMovimientosSaveChanges_CREATE(Nomina_Movimientos_NoRef nMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaMovimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int NominaMovimientosSaveChanges_UPDATE(Nomina_Movimientos_NoRef nMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaMovimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int NominaMovimientosSaveChanges_DELETE(Nomina_Movimientos_NoRef nMov);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "IsPayrollSettlement?idEncab={idEncab}&idCliente={idCliente}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool IsPayrollSettlement(string idEncab, int idCliente);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetCalcularDiasLiquidados?fechaIni={fechaIni}&fechaFin={fechaFin}&idContrato={idContrato}&diasNomina={diasNomina}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<GetCalcularDiasLiquidados_Result_NoRef> GetCalcularDiasLiquidados(DateTime fechaIni, DateTime fechaFin, string idContrato, decimal diasNomina);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLiquidarNomina?idEmpresa={idEmpresa}&idCliente1={idCliente1}&esAnulado={esAnulado}&esBloqueado={esBloqueado}&esRevisado={esRevisado}&esImpreso={esImpreso}&fecha={fecha}&fechaIni={fechaIni}&fechFin={fechFin}&idMoneda={idMoneda}&Cantidad={Cantidad}&IdEncab={IdEncab}&IdEmpleado={IdEmpleado}&ValorBase={ValorBase}&AuxTransporte={AuxTransporte}&diasLiquidar={diasLiquidar}&esNew={esNew}&esFondoSolid={esFondoSolid}&esAuxDed={esAuxDed}&EsHorasExt={EsHorasExt}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int GetLiquidarNomina(string idEmpresa, string idCliente1, string esAnulado, string esBloqueado, string esRevisado, string esImpreso, DateTime fecha, DateTime fechaIni, DateTime fechFin, int idMoneda, decimal Cantidad, string IdEncab, string IdEmpleado, string ValorBase, string AuxTransporte, string diasLiquidar, bool esNew, bool esFondoSolid, bool esAuxDed, bool EsHorasExt);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetLiquidarNominaAndUpdatePlantilla?idEmpresa={idEmpresa}&idCliente1={idCliente1}&esAnulado={esAnulado}&esBloqueado={esBloqueado}&esRevisado={esRevisado}&esImpreso={esImpreso}&fecha={fecha}&fechaIni={fechaIni}&fechFin={fechFin}&idMoneda={idMoneda}&Cantidad={Cantidad}&IdEncab={IdEncab}&IdEmpleado={IdEmpleado}&ValorBase={ValorBase}&AuxTransporte={AuxTransporte}&diasLiquidar={diasLiquidar}&esNew={esNew}&esFondoSolid={esFondoSolid}&esAuxDed={esAuxDed}&EsHorasExt={EsHorasExt}&idContratos={idContratos}&esIdPlantillaQuincenal={esIdPlantillaQuincenal}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int GetLiquidarNominaAndUpdatePlantilla(string idEmpresa, string idCliente1, string esAnulado, string esBloqueado, string esRevisado, string esImpreso, DateTime fecha, DateTime fechaIni, DateTime fechFin, int idMoneda, decimal Cantidad, string IdEncab, string IdEmpleado, string ValorBase, string AuxTransporte, string diasLiquidar, bool esNew, bool esFondoSolid, bool esAuxDed, bool EsHorasExt, string idContratos, bool esIdPlantillaQuincenal);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaDeduciblesDevengadosGet?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Devengados_DeduciblesUI> NominaDeduciblesDevengadosGet(string idEncab);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaPlantillasFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaTipoSalarioFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaTipoSalarioFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaTipoSalarioGet?IdTipoSalario={IdTipoSalario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Nomina_Contratos_TipoSalario_NoRef> NominaTipoSalarioGet(string IdTipoSalario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasInsert?IdPlantillaNuevo={IdPlantillaNuevo}&NomPlantillaNuevo={NomPlantillaNuevo}&IdPlantillaBase={IdPlantillaBase}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaPlantillasInsert(int IdPlantillaNuevo, string NomPlantillaNuevo, string IdPlantillaBase);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasGet?IdPlantillas={IdPlantillas}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Nomina_Plantillas_NoRef> NominaPlantillasGet(string IdPlantillas);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasDelete?idPlantilla={idPlantilla}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaPlantillasDelete(int idPlantilla);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "NominaPlantillasMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NominaPlantillasMaxima();
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "GuardarAgregarNoRefer_Nomina_Comisiones_Configuracion", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
