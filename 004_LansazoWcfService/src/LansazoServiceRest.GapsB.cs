@@ -214,6 +214,26 @@ namespace Lansazo.WcfService
             internal const string ErrorStart = "Error: ";
             internal const string LansazoServiceClass = " en LansazoServiceRest: ";
         }
+        // LansazoServiceRest.GetDatosFacturacionElectronica.cs: APIFacturaElectronica_Envio_DIAN, the e-invoicing
+        // provider's client of its version: the plans' message (Common.GetMsgElectronicBillingPlans; the server name it
+        // is given names no connection) and a company's plan for a given token and sending type, asked of the provider
+        // as Common.206's GetInfoPlanesDocsElectronicos asks it (GET {UrlApi}/api/planes with the token).
+        private static class APIFacturaElectronica_Envio_DIAN
+        {
+            internal static string GetPlansDocumentsMsg(Common cn, string servidor, int[] idsEmp, int tipoDoc) => cn.GetMsgElectronicBillingPlans(idsEmp, tipoDoc);
+
+            internal static InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(Common cn, int idEmpresa, int tipoDoc, string token, int idTipoEnvio)
+            {
+                string url = cn.FacturacionElectronica_TipoEnvioFind(false, Convert.ToString(idTipoEnvio)).FirstOrDefault().UrlApi + "/api/planes";
+                using (var client = new System.Net.Http.HttpClient())
+                {
+                    client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+                    client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
+                    string respuesta = client.GetAsync(url).Result.Content.ReadAsStringAsync().Result;
+                    return new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<InfoPlanesDocsElectronicos>(respuesta);
+                }
+            }
+        }
         // [end of LansazoServiceRest part]
     }
 

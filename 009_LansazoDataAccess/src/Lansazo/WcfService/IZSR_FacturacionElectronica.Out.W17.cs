@@ -527,22 +527,6 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, string mensajeValidacion);
 
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "EstadosProveeFactElectronicaFillCombos?idProveedor={idProveedor}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos(int idProveedor);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "EstadosProveeFactElectronicaFillCombos2?todos={todos}&idProveedor={idProveedor}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos2(bool todos, string idProveedor);
-
         /// <summary>
         /// The C# default of "" for idProveedor does not make the query parameter optional over
         /// REST. The value is what WCF binds from the URI.
@@ -554,69 +538,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<FacturacionElectronica_Proveedores_Estados_NoRef> EstadosProveeFactElectronica_Find(bool todos, string idEstadoEnv, string idProveedor = "");
-
-        /// <summary>
-        /// Both ids are ints from the query string.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "EstadosProveeFactElectronicaEnvio?idEstadoEnv={idEstadoEnv}&idProv={idProv}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaEnvio(int idEstadoEnv, int idProv);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ProvEstadosFactElectronicaFillCombos",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<EntidadBaseUI> ProvEstadosFactElectronicaFillCombos();
-
-        /// <summary>
-        /// Returns CombosUI6 items, a different combo shape from the CombosUI and CombosUI4 used
-        /// elsewhere in this contract.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "TipoOperacionFactElectronicaFillCombos",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<CombosUI6> TipoOperacionFactElectronicaFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "TipoIngresoFactElectronicaFillCombos",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<CombosUI> TipoIngresoFactElectronicaFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "TipoOperacionFactElectronicaFind?todos={todos}&idOperacion={idOperacion}&codOperacion={codOperacion}&idDocumento={idDocumento}&esActivo={esActivo}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<FacturacionElectronica_TipoOperacion_NoRef> TipoOperacionFactElectronicaFind(bool todos, string idOperacion, string codOperacion, string idDocumento, string esActivo);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "MediosPagoFactElectronicaFillCombos",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<CombosUI4> MediosPagoFactElectronicaFillCombos();
-
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "DescripcionDIANFillCombos",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<CombosUI4> DescripcionDIANFillCombos();
 
         /// <summary>
         /// Se consulta un documento de la aplicación de facturación electronica para el proveedor LansazoOne
@@ -712,17 +633,6 @@ namespace Lansazo.WcfService
         string ValidateTokenRadian2(int idCliente, string token, int idVersion);
 
         /// <summary>
-        /// The answer depends only on the FE version passed in.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "esProduccionFactEle?feVersion={feVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool esProduccionFactEle(int feVersion);
-
-        /// <summary>
         /// POST with a wrapped body, so the JSON must hold "idsEnc" and "emails" by those names.
         /// idsEnc is one string, while emails is a list.
         /// </summary>
@@ -758,18 +668,6 @@ namespace Lansazo.WcfService
         string GetCaducityCertificateDate(string idsEmp, int tipoDoc);
 
         /// <summary>
-        /// Same idsEmp/tipoDoc pattern as the certificate operations, returning a message string
-        /// about plans.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "GetMsgElectronicBillingPlans?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string GetMsgElectronicBillingPlans(string idsEmp, int tipoDoc);
-
-        /// <summary>
         /// Same inputs as GetMsgElectronicBillingPlans, returning a combined message string.
         /// </summary>
         [OperationContract]
@@ -779,58 +677,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string GetAllMsgElectronicBilling(string idsEmp, int tipoDoc);
-
-        /// <summary>
-        /// Returns one InfoPlanesDocsElectronicos per entry instead of a message string.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "GetInfoPlanesDocsElectronicos?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<InfoPlanesDocsElectronicos> GetInfoPlanesDocsElectronicos(string idsEmp, int tipoDoc);
-
-        /// <summary>
-        /// tipoDoc and idTipoEnvio are strings here, unlike the int tipoDoc in the multi-company
-        /// operations above. The token goes in the query string.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "GetInfoPlanesEmpresa?idEmpresa={idEmpresa}&tipoDoc={tipoDoc}&token={token}&idTipoEnvio={idTipoEnvio}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(int idEmpresa, string tipoDoc, string token, string idTipoEnvio);
-
-        /// <summary>
-        /// Gets the Documents Plans Information.
-        /// </summary>
-        /// <param name="esProd">Indicates whether it is the production environment.</param>
-        /// <param name="emp">Is the Company.</param>
-        /// <returns>An object of the InfoPlanesDocsElectronicos class.</returns>
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "v1/GetInfoPlanesEmpresa",
-                RequestFormat = WebMessageFormat.Json,
-                ResponseFormat = WebMessageFormat.Json,
-                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V1(bool esProd, Empresas_NoRef emp);
-
-        /// <summary>
-        /// Gets the Documents Plans Information.
-        /// </summary>
-        /// <param name="idEmpresa">Is the ID Company.</param>
-        /// <param name="tipoDoc">Is the Document Type.</param>
-        /// <param name="token">It could be Token.</param>
-        /// <param name="idTipoEnvio">Is the Submission ID.</param>
-        /// <returns>An object of the InfoPlanesDocsElectronicos class.</returns>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-                UriTemplate = "v2/GetInfoPlanesEmpresa?idEmpresa={idEmpresa}&tipoDoc={tipoDoc}&token={token}&idTipoEnvio={idTipoEnvio}",
-                RequestFormat = WebMessageFormat.Json,
-                ResponseFormat = WebMessageFormat.Json,
-                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, string tipoDoc, string token, string idTipoEnvio);
 
         /// <summary>
         /// The returned dictionary is keyed by byte arrays. Any key lookup on it compares arrays by
