@@ -234,6 +234,10 @@ namespace Lansazo.WcfService
                 }
             }
         }
+        // LansazoServiceRest.34.cs: clsError.GetErrorSimple(strNoSeDieronModuloYDireccion, ..., strNoSeDieronStrtFragment, ...),
+        // the parts of its log entry that its version leaves unnamed: no module and address, no fragment.
+        private const string strNoSeDieronModuloYDireccion = "No se dieron módulo y dirección";
+        private const string strNoSeDieronStrtFragment = "No se dio fragmento";
         // [end of LansazoServiceRest part]
     }
 

@@ -115,5 +115,90 @@ namespace Lansazo.WcfService
                 BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<VEncabezados_NoRef> AuditoriaEncabezadosFind(Boolean todos, String opera, String documentos, String empresa, String numDocumento, String idCliente1, String fechaini, String fechafin, String sucursal);
 
+        /// <summary>
+        /// This operation sits in the audit contract but has no parameters and returns
+        /// EntidadBaseUI items. Its route has no query string, so any extra parameters a client
+        /// appends are ignored by template matching.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "NominaTiemposFillCombos",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NominaTiemposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaProductosGet?IdInv={IdInv}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Inventarios_NoRef> AuditoriaProductosGet(Int32 IdInv);
+
+        /// <summary>
+        /// Returns a List rather than an IEnumerable, as do the Tickets and prospects operations.
+        /// Both serialize to a JSON array, so changing between them does not alter the wire format.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesProspectosGet?IdProspecto={IdProspecto}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Audit_ClientesProspectos_NoRef> AuditoriaClientesProspectosGet(Int32 IdProspecto);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaCuentasGet?Idcuent={Idcuent}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Cuentas_NoRef> AuditoriaCuentasGet(Int32 Idcuent);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesGet?IdCli={IdCli}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Clientes_NoRef> AuditoriaClientesGet(Int32 IdCli);
+
+        /// <summary>
+        /// IdAuto is a string here, while the other single-record audit lookups take Int32 ids.
+        /// Clients must not assume numeric parsing or the 0 default applies to it.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaAutomotoresGet?IdAuto={IdAuto}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Automotores_NoRef> AuditoriaAutomotoresGet(String IdAuto);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaMantenimientos_RegistrosGet?MantReg={MantReg}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Audit_Mantenimientos_Registros_NoRef> AuditoriaMantenimientos_RegistrosGet(Int32 MantReg);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaTicketsGet?IdTicket={IdTicket}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Audit_Tickets_NoRef> AuditoriaTicketsGet(Int32 IdTicket);
+
     }
 }
