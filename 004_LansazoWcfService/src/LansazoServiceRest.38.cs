@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -213,19 +214,6 @@ namespace Lansazo.WcfService
                 // The charges are generated for the given property, client, date and header id. A
                 // false result gives no detail; the log holds the reason.
                 return new Common().GenerarInmuebleInqi(idInmueble, IdCliente, fecha, idEncab);
-            }
-            catch (Exception ex)
-            {
-                Lansazo.Utilidades.Log.Error(Constantes.NombreTransaccionSistema, ex.ToFullExceptionMessage(), zMensajes.ObjetivoErrorEnExcepcion, ex.ToString());
-                return false;
-            }
-        }
-
-        public bool GenerarInmuebleProp(int idInmueble, int IdCliente, DateTime fecha, int idEncab)
-        {
-            try
-            {
-                return new BP_PH_Inmueble_Propietario(_myName).GenerarInmuebleProp(Constantes.NatividadDB, idInmueble, IdCliente, fecha, idEncab);
             }
             catch (Exception ex)
             {

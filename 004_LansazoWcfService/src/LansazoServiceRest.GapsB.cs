@@ -238,6 +238,36 @@ namespace Lansazo.WcfService
         // the parts of its log entry that its version leaves unnamed: no module and address, no fragment.
         private const string strNoSeDieronModuloYDireccion = "No se dieron módulo y dirección";
         private const string strNoSeDieronStrtFragment = "No se dio fragmento";
+        // LansazoServiceRest.38.cs: Log.Error(..., zMensajes.ObjetivoErrorEnExcepcion, ...), the aim its log entries give.
+        private static class zMensajes
+        {
+            internal const string ObjetivoErrorEnExcepcion = "Error en excepción";
+        }
+
+        // LansazoServiceRest.38.cs: new BP_...(_myName), the business objects of its version tagged with the caller's name,
+        // working on the database Constantes.NatividadDB names: Common's methods of the same work.
+        private string _myName => nameof(LansazoServiceRest);
+
+        private class BP_PH_Inmueble_Propietario
+        {
+            internal BP_PH_Inmueble_Propietario(string nombre) { }
+            internal EntidadBaseUI SaveChanges(string baseDatos, PH_Inmuebles_Propietarios propietario) => new Common().PHInmueblesPropietariosSaveChanges(propietario);
+            internal IEnumerable<PHTercerosUI> PHInmueblesByPropFillsCombos(string baseDatos, int IdPropietario) => new Common().PHInmueblesByPropFillsCombos(IdPropietario);
+            internal bool PHCodeudoresSave(string baseDatos, int IdInmueble, string Codeudores) => new Common().PHCodeudoresUpdate(IdInmueble, Codeudores);
+        }
+
+        private class BP_Encabezados_Mesas
+        {
+            internal BP_Encabezados_Mesas(string nombre) { }
+            internal ModificacionUI_V2 SaveChanges(string baseDatos, Encabezados_Mesas mesa) => new Common().EncabezadosMesasSaveChanges(mesa);
+        }
+
+        private class BP_Impuestos_Renglones
+        {
+            internal BP_Impuestos_Renglones(string nombre) { }
+            internal IEnumerable<EntidadBaseUI> GetImptosVersiones(string baseDatos) => new Common().ImptosVersionesFillCombos();
+            internal EntidadBaseUI SaveChanges(string baseDatos, Impuestos_Renglones renglon) => new Common().ImptosRenglonesSaveChanges(renglon);
+        }
         // [end of LansazoServiceRest part]
     }
 
