@@ -268,6 +268,35 @@ namespace Lansazo.WcfService
             internal IEnumerable<EntidadBaseUI> GetImptosVersiones(string baseDatos) => new Common().ImptosVersionesFillCombos();
             internal EntidadBaseUI SaveChanges(string baseDatos, Impuestos_Renglones renglon) => new Common().ImptosRenglonesSaveChanges(renglon);
         }
+        // LansazoServiceRest-Medios_Magneticos.cs: WriteLog(Settings.Default.MsgErrorContactoProvedor + mensaje +
+        // MsgErrorBaseDatos + pila), the texts its log entries put around the error and its stack.
+        private static class Settings
+        {
+            internal static class Default
+            {
+                internal const string MsgErrorContactoProvedor = "Error, contacte a su proveedor: ";
+            }
+        }
+
+        private const string MsgErrorBaseDatos = " Error de base de datos: ";
+
+        // LansazoServiceRest-Medios_Magneticos.cs: ids.Split(SeparadoresPrincipales), the separator of the id lists the
+        // clients send ('t', as the REST files document it).
+        private static readonly char[] SeparadoresPrincipales = { 't' };
+
+        // LansazoServiceRest-Medios_Magneticos.cs: ProcessIncluirMovContables(copia, marca), the update and delete of an
+        // accounting-move inclusion in the form of its create (LansazoServiceRest.22.cs): the client's copy becomes the
+        // row, the caller's action marks it, Common saves it.
+        private EntidadBaseUI ProcessIncluirMovContables(MediosMag_IncluirMovContables_NoRef movCont, Action<MediosMag_IncluirMovContables> marca)
+        {
+            var mov = NoRefCopy.CopyProperties(movCont, new MediosMag_IncluirMovContables());
+            marca(mov);
+            return new Common().MediosMag_IncluirMovContablesSaveChanges(mov);
+        }
+
+        // LansazoServiceRest-Medios_Magneticos.cs: Execute_Cruces_SaveChanges_CREATE(common, cruce), the save of a cross
+        // between movements by the mark its caller set (Common.SaveChange).
+        private static bool Execute_Cruces_SaveChanges_CREATE(Common cn, Encabezados_Mov_Cruces cruce) => cn.SaveChange(cruce, false);
         // [end of LansazoServiceRest part]
     }
 

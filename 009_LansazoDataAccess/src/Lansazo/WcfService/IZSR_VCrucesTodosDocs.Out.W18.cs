@@ -15,23 +15,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<VCruces_TodosDocs_NoRef> VCruces_TodosDocsFind(bool todos, string idCliente, string idDocumento, string excluir, string idEncab, string idCentroC);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "InsertarCruce", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        int InsertarCruce(List<CrucesUI> Cruces, string idEncab, int idEncabBasado, string idDocumento, string idCliente1, string idCliente2, DateTime fecha, DateTime fechaVence, int idMoneda, string nota, string idVende, bool esAgrup, string NotaMov, string IdBodegaTras);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ExcluirCruce?idEncabMov={idEncabMov}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool ExcluirCruce(int idEncabMov);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "CrucesDocumentosDeleteALL?idEncabMov={idEncabMov}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        EntidadBaseUI CrucesDocumentosDeleteALL(int idEncabMov);
     }
 }
