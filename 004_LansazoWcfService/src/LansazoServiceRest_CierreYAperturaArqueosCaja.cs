@@ -8,28 +8,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest : IZSR_CierreYAperturaArqueoCaja
     {
-        /// <summary>
-        /// Both date strings go through Tools.ConvertToDateTime before the search; a conversion
-        /// failure is logged and returns null.
-        /// </summary>
-        public IEnumerable<VEncabezadosCierres_NoRef> EncabezadosCierresFind(bool todos, string idCliente1, string fechaini, string fechafin)
-        {
-            try
-            {
-                Common dc = GetDbContext(false);
-
-                DateTime fini = Tools.ConvertToDateTime(this, fechaini);
-                DateTime ffin = Tools.ConvertToDateTime(this, fechafin);
-
-                // ToList makes the query run inside the try.
-                return dc.EncabezadosCierresFind(todos, idCliente1, fini, ffin).Select(x => x.GetVEncabezadosCierres_NoRef()).ToList();
-            }
-            catch (Exception ex)
-            {
-                Logs.Log(MethodInfo.GetCurrentMethod().Name, ex.Source, ex.StackTrace);
-                return null;
-            }
-        }
 
         public IEnumerable<CombosUI> CierresAnterioresFillsCombos()
         {
@@ -58,7 +36,7 @@ namespace Lansazo.WcfService
 
                 entity.MapEncabezadosCierres_NoRef(entdb);
                 accion(entdb);
-                ent = GetDbContext(false).UpdateEncabezadosCierres(entdb);
+                ent = GetDbContext(false).EncabezadosCierresSaveChanges(entdb);
             }
             catch (Exception ex)
             {
@@ -150,7 +128,7 @@ namespace Lansazo.WcfService
 
                 entity.MapCierresFormasPago_NoRef(entdb);
                 accion(entdb);
-                ent = GetDbContext(false).UpdateCierresFormasPago(entdb);
+                ent = GetDbContext(false).CierresFormasPagoSaveChanges(entdb);
             }
             catch (Exception ex)
             {
