@@ -297,6 +297,15 @@ namespace Lansazo.WcfService
         // LansazoServiceRest-Medios_Magneticos.cs: Execute_Cruces_SaveChanges_CREATE(common, cruce), the save of a cross
         // between movements by the mark its caller set (Common.SaveChange).
         private static bool Execute_Cruces_SaveChanges_CREATE(Common cn, Encabezados_Mov_Cruces cruce) => cn.SaveChange(cruce, false);
+        // LansazoServiceRest_ActivosConta.cs: this.EjecutarGrabarGenerico(copia, marca), the save of a fixed asset's
+        // accounting move: the client's copy becomes the row, the caller's action marks it, Common saves it
+        // (ActivosContabSaveChanges, the id of the saved move).
+        private int EjecutarGrabarGenerico(Inventarios_ActivosFijos_MovContable_NoRef copia, Action<Inventarios_ActivosFijos_MovContable> marca)
+        {
+            var mov = NoRefCopy.CopyProperties(copia, new Inventarios_ActivosFijos_MovContable());
+            marca(mov);
+            return new Common().ActivosContabSaveChanges(mov);
+        }
         // [end of LansazoServiceRest part]
     }
 

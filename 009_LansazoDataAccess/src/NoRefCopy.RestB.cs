@@ -24,6 +24,9 @@ namespace Lansazo.DataAccess
 
         // LansazoServiceRest.26.cs: versions.Select(v => v.GetNoRef()), the database versions read.
         public static LansazoVersiones_NoRef GetNoRef(this LansazoVersiones origen) => NoRefCopy.CopyProperties(origen, new LansazoVersiones_NoRef());
+
+        // LansazoServiceRest_ActivosConta.cs: rows.Select(x => x.ConvertirANoRef()), the production processes read.
+        public static Produccion_Procesos_NoRef ConvertirANoRef(this Produccion_Procesos origen) => NoRefCopy.CopyProperties(origen, new Produccion_Procesos_NoRef());
     }
 
     // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's

@@ -18,6 +18,24 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ActivosFijos
     {
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_CREATE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_UPDATE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_DELETE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ActivosMatchManual?idProy={idProy}&idContab={idContab}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -24,6 +24,12 @@ namespace Lansazo.WcfService
         IEnumerable<CombosUI> ProdProcesosFillCombos();
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Produccion_Tipos_NoRef> ProduccionTiposGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposMaxima", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -54,10 +60,22 @@ namespace Lansazo.WcfService
         bool ProduccionTiposDuplicado(int IdTipo);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Produccion_Tipos_NoRef> ProduccionTiposFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionTiposFillCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<EntidadBaseUI> ProduccionTiposFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProduccionProcesosGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Produccion_Procesos_NoRef> ProduccionProcesosGet(string ids);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProduccionProcesosMaxima", RequestFormat = WebMessageFormat.Json,
