@@ -306,6 +306,18 @@ namespace Lansazo.WcfService
             marca(mov);
             return new Common().ActivosContabSaveChanges(mov);
         }
+        // LansazoServiceRest_Generado.cs: ObtenerUsuarioPredeterminado(), the user the imports are made for: the request's
+        // user (Common.UsuarioActual, from its headers).
+        private static string ObtenerUsuarioPredeterminado() => Common.UsuarioActual;
+
+        // LansazoServiceRest_Generado.cs: ExceptionHandler.Catch(UsingWebDotConfig.SendEmailAdministrator, ex) (Lansazo.General),
+        // its catch blocks' log entry; whether the administrator is to be told is the web.config setting
+        // SendEmailAdministrator, and the entry says so.
+        private static class UsingWebDotConfig
+        {
+            internal static bool SendEmailAdministrator => string.Equals(System.Configuration.ConfigurationManager.AppSettings["SendEmailAdministrator"], "true", StringComparison.OrdinalIgnoreCase);
+        }
+
         // [end of LansazoServiceRest part]
     }
 

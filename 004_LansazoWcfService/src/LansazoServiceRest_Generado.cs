@@ -124,21 +124,6 @@ namespace Lansazo.WcfService
                 return null;
             }
 		}
-        public List<Lansazo.DataAccess.EntidadBaseUI> ImportarClientesAsociacion(List<Lansazo.DataAccess.EntidadBaseUI> liCliAs, string arreglo)
-        {
-            try
-            {
-								// Unlike the other imports, these entities are passed and returned
-								// without any conversion, so the list reaches the import layer as
-								// the same objects the caller sent.
-								return Delegates.ExtraccionDatosImportar.ImportarClientesAsociacion(ObtenerUsuarioPredeterminado(),liCliAs,arreglo);
-	            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.Catch(UsingWebDotConfig.SendEmailAdministrator, ex);
-                return null;
-            }
-		}
         public List<Lansazo.DataAccess.Clientes_Especial_NoRef> ImportarClientesEspecial(List<Lansazo.DataAccess.Clientes_Especial_NoRef> liCliEsp, List<Lansazo.DataAccess.Clientes_NoRef> liCli)
         {
             try

@@ -134,6 +134,10 @@ public class LansazoException
 public static class ExceptionHandler
 {
     public static string HandleException(Exception ex) => LansazoLog.DescribeException(ex);
+
+    // LansazoServiceRest_Generado.cs: ExceptionHandler.Catch(UsingWebDotConfig.SendEmailAdministrator, ex), the catch
+    // blocks' log entry, which says whether the administrator is to be told (the web.config setting).
+    public static void Catch(bool avisarAdministrador, Exception ex) => LansazoLog.WriteEntry("ERROR", (avisarAdministrador ? "[administrador] " : "") + LansazoLog.DescribeException(ex));
 }
 
 public static class ExceptionFormatter
