@@ -28,6 +28,12 @@ namespace Lansazo.DataAccess
         [NotMapped] public Impuestos_SaludablesValores_NoRef Impuestos_SaludablesValores_NoRef => NoRefCopy.CopyProperties(this, new Impuestos_SaludablesValores_NoRef());
     }
 
+    // LansazoServiceRest.2.svc.cs: CuposProductosGet(...).Select(e => e.Cupos_NoRef), the quota as the client's copy.
+    public partial class Clientes_Inventarios_Cupos
+    {
+        [NotMapped] public Clientes_Inventarios_Cupos_NoRef Cupos_NoRef => NoRefCopy.CopyProperties(this, new Clientes_Inventarios_Cupos_NoRef());
+    }
+
     // LansazoServiceRest.13.cs: rows.Select(x => x.MonedasNoRef), x.Encabezados_PagoDet_NoRef, x.PagForToNoRef.
     public partial class Monedas
     {
@@ -142,6 +148,13 @@ namespace Lansazo.DataAccess
     public partial class Cuentas_NoRef
     {
         public static Cuentas Create() => new Cuentas();
+    }
+
+    // LansazoServiceRest.svc.cs: Clientes_Prospectos.CreateClientes(0), a new prospect (its key as given) to fill from
+    // the client's copy.
+    public partial class Clientes_Prospectos
+    {
+        public static Clientes_Prospectos CreateClientes(int idProspecto) => new Clientes_Prospectos { IdProspecto = idProspecto };
     }
 
     // LansazoServiceRest.2.cs, .24.cs: X x = X.Create(), a new row to fill from the client's copy.

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using Lansazo.DataAccess;
+using System.ServiceModel.Configuration;
+using System.ServiceModel.Web;
+using System.Collections;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
+    public partial interface IZS_ConciliacionBancaria
+    {
+        [OperationContract]
+        int ConciliacionConfiSaveChanges(ConciliacionBanc_Configuracion confi);
+    }
+}
