@@ -66,6 +66,24 @@ namespace Lansazo.WcfService
         bool ActivosContabDelete(VActivos_FijosContables contab);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_CREATE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_UPDATE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_DELETE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosAgrupFillCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

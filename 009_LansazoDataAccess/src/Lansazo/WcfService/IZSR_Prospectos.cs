@@ -198,6 +198,12 @@ namespace Lansazo.WcfService
         ModificacionUI ProspectosSaveChanges_DELETE(Clientes_Prospectos_NoRef prospecto);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ProspectosFind?todos={todos}&nombre={nombre}&ciudad={ciudad}&idEstado={idEstado}&idVendedor={idVendedor}&idUsuario={idUsuario}&fechaini={fechaini}&fechafin={fechafin}&EsSinseg={EsSinseg}&fechaIniSeg={fechaIniSeg}&fechaFinSeg={fechaFinSeg}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Tuple<Clientes_Prospectos_NoRef, DateTime?>> ProspectosFind(bool todos, string nombre, string ciudad, string idEstado, string idVendedor, string idUsuario, string fechaini, string fechafin, string EsSinseg, string fechaIniSeg, string fechaFinSeg);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ProspectosGet?ids={ids}&idUsuario={idUsuario}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_VCrucesTodosDocs
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "VCruces_TodosDocsFind?todos={todos}&idCliente={idCliente}&idDocumento={idDocumento}&excluir={excluir}&idEncab={idEncab}&idCentroC={idCentroC}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VCruces_TodosDocs_NoRef> VCruces_TodosDocsFind(bool todos, string idCliente, string idDocumento, string excluir, string idEncab, string idCentroC);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "InsertarCruce", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
