@@ -366,6 +366,7 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaHKA(string idEncabs);
+
         /// <summary>
         /// Actualiza los estados de un docuento por su ID
         /// </summary>

@@ -112,23 +112,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool PlantillasDetInsertar(int idPlantillaNuevo, int idPlantillaBase);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "PlantillaUpdate", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det_NoRef> controls);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ExportarPlantilla?idPlantilla={idPlantilla}&idDoc={idDoc}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        System.IO.MemoryStream ExportarPlantilla(int idPlantilla, int idDoc);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "ImportarPlantilla", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        bool ImportarPlantilla(DataSet ds);
     }
 }

@@ -11,42 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Tareas
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UpdateAlertResolFactuPorNumeracion?CurrentUser={CurrentUser}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool UpdateAlertResolFactuPorNumeracion(int CurrentUser);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "UsuariosTareasGet?idU={idU}&idT={idT}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<TareasUsuario_Result_NoRef> UsuariosTareasGet(int idU, string idT = null);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "RecordatorioTareasUsuario?idU={idU}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Usuarios_Tareas RecordatorioTareasUsuario(int idU);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "TareasByTiposGet?idGenerico={idGenerico}&tipos={tipos}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Usuarios_Tareas_NoRef> TareasByTiposGet(string idGenerico, string tipos);
-
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "UsuariosTareasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int UsuariosTareasSaveChanges_CREATE(Usuarios_Tareas_NoRef tareas);
-
-        [OperationContract]
-        [WebInvoke(Method = "PUT", UriTemplate = "UsuariosTareasSaveChanges", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        int UsuariosTareasSaveChanges_UPDATE(Usuarios_Tareas_NoRef tareas);
-
-        [OperationContract]
         [WebInvoke(Method = "DELETE", UriTemplate = "UsuariosTareasSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their wrappers (issue 18's REST parts named on their Remove lines) or the Common back ends they call need a member that nothing tells (no caller shows its result, no entity, table or neighbour bears it), or another version's columns that no model row holds; the WcfService csproj names each.
+    public partial interface IZSR_ActivosFijos
+    {
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetProyeccionesActivosPend?IdActivos={IdActivos}&Fecha={Fecha}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetProyeccionesActivosPend_Result_NoRef> GetProyeccionesActivosPend(string IdActivos, string Fecha);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosAgrupados?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetActivosFijosAgrup_Result_NoRef> GetActivosFijosAgrupados(string fecha, string idActivo, string cuentas, bool esAgrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosDet?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetActivosFijosDet_Result_NoRef> GetActivosFijosDet(string fecha, string idActivo, string cuentas, bool esAgrup);
+    }
+}

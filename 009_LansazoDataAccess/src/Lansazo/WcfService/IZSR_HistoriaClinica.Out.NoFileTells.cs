@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Lansazo.DataAccess;
+
+namespace Lansazo.WcfService
+{
+    // Out of the build: their wrappers (issue 18's REST parts named on their Remove lines) or the Common back ends they call need a member that nothing tells (no caller shows its result, no entity, table or neighbour bears it), or another version's columns that no model row holds; the WcfService csproj names each.
+    public partial interface IZSR_HistoriaClinica
+    {
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "HistoriaClinicaReportes", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Clientes_Historia_Clinica> HistoriaClinicaReportes(DateTime fechaini, DateTime FechaFin, int tipo, object valor, string[] Mpubli);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetHistClinControlPaciente?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<HistClinControlPaciente_Result_NoRef> GetHistClinControlPaciente(DateTime fechaInicial, DateTime fechaFinal);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetHistClinControlEvolucion?agendigCita={agendigCita}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<HistClinEvolucion_Result_NoRef> GetHistClinControlEvolucion(string agendigCita);
+    }
+}
