@@ -2,58 +2,52 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
+    // The document links (cruces), stock at a date and the print templates of the REST service.
+    // The wrappers of this file reached the rows through entity accessors of another version
+    // (X.GetEFEntity(Constants.EFConStringAdminDevs, name).Insertar/Actualizar/Borrar/Buscar, Cc.saveChangesCre,
+    // EFEntorno) that no file holds; here they join the back ends SOAP uses (Common.96 to .99), which do the same
+    // reads and saves on the model: the row is copied from its client copy, marked as the operation says
+    // (added, modified, deleted) and saved by Common.
     public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Synchronization
     {
-        /// <summary>
-        /// Cc.saveChangesCre converts the DTO and applies the callback. Any exception is logged
-        /// with the method name and stack trace and returns Constants.sqlBooleanFALSE, so callers
-        /// cannot tell a failure from a false result.
-        /// </summary>
-        public bool MovCrucesSaveChanges_CREATE(Encabezados_Mov_Cruces_NoRef cruc)
+        // Copies the link from its client copy, marks it and saves it through Common.MovCrucesSaveChanges. The link is
+        // keyed by its two movements (IdEncabMov1, IdEncabMov2): the six fields the other version keyed it by (document,
+        // number and prefix of each side) are not columns of this model. Any failure is logged and answers false, the
+        // same as a save that wrote no row.
+        private bool SaveMovCruce(Encabezados_Mov_Cruces_NoRef cruc, Action<Encabezados_Mov_Cruces> mark)
         {
             try
             {
-                return Cc.saveChangesCre<Encabezados_Mov_Cruces, Encabezados_Mov_Cruces_NoRef>(cruc, (c) => Encabezados_Mov_Cruces.GetEFEntity(Constants.EFConStringAdminDevs, "MovCrucesSaveChanges").Insertar(c));
+                Encabezados_Mov_Cruces entity = NoRefCopy.CopyProperties(cruc, new Encabezados_Mov_Cruces());
+                mark(entity);
+                return new Common().MovCrucesSaveChanges(entity);
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
+                ZLogger.WriteException(ex);
+                return false;
             }
+        }
+
+        public bool MovCrucesSaveChanges_CREATE(Encabezados_Mov_Cruces_NoRef cruc)
+        {
+            return SaveMovCruce(cruc, c => c.MarkAsAdded());
         }
 
         public bool MovCrucesSaveChanges_UPDATE(Encabezados_Mov_Cruces_NoRef cruc)
         {
-            try
-            {
-                // The six fields passed here identify the existing link: the document, its number
-                // and prefix, plus the linked document's id, number and prefix. The values come
-                // from the incoming object, so these fields must keep their stored values.
-                return Cc.saveChangesCre<Encabezados_Mov_Cruces, Encabezados_Mov_Cruces_NoRef>(cruc, (c) => Encabezados_Mov_Cruces.GetEFEntity(Constants.EFConStringAdminDevs, "MovCrucesSaveChanges").Actualizar(c.IdDocumento,c.NumDoc,c.IdPrefijo,c.IdDocumentoCruz,c.NumDocCruz, c.PrefijoCruz,c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
-            }
+            return SaveMovCruce(cruc, c => c.MarkAsModified());
         }
 
         public bool MovCrucesSaveChanges_DELETE(Encabezados_Mov_Cruces_NoRef cruc)
         {
-            try
-            {
-                // A delete is keyed only by the six link fields; other fields of cruc are not used
-                // by Borrar.
-                return Cc.saveChangesCre<Encabezados_Mov_Cruces, Encabezados_Mov_Cruces_NoRef>(cruc, (c) => Encabezados_Mov_Cruces.GetEFEntity(Constants.EFConStringAdminDevs, "MovCrucesSaveChanges").Borrar(c.IdDocumento, c.NumDoc, c.IdPrefijo, c.IdDocumentoCruz, c.NumDocCruz, c.PrefijoCruz));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
-            }
+            // A delete is keyed only by the link's two movements; the other fields of cruc are not used.
+            return SaveMovCruce(cruc, c => c.MarkAsDeleted());
         }
 
         public double GetExistenciasPorProducto(string fechaCorte, int idInventario, string idLote, string serial, int idBodega, int idEncabMov, string tipo)
@@ -61,33 +55,36 @@ namespace Lansazo.WcfService
             try
             {
                 // A blank idLote is sent as a null lot, so the lookup is not limited to one lot;
-                // any other text must parse as an int, and a non-numeric lot throws and returns
-                // Constants.sqlDoubleERROR instead of a stock figure. Callers must check for that
-                // value before treating the result as a quantity.
-                return EFEntorno.GetEFEntity(Constants.EFConStringAdminDevs, "GetExistenciasPorProducto")
-                    .GetExistenciasPorProducto(fechaCorte, idInventario, string.IsNullOrWhiteSpace(idLote) ? (int?)null : int.Parse(idLote) , serial, idBodega, idEncabMov, tipo);
+                // any other text must parse as an int, and a non-numeric lot throws, is logged and
+                // answers 0, as the SOAP operation does on failure.
+                return new Common().GetExistenciasPorProducto(fechaCorte, idInventario,
+                    string.IsNullOrWhiteSpace(idLote) ? (int?)null : int.Parse(idLote), serial, idBodega, idEncabMov, tipo);
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlDoubleERROR;
+                ZLogger.WriteException(ex);
+                return 0;
             }
+        }
+
+        // ids joined by Constantes.SEPARADOR_IDS ("t"), e.g. "3t17t42" becomes [3, 17, 42]; blank or whitespace gives null.
+        // A non-numeric piece, or a doubled or trailing 't' that leaves an empty piece, makes int.Parse throw.
+        private static List<int> ParseIdsT(string ids)
+        {
+            return string.IsNullOrWhiteSpace(ids) ? null : ids.Split(char.Parse(Constantes.SEPARADOR_IDS)).Select(int.Parse).ToList();
         }
 
         public IEnumerable<VCruces_Origen_NoRef> VCrucesOrigenGet(string idMovs)
         {
             try
             {
-                // idMovs is a list of integer ids joined by the letter 't', e.g. "3t17t42" becomes
-                // [3, 17, 42]; blank or whitespace passes null to Buscar instead of an empty list.
-                // A non-numeric piece, or a doubled or trailing 't' that leaves an empty piece,
-                // makes int.Parse throw, so the caller gets null rather than a partial list.
-                return VCruces_Origen.GetEFEntity(Constants.EFConStringAdminDevs, "VCrucesOrigenGet")
-                    .Buscar(string.IsNullOrWhiteSpace(idMovs)?null : idMovs.Split('t').Select(int.Parse).ToList()).Select(c => (VCruces_Origen_NoRef)c);
+                // A malformed id list throws, so the caller gets null rather than a partial list.
+                // ToList runs the query here, inside the try.
+                return new Common().VCrucesOrigenGet(ParseIdsT(idMovs)).Select(c => (VCruces_Origen_NoRef)c).ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -97,14 +94,13 @@ namespace Lansazo.WcfService
             try
             {
                 // A blank NumDoc means no document-number filter; non-numeric text throws and the
-                // method returns null. The ToList runs the query here, inside the try, so query
-                // errors are logged here instead of reaching the caller.
-                return GetDocsSinCruzar_Result.GetEFEntity(Constants.EFConStringAdminDevs, "GetDocsSinCruzar")
-                    .Buscar(docs, string.IsNullOrWhiteSpace(NumDoc) ? null : (int?)int.Parse(NumDoc), fechaCorte, esCruzado).Select(c => (GetDocsSinCruzar_Result_NoRef)c).ToList();
+                // method returns null.
+                return new Common().GetDocsSinCruzar(docs, string.IsNullOrWhiteSpace(NumDoc) ? null : (int?)int.Parse(NumDoc), fechaCorte, esCruzado)
+                    .Select(c => (GetDocsSinCruzar_Result_NoRef)c).ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -113,12 +109,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PlantillasUI.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasDocsFillsCombos")
-                    .Buscar(idDocumento, control);
+                return new Common().PlantillasDocsFillsCombos(idDocumento, control)?.ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -127,12 +122,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return PlantillasUI.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasDocsFillsCombosByTipo")
-                    .BuscarByTipo(IdTipoPlantilla);
+                return new Common().PlantillasDocsFillsCombosByTipo(IdTipoPlantilla)?.ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -141,12 +135,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CombosUI.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasFillsCombos")
-                    .BuscarCombos();
+                return new Common().PlantillasFillsCombos()?.ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -158,12 +151,11 @@ namespace Lansazo.WcfService
                 // idDocumentos uses the same 't'-separated id format as VCrucesOrigenGet, e.g.
                 // "5t9" gives [5, 9]; blank sends null, and a malformed piece throws and the
                 // method returns null.
-                return CombosUI.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasFillsCombosByIdDocumento")
-                    .BuscarCombosByIdDocumento(traerdelSistema,string.IsNullOrWhiteSpace(idDocumentos) ? null : idDocumentos.Split('t').Select(int.Parse).ToArray());
+                return new Common().PlantillasFillsCombosByIdDocumento(traerdelSistema, ParseIdsT(idDocumentos)?.ToArray())?.ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -172,12 +164,11 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return CombosUI.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasFillsCombosByTipoPlant")
-                    .BuscarCombosByTipoPlant(tipoPlant);
+                return new Common().PlantillasFillsCombosByTipoPlant(tipoPlant)?.ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
@@ -186,230 +177,119 @@ namespace Lansazo.WcfService
         {
             try
             {
-                // The Select is lazy and there is no ToList, so the query and the casts run only
-                // when the caller enumerates the result, after this try has returned; errors at
-                // that point are not caught or logged here.
-                return VPlantillasDet.GetEFEntity(Constants.EFConStringAdminDevs, "VPlantillasGet")
-                    .Buscar(idPlantilla).Select(c => (VPlantillasDet_NoRef)c);
+                // ToList runs the query and the copies here, so their errors are caught and logged.
+                return new Common().VPlantillasGet(idPlantilla).Select(c => (VPlantillasDet_NoRef)c).ToList();
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
+                ZLogger.WriteException(ex);
                 return null;
             }
         }
 
         /// <summary>
-        /// Each incoming row is copied to a new entity and passed to action before it is added, so
-        /// the insert, update or delete queued by action happens before the whole batch is saved
-        /// through one Common context. An empty list still calls PlantillasImpresionesDocsDetSave
-        /// with no entities. A null list throws on the foreach; any failure is logged without the
-        /// method name or stack trace and returns false, so the public wrappers' own catch blocks
-        /// do not see it.
+        /// Each incoming row is copied to a new entity and marked by mark, and the whole batch is saved
+        /// through one Common.PlantillaSaveChanges call, so the rows succeed or fail together. A null list throws
+        /// on the foreach; any failure is logged and returns false.
         /// </summary>
-        private bool SavePlantillaDetsWithCallback(List<PlantillasImpresionesDocs_Det_NoRef> controls, Action<PlantillasImpresionesDocs_Det> action)
+        private bool SavePlantillaDetsWithCallback(List<PlantillasImpresionesDocs_Det_NoRef> controls, Action<PlantillasImpresionesDocs_Det> mark)
         {
             try
             {
-                Common context = new Common(true);
                 List<PlantillasImpresionesDocs_Det> entities = new List<PlantillasImpresionesDocs_Det>();
                 foreach (PlantillasImpresionesDocs_Det_NoRef control in controls)
                 {
-                    PlantillasImpresionesDocs_Det entity = new PlantillasImpresionesDocs_Det();
-                    control.CopyTo(entity);
-                    action(entity);
+                    PlantillasImpresionesDocs_Det entity = NoRefCopy.CopyProperties(control, new PlantillasImpresionesDocs_Det());
+                    mark(entity);
                     entities.Add(entity);
                 }
-                // The batch is saved only after every row has been through action; an exception
+                // The batch is saved only after every row has been marked; an exception
                 // partway through skips this save.
-                return context.PlantillasImpresionesDocsDetSave(entities);
+                return new Common().PlantillaSaveChanges(entities);
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Cc.exceptionParse(ex));
+                ZLogger.WriteException(ex);
                 return false;
             }
         }
 
         public bool PlantillaSaveChanges_CREATE(List<PlantillasImpresionesDocs_Det_NoRef> controls)
         {
-            try
-            {
-                // The same callback runs once per row inside SavePlantillaDetsWithCallback, and
-                // GetEFEntity is called anew for each row.
-                return SavePlantillaDetsWithCallback(controls, (c) => PlantillasImpresionesDocs_Det.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaSaveChanges").InsertarMany(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
-            }
+            return SavePlantillaDetsWithCallback(controls, c => c.MarkAsAdded());
         }
 
         public bool PlantillaSaveChanges_UPDATE(List<PlantillasImpresionesDocs_Det_NoRef> controls)
         {
-            try
-            {
-                return SavePlantillaDetsWithCallback(controls, (c) => PlantillasImpresionesDocs_Det.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaSaveChanges").ActualizarMany(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
-            }
+            return SavePlantillaDetsWithCallback(controls, c => c.MarkAsModified());
         }
 
         public bool PlantillaSaveChanges_DELETE(List<PlantillasImpresionesDocs_Det_NoRef> controls)
         {
-            try
-            {
-                return SavePlantillaDetsWithCallback(controls, (c) => PlantillasImpresionesDocs_Det.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaSaveChanges").BorrarMany(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
-            }
+            return SavePlantillaDetsWithCallback(controls, c => c.MarkAsDeleted());
         }
 
         /// <summary>
-        /// Copies the DTO, applies action, then inserts through Common and returns what
-        /// PlantillasImpresionesDocsInsert returns. Any exception is logged and gives -1, so the
-        /// public callers return -1 on failure, not the 0 of their own catch blocks, which only
-        /// runs if this method itself throws.
+        /// Copies the template from its client copy, marks it and saves it through save (Common.PlantillaNombreSaveChanges
+        /// or Common.PlantillaOrdenarPorMovSaveChanges), which answer the template's id, or 0 when no row was written. Any
+        /// exception is logged and gives -1, so a failure can be told from a save that wrote nothing.
         /// </summary>
-        private int SavePlantillaDocs(PlantillasImpresionesDocs_NoRef plantilla, Action<PlantillasImpresionesDocs> action)
+        private int SavePlantillaDocs(PlantillasImpresionesDocs_NoRef plantilla, Action<PlantillasImpresionesDocs> mark, Func<Common, PlantillasImpresionesDocs, int> save)
         {
-            int result;
             try
             {
-                PlantillasImpresionesDocs entity = new PlantillasImpresionesDocs();
-                plantilla.CopyTo(entity);
-                action(entity);
-                // This always inserts, even when action is an Actualizar or Borrar call, so the
-                // UPDATE and DELETE wrappers also end in this insert.
-                result = new Common(true).PlantillasImpresionesDocsInsert(entity);
+                PlantillasImpresionesDocs entity = NoRefCopy.CopyProperties(plantilla, new PlantillasImpresionesDocs());
+                mark(entity);
+                return save(new Common(), entity);
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Cc.exceptionParse(ex));
-                result = -1;
+                ZLogger.WriteException(ex);
+                return -1;
             }
-            return result;
         }
 
         public int PlantillaNombreSaveChanges_CREATE(PlantillasImpresionesDocs_NoRef plantilla)
         {
-            try
-            {
-                return SavePlantillaDocs(plantilla, (c) => PlantillasImpresionesDocs.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaNombreSaveChanges").Insertar(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return 0;
-            }
+            return SavePlantillaDocs(plantilla, c => c.MarkAsAdded(), (co, p) => co.PlantillaNombreSaveChanges(p));
         }
 
         public int PlantillaNombreSaveChanges_UPDATE(PlantillasImpresionesDocs_NoRef plantilla)
         {
-            try
-            {
-                return SavePlantillaDocs(plantilla, (c) => PlantillasImpresionesDocs.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaNombreSaveChanges").Actualizar(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return 0;
-            }
+            return SavePlantillaDocs(plantilla, c => c.MarkAsModified(), (co, p) => co.PlantillaNombreSaveChanges(p));
         }
 
         public int PlantillaNombreSaveChanges_DELETE(PlantillasImpresionesDocs_NoRef plantilla)
         {
-            try
-            {
-                return SavePlantillaDocs(plantilla, (c) => PlantillasImpresionesDocs.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaNombreSaveChanges").Borrar(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return 0;
-            }
-        }
-
-        /// <summary>
-        /// Same shape as SavePlantillaDocs, but it always ends in PlantillasImpresionesDocsUpdate,
-        /// whatever action does. Failures give -1, as there.
-        /// </summary>
-        private int SavePlantillaDocsByName(PlantillasImpresionesDocs_NoRef plantilla, Action<PlantillasImpresionesDocs> action)
-        {
-            int result;
-            try
-            {
-                PlantillasImpresionesDocs entity = new PlantillasImpresionesDocs();
-                plantilla.CopyTo(entity);
-                action(entity);
-                result = new Common(true).PlantillasImpresionesDocsUpdate(entity);
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Cc.exceptionParse(ex));
-                result = -1;
-            }
-            return result;
+            return SavePlantillaDocs(plantilla, c => c.MarkAsDeleted(), (co, p) => co.PlantillaNombreSaveChanges(p));
         }
 
         public int PlantillaOrdenarPorMovSaveChanges_CREATE(PlantillasImpresionesDocs_NoRef plantilla)
         {
-            try
-            {
-                return SavePlantillaDocsByName(plantilla, (c) => PlantillasImpresionesDocs.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaOrdenarPorMovSaveChanges").Insertar(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return 0;
-            }
+            return SavePlantillaDocs(plantilla, c => c.MarkAsAdded(), (co, p) => co.PlantillaOrdenarPorMovSaveChanges(p));
         }
 
         public int PlantillaOrdenarPorMovSaveChanges_UPDATE(PlantillasImpresionesDocs_NoRef plantilla)
         {
-            try
-            {
-                return SavePlantillaDocsByName(plantilla, (c) => PlantillasImpresionesDocs.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaOrdenarPorMovSaveChanges").Actualizar(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return 0;
-            }
+            return SavePlantillaDocs(plantilla, c => c.MarkAsModified(), (co, p) => co.PlantillaOrdenarPorMovSaveChanges(p));
         }
 
         public int PlantillaOrdenarPorMovSaveChanges_DELETE(PlantillasImpresionesDocs_NoRef plantilla)
         {
-            try
-            {
-                return SavePlantillaDocsByName(plantilla, (c) => PlantillasImpresionesDocs.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillaOrdenarPorMovSaveChanges").Borrar(c));
-            }
-            catch (Exception ex)
-            {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return 0;
-            }
+            return SavePlantillaDocs(plantilla, c => c.MarkAsDeleted(), (co, p) => co.PlantillaOrdenarPorMovSaveChanges(p));
         }
 
         public bool PlantillasDeleteALL(int idPlantilla)
         {
             try
             {
-                // Deletes by template id through EFEntorno; failures return
-                // Constants.sqlBooleanFALSE, the same as a false result.
-                return EFEntorno.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasDeleteALL").PlantillasDeleteALL(idPlantilla) ;
+                // Deletes the template's rows by its id; failures return false, the same as a false result.
+                return new Common().PlantillasDeleteALL(idPlantilla);
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
+                ZLogger.WriteException(ex);
+                return false;
             }
         }
 
@@ -419,13 +299,12 @@ namespace Lansazo.WcfService
             {
                 // idPlantillaNuevo comes first and idPlantillaBase second; swapping them would
                 // copy in the wrong direction.
-                return EFEntorno.GetEFEntity(Constants.EFConStringAdminDevs, "PlantillasDetInsertar")
-                    .PlantillasDetInsertar(idPlantillaNuevo, idPlantillaBase);
+                return new Common().PlantillasDetInsertar(idPlantillaNuevo, idPlantillaBase);
             }
             catch (Exception ex)
             {
-                Log.guardarLog(Constants.log_methodNamePropiedad + Cc.exceptionParse(ex) + "\r\n" + Constants.log_stackTracePropiedad + ex.StackTrace);
-                return Constants.sqlBooleanFALSE;
+                ZLogger.WriteException(ex);
+                return false;
             }
         }
     }

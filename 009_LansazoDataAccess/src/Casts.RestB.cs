@@ -136,4 +136,19 @@ namespace Lansazo.DataAccess
     {
         public static explicit operator Clientes_Historia_Clinica_Diagnostico_NoRef(Clientes_Historia_Clinica_Diagnostico source) => NoRefCopy.CopyProperties(source, new Clientes_Historia_Clinica_Diagnostico_NoRef());
     }
+
+    public partial class VCruces_Origen_NoRef
+    {
+        public static explicit operator VCruces_Origen_NoRef(VCruces_Origen source) => NoRefCopy.CopyProperties(source, new VCruces_Origen_NoRef());
+    }
+
+    public partial class GetDocsSinCruzar_Result_NoRef
+    {
+        public static explicit operator GetDocsSinCruzar_Result_NoRef(GetDocsSinCruzar_Result source) => NoRefCopy.CopyProperties(source, new GetDocsSinCruzar_Result_NoRef());
+    }
+
+    public partial class VPlantillasDet_NoRef
+    {
+        public static explicit operator VPlantillasDet_NoRef(VPlantillasDet source) => NoRefCopy.CopyProperties(source, new VPlantillasDet_NoRef());
+    }
 }

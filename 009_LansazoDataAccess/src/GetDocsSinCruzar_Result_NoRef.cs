@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// and with unconditional setters. A member added to one class has to be added to the other or
     /// copies between them lose it.
     /// </summary>
-    public class GetDocsSinCruzar_Result_NoRef
+    public partial class GetDocsSinCruzar_Result_NoRef
     {
         private int _IdEncab;
         public int IdEncab

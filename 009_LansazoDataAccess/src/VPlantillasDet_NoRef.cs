@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// over its own field, so no validation, defaults or cross-field rules are applied here and
     /// callers must check values themselves.
     /// </summary>
-    public class VPlantillasDet_NoRef
+    public partial class VPlantillasDet_NoRef
     {
         /// <summary>
         /// Leaves every field at its language default: ints 0, nullable members null, strings and

@@ -29,5 +29,23 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<VEncabezadosCont_Det_NoRef> EncabezadosContFind(bool todos, string cuentas, string clientes, string cbancos, string ccostos, string documentos, string deducible, string rangoini, string rangofin, string fechaini, string fechafin);
 
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MovCrucesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool MovCrucesSaveChanges_CREATE(Encabezados_Mov_Cruces_NoRef cruc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MovCrucesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool MovCrucesSaveChanges_UPDATE(Encabezados_Mov_Cruces_NoRef cruc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MovCrucesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool MovCrucesSaveChanges_DELETE(Encabezados_Mov_Cruces_NoRef cruc);
+
     }
 }
