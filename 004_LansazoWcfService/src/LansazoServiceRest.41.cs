@@ -3,231 +3,127 @@ using System.Collections.Generic;
 using System.Linq;
 using Lansazo.General;
 using Lansazo.DataAccess;
-using Newtonsoft.Json;
-using System.IO;
-using System.Data.SqlClient;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.Entity;
-using System.Data.Entity.Core.Objects;
-using System.Web;
 
 namespace Lansazo.WcfService
 {
+    // Session balances, clients' appointments and the interfaces' keys of the REST service. The wrappers of this file
+    // reached the rows through data classes of another version (new Sesiones_Saldos(QueryString, true),
+    // new Agendas(QueryString).Save_Cita_Cliente/Delete_Cita_Cliente, new Interfaces_LLaves(QueryString).Save_Interface_Llaves...)
+    // and chose the operation by the state the client copy reported (FinalizeState(true) into CrudActions); no file holds
+    // them, nor tells how a client copy carries a state. Here they join the back ends SOAP uses (Common.12.svc, .13.svc,
+    // .14.svc), and the operation is the one the endpoint names: the row is copied from its client copy (MapModel) and
+    // marked added, modified or deleted. CalcularSesion and InterfaceRestringidoPorLLave stay out in
+    // LansazoServiceRest.41.Out.cs, since their back ends do.
     public partial class LansazoServiceRest : ILansazoServiceRest
     {
         #region SESIONES SALDOS
+        // Ids joined by commas; an empty text gives an empty list, which matches nothing (Common filters with Contains).
+        // A non-numeric piece throws and the answer is null.
+        private static int[] ParseIdsComma(string ids)
+        {
+            return string.IsNullOrEmpty(ids) ? new int[0] : ids.Split(',').Select(int.Parse).ToArray();
+        }
+
         public List<EntidadBaseUI> SesionesSaldosFillCombos(string idclientes, string idInventarios)
         {
             try
             {
-                return new Sesiones_Saldos(QueryString, true).SesionesSaldosFillCombos(idclientes.Length == 0 ? null : idclientes.Split(',').Select(int.Parse).ToArray(),
-                    idInventarios.Length == 0 ? null : idInventarios.Split(',').Select(int.Parse).ToArray());
+                return new Common().SesionesSaldosFillCombos(ParseIdsComma(idclientes), ParseIdsComma(idInventarios));
             }
             catch (Exception ex)
             {
                 AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
                 return null;
-            }
-        }
-
-        /// <summary>
-        /// The keys of IdEncabMovs are ids and the values are per-id flags. Both are passed through
-        /// unchanged together with idTarea.
-        /// </summary>
-        public bool CalcularSesion(Dictionary<int, bool> IdEncabMovs, int idTarea)
-        {
-            try
-            {
-                return new Common().CalcularSesion(IdEncabMovs, idTarea);
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return false;
             }
         }
         #endregion
 
         #region AGENDAS
         /// <summary>
-        /// The _CREATE, _UPDATE and _DELETE entry points all call the same helper with the same
-        /// save action. The actual operation is chosen by the state the object reports from
-        /// FinalizeState, not by which endpoint was called.
+        /// Copies the appointment from its client copy, marks it as the endpoint says and saves it through
+        /// Common.CitasClientesSaveChanges: true when a row was written. Any failure is logged and answers false.
         /// </summary>
+        private bool ProcessCitaClienteChange(Citas_Clientes_NoRef co, Action<Citas_Clientes> mark)
+        {
+            try
+            {
+                Citas_Clientes cita = co.MapModel(new Citas_Clientes());
+                mark(cita);
+                return new Common().CitasClientesSaveChanges(cita);
+            }
+            catch (Exception ex)
+            {
+                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
+                return false;
+            }
+        }
+
         public bool CitasClientesSaveChanges_CREATE(Citas_Clientes_NoRef cli)
         {
-            try
-            {
-                return ProcessCitaClienteChange(cli, a =>
-                 {
-                     new Agendas(QueryString).Save_Cita_Cliente(a);
-                 });
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return false;
-            }
+            return ProcessCitaClienteChange(cli, c => c.MarkAsAdded());
         }
+
         public bool CitasClientesSaveChanges_UPDATE(Citas_Clientes_NoRef cli)
         {
-            try
-            {
-                return ProcessCitaClienteChange(cli, a =>
-                {
-                    new Agendas(QueryString).Save_Cita_Cliente(a);
-                });
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return false;
-            }
+            return ProcessCitaClienteChange(cli, c => c.MarkAsModified());
         }
+
         public bool CitasClientesSaveChanges_DELETE(Citas_Clientes_NoRef cli)
         {
-            try
-            {
-                return ProcessCitaClienteChange(cli, a =>
-                {
-                    new Agendas(QueryString).Save_Cita_Cliente(a);
-                });
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return false;
-            }
+            // The appointment is keyed by its task and client (IdTarea, IdCliente).
+            return ProcessCitaClienteChange(cli, c => c.MarkAsDeleted());
         }
-
-        /// <summary>
-        /// Builds a new entity from the transfer object and runs the operation chosen by
-        /// FinalizeState(true). Create and Update run saveChanges but leave result false, so they
-        /// return false even when the save succeeds. Only Delete returns a real outcome, taken from
-        /// Delete_Cita_Cliente. Any other state does nothing and returns false.
-        /// </summary>
-        private bool ProcessCitaClienteChange(Citas_Clientes_NoRef co, Action<Citas_Clientes> saveChanges)
-        {
-            var result = false;
-            try
-            {
-                var cita = new Citas_Clientes();
-                // Each branch fills the fresh entity before using it; without that step the entity
-                // would be saved or deleted with default values.
-                switch (co.FinalizeState(true))
-                {
-                    case CrudActions.Create:
-                        // Create fills the entity through InizializeDateTime, while Update and
-                        // Delete use MapModel.
-                        co.InizializeDateTime(cita);
-                        saveChanges(cita);
-                        break;
-                    case CrudActions.Update:
-                        co.MapModel(cita);
-                        saveChanges(cita);
-                        break;
-                    case CrudActions.Delete:
-                        co.MapModel(cita);
-                        // Delete bypasses saveChanges and calls the Agendas delete directly.
-                        result = new Agendas(QueryString).Delete_Cita_Cliente(cita);
-                        break;
-                }
-            }
-            catch (Exception ex)
-            {
-                // Exceptions are caught here, so the outer catch in the public methods only sees
-                // failures that happen before this point. This entry uses the exception message as
-                // its source and records no stack trace.
-                AppLogger.Singleton.AddLog(ex.Message, AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message);
-                result = false;
-            }
-            return result;
-        }
-        #endregion
-
-        #region CENTRO COSTOS
         #endregion
 
         #region INTERCAE LLAVES
         /// <summary>
-        /// Returns an int whose meaning depends on the operation. Create returns key.LlaveId read
-        /// after saveChanges, so it is non-zero only if the save writes the new id back into the
-        /// same instance. Update always returns 0. Delete returns the value from
-        /// Delete_Interface_Llaves. Errors and unknown states return 0.
+        /// Copies the key from its client copy, marks it and saves it through Common.InterfacesLLavesSaveChanges, which
+        /// answers the key's id (IdInterfaceDetalle, read after the save, so a new key answers its generated id), or 0
+        /// when nothing was saved. Errors are logged and answer 0.
         /// </summary>
-        private int ProcessInterfaceLlaveChange(Interfaces_Llaves_NoRef llave, Action<Interfaces_Llaves> saveChanges)
+        private int ProcessInterfaceLlaveChange(Interfaces_Llaves_NoRef llave, Action<Interfaces_Llaves> mark)
         {
-            var result = 0;
             try
             {
-                var key = new Interfaces_Llaves();
-                switch (llave.FinalizeState(true))
-                {
-                    case CrudActions.Create:
-                        llave.MapModel(key);
-                        saveChanges(key);
-                        result = key.LlaveId;
-                        break;
-                    case CrudActions.Update:
-                        llave.MapModel(key);
-                        saveChanges(key);
-                        break;
-                    case CrudActions.Delete:
-                        llave.MapModel(key);
-                        // Delete bypasses saveChanges and calls Delete_Interface_Llaves directly.
-                        result = new Interfaces_LLaves(QueryString).Delete_Interface_Llaves(key);
-                        break;
-                }
+                Interfaces_Llaves key = llave.MapModel(new Interfaces_Llaves());
+                mark(key);
+                return new Common().InterfacesLLavesSaveChanges(key);
             }
             catch (Exception ex)
             {
-                AppLogger.Singleton.AddLog(ex.Message, AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message);
-                result = 0;
+                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
+                return 0;
             }
-            return result;
         }
-        /// <summary>
-        /// The three llave endpoints pass the same save action. The operation is decided by the
-        /// object's FinalizeState, not by the endpoint name.
-        /// </summary>
+
         public int InterfacesLLavesSaveChanges_CREATE(Interfaces_Llaves_NoRef llave)
         {
-            try
-            {
-                return ProcessInterfaceLlaveChange(llave, a =>
-                {
-                    new Interfaces_LLaves(QueryString).Save_Interface_Llaves(a);
-                });
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return 0;
-            }
+            return ProcessInterfaceLlaveChange(llave, k => k.MarkAsAdded());
         }
+
         public int InterfacesLLavesSaveChanges_UPDATE(Interfaces_Llaves_NoRef llave)
         {
-            try
-            {
-                return ProcessInterfaceLlaveChange(llave, a =>
-                {
-                    new Interfaces_LLaves(QueryString).Save_Interface_Llaves(a);
-                });
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return 0;
-            }
+            return ProcessInterfaceLlaveChange(llave, k => k.MarkAsModified());
         }
+
         public int InterfacesLLavesSaveChanges_DELETE(Interfaces_Llaves_NoRef llave)
         {
+            return ProcessInterfaceLlaveChange(llave, k => k.MarkAsDeleted());
+        }
+
+        /// <summary>
+        /// Copies the key's value from its client copy and saves it through Common.InterfacesLLavesValoresSaveChanges,
+        /// which decides by itself: a value whose IdKeyValue is stored gets its Value replaced, another one is added, and
+        /// esDelete deletes it; it answers the value's id, or 0 when nothing was saved. The DELETE endpoint always
+        /// deletes (esDelete or not); CREATE and UPDATE pass the caller's esDelete on, as the three endpoints did.
+        /// Errors are logged and answer 0.
+        /// </summary>
+        private int ProcessInterfaceLlaveValorChange(Interfaces_LlavesValores_NoRef valor, bool esDelete)
+        {
             try
             {
-                return ProcessInterfaceLlaveChange(llave, a =>
-                {
-                    new Interfaces_LLaves(QueryString).Save_Interface_Llaves(a);
-                });
+                Interfaces_LlavesValores kv = valor.MapModel(new Interfaces_LlavesValores());
+                return new Common().InterfacesLLavesValoresSaveChanges(kv, esDelete);
             }
             catch (Exception ex)
             {
@@ -235,108 +131,20 @@ namespace Lansazo.WcfService
                 return 0;
             }
         }
-        /// <summary>
-        /// esDelete reaches the data layer on two paths. Create passes it directly to
-        /// Save_Interface_Llaves_Valores, and Update passes it through saveChanges, whose lambda
-        /// captures the same flag. Delete calls the overload without the flag. Create and Delete
-        /// return the save result; Update returns 0.
-        /// </summary>
-        private int ProcessInterfaceLlaveValorChange(Interfaces_LlavesValores_NoRef valor, Action<Interfaces_LlavesValores> saveChanges,bool esDelete=false)
+
+        public int InterfacesLLavesValoresSaveChanges_CREATE(Interfaces_LlavesValores_NoRef valor, bool esDelete)
         {
-            var result = 0;
-            try
-            {
-                var kv = new Interfaces_LlavesValores();
-                switch (valor.FinalizeState(true))
-                {
-                    case CrudActions.Create:
-                        valor.MapModel(kv);
-                        // Create does not use saveChanges; it saves directly so the returned value
-                        // can be kept.
-                        result = new Interfaces_LLaves(QueryString).Save_Interface_Llaves_Valores(kv, esDelete);
-                        break;
-                    case CrudActions.Update:
-                        valor.MapModel(kv);
-                        saveChanges(kv);
-                        break;
-                    case CrudActions.Delete:
-                        valor.MapModel(kv);
-                        // This call omits esDelete, so the overload's own default applies here.
-                        result = new Interfaces_LLaves(QueryString).Save_Interface_Llaves_Valores(kv);
-                        break;
-                }
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog(ex.Message, AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message);
-                result = 0;
-            }
-            return result;
+            return ProcessInterfaceLlaveValorChange(valor, esDelete);
         }
-        /// <summary>
-        /// The three valor endpoints are identical apart from their names. esDelete is passed both
-        /// to the lambda and to the helper.
-        /// </summary>
-        public int InterfacesLLavesValoresSaveChanges_CREATE(Interfaces_LlavesValores_NoRef valor,bool esDelete)
-        {
-            try
-            {
-                return ProcessInterfaceLlaveValorChange(valor, a =>
-                {
-                    new Interfaces_LLaves(QueryString).Save_Interface_Llaves_Valores(a,esDelete);
-                }, esDelete);
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return 0;
-            }
-        }
+
         public int InterfacesLLavesValoresSaveChanges_UPDATE(Interfaces_LlavesValores_NoRef valor, bool esDelete)
         {
-            try
-            {
-                return ProcessInterfaceLlaveValorChange(valor, a =>
-                {
-                    new Interfaces_LLaves(QueryString).Save_Interface_Llaves_Valores(a,esDelete);
-                }, esDelete);
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return 0;
-            }
+            return ProcessInterfaceLlaveValorChange(valor, esDelete);
         }
+
         public int InterfacesLLavesValoresSaveChanges_DELETE(Interfaces_LlavesValores_NoRef valor, bool esDelete)
         {
-            try
-            {
-                return ProcessInterfaceLlaveValorChange(valor, a =>
-                {
-                    new Interfaces_LLaves(QueryString).Save_Interface_Llaves_Valores(a,esDelete);
-                }, esDelete);
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return 0;
-            }
-        }
-        /// <summary>
-        /// The stream, text and interface id are passed through unchanged. Reading or disposing the
-        /// stream is left to the Interfaces_LLaves call.
-        /// </summary>
-        public string[] InterfaceRestringidoPorLLave(MemoryStream streamOjb, string txtobj, int idInterface)
-        {
-            try
-            {
-                return new Common().InterfaceRestringidoPorLLave(streamOjb, txtobj, idInterface);
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return null;
-            }
+            return ProcessInterfaceLlaveValorChange(valor, true);
         }
         #endregion
     }

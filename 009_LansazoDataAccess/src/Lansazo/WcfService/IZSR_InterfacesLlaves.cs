@@ -24,6 +24,42 @@ namespace Lansazo.WcfService
         IEnumerable<Interfaces_Llaves_NoRef> Interfaces_LlavesGet(int idInterface);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "InterfacesLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int InterfacesLLavesSaveChanges_CREATE(Interfaces_Llaves_NoRef llave);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "InterfacesLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int InterfacesLLavesSaveChanges_UPDATE(Interfaces_Llaves_NoRef llave);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "InterfacesLLavesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int InterfacesLLavesSaveChanges_DELETE(Interfaces_Llaves_NoRef llave);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "InterfacesLLavesValoresSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int InterfacesLLavesValoresSaveChanges_CREATE(Interfaces_LlavesValores_NoRef valor, bool esDelete);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "InterfacesLLavesValoresSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int InterfacesLLavesValoresSaveChanges_UPDATE(Interfaces_LlavesValores_NoRef valor, bool esDelete);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "InterfacesLLavesValoresSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int InterfacesLLavesValoresSaveChanges_DELETE(Interfaces_LlavesValores_NoRef valor, bool esDelete);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "Interfaces_LlavesValoresGet?idKey={idKey}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -30,6 +30,30 @@ namespace Lansazo.WcfService
         List<EntidadBaseUI> SesionesSaldosFillCombosByCli(int idcliente, string idInventarios);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "SesionesSaldosFillCombos?idclientes={idclientes}&idInventarios={idInventarios}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<EntidadBaseUI> SesionesSaldosFillCombos(string idclientes, string idInventarios);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "CitasClientesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool CitasClientesSaveChanges_CREATE(Citas_Clientes_NoRef cli);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "CitasClientesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool CitasClientesSaveChanges_UPDATE(Citas_Clientes_NoRef cli);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "CitasClientesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool CitasClientesSaveChanges_DELETE(Citas_Clientes_NoRef cli);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetTareasCitas?idCliente={idCliente}&idEjecutor={idEjecutor}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
