@@ -14,55 +14,6 @@ namespace Lansazo.WcfService
     {
         #region NOMINA ELECTRONICA
 
-        public IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombos(string idsDetalleRel)
-        {
-            try
-            {
-                // Adjustment concepts are picked by label text, so renaming a concept so it no
-                // longer contains "DIAS TRABAJADOS ", "INCAPACIDAD " or "LICENCIAS" silently drops
-                // it from this list. The trailing spaces in the first two are part of the match.
-                int[] array = (from p in ConceptosNominaElectronicaFillCombos()
-                               where p.Display_member.Contains("DIAS TRABAJADOS ") || p.Display_member.Contains("INCAPACIDAD ") || p.Display_member.Contains("LICENCIAS")
-                               select p.Value_member).ToArray<int>();
-                string ids = idsDetalleRel;
-                bool flag = string.IsNullOrEmpty(ids);
-                // Ids arrive as one string joined by 'T', e.g. "12T40T7" becomes [12, 40, 7]. An
-                // empty or null string means no filter and is passed on as null. A non-numeric
-                // piece or an empty piece from "12TT7" makes int.Parse throw, which lands in the
-                // catch and returns null.
-                int[] idsRelacionados = flag ? null : (from x in ids.Split(new char[]
-                {
-                    'T'
-                })
-                                                       select int.Parse(x)).ToArray<int>();
-                return new NominaElectronicaDAO().NomElectronicaAjusteFillCombos(array, idsRelacionados);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombosById(int idCliente, int idEmpresa)
-        {
-            try
-            {
-                // Uses the same label-based selection of adjustment concepts as
-                // NomElectronicaAjusteFillCombos; both filters must be changed together to stay in
-                // step.
-                int[] idsConceptosAjustesPlanos = (from p in ConceptosNominaElectronicaFillCombos()
-                                                   where p.Display_member.Contains("DIAS TRABAJADOS ") || p.Display_member.Contains("INCAPACIDAD ") || p.Display_member.Contains("LICENCIAS")
-                                                   select p.Value_member).ToArray<int>();
-                return new NominaElectronicaDAO().NomElectronicaAjusteFillCombosById(idCliente, idEmpresa, idsConceptosAjustesPlanos);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
         public IEnumerable<VNomina_NE_Detalles_NoRef> NomElectronicaVDetallesGet(string ids, string idNomina)
         {
             try
@@ -75,7 +26,7 @@ namespace Lansazo.WcfService
                 // An empty idNomina means no payroll filter (null); otherwise it must parse as an
                 // integer or the call returns null. The projection is lazy, so conversion runs
                 // only when the caller enumerates, and errors raised then escape this catch.
-                return new Common().NomElectronicaVDetallesGet(numArray, string.IsNullOrEmpty(idNomina) ? new int?() : new int?(int.Parse(idNomina))).Select(detalle => detalle.ConvertToNoRef());
+                return new Common().NomElectronicaVDetallesGet(numArray, string.IsNullOrEmpty(idNomina) ? new int?() : new int?(int.Parse(idNomina))).Select(detalle => detalle.ConvertToNoRef()).ToList();
             }
             catch (Exception exc)
             {
@@ -84,53 +35,24 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Shared body for the create, update and delete endpoints. The caller's delegate stamps
-        // the operation onto the converted entity before the switch reads it, so the operation
-        // field sent by the client is overridden. Any failure is logged and reported as null,
-        // never thrown.
-        private ModificacionUI ExecuteNominaDetalleChange(Nomina_NE_Detalles_NoRef detalle, Action<Nomina_NE_Detalles> CD_VD)
+        // Shared body for the create, update and delete endpoints: the detail is copied from its client copy
+        // (ConvertToBase), marked as the endpoint says and saved through Common.NomElectronicaDetallesSaveChanges, the
+        // back end SOAP uses, which answers the payroll header's ModificacionUI (empty when nothing was saved). The data
+        // class of another version (NominaElectronicaDAO, the operation stamped on Nomina_NE_Detalles.Operacion as
+        // OPERACIONES_ADO) no file holds. Any failure is logged and reported as null, never thrown.
+        private ModificacionUI ExecuteNominaDetalleChange(Nomina_NE_Detalles_NoRef detalle, Action<Nomina_NE_Detalles> mark)
         {
-            ModificacionUI modificacionUI;
             try
             {
                 Nomina_NE_Detalles detEntity = detalle.ConvertToBase();
-                // Must run before the switch; with a null delegate the operation that came in with
-                // the detail decides the path.
-                CD_VD?.Invoke(detEntity);
-
-                switch (detEntity.Operacion)
-                {
-                    case OPERACIONES_ADO.Create:
-                        modificacionUI = new NominaElectronicaDAO().CreateDetalle(detEntity);
-                        break;
-
-                    case OPERACIONES_ADO.Update:
-                        {
-                            modificacionUI = new NominaElectronicaDAO().UpdateDetalle(detEntity);
-                            break;
-                        }
-
-                    case OPERACIONES_ADO.Delete:
-                        {
-                            // Delete returns nothing from the data layer, so the reply is built
-                            // here with the entity's own id, an empty row version and Ok.
-                            new NominaElectronicaDAO().DeleteDetalle(detEntity);
-                            modificacionUI = new ModificacionUI { Id = detEntity.Id_Det, VersionRowBase64 = "", OperationResult = OPERATION_RESULTS.Ok };
-                            break;
-                        }
-
-                    default:
-                        // Any operation other than Create, Update or Delete is refused; the
-                        // exception is caught below and the caller receives null.
-                        throw new InvalidOperationException("La operación " + detEntity.Operacion.ToString() + " no es posible para el objeto Nomina_NE_Detalles.");
-                };
+                mark(detEntity);
+                return new Common().NomElectronicaDetallesSaveChanges(detEntity);
             }
             catch (Exception exc)
             {
                 LogError(exc);
-                modificacionUI = null;
+                return null;
             }
-            return modificacionUI;
         }
 
         // The outer try is a second guard; ExecuteNominaDetalleChange already catches and returns
@@ -139,7 +61,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ExecuteNominaDetalleChange(detalle, _detalle => _detalle.Operacion = OPERACIONES_ADO.Create);
+                return ExecuteNominaDetalleChange(detalle, _detalle => _detalle.MarkAsAdded());
             }
             catch (Exception exc)
             {
@@ -152,7 +74,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ExecuteNominaDetalleChange(detalle, _detalle => _detalle.Operacion = OPERACIONES_ADO.Update);
+                return ExecuteNominaDetalleChange(detalle, _detalle => _detalle.MarkAsModified());
             }
             catch (Exception exc)
             {
@@ -165,7 +87,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ExecuteNominaDetalleChange(detalle, _detalle => _detalle.Operacion = OPERACIONES_ADO.Delete);
+                return ExecuteNominaDetalleChange(detalle, _detalle => _detalle.MarkAsDeleted());
             }
             catch (Exception exc)
             {
@@ -189,72 +111,33 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Unlike the first version, failure is reported as null rather than 0.
-        public List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa)
-        {
-            try
-            {
-                return new NominaElectronicaDAO().NomElectronicaInsertarEmpleados_v2(idNomina, FeIni, FeFin, IdContratos, idEmpresa);
-            }
-            catch (Exception ex)
-            {
-                LogError(ex);
-                return null;
-            }
-        }
-
         #endregion NOMINA ELECTRONICA
 
         #region RADIÁN
 
-        // Same pattern as ExecuteNominaDetalleChange: the delegate fixes the operation before
-        // dispatch, and errors become a logged null.
-        private ModificacionUI ExecuteRadianEncabezadoChange(Radian_Encabezados_NoRef encabezado, Action<Radian_Encabezados> CD_VD)
+        // Same pattern as ExecuteNominaDetalleChange, through Common.RadianEncabezadosSaveChanges (Common.198.cs), which
+        // answers the header's id in IdObjeto (0 when nothing was saved; a deleted header answers its own id). The
+        // other version's LansazoRadianDAO and Radian_Encabezados.Operacion no file holds.
+        private ModificacionUI ExecuteRadianEncabezadoChange(Radian_Encabezados_NoRef encabezado, Action<Radian_Encabezados> mark)
         {
-            ModificacionUI modificacionUI;
             try
             {
                 Radian_Encabezados encEntity = encabezado.ConvertToBase();
-                CD_VD?.Invoke(encEntity);
-
-                switch (encEntity.Operacion)
-                {
-                    case OPERACIONES_ADO.Create:
-                        modificacionUI = new LansazoRadianDAO().CreateEncabezado(encEntity);
-                        break;
-
-                    case OPERACIONES_ADO.Update:
-                        {
-                            modificacionUI = new LansazoRadianDAO().UpdateEncabezado(encEntity);
-                            break;
-                        }
-
-                    case OPERACIONES_ADO.Delete:
-                        {
-                            new LansazoRadianDAO().DeleteEncabezado(encEntity);
-                            // The data layer's delete returns nothing, so the reply uses the
-                            // header's own id with an empty row version.
-                            modificacionUI = new ModificacionUI { Id = encEntity.Id_Radi, VersionRowBase64 = "", OperationResult = OPERATION_RESULTS.Ok };
-                            break;
-                        }
-
-                    default:
-                        throw new InvalidOperationException("La operación " + encEntity.Operacion.ToString() + " no es posible para el objeto Radian_Encabezados.");
-                };
+                mark(encEntity);
+                return new Common().RadianEncabezadosSaveChanges(encEntity);
             }
             catch (Exception exc)
             {
                 LogError(exc);
-                modificacionUI = null;
+                return null;
             }
-            return modificacionUI;
         }
 
         public ModificacionUI RadianEncabezadosSaveChanges_CREATE(Radian_Encabezados_NoRef encabezado)
         {
             try
             {
-                return ExecuteRadianEncabezadoChange(encabezado, _encab => _encab.Operacion = OPERACIONES_ADO.Create);
+                return ExecuteRadianEncabezadoChange(encabezado, _encab => _encab.MarkAsAdded());
             }
             catch (Exception exc)
             {
@@ -267,7 +150,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ExecuteRadianEncabezadoChange(encabezado, _encab => _encab.Operacion = OPERACIONES_ADO.Update);
+                return ExecuteRadianEncabezadoChange(encabezado, _encab => _encab.MarkAsModified());
             }
             catch (Exception exc)
             {
@@ -280,7 +163,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return ExecuteRadianEncabezadoChange(encabezado, _encab => _encab.Operacion = OPERACIONES_ADO.Delete);
+                return ExecuteRadianEncabezadoChange(encabezado, _encab => _encab.MarkAsDeleted());
             }
             catch (Exception exc)
             {
@@ -346,121 +229,9 @@ namespace Lansazo.WcfService
 
         #region ESPECIALES FACT ELECTRONICA
 
-        public Dictionary<string, string> EspecialesFe_Empresas(int idEmpresa)
-        {
-            try
-            {
-                return new Common().EspecialesFe_Empresas(idEmpresa);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public Dictionary<string, string> EspecialesFe_Encabezados(int idEncab)
-        {
-            try
-            {
-                return new Common().EspecialesFe_Encabezados(idEncab);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
         #endregion ESPECIALES FACT ELECTRONICA
 
         #region FACTURACION ELECTRONICA WS SQLSERVER
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> ListdatosDocCruce)
-        {
-            try
-            {
-                // The list and dictionary are handed over without any checks; the returned tuple
-                // pairs each response with an int and a flag produced by the data layer.
-                return new FacturacionElectronicaDAO().SendDocsFactElectronicaByBloque(listDocs, decimalFormat, ListdatosDocCruce);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        // The integer passed as concepNote is forwarded unchanged to the data layer.
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote)
-        {
-            try
-            {
-                return new FacturacionElectronicaDAO().SendDocSoporteElectronicaByBloque(listDocs, decimalFormat, ListdatosDocCruce, concepNote);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote)
-        {
-            try
-            {
-                return new FacturacionElectronicaDAO().SendDocsFactElectronicaByBloque_v3(listDocs, decimalFormat, ListdatosDocCruce, concepNote);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public string GenerateQrDocFactElectronica(int idEncab)
-        {
-            try
-            {
-                return new FacturacionElectronicaDAO().GenerateQrDocFactElectronica(idEncab);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public Tuple<string, string, DateTime, string> ValidarNotaCreditoFactElectronica(int idEncab, string concepto, string mensajeValidacion)
-        {
-            try
-            {
-                // Any validation message the data layer writes into mensajeValidacion stays local,
-                // because the service parameter is not ref; only the tuple or null reaches the
-                // client.
-                return new FacturacionElectronicaDAO().ValidarNotaCreditoFactElectronica(idEncab, concepto, ref mensajeValidacion);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, string mensajeValidacion)
-        {
-            try
-            {
-                // The message argument is passed by ref to the data layer, but any text written
-                // back into it is discarded here; callers only ever see the returned list or null.
-                return new LansazoBaseDAO().ValidarNotaCreditoFactElectronica_v3(idEncab, ref mensajeValidacion);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
 
         #endregion FACTURACION ELECTRONICA WS SQLSERVER
     }

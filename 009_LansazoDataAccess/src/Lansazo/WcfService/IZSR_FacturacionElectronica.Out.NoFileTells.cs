@@ -193,5 +193,137 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         RespuestaDocumentos DescargarDocumentos(int idEncab, int tipoDescarga);
+
+        /// <summary>
+        /// "idsDetalleRel" is passed as a single string. Its list format is set by the
+        /// implementation.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaAjusteFillCombos?idsDetalleRel={idsDetalleRel}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombos(string idsDetalleRel);
+
+        /// <summary>
+        /// Both ids are bound from the query string as integers. A non-numeric value fails binding
+        /// before the method runs.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaAjusteFillCombosById?idCliente={idCliente}&idEmpresa={idEmpresa}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombosById(int idCliente, int idEmpresa);
+
+        /// <summary>
+        /// Same query parameters as NomElectronicaInsertarEmpleados, but it returns a list of
+        /// RespuestaNomElectronicaUI instead of an int. Changing either route must keep both
+        /// signatures aligned.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaInsertarEmpleadosV2?idNomina={idNomina}&FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<RespuestaNomElectronicaUI> NomElectronicaInsertarEmpleadosV2(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
+
+        /// <summary>
+        /// Returns a string-to-string dictionary of special settings for one empresa. The keys are
+        /// defined by the implementation.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "EspecialesFe_Empresas?idEmpresa={idEmpresa}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Dictionary<string, string> EspecialesFe_Empresas(int idEmpresa);
+
+        /// <summary>
+        /// Same dictionary shape as EspecialesFe_Empresas, but keyed to one document header.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "EspecialesFe_Encabezados?idEncab={idEncab}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Dictionary<string, string> EspecialesFe_Encabezados(int idEncab);
+
+        /// <summary>
+        /// The request is wrapped, so the JSON body must hold the properties listDocs,
+        /// decimalFormat and ListdatosDocCruce by those exact names.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "SendDocsFactElectronicaByBloque",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> ListdatosDocCruce);
+
+        /// <summary>
+        /// The listDocs tuples here have four items: header id, attachment, a nullable int and an
+        /// int. That is not the same shape as SendDocsFactElectronicaByBloque, so clients cannot
+        /// reuse its payload.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "SendDocSoporteElectronicaByBloque",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote);
+
+        /// <summary>
+        /// Takes the same argument shapes as SendDocSoporteElectronicaByBloque, but on its own URI.
+        /// Keep the two signatures in step if either changes.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "SendDocsFactElectronicaByBloque_v3",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote);
+
+        /// <summary>
+        /// Returns the QR content as a string for one document header.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "GenerateQrDocFactElectronica?idEncab={idEncab}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GenerateQrDocFactElectronica(int idEncab);
+
+        /// <summary>
+        /// Although this is POST, all three arguments are bound from the query string, so
+        /// "mensajeValidacion" must be URL-encoded by the caller.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "ValidarNotaCreditoFactElectronica?idEncab={idEncab}&concepto={concepto}&mensajeValidacion={mensajeValidacion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Tuple<string, string, DateTime, string> ValidarNotaCreditoFactElectronica(int idEncab, string concepto, string mensajeValidacion);
+
+        /// <summary>
+        /// Returns a list of CrucesFE, the per-document value type used by the _v3 and soporte
+        /// by-bloque sends.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "ValidarNotaCreditoFactElectronica_v3?idEncab={idEncab}&mensajeValidacion={mensajeValidacion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, string mensajeValidacion);
     }
 }

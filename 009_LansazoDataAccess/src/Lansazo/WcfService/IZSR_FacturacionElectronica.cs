@@ -95,6 +95,50 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Nomina_NE_Detalles_NoRef> NomElectronicaDetallesGetByNomina(int idNomina);
 
+        /// <summary>
+        /// "idNomina" is a string here, while other nómina operations take it as int. Callers must
+        /// not assume the same binding rules.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+        UriTemplate = "NomElectronicaVDetallesGet?ids={ids}&idNomina={idNomina}",
+        RequestFormat = WebMessageFormat.Json,
+        ResponseFormat = WebMessageFormat.Json,
+        BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+         IEnumerable<VNomina_NE_Detalles_NoRef> NomElectronicaVDetallesGet(string ids, string idNomina);
+
+        /// <summary>
+        /// POST, PUT and DELETE share "NomElectronicaDetallesSaveChanges", so the HTTP verb alone
+        /// selects create, update or delete. The body is the bare detalle object.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "POST",
+            UriTemplate = "NomElectronicaDetallesSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaDetallesSaveChanges_CREATE(Nomina_NE_Detalles_NoRef detalle);
+
+        /// <summary>
+        /// Update variant, selected by PUT on the shared detalles URI.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "PUT",
+            UriTemplate = "NomElectronicaDetallesSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaDetallesSaveChanges_UPDATE(Nomina_NE_Detalles_NoRef detalle);
+
+        /// <summary>
+        /// Delete variant, selected by DELETE on the shared URI. The detalle travels in the request
+        /// body.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "DELETE",
+            UriTemplate = "NomElectronicaDetallesSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaDetallesSaveChanges_DELETE(Nomina_NE_Detalles_NoRef detalle);
+
         #region Documentos soporte
 
         #endregion
@@ -134,6 +178,73 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> NomElectronicaTiposFillCombos();
 
+        /// <summary>
+        /// FeIni and FeFin are DateTime values bound from the query string. They must be in a
+        /// format WCF's query string converter can parse, or the call fails before reaching the
+        /// method.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaInsertarEmpleados?idNomina={idNomina}&FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
+
+        /// <summary>
+        /// POST, PUT and DELETE share "RadianEncabezadosSaveChanges", so the HTTP verb picks the
+        /// operation. The body is the bare Radian_Encabezados_NoRef object.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "POST",
+            UriTemplate = "RadianEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI RadianEncabezadosSaveChanges_CREATE(Radian_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// Update variant, selected by PUT on the shared RADIAN encabezados URI.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "PUT",
+            UriTemplate = "RadianEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI RadianEncabezadosSaveChanges_UPDATE(Radian_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// Delete variant, selected by DELETE. The encabezado is read from the request body.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "DELETE",
+            UriTemplate = "RadianEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI RadianEncabezadosSaveChanges_DELETE(Radian_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// "ids" is one query-string value. The list format is decided by the implementation.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "RadianEncabezadosGet?ids={ids}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Radian_Encabezados_NoRef> RadianEncabezadosGet(string ids);
+
+        /// <summary>
+        /// The dates arrive as strings, not DateTime, so their parsing and format rules live in the
+        /// implementation rather than in WCF binding.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "RadianEncabezadosFind?todos={todos}&empresa={empresa}&cufe={cufe}&fechaini={fechaini}&fechafin={fechafin}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Radian_Encabezados_NoRef> RadianEncabezadosFind(bool todos, string empresa, string cufe, String fechaini, String fechafin);
+
         #endregion
 
         #region NomElectronicaInsertarEmpleados
@@ -169,6 +280,18 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> RadianRechazosFillsCombos();
+
+        /// <summary>
+        /// "idEvento" and "codigoDian" are strings, so an empty value can reach the implementation
+        /// instead of failing int binding.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "RadianEventos_Find?todos={todos}&idEvento={idEvento}&codigoDian={codigoDian}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Radian_Eventos_NoRef> RadianEventos_Find(bool todos, string idEvento, string codigoDian);
 
         #endregion
 
