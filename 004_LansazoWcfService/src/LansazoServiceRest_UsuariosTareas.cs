@@ -7,6 +7,12 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
+    // Users' tasks, reminders, appointments, shifts and appointment states of the REST service. The wrappers of this
+    // file went through a data session and repositories of another version (Read/Write(ref dataBase, ...),
+    // UsuariosTareasRepository, calendariosRepository, Citas_EstadosRepository, CitasEstadosManager, saveChanges_*,
+    // EncabezadosAccess.RefObject) that no file holds; here they join the back ends SOAP uses (Common.166.cs,
+    // Common.167.cs, Common.168.cs, Common.xml.cs), which do the same reads and saves on the model. Rows are copied
+    // from and to their client copies column by column (NoRefCopy), marked as the operation says.
         public partial class LansazoServiceRest : ILansazoServiceRest
         {
              #region IZSR_UsuariosTareas
@@ -14,10 +20,11 @@ namespace Lansazo.WcfService
                 {
                   try
                   {
-                      // Deletion is delegated to saveChanges_DELETE, with the repository's
-                      // mark-as-deleted call supplied for the entity. Any exception is logged and
-                      // 0 is returned.
-                      return saveChanges_DELETE(tareas, t => UsuariosTareasRepository.Usuarios_Tareas_MarkAsDeleted(t));
+                      // The task is copied, marked as deleted and saved; Common answers the task's id, or 0
+                      // when nothing changed. Any exception is logged and 0 is returned.
+                      Usuarios_Tareas tarea = NoRefCopy.CopyProperties(tareas, new Usuarios_Tareas());
+                      tarea.MarkAsDeleted();
+                      return new Common().UsuariosTareasSaveChanges(tarea);
                   }
                   catch (Exception ex)
                   {
@@ -29,10 +36,11 @@ namespace Lansazo.WcfService
                 {
                   try
                   {
-                      // The entity is marked as Added before the repository create call. On
-                      // failure the result is 0, so callers cannot tell a failed save from a zero
-                      // result.
-                      return Write(ref dataBase, db => saveChanges_UPDATE_CREATE(tareas, new Usuarios_Tareas(), t => DataAccess.MarkObjectTracker.MarkAsAdded(t), t => UsuariosTareasRepository.UsuariosTareasCreate(t)),ref dataBase);
+                      // The entity is marked as Added (the repository's create). On failure the result is 0,
+                      // so callers cannot tell a failed save from a zero result.
+                      Usuarios_Tareas tarea = NoRefCopy.CopyProperties(tareas, new Usuarios_Tareas());
+                      tarea.MarkAsAdded();
+                      return new Common().UsuariosTareasSaveChanges(tarea);
                   }
                   catch (Exception ex)
                   {
@@ -44,10 +52,10 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    // The NoRef items are converted to entities before the write begins. A null
-                    // list throws here and yields null rather than an empty list.
-                    var lstTareas = ListTareas.Select(t => EncabezadosAccess.RefObject(t)).ToList();
-                    return Write(ref dataBase, db => UsuariosTareasRepository.UsuariosTareasSaveChangesByList(lstTareas, esDelTareas),ref dataBase);
+                    // The NoRef items are copied to new entities (which start as added) before the write
+                    // begins. A null list throws here and yields null rather than an empty list.
+                    var lstTareas = ListTareas.Select(t => NoRefCopy.CopyProperties(t, new Usuarios_Tareas())).ToList();
+                    return new Common().UsuariosTareasSaveChangesByList(lstTareas, esDelTareas);
                 }
                 catch (Exception ex)
                 {
@@ -59,9 +67,9 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    // This follows the same create path as UsuariosTareasSaveChanges but saves
-                    // through TareasActualizarbyRol.
-                    return Write(ref dataBase, db => saveChanges_UPDATE_CREATE(tarea, new Usuarios_Tareas(), t => DataAccess.MarkObjectTracker.MarkAsAdded(t), t => UsuariosTareasRepository.TareasActualizarbyRol(t)),ref dataBase);
+                    // Common copies the role, approval, generic id, alerts, priority and organization of this
+                    // task onto its stored rows and answers 0.
+                    return new Common().TareasActualizarbyRol(NoRefCopy.CopyProperties(tarea, new Usuarios_Tareas()));
                 }
                 catch (Exception ex)
                 {
@@ -82,7 +90,7 @@ namespace Lansazo.WcfService
                     else
                         id = Convert.ToInt32(idTarea);
 
-                    return Write<bool>(ref dataBase , db =>  UsuariosTareasRepository.ValidarUsuarios_TareasEliminar(idgenerico, id), ref dataBase);
+                    return new Common().UsuariosTareasMaximoDeleteALL(idgenerico, id);
                 }
                 catch (Exception ex)
                 {
@@ -94,7 +102,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Write<bool>(ref dataBase, db =>  UsuariosTareasRepository.BorrarUsuarios_TareasPertenecientesAlUsuario(idtarea, idgenerico, idusuario),ref dataBase);
+                    return new Common().UsuariosTareasDeleteAll(idtarea, idgenerico, idusuario);
                 }
                 catch (Exception ex)
                 {
@@ -105,22 +113,22 @@ namespace Lansazo.WcfService
         #endregion
         #region IZSR_UsuariosTareasRecordatorio
         /// <summary>
-        /// This method has no try/catch, unlike its neighbours. A failure in the write reaches the
-        /// caller instead of being logged, and the bool result of the write is discarded.
+        /// This method has no try/catch, unlike its neighbours: a failure in the write reaches the
+        /// caller instead of being logged.
         /// </summary>
         public void RecordatorioActualizarTarea(int cod, string Tipo)
         {
-            Write<bool>(ref dataBase , db => UsuariosTareasRepository.ActualizardeTareatoEmail(cod, Tipo),  ref dataBase);
+            new Common().RecordatorioActualizarTarea(cod, Tipo);
         }
 
         public List<DataAccess.Usuarios_Tareas_NoRef> RecordatorioValidarExistencia(int id)
         {
             try
             {
-                List<Usuarios_Tareas> Consulta = Read<List<Usuarios_Tareas>>(ref dataBase , db => UsuariosTareasRepository.ValidarRecordatorioExiste(id), ref dataBase);
-                // If Read returns null, Select throws and the catch returns null. An empty query
+                List<Usuarios_Tareas> Consulta = new Common().RecordatorioValidarExistencia(id);
+                // If the read answers null, Select throws and the catch returns null. An empty query
                 // result gives an empty list.
-                return Consulta.Select(t => EncabezadosAccess.RefObject(t)).ToList();
+                return Consulta.Select(t => (Usuarios_Tareas_NoRef)t).ToList();
             }
             catch (Exception ex)
             {
@@ -135,7 +143,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                     return Read<List<CombosUI>>(ref dataBase, db =>  UsuariosTareasRepository.ConsultarClientes(tipo),ref dataBase);
+                     return new Common().CitasConsultarClientes(tipo);
                 }
                 catch (Exception ex)
                 {
@@ -147,9 +155,9 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    List<Usuarios_Tareas> consulta = Read(ref dataBase, db => UsuariosTareasRepository.ConsultaDeAgenda(),ref dataBase);
+                    List<Usuarios_Tareas> consulta = new Common().CitasConsultaDeAgenda();
                     // The entities are projected to NoRef copies, so callers get detached objects.
-                    return consulta.Select(t => EncabezadosAccess.RefObject(t)).ToList();
+                    return consulta.Select(t => (Usuarios_Tareas_NoRef)t).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -159,20 +167,16 @@ namespace Lansazo.WcfService
             }
             public CitasClienteEjecutorUI CitasIdClienteIdEjecutor(int idtarea)
             {
-                // The ids start at zero, so a lookup that never assigns them reports 0 for both
-                // ids instead of failing.
-                int idejecutor = 0, Idcliente = 0, idpuntodevta = 0;
+                // The ids start at zero, so a lookup that never assigns them reports 0 for them
+                // instead of failing.
+                int idejecutor = 0, Idcliente = 0, idEstado = 0;
                 CitasClienteEjecutorUI datos = null;
                 try
                 {
-                    CitasClienteEjecutorUI obj = new CitasClienteEjecutorUI();
-                    // The out values are read only after Read returns, so they are copied into obj
-                    // after the call completes. idpuntodevta is filled by the call but never
-                    // placed in the result.
-                    Read(ref dataBase, db => UsuariosTareasRepository.ConsultaIdClienteIdEjecutor(idtarea, out Idcliente, out idejecutor, out idpuntodevta), ref dataBase);
-                    obj.Idejecutor = idejecutor;
-                    obj.IdCliente = Idcliente;
-                    datos  = obj ;
+                    // Common fills the appointment's client, executor and state (the third value, which the
+                    // other version's repository called idpuntodevta and dropped; CitasClienteEjecutorUI holds it).
+                    new Common().CitasIdClienteIdEjecutor(idtarea, ref Idcliente, ref idejecutor, ref idEstado);
+                    datos = new CitasClienteEjecutorUI { IdEjecutor = idejecutor, IdCliente = Idcliente, IdEstado = idEstado };
                 }
                 catch (Exception ex)
                 {
@@ -186,9 +190,14 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    // The shift is marked as Added, while CalendariosAddOrUpdate decides whether
-                    // to insert or update.
-                    return Write(ref dataBase, db => saveChanges_UPDATE_CREATE(turno, new Calendarios_Turnos(), t => DataAccess.MarkObjectTracker.MarkAsAdded(t), t => calendariosRepository.CalendariosAddOrUpdate(t)),ref dataBase);
+                    // Add or update (the repository's CalendariosAddOrUpdate): a shift without an id
+                    // (IdTurno 0) is added, another one is updated. Common answers the shift's id, or 0.
+                    Calendarios_Turnos entity = NoRefCopy.CopyProperties(turno, new Calendarios_Turnos());
+                    if (entity.IdTurno == 0)
+                        entity.MarkAsAdded();
+                    else
+                        entity.MarkAsModified();
+                    return new Common().CalendariosSavechanged(entity);
                 }
                 catch (Exception ex)
                 {
@@ -200,8 +209,8 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    var Consulta = Read<List<Calendarios_Turnos>>(ref dataBase, db => calendariosRepository.CalendarioTurnosGet(),ref dataBase);
-                    return Consulta.Select(t => EncabezadosAccess.RefObject(t)).ToList();
+                    var Consulta = new Common().CalendarioTurnosGet();
+                    return Consulta.Select(t => NoRefCopy.CopyProperties(t, new Calendarios_Turnos_NoRef())).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -213,7 +222,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Read(ref dataBase, db => calendariosRepository.CalendariosDiasGet(),ref dataBase);
+                    return new Common().CalendariosDiasGet();
                 }
                 catch (Exception ex)
                 {
@@ -225,7 +234,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Read(ref dataBase, db => calendariosRepository.CalendariosTipoGet(),ref dataBase);
+                    return new Common().CalendariosTipoGet();
                 }
                 catch (Exception ex)
                 {
@@ -236,8 +245,8 @@ namespace Lansazo.WcfService
             public List<DataAccess.CombosUI> CitasEstadoFillCombos()
             {
                 try
-            {
-                    return Read<List<CombosUI>>(ref dataBase, db => UsuariosTareasRepository.ComboEstados(),ref dataBase);
+                {
+                    return new Common().CitasEstadoFillCombos();
                 }
                 catch (Exception ex)
                 {
@@ -249,7 +258,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Read(ref dataBase, db => UsuariosTareasRepository.ConsultarCita(IdCita),ref dataBase);
+                    return new Common().CitasConsultarCita(IdCita);
                 }
                 catch (Exception ex)
                 {
@@ -265,7 +274,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Read(ref dataBase, db => UsuariosTareasRepository.ValidarHorarios(fechaini,fechafin,idejecutor,dia,IdCita),ref dataBase);
+                    return new Common().CalendariosValidarHorario(fechaini, fechafin, idejecutor, dia, IdCita);
                 }
                 catch (Exception ex)
                 {
@@ -277,10 +286,10 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    List<Calendarios_Festivos> Consulta = Read<List<Calendarios_Festivos>>(ref dataBase, db => UsuariosTareasRepository.ConsultarFechasFestivas(),ref dataBase);
+                    List<Calendarios_Festivos> Consulta = new Common().CitasFechasFestivas();
                     // Holidays are returned as detached NoRef copies. Any failure gives null
                     // rather than an empty list.
-                    return Consulta.Select(t => EncabezadosAccess.RefObject(t)).ToList();
+                    return Consulta.Select(t => (Calendarios_Festivos_NoRef)t).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -294,17 +303,15 @@ namespace Lansazo.WcfService
         /// <summary>
         /// This is the shared path for creating, updating and deleting a state. The NoRef values
         /// are copied into a new entity, the entity is given its tracking mark, and only then is it
-        /// written. The mark must be set before Write, since the save works from the state set
-        /// here.
+        /// saved through Common.CitasEstadosSaveChanges, which works from the state set here.
         /// </summary>
         private EntidadBaseUI SaveCitaEstado(Citas_Estados_NoRef estado, Action<Citas_Estados> actualizarController)
             {
-                Citas_Estados _estado = new Citas_Estados();
                 // The copy must come before the mark is set, so the tracking state applies to the
                 // entity that holds the caller's values.
-                EncabezadosAccess.RefObject(estado, _estado);
+                Citas_Estados _estado = NoRefCopy.CopyProperties(estado, new Citas_Estados());
                 actualizarController(_estado);
-                return Write(ref dataBase, db => CitasEstadosManager.CitasEstadosSaveChanges(_estado),ref dataBase);
+                return new Common().CitasEstadosSaveChanges(_estado);
             }
             public EntidadBaseUI CitasEstadosSaveChanges_CREATE(Citas_Estados_NoRef estado)
             {
@@ -329,7 +336,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Read(ref dataBase, db => Citas_EstadosRepository.Citas_EstadosDuplicate(IdEst),ref dataBase);
+                    return new Common().CitasEstadoDuplicado(IdEst);
                 }
                 catch (Exception ex)
                 {
@@ -344,8 +351,8 @@ namespace Lansazo.WcfService
             public int CitasEstadosMaxima()
             {
                 try
-                {                
-                            return Read (ref dataBase,db => Citas_EstadosRepository.Citas_EstadosMaxima(),ref dataBase);
+                {
+                    return new Common().CitasEstadosMaxima();
                 }
                 catch (Exception ex)
                 {
@@ -360,12 +367,9 @@ namespace Lansazo.WcfService
                     // A null or empty ids string becomes a null array rather than an empty one.
                     // Any non-numeric entry, including the empty piece left by a trailing ';',
                     // makes int.Parse throw, so the method returns null. For example, "3;7"
-                    // becomes {3, 7}.
+                    // becomes {3, 7}. ToList runs the query and the copies here, inside the try.
                     int[] _ids = string.IsNullOrEmpty(ids) ? null : ids.Split(';').Select(int.Parse).ToArray();
-                    // The query and the RefObject conversion run lazily, only when the caller
-                    // enumerates the result. An exception raised at that point is not caught by
-                    // the catch below.
-                    return new Common().CitasEstadosGet(_ids).Select(t => EncabezadosAccess.RefObject(t));
+                    return new Common().CitasEstadosGet(_ids).Select(t => NoRefCopy.CopyProperties(t, new Citas_Estados_NoRef())).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -377,11 +381,9 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                     // This call goes straight to the repository without the Read wrapper and
-                     // dataBase. ToList forces the query to run here, so any failure is caught by
-                     // the catch below.
-                     var Consulta = Citas_EstadosRepository.Citas_EstadosFind(todos,codigo, descripcion);
-                     return Consulta.Select(t => EncabezadosAccess.RefObject(t)).ToList();
+                     // ToList forces the query to run here, so any failure is caught by the catch below.
+                     var Consulta = new Common().CitasEstadosFind(todos, codigo, descripcion);
+                     return Consulta.Select(t => NoRefCopy.CopyProperties(t, new Citas_Estados_NoRef())).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -395,9 +397,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    // This update runs through Read, not Write. Whatever separates the two
-                    // wrappers does not apply to this update.
-                    return Read(ref dataBase, db => UsuariosTareasRepository.CitasClientesUpdate(IdTarea, Clientes),ref dataBase);
+                    return new Common().CitasClientesUpdate(IdTarea, Clientes);
                 }
                 catch (Exception ex)
                 {
@@ -409,7 +409,7 @@ namespace Lansazo.WcfService
             {
                 try
                 {
-                    return Read(ref dataBase, db => UsuariosTareasRepository.CitasClientesSelect(idTarea),ref dataBase);
+                    return new Common().CitasClientesSelect(idTarea)?.ToList();
                 }
                 catch (Exception ex)
                 {

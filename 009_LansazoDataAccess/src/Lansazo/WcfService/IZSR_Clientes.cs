@@ -294,5 +294,11 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string CalculateCheckDigit(string identificacion);
 
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "UsuariosTareasDeleteAll?idtarea={idtarea}&idgenerico={idgenerico}&idusuario={idusuario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool UsuariosTareasDeleteAll(int idtarea, int idgenerico, int idusuario);
+
     }
 }
