@@ -5,290 +5,140 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
+    // The create, update and delete of payroll bases, movement items, configurations and their accounts (moved out of
+    // LansazoServiceRest.29.cs). They sent the same unmarked row to another version's SaveChangesNominaBases/
+    // Movimientos/Configuracion/ConfiguracionCuentas, the delete of bases and configurations stamping a FechaBorrado,
+    // and the create of bases the service's IdEmpresa, columns the model's tables lack. Here they join the back ends
+    // SOAP uses (Common.123.cs): the row is copied from its client copy (NoRefCopy) and marked as the endpoint names
+    // it (added, modified, deleted), so a delete removes the row.
     public partial class LansazoServiceRest
     {
-        // Shared path for the three NominaBases SaveChanges operations. It copies the transfer
-        // object into a new entity, lets the caller set extra fields, and then saves. setCampos
-        // runs after the copy, so any field it sets overrides the copied value. Exceptions are
-        // handled here by TratamientoExcepcion, so this method returns false rather than throwing.
-        // As a result, the outer catch in each caller only sees what escapes this method.
-        private bool ApplyNominaBaseChanges(DataAccess.Nomina_Bases_NoRef nb, Action<DataAccess.Nomina_Bases> setCampos)
+        // Shared path for the three NominaBases operations: copy, mark, save. True only when a row was written.
+        // Exceptions are logged here and answer false.
+        private bool ApplyNominaBaseChanges(DataAccess.Nomina_Bases_NoRef nb, Action<DataAccess.Nomina_Bases> mark)
         {
-            bool flag;
             try
             {
-                DataAccess.Nomina_Bases Nb = new DataAccess.Nomina_Bases();
-                // The entity starts empty, and every field it carries comes from nb through this
-                // copy.
-                Nb.NominaBasesNoRefProxyAEntidad(nb);
-                setCampos(Nb);
-                flag = new Common().SaveChangesNominaBases(Nb);
+                DataAccess.Nomina_Bases Nb = NoRefCopy.CopyProperties(nb, new DataAccess.Nomina_Bases());
+                mark(Nb);
+                return new Common().NominaBasesSaveChanges(Nb);
             }
             catch (Exception ex)
             {
-                ClaseGeneral.General.TratamientoExcepcion(ex);
-                flag = false;
+                LogError(ex);
+                return false;
             }
-            return flag;
         }
 
         public bool NominaBasesSaveChanges_CREATE(DataAccess.Nomina_Bases_NoRef nb)
         {
-            try
-            {
-                return ApplyNominaBaseChanges(nb, setCampos: delegate (DataAccess.Nomina_Bases baseNomina)
-                {
-                    // Creation always stamps the service's own IdEmpresa. Any IdEmpresa sent in nb
-                    // is replaced before saving.
-                    baseNomina.IdEmpresa = this.IdEmpresa;
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesSaveChanges_CREATE", ex.StackTrace);
-                return false;
-            }
+            return ApplyNominaBaseChanges(nb, b => b.MarkAsAdded());
         }
 
         public bool NominaBasesSaveChanges_UPDATE(DataAccess.Nomina_Bases_NoRef nb)
         {
-            try
-            {
-                // Passes no extra fields, so the update saves exactly what was copied from nb.
-                return ApplyNominaBaseChanges(nb, delegate (DataAccess.Nomina_Bases baseNomina)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesSaveChanges_UPDATE", ex.StackTrace);
-                return false;
-            }
+            return ApplyNominaBaseChanges(nb, b => b.MarkAsModified());
         }
 
         public bool NominaBasesSaveChanges_DELETE(DataAccess.Nomina_Bases_NoRef nb)
         {
-            try
-            {
-                return ApplyNominaBaseChanges(nb, delegate (DataAccess.Nomina_Bases baseNomina)
-                {
-                    // The delete is a change to FechaBorrado and goes through the same save call
-                    // as create and update. The value stored is whatever fechaConvertir returns
-                    // when given a null date.
-                    baseNomina.FechaBorrado = FechaConTiempoWcf.fechaConvertir((DateTime?)null);
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaBasesSaveChanges_DELETE", ex.StackTrace);
-                return false;
-            }
+            return ApplyNominaBaseChanges(nb, b => b.MarkAsDeleted());
         }
 
-        // Shared path for movement saves, following the same rule as the bases helper. The copy
-        // comes first, then setCampos, then the save with esDias passed through unchanged.
-        // Failures are handled by TratamientoExcepcion and come back as false.
-        private bool ApplyNominaMovimientoChanges(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias, Action<DataAccess.Nomina_Movimientos> setCampos)
+        // Shared path for movement items. Common.NominaMovimientosItemsSaveChanges decides by itself: the one stored row
+        // of the same run, client and item (IdEncab, IdCliente, IdItem) gets the amount (and, unless esDias, the
+        // quantity); otherwise the row is added, a new row of zero quantity being skipped as saved. The three endpoints
+        // send the row alike, as they did (the file's delete set nothing either). Failures are logged and answer false.
+        private bool ApplyNominaMovimientoChanges(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias)
         {
-            bool flag;
             try
             {
-                DataAccess.Nomina_Movimientos nm = new DataAccess.Nomina_Movimientos();
-                nm.NominaMovimientosNoRefProxyAEntidad(nomMov);
-                setCampos(nm);
-                flag = new Common().SaveChangesNominaMovimientos(nm, esDias);
+                DataAccess.Nomina_Movimientos nm = NoRefCopy.CopyProperties(nomMov, new DataAccess.Nomina_Movimientos());
+                return new Common().NominaMovimientosItemsSaveChanges(nm, esDias);
             }
             catch (Exception ex)
             {
-                ClaseGeneral.General.TratamientoExcepcion(ex);
-                flag = false;
+                LogError(ex);
+                return false;
             }
-            return flag;
         }
 
         public bool NominaMovimientosItemsSaveChanges_CREATE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias)
         {
-            try
-            {
-                // All three movement operations pass an empty delegate. Create, update and delete
-                // therefore differ only in what nomMov and esDias contain when they reach
-                // SaveChangesNominaMovimientos.
-                return ApplyNominaMovimientoChanges(nomMov, esDias, delegate (DataAccess.Nomina_Movimientos movimiento)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaMovimientosItemsSaveChanges_CREATE", ex.StackTrace);
-                return false;
-            }
+            return ApplyNominaMovimientoChanges(nomMov, esDias);
         }
 
         public bool NominaMovimientosItemsSaveChanges_UPDATE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias)
         {
-            try
-            {
-                return ApplyNominaMovimientoChanges(nomMov, esDias, delegate (DataAccess.Nomina_Movimientos movimiento)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaMovimientosItemsSaveChanges_UPDATE", ex.StackTrace);
-                return false;
-            }
+            return ApplyNominaMovimientoChanges(nomMov, esDias);
         }
 
         public bool NominaMovimientosItemsSaveChanges_DELETE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias)
         {
-            try
-            {
-                return ApplyNominaMovimientoChanges(nomMov, esDias, delegate (DataAccess.Nomina_Movimientos movimiento)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaMovimientosItemsSaveChanges_DELETE", ex.StackTrace);
-                return false;
-            }
+            return ApplyNominaMovimientoChanges(nomMov, esDias);
         }
 
-        // Shared path for configuration saves. It returns the ModificacionUI from the save, or
-        // null if anything throws inside. Callers must treat null as a failure, because no
-        // exception reaches them.
-        private ModificacionUI ApplyNominaConfiguracionChanges(DataAccess.Nomina_Configuracion_NoRef nc, Action<DataAccess.Nomina_Configuracion> setCampos)
+        // Shared path for configuration saves: Common answers the configuration's id in Resultado, or its error.
+        // Null if anything throws here; callers must treat null as a failure.
+        private ModificacionUI ApplyNominaConfiguracionChanges(DataAccess.Nomina_Configuracion_NoRef nc, Action<DataAccess.Nomina_Configuracion> mark)
         {
-            ModificacionUI modificacionUI;
             try
             {
-                DataAccess.Nomina_Configuracion Nc = new DataAccess.Nomina_Configuracion();
-                Nc.NominaConfiguracionNoRefProxyAEntidad(nc);
-                setCampos(Nc);
-                modificacionUI = new Common().SaveChangesNominaConfiguracion(Nc);
+                DataAccess.Nomina_Configuracion Nc = NoRefCopy.CopyProperties(nc, new DataAccess.Nomina_Configuracion());
+                mark(Nc);
+                return new Common().NominaConfiguracionSaveChanges(Nc);
             }
             catch (Exception ex)
             {
-                ClaseGeneral.General.TratamientoExcepcion(ex);
-                modificacionUI = null;
+                LogError(ex);
+                return null;
             }
-            return modificacionUI;
         }
 
         public ModificacionUI NominaConfiguracionSaveChanges_CREATE(DataAccess.Nomina_Configuracion_NoRef nc)
         {
-            try
-            {
-                return ApplyNominaConfiguracionChanges(nc, delegate (DataAccess.Nomina_Configuracion configuracion)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionSaveChanges_CREATE", ex.StackTrace);
-                return null;
-            }
+            return ApplyNominaConfiguracionChanges(nc, c => c.MarkAsAdded());
         }
 
         public ModificacionUI NominaConfiguracionSaveChanges_UPDATE(DataAccess.Nomina_Configuracion_NoRef nc)
         {
-            try
-            {
-                return ApplyNominaConfiguracionChanges(nc, delegate (DataAccess.Nomina_Configuracion configuracion)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionSaveChanges_UPDATE", ex.StackTrace);
-                return null;
-            }
+            return ApplyNominaConfiguracionChanges(nc, c => c.MarkAsModified());
         }
 
         public ModificacionUI NominaConfiguracionSaveChanges_DELETE(DataAccess.Nomina_Configuracion_NoRef nc)
         {
-            try
-            {
-                return ApplyNominaConfiguracionChanges(nc, delegate (DataAccess.Nomina_Configuracion configuracion)
-                {
-                    // As with bases, the delete sets FechaBorrado from a null date through
-                    // fechaConvertir and then saves like an update.
-                    configuracion.FechaBorrado = FechaConTiempoWcf.fechaConvertir((DateTime?)null);
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionSaveChanges_DELETE", ex.StackTrace);
-                return null;
-            }
+            return ApplyNominaConfiguracionChanges(nc, c => c.MarkAsDeleted());
         }
 
-        // Shared path for configuration-account saves. The copy comes first, then setCampos, then
-        // the save. It returns the save result, or null after TratamientoExcepcion handles an
-        // exception.
-        private ModificacionUI ApplyNominaConfiguracionCuentasChanges(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc, Action<DataAccess.Nomina_Configuracion_Cuentas> setCampos)
+        // Shared path for configuration-account saves, as the configuration's.
+        private ModificacionUI ApplyNominaConfiguracionCuentasChanges(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc, Action<DataAccess.Nomina_Configuracion_Cuentas> mark)
         {
-            ModificacionUI modificacionUI;
             try
             {
-                DataAccess.Nomina_Configuracion_Cuentas Nc = new DataAccess.Nomina_Configuracion_Cuentas();
-                Nc.NominaConfiguracionCuentasNoRefProxyAEntidad(nc);
-                setCampos(Nc);
-                modificacionUI = new Common().SaveChangesNominaConfiguracionCuentas(Nc);
+                DataAccess.Nomina_Configuracion_Cuentas Nc = NoRefCopy.CopyProperties(nc, new DataAccess.Nomina_Configuracion_Cuentas());
+                mark(Nc);
+                return new Common().NominaConfiguracionCuentasSaveChanges(Nc);
             }
             catch (Exception ex)
             {
-                ClaseGeneral.General.TratamientoExcepcion(ex);
-                modificacionUI = null;
+                LogError(ex);
+                return null;
             }
-            return modificacionUI;
         }
 
         public ModificacionUI NominaConfiguracionCuentasSaveChanges_CREATE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc)
         {
-            try
-            {
-                // Create, update and delete all pass an empty delegate, so the entity is saved
-                // exactly as copied from nc.
-                return ApplyNominaConfiguracionCuentasChanges(nc, delegate (DataAccess.Nomina_Configuracion_Cuentas cuenta)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionSaveChanges_CREATE", ex.StackTrace);
-                return null;
-            }
+            return ApplyNominaConfiguracionCuentasChanges(nc, c => c.MarkAsAdded());
         }
 
         public ModificacionUI NominaConfiguracionCuentasSaveChanges_UPDATE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc)
         {
-            try
-            {
-                return ApplyNominaConfiguracionCuentasChanges(nc, delegate (DataAccess.Nomina_Configuracion_Cuentas cuenta)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionSaveChanges_UPDATE", ex.StackTrace);
-                return null;
-            }
+            return ApplyNominaConfiguracionCuentasChanges(nc, c => c.MarkAsModified());
         }
 
         public ModificacionUI NominaConfiguracionCuentasSaveChanges_DELETE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc)
         {
-            try
-            {
-                return ApplyNominaConfiguracionCuentasChanges(nc, delegate (DataAccess.Nomina_Configuracion_Cuentas cuenta)
-                {
-                });
-            }
-            catch (Exception ex)
-            {
-                LansazoAppLogs.LogException(ex.GetBaseException().Message, "Lansazo.Services.LansazoService#NominaConfiguracionSaveChanges_DELETE", ex.StackTrace);
-                return null;
-            }
+            return ApplyNominaConfiguracionCuentasChanges(nc, c => c.MarkAsDeleted());
         }
     }
 }

@@ -30,6 +30,24 @@ namespace Lansazo.WcfService
         bool NominaBasesDelete(int idBase);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaBasesSaveChanges_CREATE(DataAccess.Nomina_Bases_NoRef nb);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaBasesSaveChanges_UPDATE(DataAccess.Nomina_Bases_NoRef nb);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaBasesSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        bool NominaBasesSaveChanges_DELETE(DataAccess.Nomina_Bases_NoRef nb);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaBasesGet?IdBases={IdBases}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -42,16 +60,70 @@ namespace Lansazo.WcfService
         int NominaBasesMaxima();
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaMovimientosItemsSaveChanges_CREATE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaMovimientosItemsSaveChanges_UPDATE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaMovimientosItemsSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool NominaMovimientosItemsSaveChanges_DELETE(DataAccess.Nomina_Movimientos_NoRef nomMov, bool esDias);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionFind?todos={todos}&idPlantilla={idPlantilla}&idBase={idBase}&idItem={idItem}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<DataAccess.Nomina_Configuracion_NoRef> NominaConfiguracionFind(bool todos, string idPlantilla, string idBase, string idItem);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionSaveChanges_CREATE(DataAccess.Nomina_Configuracion_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionSaveChanges_UPDATE(DataAccess.Nomina_Configuracion_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaConfiguracionSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionSaveChanges_DELETE(DataAccess.Nomina_Configuracion_NoRef nc);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaConfiguracionesDeleteAll?IdConfig={IdConfig}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool NominaConfiguracionesDeleteAll(int IdConfig);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "NominaConfiguracionCuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionCuentasSaveChanges_CREATE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "NominaConfiguracionCuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionCuentasSaveChanges_UPDATE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "NominaConfiguracionCuentasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NominaConfiguracionCuentasSaveChanges_DELETE(DataAccess.Nomina_Configuracion_Cuentas_NoRef nc);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "NominaBasesItemsPersonalizadaGet?IdBase={IdBase}&IdConfig={IdConfig}&idPlantilla={idPlantilla}&operacion={operacion}", RequestFormat = WebMessageFormat.Json,
