@@ -1,31 +1,24 @@
-using System.Collections.Generic;
-using System.Linq;
-using Lansazo.DataAccess;
 using System;
-using Lansazo.General;
-using Microsoft.Win32;
-using Microsoft.Win32.SafeHandles;
-using System.ServiceModel.Description;
+using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
+    // The saves of maintenance types, groups and maintenances (moved out of LansazoServiceRest.25.cs). That version
+    // told create, update and delete apart by members of its rows the model's rows don't hold (ID, a surrogate key
+    // set to 0 for a new row, and UI_MANT_MODIFICACION, 4 for a delete); here the endpoint names the operation: the
+    // row is copied from its client copy (NoRefCopy, the model's columns, keyed by the codes IdTipoMant, IdAgrup,
+    // IdMant the user gives), marked added, modified or deleted, and saved through the Common back ends SOAP uses
+    // (Common.Automotores.Mantenimientos.cs).
     public partial class LansazoServiceRest
     {
-        // Shared save path for create, update and delete. A fresh entity is filled from the NoRef
-        // copy, then fnMod applies the operation-specific change before SaveChanges. Any exception
-        // is logged here and null is returned, so callers' own catch blocks see only errors thrown
-        // before this method runs.
-        private ModificacionUI_V2 SaveMantenimientoTipo(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant, Action<Reparacion_Automotores_Mant_Tipos> fnMod)
+        // Shared save path for create, update and delete. Any exception is logged here and null is returned.
+        private ModificacionUI_V2 SaveMantenimientoTipo(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant, Action<Reparacion_Automotores_Mant_Tipos> mark)
         {
             try
             {
-                // The entity always starts from NewElement rather than a loaded record, so every
-                // field the save needs must come from the NoRef copy.
-                Reparacion_Automotores_Mant_Tipos tipo = MantenimientosTiposLogic.NewElement();
-                tipoMant.GetInsertFromNoRef(tipo);
-                // fnMod runs after the copy so its change overrides the value sent by the client.
-                fnMod(tipo);
-                return MantenimientosTiposLogic.SaveChanges(ConexionV2(true), tipo);
+                Reparacion_Automotores_Mant_Tipos tipo = NoRefCopy.CopyProperties(tipoMant, new Reparacion_Automotores_Mant_Tipos());
+                mark(tipo);
+                return new Common().MantenimientosTiposSaveChanges(tipo);
             }
             catch (Exception E)
             {
@@ -36,48 +29,27 @@ namespace Lansazo.WcfService
 
         public ModificacionUI_V2 MantenimientosTiposSaveChanges_CREATE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant)
         {
-            // ID is forced to 0 so the record is saved as new whatever ID the client sent.
-            try { return this.SaveMantenimientoTipo(tipoMant, x => x.ID = 0); }
-            catch (Exception E)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(E), E.StackTrace, E.Message, E.InnerException);
-                return null;
-            }
+            return SaveMantenimientoTipo(tipoMant, x => x.MarkAsAdded());
         }
 
         public ModificacionUI_V2 MantenimientosTiposSaveChanges_UPDATE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant)
         {
-            // Update keeps all values from the client unchanged, including its ID.
-            try { return this.SaveMantenimientoTipo(tipoMant, x => { return; }); }
-            catch (Exception E)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(E), E.StackTrace, E.Message, E.InnerException);
-                return null;
-            }
+            return SaveMantenimientoTipo(tipoMant, x => x.MarkAsModified());
         }
 
         public ModificacionUI_V2 MantenimientosTiposSaveChanges_DELETE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant)
         {
-            // Deletion is signalled by setting UI_MANT_MODIFICACION to 4 before SaveChanges, not
-            // by a separate delete call.
-            try { return this.SaveMantenimientoTipo(tipoMant, x => x.UI_MANT_MODIFICACION = 4); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveMantenimientoTipo(tipoMant, x => x.MarkAsDeleted());
         }
 
-        // Same create, update and delete pattern as SaveMantenimientoTipo: copy from NoRef, apply
-        // fnMod, save; errors are logged and return null.
-        private ModificacionUI_V2 SaveAutomotoresAgrup(Reparacion_Automotores_Agrup_NoRef agrup, Action<Reparacion_Automotores_Agrup> fnMod)
+        // Same pattern as SaveMantenimientoTipo.
+        private ModificacionUI_V2 SaveAutomotoresAgrup(Reparacion_Automotores_Agrup_NoRef agrup, Action<Reparacion_Automotores_Agrup> mark)
         {
             try
             {
-                Reparacion_Automotores_Agrup elem = AutomotoresAgrupLogic.NewElement();
-                agrup.GetInsertFromNoRef(elem);
-                fnMod(elem);
-                return AutomotoresAgrupLogic.SaveChanges(ConexionV2(true), elem);
+                Reparacion_Automotores_Agrup elem = NoRefCopy.CopyProperties(agrup, new Reparacion_Automotores_Agrup());
+                mark(elem);
+                return new Common().AutomotoresAgrupSaveChanges(elem);
             }
             catch (Exception E)
             {
@@ -88,46 +60,28 @@ namespace Lansazo.WcfService
 
         public ModificacionUI_V2 AutomotoresAgrupSaveChanges_CREATE(Reparacion_Automotores_Agrup_NoRef agrup)
         {
-            // ID reset to 0 makes this a new record.
-            try { return this.SaveAutomotoresAgrup(agrup, x => x.ID = 0); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveAutomotoresAgrup(agrup, x => x.MarkAsAdded());
         }
 
         public ModificacionUI_V2 AutomotoresAgrupSaveChanges_UPDATE(Reparacion_Automotores_Agrup_NoRef agrup)
         {
-            try { return this.SaveAutomotoresAgrup(agrup, x => { return; }); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveAutomotoresAgrup(agrup, x => x.MarkAsModified());
         }
 
         public ModificacionUI_V2 AutomotoresAgrupSaveChanges_DELETE(Reparacion_Automotores_Agrup_NoRef agrup)
         {
-            // UI_MANT_MODIFICACION = 4 marks the record for deletion.
-            try { return this.SaveAutomotoresAgrup(agrup, x => x.UI_MANT_MODIFICACION = 4); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveAutomotoresAgrup(agrup, x => x.MarkAsDeleted());
         }
 
-        // Same pattern as the other Save helpers, but returns EntidadBaseUI instead of
-        // ModificacionUI_V2; errors are logged and return null.
-        private EntidadBaseUI SaveMantenimiento(Reparacion_Automotores_Mantenimientos_NoRef mant, Action<Reparacion_Automotores_Mantenimientos> fnMod)
+        // Same pattern, but answers EntidadBaseUI (the maintenance's id in Codigo, Error and its message in
+        // Descripcion); errors are logged and return null.
+        private EntidadBaseUI SaveMantenimiento(Reparacion_Automotores_Mantenimientos_NoRef mant, Action<Reparacion_Automotores_Mantenimientos> mark)
         {
             try
             {
-                Reparacion_Automotores_Mantenimientos mNew = MantenimientosLogic.NewElement();
-                mant.GetInsertFromNoRef(mNew);
-                fnMod(mNew);
-                return MantenimientosLogic.SaveChanges(ConexionV2(true), mNew);
+                Reparacion_Automotores_Mantenimientos mNew = NoRefCopy.CopyProperties(mant, new Reparacion_Automotores_Mantenimientos());
+                mark(mNew);
+                return new Common().MantenimientosSaveChanges(mNew);
             }
             catch (Exception E)
             {
@@ -138,34 +92,17 @@ namespace Lansazo.WcfService
 
         public EntidadBaseUI MantenimientosSaveChanges_CREATE(Reparacion_Automotores_Mantenimientos_NoRef mant)
         {
-            // ID reset to 0 makes this a new record.
-            try { return this.SaveMantenimiento(mant, x => x.ID = 0); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveMantenimiento(mant, x => x.MarkAsAdded());
         }
 
         public EntidadBaseUI MantenimientosSaveChanges_UPDATE(Reparacion_Automotores_Mantenimientos_NoRef mant)
         {
-            try { return this.SaveMantenimiento(mant, x => { return; }); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveMantenimiento(mant, x => x.MarkAsModified());
         }
 
         public EntidadBaseUI MantenimientosSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_NoRef mant)
         {
-            // UI_MANT_MODIFICACION = 4 marks the record for deletion.
-            try { return this.SaveMantenimiento(mant, x => x.UI_MANT_MODIFICACION = 4); }
-            catch (Exception e)
-            {
-                Log.Error(GeneralFunction.FullExceptionMessage(e), e.StackTrace, e.Message, e.InnerException);
-                return null;
-            }
+            return SaveMantenimiento(mant, x => x.MarkAsDeleted());
         }
     }
 }

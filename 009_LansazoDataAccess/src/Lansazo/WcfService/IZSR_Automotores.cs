@@ -120,6 +120,24 @@ namespace Lansazo.WcfService
         IEnumerable<Reparacion_Automotores_Mant_Tipos_NoRef> MantenimientosTiposGet(string ids);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosTiposSaveChanges_CREATE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosTiposSaveChanges_UPDATE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosTiposSaveChanges_DELETE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposDuplicada?TipoMant={TipoMant}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -148,6 +166,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Reparacion_Automotores_Agrup_NoRef> AutomotoresAgrupGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresAgrupSaveChanges_CREATE(Reparacion_Automotores_Agrup_NoRef agrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresAgrupSaveChanges_UPDATE(Reparacion_Automotores_Agrup_NoRef agrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresAgrupSaveChanges_DELETE(Reparacion_Automotores_Agrup_NoRef agrup);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupDuplicada?Agrup={Agrup}", RequestFormat = WebMessageFormat.Json,
@@ -180,6 +216,24 @@ namespace Lansazo.WcfService
         IEnumerable<Reparacion_Automotores_Mantenimientos_NoRef> MantenimientosGetById(int idMant);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MantenimientosSaveChanges_CREATE(Reparacion_Automotores_Mantenimientos_NoRef mant);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MantenimientosSaveChanges_UPDATE(Reparacion_Automotores_Mantenimientos_NoRef mant);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MantenimientosSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_NoRef mant);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "GenerarTiempoMaquina", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -190,6 +244,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Reparacion_Automotores_Mantenimientos_Registros_NoRef> MantenimientosRegFind(bool todos, string IdAutomotor, string IdTipoMant);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosRegSaveChanges_CREATE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosRegSaveChanges_UPDATE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosRegSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GenerarAlertaMantenimientos?ValorMant={ValorMant}&usuario={usuario}&IdAutomotor={IdAutomotor}", RequestFormat = WebMessageFormat.Json,
