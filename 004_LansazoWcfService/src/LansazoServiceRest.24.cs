@@ -431,5 +431,44 @@ namespace Lansazo.WcfService
 
         #endregion
 
+
+        public IEnumerable<Reparacion_Automotores_NoRef> AutomotoresFind(bool todos, string Placa, string Chasis, string Motor, string CodInventario)
+        {
+            try
+            {
+                Common context = new Common();
+                // ToList runs the query inside the try block, so database errors are logged and
+                // turned into null. The row's columns are copied to the client's copy by name (NoRefCopy): the
+                // other version listed columns of its own (IdInventario, InventariosNombre, Prefijo, Marco,
+                // Politica ...) that the model's vehicle and its copy don't hold.
+                return context.AutomotoresFind(todos, Placa, Chasis, Motor, CodInventario).Select(x => NoRefCopy.CopyProperties(x, new Reparacion_Automotores_NoRef())).ToList();
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
+
+        public IEnumerable<Reparacion_Automotores_NoRef> AutomotoresGet(string ids)
+        {
+            try
+            {
+                Common context = new Common();
+                // Automotive ids are kept as strings and split on commas with no trimming, so "A1,
+                // B2" searches for " B2" with a leading space. A null ids string throws here, and
+                // the method then logs it and returns null.
+                string[] array = ids.Split(',');
+                IEnumerable<Reparacion_Automotores> automotores = new Common().AutomotoresGet(array);
+                // ToList runs the copies here, so their errors are logged; the columns are copied by name as in
+                // AutomotoresFind.
+                return automotores.Select(x => NoRefCopy.CopyProperties(x, new Reparacion_Automotores_NoRef())).ToList();
+            }
+            catch (Exception ex)
+            {
+                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
+                return null;
+            }
+        }
     }
 }

@@ -48,6 +48,18 @@ namespace Lansazo.WcfService
         bool AutomotorDuplicada(string IdAutomotor);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresFind?todos={todos}&Placa={Placa}&Chasis={Chasis}&Motor={Motor}&CodInventario={CodInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Automotores_NoRef> AutomotoresFind(bool todos, string Placa, string Chasis, string Motor, string CodInventario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Automotores_NoRef> AutomotoresGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AutomotoresFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
