@@ -196,6 +196,128 @@ namespace Lansazo.WcfService
             internal static int ValidateLastRegMaquinaria(int IdEncab) => new Common().ValidateLastRegMaquinaria(IdEncab);
             internal static bool ValidateLastRegMantenimiento(string IdAuto, int TipoMant, DateTime fecha, int Idreg) => new Common().ValidateLastRegMantenimiento(IdAuto, TipoMant, fecha, Idreg);
         }
+        // LansazoServiceRestpartialHistoriaClinica.Wrappers.cs: Vifs.NotNull(texto) (text given) and Tfunc.ValInt(texto)
+        // (the text as a number, as the service reads numbers it is sent: aInt).
+        private static class Vifs
+        {
+            internal static bool NotNull(string texto) => !string.IsNullOrEmpty(texto);
+        }
+
+        private static class Tfunc
+        {
+            internal static int ValInt(string texto) => texto.aInt();
+        }
+        // LansazoServiceRest.NominaEncabezados.cs: Utils.LogError(string.Concat(strings.ErrorStart, tipo,
+        // strings.LansazoServiceClass, pila)), the pieces of its log entry around the exception's type and stack.
+        private static class strings
+        {
+            internal const string ErrorStart = "Error: ";
+            internal const string LansazoServiceClass = " en LansazoServiceRest: ";
+        }
+        // LansazoServiceRest.GetDatosFacturacionElectronica.cs: APIFacturaElectronica_Envio_DIAN, the e-invoicing
+        // provider's client of its version: the plans' message (Common.GetMsgElectronicBillingPlans; the server name it
+        // is given names no connection) and a company's plan for a given token and sending type, asked of the provider
+        // as Common.206's GetInfoPlanesDocsElectronicos asks it (GET {UrlApi}/api/planes with the token).
+        private static class APIFacturaElectronica_Envio_DIAN
+        {
+            internal static string GetPlansDocumentsMsg(Common cn, string servidor, int[] idsEmp, int tipoDoc) => cn.GetMsgElectronicBillingPlans(idsEmp, tipoDoc);
+
+            internal static InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(Common cn, int idEmpresa, int tipoDoc, string token, int idTipoEnvio)
+            {
+                string url = cn.FacturacionElectronica_TipoEnvioFind(false, Convert.ToString(idTipoEnvio)).FirstOrDefault().UrlApi + "/api/planes";
+                using (var client = new System.Net.Http.HttpClient())
+                {
+                    client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+                    client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
+                    string respuesta = client.GetAsync(url).Result.Content.ReadAsStringAsync().Result;
+                    return new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<InfoPlanesDocsElectronicos>(respuesta);
+                }
+            }
+        }
+        // LansazoServiceRest.34.cs: clsError.GetErrorSimple(strNoSeDieronModuloYDireccion, ..., strNoSeDieronStrtFragment, ...),
+        // the parts of its log entry that its version leaves unnamed: no module and address, no fragment.
+        private const string strNoSeDieronModuloYDireccion = "No se dieron módulo y dirección";
+        private const string strNoSeDieronStrtFragment = "No se dio fragmento";
+        // LansazoServiceRest.38.cs: Log.Error(..., zMensajes.ObjetivoErrorEnExcepcion, ...), the aim its log entries give.
+        private static class zMensajes
+        {
+            internal const string ObjetivoErrorEnExcepcion = "Error en excepción";
+        }
+
+        // LansazoServiceRest.38.cs: new BP_...(_myName), the business objects of its version tagged with the caller's name,
+        // working on the database Constantes.NatividadDB names: Common's methods of the same work.
+        private string _myName => nameof(LansazoServiceRest);
+
+        private class BP_PH_Inmueble_Propietario
+        {
+            internal BP_PH_Inmueble_Propietario(string nombre) { }
+            internal EntidadBaseUI SaveChanges(string baseDatos, PH_Inmuebles_Propietarios propietario) => new Common().PHInmueblesPropietariosSaveChanges(propietario);
+            internal IEnumerable<PHTercerosUI> PHInmueblesByPropFillsCombos(string baseDatos, int IdPropietario) => new Common().PHInmueblesByPropFillsCombos(IdPropietario);
+            internal bool PHCodeudoresSave(string baseDatos, int IdInmueble, string Codeudores) => new Common().PHCodeudoresUpdate(IdInmueble, Codeudores);
+        }
+
+        private class BP_Encabezados_Mesas
+        {
+            internal BP_Encabezados_Mesas(string nombre) { }
+            internal ModificacionUI_V2 SaveChanges(string baseDatos, Encabezados_Mesas mesa) => new Common().EncabezadosMesasSaveChanges(mesa);
+        }
+
+        private class BP_Impuestos_Renglones
+        {
+            internal BP_Impuestos_Renglones(string nombre) { }
+            internal IEnumerable<EntidadBaseUI> GetImptosVersiones(string baseDatos) => new Common().ImptosVersionesFillCombos();
+            internal EntidadBaseUI SaveChanges(string baseDatos, Impuestos_Renglones renglon) => new Common().ImptosRenglonesSaveChanges(renglon);
+        }
+        // LansazoServiceRest-Medios_Magneticos.cs: WriteLog(Settings.Default.MsgErrorContactoProvedor + mensaje +
+        // MsgErrorBaseDatos + pila), the texts its log entries put around the error and its stack.
+        private static class Settings
+        {
+            internal static class Default
+            {
+                internal const string MsgErrorContactoProvedor = "Error, contacte a su proveedor: ";
+            }
+        }
+
+        private const string MsgErrorBaseDatos = " Error de base de datos: ";
+
+        // LansazoServiceRest-Medios_Magneticos.cs: ids.Split(SeparadoresPrincipales), the separator of the id lists the
+        // clients send ('t', as the REST files document it).
+        private static readonly char[] SeparadoresPrincipales = { 't' };
+
+        // LansazoServiceRest-Medios_Magneticos.cs: ProcessIncluirMovContables(copia, marca), the update and delete of an
+        // accounting-move inclusion in the form of its create (LansazoServiceRest.22.cs): the client's copy becomes the
+        // row, the caller's action marks it, Common saves it.
+        private EntidadBaseUI ProcessIncluirMovContables(MediosMag_IncluirMovContables_NoRef movCont, Action<MediosMag_IncluirMovContables> marca)
+        {
+            var mov = NoRefCopy.CopyProperties(movCont, new MediosMag_IncluirMovContables());
+            marca(mov);
+            return new Common().MediosMag_IncluirMovContablesSaveChanges(mov);
+        }
+
+        // LansazoServiceRest-Medios_Magneticos.cs: Execute_Cruces_SaveChanges_CREATE(common, cruce), the save of a cross
+        // between movements by the mark its caller set (Common.SaveChange).
+        private static bool Execute_Cruces_SaveChanges_CREATE(Common cn, Encabezados_Mov_Cruces cruce) => cn.SaveChange(cruce, false);
+        // LansazoServiceRest_ActivosConta.cs: this.EjecutarGrabarGenerico(copia, marca), the save of a fixed asset's
+        // accounting move: the client's copy becomes the row, the caller's action marks it, Common saves it
+        // (ActivosContabSaveChanges, the id of the saved move).
+        private int EjecutarGrabarGenerico(Inventarios_ActivosFijos_MovContable_NoRef copia, Action<Inventarios_ActivosFijos_MovContable> marca)
+        {
+            var mov = NoRefCopy.CopyProperties(copia, new Inventarios_ActivosFijos_MovContable());
+            marca(mov);
+            return new Common().ActivosContabSaveChanges(mov);
+        }
+        // LansazoServiceRest_Generado.cs: ObtenerUsuarioPredeterminado(), the user the imports are made for: the request's
+        // user (Common.UsuarioActual, from its headers).
+        private static string ObtenerUsuarioPredeterminado() => Common.UsuarioActual;
+
+        // LansazoServiceRest_Generado.cs: ExceptionHandler.Catch(UsingWebDotConfig.SendEmailAdministrator, ex) (Lansazo.General),
+        // its catch blocks' log entry; whether the administrator is to be told is the web.config setting
+        // SendEmailAdministrator, and the entry says so.
+        private static class UsingWebDotConfig
+        {
+            internal static bool SendEmailAdministrator => string.Equals(System.Configuration.ConfigurationManager.AppSettings["SendEmailAdministrator"], "true", StringComparison.OrdinalIgnoreCase);
+        }
+
         // [end of LansazoServiceRest part]
     }
 

@@ -18,6 +18,108 @@ namespace Lansazo.WcfService
     public partial interface IZSR_Automotores
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "MarcasFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> MarcasFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "AutomotoresSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresSaveChanges_CREATE(Reparacion_Automotores_NoRef automotor);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "AutomotoresSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresSaveChanges_UPDATE(Reparacion_Automotores_NoRef automotor);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "AutomotoresSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresSaveChanges_DELETE(Reparacion_Automotores_NoRef automotor);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AutomotorDuplicada?IdAutomotor={IdAutomotor}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool AutomotorDuplicada(string IdAutomotor);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresFind?todos={todos}&Placa={Placa}&Chasis={Chasis}&Motor={Motor}&CodInventario={CodInventario}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Automotores_NoRef> AutomotoresFind(bool todos, string Placa, string Chasis, string Motor, string CodInventario);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Automotores_NoRef> AutomotoresGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "AutomotoresFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<CombosUI2> AutomotoresFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasMaxima", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int ReparacionMarcasMaxima();
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ReparacionMarcasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ReparacionMarcasSaveChanges_CREATE(Reparacion_Marcas_NoRef marca);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ReparacionMarcasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ReparacionMarcasSaveChanges_UPDATE(Reparacion_Marcas_NoRef marca);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ReparacionMarcasSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ReparacionMarcasSaveChanges_DELETE(Reparacion_Marcas_NoRef marca);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasDuplicada?IdMarca={IdMarca}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool ReparacionMarcasDuplicada(int IdMarca);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ReparacionTiposFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ReparacionTiposFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ReparacionClasifFillsCombos", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ReparacionClasifFillsCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ReparacionMarcasFind?todos={todos}&codigo={codigo}&descripcion={descripcion}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Reparacion_Marcas_NoRef> ReparacionMarcasFind(bool todos, string codigo, string descripcion);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -28,6 +130,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Reparacion_Automotores_Mant_Tipos_NoRef> MantenimientosTiposGet(string ids);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosTiposSaveChanges_CREATE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosTiposSaveChanges_UPDATE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MantenimientosTiposSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosTiposSaveChanges_DELETE(Reparacion_Automotores_Mant_Tipos_NoRef tipoMant);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MantenimientosTiposDuplicada?TipoMant={TipoMant}", RequestFormat = WebMessageFormat.Json,
@@ -60,6 +180,24 @@ namespace Lansazo.WcfService
         IEnumerable<Reparacion_Automotores_Agrup_NoRef> AutomotoresAgrupGet(string ids);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresAgrupSaveChanges_CREATE(Reparacion_Automotores_Agrup_NoRef agrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresAgrupSaveChanges_UPDATE(Reparacion_Automotores_Agrup_NoRef agrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "AutomotoresAgrupSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 AutomotoresAgrupSaveChanges_DELETE(Reparacion_Automotores_Agrup_NoRef agrup);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AutomotoresAgrupDuplicada?Agrup={Agrup}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -90,6 +228,24 @@ namespace Lansazo.WcfService
         IEnumerable<Reparacion_Automotores_Mantenimientos_NoRef> MantenimientosGetById(int idMant);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MantenimientosSaveChanges_CREATE(Reparacion_Automotores_Mantenimientos_NoRef mant);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MantenimientosSaveChanges_UPDATE(Reparacion_Automotores_Mantenimientos_NoRef mant);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MantenimientosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        EntidadBaseUI MantenimientosSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_NoRef mant);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "GenerarTiempoMaquina", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
@@ -100,6 +256,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Reparacion_Automotores_Mantenimientos_Registros_NoRef> MantenimientosRegFind(bool todos, string IdAutomotor, string IdTipoMant);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosRegSaveChanges_CREATE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosRegSaveChanges_UPDATE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "MantenimientosRegSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 MantenimientosRegSaveChanges_DELETE(Reparacion_Automotores_Mantenimientos_Registros_NoRef mantReg);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GenerarAlertaMantenimientos?ValorMant={ValorMant}&usuario={usuario}&IdAutomotor={IdAutomotor}", RequestFormat = WebMessageFormat.Json,
