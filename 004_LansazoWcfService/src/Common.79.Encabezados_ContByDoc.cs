@@ -34,7 +34,7 @@ namespace Lansazo.WcfService
                     // So each group is treated as a separate voucher for its own source document,
                     // taken from the group's first line.
                     enc.IdDocumento = encConts[0].IdDocumento;
-                    ModificacionUI_V2 modificacion = this.GetModificacion(enc);
+                    ModificacionUI_V2 modificacion = this.EncabezadosSaveChanges(enc);
                     int idEncab = modificacion.IdEncab;
                     // An id of zero is kept off the returned list, but the lines are still stamped
                     // with it and saved.

@@ -126,6 +126,12 @@ namespace Lansazo.WcfService
         List<GetEstadoCuenta_Result_NoRef> EncabezadosCont_CopiarEstadoCuenta(int idencab);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Encabezados_ContByDoc", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<int> Encabezados_ContByDoc(List<List<Encabezados_Cont>> encContList, Encabezados enc);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "AbonaDocCrucesGet?idencabcont={idencabcont}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

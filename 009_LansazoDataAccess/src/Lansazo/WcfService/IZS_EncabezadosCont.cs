@@ -56,6 +56,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<GetEstadoCuenta_Result> EncabezadosCont_CopiarEstadoCuenta(int idencab);
 
+        /// <summary>
+        /// Each inner list is one group of accounting entries to record against the header enc; the
+        /// returned ids belong to the generated results.
+        /// </summary>
+        [OperationContract]
+        List<int> Encabezados_ContByDoc(List<List<Encabezados_Cont>> encContList, Encabezados enc);
+
         [OperationContract]
         List<VIdAbonaCruces> AbonaDocCrucesGet(int idencabcont);
 
