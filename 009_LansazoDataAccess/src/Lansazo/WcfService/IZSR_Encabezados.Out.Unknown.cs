@@ -7,10 +7,10 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: EncabezadosSinMovs (LansazoServiceRest.15.EncabezadosSinMovs.cs) calls Common.EncabezadosSinMovs(idElaboro, IdDocumento), and nothing tells whose headers it lists: no Encabezados column or table names who made (elaboro) a header.
+    // Out of the build: EncabezadosSinMovs (LansazoServiceRest.15.EncabezadosSinMovs.cs) calls Common.EncabezadosSinMovs(idElaboro, IdDocumento), and nothing tells whose headers it lists: no Encabezados column names who made (elaboro) a header, and Audit_Encabezados.Sist_IdUsuario names it only under operation codes that no file names.
     // EncabezadosInitialDoc (LansazoServiceRest.15.EncabezadosInitialDoc.cs): its back end Common.EncabezadosInitialDoc (Common.67.cs) fills the initial document from loaders that nothing tells (IZS_Encabezados' operation stays out for the same reason).
     // EncabezadoNumeracionDuplicado and _V2 (LansazoServiceRest.14.Common63Numeracion.cs): their back ends (Common.63.EncabezadoNumeracionDuplicado.cs, _V2.cs) read EncabezadosConsultar_V2, and nothing tells where it reads whether voided headers count.
-    // EstadosSaveChanges_CREATE/_UPDATE/_DELETE (LansazoServiceRest.15.Common66.cs): their back end Common.EstadosSaveChanges (Common.66.EstadosSaveChanges.cs) validates through ValidateEstado, whose members (UsuarioSinAutorizacion, LansazoServicios.Autoretenedores) nothing tells.
+    // EstadosSaveChanges_CREATE/_UPDATE/_DELETE (LansazoServiceRest.15.Common66.cs): their back end Common.EstadosSaveChanges (Common.66.EstadosSaveChanges.cs) validates through ValidateEstado, whose members (UsuarioSinAutorizacion, LansazoServicios.Autoretenedores) nothing tells, when ConfiguracionesFacturaElectronica.SesionCerrarMasivo, which nothing tells.
     public partial interface IZSR_Encabezados
     {
         [OperationContract]
