@@ -22,8 +22,8 @@ namespace Lansazo.WcfService
             Dictionary<byte[], string> lstAnexos = new Dictionary<byte[], string>();
             if (docObj)
             {
-                var list = EncabezadosDocRecursosGet(new[] { idEncab });
-                var encDocRec = list.Select(x => x.IdEncabezado_DocRecurso).ToArray();
+                var list = EncabezadosRecursosGetByIdEncab(new[] { idEncab });
+                var encDocRec = list.Select(x => x.IdRecurso).ToArray();
                 lstAnexos = GetAnexosByIdRecursoEnc(encDocRec, new[] { idEncab });
             }
             return lstAnexos;

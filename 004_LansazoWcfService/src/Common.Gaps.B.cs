@@ -23,6 +23,12 @@ namespace Lansazo.WcfService
             return text.aInt();
         }
 
+        /// <summary>Same as <see cref="aInt"/>: the name Common.205 (GetCaducityCertificate) uses.</summary>
+        public static int ConvertInteger(this string text)
+        {
+            return text.aInt();
+        }
+
         /// <summary>The connector to put before the next condition of a where clause: " AND " once the clause holds one.</summary>
         public static string AgregaAnd(this string where)
         {

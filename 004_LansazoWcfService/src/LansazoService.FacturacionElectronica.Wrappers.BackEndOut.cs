@@ -99,19 +99,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(int[] enc, List<string> emails)
-        {
-            try
-            {
-                return new Common().ReenviarEmailFactElectronica(enc, emails);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ReenviarEmailFactElectronica", exc.StackTrace), exc.Message);
-            }
-        }
-
         public string GetAllMsgElectronicBilling(int[] idsEmp, int tipoDoc)
         {
             try

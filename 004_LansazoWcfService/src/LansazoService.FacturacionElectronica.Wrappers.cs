@@ -377,5 +377,89 @@ namespace Lansazo.WcfService
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "RadianEventos_Find", exc.StackTrace), exc.Message);
             }
         }
+
+        public List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(int[] enc, List<string> emails)
+        {
+            try
+            {
+                return new Common().ReenviarEmailFactElectronica(enc, emails);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ReenviarEmailFactElectronica", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public string GetCaducityCertificate(int[] idsEmp, int tipoDoc)
+        {
+            try
+            {
+                return new Common().GetCaducityCertificate(idsEmp, tipoDoc).caducidad;
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetCaducityCertificate", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public string GetCaducityCertificateDate(int[] idsEmp, int tipoDoc)
+        {
+            try
+            {
+                return new Common().GetCaducityCertificate(idsEmp, tipoDoc).msgError;
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetCaducityCertificateDate", exc.StackTrace), exc.Message);
+            }
+        }
+
+        public InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, int? tipoDoc, string token, int? idTipoEnvio)
+        {
+            try
+            {
+                return new Common().GetInfoPlanesEmpresa_V2(idEmpresa, tipoDoc, token, idTipoEnvio);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetInfoPlanesEmpresa_V2", exc.StackTrace), exc.Message);
+            }
+        }
+
+        // The state queries of another version that the contract keeps for their names: they answer nothing, as the
+        // REST operations of the same names do (LansazoServiceRest.GetDatosFacturacionElectronica.Wrappers.cs).
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica(int[] idEncabs)
+        {
+            return null;
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica_v3(int[] idEncabs, bool esEnvioFe, int feVersion)
+        {
+            return null;
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaNew(int[] idEncabs, bool esEstadoProveedor = true)
+        {
+            return null;
+        }
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", true)]
+        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaHKA(int[] idEncabs)
+        {
+            return null;
+        }
+
+        public IEnumerable<RespuestaFactElectronicaUI> UpdateEstadosByIdFactElectronica(int[] idEncabs, out string respuesta)
+        {
+            respuesta = null;
+            return null;
+        }
     }
 }

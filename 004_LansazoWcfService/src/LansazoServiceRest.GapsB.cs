@@ -216,23 +216,21 @@ namespace Lansazo.WcfService
         }
         // LansazoServiceRest.GetDatosFacturacionElectronica.cs: APIFacturaElectronica_Envio_DIAN, the e-invoicing
         // provider's client of its version: the plans' message (Common.GetMsgElectronicBillingPlans; the server name it
-        // is given names no connection) and a company's plan for a given token and sending type, asked of the provider
-        // as Common.206's GetInfoPlanesDocsElectronicos asks it (GET {UrlApi}/api/planes with the token).
+        // is given names no connection), a company's plan for a given token and sending type (Common.GetInfoPlanesEmpresa_V2)
+        // and the certificates' expiry (Common.GetCaducityCertificate).
         private static class APIFacturaElectronica_Envio_DIAN
         {
             internal static string GetPlansDocumentsMsg(Common cn, string servidor, int[] idsEmp, int tipoDoc) => cn.GetMsgElectronicBillingPlans(idsEmp, tipoDoc);
 
-            internal static InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(Common cn, int idEmpresa, int tipoDoc, string token, int idTipoEnvio)
-            {
-                string url = cn.FacturacionElectronica_TipoEnvioFind(false, Convert.ToString(idTipoEnvio)).FirstOrDefault().UrlApi + "/api/planes";
-                using (var client = new System.Net.Http.HttpClient())
-                {
-                    client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
-                    client.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
-                    string respuesta = client.GetAsync(url).Result.Content.ReadAsStringAsync().Result;
-                    return new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<InfoPlanesDocsElectronicos>(respuesta);
-                }
-            }
+            internal static InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(Common cn, int idEmpresa, int tipoDoc, string token, int idTipoEnvio) => cn.GetInfoPlanesEmpresa_V2(idEmpresa, tipoDoc, token, idTipoEnvio);
+
+            internal static (string caducidad, string msgError) GetCaducityCertificate(Common cn, string servidor, int[] idsEmp, int tipoDoc) => cn.GetCaducityCertificate(idsEmp, tipoDoc);
+        }
+        // LansazoServiceRest.GetDatosFacturacionElectronica.Out.cs: FacturaElectronica_Envio, the same client's resend of
+        // the documents' e-mail (Common.ReenviarEmailFactElectronica).
+        private static class FacturaElectronica_Envio
+        {
+            internal static List<ReenEmailFactElectResponse> ReenviarEmailXmlPdfFacturaElectronica_v3(Common cn, int[] idsEnc, List<string> emails) => cn.ReenviarEmailFactElectronica(idsEnc, emails);
         }
         // LansazoServiceRest.34.cs: clsError.GetErrorSimple(strNoSeDieronModuloYDireccion, ..., strNoSeDieronStrtFragment, ...),
         // the parts of its log entry that its version leaves unnamed: no module and address, no fragment.

@@ -16,7 +16,7 @@ namespace Lansazo.DataAccess
     /// this entity through their Documentos collections or references.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class Documentos : IObjectWithEstate, INotifyPropertyChanged
+    public partial class Documentos : IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
 

@@ -116,41 +116,6 @@ namespace Lansazo.WcfService
         string ValidateTokenRadian2(int idCliente, string token, int idVersion);
 
         /// <summary>
-        /// POST with a wrapped body, so the JSON must hold "idsEnc" and "emails" by those names.
-        /// idsEnc is one string, while emails is a list.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "ReenviarEmailFactElectronica",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(string idsEnc, List<string> emails);
-
-        /// <summary>
-        /// "idsEmp" is one string carrying company ids. tipoDoc is an int here.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "GetCaducityCertificate?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string GetCaducityCertificate(string idsEmp, int tipoDoc);
-
-        /// <summary>
-        /// Same inputs as GetCaducityCertificate. It is a separate operation returning a string
-        /// focused on the date.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "GetCaducityCertificateDate?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string GetCaducityCertificateDate(string idsEmp, int tipoDoc);
-
-        /// <summary>
         /// Same inputs as GetMsgElectronicBillingPlans, returning a combined message string.
         /// </summary>
         [OperationContract]
@@ -160,17 +125,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string GetAllMsgElectronicBilling(string idsEmp, int tipoDoc);
-
-        /// <summary>
-        /// The returned dictionary is keyed by byte arrays. Any key lookup on it compares arrays by
-        /// reference, not by content.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "annexesGet?idDoc={idDoc}&idEncab={idEncab}",
-                RequestFormat = WebMessageFormat.Json,
-                ResponseFormat = WebMessageFormat.Json,
-                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Dictionary<byte[], string> annexesGet(int idDoc, int idEncab);
 
         /// <summary>
         /// Retorna los datos de un buscados por su identificación y tipo de identificación

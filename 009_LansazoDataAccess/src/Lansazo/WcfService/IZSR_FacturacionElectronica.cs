@@ -528,6 +528,41 @@ namespace Lansazo.WcfService
         bool esProduccionFactEle(int feVersion);
 
         /// <summary>
+        /// POST with a wrapped body, so the JSON must hold "idsEnc" and "emails" by those names.
+        /// idsEnc is one string, while emails is a list.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "ReenviarEmailFactElectronica",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(string idsEnc, List<string> emails);
+
+        /// <summary>
+        /// "idsEmp" is one string carrying company ids. tipoDoc is an int here.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "GetCaducityCertificate?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetCaducityCertificate(string idsEmp, int tipoDoc);
+
+        /// <summary>
+        /// Same inputs as GetCaducityCertificate. It is a separate operation returning a string
+        /// focused on the date.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "GetCaducityCertificateDate?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetCaducityCertificateDate(string idsEmp, int tipoDoc);
+
+        /// <summary>
         /// Same idsEmp/tipoDoc pattern as the certificate operations, returning a message string
         /// about plans.
         /// </summary>
@@ -590,6 +625,17 @@ namespace Lansazo.WcfService
                 ResponseFormat = WebMessageFormat.Json,
                 BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, string tipoDoc, string token, string idTipoEnvio);
+
+        /// <summary>
+        /// The returned dictionary is keyed by byte arrays. Any key lookup on it compares arrays by
+        /// reference, not by content.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "annexesGet?idDoc={idDoc}&idEncab={idEncab}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Dictionary<byte[], string> annexesGet(int idDoc, int idEncab);
 
         #endregion
 

@@ -81,36 +81,10 @@ namespace Lansazo.WcfService
         List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, ref string mensajeValidacion);
 
         /// <summary>
-        /// Marked obsolete with error: true, so any caller compiled against this interface fails to
-        /// build; it stays in the contract only to keep the operation name on the wire.
-        /// </summary>
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
-        [OperationContract]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica(int[] idEncabs);
-
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
-        [OperationContract]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica_v3(int[] idEncabs, bool esEnvioFe, int feVersion);
-
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
-        [OperationContract]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaNew(int[] idEncabs, bool esEstadoProveedor = true);
-
-        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
-        [OperationContract]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaHKA(int[] idEncabs);
-
-        /// <summary>
         /// The only ConsultDocFactElectronica variant shown here that is not marked obsolete.
         /// </summary>
         [OperationContract]
         IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs);
-
-        /// <summary>
-        /// Besides the returned list, a summary message comes back through the out parameter.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<RespuestaFactElectronicaUI> UpdateEstadosByIdFactElectronica(int[] idEncabs, out string respuesta);
 
         [OperationContract]
         IEnumerable<FacturacionElectronica_Proveedores_Estados> EstadosProveeFactElectronica_Find(bool todos, int idEstadoEnv, string idProveedor = "");
@@ -144,39 +118,12 @@ namespace Lansazo.WcfService
                             string decimalFormat, Dictionary<int, List<CrucesFE>> datosDocCruce, int conceptoND);
 
         /// <summary>
-        /// Reenvía correo con el XML y Adjuntos
-        /// </summary>
-        /// <param name="enc">IDs encabezados de documentos</param>
-        /// <param name="emails">Lista de destinatarios</param>
-        [OperationContract]
-        List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(int[] enc, List<string> emails);
-
-        /// <summary>
         /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
         /// </summary>
         /// <param name="idsEmp">Ids de las empresas para las que se quiere obtener la info.</param>
         /// <param name="tipoDoc">tipo de documento</param>
         [OperationContract]
         string GetAllMsgElectronicBilling(int[] idsEmp, int tipoDoc);
-
-        /// <summary>
-        /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
-        /// </summary>
-        /// <param name="idEmpresa">Id de empresa del documento</param>
-        /// <param name="tipoDoc">tipo de documento</param>
-        /// <param name="token">token del cliente</param>
-        /// <param name="idTipoEnvio">Tipo de envio</param>
-        [OperationContract]
-        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, int? tipoDoc, string token, int? idTipoEnvio);
-
-        /// <summary>
-        /// Returns the result as a string; GetCaducityCertificateDate takes the same arguments.
-        /// </summary>
-        [OperationContract]
-        string GetCaducityCertificate(int[] idsEmp, int tipoDoc);
-
-        [OperationContract]
-        string GetCaducityCertificateDate(int[] idsEmp, int tipoDoc);
 
         /// <summary>
         /// The _v3 overload adds a token password, version and provider instead of a production

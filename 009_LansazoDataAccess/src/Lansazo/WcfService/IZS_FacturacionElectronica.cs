@@ -24,6 +24,32 @@ namespace Lansazo.WcfService
         [OperationContract(IsOneWay = true)]
         void UpdateEstadosAllFactElectronica(string diasSincronizacion);
 
+        /// <summary>
+        /// Marked obsolete with error: true, so any caller compiled against this interface fails to
+        /// build; it stays in the contract only to keep the operation name on the wire.
+        /// </summary>
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica(int[] idEncabs);
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronica_v3(int[] idEncabs, bool esEnvioFe, int feVersion);
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaNew(int[] idEncabs, bool esEstadoProveedor = true);
+
+        [Obsolete("Metodo obsoleto, ya no se debe usar.", error: true)]
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaHKA(int[] idEncabs);
+
+        /// <summary>
+        /// Besides the returned list, a summary message comes back through the out parameter.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> UpdateEstadosByIdFactElectronica(int[] idEncabs, out string respuesta);
+
         [OperationContract]
         IEnumerable<CombosUI> ConceptosFactElectronicaFillCombos(int? idProveedor, int idDocumento);
 
@@ -72,6 +98,14 @@ namespace Lansazo.WcfService
         bool esProduccionFactEle(int feVersion);
 
         /// <summary>
+        /// Reenvía correo con el XML y Adjuntos
+        /// </summary>
+        /// <param name="enc">IDs encabezados de documentos</param>
+        /// <param name="emails">Lista de destinatarios</param>
+        [OperationContract]
+        List<ReenEmailFactElectResponse> ReenviarEmailFactElectronica(int[] enc, List<string> emails);
+
+        /// <summary>
         /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
         /// </summary>
         /// <param name="idsEmp">Ids de las empresas para las que se quiere obtener la info.</param>
@@ -93,6 +127,25 @@ namespace Lansazo.WcfService
         /// <param name="emp">Empresa del documento</param>
         [OperationContract]
         InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(bool esProd, Empresas emp);
+
+        /// <summary>
+        /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
+        /// </summary>
+        /// <param name="idEmpresa">Id de empresa del documento</param>
+        /// <param name="tipoDoc">tipo de documento</param>
+        /// <param name="token">token del cliente</param>
+        /// <param name="idTipoEnvio">Tipo de envio</param>
+        [OperationContract]
+        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, int? tipoDoc, string token, int? idTipoEnvio);
+
+        /// <summary>
+        /// Returns the result as a string; GetCaducityCertificateDate takes the same arguments.
+        /// </summary>
+        [OperationContract]
+        string GetCaducityCertificate(int[] idsEmp, int tipoDoc);
+
+        [OperationContract]
+        string GetCaducityCertificateDate(int[] idsEmp, int tipoDoc);
 
         #region Nomina_Electronica
         [OperationContract]
