@@ -21,5 +21,27 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         RespuestaDocumentos DescargarNomina(int idDetalle);
+
+        /// <summary>
+        /// Envia un documento de soporte para facturación electrónica
+        /// </summary>
+        [OperationContract]
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1", true)]
+        [WebInvoke(Method = "POST",
+            UriTemplate = "v1/SendDocSoporteElectronico?idEncab={idEncab}&idVersion={idVersion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        RespuestaFactElectronicaUI SendDocSoporteElectronico_V1(int idEncab, int idVersion);
+
+        /// <summary>
+        /// Retorna los datos de un buscados por su identificación y tipo de identificación
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "GET",
+            UriTemplate = "DianTerceroDatos?identificacion={identificacion}&tipoIdent={tipoIdent}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent);
     }
 }

@@ -23,99 +23,6 @@ namespace Lansazo.WcfService
         IEnumerable<FacturacionElectronica_Proveedores_Estados_NoRef> EstadosProveeFactElectronica_Find(bool todos, string idEstadoEnv, string idProveedor = "");
 
         /// <summary>
-        /// Se consulta un documento de la aplicación de facturación electronica para el proveedor LansazoOne
-        /// </summary>
-        /// <param name="idEncabs">Ids de encabezados para la consulta</param>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ConsultDocFactElectronicaLansazoOne?idEncabs={idEncabs}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(string idEncabs);
-
-        /// <summary>
-        /// The token travels in the query string of a GET. Callers must URL-encode it.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenFactElectronica?idCliente={idCliente}&token={token}&esEnvioProduccion={esEnvioProduccion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion);
-
-        /// <summary>
-        /// tokenPass is also sent as a query parameter. feVersion and feIdProv must be numeric or
-        /// binding fails.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenFactElectronica_v3?idCliente={idCliente}&token={token}&tokenPass={tokenPass}&feVersion={feVersion}&feIdProv={feIdProv}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateTokenFactElectronica_v3(int idCliente, string token, string tokenPass, int feVersion, int feIdProv);
-
-        /// <summary>
-        /// Nómina counterpart of ValidateTokenFactElectronica_v3, with the ne-prefixed version and
-        /// provider ids.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenNomElectronica?idCliente={idCliente}&token={token}&tokenPass={tokenPass}&neVersion={neVersion}&neIdProv={neIdProv}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateTokenNomElectronica(int idCliente, string token, string tokenPass, int neVersion, int neIdProv);
-
-        /// <summary>
-        /// Returns a bool. ValidateTokenDocSoporte2 below adds idCliente and returns a string
-        /// instead.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenDocSoporte?token={token}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Boolean ValidateTokenDocSoporte(string token, int idVersion);
-
-        /// <summary>
-        /// Takes the extra idCliente parameter and returns a string rather than the bool of
-        /// ValidateTokenDocSoporte.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenDocSoporte2?idCliente={idCliente}&token={token}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateTokenDocSoporte2(int idCliente, string token, int idVersion);
-
-        /// <summary>
-        /// Returns a bool. ValidateTokenRadian2 adds idCliente and returns a string.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenRadian?token={token}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        Boolean ValidateTokenRadian(string token, int idVersion);
-
-        /// <summary>
-        /// String-returning RADIAN token check that takes idCliente.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenRadian2?idCliente={idCliente}&token={token}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateTokenRadian2(int idCliente, string token, int idVersion);
-
-        /// <summary>
         /// Same inputs as GetMsgElectronicBillingPlans, returning a combined message string.
         /// </summary>
         [OperationContract]
@@ -125,16 +32,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         string GetAllMsgElectronicBilling(string idsEmp, int tipoDoc);
-
-        /// <summary>
-        /// Retorna los datos de un buscados por su identificación y tipo de identificación
-        /// </summary>
-        [OperationContract, WebInvoke(Method = "GET",
-            UriTemplate = "DianTerceroDatos?identificacion={identificacion}&tipoIdent={tipoIdent}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent);
 
         /// <summary>
         /// Descargar los documentos
@@ -207,43 +104,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Dictionary<string, string> EspecialesFe_Encabezados(int idEncab);
-
-        /// <summary>
-        /// The request is wrapped, so the JSON body must hold the properties listDocs,
-        /// decimalFormat and ListdatosDocCruce by those exact names.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "SendDocsFactElectronicaByBloque",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> ListdatosDocCruce);
-
-        /// <summary>
-        /// The listDocs tuples here have four items: header id, attachment, a nullable int and an
-        /// int. That is not the same shape as SendDocsFactElectronicaByBloque, so clients cannot
-        /// reuse its payload.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "SendDocSoporteElectronicaByBloque",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote);
-
-        /// <summary>
-        /// Takes the same argument shapes as SendDocSoporteElectronicaByBloque, but on its own URI.
-        /// Keep the two signatures in step if either changes.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "SendDocsFactElectronicaByBloque_v3",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote);
 
         /// <summary>
         /// Returns the QR content as a string for one document header.

@@ -12,5 +12,12 @@ namespace Lansazo.WcfService
     {
         [OperationContract]
         DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent);
+
+        /// <summary>
+        /// Synchronous predecessor of SendDocSoporteElectronico_V2.
+        /// </summary>
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        RespuestaFactElectronicaUI SendDocSoporteElectronico(int idEncab, int idVersion);
     }
 }

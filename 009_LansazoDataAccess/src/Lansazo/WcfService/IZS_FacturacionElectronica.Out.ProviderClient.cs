@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations wait for their SOAP wrappers (issue 16); this part stays out of the build until they come in.
+    // Out of the build: their back ends send or query through the e-invoicing provider's clients (Lansazo.FacturacionElectronica.Services.FacturaElectronica, FactusClient, GetAuthorizationTokenV1, GetSupportDocumentV1, GetRadianDocumentV1, Services, FEElectronica) or Common's own per-document senders, which no file holds, so no file shows what they send or read; the WcfService csproj names the client and member on each back end's Remove line.
     public partial interface IZS_FacturacionElectronica
     {
         /// <summary>
@@ -60,34 +60,10 @@ namespace Lansazo.WcfService
         Task<RespuestaDocElectronicoUI> SendDocElectronico_V3(int idEncab);
 
         /// <summary>
-        /// Trae el Código QR del documento radicado
-        /// </summary>
-        /// <param name="idEncab">Id de Encabezado</param>
-        [OperationContract]
-        string GenerateQrDocFactElectronica(int idEncab);
-
-        /// <summary>
-        /// The ref parameter carries a message back to the caller alongside the returned tuple
-        /// (Resolucion, Documento, Fecha, Cufe).
-        /// </summary>
-        [OperationContract]
-        Tuple<string, string, DateTime, string> ValidarNotaCreditoFactElectronica(int idEncab, string concepto, ref string respuesta);
-
-        /// <summary>
-        /// Returns a list of crossings instead of one tuple, so a note can reference several
-        /// documents; the validation message comes back through the ref parameter.
-        /// </summary>
-        [OperationContract]
-        List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, ref string mensajeValidacion);
-
-        /// <summary>
         /// The only ConsultDocFactElectronica variant shown here that is not marked obsolete.
         /// </summary>
         [OperationContract]
         IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs);
-
-        [OperationContract]
-        IEnumerable<FacturacionElectronica_Proveedores_Estados> EstadosProveeFactElectronica_Find(bool todos, int idEstadoEnv, string idProveedor = "");
 
         /// <summary>
         /// UI-Envia documentos a facturar electronicamente
@@ -116,14 +92,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs,
                             string decimalFormat, Dictionary<int, List<CrucesFE>> datosDocCruce, int conceptoND);
-
-        /// <summary>
-        /// Muestra el mensaje completo de la facturación electrónica segun el plan del cliente.
-        /// </summary>
-        /// <param name="idsEmp">Ids de las empresas para las que se quiere obtener la info.</param>
-        /// <param name="tipoDoc">tipo de documento</param>
-        [OperationContract]
-        string GetAllMsgElectronicBilling(int[] idsEmp, int tipoDoc);
 
         /// <summary>
         /// The _v3 overload adds a token password, version and provider instead of a production
@@ -160,13 +128,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<RespuestaNomElectronicaUI> SendDocNominaElectronica(int idNomina, int[] idDetalles, int idTipo = 1);
 
-        /// <summary>
-        /// Synchronous predecessor of SendDocSoporteElectronico_V2.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        RespuestaFactElectronicaUI SendDocSoporteElectronico(int idEncab, int idVersion);
-
         [OperationContract]
         Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion);
 
@@ -187,12 +148,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab);
 
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombos(int[] idsDetalleRel);
-
-        [OperationContract]
-        IEnumerable<EntidadBaseUI> NomElectronicaAjusteFillCombosById(int idCliente, int idEmpresa);
-
         /// <summary>
         /// Same signature as SendDocRadian2.
         /// </summary>
@@ -206,13 +161,5 @@ namespace Lansazo.WcfService
         /// <param name="cufe">Código CUFE</param>
         [OperationContract]
         RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe);
-
-        /// <summary>
-        /// Descarga los documentos del empleado
-        /// </summary>
-        /// <param name="idEncab">Id Encabezado</param>
-        /// <param name="tipoDescarga">TipoDescarga: 1-ZIP, 2-PDF, 3-XML</param>
-        [OperationContract]
-        RespuestaDocumentos DescargarDocumentos(int idEncab, int tipoDescarga);
     }
 }
