@@ -1,6 +1,7 @@
 // Stand-in for the e-invoicing provider's accounts: who may ask (the bearer token a company is given, or the provider
-// user of its "InfoPlanes" service), which plans each account holds and how many documents it has issued. Read from a
-// JSON file given to the stand-in at start.
+// user of its "InfoPlanes" service), which plans each account holds, how many documents it has issued, the documents it
+// keeps (whose e-mail it can send again) and when its signing certificate expires. Read from a JSON file given to the
+// stand-in at start.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,6 +29,16 @@ namespace ProveedorFacturacionElectronica
         public string start_plan_date { get; set; }
     }
 
+    // A document the provider issued for an account: its prefix and number, the addresses its e-mail went to, and the
+    // copies sent again since.
+    public class Documento
+    {
+        public string prefijo { get; set; }
+        public string numero { get; set; }
+        public List<string> emails { get; set; } = new List<string>();
+        public List<string> reenvios { get; set; } = new List<string>();
+    }
+
     public class Cuenta
     {
         public string token { get; set; }
@@ -38,6 +49,9 @@ namespace ProveedorFacturacionElectronica
         public int emitidos_payroll { get; set; }
         public int emitidos_radian { get; set; }
         public int emitidos_ds { get; set; }
+        public List<Documento> documentos { get; set; } = new List<Documento>();
+        // The signing certificate's expiry, ISO 8601 with its offset (2026-03-01T10:00:00-05:00); empty: no certificate.
+        public string certificado_vence { get; set; }
     }
 
     public class Cuentas
@@ -51,6 +65,30 @@ namespace ProveedorFacturacionElectronica
 
         public Cuenta PorToken(string token) => cuentas.FirstOrDefault(c => !string.IsNullOrEmpty(token) && c.token == token);
         public Cuenta PorUsuario(string usuario) => cuentas.FirstOrDefault(c => !string.IsNullOrEmpty(usuario) && c.usuario == usuario);
+
+        // The answer to "send this document's e-mail again": the account's document of that prefix and number gets its
+        // e-mail sent to its own addresses and the copies asked for (each recorded); null when the account holds no such
+        // document.
+        public static Dictionary<string, object> Reenviar(Cuenta cuenta, string prefijo, string numero, IEnumerable<string> copias)
+        {
+            var documento = cuenta.documentos.FirstOrDefault(d => (d.prefijo ?? "") == (prefijo ?? "") && d.numero == numero);
+            if (documento == null) return null;
+            var destinos = documento.emails.Concat(copias.Where(c => !string.IsNullOrWhiteSpace(c))).Distinct().ToList();
+            documento.reenvios.AddRange(destinos);
+            return new Dictionary<string, object>
+            {
+                ["success"] = true,
+                ["message"] = "Documento " + prefijo + numero + " reenviado a " + string.Join(", ", destinos)
+            };
+        }
+
+        // The answer to "when does the certificate expire": its expiry in the provider's form (seconds and milliseconds
+        // joined by a colon, then the offset: 2026-03-01T10:00:00:000-05:00); null when the account has no certificate.
+        public static string Caducidad(Cuenta cuenta)
+        {
+            if (string.IsNullOrEmpty(cuenta.certificado_vence)) return null;
+            return DateTimeOffset.Parse(cuenta.certificado_vence, CultureInfo.InvariantCulture).ToString("yyyy-MM-ddTHH:mm:ss:fffzzz", CultureInfo.InvariantCulture);
+        }
 
         // The answer to "which plans, and how many documents are left": the account's active plans (up to four, in the
         // order they started), each with its period and its renewal date (start plus its months), and what is left of

@@ -1,7 +1,13 @@
 // Stand-in for the e-invoicing provider's web service: answers the plan queries the service sends (GET /api/planes with
-// the company's bearer token, GET /InfoPlanes with the provider user as bearer) from the accounts file it is given.
+// the company's bearer token, GET /InfoPlanes with the provider user as bearer), the resend of a document's e-mail
+// (POST /reenvio/email with the company's token and {prefix, number, email_cc_list}) and the certificate's expiry
+// (POST /certificado/caducidad with the company's token) from the accounts file it is given. The last two answer in
+// plain text where the service reads plain text ("No Autentificado", "Proceso Incorrecto", the expiry date).
 // Usage: ProveedorFacturacionElectronica.exe <accounts.json> [http://127.0.0.1:8771/]
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Web.Script.Serialization;
@@ -21,7 +27,14 @@ namespace ProveedorFacturacionElectronica
             {
                 var contexto = listener.GetContext();
                 try { Atender(cuentas, contexto); }
-                catch (Exception ex) { Responder(contexto.Response, 500, new { success = false, message = ex.Message }); }
+                catch (Exception ex)
+                {
+                    Console.Error.WriteLine(ex);
+                    // A request that the listener has already answered itself (411 for a POST without a length) has no
+                    // response left to write to.
+                    try { Responder(contexto.Response, 500, new { success = false, message = ex.Message }); }
+                    catch (ObjectDisposedException) { }
+                }
             }
         }
 
@@ -31,6 +44,37 @@ namespace ProveedorFacturacionElectronica
             string autorizacion = contexto.Request.Headers["Authorization"] ?? "";
             string portador = autorizacion.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? autorizacion.Substring(7).Trim() : null;
 
+            if (contexto.Request.HttpMethod == "POST" && (ruta.EndsWith("/reenvio/email") || ruta.EndsWith("/certificado/caducidad")))
+            {
+                Cuenta titular = cuentas.PorToken(portador);
+                if (titular == null)
+                {
+                    ResponderTexto(contexto.Response, 401, "No Autentificado");
+                    return;
+                }
+                if (ruta.EndsWith("/certificado/caducidad"))
+                {
+                    string caducidad = Cuentas.Caducidad(titular);
+                    ResponderTexto(contexto.Response, caducidad == null ? 404 : 200, caducidad ?? "Sin certificado");
+                    return;
+                }
+                string cuerpo;
+                using (var lector = new StreamReader(contexto.Request.InputStream, Encoding.UTF8)) cuerpo = lector.ReadToEnd();
+                var pedido = new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(cuerpo);
+                if (pedido == null || !pedido.ContainsKey("number"))
+                {
+                    Responder(contexto.Response, 400, new { success = false, message = "Falta el número del documento" });
+                    return;
+                }
+                var copias = ((pedido.ContainsKey("email_cc_list") ? pedido["email_cc_list"] as System.Collections.IEnumerable : null) ?? new object[0])
+                    .OfType<Dictionary<string, object>>().Select(c => Convert.ToString(c.ContainsKey("email") ? c["email"] : null));
+                var reenvio = Cuentas.Reenviar(titular, Convert.ToString(pedido.ContainsKey("prefix") ? pedido["prefix"] : null), Convert.ToString(pedido["number"]), copias);
+                if (reenvio == null)
+                    ResponderTexto(contexto.Response, 404, "Proceso Incorrecto");
+                else
+                    Responder(contexto.Response, 200, reenvio);
+                return;
+            }
             if (contexto.Request.HttpMethod != "GET" || !(ruta.EndsWith("/api/planes") || ruta.EndsWith("/InfoPlanes")))
             {
                 Responder(contexto.Response, 404, new { success = false, message = "Recurso no encontrado" });
@@ -47,9 +91,19 @@ namespace ProveedorFacturacionElectronica
 
         private static void Responder(HttpListenerResponse respuesta, int estado, object cuerpo)
         {
-            byte[] datos = Encoding.UTF8.GetBytes(new JavaScriptSerializer().Serialize(cuerpo));
+            Escribir(respuesta, estado, "application/json; charset=utf-8", new JavaScriptSerializer().Serialize(cuerpo));
+        }
+
+        private static void ResponderTexto(HttpListenerResponse respuesta, int estado, string texto)
+        {
+            Escribir(respuesta, estado, "text/plain; charset=utf-8", texto);
+        }
+
+        private static void Escribir(HttpListenerResponse respuesta, int estado, string tipo, string texto)
+        {
+            byte[] datos = Encoding.UTF8.GetBytes(texto);
             respuesta.StatusCode = estado;
-            respuesta.ContentType = "application/json; charset=utf-8";
+            respuesta.ContentType = tipo;
             respuesta.ContentLength64 = datos.Length;
             respuesta.OutputStream.Write(datos, 0, datos.Length);
             respuesta.Close();
