@@ -13,54 +13,49 @@ namespace Lansazo.WcfService
             var retval = new List<int>();
             using (var MainEntities = new MainEntities())
             {
-                ObjectParameter Mensaje = new ObjectParameter("Mensaje", typeof(int));
-                ObjectParameter Resultado = new ObjectParameter("Resultado", typeof(int));
+                ObjectParameter Mensaje = new ObjectParameter("idPlantillaDetNuevo", typeof(int));
+                ObjectParameter Resultado = new ObjectParameter("exito", typeof(int));
                 foreach (var item in controls)
                 {
                     // Each detail row goes through its own stored procedure call rather than
                     // change tracking, so nothing is batched. A failure part way leaves the
                     // earlier rows updated.
-                    MainEntities.spu_PlantillaDetUpdate(
+                    MainEntities.PlantillaUpdate(
                         item.IdPlantillaDet,
                         item.IdPlantilla,
-                        item.NombreComponente,
-                        item.Texto,
-                        item.X,
-                        item.Y,
-                        item.W,
-                        item.H,
-                        item.Rotacion,
-                        item.Visible,
-                        item.Transparente,
-                        item.AnchoBorder,
-                        item.ColorBorder,
-                        item.IdCodBarra,
-                        item.CodPdfExcelWord,
-                        item.FontFamilyName,
-                        item.FontStyleName,
-                        item.FontSize,
-                        item.ColorLetra,
-                        item.TAlignH,
-                        item.TAlignV,
-                        item.IdFormaPedido,
-                        item.IdReporte,
-                        item.IdCodigoFuente,
-                        item.IdErrorComp,
-                        item.IdFormatoFechaActual,
-                        item.IdFormatoFechaVto,
-                        item.IdFormatoNroComp,
+                        item.IdControl,
+                        item.TipoSeccion,
+                        item.NomObjeto,
+                        item.NomControl,
+                        item.PosSuperior,
+                        item.PosIzquierda,
+                        item.PosAncho,
+                        item.PosAlto,
+                        item.FuenteTipo,
+                        item.FuenteTamano,
+                        item.FuenteNegrilla,
+                        item.FuenteAlineacion,
+                        item.FuenteSubrayado,
+                        item.FuenteInclinado,
+                        item.FuenteColor,
+                        item.EsVisible,
+                        item.BordeEstilo,
+                        item.BordeAncho,
+                        item.Valor,
+                        item.ColorBorde,
+                        item.ColorFondo,
+                        item.EstiloFondo,
+                        item.InfoAdicional,
+                        item.Titulo,
                         item.IdImagen,
-                        item.IdMoneda,
-                        item.IdLista,
-                        item.WitdhColDet,
-                        item.OrdenCol,
-                        item.CantCaracteres,
-                        item.NroTipoCuenta,
-                        item.NroBanco,
+                        item.NumDecimales,
+                        item.Orden,
+                        item.DireccionUrl,
+                        item.Formato,
                         Resultado, Mensaje);
-                    // Mensaje is read rather than Resultado, so each entry is the procedure's
-                    // Mensaje output for that row, in input order. The same two parameters are
-                    // reused, so each call overwrites the previous values.
+                    // Mensaje (the procedure's idPlantillaDetNuevo) is read rather than Resultado
+                    // (exito), so each entry is the saved detail's id for that row, in input order.
+                    // The same two parameters are reused, so each call overwrites the previous values.
                     retval.Add((int)Mensaje.Value);
                 }
             }

@@ -12,12 +12,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_PlantillasDocumentos
     {
         /// <summary>
-        /// Returns a list of ints where PlantillaSaveChanges returns only a bool.
-        /// </summary>
-        [OperationContract]
-        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det> controls);
-
-        /// <summary>
         /// A MemoryStream return needs a binding that can carry stream or byte content; a default
         /// message size limit may cut off large templates.
         /// </summary>

@@ -38,6 +38,12 @@ namespace Lansazo.WcfService
         [OperationContract]
         bool PlantillaSaveChanges(List<PlantillasImpresionesDocs_Det> controls);
 
+        /// <summary>
+        /// Returns a list of ints where PlantillaSaveChanges returns only a bool.
+        /// </summary>
+        [OperationContract]
+        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det> controls);
+
         [OperationContract]
         int PlantillaNombreSaveChanges(PlantillasImpresionesDocs plantilla);
 
