@@ -170,6 +170,19 @@ namespace Lansazo.WcfService
             }
         }
 
+        public EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar)
+        {
+            try
+            {
+                return new Common().DeleteTablesDB(idDocumentos, gruposEliminar);
+            }
+            catch (Exception ex)
+            {
+                GW.Instance.EscribirEnLogElError("LansazoService").Escribir(new DetallesError(GestionDeError.Error, GestionDeError.SolicitarError(ex), "LansazoTrace", GestionDeError.MensajeInterno(ex)));
+                return null;
+            }
+        }
+
         public string BkFileExists()
         {
             try

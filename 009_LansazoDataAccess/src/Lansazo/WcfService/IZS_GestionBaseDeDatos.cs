@@ -42,6 +42,9 @@ namespace Lansazo.WcfService
         string CreateNewDB(string DBName, string Txtfile, int NumFile, byte[] dataFile = null, bool esParticionado = false);
 
         [System.ServiceModel.OperationContract]
+        Lansazo.DataAccess.EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar);
+
+        [System.ServiceModel.OperationContract]
         string BkFileExists();
 
         [System.ServiceModel.OperationContract]
