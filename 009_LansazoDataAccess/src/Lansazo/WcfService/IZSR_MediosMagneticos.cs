@@ -120,6 +120,12 @@ namespace Lansazo.WcfService
         void eliminar_MediosMag_CuentasFormato(MediosMag_CuentasFormato_NoRef p_MediosMag_CuentasFormato);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "MediosMag_ConvencionesFind?todos={todos}&idconvencion={idconvencion}&tipo={tipo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<MediosMag_Convenciones_NoRef> MediosMag_ConvencionesFind(bool todos, string idconvencion, string tipo);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "MediosVersionesFillCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
