@@ -78,6 +78,19 @@ namespace Lansazo.WcfService
         }
 
 
+        public IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal)
+        {
+            try
+            {
+                return new Common().AuditoriaEncabezadosMovContDelFind(todos, documentos, empresa, numDocumento, idCliente1, fechaini, fechafin, sucursal);
+            }
+            catch (Exception exc)
+            {
+                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
+                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "AuditoriaEncabezadosMovContDelFind", exc.StackTrace), exc.Message);
+            }
+        }
+
         public bool AuditoriaUpdate()
         {
             try

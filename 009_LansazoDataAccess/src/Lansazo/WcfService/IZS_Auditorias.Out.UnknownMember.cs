@@ -12,9 +12,6 @@ namespace Lansazo.WcfService
     // Out of the build: their back ends call a member that nothing tells (or no file holds the back end and none tells what it does); the WcfService csproj names it on the Remove line of the back end or of the wrapper.
     public partial interface IZS_Auditorias
     {
-        [OperationContract]
-        IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
-
         /// <summary>
         /// Every filter except tipoident is passed as a string; tipoident is a required int.
         /// </summary>

@@ -59,6 +59,9 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<VEncabezados> AuditoriaEncabezadosFind(bool todos, string opera, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
 
+        [OperationContract]
+        IEnumerable<VEncabezados> AuditoriaEncabezadosMovContDelFind(bool todos, string documentos, string empresa, string numDocumento, string idCliente1, DateTime fechaini, DateTime fechafin, string sucursal);
+
         #region InventariosAudit
         [OperationContract]
         IEnumerable<Audit_Inventarios> AuditoriaProductosGet(int IdInv);
