@@ -18,6 +18,24 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ActivosFijos
     {
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_CREATE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_UPDATE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ActivosContabSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        int ActivosContabSaveChanges_DELETE(Lansazo.DataAccess.Inventarios_ActivosFijos_MovContable_NoRef ActContab);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ActivosMatchManual?idProy={idProy}&idContab={idContab}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -46,6 +64,24 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         bool ActivosContabDelete(VActivos_FijosContables contab);
+
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_CREATE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "PUT", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_UPDATE(Inventarios_ActivosFijos_NoRef activoFijo);
+
+        [OperationContract]
+        [WebInvoke(Method = "DELETE", UriTemplate = "ActivosFijosSaveChanges", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI_V2 ActivosFijosSaveChanges_DELETE(Inventarios_ActivosFijos_NoRef activoFijo);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ActivosFijosAgrupFillCombos", RequestFormat = WebMessageFormat.Json,

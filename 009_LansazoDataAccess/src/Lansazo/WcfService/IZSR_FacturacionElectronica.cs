@@ -95,6 +95,50 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Nomina_NE_Detalles_NoRef> NomElectronicaDetallesGetByNomina(int idNomina);
 
+        /// <summary>
+        /// "idNomina" is a string here, while other nómina operations take it as int. Callers must
+        /// not assume the same binding rules.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+        UriTemplate = "NomElectronicaVDetallesGet?ids={ids}&idNomina={idNomina}",
+        RequestFormat = WebMessageFormat.Json,
+        ResponseFormat = WebMessageFormat.Json,
+        BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+         IEnumerable<VNomina_NE_Detalles_NoRef> NomElectronicaVDetallesGet(string ids, string idNomina);
+
+        /// <summary>
+        /// POST, PUT and DELETE share "NomElectronicaDetallesSaveChanges", so the HTTP verb alone
+        /// selects create, update or delete. The body is the bare detalle object.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "POST",
+            UriTemplate = "NomElectronicaDetallesSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaDetallesSaveChanges_CREATE(Nomina_NE_Detalles_NoRef detalle);
+
+        /// <summary>
+        /// Update variant, selected by PUT on the shared detalles URI.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "PUT",
+            UriTemplate = "NomElectronicaDetallesSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaDetallesSaveChanges_UPDATE(Nomina_NE_Detalles_NoRef detalle);
+
+        /// <summary>
+        /// Delete variant, selected by DELETE on the shared URI. The detalle travels in the request
+        /// body.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "DELETE",
+            UriTemplate = "NomElectronicaDetallesSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI NomElectronicaDetallesSaveChanges_DELETE(Nomina_NE_Detalles_NoRef detalle);
+
         #region Documentos soporte
 
         #endregion
@@ -134,6 +178,73 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> NomElectronicaTiposFillCombos();
 
+        /// <summary>
+        /// FeIni and FeFin are DateTime values bound from the query string. They must be in a
+        /// format WCF's query string converter can parse, or the call fails before reaching the
+        /// method.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "NomElectronicaInsertarEmpleados?idNomina={idNomina}&FeIni={FeIni}&FeFin={FeFin}&IdContratos={IdContratos}&idEmpresa={idEmpresa}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        int NomElectronicaInsertarEmpleados(int idNomina, DateTime FeIni, DateTime FeFin, string IdContratos, int idEmpresa);
+
+        /// <summary>
+        /// POST, PUT and DELETE share "RadianEncabezadosSaveChanges", so the HTTP verb picks the
+        /// operation. The body is the bare Radian_Encabezados_NoRef object.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "POST",
+            UriTemplate = "RadianEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI RadianEncabezadosSaveChanges_CREATE(Radian_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// Update variant, selected by PUT on the shared RADIAN encabezados URI.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "PUT",
+            UriTemplate = "RadianEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI RadianEncabezadosSaveChanges_UPDATE(Radian_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// Delete variant, selected by DELETE. The encabezado is read from the request body.
+        /// </summary>
+        [OperationContract, WebInvoke(Method = "DELETE",
+            UriTemplate = "RadianEncabezadosSaveChanges",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        ModificacionUI RadianEncabezadosSaveChanges_DELETE(Radian_Encabezados_NoRef encabezado);
+
+        /// <summary>
+        /// "ids" is one query-string value. The list format is decided by the implementation.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "RadianEncabezadosGet?ids={ids}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Radian_Encabezados_NoRef> RadianEncabezadosGet(string ids);
+
+        /// <summary>
+        /// The dates arrive as strings, not DateTime, so their parsing and format rules live in the
+        /// implementation rather than in WCF binding.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "RadianEncabezadosFind?todos={todos}&empresa={empresa}&cufe={cufe}&fechaini={fechaini}&fechafin={fechafin}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Radian_Encabezados_NoRef> RadianEncabezadosFind(bool todos, string empresa, string cufe, String fechaini, String fechafin);
+
         #endregion
 
         #region NomElectronicaInsertarEmpleados
@@ -169,6 +280,18 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> RadianRechazosFillsCombos();
+
+        /// <summary>
+        /// "idEvento" and "codigoDian" are strings, so an empty value can reach the implementation
+        /// instead of failing int binding.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "RadianEventos_Find?todos={todos}&idEvento={idEvento}&codigoDian={codigoDian}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Radian_Eventos_NoRef> RadianEventos_Find(bool todos, string idEvento, string codigoDian);
 
         #endregion
 
@@ -217,6 +340,85 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<EntidadBaseUI> ProveedoresFactElectronicaFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "EstadosProveeFactElectronicaFillCombos?idProveedor={idProveedor}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos(int idProveedor);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "EstadosProveeFactElectronicaFillCombos2?todos={todos}&idProveedor={idProveedor}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaFillCombos2(bool todos, string idProveedor);
+
+        /// <summary>
+        /// Both ids are ints from the query string.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "EstadosProveeFactElectronicaEnvio?idEstadoEnv={idEstadoEnv}&idProv={idProv}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EstadoProvedorFe> EstadosProveeFactElectronicaEnvio(int idEstadoEnv, int idProv);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ProvEstadosFactElectronicaFillCombos",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<EntidadBaseUI> ProvEstadosFactElectronicaFillCombos();
+
+        /// <summary>
+        /// Returns CombosUI6 items, a different combo shape from the CombosUI and CombosUI4 used
+        /// elsewhere in this contract.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "TipoOperacionFactElectronicaFillCombos",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI6> TipoOperacionFactElectronicaFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "TipoIngresoFactElectronicaFillCombos",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI> TipoIngresoFactElectronicaFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "TipoOperacionFactElectronicaFind?todos={todos}&idOperacion={idOperacion}&codOperacion={codOperacion}&idDocumento={idDocumento}&esActivo={esActivo}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<FacturacionElectronica_TipoOperacion_NoRef> TipoOperacionFactElectronicaFind(bool todos, string idOperacion, string codOperacion, string idDocumento, string esActivo);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "MediosPagoFactElectronicaFillCombos",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI4> MediosPagoFactElectronicaFillCombos();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "DescripcionDIANFillCombos",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<CombosUI4> DescripcionDIANFillCombos();
 
         #endregion
 
@@ -287,6 +489,7 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaHKA(string idEncabs);
+
         /// <summary>
         /// Actualiza los estados de un docuento por su ID
         /// </summary>
@@ -312,6 +515,81 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<int> SyncDocFactElectronica(string idEncabs);
+
+        /// <summary>
+        /// The answer depends only on the FE version passed in.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "esProduccionFactEle?feVersion={feVersion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool esProduccionFactEle(int feVersion);
+
+        /// <summary>
+        /// Same idsEmp/tipoDoc pattern as the certificate operations, returning a message string
+        /// about plans.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "GetMsgElectronicBillingPlans?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string GetMsgElectronicBillingPlans(string idsEmp, int tipoDoc);
+
+        /// <summary>
+        /// Returns one InfoPlanesDocsElectronicos per entry instead of a message string.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "GetInfoPlanesDocsElectronicos?idsEmp={idsEmp}&tipoDoc={tipoDoc}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<InfoPlanesDocsElectronicos> GetInfoPlanesDocsElectronicos(string idsEmp, int tipoDoc);
+
+        /// <summary>
+        /// tipoDoc and idTipoEnvio are strings here, unlike the int tipoDoc in the multi-company
+        /// operations above. The token goes in the query string.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "GetInfoPlanesEmpresa?idEmpresa={idEmpresa}&tipoDoc={tipoDoc}&token={token}&idTipoEnvio={idTipoEnvio}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa(int idEmpresa, string tipoDoc, string token, string idTipoEnvio);
+
+        /// <summary>
+        /// Gets the Documents Plans Information.
+        /// </summary>
+        /// <param name="esProd">Indicates whether it is the production environment.</param>
+        /// <param name="emp">Is the Company.</param>
+        /// <returns>An object of the InfoPlanesDocsElectronicos class.</returns>
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "v1/GetInfoPlanesEmpresa",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V1(bool esProd, Empresas_NoRef emp);
+
+        /// <summary>
+        /// Gets the Documents Plans Information.
+        /// </summary>
+        /// <param name="idEmpresa">Is the ID Company.</param>
+        /// <param name="tipoDoc">Is the Document Type.</param>
+        /// <param name="token">It could be Token.</param>
+        /// <param name="idTipoEnvio">Is the Submission ID.</param>
+        /// <returns>An object of the InfoPlanesDocsElectronicos class.</returns>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+                UriTemplate = "v2/GetInfoPlanesEmpresa?idEmpresa={idEmpresa}&tipoDoc={tipoDoc}&token={token}&idTipoEnvio={idTipoEnvio}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        InfoPlanesDocsElectronicos GetInfoPlanesEmpresa_V2(int idEmpresa, string tipoDoc, string token, string idTipoEnvio);
 
         #endregion
 
