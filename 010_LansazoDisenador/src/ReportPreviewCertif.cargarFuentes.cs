@@ -17,8 +17,8 @@ namespace Lansazo.Disenador
     /// <summary>
     /// Página de reporte
     /// </summary>
-    // Moved out of ReportPreviewCertif.cs unchanged: waits for issue 16 (it overrides cargarFuentes of
-    // ReportPreviewDocs.15, which waits in ReportPreviewDocs.15.cargarFuentes.cs).
+    // Moved out of ReportPreviewCertif.cs unchanged: it overrides cargarFuentes of ReportPreviewDocs.15, which
+    // stays out in ReportPreviewDocs.15.cargarFuentes.cs (its operations' only back end hides its strings).
     public partial class ReportPreviewCertif : ReportPreviewDocs
     {
         protected internal override bool cargarFuentes()

@@ -11,9 +11,9 @@ using Lansazo.Utilidades;
 namespace Lansazo.Disenador
 {
 
-    // Moved out of ReportPreviewDocs.15.cs unchanged: waits for issue 16 (it reads the accounting lines through
-    // ILansazoService.VEncabezadosContGet and VExtractoCuentaGet, whose declarations wait in
-    // IZS_EncabezadosCont.Out.W16.cs).
+    // Moved out of ReportPreviewDocs.15.cs unchanged: it reads the accounting lines through
+    // ILansazoService.VEncabezadosContGet and VExtractoCuentaGet, which have left the contract for good
+    // (IZS_EncabezadosCont.Out.HiddenBackEnd.cs: their only back end, Common.76.cs, hides its strings).
     public partial class ReportPreviewDocs : Form
     {
         /// <summary>

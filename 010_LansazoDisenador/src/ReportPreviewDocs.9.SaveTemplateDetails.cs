@@ -12,8 +12,8 @@ using System.Windows.Forms;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.9.cs unchanged: waits for issue 16 (it saves through
-    // ILansazoService.PlantillaUpdate, whose declaration waits in IZS_PlantillasDocumentos.Out.W16.cs).
+    // Moved out of ReportPreviewDocs.9.cs unchanged: the design's save, through ILansazoService.PlantillaUpdate
+    // (the row's other names are joined in 009's Columns.Disenador.cs; db is the form's, ReportPreviewDocs.Diseno.cs).
     public partial class ReportPreviewDocs : System.Windows.Forms.Form
     {
         private void SaveTemplateDetails()

@@ -179,6 +179,8 @@ namespace Lansazo.Disenador
             {
                 c.Location = new Point(c.Left + dx, c.Top + dy);
             }
+            // Moved elements are kept for the next save, as ArrangeGroupPanels keeps them.
+            marcarCambios();
         }
 
         /// <summary>True for the picker row of the first selected element: its Control cell holds the element's name.</summary>

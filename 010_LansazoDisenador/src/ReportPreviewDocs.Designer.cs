@@ -97,6 +97,7 @@ namespace Lansazo.Disenador
             this.barra.Controls.Add(this.PlantillasDocs);
             this.barra.Controls.Add(new Label { Text = "Control", AutoSize = true, Margin = new Padding(12, 6, 3, 0) });
             this.barra.Controls.Add(this.cboControles);
+            this.barra.Controls.Add(Boton("Guardar", this.HandleSaveClick));
             this.barra.Controls.Add(Boton("Zoom +", this.HandleZoomIn));
             this.barra.Controls.Add(Boton("Zoom -", this.HandleZoomOut));
             this.barra.Controls.Add(Boton("Ajustar", this.HandleFitClick));

@@ -157,6 +157,39 @@ namespace Lansazo.Disenador
             RecargarVista();
         }
 
+        /// <summary>
+        /// The save of the tool bar: a template that ValidateOnSave refuses (none picked, or a system template) is
+        /// not saved; else the elements changed since the last save go to the service (SaveTemplateDetails).
+        /// </summary>
+        private void HandleSaveClick(object sender, EventArgs e)
+        {
+            if (!ValidateOnSave()) return;
+            SaveTemplateDetails();
+        }
+
+        /// <summary>The picked template's data as the save reads it, through the form's service.</summary>
+        private DatosPlantilla db
+        {
+            get { return new DatosPlantilla(this); }
+        }
+
+        private sealed class DatosPlantilla
+        {
+            private readonly ReportPreviewDocs forma;
+
+            public DatosPlantilla(ReportPreviewDocs forma)
+            {
+                this.forma = forma;
+            }
+
+            /// <summary>The ids of the rows the picked template has saved (VPlantillasGet); none when the service can't read them.</summary>
+            public List<int> getControlesGuardadosDocs()
+            {
+                IEnumerable<VPlantillasDet> detalles = forma.LansazoService.VPlantillasGet(Convert.ToInt32(forma.PlantillasDocs.Value));
+                return (detalles ?? new List<VPlantillasDet>()).Select(d => d.IdPlantillaDet).ToList();
+            }
+        }
+
         /// <summary>The printing of documents for the calling program.</summary>
         private ImpresionDocumento ClientImprimirDocumento
         {
