@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using Lansazo.DataAccess;
 using Infragistics.Win.Misc;
 using Lansazo.Disenador;
@@ -94,6 +96,62 @@ namespace Lansazo.Tests
                 Assert.IsType<ultraPictureBoxDiseño>(picture);
                 Assert.Equal(new[] { 20, 70, 90, 60 }, new[] { picture.Left, picture.Top, picture.Width, picture.Height });
                 Assert.Equal("12*33*", picture.Tag);
+            }
+        }
+
+        /// <summary>A service client whose template 5 has the given rows, and which keeps what the save sends.</summary>
+        class SaveService : RealProxy
+        {
+            readonly List<VPlantillasDet> rows;
+            public List<PlantillasImpresionesDocs_Det> Saved;
+            public SaveService(List<VPlantillasDet> rows) : base(typeof(ILansazoService)) { this.rows = rows; }
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                object answer;
+                switch (call.MethodName)
+                {
+                    case "PlantillasDocsFillsCombos": answer = new List<PlantillasUI> { new PlantillasUI { Codigo = 5, Descripcion = "Factura" } }; break;
+                    case "VPlantillasGet": answer = rows; break;
+                    case "PlantillaUpdate": Saved = (List<PlantillasImpresionesDocs_Det>)call.Args[0]; answer = new List<int> { 31, 0 }; break;
+                    default: throw new System.InvalidOperationException(call.MethodName);
+                }
+                return new ReturnMessage(answer, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        static void Handle(ReportPreviewDocs form, string handler, object sender, System.EventArgs e)
+        {
+            typeof(ReportPreviewDocs).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new[] { sender, e });
+        }
+
+        [Fact]
+        public void SaveSendsAMovedFieldAsItsSavedRowAtItsNewPlace()
+        {
+            var rows = new List<VPlantillasDet>
+            {
+                new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true },
+            };
+            var service = new SaveService(rows);
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)service.GetTransparentProxy()))
+            {
+                form.Show();                                                       // a hidden field takes no mouse
+                form.loadReport();
+                Field<UltraCombo>(form, "PlantillasDocs").Value = 5;              // picking the template lays it out
+                var field = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls["diaFecha"];
+
+                // dragged 20 px right and 10 down, then saved
+                Handle(form, "ultraButton_MouseDown", field, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Handle(form, "ultraButton_MouseMove", field, new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0));
+                Handle(form, "ultraButton_MouseMove", field, new MouseEventArgs(MouseButtons.Left, 0, 25, 15, 0));
+                Handle(form, "ultraButton_MouseUp", field, new MouseEventArgs(MouseButtons.Left, 1, 25, 15, 0));
+                Handle(form, "HandleSaveClick", form, System.EventArgs.Empty);
+
+                var row = Assert.Single(service.Saved, r => r.IdPlantillaDet == 31);
+                Assert.Equal(new int?[] { 320, 50, 50, 20 }, new[] { row.PosIzquierda, row.PosSuperior, row.PosAncho, row.PosAlto });
+                Assert.True(row.EsVisible);
+                Assert.Null(row.IdControl);                                         // a saved row: its tag stays
+                Assert.Equal("4*31", field.Tag);
             }
         }
     }
