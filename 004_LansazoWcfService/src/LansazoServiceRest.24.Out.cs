@@ -14,30 +14,6 @@ namespace Lansazo.WcfService
     public partial class LansazoServiceRest
     {
         // ===========================================================
-        /// <summary>
-        /// Almacena en PlantillasImpresionesDocs_Det si un control es customizado, y si NO es customizado lo deja con null
-        /// </summary>
-        public List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det_NoRef> controls)
-        {
-            try
-            {
-                Common context = new Common();
-                // Each client control is converted to its entity before the batch update. A null
-                // list throws in Select, and the method then logs it and returns null, not an
-                // empty list.
-                return context.PlantillaUpdate(controls.Select(x => PlantillasImpresionesDocs_Det.Convertir(x)).ToList());
-            }
-            catch (Exception ex)
-            {
-                ZLogger.WriteException(MethodInfo.GetCurrentMethod().DeclaringType.Name, new MensajeException(string.Format("{0}{1}", ex.Message, ex.StackTrace), ex.GetType().FullName, null));
-                // Every method in this region logs the message and stack trace under the declaring
-                // type name. It then returns the empty value for its return type: null, false or
-                // 0.
-                return null;
-            }
-
-        }
-
         public System.IO.MemoryStream ExportarPlantilla(int idPlantilla, int idDoc)
         {
             try

@@ -12,32 +12,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoServiceRest
     {
-        public EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar)
-        {
-            try
-            {
-                return new Common().DeleteTablesDB(idDocumentos, gruposEliminar);
-            }
-            catch (Exception ex)
-            {
-                Logs.Save(ex.GetDetail());
-                return null;
-            }
-        }
-
-        public LicenceInfoUI LicenceInfoGet()
-        {
-            try
-            {
-                return new Common().LicenceInfoGet();
-            }
-            catch (Exception ex)
-            {
-                Logs.Save(ex.GetDetail());
-                return null;
-            }
-        }
-
         public bool LicenceConnectionUserLogOff(string idConexion)
         {
             try
@@ -48,19 +22,6 @@ namespace Lansazo.WcfService
             {
                 Logs.Save(ex.GetDetail());
                 return false;
-            }
-        }
-
-        public List<LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo)
-        {
-            try
-            {
-                return new Common().LicenceConnectionUserGet(todos, esActivo);
-            }
-            catch (Exception ex)
-            {
-                Logs.Save(ex.GetDetail());
-                return null;
             }
         }
     }

@@ -341,6 +341,19 @@ namespace Lansazo.WcfService
             }
         }
 
+        public EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar)
+        {
+            try
+            {
+                return new Common().DeleteTablesDB(idDocumentos, gruposEliminar);
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
         public string BkFileExists()
         {
             try
@@ -459,6 +472,32 @@ namespace Lansazo.WcfService
             try
             {
                 return new Common().LicenceInfoGetActivation(licence, PcName, VersionAPP); ;
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public LicenceInfoUI LicenceInfoGet()
+        {
+            try
+            {
+                return new Common().GetLicenceInfo();
+            }
+            catch (Exception ex)
+            {
+                Logs.Save(ex.GetDetail());
+                return null;
+            }
+        }
+
+        public List<LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo)
+        {
+            try
+            {
+                return new Common().getLicenciasDisponibles(todos, esActivo);
             }
             catch (Exception ex)
             {

@@ -116,6 +116,19 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezados_NoRef> AuditoriaEncabezadosFind(Boolean todos, String opera, String documentos, String empresa, String numDocumento, String idCliente1, String fechaini, String fechafin, String sucursal);
 
         /// <summary>
+        /// Takes the same filters as AuditoriaEncabezadosFind except opera and returns the same row
+        /// type. Keep the two parameter lists aligned when adding a filter to either.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaEncabezadosMovContDelFind?todos={todos}&documentos={documentos}&empresa={empresa}&numDocumento={numDocumento}&idCliente1={idCliente1}&fechaini={fechaini}&fechafin={fechafin}&sucursal={sucursal}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VEncabezados_NoRef> AuditoriaEncabezadosMovContDelFind(Boolean todos, String documentos, String empresa, String numDocumento, String idCliente1, String fechaini, String fechafin, String sucursal);
+
+        /// <summary>
         /// This operation sits in the audit contract but has no parameters and returns
         /// EntidadBaseUI items. Its route has no query string, so any extra parameters a client
         /// appends are ignored by template matching.
@@ -168,6 +181,33 @@ namespace Lansazo.WcfService
                 ResponseFormat = WebMessageFormat.Json,
                 BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         IEnumerable<Audit_Clientes_NoRef> AuditoriaClientesGet(Int32 IdCli);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesFind?todos={todos}&opera={opera}&IdCliente={IdCliente}&IdTipoRegimen={IdTipoRegimen}&IdTipoIdent={IdTipoIdent}&IdCiudad={IdCiudad}&Identificacion={Identificacion}&Nombre={Nombre}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Clientes_NoRef> AuditoriaClientesFind(Boolean todos, String opera, String IdCliente, String IdTipoRegimen, String IdTipoIdent, String IdCiudad, String Identificacion, String Nombre);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaCuentasFind?todos={todos}&opera={opera}&IdCuenta={IdCuenta}&IdGrupoCuenta={IdGrupoCuenta}&IdCuentaTipo={IdCuentaTipo}&IdClasif={IdClasif}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Cuentas_NoRef> AuditoriaCuentasFind(Boolean todos, String opera, String IdCuenta, String IdGrupoCuenta, String IdCuentaTipo, String IdClasif);
+
+        [OperationContract]
+        [WebInvoke(
+                Method = "GET",
+                UriTemplate = "AuditoriaClientesProspectosFind?todos={todos}&opera={opera}&IdProspecto={IdProspecto}&Nombres={Nombres}&IdCiudad={IdCiudad}&IdEstado={IdEstado}&IdClienteConv={IdClienteConv}",
+                RequestFormat = WebMessageFormat.Json,
+                ResponseFormat = WebMessageFormat.Json,
+                BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<Clientes_Prospectos_NoRef> AuditoriaClientesProspectosFind(Boolean todos, String opera, String IdProspecto, String Nombres, String IdCiudad, String IdEstado, String IdClienteConv);
 
         /// <summary>
         /// IdAuto is a string here, while the other single-record audit lookups take Int32 ids.

@@ -12,21 +12,9 @@ namespace Lansazo.WcfService
     public partial interface IZSR_GestionBaseDeDatos
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "LicenceInfoGet", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        LicenceInfoUI LicenceInfoGet();
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "LicenceConnectionUserLogOff?idConexion={idConexion}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         bool LicenceConnectionUserLogOff(string idConexion);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "LicenceConnectionUserGet?todos={todos}&esActivo={esActivo}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo);
     }
 }

@@ -103,6 +103,12 @@ namespace Lansazo.WcfService
         string CreateNewDB(string DBName, string TxtFile, int NumFiles, byte[] dataFile = null, bool EsParticionado = false);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "DeleteTablesDB?idDocumentos={idDocumentos}&gruposEliminar={gruposEliminar}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        EntidadBaseUI DeleteTablesDB(string idDocumentos, string gruposEliminar);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "BkFileExists", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -161,6 +167,18 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         LicenceInfoUI LicenceInfoGetActivation(string licence, string PcName, string VersionAPP);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LicenceInfoGet", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        LicenceInfoUI LicenceInfoGet();
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "LicenceConnectionUserGet?todos={todos}&esActivo={esActivo}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<LicenciasConexiones> LicenceConnectionUserGet(bool todos, bool esActivo);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "LicenceConnectionUserCheckIfIsAlive?idConexion={idConexion}", RequestFormat = WebMessageFormat.Json,

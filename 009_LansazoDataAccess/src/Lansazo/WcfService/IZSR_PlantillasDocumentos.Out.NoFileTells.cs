@@ -12,12 +12,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_PlantillasDocumentos
     {
         [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "PlantillaUpdate", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det_NoRef> controls);
-
-        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "ExportarPlantilla?idPlantilla={idPlantilla}&idDoc={idDoc}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -121,6 +121,12 @@ namespace Lansazo.WcfService
         bool PlantillasDetInsertar(int idPlantillaNuevo, int idPlantillaBase);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "PlantillaUpdate", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.Bare)]
+        List<int> PlantillaUpdate(List<PlantillasImpresionesDocs_Det_NoRef> controls);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "PlantillasNombreGet?idPlantilla={idPlantilla}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
