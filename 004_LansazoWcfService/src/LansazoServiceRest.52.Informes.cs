@@ -62,11 +62,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public List<HistClinControlPaciente_Result_NoRef> GetHistClinControlPaciente(DateTime fechaInicial, DateTime fechaFinal)
-        {
-            return ZDatos.Empresa.GetHistClinControlPaciente(fechaInicial, fechaFinal).Select(c => new HistClinControlPaciente_Result_NoRef().setValues(c)).ToList();
-        }
-
         public List<HistClinEvolucion_Result_NoRef> GetHistClinControlEvolucion(string agendigCita)
         {
             return ZDatos.Empresa.GetHistClinEvolucion(agendigCita).Select(c => new HistClinEvolucion_Result_NoRef().setValues(c)).ToList();

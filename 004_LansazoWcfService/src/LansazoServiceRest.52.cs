@@ -167,6 +167,11 @@ namespace Lansazo.WcfService
             return new List<HistClinAyudasDx>(ZDatos.Empresa.HistClinAyudasDx).Select(c => c.descripcion).ToList();
         }
 
+        public List<HistClinControlPaciente_Result_NoRef> GetHistClinControlPaciente(DateTime fechaInicial, DateTime fechaFinal)
+        {
+            return ZDatos.Empresa.GetHistClinControlPaciente(fechaInicial, fechaFinal).Select(c => new HistClinControlPaciente_Result_NoRef().setValues(c)).ToList();
+        }
+
         #endregion
 
         #region getConsecutivosFaltantes

@@ -37,6 +37,12 @@ namespace Lansazo.WcfService
                     return contexto.Database.SqlQuery<HistClinAyudasDx>("SELECT descripcion FROM HistClinAyudasDx").ToList();
             }
         }
+
+        // GetHistClinControlPaciente(fechaInicial, fechaFinal): the procedure HistClinControlPaciente for every
+        // patient (no client, as the REST HistClinControlPaciente reads a blank one) between the two dates, which
+        // it takes as texts (yyyy-MM-dd, as Common passes dates to its procedures).
+        public IEnumerable<HistClinControlPaciente_Result> GetHistClinControlPaciente(System.DateTime fechaInicial, System.DateTime fechaFinal)
+            => new Common().HistClinControlPaciente(fechaInicial.ToString("yyyy-MM-dd"), fechaFinal.ToString("yyyy-MM-dd"), null);
     }
 
     public class ZTabla<T> : IEnumerable<T> where T : class, IObjectWithEstate

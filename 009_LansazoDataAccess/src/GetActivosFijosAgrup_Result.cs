@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess {
 	
 	[System.Runtime.Serialization.DataContract(IsReference = true)]
 	
-	public class GetActivosFijosAgrup_Result {
+	public partial class GetActivosFijosAgrup_Result {
 		
 		
 		private string _codInventario;

@@ -3,7 +3,7 @@ using System;
 namespace Lansazo.DataAccess {
 
 	
-	public class GetActivosFijosAgrup_Result_NoRef {
+	public partial class GetActivosFijosAgrup_Result_NoRef {
 		
 		
 		private string _codInventario;

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess {
 	
 	[System.Runtime.Serialization.DataContract(IsReference = true)]
 	
-	public class GetActivosFijosDet_Result {
+	public partial class GetActivosFijosDet_Result {
 		
 		
 		private string _inventario;

@@ -3,7 +3,7 @@ using System;
 namespace Lansazo.DataAccess {
 
 	
-	public class GetActivosFijosDet_Result_NoRef {
+	public partial class GetActivosFijosDet_Result_NoRef {
 		
 		
 		private string _inventario;

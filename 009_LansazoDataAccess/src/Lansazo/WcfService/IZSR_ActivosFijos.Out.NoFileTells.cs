@@ -15,17 +15,5 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<GetProyeccionesActivosPend_Result_NoRef> GetProyeccionesActivosPend(string IdActivos, string Fecha);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosAgrupados?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetActivosFijosAgrup_Result_NoRef> GetActivosFijosAgrupados(string fecha, string idActivo, string cuentas, bool esAgrup);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosDet?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        List<GetActivosFijosDet_Result_NoRef> GetActivosFijosDet(string fecha, string idActivo, string cuentas, bool esAgrup);
     }
 }

@@ -60,6 +60,18 @@ namespace Lansazo.WcfService
         List<int> ActivosFijosMatchPendientesByAgrup(List<List<Lansazo.DataAccess.ProyeccionesPendientesUI>> encContList, Encabezados_NoRef enc);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosAgrupados?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetActivosFijosAgrup_Result_NoRef> GetActivosFijosAgrupados(string fecha, string idActivo, string cuentas, bool esAgrup);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "GetActivosFijosDet?fecha={fecha}&idActivo={idActivo}&cuentas={cuentas}&esAgrup={esAgrup}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        List<GetActivosFijosDet_Result_NoRef> GetActivosFijosDet(string fecha, string idActivo, string cuentas, bool esAgrup);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ActivosContabDelete", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
