@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
@@ -326,5 +327,21 @@ namespace Lansazo.DataAccess
         public Nullable<decimal> b_balance_Octubre { get; set; }
         public Nullable<decimal> b_balance_Noviembre { get; set; }
         public Nullable<decimal> b_balance_Diciembre { get; set; }
+    }
+
+    // LansazoServiceRest.27.ParametrosRecursosDisenadorGet.cs: each resource's TrmAncho and TrmAlto, decimals as its
+    // documented answer shows them ("TrmAncho":0.00000,"TrmAlto":0.00000): columns of another version's resources
+    // table that this version's doesn't hold, so EF doesn't map them. Its Id, Nom and Dsc are this version's
+    // IdRecurso, NomRecurso and Descripcion, which the wrapper reads instead.
+    public partial class Parametros_Recursos
+    {
+        [NotMapped] [DataMember] public decimal TrmAncho { get { return _TrmAncho; } set { if (!Equals(_TrmAncho, value)) { _TrmAncho = value; OnPropertyChanged("TrmAncho"); } } } private decimal _TrmAncho;
+        [NotMapped] [DataMember] public decimal TrmAlto { get { return _TrmAlto; } set { if (!Equals(_TrmAlto, value)) { _TrmAlto = value; OnPropertyChanged("TrmAlto"); } } } private decimal _TrmAlto;
+    }
+
+    public partial class Parametros_Recursos_NoRef
+    {
+        public decimal TrmAncho { get; set; }
+        public decimal TrmAlto { get; set; }
     }
 }

@@ -11,12 +11,6 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ParametrosRecursos
     {
         [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosDisenadorGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosDisenadorGet(string ids);
-
-        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "ParametrosRecursosSaveChanges", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]

@@ -18,6 +18,12 @@ namespace Lansazo.WcfService
     public partial interface IZSR_ParametrosRecursos
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "ParametrosRecursosDisenadorGet?ids={ids}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Parametros_Recursos_NoRef> ParametrosRecursosDisenadorGet(string ids);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "TablaRecursosGet?idValor={idValor}&idInterfaz={idInterfaz}&idvalorcad={idvalorcad}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
