@@ -24,16 +24,17 @@ namespace Lansazo.WcfService
             object objDocElect = null;
             if (esFactura)
             {
-                // In the invoice path, only the creation date, the send time and the currency name
-                // come from VEnc. Every other field is a fixed literal, and IdDocElect is ignored.
+                // In the invoice path, only the creation date (its header's), the send time and the
+                // currency name come from VEnc. Every other field is a fixed literal, and IdDocElect
+                // is ignored.
                 objDocElect = new {
                                 InformacionGeneral = new {
-                                    FechaCreacionEnviado = VEnc.Encabezado.FechaCrea.ToString("yyyy-MM-dd"),
+                                    FechaCreacionEnviado = this.EncabezadosGet(new[] { VEnc.IdEncab }).First().FechaCreacion?.ToString("yyyy-MM-dd"),
                                     HoraCreacionEnviado = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss tt"),
                                     HoraVencimiento  = "",
                                     NumeroFactura = "",
                                     CodigoTipoFactura = 0,
-                                    MonedaFactura = VEnc.Moneda.Nombre,
+                                    MonedaFactura = VEnc.NomMoneda,
                                     CodigoTipoOperacion = 1,
                                     CodigoActividadEconomicaUsuario = "4922",
                                     RHPorDefecto = "AJ",

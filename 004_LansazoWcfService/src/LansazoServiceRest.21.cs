@@ -14,6 +14,21 @@ namespace Lansazo.WcfService
     {
         #region *Generales
 
+        public string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect)
+        {
+            try
+            {
+                Common oCommon = new Common();
+                // Returns null when serialization throws, so a null result means failure rather
+                // than an empty document.
+                return oCommon.SerializeJson(VEnc, esFactura, IdDocElect);
+            }
+            catch (Exception ex)
+            {
+                ex.DepurarException();
+                return null;
+            }
+        }
 
         #endregion
 

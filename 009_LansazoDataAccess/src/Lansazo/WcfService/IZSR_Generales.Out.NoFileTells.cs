@@ -39,16 +39,6 @@ namespace Lansazo.WcfService
        BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Stream GetBalanceGeneralComparative(List<string> ListfechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, bool esRango, string esNotGAAP, string esIFRS, string esAgrupIFRS);
 
-        /// <summary>
-        /// VEnc travels as a named member of a wrapped JSON body. The parameter type is
-        /// VEncabezados, not a _NoRef type, so the whole graph has to serialize.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "SerializeJson", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect);
-
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetInvKardexPorLote?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&loteInicial={loteInicial}&loteFinal={loteFinal}&bodegaInicial={bodegaInicial}&bodegaFinal={bodegaFinal}&productoInicial={productoInicial}&productoFinal={productoFinal}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,

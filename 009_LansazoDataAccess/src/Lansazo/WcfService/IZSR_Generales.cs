@@ -457,6 +457,16 @@ namespace Lansazo.WcfService
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         DateTime GetFechaNow();
 
+        /// <summary>
+        /// VEnc travels as a named member of a wrapped JSON body. The parameter type is
+        /// VEncabezados, not a _NoRef type, so the whole graph has to serialize.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "SerializeJson", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect);
+
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "listarEspeciales_Titulo", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
