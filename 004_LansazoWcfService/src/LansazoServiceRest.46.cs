@@ -19,17 +19,17 @@ namespace Lansazo.WcfService
                 var ln = ZNS_EncabezadosCierresFormasPago_V2.GetData(vDat, ids).Select(
                         dat => new Encabezados_Cierres_FormasPago_NoRef
                         {
-                            IdEncabsCierresFormaPago = dat.IdEncabsCierresFormaPago,
-                            IdEncabsCierres = dat.IdEncabsCierres,
-                            FormadePago_Nombre = dat.FormasDePago.FormadePago_Nombre,
-                            FormasPagoTipo_Nombre = dat.FormasDePago.FormasPagoTipos.FormasPagoTipo_Nombre,
+                            IdPago = dat.IdPago,
+                            IdEncabCierre = dat.IdEncabCierre,
+                            FormadePago_Nombre = dat.Encabezados_PagoDet_FormasPago.NomFormaPago,
+                            FormasPagoTipo_Nombre = dat.FormasPagoTipo_Nombre,
                             IdFormaPago = dat.IdFormaPago,
                             EncabsCierresFormaPago_Valor_Recibido = dat.EncabsCierresFormaPago_Valor_Recibido,
                             EncabsCierreFormaPago_Propina = dat.EncabsCierreFormaPago_Propina,
                             EncabsCierresFormaPago_Recibido = dat.EncabsCierresFormaPago_Recibido,
                             EncabsCierresFormaPago_Devuelta = dat.EncabsCierresFormaPago_Devuelta,
                             EncabsCierresFormaPago_Tipocambio = dat.EncabsCierresFormaPago_Tipocambio,
-                            EncabsCierresFormaPago_Valor = dat.EncabsCierresFormaPago_Valor,
+                            ValorPago = dat.ValorPago,
                             EncabsCierresFormaPago_AutorizacionNo = dat.EncabsCierresFormaPago_AutorizacionNo,
                             Transotion_No = dat.Transotion_No,
                             IdCuenta = dat.IdCuenta.GetValSQL() != null ? dat.IdCuenta : 0,
@@ -70,7 +70,7 @@ namespace Lansazo.WcfService
                 var ln = ZNS_Encabezado_V2.ZAP_CierresDocsGet(vDat, idCierre).Select(
                         dat => new VCierresDocs_NoRef
                         {
-                            IdEncabezado = dat.IdEncabezado,
+                            IdEncab = dat.IdEncab,
                             Linea = dat.Linea,
                             IdTercero = dat.IdTercero.GetValSQL() != null ? dat.IdTercero : 0,
                             Tercero = dat.Tercero,
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
                 var ln = ZNS_EncabezadosMov_V2.ZAP_CierresDocsContGet(vDat, idCierre).Select(
                         dat => new VCierresDocsCont_NoRef
                         {
-                            IdEncabezado = dat.IdEncabezado,
+                            IdEncab = dat.IdEncab,
                             Linea = dat.Linea,
                             IdTercero = dat.IdTercero.GetValSQL() != null ? dat.IdTercero : 0,
                             Tercero = dat.Tercero,
@@ -183,11 +183,11 @@ namespace Lansazo.WcfService
                 var ln = new Common().InventariosTallasGet(vids).Select(
                         dat => new Inventarios_Colores_Tallas_NoRef
                         {
-                            IdInventarioTalla = dat.IdInventarioTalla,
+                            IdTalla = dat.IdTalla,
                             IdInventariosColorTalla = dat.IdInventariosColorTalla,
                             IdInventarioCT = dat.IdInventarioCT,
-                            Talla = dat.Inventarios_Tallas.Talla,
-                            Descripcion = dat.Inventarios_Tallas.Descripcion
+                            CodTalla = dat.CodTalla,
+                            NomTalla = dat.NomTalla
                         }
                 ).ToList();
                 return ln;
@@ -278,11 +278,11 @@ namespace Lansazo.WcfService
                 var ln = new Common().InventariosTallasFind(todos, codigo, descripcion).Select(
                             dat => new Inventarios_Colores_Tallas_NoRef
                             {
-                                IdInventarioTalla = dat.IdInventarioTalla,
+                                IdTalla = dat.IdTalla,
                                 IdInventariosColorTalla = dat.IdInventariosColorTalla,
                                 IdInventarioCT = dat.IdInventarioCT,
-                                Talla = dat.Inventarios_Tallas.Talla,
-                                Descripcion = dat.Inventarios_Tallas.Descripcion
+                                CodTalla = dat.CodTalla,
+                                NomTalla = dat.NomTalla
                             }
                     ).ToList();
                 return ln;
@@ -351,14 +351,14 @@ namespace Lansazo.WcfService
                         {
                             IdServidor = dat.IdServidor,
                             IdEmpresa = dat.IdEmpresa,
-                            Servidor_Nombre = dat.Servidor_Nombre,
+                            ServidorExterno = dat.ServidorExterno,
                             Servidor_IP = dat.Servidor_IP,
-                            Servidor_BaseDeDatoNombre = dat.Servidor_BaseDeDatoNombre,
+                            Servidor_BasedeDatos = dat.Servidor_BasedeDatos,
                             Servidor_ServerNombre = dat.Servidor_ServerNombre,
                             Servidor_SA = dat.Servidor_SA,
                             TipoPass = dat.TipoPass,
-                            Servidor_Password = dat.Servidor_Password,
-                            Servidor_UserName = dat.Servidor_UserName,
+                            Autenticacion_Contraseña = dat.Autenticacion_Contraseña,
+                            Autenticacion_UsuarioNombre = dat.Autenticacion_UsuarioNombre,
                             Servidor_Puerto = dat.Servidor_Puerto,
                             Servidor_FechaUltimaSincronizacion = dat.Servidor_FechaUltimaSincronizacion
                         }
@@ -382,14 +382,14 @@ namespace Lansazo.WcfService
                         {
                             IdServidor = dat.IdServidor,
                             IdEmpresa = dat.IdEmpresa,
-                            Servidor_Nombre = dat.Servidor_Nombre,
+                            ServidorExterno = dat.ServidorExterno,
                             Servidor_IP = dat.Servidor_IP,
-                            Servidor_BaseDeDatoNombre = dat.Servidor_BaseDeDatoNombre,
+                            Servidor_BasedeDatos = dat.Servidor_BasedeDatos,
                             Servidor_ServerNombre = dat.Servidor_ServerNombre,
                             Servidor_SA = dat.Servidor_SA,
                             TipoPass = dat.TipoPass,
-                            Servidor_Password = dat.Servidor_Password,
-                            Servidor_UserName = dat.Servidor_UserName,
+                            Autenticacion_Contraseña = dat.Autenticacion_Contraseña,
+                            Autenticacion_UsuarioNombre = dat.Autenticacion_UsuarioNombre,
                             Servidor_Puerto = dat.Servidor_Puerto,
                             Servidor_FechaUltimaSincronizacion = dat.Servidor_FechaUltimaSincronizacion
                         }
@@ -470,14 +470,14 @@ namespace Lansazo.WcfService
                         {
                             IdServidor = dat.IdServidor,
                             IdEmpresa = dat.IdEmpresa,
-                            Servidor_Nombre = dat.Servidor_Nombre,
+                            ServidorExterno = dat.ServidorExterno,
                             Servidor_IP = dat.Servidor_IP,
-                            Servidor_BaseDeDatoNombre = dat.Servidor_BaseDeDatoNombre,
+                            Servidor_BasedeDatos = dat.Servidor_BasedeDatos,
                             Servidor_ServerNombre = dat.Servidor_ServerNombre,
                             Servidor_SA = dat.Servidor_SA,
                             TipoPass = dat.TipoPass,
-                            Servidor_Password = dat.Servidor_Password,
-                            Servidor_UserName = dat.Servidor_UserName,
+                            Autenticacion_Contraseña = dat.Autenticacion_Contraseña,
+                            Autenticacion_UsuarioNombre = dat.Autenticacion_UsuarioNombre,
                             Servidor_Puerto = dat.Servidor_Puerto,
                             Servidor_FechaUltimaSincronizacion = dat.Servidor_FechaUltimaSincronizacion
                         }

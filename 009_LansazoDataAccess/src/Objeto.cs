@@ -337,7 +337,7 @@ namespace Lansazo.DataAccess
     /// This is a flat copy with no tracker and no notices. Its links point only at other NoRef
     /// types, so the graph holds no references back to tracked entities.
     /// </summary>
-    public class Encabezados_Cierres_FormasPago_NoRef
+    public partial class Encabezados_Cierres_FormasPago_NoRef
     {
         public int IdPago { get; set; }
         public int IdEncabCierre { get; set; }

@@ -11,7 +11,7 @@ namespace Lansazo.DataAccess
     // association for example) can be serialized. For more information see the Serialization topics at
     // http://go.microsoft.com/fwlink/?LinkID=194290. 
     [DataContractAttribute(IsReference = true)]
-    public class VCierresDocs : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VCierresDocs : IObjectWithEstate, INotifyPropertyChanged
     {
         /// <summary>
         /// Each field is set only through its property, so every change to a serialized member

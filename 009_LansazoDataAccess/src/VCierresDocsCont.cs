@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// que representa estados que no son replicados en el servidor  
     /// </summary>
     [DataContract(IsReference = true)]
-    public class VCierresDocsCont : IObjectWithEstate, INotifyPropertyChanged
+    public partial class VCierresDocsCont : IObjectWithEstate, INotifyPropertyChanged
     {
         /// <summary>
         /// Every field below is mirrored by a [DataMember] property; a new field stays local unless

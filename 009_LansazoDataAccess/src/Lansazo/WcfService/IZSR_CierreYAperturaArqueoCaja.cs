@@ -18,6 +18,36 @@ namespace Lansazo.WcfService
     public partial interface IZSR_CierreYAperturaArqueoCaja
     {
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "getCargarFormasPagoDocs?IdEncabs={IdEncabs}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<Encabezados_Cierres_FormasPago_NoRef> getCargarFormasPagoDocs(string IdEncabs);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CierresDocsUpdate?IdEncabs={IdEncabs}&IdCierre={IdCierre}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool CierresDocsUpdate(string IdEncabs, int IdCierre);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CierresDocsGet?idCierre={idCierre}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VCierresDocs_NoRef> CierresDocsGet(int idCierre);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CierresDocsContGet?idCierre={idCierre}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<VCierresDocsCont_NoRef> CierresDocsContGet(int idCierre);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadosCierresDeleteAll?idEncabCierre={idEncabCierre}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool EncabezadosCierresDeleteAll(int idEncabCierre);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "CierresAnterioresFillsCombos", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
