@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
                         {
                             IdPago = dat.IdPago,
                             IdEncabCierre = dat.IdEncabCierre,
-                            FormadePago_Nombre = dat.Encabezados_PagoDet_FormasPago.NomFormaPago,
+                            FormadePago_Nombre = dat.FormadePago_Nombre,
                             FormasPagoTipo_Nombre = dat.FormasPagoTipo_Nombre,
                             IdFormaPago = dat.IdFormaPago,
                             EncabsCierresFormaPago_Valor_Recibido = dat.EncabsCierresFormaPago_Valor_Recibido,

@@ -350,10 +350,12 @@ namespace Lansazo.DataAccess
     // copies, and no class held: columns of the version those wrappers come from, added on both sides in the form of
     // the other added columns. They are no columns of this version's tables and views, so EF doesn't map them. Where
     // this version's row holds the same column under its own name (IdPago, IdEncabCierre, ValorPago, IdEncab, IdTalla,
-    // CodTalla, NomTalla, ServidorExterno, Servidor_BasedeDatos, Autenticacion_UsuarioNombre, Autenticacion_Contraseña,
-    // the payment form's NomFormaPago), the wrapper reads that one instead.
+    // CodTalla, NomTalla, ServidorExterno, Servidor_BasedeDatos, Autenticacion_UsuarioNombre, Autenticacion_Contraseña),
+    // the wrapper reads that one instead. The payment form's and its type's names (FormadePago_Nombre,
+    // FormasPagoTipo_Nombre) came through navigations of that version; Common's rows (sums by payment form) carry none.
     public partial class Encabezados_Cierres_FormasPago
     {
+        [NotMapped] [DataMember] public string FormadePago_Nombre { get { return _FormadePago_Nombre; } set { if (!Equals(_FormadePago_Nombre, value)) { _FormadePago_Nombre = value; OnPropertyChanged("FormadePago_Nombre"); } } } private string _FormadePago_Nombre;
         [NotMapped] [DataMember] public string FormasPagoTipo_Nombre { get { return _FormasPagoTipo_Nombre; } set { if (!Equals(_FormasPagoTipo_Nombre, value)) { _FormasPagoTipo_Nombre = value; OnPropertyChanged("FormasPagoTipo_Nombre"); } } } private string _FormasPagoTipo_Nombre;
         [NotMapped] [DataMember] public Nullable<decimal> EncabsCierresFormaPago_Valor_Recibido { get { return _EncabsCierresFormaPago_Valor_Recibido; } set { if (!Equals(_EncabsCierresFormaPago_Valor_Recibido, value)) { _EncabsCierresFormaPago_Valor_Recibido = value; OnPropertyChanged("EncabsCierresFormaPago_Valor_Recibido"); } } } private Nullable<decimal> _EncabsCierresFormaPago_Valor_Recibido;
         [NotMapped] [DataMember] public Nullable<decimal> EncabsCierreFormaPago_Propina { get { return _EncabsCierreFormaPago_Propina; } set { if (!Equals(_EncabsCierreFormaPago_Propina, value)) { _EncabsCierreFormaPago_Propina = value; OnPropertyChanged("EncabsCierreFormaPago_Propina"); } } } private Nullable<decimal> _EncabsCierreFormaPago_Propina;
