@@ -8,7 +8,7 @@ using System.Collections;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: their wrappers (issue 18's REST parts named on their Remove lines) or the Common back ends they call need a member that nothing tells (no caller shows its result, no entity, table or neighbour bears it), or another version's columns that no model row holds; the WcfService csproj names each.
+    // Out of the build: their wrappers (issue 18's REST parts named on their Remove lines) or the Common back ends they call need a member that nothing tells (no caller shows its result, no entity, table or neighbour bears it); the WcfService csproj names each member and what was looked at.
     public partial interface IZSR_Generales
     {
         /// <summary>
@@ -38,16 +38,6 @@ namespace Lansazo.WcfService
        ResponseFormat = WebMessageFormat.Json,
        BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         Stream GetBalanceGeneralComparative(List<string> ListfechaFin, bool detallar, string empresas, string docsExc, string IdCentroCosto, bool esRango, string esNotGAAP, string esIFRS, string esAgrupIFRS);
-
-        /// <summary>
-        /// VEnc travels as a named member of a wrapped JSON body. The parameter type is
-        /// VEncabezados, not a _NoRef type, so the whole graph has to serialize.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST", UriTemplate = "SerializeJson", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string SerializeJson(VEncabezados VEnc, bool esFactura, string IdDocElect);
 
         [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "GetInvKardexPorLote?fechaInicial={fechaInicial}&fechaFinal={fechaFinal}&loteInicial={loteInicial}&loteFinal={loteFinal}&bodegaInicial={bodegaInicial}&bodegaFinal={bodegaFinal}&productoInicial={productoInicial}&productoFinal={productoFinal}", RequestFormat = WebMessageFormat.Json,
