@@ -15,7 +15,6 @@ using System.Net.Http;
 using System.Data.SqlClient;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
-using static Lansazo.DataAccess.VTiposProductosExt;
 
 namespace Lansazo.WcfService
 {

@@ -16,10 +16,22 @@ namespace Lansazo.WcfService
         IEnumerable<VEncabezadosMov> VEncabezadosMovGet(int[] ids);
 
         /// <summary>
+        /// [CREAR MOVIMIENTO] Guarda o Actualiza el movimiento
+        /// </summary>
+        /// <param name="encMov">Movimiento a guardar con la información diligenciada en la intefaz de vistas</param>
+        /// <returns>Objeto con información principal del movimiento guardado</returns>
+        [Obsolete("Se debe usar la version V2, es el mismo nombre con el sufijo _V2")]
+        [OperationContract]
+        EntidadBaseUI EncabezadosMovSaveChanges(Encabezados_Mov encMov);
+
+        /// <summary>
         /// Validation without saving, paired with EncabezadosMovSaveChanges_V2.
         /// </summary>
         [OperationContract]
         ModificacionUI_V2 EncabezadosMovValidate(Encabezados_Mov encMov);
+
+        [OperationContract]
+        ModificacionUI_V2 EncabezadosMovSaveChanges_V2(Encabezados_Mov encMov);
 
         [OperationContract]
         IEnumerable<Encabezados_Mov> EncabezadosMovGet(int[] ids);
