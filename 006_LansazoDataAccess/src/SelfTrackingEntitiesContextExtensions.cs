@@ -32,9 +32,8 @@ namespace Lansazo.DataAccess
             // collected.
             AddedEntities                    = new HashSet<IObjectWithEstate>();
 
-            // The entity set name is the type name plus "s", for example "Factura" becomes
-            // "Facturas". Attaching fails if the model's set uses any other name.
-            string entitySetName = objectSet.EntitySet.ElementType.Name + "s";
+            // The entity set's name as the model gives it (each set is named as its type).
+            string entitySetName = objectSet.EntitySet.Name;
 
             // attach object if it is not tracked yet
             ObjectStateEntry stateManagerEntity;
