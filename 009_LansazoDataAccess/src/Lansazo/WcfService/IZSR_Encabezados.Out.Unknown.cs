@@ -9,7 +9,6 @@ namespace Lansazo.WcfService
 {
     // Out of the build: EncabezadosSinMovs (LansazoServiceRest.15.EncabezadosSinMovs.cs) calls Common.EncabezadosSinMovs(idElaboro, IdDocumento), and nothing tells whose headers it lists: no Encabezados column names who made (elaboro) a header, and Audit_Encabezados.Sist_IdUsuario names it only under operation codes that no file names.
     // EncabezadosInitialDoc (LansazoServiceRest.15.EncabezadosInitialDoc.cs): its back end Common.EncabezadosInitialDoc (Common.67.cs) fills the initial document from loaders that nothing tells (IZS_Encabezados' operation stays out for the same reason).
-    // EncabezadoNumeracionDuplicado and _V2 (LansazoServiceRest.14.Common63Numeracion.cs): their back ends (Common.63.EncabezadoNumeracionDuplicado.cs, _V2.cs) read EncabezadosConsultar_V2, and nothing tells where it reads whether voided headers count.
     // EstadosSaveChanges_CREATE/_UPDATE/_DELETE (LansazoServiceRest.15.Common66.cs): their back end Common.EstadosSaveChanges (Common.66.EstadosSaveChanges.cs) validates through ValidateEstado, whose members (UsuarioSinAutorizacion, LansazoServicios.Autoretenedores) nothing tells, when ConfiguracionesFacturaElectronica.SesionCerrarMasivo, which nothing tells.
     public partial interface IZSR_Encabezados
     {
@@ -24,18 +23,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.Bare)]
         DocumentoInialUI EncabezadosInitialDoc(string[] txtObjects);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int numDocumento, int tipDocumento);
-
-        [OperationContract]
-        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado_V2?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}&IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int numDocumento, int tipDocumento, int IdEncab = 0);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "EstadosSaveChanges", RequestFormat = WebMessageFormat.Json,

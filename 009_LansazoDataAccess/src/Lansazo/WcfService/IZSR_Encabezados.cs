@@ -60,6 +60,18 @@ namespace Lansazo.WcfService
         ModificacionUI EncabezadosSaveChangesByCampo(int idEncab, string campo, object value);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int numDocumento, int tipDocumento);
+
+        [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "EncabezadoNumeracionDuplicado_V2?empresa={empresa}&prefijo={prefijo}&numDocumento={numDocumento}&tipDocumento={tipDocumento}&IdEncab={IdEncab}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int numDocumento, int tipDocumento, int IdEncab = 0);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "EncabezadosDeleteAll?idEncab={idEncab}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

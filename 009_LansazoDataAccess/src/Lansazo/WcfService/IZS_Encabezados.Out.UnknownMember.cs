@@ -9,20 +9,6 @@ namespace Lansazo.WcfService
     public partial interface IZS_Encabezados
     {
         /// <summary>
-        /// Superseded by the _V2 overload, which can leave out the header itself through IdEncab.
-        /// </summary>
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        bool EncabezadoNumeracionDuplicado(int empresa, string prefijo, int NumDocumento, int tipDocumento);
-
-        /// <summary>
-        /// IdEncab defaults to 0 for a new header; when editing, pass the current id so its own
-        /// number is not counted as a duplicate.
-        /// </summary>
-        [OperationContract]
-        bool EncabezadoNumeracionDuplicado_V2(int empresa, string prefijo, int NumDocumento, int tipDocumento, int IdEncab = 0);
-
-        /// <summary>
         /// Takes its input as an array of strings rather than a typed request.
         /// </summary>
         [OperationContract]
