@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
     public partial class Common
     {
         /// <summary>
-        /// Checks the record in the stream against stored rows of entity Tb_&lt;txtobj&gt;, using
+        /// Checks the record in the stream against stored rows of entity &lt;txtobj&gt;, using
         /// the keys configured for idInterface. Type 1 keys are checked first, then type 2 keys.
         /// The first clash returns a code and its key values. Two empty strings mean the record may
         /// be saved, or that the object or entity could not be resolved.
@@ -32,7 +32,7 @@ namespace Lansazo.WcfService
             using (MainEntities db = new MainEntities())
             {
                 //obtengo la clase del objeto
-                Type type_obj = Activator.CreateInstance(DLLNameType.DataAccess, DLLNameType.DataAccess + ".Tb_" + txtobj).Unwrap().GetType();
+                Type type_obj = Activator.CreateInstance(DLLNameType.DataAccess, DLLNameType.DataAccess + "." + txtobj).Unwrap().GetType();
 
                 // Reading must start at the beginning of the stream, because the caller may have
                 // left the position anywhere.
@@ -64,8 +64,8 @@ namespace Lansazo.WcfService
                 {
                     // A key lists one or more property names joined by '|'. All of them must match
                     // together.
-                    List<string> olstVariables = r.variables.Split('|').ToList();
-                    string[] arrfilter = getValuesForSpecialObjects(olstVariables, r.@operator, obj_cl, objectSet, ConstApp.RestringidoPorCC);
+                    List<string> olstVariables = r.Columnas.Split('|').ToList();
+                    string[] arrfilter = InterfaceRestringidoPorLLaveValor(olstVariables, r.IdKey, obj_cl, objectSet, ConstApp.RestringidoPorCC);
 
                     if (arrfilter != null)
                     {
@@ -140,13 +140,13 @@ namespace Lansazo.WcfService
 
                         if (intRegistros > 0)
                         {
-                            // The clashing key values are formatted by ClauseBuilder for the type
+                            // The clashing key values are formatted by WhereClauseBuilder for the type
                             // 1 result.
-                            ClauseBuilder builder = new ClauseBuilder();
-                            builder.Clause = "";
-                            olstParameter.ForEach(builder.AddParameter);
+                            WhereClauseBuilder builder = new WhereClauseBuilder();
+                            builder.WhereClause = "";
+                            olstParameter.ForEach(builder.AddWhereParameter);
                             arrResultado[0] = ConstApp.RestringidoPorCC;
-                            arrResultado[1] = builder.Clause;
+                            arrResultado[1] = builder.WhereClause;
                             return arrResultado;
                         }
                     }
@@ -159,8 +159,8 @@ namespace Lansazo.WcfService
 
                 foreach (var r in qInterfaces_Llaves.Where(x => x.IdTipo == 2).ToList())
                 {
-                    List<string> olstVariables = r.variables.Split('|').ToList();
-                    getValuesForSpecialObjects(olstVariables, r.@operator, obj_cl, objectSet, "RestringidoPorIdentificador");
+                    List<string> olstVariables = r.Columnas.Split('|').ToList();
+                    InterfaceRestringidoPorLLaveValor(olstVariables, r.IdKey, obj_cl, objectSet, "RestringidoPorIdentificador");
 
                     foreach (string p in olstVariables)
                     {

@@ -31,22 +31,5 @@ namespace Lansazo.WcfService
                 return false;
             }
         }
-
-        /// <summary>
-        /// The stream, text and interface id are passed through unchanged. Reading or disposing the
-        /// stream is left to the Interfaces_LLaves call.
-        /// </summary>
-        public string[] InterfaceRestringidoPorLLave(MemoryStream streamOjb, string txtobj, int idInterface)
-        {
-            try
-            {
-                return new Common().InterfaceRestringidoPorLLave(streamOjb, txtobj, idInterface);
-            }
-            catch (Exception ex)
-            {
-                AppLogger.Singleton.AddLog("Lansazo.WcfService", AppLogger.DestOutput.Event, AppLogger.TypeMessage.Error, ex.Message, "LansazoServiceRest", ex.StackTrace);
-                return null;
-            }
-        }
     }
 }

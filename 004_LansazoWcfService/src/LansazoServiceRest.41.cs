@@ -12,8 +12,8 @@ namespace Lansazo.WcfService
     // and chose the operation by the state the client copy reported (FinalizeState(true) into CrudActions); no file holds
     // them, nor tells how a client copy carries a state. Here they join the back ends SOAP uses (Common.12.svc, .13.svc,
     // .14.svc), and the operation is the one the endpoint names: the row is copied from its client copy (MapModel) and
-    // marked added, modified or deleted. CalcularSesion and InterfaceRestringidoPorLLave stay out in
-    // LansazoServiceRest.41.Out.cs, since their back ends do.
+    // marked added, modified or deleted. CalcularSesion stays out in LansazoServiceRest.41.Out.cs,
+    // since its back end does; InterfaceRestringidoPorLLave is in LansazoServiceRest.41.InterfaceRestringidoPorLLave.cs.
     public partial class LansazoServiceRest : ILansazoServiceRest
     {
         #region SESIONES SALDOS

@@ -66,6 +66,12 @@ namespace Lansazo.WcfService
         IEnumerable<Interfaces_LlavesValores_NoRef> Interfaces_LlavesValoresGet(int idKey);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "InterfaceRestringidoPorLLave", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string[] InterfaceRestringidoPorLLave(MemoryStream streamOjb, string txtobj, int idInterface);
+
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "InterfaceRestringidoPorLLaveValor", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -29,6 +29,13 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<Interfaces_LlavesValores> Interfaces_LlavesValoresGet(int idKey);
 
+        /// <summary>
+        /// Takes a MemoryStream, which must be serializable by the binding in use; returns an array
+        /// of strings.
+        /// </summary>
+        [OperationContract]
+        string[] InterfaceRestringidoPorLLave(System.IO.MemoryStream streamOjb, string txtobj, int idInterface);
+
 
     }
 
