@@ -37,12 +37,21 @@ namespace ProveedorFacturacionElectronica
         public string numero { get; set; }
         public List<string> emails { get; set; } = new List<string>();
         public List<string> reenvios { get; set; } = new List<string>();
+        // What a document sent to the provider (POST /documentos/enviar) carries besides: its kind (invoice, payroll,
+        // radian, ds), the CUFE the provider gave it, its state, when it was received and the fields it was sent with.
+        public string tipo { get; set; }
+        public string cufe { get; set; }
+        public string estado { get; set; }
+        public string fecha { get; set; }
+        public Dictionary<string, object> contenido { get; set; }
     }
 
     public class Cuenta
     {
         public string token { get; set; }
         public string usuario { get; set; }
+        // The company's tax identification (NIT), which a token check may name.
+        public string identificacion { get; set; }
         public List<Plan> planes { get; set; } = new List<Plan>();
         // Documents issued so far, by kind.
         public int emitidos_invoice { get; set; }
@@ -80,6 +89,52 @@ namespace ProveedorFacturacionElectronica
                 ["success"] = true,
                 ["message"] = "Documento " + prefijo + numero + " reenviado a " + string.Join(", ", destinos)
             };
+        }
+
+        // The answer to a token check: refused (null) when the token is no account's, or when the check names an
+        // identification other than the account's.
+        public Cuenta ValidarToken(string token, string identificacion)
+        {
+            var cuenta = PorToken(token);
+            if (cuenta == null || (!string.IsNullOrEmpty(identificacion) && !string.IsNullOrEmpty(cuenta.identificacion) && cuenta.identificacion != identificacion))
+                return null;
+            return cuenta;
+        }
+
+        // A document sent to the provider: recorded in the account with its CUFE (the SHA-384 of the account's
+        // identification, the document's kind, prefix and number, and the time it was received), state "AUTORIZADO"
+        // and the count of documents issued of its kind raised; a number the account already holds of that kind and
+        // prefix is refused ("RECHAZADO") and not recorded.
+        public static Documento Emitir(Cuenta cuenta, string tipo, string prefijo, string numero, Dictionary<string, object> contenido, DateTime ahora)
+        {
+            tipo = string.IsNullOrEmpty(tipo) ? "invoice" : tipo;
+            if (cuenta.documentos.Any(d => (d.tipo ?? "invoice") == tipo && (d.prefijo ?? "") == (prefijo ?? "") && d.numero == numero))
+                return new Documento { tipo = tipo, prefijo = prefijo, numero = numero, estado = "RECHAZADO", fecha = ahora.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) };
+            string fecha = ahora.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            byte[] hash;
+            using (var sha = System.Security.Cryptography.SHA384.Create())
+                hash = sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(cuenta.identificacion + tipo + prefijo + numero + fecha));
+            var documento = new Documento
+            {
+                tipo = tipo, prefijo = prefijo, numero = numero, estado = "AUTORIZADO", fecha = fecha, contenido = contenido,
+                cufe = string.Concat(hash.Select(b => b.ToString("x2")))
+            };
+            if (contenido != null && contenido.TryGetValue("emails", out object emails) && emails is System.Collections.IEnumerable lista && !(emails is string))
+                documento.emails.AddRange(lista.Cast<object>().Select(Convert.ToString));
+            cuenta.documentos.Add(documento);
+            if (tipo == "payroll") cuenta.emitidos_payroll++;
+            else if (tipo == "radian") cuenta.emitidos_radian++;
+            else if (tipo == "ds") cuenta.emitidos_ds++;
+            else cuenta.emitidos_invoice++;
+            return documento;
+        }
+
+        // A query: the account's document of that CUFE or, with no CUFE, of that prefix and number; null when it holds
+        // none.
+        public static Documento Consultar(Cuenta cuenta, string cufe, string prefijo, string numero)
+        {
+            if (!string.IsNullOrEmpty(cufe)) return cuenta.documentos.FirstOrDefault(d => d.cufe == cufe);
+            return cuenta.documentos.FirstOrDefault(d => (d.prefijo ?? "") == (prefijo ?? "") && d.numero == numero);
         }
 
         // The answer to "when does the certificate expire": its expiry in the provider's form (seconds and milliseconds

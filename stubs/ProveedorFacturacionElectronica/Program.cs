@@ -3,6 +3,10 @@
 // (POST /reenvio/email with the company's token and {prefix, number, email_cc_list}) and the certificate's expiry
 // (POST /certificado/caducidad with the company's token) from the accounts file it is given. The last two answer in
 // plain text where the service reads plain text ("No Autentificado", "Proceso Incorrecto", the expiry date).
+// The providers' client stand-ins (stubs/ClientesFacturacionElectronica) send their arguments as JSON under their own
+// names, the token as bearer or as "token": POST /token/validar (a token check, {identificacion}), POST
+// /documentos/enviar (a document, {tipo, prefijo, numero, ...}: recorded and answered with its CUFE and state) and POST
+// /documentos/consultar ({cufe} or {prefijo, numero}: the document the account holds).
 // Usage: ProveedorFacturacionElectronica.exe <accounts.json> [http://127.0.0.1:8771/]
 using System;
 using System.Collections.Generic;
@@ -44,6 +48,54 @@ namespace ProveedorFacturacionElectronica
             string autorizacion = contexto.Request.Headers["Authorization"] ?? "";
             string portador = autorizacion.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? autorizacion.Substring(7).Trim() : null;
 
+            if (contexto.Request.HttpMethod == "POST" && (ruta.EndsWith("/token/validar") || ruta.EndsWith("/documentos/enviar") || ruta.EndsWith("/documentos/consultar")))
+            {
+                string json;
+                using (var lector = new StreamReader(contexto.Request.InputStream, Encoding.UTF8)) json = lector.ReadToEnd();
+                var argumentos = (string.IsNullOrWhiteSpace(json) ? null : new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(json)) ?? new Dictionary<string, object>();
+                Func<string, string> argumento = nombre => argumentos.ContainsKey(nombre) ? Convert.ToString(argumentos[nombre], System.Globalization.CultureInfo.InvariantCulture) : null;
+                string token = portador ?? argumento("token");
+                if (ruta.EndsWith("/token/validar"))
+                {
+                    Cuenta valida = cuentas.ValidarToken(token, argumento("identificacion"));
+                    if (valida == null)
+                        Responder(contexto.Response, 401, new { valido = false, mensaje = "Token no válido" });
+                    else
+                        Responder(contexto.Response, 200, new { valido = true, mensaje = "", identificacion = valida.identificacion });
+                    return;
+                }
+                Cuenta cuentaDoc = cuentas.PorToken(token);
+                if (cuentaDoc == null)
+                {
+                    Responder(contexto.Response, 401, new { success = false, message = "No Autentificado" });
+                    return;
+                }
+                Documento documento;
+                lock (cuentas)
+                {
+                    if (ruta.EndsWith("/documentos/enviar"))
+                    {
+                        if (string.IsNullOrEmpty(argumento("numero")))
+                        {
+                            Responder(contexto.Response, 400, new { success = false, message = "Falta el número del documento" });
+                            return;
+                        }
+                        documento = Cuentas.Emitir(cuentaDoc, argumento("tipo"), argumento("prefijo"), argumento("numero"), argumentos, DateTime.Now);
+                    }
+                    else
+                        documento = Cuentas.Consultar(cuentaDoc, argumento("cufe"), argumento("prefijo"), argumento("numero"));
+                }
+                if (documento == null)
+                    Responder(contexto.Response, 404, new { success = false, message = "Documento no encontrado" });
+                else
+                    Responder(contexto.Response, documento.estado == "RECHAZADO" ? 409 : 200, new
+                    {
+                        success = documento.estado != "RECHAZADO",
+                        message = documento.estado == "RECHAZADO" ? "Documento ya emitido" : "OK",
+                        documento.tipo, documento.prefijo, documento.numero, documento.cufe, documento.estado, documento.fecha
+                    });
+                return;
+            }
             if (contexto.Request.HttpMethod == "POST" && (ruta.EndsWith("/reenvio/email") || ruta.EndsWith("/certificado/caducidad")))
             {
                 Cuenta titular = cuentas.PorToken(portador);
