@@ -17,8 +17,8 @@ namespace Lansazo.WcfService
     {
         /// <summary>
         /// Common.105 (the update's file list): a file belongs to the expected folder when its
-        /// version text holds it. Written as Common.215.cs holds it (that file stays out of the
-        /// build: it needs the hidden string table).
+        /// path holds it. Written after Common.215.cs (that file stays out of the build: it needs
+        /// the hidden string table).
         /// </summary>
         internal sealed class FileVersionFilter
         {
@@ -26,9 +26,8 @@ namespace Lansazo.WcfService
 
             internal bool MatchesFileVersion(FileVersion p)
             {
-                // This is a substring match, not an equality check, so a shorter expected version
-                // can also match longer version strings that contain it.
-                return p.Version.Contains(ExpectedVersion);
+                // ExpectedVersion holds the folder (Common.105 sets it so); the file's path names it.
+                return p.path.Contains(ExpectedVersion);
             }
         }
     }

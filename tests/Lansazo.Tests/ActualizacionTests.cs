@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using System.Linq;
+using Lansazo.DataAccess;
+using Lansazo.General;
+using Lansazo.WcfService;
+using Xunit;
+
+namespace Lansazo.Tests
+{
+    public class ActualizacionTests
+    {
+        [Fact]
+        public void TheFileListAnswersTheFilesThatDifferAndIsEmptyWhenAFolderIsMissing()
+        {
+            // The service looks for its own files at its base folder's text followed by the file's path (Common.105).
+            string bin = AppDomain.CurrentDomain.BaseDirectory + "Bin";
+            Directory.CreateDirectory(bin);
+            var igual = typeof(Assert).Assembly;
+            var distinto = typeof(FileVersion).Assembly;
+            File.Copy(igual.Location, Path.Combine(bin, Path.GetFileName(igual.Location)), true);
+            File.Copy(distinto.Location, Path.Combine(bin, Path.GetFileName(distinto.Location)), true);
+            var pedidos = new[] { @"Bin\CashDraw\a.dll", @"Bin\Scripts\b.dll", @"Bin\LansazoDatabaseEdition\c.dll", @"CD3\d.dll", @"Reportes3\e.dll" }
+                .Select(p => new FileVersion { path = p, version = "1.0.0.0" })
+                .Concat(new[]
+                {
+                    new FileVersion { path = @"Bin\" + Path.GetFileName(igual.Location), version = igual.GetName().Version.ToString() },
+                    new FileVersion { path = @"Bin\" + Path.GetFileName(distinto.Location), version = "9.9.9.9" },
+                }).ToList();
+
+            var cambiados = new Common().GetModifiedFilesToUpdate(pedidos);
+
+            Assert.Equal(pedidos.Where((p, i) => i != 5).Select(p => p.path), cambiados.Select(f => f.path));
+            Assert.Equal(new FileInfo(distinto.Location).Length, cambiados.Last().sizeFile);
+
+            Assert.Empty(new Common().GetModifiedFilesToUpdate(pedidos.Where(p => !p.path.StartsWith("CD3")).ToList()));
+            using (var log = new FileStream(LansazoLog.FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                Assert.Contains("No se recibieron archivos del directorio CD3.", new StreamReader(log).ReadToEnd());
+        }
+    }
+}
