@@ -158,7 +158,7 @@ namespace Lansazo.WcfService
 			try
 			{
 				GetRadianDocumentV1 resourceConfig = new GetRadianDocumentV1();
-				Empresas empresa = this.DB.Empresas.Where(q => q.IdEmp == idEmp).FirstOrDefault();
+				Empresas empresa = this.DB.Empresas.Where(q => q.IdEmpresa == idEmp).FirstOrDefault();
 				short? idTipTercero = empresa.IdTipTercero;
 
 
@@ -217,7 +217,7 @@ namespace Lansazo.WcfService
 					var radian = DB.Radian_Encabezados.FirstOrDefault(q => q.IdEncab == idEncab);
 					if (radian.IdDocumentoFE == null)
 						return objGetRadianDocumentV1;
-					var empresa = DB.Empresas.FirstOrDefault(q => q.IdEmp == (short)radian.IdEmp);
+					var empresa = DB.Empresas.FirstOrDefault(q => q.IdEmpresa == (short)radian.IdEmp);
 					short? idTipTercero = empresa.IdTipTercero;
 					// These provider lookups go through this.DB, not the local context opened
 					// above, so the header and company come from a different context than the

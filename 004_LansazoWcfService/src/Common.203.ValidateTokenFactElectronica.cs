@@ -10,6 +10,7 @@ using System.ServiceProcess;
 using System.Web.Security;
 using Lansazo.DataAccess;
 using Lansazo.General;
+using Lansazo.Utilidades;
 using Newtonsoft.Json;
 using System.Net.Mail;
 using System.Collections;

@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// LoginStatus.NoLicenseAvailable's code (3), when none is activated or it has expired; it is
     /// never let through without one.
     /// </summary>
-    public static class Helper
+    public static partial class Helper
     {
         /// <summary>The code of a refusal for want of a licence (LoginStatus.NoLicenseAvailable).</summary>
         private const int SinLicencia = (int)LoginStatus.NoLicenseAvailable;

@@ -47,19 +47,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs)
-        {
-            try
-            {
-                return new Common().ConsultDocFactElectronicaLansazoOne(idEncabs);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConsultDocFactElectronicaLansazoOne", exc.StackTrace), exc.Message);
-            }
-        }
-
         public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> datosDocCruce)
         {
             try
@@ -109,19 +96,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "GetAllMsgElectronicBilling", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion)
-        {
-            try
-            {
-                return new Common().ValidateTokenFactElectronica(idCliente, token, esEnvioProduccion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenFactElectronica", exc.StackTrace), exc.Message);
             }
         }
 
@@ -200,19 +174,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ValidateTokenRadian2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion)
-        {
-            try
-            {
-                return new Common().SendDocSoporteElectronico_V2(idEncab, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocSoporteElectronico_V2", exc.StackTrace), exc.Message);
             }
         }
 

@@ -61,21 +61,6 @@ namespace Lansazo.WcfService
             }
         }        
 
-        public string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion)
-        {
-            try
-            {
-                var dbcon = GetDB(Portable.Licensing.SecurityCode);
-
-                return new Common().ValidateTokenFactElectronica(idCliente, token, esEnvioProduccion);
-            }
-            catch (Exception ex)
-            {
-                Logger.LogError(NombreAplicacion() + "." + GetMethodName() + ":" + SerializarError(ex));
-                return null;
-            }
-        }
-
         public string ValidateTokenFactElectronica_v3(int idCliente, string token, string tokenPass, int feVersion, int feIdProv)
         {
             try

@@ -5,7 +5,7 @@ using System.ServiceModel;
 namespace Lansazo.DataAccess
 {
     // Simple property declarations in a container class
-    public class BuquedaFactElectronicaUI
+    public partial class BusquedaFactElectronicaUI
     {
         /// <summary>
         /// Holds a credential, so avoid writing instances of this class to logs or traces.

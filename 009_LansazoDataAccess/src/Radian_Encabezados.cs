@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess {
     /// participantes de la persistencia en memoria, navegación entre entidades, control de cambios de estado - EF POCO Classes
     /// </summary>
     [DataContract(IsReference=true)]
-    public class Radian_Encabezados : IObjectWithEstate, INotifyPropertyChanged {
+    public partial class Radian_Encabezados : IObjectWithEstate, INotifyPropertyChanged {
         #region "Entity Members" 
         /// <summary>
         /// Entity for one received invoice header. Every scalar setter is a no-op when the value is

@@ -5,7 +5,7 @@ namespace Lansazo.DataAccess
     /// so the cycle from this event to its headers and back to this event does not recurse forever.
     /// </summary>
     [System.Runtime.Serialization.DataContract(IsReference = true)]
-    public class Radian_Eventos : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
+    public partial class Radian_Eventos : IObjectWithEstate, System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>
         /// (PK) Llave única de los eventos de radian.

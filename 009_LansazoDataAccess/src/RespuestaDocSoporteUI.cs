@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// <summary>
     /// Reply to a support document event, tied to it by IdEvento.
     /// </summary>
-    public class RespuestaDocSoporteUI
+    public partial class RespuestaDocSoporteUI
     {
         [DataMember]
         public string IdEvento { get; set; }

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
     /// Result of decoding a tax-authority XML reply; Exito tells whether XmlDecodificado holds the
     /// decoded text.
     /// </summary>
-    public class RespuestaRadianXML
+    public partial class RespuestaRadianXML
     {
         [DataMember]
         public bool Exito { get; set; }

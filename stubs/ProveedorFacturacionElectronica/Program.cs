@@ -75,6 +75,8 @@ namespace ProveedorFacturacionElectronica
                 {
                     if (ruta.EndsWith("/documentos/enviar"))
                     {
+                        // A RADIAN event sent with no number of its own is numbered by the provider: the account's next.
+                        if (argumento("tipo") == "radian" && string.IsNullOrEmpty(argumento("numero"))) argumentos["numero"] = (cuentaDoc.emitidos_radian + 1).ToString();
                         if (string.IsNullOrEmpty(argumento("numero")))
                         {
                             Responder(contexto.Response, 400, new { success = false, message = "Falta el número del documento" });

@@ -139,5 +139,17 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<CrucesFE> ValidarNotaCreditoFactElectronica_v3(int idEncab, string mensajeValidacion);
+
+        /// <summary>
+        /// Se consulta un documento de la aplicación de facturación electronica para el proveedor LansazoOne
+        /// </summary>
+        /// <param name="idEncabs">Ids de encabezados para la consulta</param>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ConsultDocFactElectronicaLansazoOne?idEncabs={idEncabs}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(string idEncabs);
     }
 }

@@ -91,106 +91,6 @@ namespace Lansazo.WcfService
         IEnumerable<RespuestaNomElectronicaUI> SendDocNominaElectronica(int idNomina, string idDetalles, int idTipo = 1);
 
         /// <summary>
-        /// Envia un documento de soporte para facturación electrónica
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "SendDocSoporteElectronico?idEncab={idEncab}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico(int idEncab, int idVersion);
-
-        /// <summary>
-        /// Envia un documento de soporte para facturación electrónica
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "SendDocSoporteElectronico_V2?idEncab={idEncab}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.Bare)]
-        Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion);
-
-        /// <summary>
-        /// Se envian los datos para el documento de soporte por medio de cobol
-        /// </summary>
-        /// <param name="idEncab">No. interno del documento</param>
-        /// <param name="idVersion">No. de la versión del FE a utilizar para el envío</param>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "SendDocRadian?idEncab={idEncab}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        RespuestaFactElectronicaUI SendDocRadian(int idEncab, int idVersion);
-
-        /// <summary>
-        /// Se envian los datos para el EA de un documento por medio de cobol
-        /// </summary>
-        /// <param name="idEncab">No. interno del EA</param>
-        /// <returns>Respuesta de envío RADIAN</returns>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "SendDocRadian2?idEncab={idEncab}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        RespuestaRadianUI SendDocRadian2(int idEncab);
-
-        /// <summary>
-        /// Se envian los datos para el EA de un documento por medio de cobol
-        /// </summary>
-        /// <param name="idEncab">No. interno del EA</param>
-        /// <returns>Respuesta de envío RADIAN</returns>
-        [OperationContract]
-        [WebInvoke(Method = "POST",
-            UriTemplate = "SendDocRadian3?idEncab={idEncab}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        RespuestaRadianUI SendDocRadian3(int idEncab);
-
-        /// <summary>
-        /// Se consulta el XML de un documento por su CUFE
-        /// </summary>
-        /// <param name="idEmp">Empresa del documento</param>
-        /// <param name="cufe">CUFE del documento</param>
-        /// <returns>Respuesta con el XML del documento</returns>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "GetXMLByCUFE?idEmp={idEmp}&cufe={cufe}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe);
-
-        /// <summary>
-        /// Se consulta una lista de documentos RADIAN
-        /// </summary>
-        /// <param name="idEncab">Documento a consultar</param>
-        /// <param name="idVersion">Versión de facturación electrónica</param>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ConsultarDocumentoRadian?idEncab={idEncab}&idVersion={idVersion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        RespuestaDocSoporteUI ConsultarDocumentoRadian(int idEncab, int idVersion);
-
-        /// <summary>
-        /// Se consulta un documento RADIAN
-        /// </summary>
-        /// <param name="idEncab">Documento a consultar</param>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ConsultarDocumentoRadian2?idEncab={idEncab}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab);
-
-        /// <summary>
         /// The request is wrapped, so the JSON body must hold the properties listDocs,
         /// decimalFormat and ListdatosDocCruce by those exact names.
         /// </summary>
@@ -226,29 +126,6 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote);
-
-        /// <summary>
-        /// Se consulta un documento de la aplicación de facturación electronica para el proveedor LansazoOne
-        /// </summary>
-        /// <param name="idEncabs">Ids de encabezados para la consulta</param>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ConsultDocFactElectronicaLansazoOne?idEncabs={idEncabs}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(string idEncabs);
-
-        /// <summary>
-        /// The token travels in the query string of a GET. Callers must URL-encode it.
-        /// </summary>
-        [OperationContract]
-        [WebInvoke(Method = "GET",
-            UriTemplate = "ValidateTokenFactElectronica?idCliente={idCliente}&token={token}&esEnvioProduccion={esEnvioProduccion}",
-            RequestFormat = WebMessageFormat.Json,
-            ResponseFormat = WebMessageFormat.Json,
-            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
-        string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion);
 
         /// <summary>
         /// tokenPass is also sent as a query parameter. feVersion and feIdProv must be numeric or

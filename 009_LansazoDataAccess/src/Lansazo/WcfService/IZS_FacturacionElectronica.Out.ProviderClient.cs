@@ -60,12 +60,6 @@ namespace Lansazo.WcfService
         Task<RespuestaDocElectronicoUI> SendDocElectronico_V3(int idEncab);
 
         /// <summary>
-        /// The only ConsultDocFactElectronica variant shown here that is not marked obsolete.
-        /// </summary>
-        [OperationContract]
-        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs);
-
-        /// <summary>
         /// UI-Envia documentos a facturar electronicamente
         /// </summary>
         /// <param name="listDocs">Información documentos a enviar: idEncab, archivo a enviar</param>
@@ -92,13 +86,6 @@ namespace Lansazo.WcfService
         [OperationContract]
         List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs,
                             string decimalFormat, Dictionary<int, List<CrucesFE>> datosDocCruce, int conceptoND);
-
-        /// <summary>
-        /// The _v3 overload adds a token password, version and provider instead of a production
-        /// flag.
-        /// </summary>
-        [OperationContract]
-        string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion);
 
         [OperationContract]
         string ValidateTokenFactElectronica_v3(int idCliente, string token, string tokenPass, int feVersion, int feIdProv);
@@ -128,38 +115,5 @@ namespace Lansazo.WcfService
         [OperationContract]
         IEnumerable<RespuestaNomElectronicaUI> SendDocNominaElectronica(int idNomina, int[] idDetalles, int idTipo = 1);
 
-        [OperationContract]
-        Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        RespuestaFactElectronicaUI SendDocRadian(int idEncab, int idVersion);
-
-        /// <summary>
-        /// Takes no version argument, unlike SendDocRadian.
-        /// </summary>
-        [OperationContract]
-        RespuestaRadianUI SendDocRadian2(int idEncab);
-
-        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
-        [OperationContract]
-        RespuestaDocSoporteUI ConsultarDocumentoRadian(int idEncab, int idVersion);
-
-        [OperationContract]
-        RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab);
-
-        /// <summary>
-        /// Same signature as SendDocRadian2.
-        /// </summary>
-        [OperationContract]
-        RespuestaRadianUI SendDocRadian3(int idEncab);
-
-        /// <summary>
-        /// Descarga el Documento XML por medio del CUFE(PDF y XML)
-        /// </summary>
-        /// <param name="idEmp">Id Empresa</param>
-        /// <param name="cufe">Código CUFE</param>
-        [OperationContract]
-        RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe);
     }
 }

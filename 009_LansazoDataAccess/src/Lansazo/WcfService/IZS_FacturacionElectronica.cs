@@ -232,5 +232,51 @@ namespace Lansazo.WcfService
         #endregion
         #endregion
 
+        /// <summary>
+        /// The only ConsultDocFactElectronica variant shown here that is not marked obsolete.
+        /// </summary>
+        [OperationContract]
+        IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs);
+
+        /// <summary>
+        /// The _v3 overload adds a token password, version and provider instead of a production
+        /// flag.
+        /// </summary>
+        [OperationContract]
+        string ValidateTokenFactElectronica(int idCliente, string token, bool esEnvioProduccion);
+
+        [OperationContract]
+        Task<RespuestaDocElectronicoUI> SendDocSoporteElectronico_V2(int idEncab, int idVersion);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        RespuestaFactElectronicaUI SendDocRadian(int idEncab, int idVersion);
+
+        /// <summary>
+        /// Takes no version argument, unlike SendDocRadian.
+        /// </summary>
+        [OperationContract]
+        RespuestaRadianUI SendDocRadian2(int idEncab);
+
+        [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]
+        [OperationContract]
+        RespuestaDocSoporteUI ConsultarDocumentoRadian(int idEncab, int idVersion);
+
+        [OperationContract]
+        RespuestaRadianUI ConsultarDocumentoRadian2(int idEncab);
+
+        /// <summary>
+        /// Same signature as SendDocRadian2.
+        /// </summary>
+        [OperationContract]
+        RespuestaRadianUI SendDocRadian3(int idEncab);
+
+        /// <summary>
+        /// Descarga el Documento XML por medio del CUFE(PDF y XML)
+        /// </summary>
+        /// <param name="idEmp">Id Empresa</param>
+        /// <param name="cufe">Código CUFE</param>
+        [OperationContract]
+        RespuestaRadianXML GetXmlByCUFE(int idEmp, string cufe);
     }
 }
