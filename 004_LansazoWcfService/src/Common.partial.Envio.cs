@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     {
         /// <summary>
         /// Sends each document of a batch one at a time and returns, per input tuple, the provider
-        /// response, the tuple's Item1 and whether the matching header (Item4 as IdEncab) was
+        /// response, the tuple's Item1 and whether the header sent (Item1, its IdEncab) was
         /// saved. Tuples whose header gets a code but is not found or fails to save are left out of
         /// the result.
         /// </summary>
@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
                                                                                                int concepNote)
         {
             var respuesta = new List<Tuple<RespuestaFactElectronicaUI, int, bool>>();
-            var tag = listDocs.Select(x => x.Item4).ToList();
+            var tag = listDocs.Select(x => x.Item1).ToList();
             var tokens = listDocs.Select(x => x.Item3).ToList();
             List<Encabezados> docs = new List<Encabezados>();
             using (var context = new MainEntities())
@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
                 if (dataBasecs != null)
                 {
                     //Ojo solo se optiene el primer ultimo encabezado
-                    var itemToUpdateEn = docs.FirstOrDefault(x => x.IdEncab == dtx.Item4);
+                    var itemToUpdateEn = docs.FirstOrDefault(x => x.IdEncab == dtx.Item1);
                     if (itemToUpdateEn == null)
                     {
                         // Skipping here also skips the Add below, so this document has no entry in
@@ -107,7 +107,7 @@ namespace Lansazo.WcfService
                                                                                                   int concepNote)
         {
             var respuesta = new List<Tuple<RespuestaFactElectronicaUI, int, bool>>();
-            var tag = listDocs.Select(x => x.Item4).ToList();
+            var tag = listDocs.Select(x => x.Item1).ToList();
             List<Encabezados> docs = new List<Encabezados>();
             using (var context = new MainEntities())
             {
@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
                     if (dataBasecs != null)
                     {
                         //Ojo solo se optiene el primer ultimo encabezado
-                        var itemToUpdateEn = docs.FirstOrDefault(x => x.IdEncab == dtx.Item4);
+                        var itemToUpdateEn = docs.FirstOrDefault(x => x.IdEncab == dtx.Item1);
                         if (itemToUpdateEn == null)
                         {
                             // A missing header drops this document from the returned list.

@@ -8,45 +8,6 @@ namespace Lansazo.WcfService
 {
     public partial class LansazoService
     {
-        public Task<RespuestaFactElectronicaUI> SendDocElectronico(int idEncab, int idVersion)
-        {
-            try
-            {
-                return new Common().SendDocElectronico(idEncab, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocElectronico", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Task<RespuestaDocElectronicoUI> SendDocElectronico_V2(int idEncab, int idVersion)
-        {
-            try
-            {
-                return new Common().SendDocElectronico_V2(idEncab, idVersion);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocElectronico_V2", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public Task<RespuestaDocElectronicoUI> SendDocElectronico_V3(int idEncab)
-        {
-            try
-            {
-                return new Common().SendDocElectronico_V3(idEncab);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocElectronico_V3", exc.StackTrace), exc.Message);
-            }
-        }
-
         public IEnumerable<RespuestaFactElectronicaUI> ConsultDocFactElectronicaLansazoOne(int[] idEncabs)
         {
             try
@@ -57,45 +18,6 @@ namespace Lansazo.WcfService
             {
                 LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
                 throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "ConsultDocFactElectronicaLansazoOne", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> datosDocCruce)
-        {
-            try
-            {
-                return new Common().SendDocsFactElectronicaByBloque(listDocs, decimalFormat, datosDocCruce);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocsFactElectronicaByBloque", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote)
-        {
-            try
-            {
-                return new Common().SendDocSoporteElectronicaByBloque(listDocs, decimalFormat, ListdatosDocCruce, concepNote);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocSoporteElectronicaByBloque", exc.StackTrace), exc.Message);
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> datosDocCruce, int conceptoND)
-        {
-            try
-            {
-                return new Common().SendDocsFactElectronicaByBloque_v3(listDocs, decimalFormat, datosDocCruce, conceptoND);
-            }
-            catch (Exception exc)
-            {
-                LansazoException.CreateLog(LansazoException.CrearMsn("Error en proceso. ", exc.ToErrorString()));
-                throw new FaultException<LansazoException>(new LansazoException(exc.Message, exc.ToErrorString(), "SendDocsFactElectronicaByBloque_v3", exc.StackTrace), exc.Message);
             }
         }
 

@@ -100,48 +100,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>>> listDocs, string decimalFormat, Dictionary<int, Tuple<string, string, DateTime, string>> ListdatosDocCruce)
-        {
-            try
-            {
-                // The list and dictionary are handed over without any checks; the returned tuple
-                // pairs each response with an int and a flag produced by the data layer.
-                return new FacturacionElectronicaDAO().SendDocsFactElectronicaByBloque(listDocs, decimalFormat, ListdatosDocCruce);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        // The integer passed as concepNote is forwarded unchanged to the data layer.
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocSoporteElectronicaByBloque(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote)
-        {
-            try
-            {
-                return new FacturacionElectronicaDAO().SendDocSoporteElectronicaByBloque(listDocs, decimalFormat, ListdatosDocCruce, concepNote);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
-        public List<Tuple<RespuestaFactElectronicaUI, int, bool>> SendDocsFactElectronicaByBloque_v3(List<Tuple<int, KeyValuePair<string, byte[]>, int?, int>> listDocs, string decimalFormat, Dictionary<int, List<CrucesFE>> ListdatosDocCruce, int concepNote)
-        {
-            try
-            {
-                return new FacturacionElectronicaDAO().SendDocsFactElectronicaByBloque_v3(listDocs, decimalFormat, ListdatosDocCruce, concepNote);
-            }
-            catch (Exception exc)
-            {
-                LogError(exc);
-                return null;
-            }
-        }
-
         public string GenerateQrDocFactElectronica(int idEncab)
         {
             try

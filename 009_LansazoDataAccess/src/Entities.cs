@@ -12,7 +12,7 @@ namespace Lansazo.DataAccess
     
     // FacturacionElectronica_Proveedores_Estados
     [DataContract(IsReference=true)]
-    public  class FacturacionElectronica_Proveedores_Estados: IObjectWithEstate, INotifyPropertyChanged
+    public  partial class FacturacionElectronica_Proveedores_Estados: IObjectWithEstate, INotifyPropertyChanged
     {
         #region Primitive Properties
     

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using Lansazo.DataAccess;
+using Lansazo.FacturacionElectronica.Services;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The kind of invoice Common.199.SendDocsFactElectronicaByBloque.cs sends (FEH), sent as "invoice".</summary>
+    public enum TipoFactura
+    {
+        FEH
+    }
+
+    /// <summary>
+    /// The per-document invoice sender of Common.199.SendDocsFactElectronicaByBloque.cs: sends one header, with its
+    /// crossed document (Resolucion, Documento, Fecha, Cufe), decimal format and attachment, in the version its document
+    /// names, and answers the provider's CUFE (null when it did not take the document), state and date; the caller writes
+    /// them on the header.
+    /// </summary>
+    public static class FEElectronica
+    {
+        public static RespuestaFactElectronicaUI SendDocFactElectronicaByBloque(Common common, int idEncab, Tuple<string, string, DateTime, string> datosDocCruce,
+                                                                              string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, TipoFactura tipoFactura)
+        {
+            var extra = new Dictionary<string, object>
+            {
+                ["formatoDecimal"] = decimalFormat,
+                ["cruces"] = datosDocCruce == null ? null : new[] { new CrucesFE { Resolucion = datosDocCruce.Item1, Documento = datosDocCruce.Item2, Fecha = datosDocCruce.Item3, Cufe = datosDocCruce.Item4 } },
+                ["adjunto"] = datosAdjunto.Value == null ? null : new { extension = datosAdjunto.Key, documento = Convert.ToBase64String(datosAdjunto.Value) }
+            };
+            return FacturaElectronica.RespuestaFactura(idEncab, FacturaElectronica.EnviarDocumento(idEncab, null, null, "invoice", extra));
+        }
+    }
+}
