@@ -13,13 +13,23 @@ namespace Lansazo.WcfService
     {
         /// <summary>
         /// Common_1.GetFirstProviderStatusCode.cs (EstadosEnvio(false, idVersion): "tipoDocElec selects the send types"):
-        /// the sending types of an electronic document's kind, their IdTipoResol (all of them when todos).
+        /// the sending types of an electronic document's kind, their IdTipoResol (all of them when todos). A failure is
+        /// logged, as Common's saves log theirs, and passed on: SendDocElectronico runs it inside its task, whose fault
+        /// no wrapper sees.
         /// </summary>
         public IEnumerable<FacturacionElectronica_TipoEnvio> EstadosEnvio(bool todos, int tipoDocElec)
         {
-            using (var db = new MainEntities())
+            try
             {
-                return db.FacturacionElectronica_TipoEnvio.Where(t => todos || t.IdTipoResol == tipoDocElec).OrderBy(t => t.IdTipoEnvio).ToList();
+                using (var db = new MainEntities())
+                {
+                    return db.FacturacionElectronica_TipoEnvio.Where(t => todos || t.IdTipoResol == tipoDocElec).OrderBy(t => t.IdTipoEnvio).ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, UnhandledExceptionFilter.TagException(ex), " - Parameters: ", UnhandledExceptionFilter.tagVariableSerialize(ex));
+                throw;
             }
         }
 
