@@ -43,5 +43,78 @@ namespace Lansazo.WcfService
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         DianTerceroDatosResponse DianTerceroDatos(string identificacion, int tipoIdent);
+
+        // The token checks of Common.204.cs: each writes its answer through the code-keyed message table
+        // ErrorMessages.getMessageText ("C003", "C004") or MyConverter.GetErrorMessage ("Te002"), directly or through
+        // ValidateTokenForClient, which no file holds (not decoded).
+        /// <summary>
+        /// tokenPass is also sent as a query parameter. feVersion and feIdProv must be numeric or
+        /// binding fails.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ValidateTokenFactElectronica_v3?idCliente={idCliente}&token={token}&tokenPass={tokenPass}&feVersion={feVersion}&feIdProv={feIdProv}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string ValidateTokenFactElectronica_v3(int idCliente, string token, string tokenPass, int feVersion, int feIdProv);
+
+        /// <summary>
+        /// Nómina counterpart of ValidateTokenFactElectronica_v3, with the ne-prefixed version and
+        /// provider ids.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ValidateTokenNomElectronica?idCliente={idCliente}&token={token}&tokenPass={tokenPass}&neVersion={neVersion}&neIdProv={neIdProv}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string ValidateTokenNomElectronica(int idCliente, string token, string tokenPass, int neVersion, int neIdProv);
+
+        /// <summary>
+        /// Returns a bool. ValidateTokenDocSoporte2 below adds idCliente and returns a string
+        /// instead.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ValidateTokenDocSoporte?token={token}&idVersion={idVersion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Boolean ValidateTokenDocSoporte(string token, int idVersion);
+
+        /// <summary>
+        /// Takes the extra idCliente parameter and returns a string rather than the bool of
+        /// ValidateTokenDocSoporte.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ValidateTokenDocSoporte2?idCliente={idCliente}&token={token}&idVersion={idVersion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string ValidateTokenDocSoporte2(int idCliente, string token, int idVersion);
+
+        /// <summary>
+        /// Returns a bool. ValidateTokenRadian2 adds idCliente and returns a string.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ValidateTokenRadian?token={token}&idVersion={idVersion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Boolean ValidateTokenRadian(string token, int idVersion);
+
+        /// <summary>
+        /// String-returning RADIAN token check that takes idCliente.
+        /// </summary>
+        [OperationContract]
+        [WebInvoke(Method = "GET",
+            UriTemplate = "ValidateTokenRadian2?idCliente={idCliente}&token={token}&idVersion={idVersion}",
+            RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        string ValidateTokenRadian2(int idCliente, string token, int idVersion);
     }
 }
