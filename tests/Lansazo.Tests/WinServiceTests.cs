@@ -13,7 +13,8 @@ using Xunit.Abstractions;
 
 // Under Mono, EF's search for the model's resources (res://*/) looks at System.Web's hosting environment, which
 // switches ConfigurationManager to System.Web's configuration: from then on the process reads no appSettings.
-// The Windows service reads its schedule from appSettings, so its tests run before the tests that use a context.
+// The Windows service reads its schedule from appSettings, and the chat store's and the tax configuration client's
+// stand-ins their data files' names (ChatCodigoPostalTests), so those tests run before the tests that use a context.
 [assembly: TestCollectionOrderer("Lansazo.Tests.WinServiceTestsFirst", "Lansazo.Tests")]
 
 namespace Lansazo.Tests
@@ -97,7 +98,7 @@ namespace Lansazo.Tests
     {
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
         {
-            return testCollections.OrderBy(c => c.DisplayName.Contains(nameof(WinServiceTests)) ? 0 : 1);
+            return testCollections.OrderBy(c => c.DisplayName.Contains(nameof(WinServiceTests)) || c.DisplayName.Contains(nameof(ChatCodigoPostalTests)) ? 0 : 1);
         }
     }
 }

@@ -295,6 +295,12 @@ namespace Lansazo.WcfService
         string CalculateCheckDigit(string identificacion);
 
         [OperationContract]
+        [WebInvoke(Method = "GET", UriTemplate = "CodigoPostalGet?dir={dir}&city={city}&country={country}", RequestFormat = WebMessageFormat.Json,
+            ResponseFormat = WebMessageFormat.Json,
+            BodyStyle = WebMessageBodyStyle.WrappedRequest)]
+        Task<string> CodigoPostalGet(string dir, int city, int country);
+
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "UsuariosTareasDeleteAll?idtarea={idtarea}&idgenerico={idgenerico}&idusuario={idusuario}", RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]

@@ -14,5 +14,22 @@ namespace Lansazo.WcfService
     [ServiceContract(Name = "ILansazoService")]
     public partial interface IZS_Chat
     {
+        /// <summary>
+        /// Fecha is sent as a string, so client and server must agree on its date format.
+        /// </summary>
+        [OperationContract]
+        List<ChatType> GetConversacionPreguntasByFecha(string Fecha, bool Todos);
+
+        [OperationContract]
+        List<ChatType> GetConversacionesByIdConversacion(string Fecha, int IdChatConversacion);
+
+        [OperationContract]
+        string ConversacionSaveChanges(string Mensaje, int IdChatPregunta);
+
+        /// <summary>
+        /// Returns a string rather than a bool, so callers must read the text of the reply.
+        /// </summary>
+        [OperationContract]
+        string ValidateUsuario(string Usuario, string Serial);
     }
 }
