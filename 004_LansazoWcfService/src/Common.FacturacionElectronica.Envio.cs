@@ -86,13 +86,8 @@ namespace Lansazo.WcfService
         public RespuestaFactElectronicaUI SendDocFacturaElectronicaByBloque(int idEncab, List<CrucesFE> datosDocCruce, string decimalFormat,
                                                                           KeyValuePair<string, byte[]> datosAdjunto, int concepNote, int? idProv, int feVer)
         {
-            var extra = new Dictionary<string, object>
-            {
-                ["formatoDecimal"] = decimalFormat,
-                ["cruces"] = datosDocCruce,
-                ["conceptoNota"] = datosDocCruce == null ? (int?)null : concepNote,
-                ["adjunto"] = datosAdjunto.Value == null ? null : new { extension = datosAdjunto.Key, documento = Convert.ToBase64String(datosAdjunto.Value) }
-            };
+            var extra = FacturaElectronica.DatosFactura(decimalFormat, datosDocCruce, datosAdjunto);
+            extra["conceptoNota"] = datosDocCruce == null ? (int?)null : concepNote;
             return FacturaElectronica.RespuestaFactura(idEncab, FacturaElectronica.EnviarDocumento(idEncab, feVer, idProv, "invoice", extra));
         }
 
@@ -122,7 +117,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public RespuestaFactElectronicaUI SendDocFactElectronica(int idEncab, Tuple<string, string, DateTime, string> datosDocCruce, string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, int IdVersion = 2)
         {
-            var cruces = datosDocCruce == null ? null : new List<CrucesFE> { new CrucesFE { Resolucion = datosDocCruce.Item1, Documento = datosDocCruce.Item2, Fecha = datosDocCruce.Item3, Cufe = datosDocCruce.Item4 } };
+            var cruces = FacturaElectronica.Cruces(datosDocCruce);
             int concepNote = datosDocCruce == null ? 0 : int.Parse(datosDocCruce.Item1.Split(new char[] { '|' })[0]);
             return SendDocFactElectronica_v3(idEncab, cruces, decimalFormat, datosAdjunto, concepNote, null, IdVersion);
         }

@@ -22,12 +22,7 @@ namespace Lansazo.WcfService
         public static RespuestaFactElectronicaUI SendDocFactElectronicaByBloque(Common common, int idEncab, Tuple<string, string, DateTime, string> datosDocCruce,
                                                                               string decimalFormat, KeyValuePair<string, byte[]> datosAdjunto, TipoFactura tipoFactura)
         {
-            var extra = new Dictionary<string, object>
-            {
-                ["formatoDecimal"] = decimalFormat,
-                ["cruces"] = datosDocCruce == null ? null : new[] { new CrucesFE { Resolucion = datosDocCruce.Item1, Documento = datosDocCruce.Item2, Fecha = datosDocCruce.Item3, Cufe = datosDocCruce.Item4 } },
-                ["adjunto"] = datosAdjunto.Value == null ? null : new { extension = datosAdjunto.Key, documento = Convert.ToBase64String(datosAdjunto.Value) }
-            };
+            var extra = FacturaElectronica.DatosFactura(decimalFormat, FacturaElectronica.Cruces(datosDocCruce), datosAdjunto);
             return FacturaElectronica.RespuestaFactura(idEncab, FacturaElectronica.EnviarDocumento(idEncab, null, null, "invoice", extra));
         }
     }

@@ -203,6 +203,25 @@ namespace Lansazo.FacturacionElectronica.Services
             return resultado;
         }
 
+        // What an invoice carries besides its header's data (FEElectronica and Common.SendDocFacturaElectronicaByBloque):
+        // the decimal format, the crossed documents and the attachment (its extension and its bytes in Base64).
+        internal static Dictionary<string, object> DatosFactura(string decimalFormat, List<CrucesFE> cruces, KeyValuePair<string, byte[]> adjunto)
+        {
+            return new Dictionary<string, object>
+            {
+                ["formatoDecimal"] = decimalFormat,
+                ["cruces"] = cruces,
+                ["adjunto"] = adjunto.Value == null ? null : new { extension = adjunto.Key, documento = Convert.ToBase64String(adjunto.Value) }
+            };
+        }
+
+        // A crossed document of the older form (Resolucion, Documento, Fecha, Cufe) as the list of CrucesFE the newer
+        // senders take; null stays null.
+        internal static List<CrucesFE> Cruces(Tuple<string, string, DateTime, string> cruce)
+        {
+            return cruce == null ? null : new List<CrucesFE> { new CrucesFE { Resolucion = cruce.Item1, Documento = cruce.Item2, Fecha = cruce.Item3, Cufe = cruce.Item4 } };
+        }
+
         // The reply of Common's per-document senders and FEElectronica: the header, the CUFE (null when the provider did
         // not take the document), the provider's state and message, the date of the answer and the error, if any.
         internal static RespuestaFactElectronicaUI RespuestaFactura(int idEncab, ResultadoEnvio envio)
