@@ -60,14 +60,14 @@ namespace Lansazo.WcfService
                 int IdEncabCont_v = Convert.ToInt32(IdEncabCont);
                 // The filter is a query-builder string, and values go in only as ObjectParameters.
                 // Each parameter name must match its @ placeholder without the @.
-                strWhereFinal = strWhereFinal + "IdEncabCont = @IdEncabCont";
+                strWhereFinal = strWhereFinal + "it.IdEncabCont = @IdEncabCont";
                 lst.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdEncabCont", IdEncabCont_v));
             }
 
             if (!(IdEncab == null))
             {
                 int @IdEncab_v = Convert.ToInt32(@IdEncab);
-                strWhereFinal = strWhereFinal + "IdEncab = @IdEncab";
+                strWhereFinal = strWhereFinal + (strWhereFinal.Length > 0 ? " AND " : "") + "it.IdEncab = @IdEncab";
                 lst.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdEncab", @IdEncab_v));
             }
 
