@@ -70,13 +70,13 @@ namespace Lansazo.WcfService
                     // Non-numeric input throws FormatException, and values outside the Int32 range
                     // throw OverflowException, before any query runs.
                     cc = Convert.ToInt32(encargado);
-                    sql = string.Concat(sql, "( IdPlantilla = @idPlantilla )");
+                    sql = string.Concat(sql, "( it.IdPlantilla = @idPlantilla )");
                     pms.Add(new ObjectParameter("idPlantilla", cc));
                 }
 
                 if (descripcion.Length > 0)
                 {
-                    sql = string.Concat(sql, "( NomTipoPlantilla LIKE @NomTipoPlantilla )");
+                    sql = string.Concat(sql, sql.Length > 0 ? " AND " : "", "( it.NomTipoPlantilla LIKE @NomTipoPlantilla )");
                     // The value is passed as given, so it matches by pattern only if the caller
                     // includes % or _ wildcards.
                     pms.Add(new ObjectParameter("NomTipoPlantilla", descripcion));
