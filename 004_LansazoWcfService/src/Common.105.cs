@@ -120,7 +120,14 @@ namespace Lansazo.WcfService
                         if (File.Exists(filePath))
                         {
                             fileSize = new FileInfo(filePath).Length;
-                            version = System.Reflection.AssemblyName.GetAssemblyName(filePath).Version;
+                            try
+                            {
+                                version = System.Reflection.AssemblyName.GetAssemblyName(filePath).Version;
+                            }
+                            catch (BadImageFormatException)
+                            {
+                                Version.TryParse(FileVersionInfo.GetVersionInfo(filePath).FileVersion, out version);
+                            }
                         }
 
                         if (new Version(file.version) != version)
