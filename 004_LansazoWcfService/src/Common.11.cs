@@ -36,9 +36,7 @@ namespace Lansazo.WcfService
                 // by the provider's parameter limits.
                 var data = from vCli in context.VClientes.Where(m => idCliente.Contains(m.IdCliente))
 
-                               orderby vCli.Nombres + " " + vCli.Apellidos
-
-                               select new EmpleadosIU
+                               select new { Orden = vCli.Nombres + " " + vCli.Apellidos, Item = new EmpleadosIU
                                {
                                    IdCliente = vCli.IdCliente,
                                    Nombres = vCli.Identificacion + this.pnk + (vCli.Nombres + " " + vCli.Apellidos).Trim(),
@@ -53,11 +51,11 @@ namespace Lansazo.WcfService
                                    TarifaARP = vCli.ARPTarifa,
                                    IdTipoExt = vCli.IdTipoExt,
                                    VActiva = vCli.EsActivo
-                           };
+                           } };
 
                 // Distinct removes rows identical in every projected field, collapsing duplicates
                 // the view may return for one client.
-                IEnumerable<EmpleadosIU> result = data.Distinct().ToList();
+                IEnumerable<EmpleadosIU> result = data.Distinct().OrderBy(m => m.Orden).Select(m => m.Item).ToList();
 
                 return result;
             }
