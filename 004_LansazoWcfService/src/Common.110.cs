@@ -18,7 +18,7 @@ namespace Lansazo.WcfService
         private void PopulateDocument(XDocument xdoc, string nombreReporte)
         {
             XElement NDatos = xdoc.Element("Datos");
-            XElement NTablas = xdoc.Element("Datos").Element("Reporte").Element("Encabezado").Element("Tablas");
+            XElement NTablas = NDatos?.Element("Reporte")?.Element("Encabezado")?.Element("Tablas");
 
             // When either node is missing, nothing is changed and nothing is saved.
             if (NDatos == null || NTablas == null)
