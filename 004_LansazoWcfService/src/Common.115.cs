@@ -80,7 +80,15 @@ namespace Lansazo.WcfService
                     }
                     // AddOrUpdate inserts or updates Parametros_Recursos only; the IdUsuario set
                     // on para afterwards is not part of this save.
-                    context.Parametros_Recursos.AddOrUpdate(para.Parametros_Recursos);
+                    if (delete)
+                    {
+                        context.Parametros_Recursos.Attach(para.Parametros_Recursos);
+                        context.Parametros_Recursos.Remove(para.Parametros_Recursos);
+                    }
+                    else
+                    {
+                        context.Parametros_Recursos.AddOrUpdate(para.Parametros_Recursos);
+                    }
                     para.IdUsuario = idUsuario;
 
                     // Zero affected rows is reported as code 105 rather than success.
