@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
 				if (string.IsNullOrEmpty(idtipo) == false)
 				{
 					// Each fragment starts with "and " so they can be chained in any order.
-					filtro = $"{filtro}and cast(t.IdTipo as varchar(12)) like @idTipo ";
+					filtro = $"{filtro}and cast(it.IdTipo as System.String) like cast(@idTipo as System.String) ";
 					// Throws FormatException on non-numeric text; the code is matched with LIKE
 					// after casting, yet the parameter is an int, so no wildcard pattern from the
 					// caller can be passed here.
@@ -27,7 +27,7 @@ namespace Lansazo.WcfService
 				{
 					// Upper-cases both sides for a case-insensitive match; the caller must supply
 					// any % wildcards, otherwise only an exact description matches.
-					filtro = $"{filtro}and upper(t.Descripcion) like upper(@descripcion) ";
+					filtro = $"{filtro}and ToUpper(it.NomTipo) like ToUpper(@descripcion) ";
 					parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("descripcion", descripcion));
 				}
 			}
@@ -46,8 +46,8 @@ namespace Lansazo.WcfService
 					oTipo.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
 					// Entity SQL filter built from the fragments above; every user value goes in
 					// as an ObjectParameter, and the row alias is "it" per ObjectQuery convention,
-					// so "t." must resolve in that scope.
-					oTipos = oTipo.Where(filtro, parametros.ToArray()).OrderBy(o => o.IdTipo).ToList();
+					// so the fragments use "it.".
+					oTipos = oTipo.Where(filtro.Substring(4), parametros.ToArray()).OrderBy(o => o.IdTipo).ToList();
 				}
 			} // Fin de instrucciones using
 			return oTipos;
