@@ -96,11 +96,11 @@ namespace Lansazo.WcfService
                     sqlParams.Add(new ObjectParameter("p1", empleadoValue));
                 }
 
-                // When activo is false, only rows whose FechaFin equals the 1-1-1900 marker are
-                // kept. The p2 parameter is added even though the text has no @p2.
-                if (!activo)
+                // When activo is true, only rows whose FechaFin equals the 1-1-1900 marker are
+                // kept; otherwise only rows with another FechaFin. The p2 parameter is added even
+                // though the text has no @p2.
                 {
-                    innerQuery = String.Concat(innerQuery, String.Concat(" AND ", "FechaFin = '1-1-1900'"));
+                    innerQuery = String.Concat(innerQuery, String.Concat(" AND ", activo ? "FechaFin = '1-1-1900'" : "FechaFin <> '1-1-1900'"));
                     sqlParams.Add(new ObjectParameter("p2", true));
                 }
             }
