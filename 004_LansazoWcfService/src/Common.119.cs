@@ -96,13 +96,13 @@ namespace Lansazo.WcfService
                     // The code is stored as its parsed int value, so a non-numeric or out-of-range
                     // code throws here, and nothing in this method catches it.
                     int codigoNumero = int.Parse(codigo);
-                    strSql = strSql + (" and (tb.Codigo like '%' + @pCodigo + '%')");
+                    strSql = strSql + (" and (cast(it.IdCargo as System.String) like '%' + cast(@pCodigo as System.String) + '%')");
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pCodigo", codigoNumero));
                 }
 
                 if (descripcion.Length > 0)
                 {
-                    strSql = strSql + (" and (tb.Descripcion like '%' + @pDescripcion + '%')");
+                    strSql = strSql + (" and (it.NomCargo like '%' + @pDescripcion + '%')");
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pDescripcion", descripcion));
                 }
             }
@@ -121,7 +121,7 @@ namespace Lansazo.WcfService
                     // are not attached to this context.
                     var tb = this.CreateNoTrackingSet<Nomina_Cargos>(main);
                     tb.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
-                    System.Data.Entity.Core.Objects.ObjectQuery<Nomina_Cargos> x = tb.Where(strSql, parameters.ToArray());
+                    System.Data.Entity.Core.Objects.ObjectQuery<Nomina_Cargos> x = tb.Where(strSql.Substring(" and ".Length), parameters.ToArray());
 
                     lCargos = x.OrderBy(c => c.IdCargo).ToList();
                 }
