@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
             {
                 if (codigo.Length > 0)
                 {
-                    str += "codigo = @codigo";
+                    str += "it.IdItem = @codigo";
                     // A non-numeric codigo throws FormatException here, before any query runs. An
                     // empty codigo never reaches this line.
                     int int32 = Convert.ToInt32(codigo);
@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
                 }
                 if (descripcion.Length > 0)
                 {
-                    str += "descripcion = @descripcion";
+                    str += (str.Length > 0 ? " AND " : "") + "it.NomItem = @descripcion";
                     list.Add(new ObjectParameter("descripcion", descripcion));
                 }
             }
