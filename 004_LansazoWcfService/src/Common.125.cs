@@ -93,7 +93,7 @@ namespace Lansazo.WcfService
                     {
                         id = item.id,
                         Codigo = item.Codigo,
-                        Descripcion = item.Descripcion + " ( " + System.String.Format("{0:0.9%}", (item.Valor / 100)) + " )",
+                        Descripcion = item.Descripcion + " ( " + System.String.Format("{0:0.#########%}", (item.Valor / 100)) + " )",
                         NomTarifa = item.NomTarifa,
                         nombre_old = item.nombre_old,
                         IdTarifa = item.IdTarifa,
