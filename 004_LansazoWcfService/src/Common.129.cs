@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
             //Si no es la obtención de todos se verifica
             if (!todos && id.Length > 0)
             {
-                _cads += " IdTipoCot = @idc";
+                _cads += " it.IdTipoCot = @idc";
                 idc = Convert.ToInt32(id);
 
                 _objects.Add(new ObjectParameter("idc", idc));
@@ -166,7 +166,7 @@ namespace Lansazo.WcfService
             //Si no es la obtención de todos se verifica
             if (!todos && id.Length > 0)
             {
-                _cads += " IdSubTipoCot = @idc";
+                _cads += " it.IdSubTipoCot = @idc";
                 idc = Convert.ToInt32(id);
 
                 _objects.Add(new ObjectParameter("idc", idc));
