@@ -102,8 +102,8 @@ namespace Lansazo.WcfService
         private ModificacionUI_V2 ValidateItemProgramado(Nomina_ItemsProgramados item)
         {
             ModificacionUI_V2 infoMod = new ModificacionUI_V2 { error = 0, descripcion = "" };
-            // Items marked Deleted skip every check and pass straight through to the save.
-            if (item.EntityState == EntityStateLocal.Deleted)
+            // Only items marked Deleted are checked; all others pass straight through to the save.
+            if (item.EntityState != EntityStateLocal.Deleted)
             {
                 return infoMod;
             }
