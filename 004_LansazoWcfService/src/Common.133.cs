@@ -43,7 +43,7 @@ namespace Lansazo.WcfService
             {
                 if (codigo.Length > 0)
                 {
-                    call += "[Codigo] like %@Codigo%";
+                    call += "cast(it.[IdMovRetiro] as System.String) like '%' + cast(@Codigo as System.String) + '%'";
                     // codigo must be numeric here; any other text makes Convert.ToInt32 throw a
                     // FormatException before a query runs.
                     pc = Convert.ToInt32(codigo);
@@ -52,7 +52,7 @@ namespace Lansazo.WcfService
 
                 if (descripcion.Length > 0)
                 {
-                    call += "AND [Descripcion] like %@Descripcion%";
+                    call += (call.Length > 0 ? " AND " : string.Empty) + "it.[NomMovRetiro] like '%' + @Descripcion + '%'";
                     p.Add(new ObjectParameter("Descripcion", descripcion));
                 }
             }
