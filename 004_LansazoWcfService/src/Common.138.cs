@@ -145,9 +145,14 @@ namespace Lansazo.WcfService
                 foreach (var precio in liInvPre)
                 {
                     // Looks for an existing price with the same IdInventario and IdLista, so that
-                    // this item is marked as modified before it is added to the context.
-                    if (dc.Inventarios_Precios.Where(r => r.IdInventario == precio.IdInventario && r.IdLista == precio.IdLista).FirstOrDefault() != null)
+                    // this item is updated instead of added to the context.
+                    if (dc.Inventarios_Precios.AsNoTracking().Where(r => r.IdInventario == precio.IdInventario && r.IdLista == precio.IdLista).FirstOrDefault() != null)
+                    {
                         MarkObjectTracker.MarkAsModified(precio);
+                        dc.Entry(precio).State = EntityState.Modified;
+                        i++;
+                        continue;
+                    }
 
                     i++;
                     dc = AddAndSave(dc, precio, i);
@@ -158,6 +163,7 @@ namespace Lansazo.WcfService
             catch (Exception ex)
             {
                 this.GetError(ex);
+                throw;
             }
             finally
             {
@@ -198,6 +204,7 @@ namespace Lansazo.WcfService
             catch (Exception ex)
             {
                 GetError(ex);
+                throw;
             }
             finally
             {
