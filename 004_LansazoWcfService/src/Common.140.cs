@@ -24,9 +24,9 @@ namespace Lansazo.WcfService
 				{
 					var Operaciones = Utils.FuncionesCadenas.VAL(opera);
 
-					// This clause is the only one without a leading AND, so it must stay the first
-					// one appended.
-					sql.Append(" Audit_Encabezados.Operaciones_Id = " + "@Operaciones ");
+					// Every clause starts with " AND "; the leading one is removed before the
+					// predicate is used.
+					sql.Append(" AND it.Sist_TipoOperacion = " + "@Operaciones ");
 
 					values.Add(new ObjectParameter("Operaciones", Operaciones));
 				}
@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
 				{
 					var Documento = Utils.FuncionesCadenas.VAL(documentos);
 
-					sql.Append(" AND Audit_Encabezados.Documentos_Id = " + "@Documentos ");
+					sql.Append(" AND it.IdDocumento = " + "@Documentos ");
 
 					values.Add(new ObjectParameter("Documentos", Documento));
 				}
@@ -44,7 +44,7 @@ namespace Lansazo.WcfService
 				{
 					var Empresa = Utils.FuncionesCadenas.VAL(empresa);
 
-					sql.Append(" AND Audit_Encabezados.Empresa_Id = " + "@Empresa ");
+					sql.Append(" AND it.IdEmpresa = " + "@Empresa ");
 
 					values.Add(new ObjectParameter("Empresa", Empresa));
 				}
@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
 				{
 					var Numero = Utils.FuncionesCadenas.VAL(numDocumento);
 
-					sql.Append(" AND Audit_Encabezados.Encab_Numero = " + "@Numero ");
+					sql.Append(" AND it.NumDocumento = " + "@Numero ");
 
 					values.Add(new ObjectParameter("Numero", Numero));
 				}
@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
 				{
 					var Cliente1 = Utils.FuncionesCadenas.VAL(idCliente1);
 
-					sql.Append(" AND Audit_Encabezados.Cliente1_Id = " + "@Cliente1 ");
+					sql.Append(" AND it.IdCliente1 = " + "@Cliente1 ");
 
 					values.Add(new ObjectParameter("Cliente1", Cliente1));
 				}
@@ -71,7 +71,7 @@ namespace Lansazo.WcfService
 				// read the same in any culture.
 				if (Convert.ToDateTime(fechaini) > Convert.ToDateTime("01/01/1900"))
 				{
-					sql.Append(" AND Audit_Encabezados.Encab_Fecha >= @FechaIni ");
+					sql.Append(" AND it.Fecha >= @FechaIni ");
 
 					values.Add(new ObjectParameter("FechaIni", fechaini));
 				}
@@ -79,7 +79,7 @@ namespace Lansazo.WcfService
 				// The same 1900 cutoff means no upper bound here.
 				if (Convert.ToDateTime(fechafin) > Convert.ToDateTime("01/01/1900"))
 				{
-					sql.Append(" AND Audit_Encabezados.Encab_Fecha <= @FechaFin ");
+					sql.Append(" AND it.Fecha <= @FechaFin ");
 
 					values.Add(new ObjectParameter("FechaFin", fechafin));
 				}
@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
 				{
 					var Sucursal = Utils.FuncionesCadenas.VAL(sucursal);
 
-					sql.Append(" AND Audit_Encabezados.Sucursales_Id = " + "@Sucursal ");
+					sql.Append(" AND it.IdSucursal = " + "@Sucursal ");
 
 					values.Add(new ObjectParameter("Sucursal", Sucursal));
 				}
@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
 
 				// The string predicate is Entity SQL, so each @ name in sql must match a parameter
 				// added to values.
-				var wrappedEnts = encab.Where(sql.ToString(), values.ToArray()).OrderBy(item => item.Sist_Fecha);
+				var wrappedEnts = encab.Where(sql.ToString().Substring(5), values.ToArray()).OrderBy(item => item.Sist_Fecha);
 
 				// EsDelete is always 1 in these summaries.
 				var result = wrappedEnts.Select(a => new VEncabezados
