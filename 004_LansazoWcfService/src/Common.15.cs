@@ -25,14 +25,14 @@ namespace Lansazo.WcfService
                 if (idCli.Length > 0)
                 {
                     cc = idCli.ToInt();
-                    sWhere = String.Concat(sWhere, " and IdCliente == @cc");
+                    sWhere = String.Concat(sWhere, " and it.IdCliente == @cc");
                     paramC.Add(new ObjectParameter("cc", cc));
 
                 }
                 if (idInv.Length > 0)
                 {
                     var inv = idInv.ToInt();
-                    sWhere = String.Concat(sWhere, " and IdInventario == @Inv");
+                    sWhere = String.Concat(sWhere, " and it.IdInventario == @Inv");
                     paramC.Add(new ObjectParameter("Inv", inv));
 
                 }
@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
                     // The filter is Entity SQL text built above, always starting with " and ".
                     // Values travel as ObjectParameters (@cc, @Inv), not concatenated into the
                     // query string.
-                    var cu = props.Where(sWhere, paramC.ToArray());
+                    var cu = props.Where(sWhere.Substring(" and ".Length), paramC.ToArray());
                     var det = cu.OrderByDescending(x => x.FechaIni).ToList();
 
                     return det;
@@ -90,8 +90,8 @@ namespace Lansazo.WcfService
                 // new or modified client instead only needs a non-zero IdCliente.
                 if (dir.Clientes.ChangeTracker.State == EntityStateLocal.Unchanged)
                 {
-                    var clientes = dir.Clientes.ClienteDirecciones.Count(x => x.Estado == true);
-                    if (clientes == 0)
+                    var clientes = dir.Clientes.ClienteDirecciones.Count(x => x.Estado == true && x != dir);
+                    if (clientes >= 2)
                     {
                         mui.ItemId = 16;
                         mui.Message = "Este cliente ya tiene 2 direcciones.";
