@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
 		/// </summary>
 		private string ReplaceTags(string template, dynamic records, List<Usuarios_CorreosPlantillasTags> tags, bool singleRecord = false)
 		{
-			int start;
+			int start = -1;
 			int end;
 			string prefix = string.Empty;
 			string suffix = string.Empty;
@@ -35,9 +35,9 @@ namespace Lansazo.WcfService
 				suffix = template.Substring(end, template.Length - end);
 			}
 			string result = string.Empty;
-			// With no text before the start marker, the whole template is treated as the repeated
+			// With no start marker, the whole template is treated as the repeated
 			// body.
-			if (string.IsNullOrEmpty(prefix))
+			if (start < 0)
 			{
 				body = template;
 			}
@@ -67,8 +67,8 @@ namespace Lansazo.WcfService
 						string taxValue = ((IEnumerable<ValoresImpUI>)impuesto.Valores).ToList()
 							.Where(filter.Matches)
 							.Select(DelegateCache.Instance.GetValueText)
-							.FirstOrDefault();
-						// If no tax value matches the key, taxValue is null and this call throws.
+							.FirstOrDefault() ?? string.Empty;
+						// If no tax value matches the key, the tag is replaced by empty text.
 						row = row.Replace(tag.Tag, taxValue.ToString());
 						prefix = prefix.Replace(tag.Tag, taxValue.ToString());
 						suffix = suffix.Replace(tag.Tag, taxValue.ToString());
