@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
             if (!todos && idTipo.Length > 0)
             {
                 tipoPlanCorreo = int.Parse(idTipo);
-                cadena = cadena + " and (@IdTipoPlantillaCorreo = IdTipoPlantillaCorreo or isNull(@IdTipoPlantillaCorreo,0) = 0) ";
+                cadena = cadena + " (@IdTipoPlantillaCorreo = it.IdTipoPlantillaCorreo or @IdTipoPlantillaCorreo = 0) ";
                 Args.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdTipoPlantillaCorreo", tipoPlanCorreo));
             }
 
