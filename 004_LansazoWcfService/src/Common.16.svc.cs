@@ -226,6 +226,9 @@ namespace Lansazo.WcfService
                     list.MunicipioInformado = "";
                     list.PaisInformado = regimesTax[1];
                     list.DireccionInformada = "";
+                    list.Error = new ErrorMessage();
+                    list.Error.Hr = 0;
+                    list.Error.Message = "Los datos se obtuvieron correctamente";
                     return list;
                 }
 
@@ -320,7 +323,7 @@ namespace Lansazo.WcfService
                         list.PaisInformado = regimesTax[1];
                         list.DireccionInformada = regimesTax[2];
                     }
-                    else
+                    else if (regimesTax.Length > 3)
                     {
                         list.RegimenTributarioInformado = regimesTax[0];
                         list.MunicipioInformado = regimesTax[1];
