@@ -8,6 +8,7 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace Lansazo.WcfService
 {
@@ -106,14 +107,14 @@ namespace Lansazo.WcfService
                             parametros = ImpArray[i];
                             sufijo = "#BASE#";
                             EmpImpto = "";
-                            // An operand like "X(e)2" is split at '(' into the name "X" and the
-                            // remainder "e)2". The remainder is passed to int.TryParse.
+                            // An operand like "X(e)2" is split at "(e)" into the name "X" and the
+                            // remainder "2". The remainder is passed to int.TryParse.
                             if (ImpArray[i].Contains("(e)"))
                             {
                                 if (ImpArray[i].Split('(').Count() > 1)
                                 {
                                     parametros = ImpArray[i].Split('(')[0];
-                                    EmpImpto = ImpArray[i].Split('(')[1];
+                                    EmpImpto = ImpArray[i].Split(new string[] { "(e)" }, StringSplitOptions.None)[1];
                                     cantidad = 0;
                                     if (int.TryParse(EmpImpto, out cantidad))
                                     {
@@ -145,15 +146,15 @@ namespace Lansazo.WcfService
                                     act = (Math.Round(Convert.ToDecimal(newval.Value) * factor) / factor).ToString();
                                 }
                                 impuestos = impuestos.Replace("(e)" + EmpImpto + "#OP2#", "#R1#" + sufijo + "#R2#" + sufijo);
-                                // Plain string Replace changes every occurrence, including
-                                // operands whose names contain this one as a substring.
-                                impuestos = impuestos.Replace(parametros, act);
+                                // Every whole-name occurrence is replaced. Longer operand
+                                // names that contain this one are left as they are.
+                                impuestos = Regex.Replace(impuestos, "(?<!\\w)" + Regex.Escape(parametros) + "(?!\\w)", act);
                             }
                             else
                             {
                                 // A zero result replaces the whole operand text with a placeholder
-                                // token.
-                                impuestos = impuestos.Replace(ImpArray[i], "#RELLENO#");
+                                // token, whole-name occurrences only, as above.
+                                impuestos = Regex.Replace(impuestos, "(?<!\\w)" + Regex.Escape(ImpArray[i]) + "(?!\\w)", "#RELLENO#");
                             }
                         }
                     }
