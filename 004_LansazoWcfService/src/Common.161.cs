@@ -75,18 +75,18 @@ namespace Lansazo.WcfService
                 if (codigo.Length > 0)
                 {
                     // CuandoTextoNoBlanco prefixes " and " only once a condition exists, so two
-                    // filters give "(IdVersion = @Codigo) and (UPPER(NomVers) like ...)".
+                    // filters give "(it.IdVersion = @Codigo) and (ToUpper(it.NomVersion) like ...)".
                     JoinCondicion = JoinCondicion.CuandoTextoNoBlanco(" and ");
-                    JoinCondicion += "(IdVersion = @Codigo)";
+                    JoinCondicion += "(it.IdVersion = @Codigo)";
                     codigoDecimal = int.Parse(codigo);
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Codigo", codigoDecimal));
                 }
                 if (descripcion.Length > 0)
                 {
                     JoinCondicion = JoinCondicion.CuandoTextoNoBlanco(" and ");
-                    JoinCondicion = JoinCondicion += "(UPPER(NomVers) like '%' + @Descripcion  + '%')";
+                    JoinCondicion = JoinCondicion += "(ToUpper(it.NomVersion) like '%' + @Descripcion  + '%')";
                     // The text goes in as a parameter and is never spliced into the condition.
-                    // Only the UPPER side is upper-cased, so matching depends on the case of the
+                    // Only the ToUpper side is upper-cased, so matching depends on the case of the
                     // text passed in.
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Descripcion", descripcion));
                 }
@@ -137,22 +137,23 @@ namespace Lansazo.WcfService
                 if (banco.Length > 0)
                 {
                     JoinCondicion = JoinCondicion.CuandoTextoNoBlanco(" and ");
-                    JoinCondicion += "(IdBanco = @Banco)";
+                    JoinCondicion += "(it.IdCliBanco = @Banco)";
                     codigoDecimal = int.Parse(banco);
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Banco", codigoDecimal));
                 }
                 if (descripcion.Length > 0)
                 {
                     JoinCondicion = JoinCondicion.CuandoTextoNoBlanco(" and ");
-                    JoinCondicion = JoinCondicion += "(UPPER(NomConci) like '%' + @Descripcion  + '%')";
+                    JoinCondicion = JoinCondicion += "(ToUpper(it.NomConcil) like '%' + @Descripcion  + '%')";
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Descripcion", descripcion));
                 }
                 if (codigo.Length > 0)
                 {
                     JoinCondicion = JoinCondicion.CuandoTextoNoBlanco(" and ");
-                    JoinCondicion = JoinCondicion += "(IdConci = @Codigo)";
-                    // Unlike banco, the code is passed as the raw string, with no parsing.
-                    parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Codigo", codigo));
+                    JoinCondicion = JoinCondicion += "(it.IdConcil = @Codigo)";
+                    // Like banco, the code is parsed to an integer before it is passed.
+                    codigoDecimal = int.Parse(codigo);
+                    parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Codigo", codigoDecimal));
                 }
             }
 
