@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
                 {
                     // descripcion is bound unchanged, so any wildcards in the like pattern must
                     // come from the caller.
-                    likeFilter += " it.NomTipo like @NomTipo";
+                    likeFilter += (likeFilter.Length > 0 ? " and" : String.Empty) + " it.NomTipo like @NomTipo";
                     parameters.Add(new ObjectParameter("NomTipo", descripcion));
                 }
             }
@@ -188,15 +188,15 @@ namespace Lansazo.WcfService
                 // empty string skips that criterion.
                 if (PalabraClave.Length > 0)
                 {
-                    // One parameter is matched against both the reference and the name. It is
-                    // bound unchanged, so the caller supplies any wildcards.
-                    likeFilter += " (it.RefCuenta like @RefCuenta or it.ConfigurarNombre like @RefCuenta)";
+                    // The keyword is matched against the configured PalabraClave. It is bound
+                    // unchanged, so the caller supplies any wildcards.
+                    likeFilter += " it.PalabraClave like @RefCuenta";
                     parameters.Add(new ObjectParameter("RefCuenta", PalabraClave));
                 }
 
                 if (IdAgrup.Length > 0)
                 {
-                    likeFilter += " it.IdAgrup = @IdAgrup";
+                    likeFilter += (likeFilter.Length > 0 ? " and" : String.Empty) + " it.IdAgrup = @IdAgrup";
                     var IdAgrupInt = IdAgrup.ToInt();
                     parameters.Add(new ObjectParameter("IdAgrup", IdAgrupInt));
                 }
