@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
 
                 // Runs for both new and existing settings, so the reconciliation is reapplied even
                 // when nothing was inserted.
-                ConciliacionComodinesAplicar(IdConcil, conCuen.Id, true);
+                ConciliacionComodinesAplicar(IdConcil, id, true);
             }
             return id;
         }
