@@ -71,9 +71,8 @@ namespace Lansazo.WcfService
 		{
 			using (MainEntities contex = new DataAccess.MainEntities())
 			{
-				// Only matches rows whose IdTarea2 and IdTarea both equal the given task's
-				// IdTarea.
-				foreach (var t in contex.Usuarios_Tareas.Where(x => x.IdTarea2 == tarea.IdTarea && x.IdTarea == tarea.IdTarea).ToList())
+				// Matches rows whose IdTarea2 equals the given task's IdTarea.
+				foreach (var t in contex.Usuarios_Tareas.Where(x => x.IdTarea2 == tarea.IdTarea).ToList())
 				{
 					t.TipoAprobacion = tarea.TipoAprobacion;
 					t.IdRol = tarea.IdRol;
