@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
             {
                 if (!string.IsNullOrEmpty(codigo))
                 {
-                    condicion += " and x.IdEstado = @IdEstado";
+                    condicion += " and it.IdEstado = @IdEstado";
                     // A non-numeric code throws FormatException here, before any query is run.
                     codigoint = Convert.ToInt32(codigo);
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdEstado", codigoint));
@@ -40,7 +40,7 @@ namespace Lansazo.WcfService
                 {
                     // The text is sent as a parameter and wrapped in wildcards, so any state whose
                     // name contains it matches.
-                    condicion += " and x.NomEstado like '%' + @NomEstado + '%'";
+                    condicion += " and it.NomEstado like '%' + @NomEstado + '%'";
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("NomEstado", descripcion));
                 }
             }
@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
                 {
                     ObjectSet<Citas_Estados> consultasp = CreateNoTrackingSet<Citas_Estados>(ctx);
                     consultasp.MergeOption = MergeOption.NoTracking;
-                    ObjectQuery<Citas_Estados> consultaFinal = consultasp.Where(condicion, parameters.ToArray());
+                    ObjectQuery<Citas_Estados> consultaFinal = consultasp.Where(condicion.Substring(" and ".Length), parameters.ToArray());
                     return consultaFinal.OrderBy(u => u.NomEstado).ToList();
                 }
             }
