@@ -50,18 +50,18 @@ namespace Lansazo.WcfService
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(info.GetValue(obj, null))))
                             {
-                                query = query + "<b>*Debe incluir un campo " + info.Name + " similar al siguiente formato: " + info.Name;
+                                query = query + (query.Length > 0 ? " AND " : "") + "it." + info.Name + " = @" + info.Name;
                                 param.Add(new System.Data.Entity.Core.Objects.ObjectParameter(info.Name, info.GetValue(obj, null)));
                             }
                             else
                             {
-                                if (string.Equals(info.PropertyType.Name, "Int32"))
+                                if (string.Equals(info.PropertyType.Name, "String"))
                                 {
-                                    query = query + "<b>*Debe incluir un campo " + info.Name + " similar al siguiente formato: " + info.Name + "</b>";
+                                    query = query + (query.Length > 0 ? " AND " : "") + "(it." + info.Name + " IS NULL OR it." + info.Name + " = '')";
                                 }
                                 else
                                 {
-                                    query = query + "<b>*Debe incluir codificación en el campo " + info.Name + " tipo: ";
+                                    query = query + (query.Length > 0 ? " AND " : "") + "it." + info.Name + " IS NULL";
                                 }
                                 param.Add(new System.Data.Entity.Core.Objects.ObjectParameter(info.Name, ""));
                             }
@@ -75,7 +75,7 @@ namespace Lansazo.WcfService
                                 // joins the filter.
                                 if (nombres.Contains(valor))
                                 {
-                                    query = query + "<b>*Debe incluir un campo " + info.Name + " similar al siguiente formato: " + info.Name;
+                                    query = query + (query.Length > 0 ? " AND " : "") + "it." + info.Name + " = @" + info.Name;
                                     param.Add(new System.Data.Entity.Core.Objects.ObjectParameter(info.Name, info.GetValue(obj, null)));
                                     continue;
                                 }
