@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
                                 ut = new Usuarios_Tareas
                                 {
                                     IdPermAlerta = Permiso_Alerta.IdPermAlerta,
-                                    Descripcion = string.Concat(Permiso_Alerta.NomPermAlerta, " - ", Empr[b].NomEmpresa),
+                                    Descripcion = string.Concat(Permiso_Alerta.NomPermAlerta, " - ", Empr.First(x => x.IdEmpresa == IdEmpresa).NomEmpresa),
                                     AlertaTipo = (short)2,
                                     Habilitado = true,
                                     IdUs = Usuarios[c].IdUs.GetValueOrDefault(),
@@ -132,25 +132,25 @@ namespace Lansazo.WcfService
             {
                 if (Codigo > 0)
                 {
-                    query += " AND IdCalImpto = @IdCalImpto";
+                    query += " AND it.IdCalImpto = @IdCalImpto";
                     args.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdCalImpto", Codigo));
                 }
 
                 if (Periodo > 0)
                 {
-                    query += " AND Periodo = @Periodo";
+                    query += " AND it.IdPeriodo = @Periodo";
                     args.Add(new System.Data.Entity.Core.Objects.ObjectParameter("Periodo", Periodo));
                 }
 
                 if (IdPermalerta > 0)
                 {
-                    query += " AND IdPermAlerta = @IdPermAlerta";
+                    query += " AND it.IdPermAlerta = @IdPermAlerta";
                     args.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdPermAlerta", IdPermalerta));
                 }
 
                 if (DigitoNit > 0)
                 {
-                    query += " AND DigitoNit = @DigitoNit";
+                    query += " AND it.DigitoNit = @DigitoNit";
                     args.Add(new System.Data.Entity.Core.Objects.ObjectParameter("DigitoNit", DigitoNit));
                 }
             }
@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
                     // NoTracking matches the unfiltered branch, so the caller gets detached
                     // entities either way.
                     table.MergeOption = MergeOption.NoTracking;
-                    lst = table.Where(query, args.ToArray()).OrderBy(ctx => ctx.IdCalImpto).ToList();
+                    lst = table.Where(query.Substring(" AND ".Length), args.ToArray()).OrderBy(ctx => ctx.IdCalImpto).ToList();
                 }
             }
             finally
