@@ -31,13 +31,13 @@ namespace Lansazo.WcfService
 			{
 				if (Nombre != null)
 				{
-					strWhere = strWhere.Insert(strWhere.Length, " Nombre = @pNombre and");
+					strWhere = strWhere.Insert(strWhere.Length, " it.NomFestivo = @pNombre and");
 					lisParameters.Add(new ObjectParameter("pNombre", Nombre));
 				}
 
 				if (Descripcion != null)
 				{
-					strWhere = strWhere.Insert(strWhere.Length, " Descripcion = @pDescripcion and");
+					strWhere = strWhere.Insert(strWhere.Length, " it.DescripFestivo = @pDescripcion and");
 					lisParameters.Add(new ObjectParameter("pDescripcion", Descripcion));
 				}
 
@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
 				// DateTime.MinValue gets no date condition.
 				if ((Fecha != null) && (Fecha != Convert.ToDateTime("01/01/0001")))
 				{
-					strWhere = strWhere.Insert(strWhere.Length, " Fecha = @pFecha and");
+					strWhere = strWhere.Insert(strWhere.Length, " it.Dia = @pFecha and");
 					lisParameters.Add(new ObjectParameter("pFecha", Convert.ToDateTime(Fecha)));
 				}
 
@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
 					// and the set is read without change tracking.
 					ObjectSet<Calendarios_Festivos> objectSet = this.CreateNoTrackingSet<Calendarios_Festivos>(context);
 					objectSet.MergeOption = MergeOption.NoTracking;
-					ObjectQuery<Calendarios_Festivos> objectQuery = objectSet.Where(strWhere, lisParameters.ToArray());
+					ObjectQuery<Calendarios_Festivos> objectQuery = objectSet.Where(strWhere.Substring(0, strWhere.Length - 4), lisParameters.ToArray());
 					query = objectQuery.OrderBy(p => (p.NomFestivo)).ToList();
 				}
 
