@@ -136,7 +136,7 @@ namespace Lansazo.WcfService
                 // If the lookup found no client or more than one, IdCliente2 stays 0 and the
                 // filter still goes in, so the search returns no histories instead of ignoring the
                 // identification.
-                strCondicion = strCondicion + " AND Clientes.IdCliente=@ICliente";
+                strCondicion = strCondicion + " AND it.Clientes.IdCliente=@ICliente";
                 Param.Add(new System.Data.Entity.Core.Objects.ObjectParameter("ICliente", IdCliente2));
             }
 
@@ -144,10 +144,9 @@ namespace Lansazo.WcfService
             if (Fecha != "")
             {
                 DateTime FechaC = Convert.ToDateTime(Fecha);
-                // The column is turned into text in format 101 (mm/dd/yyyy) while the parameter is
-                // a DateTime. The comparison therefore depends on how the server converts between
-                // them, and the time of day is dropped from the column side.
-                strCondicion = strCondicion + " AND CONVERT(char(10), Clientes_Historia_Clinica.Fecha,101) =@FechaC";
+                // The time of day is dropped from the column side only, so the parameter matches
+                // when it is a date without time.
+                strCondicion = strCondicion + " AND TruncateTime(it.Fecha) =@FechaC";
                 Param.Add(new System.Data.Entity.Core.Objects.ObjectParameter("FechaC", FechaC));
             }
 
@@ -156,7 +155,7 @@ namespace Lansazo.WcfService
                 // Convert.ToInt64 throws on text that is not numeric. That exception is not caught
                 // here.
                 long IdEntidad = Convert.ToInt64(IdCliente);
-                strCondicion = strCondicion + " AND (Clientes.IdCliente = @IdEntidad)";
+                strCondicion = strCondicion + " AND (it.Clientes.IdCliente = @IdEntidad)";
                 Param.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdEntidad", IdEntidad));
 
             }
@@ -164,7 +163,7 @@ namespace Lansazo.WcfService
             if (IdCliente1 != "")
             {
                 long IdPaciente = Convert.ToInt64(IdCliente1);
-                strCondicion = strCondicion + " AND (Clientes_Historia_Clinica.IdCliente = @IdPaciente)";
+                strCondicion = strCondicion + " AND (it.IdCliente = @IdPaciente)";
                 Param.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdPaciente", IdPaciente));
             }
 
@@ -176,14 +175,13 @@ namespace Lansazo.WcfService
                 if (!Todos && strCondicion != "")
                 {
 
-                    // Entity SQL runs against an ObjectSet whose alias is "it", so the
-                    // table-qualified names in strCondicion have to resolve there or the query
-                    // fails to parse. NoTracking keeps the returned entities detached from this
-                    // context.
+                    // Entity SQL runs against an ObjectSet whose alias is "it", so the names in
+                    // strCondicion are qualified with it. NoTracking keeps the returned entities
+                    // detached from this context.
                     ObjectQuery<Lansazo.DataAccess.Clientes_Historia_Clinica> objs = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)BD).ObjectContext.CreateObjectSet<Lansazo.DataAccess.Clientes_Historia_Clinica>();
                     objs.MergeOption = MergeOption.NoTracking;
 
-                    ObjectQuery<Lansazo.DataAccess.Clientes_Historia_Clinica> objs2 = objs.Where(strCondicion, Param.ToArray());
+                    ObjectQuery<Lansazo.DataAccess.Clientes_Historia_Clinica> objs2 = objs.Where(strCondicion.Substring(" AND ".Length), Param.ToArray());
 
                     return objs2.OrderBy(c => c.Fecha).ToList();
                 }
