@@ -61,29 +61,28 @@ namespace Lansazo.WcfService
                     // ConvertToInt's handling of non-numeric text decides which code is searched.
                     var Cod = CommonFunctions.ConvertToInt(codigo);
                     // Not preceded by " and" because it can only be the first clause; cliente
-                    // below is appended without a separator, so a code and a client given together
-                    // produce one run-on predicate.
-                    strMascara += "CodTicket = @Cod";
+                    // below adds its own separator when a code clause precedes it.
+                    strMascara += "it.CodTicket = @Cod";
                     pars.Add(new ObjectParameter("Cod", Cod));
                 }
                 if (cliente.Length > 0)
                 {
                     var idCliente = CommonFunctions.ConvertToInt(cliente);
-                    strMascara += "idCliente = @idCliente";
+                    strMascara += (strMascara.Length > 0 ? " and " : "") + "it.idCliente = @idCliente";
                     pars.Add(new ObjectParameter("idCliente", idCliente));
                 }
                 if (idEstado.Length > 0)
                 {
                     var Est = CommonFunctions.ConvertToInt(idEstado);
-                    // Starts with " and", so it needs an earlier clause; with only status, owner
-                    // or date filters set, the predicate begins with "and".
-                    strMascara += " and idEstado = @Est";
+                    // Starts with " and"; a leading one is removed below when no earlier clause
+                    // was added.
+                    strMascara += " and it.idEstado = @Est";
                     pars.Add(new ObjectParameter("Est", Est));
                 }
                 if (responsable.Length > 0)
                 {
                     var Resp = CommonFunctions.ConvertToInt(responsable);
-                    strMascara += " and idResponsable = @Resp";
+                    strMascara += " and it.idResponsable = @Resp";
                     pars.Add(new ObjectParameter("Resp", Resp));
                 }
                 if (FechaIniTick.Length > 0)
@@ -91,7 +90,7 @@ namespace Lansazo.WcfService
                     // Parsed with the server's current culture; a string in another day/month
                     // order may parse to a different date or throw.
                     DateTime Fec = Convert.ToDateTime(FechaIniTick);
-                    strMascara += " and FechaTick >= @Fec";
+                    strMascara += " and it.FechaApert >= @Fec";
                     pars.Add(new ObjectParameter("Fec", Fec));
                 }
                 if (FechaFinTick.Length > 0)
@@ -101,10 +100,12 @@ namespace Lansazo.WcfService
                     // Widens the end date to the last second of that day, e.g. "2020-03-05"
                     // becomes 05/03 23:59:59, so tickets from that whole day are included.
                     Fec2 = Fec.AddHours(23).AddMinutes(59).AddSeconds(59);
-                    strMascara += " and FechaTick <= @Fec2";
+                    strMascara += " and it.FechaApert <= @Fec2";
                     pars.Add(new ObjectParameter("Fec2", Fec2));
                 }
             }
+            if (strMascara.StartsWith(" and "))
+                strMascara = strMascara.Substring(5);
             using (var context = new MainEntities())
             {
                 // With no filter text the whole Tickets table is returned, tracked and unordered,
