@@ -25,9 +25,8 @@ namespace Lansazo.WcfService
             {
                 if (codigo.Length > 0)
                 {
-                    // Only the code filter opens with "where", so the description or accounting
-                    // filters work only together with a code filter.
-                    query = query + " where IdInventarioSql LIKE @codigo ";
+                    // Each filter after the first is joined with AND, so any filter can be used alone.
+                    query = query + " it.CodInventario LIKE @codigo ";
                     pars.Add(new ObjectParameter("codigo", codigo));
                 }
 
@@ -35,13 +34,13 @@ namespace Lansazo.WcfService
                 {
                     // Values go into LIKE unchanged, so callers must supply their own wildcards
                     // for a partial match.
-                    query += " AND idInventarioalterno LIKE @descripcion ";
+                    query += (string.IsNullOrEmpty(query) ? "" : " AND") + " it.NomInventario LIKE @descripcion ";
                     pars.Add(new ObjectParameter("descripcion", descripcion));
                 }
 
                 if (contabilidad.Length > 0)
                 {
-                    query += " AND contabilidad = @contabilidad ";
+                    query += (string.IsNullOrEmpty(query) ? "" : " AND") + " it.IdContab = @contabilidad ";
                     // The accounting filter must be numeric; int.Parse throws on any other text
                     // before a context is created.
                     parInt = int.Parse(contabilidad);
