@@ -129,12 +129,12 @@ namespace Lansazo.WcfService
                 // numeric.
                 if (codigo.Length > 0)
                 {
-                    sql += "where IdTipo = @cod order by NomTipo";
+                    sql += "where IdTipo = @cod" + (descripcion.Length > 0 ? " and NomTipo = @desc" : "") + " order by NomTipo";
                     parametros.Add(new ObjectParameter("cod", Convert.ToInt32(codigo)));
                 }
                 if (descripcion.Length > 0)
                 {
-                    sql += "where NomTipo = @desc order by NomTipo";
+                    if (codigo.Length == 0) sql += "where NomTipo = @desc order by NomTipo";
                     parametros.Add(new ObjectParameter("desc", descripcion));
                 }
             }
