@@ -162,19 +162,19 @@ namespace Lansazo.WcfService
             {
                 if (id.Length > 0)
                 {
-                    filtro += " IdAgrup1=@DataBaseIdAgrup1";
+                    filtro += " it.IdAgrup1=@DataBaseIdAgrup1";
                     parameters.Add(new ObjectParameter("DataBaseIdAgrup1", id.ToInt()));
                 }
                 if (codigo.Length > 0)
                 {
-                    filtro += " and CAST(IdAgrup1 as nvarchar(40))=@DataBaseCodigo";
+                    filtro += (filtro.Length > 0 ? " and" : "") + " CAST(it.IdAgrup1 as System.String)=@DataBaseCodigo";
                     parameters.Add(new ObjectParameter("DataBaseCodigo", codigo));
                 }
                 if (descripcion.Length > 0)
                 {
                     // The description goes to LIKE exactly as given, so the caller must add any
                     // wildcards.
-                    filtro += " and NomAgrup1 like @DataBaseNombre";
+                    filtro += (filtro.Length > 0 ? " and" : "") + " it.NomAgrup1 like @DataBaseNombre";
                     parameters.Add(new ObjectParameter("DataBaseNombre", descripcion));
                 }
             }
