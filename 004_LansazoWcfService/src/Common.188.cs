@@ -77,7 +77,9 @@ namespace Lansazo.WcfService
                     SqlConnection.ClearPool(conn);
                 }
 
-                eBaseUI.Mensaje = connectionString;
+                SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder(connectionString);
+                csb.Remove("Password");
+                eBaseUI.Mensaje = csb.ConnectionString;
                 eBaseUI.RegistroGuardado = true;
             }
             catch (Exception ex)
