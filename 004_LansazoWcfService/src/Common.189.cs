@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
             // the log.
             CadenaCon = this.SyncServidorGetById(IdServPrinc);
             ServPrinc = this.SyncServidorGet(new int[] { IdServPrinc }).FirstOrDefault();
-            var SincroTablas = this.SyncTablasGetAll();
+            var SincroTablas = this.SyncTablasFind(true, "", "");
             try
             {
                 if (CadenaCon.EsNuevo())
@@ -182,15 +182,15 @@ namespace Lansazo.WcfService
                     // Convert.ToInt16 throws on non-numeric text or values outside -32768..32767,
                     // and that exception leaves the method.
                     parametro = Convert.ToInt16(Id);
-                    lb = lb + " and IdTabla = @_IdTabla";
-                    parametros.Add(new ObjectParameter("_IdTabla", parametro));
+                    lb = lb + " and it.IdTabla = @IdTabla";
+                    parametros.Add(new ObjectParameter("IdTabla", parametro));
                 }
                 if ((!string.IsNullOrEmpty(Nombre)))
                 {
                     // The name reaches the query only as a parameter, so its text is never spliced
                     // into the filter string.
-                    lb = lb + " and NomTabla like '%'+@_NomTabla+'%'";
-                    parametros.Add(new ObjectParameter("_NomTabla", ("''".DevuelveValor(Nombre, "''"))));
+                    lb = lb + " and it.NomTabla like '%'+@NomTabla+'%'";
+                    parametros.Add(new ObjectParameter("NomTabla", ("''".DevuelveValor(Nombre, "''"))));
                 }
             }
 
@@ -205,7 +205,7 @@ namespace Lansazo.WcfService
                 {
                     // The set is untracked, so the returned rows are detached from the disposed
                     // context.
-                    var allData = this.CreateNoTrackingSet<SyncTablas>(MB).Where(lb, parametros.ToArray()).OrderBy(c => c.NomTabla).ToList();
+                    var allData = this.CreateNoTrackingSet<SyncTablas>(MB).Where(lb.Substring(5), parametros.ToArray()).OrderBy(c => c.NomTabla).ToList();
                     return allData;
                 }
             }
