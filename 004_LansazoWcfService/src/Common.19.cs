@@ -23,10 +23,9 @@ namespace Lansazo.WcfService
       if (!campo.IsNullOrEmpty())
       {
         PropsDisplay = campo.Split('|');
-        // The custom field list is kept only when its first name resolves to a property on this
-        // object's type whose signature text contains " String ". Otherwise campo is cleared and
-        // the default pattern applies.
-        if (!("" + this.GetType().GetProperty(PropsDisplay[0])).Contains(" String "))
+        // The custom field list is kept only when its first name resolves to a string property of
+        // VInventarios. Otherwise campo is cleared and the default pattern applies.
+        if (typeof(VInventarios).GetProperty(PropsDisplay[0])?.PropertyType != typeof(string))
         {
           campo = "";
         }
