@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
             // Highest key below identSup. This is the range the table is using right now.
             EntidadBaseUI result = SyncServidoresRangosGetIdent(connectionString, NomTabla, ColKey, true, identSup);
 
-            if (identSupRet.EsResultadoExitoso)
+            if (result.EsResultadoExitoso)
             {
                 if (result.ContieneInfoExitosa)
                 {
