@@ -87,9 +87,9 @@ namespace Lansazo.WcfService
 					output = CommonFacturacionElectronica.markAsModified(this, encRadian);
 					if (output == null || !output.HasValue)
 					{
-						// Both null checks lead here, and reading Value with a null output throws;
-						// the catch below then reports it as a processing failure.
-						if (!string.IsNullOrEmpty(output.Value))
+						// A save that gave no result or no saved id leads here; a null result has
+						// no message to keep, so nothing is read from it.
+						if (!string.IsNullOrEmpty(output?.Value))
 						{
 							CommonFacturacionElectronica.SaveFacturaCriticalInDB(output.Value);
 						}
@@ -132,7 +132,7 @@ namespace Lansazo.WcfService
 					ModificacionUI output = CommonFacturacionElectronica.markAsModified(this, encRadian);
 					if (output == null || !output.HasValue)
 					{
-						if (!string.IsNullOrEmpty(output.Value))
+						if (!string.IsNullOrEmpty(output?.Value))
 						{
 							CommonFacturacionElectronica.SaveFacturaCriticalInDB(output.Value);
 						}
@@ -290,7 +290,7 @@ namespace Lansazo.WcfService
 					result = CommonFacturacionElectronica.markAsModified(this, encRadian);
 					if (result == null || !result.HasValue)
 					{
-						if (!string.IsNullOrEmpty(result.Value))
+						if (!string.IsNullOrEmpty(result?.Value))
 						{
 							CommonFacturacionElectronica.SaveFacturaCriticalInDB(result.Value);
 						}
