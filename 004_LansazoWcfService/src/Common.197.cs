@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
             // The stored procedure result is materialised with ToList before sorting. That means
             // Count, the per-contract Where and the foreach all re-run the in-memory sort and
             // never go back to the database.
-            var desprendibles = db.GetDesprendibleNomina(fechaInicial, fechaFinal, contratos, NominaFechasPagoId, true).ToList().OrderBy(it => it.ConceptoNominaId);
+            var desprendibles = db.GetDesprendibleNomina(fechaInicial, fechaFinal, contratos, NominaFechasPagoId, true).ToList().OrderBy(it => it.ContratoId).ThenBy(it => it.ConceptoNominaId);
 
             // An empty period or contract list ends here, before any row is marked for insertion.
             if (desprendibles.Count() == 0)
