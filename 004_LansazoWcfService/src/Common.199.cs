@@ -25,13 +25,13 @@ namespace Lansazo.WcfService
                 {
                     // A non-numeric idEvento throws FormatException before any query runs.
                     id = int.Parse(idEvento);
-                    sb += " AND IdEvento=@IdEvento";
+                    sb += " AND it.IdEvento=@IdEvento";
                     objectParams.Add(new ObjectParameter("IdEvento", id));
                 }
 
                 if (codigoDian.Length > 0)
                 {
-                    sb += " AND CodigoEventoDian=@CodigoEventoDian";
+                    sb += " AND it.CodigoDian=@CodigoEventoDian";
                     objectParams.Add(new ObjectParameter("CodigoEventoDian", codigoDian));
                 }
             }
@@ -49,7 +49,7 @@ namespace Lansazo.WcfService
 
                 // The filter text is a chain of " AND " predicates. Values travel as
                 // ObjectParameters rather than being concatenated into it.
-                return CreateNoTrackingSet<Radian_Eventos>(db).Where(sb, objectParams.ToArray()).ToList();
+                return CreateNoTrackingSet<Radian_Eventos>(db).Where(sb.Substring(" AND ".Length), objectParams.ToArray()).ToList();
             }
             finally
             {
