@@ -21,17 +21,16 @@ namespace Lansazo.WcfService
             {
                 if (NomDriver.Length > 0)
                 {
-                    sql += " IdDriver IN (SELECT IdDriver FROM Drivers_Impresoras WHERE NombreDriver=@NomDriver)";
-                    prm.Add(new ObjectParameter("@NomDriver", NomDriver));
+                    sql += " it.NomDriver = @NomDriver";
+                    prm.Add(new ObjectParameter("NomDriver", NomDriver));
 
                 }
 
                 if (NomImpresora.Length > 0)
                 {
-                    // This clause starts with OR, so when no driver name is given the filter text
-                    // begins with OR.
-                    sql += " OR IdImpresora IN (SELECT IdImpresora FROM Impresoras WHERE NombreWindow=@NomImpresora )";
-                    prm.Add(new ObjectParameter("@NomImpresora", NomImpresora));
+                    // This clause is joined with OR only when a driver clause precedes it.
+                    sql += (sql.Length > 0 ? " OR" : "") + " it.NomImpresora = @NomImpresora";
+                    prm.Add(new ObjectParameter("NomImpresora", NomImpresora));
 
                 }
             }
