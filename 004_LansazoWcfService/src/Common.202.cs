@@ -88,14 +88,14 @@ namespace Lansazo.WcfService
          {
             if (idOperacion.Length > 0)
             {
-               predicado += "IdOperacion = @IdOperacion AND ";
+               predicado += "it.IdOperacion = @IdOperacion AND ";
                var varTipoDcto = Convert.ToInt32(idOperacion);
                parametrosEjecucion.Add(new ObjectParameter("IdOperacion", varTipoDcto));
             }
 
             if (codOperacion.Length > 0)
             {
-               predicado += "IdDocumento = @IdDocumento AND ";
+               predicado += "it.IdDocumento = @IdDocumento AND ";
                var varTipoDcto = Convert.ToInt32(codOperacion);
                parametrosEjecucion.Add(new ObjectParameter("IdDocumento", varTipoDcto));
             }
@@ -103,8 +103,8 @@ namespace Lansazo.WcfService
 
             if (idDocumento.Length > 0)
             {
-               var id_operacion = Convert.ToInt32(idDocumento);
-               predicado += "NomOperacion = @NomOperacion AND ";
+               var id_operacion = idDocumento;
+               predicado += "it.NomOperacion = @NomOperacion AND ";
                parametrosEjecucion.Add(new ObjectParameter("NomOperacion", id_operacion));
             }
 
@@ -112,9 +112,12 @@ namespace Lansazo.WcfService
             // only the inactive ones.
             if (esActivo == true)
             {
-               predicado += "EsActivo = @EsActivo AND ";
+               predicado += "it.EsActivo = @EsActivo AND ";
                parametrosEjecucion.Add(new ObjectParameter("EsActivo", esActivo));
             }
+
+            if (predicado.EndsWith(" AND "))
+               predicado = predicado.Substring(0, predicado.Length - " AND ".Length);
          }
 
          using (var dbContext = new MainEntities())
