@@ -36,7 +36,8 @@ namespace Lansazo.WcfService
             // warning can ever fire, because daysLeft would have to be both <= 0 and > 0.
             int valorMsgV = Convert.ToInt32(ParametrosFindOrDefault(278, "0"));
             // Parameter 279 is read as an integer, then held as a double so the percentage
-            // division below is not integer division.
+            // division below is not integer division. With its default of 0, as with 278, no
+            // remaining-number warning fires.
             double valorMsg = Convert.ToInt32(ParametrosFindOrDefault(279, "0"));
 
             // Only tipoDoc 1 to 4 produce messages; any other value returns an empty string.
@@ -70,11 +71,11 @@ namespace Lansazo.WcfService
                             }
                         }
 
-                        // valorMsg is a percentage of the current consecutive. With
-                        // NumConsecutivoActual = 950 and valorMsg = 90, limite = 855, so a warning
-                        // appears only when NumConsecutivoFinal is 855 or less.
-                        double limite = Math.Round(docInfo.NumConsecutivoActual * valorMsg / 100);
-                        if (limite >= docInfo.NumConsecutivoFinal)
+                        // valorMsg is a percentage of the final consecutive. With
+                        // NumConsecutivoFinal = 1000 and valorMsg = 90, limite = 900, so a warning
+                        // appears once NumConsecutivoActual reaches 900.
+                        double limite = Math.Round(docInfo.NumConsecutivoFinal * valorMsg / 100);
+                        if (valorMsg > 0 && docInfo.NumConsecutivoActual >= limite)
                         {
                             msgList.Add(docInfo.IdResolucion + ": la resolución tiene solo " + docInfo.NumConsecutivoFinal + " números consecutivos disponibles de facturación");
                         }
@@ -101,8 +102,8 @@ namespace Lansazo.WcfService
                             }
                         }
 
-                        double limite = Math.Round(docInfo.NumConsecutivoActual * valorMsg / 100);
-                        if (limite >= docInfo.NumConsecutivoFinal)
+                        double limite = Math.Round(docInfo.NumConsecutivoFinal * valorMsg / 100);
+                        if (valorMsg > 0 && docInfo.NumConsecutivoActual >= limite)
                         {
                             msgList.Add(docInfo.IdResolucion + ": la resolución tiene solo " + docInfo.NumConsecutivoFinal + " números consecutivos disponibles de N/C");
                         }
@@ -129,8 +130,8 @@ namespace Lansazo.WcfService
                             }
                         }
 
-                        double limite = Math.Round(docInfo.NumConsecutivoActual * valorMsg / 100);
-                        if (limite >= docInfo.NumConsecutivoFinal)
+                        double limite = Math.Round(docInfo.NumConsecutivoFinal * valorMsg / 100);
+                        if (valorMsg > 0 && docInfo.NumConsecutivoActual >= limite)
                         {
                             msgList.Add(docInfo.IdResolucion + ": la resolución tiene solo " + docInfo.NumConsecutivoFinal + " números consecutivos disponibles de NÓMINA");
                         }
@@ -157,8 +158,8 @@ namespace Lansazo.WcfService
                             }
                         }
 
-                        double limite = Math.Round(docInfoC.NumConsecutivoActual * valorMsg / 100);
-                        if (limite >= docInfoC.NumConsecutivoFinal)
+                        double limite = Math.Round(docInfoC.NumConsecutivoFinal * valorMsg / 100);
+                        if (valorMsg > 0 && docInfoC.NumConsecutivoActual >= limite)
                         {
                             msgList.Add(docInfoC.IdResolucion + ": la resolución tiene solo " + docInfoC.NumConsecutivoFinal + " números consecutivos disponibles de N/D");
                         }
