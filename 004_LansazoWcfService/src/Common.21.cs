@@ -31,7 +31,7 @@ namespace Lansazo.WcfService
                 campoArr = new[] { "", "" };
             }
 
-            if (string.Join("T", campoArr) == "ACTIVO =1")
+            if (string.Join("T", campoArr) == "ACTIVO=1")
             {
                 campo = "";
             }
