@@ -76,18 +76,17 @@ namespace Lansazo.WcfService
                 if (recurso == null)
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagen));
 
-                // Only the extension is checked here: jpg, jpeg and png records each get a fixed
-                // placeholder image instead of their stored bytes, so only files with other
-                // extensions reach the image check below.
+                // jpg, jpeg and png records whose stored bytes are not a recognised image each
+                // get a fixed placeholder image; all other records reach the image check below.
                 var extension = Utilidades.Helpers.GetExtension(recurso.NombreRec).ToLower();
 
-                if (extension == "jpg")
+                if (extension == "jpg" && !Utilidades.Helpers.IsImage(recurso.ArchivoRec))
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagenText));
 
-                if (extension == "jpeg")
+                if (extension == "jpeg" && !Utilidades.Helpers.IsImage(recurso.ArchivoRec))
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagenImg));
 
-                if (extension == "png")
+                if (extension == "png" && !Utilidades.Helpers.IsImage(recurso.ArchivoRec))
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagenArchivo));
 
                 if (Utilidades.Helpers.IsImage(recurso.ArchivoRec))
