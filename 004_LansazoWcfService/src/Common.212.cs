@@ -59,17 +59,19 @@ namespace Lansazo.WcfService
                 if (idDoc.Length > 0)
                 {
                     int codigo = Int32.Parse(idDoc);
-                    // Each clause ends in "and ", so the string always carries a trailing
-                    // conjunction once a filter is added.
-                    sql = sql + "IdDocRec = @IdDocRec and ";
+                    // Each clause ends in "and ", so the trailing conjunction is removed
+                    // after the filters are added.
+                    sql = sql + "it.IdDoc = @IdDocRec and ";
                     param.Add(new ObjectParameter("IdDocRec", codigo));
                 }
                 if (idTipo.Length > 0)
                 {
                     int codigo = Int32.Parse(idTipo);
-                    sql = sql + "IdTipo = @IdTipo and ";
+                    sql = sql + "it.IdTipo = @IdTipo and ";
                     param.Add(new ObjectParameter("IdTipo", codigo));
                 }
+                if (sql.Length > 0)
+                    sql = sql.Substring(0, sql.Length - 4);
             }
             MainEntities entities = GetMainEntities();
             try
