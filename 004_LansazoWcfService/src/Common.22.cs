@@ -46,25 +46,25 @@ namespace Lansazo.WcfService
                 if (agrupacion1.Length > 0)
                 {
                     cc = Convert.ToInt32(agrupacion1);
-                    Where += " and A.IdAgrupacion1 = @C1";
+                    Where += " and it.IdAgrup1 = @C1";
                     Parametros.Add(new ObjectParameter("C1", cc ));
                 }
                 if (agrupacion2.Length > 0)
                 {
                     int agr2 = Convert.ToInt32(agrupacion2);
-                    Where += " and I.IdAgrupacion2 = @C2";
+                    Where += " and it.IdAgrup2 = @C2";
                     Parametros.Add(new ObjectParameter("C2", agr2));
                 }
                 if (nombre.Length > 0)
                 {
-                    Where += " and I.NomInventario like @C3";
+                    Where += " and it.NomInventario like @C3";
                     // The name is wrapped in % for a substring match, so "abc" becomes "%abc%".
                     // Any % or _ typed by the user still acts as a wildcard.
                     Parametros.Add(new ObjectParameter("C3", "%"+nombre+"%"));
                 }
                 if (codigo.Length <= 0)
                     break;
-                Where += " and I.CodInventario = @C4";
+                Where += " and it.CodInventario = @C4";
                 Parametros.Add(new ObjectParameter("C4", codigo));
             } while (false);
 
@@ -121,23 +121,23 @@ namespace Lansazo.WcfService
                 if (agrupacion1.Length > 0)
                 {
                     cc = Convert.ToInt32(agrupacion1);
-                    Where += " and A.IdAgrupacion1 = @C1";
+                    Where += " and it.IdAgrup1 = @C1";
                     Parametros.Add(new ObjectParameter("C1", cc));
                 }
                 if (agrupacion2.Length > 0)
                 {
                     int agr2 = Convert.ToInt32(agrupacion2);
-                    Where += " and I.IdAgrupacion2 = @C2";
+                    Where += " and it.IdAgrup2 = @C2";
                     Parametros.Add(new ObjectParameter("C2", agr2));
                 }
                 if (nombre.Length > 0)
                 {
-                    Where += " and I.NomInventario like @C3";
+                    Where += " and it.NomInventario like @C3";
                     Parametros.Add(new ObjectParameter("C3", "%" + nombre + "%"));
                 }
                 if (codigo.Length <= 0)
                     break;
-                Where += " and I.CodInventario = @C4";
+                Where += " and it.CodInventario = @C4";
                 Parametros.Add(new ObjectParameter("C4", codigo));
             } while (false);
 
