@@ -23,7 +23,7 @@ namespace Lansazo.WcfService
 
                 if (codigo.Length > 0)
                 {
-                    where += " IdZona1 = @codigoId";
+                    where += " it.IdZona1 = @codigoId";
 
                     // int.Parse throws on non-numeric text, so codigo must be digits when it is
                     // non-empty.
@@ -34,7 +34,9 @@ namespace Lansazo.WcfService
 
                 if (descripcion.Length > 0)
                 {
-                    where += " trim(NomZona1) like @descripcion";
+                    if (where.Length > 0)
+                        where += " and";
+                    where += " trim(it.NomZona1) like @descripcion";
                     lstParameters.Add(new ObjectParameter("descripcion", descripcion));
 
                 }
