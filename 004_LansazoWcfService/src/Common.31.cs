@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
             {
                 if (codigo.Trim().Length > 0)
                 {
-                    where += " c.ID_ZONA3 = @código";
+                    where += " it.IdZona3 = @código";
                     // A non-numeric code throws FormatException here, before any context is
                     // opened.
                     cod = Convert.ToInt32(codigo);
@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
                     // Joins the name filter to the code filter so both must match when both are
                     // given.
                     if (where.Trim().Length > 0) where += " AND";
-                    where += " c.NOM_ZONA3 LIKE '%' + @nombre + '%'";
+                    where += " it.NomZona3 LIKE '%' + @nombre + '%'";
                     objectParameters.Add(new ObjectParameter("nombre", descripcion));
                 }
             }
