@@ -50,16 +50,15 @@ namespace Lansazo.WcfService
                     // digits; the parsed value is bound as the LIKE pattern without wildcards, so
                     // "007" searches for "7".
                     var tmpCodigo = int.Parse(codigo);
-                    sql += " Cast(IdAgrup3 AS VARCHAR) LIKE @codigo";
-                    parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("codigo", tmpCodigo));
+                    sql += " Cast(it.IdAgrup3 AS System.String) LIKE @codigo";
+                    parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("codigo", tmpCodigo.ToString()));
                 }
 
                 if (descripcion.Length > 0)
                 {
-                    // When a code filter was added, RemoveLastText(1) trims one character from it
-                    // before the OR clause is appended; when no code was given, sql is empty here
-                    // and the result starts with " OR".
-                    sql = $"{sql.RemoveLastText(1)} OR (NomAgrup3 LIKE @descripcion)";
+                    // When a code filter was added, the description clause is joined to it with OR;
+                    // when no code was given, the description clause stands alone.
+                    sql = sql.Length > 0 ? $"{sql} OR (it.NomAgrup3 LIKE @descripcion)" : " (it.NomAgrup3 LIKE @descripcion)";
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("descripcion", descripcion));
                 }
             }

@@ -224,14 +224,6 @@ namespace Lansazo.WcfService
     /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
     public static class CommonGapsA2Extensions
     {
-        /// <summary>Common.35.cs: the text without its last <paramref name="cantidad"/> characters (empty when it is no longer than that).</summary>
-        public static string RemoveLastText(this string texto, int cantidad)
-        {
-            if (string.IsNullOrEmpty(texto) || texto.Length <= cantidad)
-                return string.Empty;
-            return texto.Substring(0, texto.Length - cantidad);
-        }
-
         /// <summary>Common.36.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>
         public static ModificacionUI_V2 ModificarMsg(this int codigo, string mensaje)
         {
