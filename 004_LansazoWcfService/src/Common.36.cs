@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
             {
                 if (tipoident > 0)
                 {
-                    SqlWhere += " IdTipoInv = @p_id ";
+                    SqlWhere += " it.IdTipoInv = @p_id ";
                     SqlParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("p_id", tipoident));
                 }
 
@@ -28,12 +28,12 @@ namespace Lansazo.WcfService
                 // text is non-empty; a null string would throw on Length.
                 if (codigo.Length > 0)
                 {
-                    SqlWhere += " And Codigo = @p_codigo ";
+                    SqlWhere += " And it.CodInventario = @p_codigo ";
                     SqlParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("p_codigo", codigo));
                 }
                 if (descripcion.Length > 0)
                 {
-                    SqlWhere += " And (NomInventario LIKE @p_descrip)";
+                    SqlWhere += " And (it.NomInventario LIKE @p_descrip)";
                     SqlParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("p_descrip", descripcion));
                 }
 
@@ -42,9 +42,12 @@ namespace Lansazo.WcfService
                     // A non-numeric contabilidad value makes int.Parse throw a FormatException
                     // here, before any query runs.
                     idcontabilidad = int.Parse(contabilidad);
-                    SqlWhere += " And IdContabilidad = @p_convta";
+                    SqlWhere += " And it.IdContab = @p_convta";
                     SqlParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("p_convta", idcontabilidad));
                 }
+
+                if (SqlWhere.StartsWith(" And "))
+                    SqlWhere = SqlWhere.Substring(5);
             }
 
             using (MainEntities dbContext = new MainEntities())
