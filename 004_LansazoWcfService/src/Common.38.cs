@@ -30,9 +30,9 @@ namespace Lansazo.WcfService
                 {
                     // A non-numeric id throws FormatException here, before any query runs.
                     sId = int.Parse(id);
-                    // Each clause starts with " AND ", matching the Where form used below with the
-                    // parameter names given in p.
-                    sWhere = (sWhere + " AND " + "(IdAgrup2 = @IdAgrup2)");
+                    // Each clause starts with " AND "; the leading one is dropped before the Where
+                    // below, which uses the parameter names given in p.
+                    sWhere = (sWhere + " AND " + "(it.IdAgrup2 = @IdAgrup2)");
                     p.Add(new ObjectParameter("IdAgrup2", sId));
                 }
 
@@ -40,13 +40,13 @@ namespace Lansazo.WcfService
                 {
                     // The code and name filters use LIKE, so the caller supplies any wildcards;
                     // matching ignores case on both sides.
-                    sWhere = (sWhere + " AND " + "(Upper(CodigoAgrup2) like Upper (@CodigoAgrup2))");
+                    sWhere = (sWhere + " AND " + "(ToUpper(it.CodigoAgrup2) like ToUpper (@CodigoAgrup2))");
                     p.Add(new ObjectParameter("CodigoAgrup2", codigo));
                 }
 
                 if (descripcion.Length > 0)
                 {
-                    sWhere = (sWhere + " AND " + "(Upper(NomAgrup2) like Upper (@NomAgrup2))");
+                    sWhere = (sWhere + " AND " + "(ToUpper(it.NomAgrup2) like ToUpper (@NomAgrup2))");
                     p.Add(new ObjectParameter("NomAgrup2", descripcion));
                 }
             }
@@ -62,7 +62,7 @@ namespace Lansazo.WcfService
                 else
                 {
                     var query = CreateNoTrackingSet<Inventarios_Agrup2>(db); query.MergeOption = MergeOption.NoTracking;
-                    return query.Where(sWhere, p.ToArray()).OrderBy(x => x.NomAgrup2).ToList();
+                    return query.Where(sWhere.Substring(" AND ".Length), p.ToArray()).OrderBy(x => x.NomAgrup2).ToList();
                 }
             }
         }
