@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
                         idActividad = int.Parse(codigo);
                         // The code is passed as a parameter, so the query text holds only the
                         // placeholder, never the value.
-                        queryExt = string.Concat(queryExt, " IdActividad = @IdActividad");
+                        queryExt = string.Concat(queryExt, " it.IdActividad = @IdActividad");
                         parameters.Add(new ObjectParameter("IdActividad", idActividad));
                     }
 
@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
                     {
                         // The description is matched as a substring of NomActividad, passed by
                         // parameter.
-                        queryExt = string.Concat(queryExt, " AND NomActividad.Contains(@NomActividad)");
+                        queryExt = string.Concat(queryExt, queryExt.Length > 0 ? " AND" : "", " Contains(it.NomActividad, @NomActividad)");
                         parameters.Add(new ObjectParameter("NomActividad", descripcion));
                     }
                     break;
