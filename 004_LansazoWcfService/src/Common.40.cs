@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
         using (MainEntities main = new MainEntities())
           idActividadActual = main.Empresas_ActividadesEcon.Where<Empresas_ActividadesEcon>(ad => ad.IdActividadInt == idActividadInt && ad.VersionAct == 127).Select<Empresas_ActividadesEcon, int>(ad => ad.IdActividad).FirstOrDefault<int>();
       }
-      if (idActividad != "111011")
+      if (idActividad == "111011")
         idActividadActual = Convert.ToInt32(idActividad);
       using (MainEntities main = new MainEntities())
       {
