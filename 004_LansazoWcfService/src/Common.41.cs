@@ -25,7 +25,7 @@ namespace Lansazo.WcfService
                     // int.Parse throws FormatException or OverflowException on text that is not a
                     // whole number in Int32 range, so a bad code fails the whole search before any
                     // query runs.
-                    texto += " [IdCentroCosto] = @IdCentroCosto and";
+                    texto += " it.[IdCentroCosto] = @IdCentroCosto and";
                     int IdCentroCosto_Nuevo = int.Parse(id);
                     parameters.Add(new ObjectParameter("IdCentroCosto", IdCentroCosto_Nuevo));
                 }
@@ -33,13 +33,13 @@ namespace Lansazo.WcfService
                 {
                     // The name is passed as given; matching is exact unless the caller includes
                     // LIKE wildcards such as "%".
-                    texto += " [NomCentroCosto] like @NomCentroCosto and";
+                    texto += " it.[NomCentroCosto] like @NomCentroCosto and";
                     parameters.Add(new ObjectParameter("NomCentroCosto", descripcion));
                 }
                 if (!string.IsNullOrEmpty(sucursal))
                 {
                     int Sucursales_Id = int.Parse(sucursal);
-                    texto += " [Sucursal] = @Sucursal and";
+                    texto += " it.[IdSucursal] = @Sucursal and";
                     parameters.Add(new ObjectParameter("Sucursal", Sucursales_Id));
                 }
             }
@@ -61,6 +61,7 @@ namespace Lansazo.WcfService
                 // "and".
                 ObjectSet<CentroCostos> items = this.CreateNoTrackingSet<CentroCostos>(mainEntities);
                 items.MergeOption = MergeOption.NoTracking;
+                texto = texto.Substring(0, texto.Length - " and".Length);
                 // The filter is an Entity SQL predicate built from the clauses above; values
                 // travel only as ObjectParameters, so the text holds only column names and
                 // parameter markers.
