@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
             {
                 codTipoPuc = Base.ConvertCadenaInt32(tipoPuc);
                 lsParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("idTipoPuc", codTipoPuc));
-                sqlWhere = Cast.JoinArrays(sqlWhere, "(id_tipo_puc = @idTipoPuc)");
+                sqlWhere = Cast.JoinArrays(sqlWhere, "(it.IdTipoPuc = @idTipoPuc)");
             }
             if (todos == false)
             {
@@ -123,18 +123,18 @@ namespace Lansazo.WcfService
                 {
                     codGrupo = Base.ConvertCadenaInt32(grupo);
                     lsParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("idGrupo", codGrupo));
-                    sqlWhere = Cast.JoinArrays(sqlWhere, "(codCuenta == idGrupo.ToString())");
+                    sqlWhere = Cast.JoinArrays(sqlWhere, "(it.IdGrupoCuenta = @idGrupo)");
                 }
                 if (tipo.Length > 0)
                 {
                     int codTipo = Base.ConvertCadenaInt32(tipo);
-                    sqlWhere = Cast.JoinArrays(sqlWhere, "(id_tipo_cuenta = @idTipo)");
+                    sqlWhere = Cast.JoinArrays(sqlWhere, "(it.IdCuentaTipo = @idTipo)");
                     lsParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("idTipo", codTipo));
                 }
                 if (clasificacion.Length > 0)
                 {
                     int codClas = Base.ConvertCadenaInt32(clasificacion);
-                    sqlWhere = Cast.JoinArrays(sqlWhere, "(id_clasificacion = @idClas)");
+                    sqlWhere = Cast.JoinArrays(sqlWhere, "(it.IdClasif = @idClas)");
                     lsParams.Add(new System.Data.Entity.Core.Objects.ObjectParameter("idClas", codClas));
                 }
             }
