@@ -125,7 +125,7 @@ namespace Lansazo.WcfService
                 // a filter.
                 if (codigo.Length > 0)
                 {
-                    sqlWhere = sqlWhere + " AND IdTipoUnidad=@cod ";
+                    sqlWhere = sqlWhere + " AND it.IdTipoUnidad=@cod ";
                     // A non-numeric or out-of-range code throws here, before any database work,
                     // and the exception reaches the caller unhandled.
                     int cod = Convert.ToInt32(codigo);
@@ -135,7 +135,7 @@ namespace Lansazo.WcfService
                 {
                     // The name is passed as given, so LIKE matches only where the caller supplies
                     // its own wildcards; without them it acts as an exact match.
-                    sqlWhere = sqlWhere + " AND NomTipoUnidad LIKE @des ";
+                    sqlWhere = sqlWhere + " AND it.NomTipoUnidad LIKE @des ";
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("des", descripcion));
                 }
             } //Fin todos
@@ -149,10 +149,10 @@ namespace Lansazo.WcfService
                 {
                     var consulta = this.CreateNoTrackingSet<Inventarios_Unidades_Tipos>(db);
                     consulta.MergeOption = MergeOption.NoTracking;
-                    // The filter string begins with " AND "; Entity SQL Where here relies on that
-                    // prefix being accepted after the builder's own predicate, and every value
+                    // The filter string begins with " AND ", which is dropped before the text is
+                    // passed to Entity SQL Where, and every value
                     // goes through named parameters rather than the text.
-                    System.Data.Entity.Core.Objects.ObjectQuery<Inventarios_Unidades_Tipos> consulta2 = consulta.Where(sqlWhere, parametros.ToArray());
+                    System.Data.Entity.Core.Objects.ObjectQuery<Inventarios_Unidades_Tipos> consulta2 = consulta.Where(sqlWhere.Substring(" AND ".Length), parametros.ToArray());
                     return consulta2.OrderBy(t => t.NomTipoUnidad).ToList();
                 }
             }// Fim using db
