@@ -18,18 +18,18 @@ namespace Lansazo.WcfService
 
             if (!todos)
             {
-                miSql += " and EsRol = @ZIKR";
+                miSql += " it.EsRol = @ZIKR";
                 oplList.Add(new ObjectParameter("ZIKR", false));
                 if (!String.IsNullOrEmpty(codigo))
                 {
-                    miSql += " and IdUsuario = @ZIKI";
+                    miSql += " and it.IdUsuario = @ZIKI";
                     // codigo must be numeric. Convert.ToInt32 throws on text such as "abc", before
                     // any database access.
                     oplList.Add(new ObjectParameter("ZIKI", Convert.ToInt32(codigo)));
                 }
                 if (!String.IsNullOrEmpty(descripcion))
                 {
-                    miSql += " and (NomUsuario like @ZIKU)";
+                    miSql += " and (it.NomUsuario like @ZIKU)";
                     // descripcion is passed as given, so the caller must add any LIKE wildcards
                     // itself. Role search wraps it in '%' instead.
                     oplList.Add(new ObjectParameter("ZIKU", descripcion));
@@ -121,11 +121,11 @@ namespace Lansazo.WcfService
 
             if (!todos)
             {
-                miSql += " and EsRol = @ZIKR";
+                miSql += " it.EsRol = @ZIKR";
                 oplList.Add(new ObjectParameter("ZIKR", true));
                 if (!String.IsNullOrEmpty(descripcion))
                 {
-                    miSql += " and (NomUsuario like @ZIKU)";
+                    miSql += " and (it.NomUsuario like @ZIKU)";
                     // Wrapping with '%' makes this a contains-match, so "adm" matches
                     // "Administrador".
                     oplList.Add(new ObjectParameter("ZIKU", '%' + descripcion + '%'));
