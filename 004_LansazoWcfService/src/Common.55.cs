@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
                     // empty string.
                     int idUsuarioValor = int.Parse(idUsuario);
 
-                    where = where + " [IdUsuario] = @IdUsuario";
+                    where = where + " it.[IdUsuario] = @IdUsuario";
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdUsuario", idUsuarioValor));
                 }
 
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
                     else
                         esEspecialBool = false;
 
-                    where = where + " [EsEspecial] = @EsEspecial";
+                    where = where + (where.Length > 0 ? " AND" : "") + " it.[EsEspecial] = @EsEspecial";
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("EsEspecial", esEspecialBool));
                 }
             }
@@ -129,6 +129,7 @@ namespace Lansazo.WcfService
                     if (db.SaveChanges() > 0)
                     {
                         baseRtn.Id = permisosUsuarios.Id_InterfacePorUsuario;
+                        baseRtn.Result = true;
                     }
                 }
                 catch (Exception ex)
