@@ -107,13 +107,13 @@ namespace Lansazo.WcfService
                 {
                     if (int.TryParse(descripcion, out codigo))
                     {
-                        filter = "it.CodParametro like @filter";
+                        filter = "it.CodParametro = @filter";
                         TallasParametros.Add(new ObjectParameter("filter", codigo));
                     }
                 }
                 if (esActivo)
                 {
-                    filter += " and it.EsActivo = @esActivo";
+                    filter += (filter.Length > 0 ? " and " : "") + "it.EsActivo = @esActivo";
                     TallasParametros.Add(new ObjectParameter("esActivo", esActivo));
                 }
             }
