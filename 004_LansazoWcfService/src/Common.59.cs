@@ -25,22 +25,22 @@ namespace Lansazo.WcfService
                 // code must be numeric, or Int32.Parse throws a FormatException.
                 if (codigo.Length > 0)
                 {
-                    str = String.Format("{0}{1}", str, " IdMoneda = @IdMoneda");
+                    str = String.Format("{0}{1}", str, " it.IdMoneda = @IdMoneda");
                     Cod = Int32.Parse(codigo);
                     parameters.Add(new ObjectParameter("IdMoneda", Cod));
                 }
 
                 if (descripcion.Length > 0)
                 {
-                    // Each optional filter is appended with a leading AND. When a code is given as
-                    // well, the result is "IdMoneda = @IdMoneda AND NomMoneda1 = @NomMoneda1".
-                    str = String.Format("{0}{1}", str, " AND NomMoneda1 = @NomMoneda1");
+                    // Each optional filter is appended with a leading AND when an earlier filter exists. When a code is given as
+                    // well, the result is "it.IdMoneda = @IdMoneda AND it.NomMoneda1 = @NomMoneda1".
+                    str = String.Format("{0}{1}", str, (str.Length > 0 ? " AND" : "") + " it.NomMoneda1 = @NomMoneda1");
                     parameters.Add(new ObjectParameter("NomMoneda1", descripcion));
                 }
 
                 if (abrev.Length > 0)
                 {
-                    str = String.Format("{0}{1}", str, " AND Alias = @Alias");
+                    str = String.Format("{0}{1}", str, (str.Length > 0 ? " AND" : "") + " it.Abrev = @Alias");
                     parameters.Add(new ObjectParameter("Alias", abrev));
                 }
             }
