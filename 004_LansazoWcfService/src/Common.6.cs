@@ -124,12 +124,12 @@ namespace Lansazo.WcfService
 			{
 				if (nit.Length > 0)
 				{
-					empresaNombre = string.Concat(empresaNombre, "AND E.NIT = @empresaNit");
+					empresaNombre = string.Concat(empresaNombre, "it.EmpresaNit = @empresaNit");
 					parameters.Add(new ObjectParameter("empresaNit", nit));
 				}
 				if (descripcion.Length > 0)
 				{
-					empresaNombre = string.Concat(empresaNombre, "AND E.EmpresaNombre = @empresaNombre");
+					empresaNombre = string.Concat(empresaNombre, (empresaNombre.Length > 0) ? " AND " : "", "it.EmpresaNombre = @empresaNombre");
 					ObjectParameter parameter = new ObjectParameter("empresaNombre", descripcion);
 					parameters.Add(parameter);
 				}
