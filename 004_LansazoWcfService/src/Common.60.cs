@@ -126,11 +126,12 @@ namespace Lansazo.WcfService
                 {
                     if (ctx.SaveChanges() > 0)
                     {
-                        retVal.Error = 1 != 0;
+                        retVal.Error = 0 != 0;
                     }
                 }
                 catch (Exception ex)
                 {
+                    retVal.Error = 1 != 0;
                     retVal.MsgErrorInterno = ctx.LogError(this, ex);
                 }
             }
@@ -239,7 +240,7 @@ namespace Lansazo.WcfService
                 // missing FactorSuma as 1. Lines of 100 with factor 1, 40 with factor -1 and 25
                 // with no factor total 100 - 40 + 25 = 85.
                 return ctx.Encabezados_PagoDet.Where(pagdet => pagdet.IdEncab == ctxPar.count)
-                    .Sum(ped => (ped.ValorPago ?? 0m) * (ped.FactorSuma ?? 1));
+                    .Sum(ped => (decimal?)((ped.ValorPago ?? 0m) * (ped.FactorSuma ?? 1))) ?? 0m;
             }
             finally
             {
