@@ -20,19 +20,19 @@ namespace Lansazo.WcfService
                 // Both inputs must be non-null, because Length is read directly.
                 if (codigo.Length > 0)
                 {
-                    sql += " Encabezados_Estados.IdEstado = @IdEstado ";
+                    sql += " it.IdEstado = @IdEstado ";
                     // Int32.Parse throws a FormatException if codigo is not numeric; no conversion
                     // is attempted without a code.
                     codigoInt = Int32.Parse(codigo);
-                    parametros.Add(new ObjectParameter("@IdEstado", codigoInt));
+                    parametros.Add(new ObjectParameter("IdEstado", codigoInt));
                 }
 
                 if (descripcion.Length > 0)
                 {
                     // The search text goes in as a parameter, and the wildcards are joined around
                     // it in the query, so descripcion is never spliced into the text.
-                    sql += " Encabezados_Estados.NomEstado LIKE '%' + @NomEstado + '%' ";
-                    parametros.Add(new ObjectParameter("@NomEstado", descripcion));
+                    sql += (sql.Length > 0 ? " AND" : "") + " it.NomEstado LIKE '%' + @NomEstado + '%' ";
+                    parametros.Add(new ObjectParameter("NomEstado", descripcion));
                 }
             }
 
