@@ -48,9 +48,9 @@ namespace Lansazo.WcfService
 
                 if (string.IsNullOrWhiteSpace(ccostos) != true)
                 {
-                    int ccosto = int.Parse(ccostos);
-                    where = where + " or it.CentroCosto.Nombre like @201 ";
-                    con.Add(new ObjectParameter("201", ccosto));
+                    string ccosto = ccostos;
+                    where = where + " or it.NomCentroCostoCont like @c201 ";
+                    con.Add(new ObjectParameter("c201", ccosto));
                 }
 
                 if (deducible)
@@ -63,22 +63,22 @@ namespace Lansazo.WcfService
                 // bounds are exclusive, so 100 and 500 match only values strictly between them.
                 if (rangofin > rangoini)
                 {
-                    where = where + " or (it.ValorServicio > @008 and it.ValorServicio < @009) ";
-                    con.Add(new ObjectParameter("008", rangoini));
-                    con.Add(new ObjectParameter("009", rangofin));
+                    where = where + " or (it.ValorServicio > @v008 and it.ValorServicio < @v009) ";
+                    con.Add(new ObjectParameter("v008", rangoini));
+                    con.Add(new ObjectParameter("v009", rangofin));
                 }
 
                 // Year greater than 100 treats default(DateTime), which is year 1, as "no date
                 // given".
                 if (fechaini.Year > 100)
                 {
-                    whereHead = whereHead + " or it.FechaDocumento > @xfi ";
+                    whereHead = whereHead + " or it.Fecha > @xfi ";
                     conHead.Add(new ObjectParameter("xfi", fechaini));
                 }
 
                 if (fechafin.Year > 100)
                 {
-                    whereHead = whereHead + " or it.FechaDocumento < @xff ";
+                    whereHead = whereHead + " or it.Fecha < @xff ";
                     conHead.Add(new ObjectParameter("xff", fechafin));
                 }
 
@@ -89,6 +89,9 @@ namespace Lansazo.WcfService
                     conHead.Add(new ObjectParameter("id01", ids));
                 }
             }
+
+            where = TrimLeadingOperator(where);
+            whereHead = TrimLeadingOperator(whereHead);
 
             using (MainEntitiesViews dbview = new MainEntitiesViews())
             {
@@ -128,6 +131,20 @@ namespace Lansazo.WcfService
             }
 
             return list;
+        }
+
+        private static string TrimLeadingOperator(string clause)
+        {
+            string trimmed = clause.TrimStart();
+            if (trimmed.StartsWith("or ", StringComparison.Ordinal))
+            {
+                return trimmed.Substring(3);
+            }
+            if (trimmed.StartsWith("and ", StringComparison.Ordinal))
+            {
+                return trimmed.Substring(4);
+            }
+            return clause;
         }
     }
 }
