@@ -157,6 +157,9 @@ namespace Lansazo.WcfService
                         int[] res10 = productos.ToArray();
                         InitRedData[i] = Task.Factory.StartNew<object>(() => ConsultaDocumentoUI.ObtenerProductosDiferenciar(res10));
                         break;
+                    default:
+                        InitRedData[i] = Task.Factory.StartNew<object>(() => null);
+                        break;
                 }
                 // i advances for every kept key, including keys that have no matching case, so the
                 // positions stay aligned with logicalKeyData.
