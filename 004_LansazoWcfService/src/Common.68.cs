@@ -29,17 +29,17 @@ namespace Lansazo.WcfService
             {
                 if (documento.Length > 0)
                 {
-                    filtro += (filtro.Length > 0 ? " And " : "") + "Documento Like @documento";
+                    filtro += (filtro.Length > 0 ? " And " : "") + "it.IdDocumento = @documento";
                     // A non-numeric value throws FormatException here, and a null string fails at
                     // Length first; the catch is only in the save method.
                     int v_documento = Convert.ToInt32(documento);
-                    parametros.Add(new ObjectParameter("@documento", v_documento));
+                    parametros.Add(new ObjectParameter("documento", v_documento));
                 }
                 if (empresa.Length > 0)
                 {
                     int v_empresa = Convert.ToInt32(empresa);
-                    parametros.Add(new ObjectParameter("@empresa", v_empresa));
-                    filtro += (filtro.Length > 0 ? " And " : "") + "Empresa = @empresa";
+                    parametros.Add(new ObjectParameter("empresa", v_empresa));
+                    filtro += (filtro.Length > 0 ? " And " : "") + "it.IdEmpresa = @empresa";
                 }
             }
             using (MainEntities ctx = new MainEntities())
