@@ -38,8 +38,9 @@ namespace Lansazo.WcfService
                     // Only the first crossing row is used, and the order is whatever the query
                     // returns. When the match was on IdEncabMov1, the value returned is that row's
                     // IdEncabMov2.
-                    docOrig = cruces.ToList()[0].IdEncabMov2;
-                    // A crossing whose IdEncabMov2 is zero counts as not crossed, even though
+                    Lansazo.DataAccess.VCruces_Origen cruce = cruces.ToList()[0];
+                    docOrig = cruce.IdEncabMov2 == idEncabMov ? Convert.ToInt32(cruce.IdEncabMov1) : cruce.IdEncabMov2;
+                    // A crossing whose other header id is zero counts as not crossed, even though
                     // docOrig has already been overwritten with zero.
                     if (docOrig != 0)
                         res = true;
