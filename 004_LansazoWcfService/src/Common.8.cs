@@ -37,8 +37,8 @@ namespace Lansazo.WcfService
 				var cliente = dbContext.Clientes.FirstOrDefault( r => r.IdCliente == idCli );
 				cliente.ValidarCupo( validarCupo );
 				cliente.MarkAsModified();
-				// The result of ClientesSaveChanges is not checked; true is always returned.
-				ClientesSaveChanges( cliente );
+				// False is returned when ClientesSaveChanges reports an error.
+				resp = ClientesSaveChanges( cliente ).Cod_Resp == 0;
 			}
 			return resp;
 		}
