@@ -21,9 +21,9 @@ namespace Lansazo.WcfService
             if (!todos)
             {
 
-                if (codigo.Length > 0) { where = where + " AND CodContab = @codigo"; pars.Add(new ObjectParameter("codigo", codigo)); }
+                if (codigo.Length > 0) { where = where + " AND it.CodContab = @codigo"; pars.Add(new ObjectParameter("codigo", codigo)); }
 
-                if (descripcion.Length > 0) { where = where + " AND DescContab = @descripcion"; pars.Add(new ObjectParameter("descripcion", descripcion)); }
+                if (descripcion.Length > 0) { where = where + " AND it.NomContab = @descripcion"; pars.Add(new ObjectParameter("descripcion", descripcion)); }
 
             }
 
@@ -42,7 +42,7 @@ namespace Lansazo.WcfService
                 {
                     var queryResult1 = this.CreateNoTrackingSet<Contabilizaciones>(db);
                     queryResult1.MergeOption = MergeOption.AppendOnly;
-                    var queryResult = queryResult1.Where(where, pars.ToArray());
+                    var queryResult = queryResult1.Where(where.Substring(" AND ".Length), pars.ToArray());
                     List<Contabilizaciones> result = queryResult.OrderBy(e => e.CodContab).ToList();
                     rrhhlist = result;
                 }
@@ -67,7 +67,7 @@ namespace Lansazo.WcfService
 
                 if (IdContab.Length > 0)
                 {
-                    where = where + "AND IdContab = @idcontab";
+                    where = where + "it.IdContab = @idcontab";
                     var _Invt_UContab = Utilidad.CInt(IdContab);
                     pars.Add(new ObjectParameter("idcontab", _Invt_UContab));
                 }
