@@ -116,12 +116,12 @@ namespace Lansazo.WcfService
                     // Each clause starts with " and " and is passed as an Entity SQL predicate.
                     // Only the parameter values come from the input; the column names are fixed
                     // text.
-                    query = query + " and IdInterface = @IdInterface ";
+                    query = query + " and it.IdInterface = @IdInterface ";
                     lstObject.Add(new ObjectParameter("IdInterface", int.Parse(idinterface)));
                 }
                 if (idEspecial.Length > 0)
                 {
-                    query = query + " and IdEspecial = @IdEspecial ";
+                    query = query + " and it.IdEspecial = @IdEspecial ";
                     lstObject.Add(new ObjectParameter("IdEspecial", int.Parse(idEspecial)));
                 }
             }
@@ -134,7 +134,7 @@ namespace Lansazo.WcfService
                     // cached entity state.
                     query_.MergeOption = MergeOption.OverwriteChanges;
                     return query_
-                        .Where(query, (lstObject).ToArray())
+                        .Where(query.Substring(" and ".Length), (lstObject).ToArray())
                         .ToList();
                 }
                 else
