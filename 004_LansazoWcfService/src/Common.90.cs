@@ -20,7 +20,7 @@ namespace Lansazo.WcfService
         {
             Lansazo.DataAccess.EntidadBaseUI rs = new Lansazo.DataAccess.EntidadBaseUI();
             rs.Id = 0;
-            // Result starts false and is not set to true here.
+            // Result starts false and is set to true once the save writes a row.
             rs.Result = false;
 
             var db = new Lansazo.DataAccess.MainEntities();
@@ -35,6 +35,7 @@ namespace Lansazo.WcfService
                     if (db.SaveChanges() > 0)
                     {
                         rs.Id = medCuen.Codigo;
+                        rs.Result = true;
                     }
                 }
                 catch (Exception ex)
