@@ -33,11 +33,11 @@ namespace Lansazo.WcfService
 
             string formato = path.Replace("V" + version.ToString(), "");
 
-            string fuente = formato + "V" + version.ToString();
+            string fuente = path;
 
-            // Batch count is the integer quotient plus one, so 350 records give 3 batches of 170,
-            // 170 and 10.
-            int cant = (int)(res.Count() / 170) + 1;
+            // Batch count is the quotient rounded up (at least one), so 350 records give 3 batches
+            // of 170, 170 and 10.
+            int cant = Math.Max(1, (res.Count() + 169) / 170);
 
             int x;
             int until = 0;
