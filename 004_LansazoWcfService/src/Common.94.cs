@@ -68,14 +68,10 @@ namespace Lansazo.WcfService
             ModificacionUI_V2 resultado = new ModificacionUI_V2(0, "");
             try
             {
-                if (this.UsuarioIniciado())
-                {
-
-                    //Duplicidad
-                    resultado = PaisesValida(pais);
-                    if (resultado.Codigo != 0)
-                        return resultado;
-                }
+                //Duplicidad
+                resultado = PaisesValida(pais);
+                if (resultado.Codigo != 0)
+                    return resultado;
 
                 using (MainEntities dc = new MainEntities())
                 {
