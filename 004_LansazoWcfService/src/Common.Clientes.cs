@@ -32,36 +32,37 @@ namespace Lansazo.WcfService
                 // The value must be numeric. A non-numeric string makes Convert.ToInt32 throw
                 // FormatException before any query runs.
                 TipoRegimen = Convert.ToInt32(regimen);
-                where += "x.Regimen == @TipoRegimen";
+                where += "it.IdTipoRegimen == @TipoRegimen";
                 parameters.Add(new ObjectParameter("TipoRegimen", (object)TipoRegimen));
             }
 
             if (tipoIdentificacion.Length > 0)
             {
                 TipoRegimen = Convert.ToInt32(tipoIdentificacion);
-                where += " and x.IdTipoIdentificacion == @TipoIdentificacion";
+                where += " and it.IdTipoIdent == @TipoIdentificacion";
                 parameters.Add(new ObjectParameter("TipoIdentificacion", (object)TipoRegimen));
             }
 
             if (ciudad.Length > 0)
             {
                 int iCiu = Convert.ToInt32(ciudad);
-                where += " and x.IdCiudad == @IdCiu";
+                where += " and it.IdCiudad == @IdCiu";
                 parameters.Add(new ObjectParameter("IdCiu", (object)iCiu));
             }
 
             if (nombre.Length > 0)
             {
-                where += " and (x.Nombre1.Contains(@nombre))";
-                parameters.Add(new ObjectParameter("nombre", "%" + nombre + "%"));
+                where += " and (Contains(it.Nombre1, @nombre))";
+                parameters.Add(new ObjectParameter("nombre", nombre));
             }
 
             if (identificacion.Length > 0)
             {
-                where += " and x.Identificacion == @identificacion";
+                where += " and it.Identificacion == @identificacion";
                 parameters.Add(new ObjectParameter("identificacion", identificacion));
             }
 
+            if (where.StartsWith(" and ")) where = where.Substring(5);
             IEnumerable<Clientes> result;
             using (var db = new MainEntities())
             {
@@ -109,7 +110,7 @@ namespace Lansazo.WcfService
                 // Dirty reads are allowed on this context's connection, so the lookup is not
                 // blocked by locks held by open writes. It can return rows from transactions that
                 // have not yet committed.
-                db.Database.ExecuteSqlCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED", Array.Empty<object>());
+                using (var tx = db.Database.BeginTransaction(System.Data.IsolationLevel.ReadUncommitted))
                 // Distinct collapses identical code/label/flag/type rows. ToList materializes the
                 // rows while the context is still open.
                 return db.VClientes.AsNoTracking().Where(x => tipoClientes.Contains(x.IdTipo) && (x.EsActivo == esOcul ? x.EsActivo : true)).Select(x => new CombosUI
