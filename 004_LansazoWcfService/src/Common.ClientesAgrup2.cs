@@ -64,15 +64,15 @@ namespace Lansazo.WcfService
                     // Each condition goes through @and before it is appended, so the two filters
                     // can be combined into one expression.
                     and = this.@and(and);
-                    and = and + "IdCodigo = @IdCodigo";
+                    and = and + "it.IdAgrup2 = @IdCodigo";
                     // Filter values travel as ObjectParameters rather than being written into the
                     // condition text.
-                    parameters.Add(new ObjectParameter("IdCodigo", codigo));
+                    parameters.Add(new ObjectParameter("IdCodigo", Convert.ToInt32(codigo)));
                 }
                 if (descripcion.Length > 0)
                 {
                     and = this.@and(and);
-                    and = and + "NomCodigo = @NomCodigo";
+                    and = and + "it.NomAgrup2 = @NomCodigo";
                     parameters.Add(new ObjectParameter("NomCodigo", descripcion));
                 }
             }
