@@ -112,9 +112,9 @@ namespace Lansazo.WcfService
                 {
                     ObjectSet<Reparacion_Marcas> objset = CreateNoTrackingSet<Reparacion_Marcas>(ctx);
                     objset.MergeOption = MergeOption.AppendOnly;
-                    // The Entity SQL predicate starts with " and", so the filters are joined to a
-                    // condition the set already holds; both paths order by IdMarca.
-                    resultado = objset.Where(sql, listparams.ToArray()).OrderBy(p => p.IdMarca).ToList();
+                    // The leading " and " of the Entity SQL predicate is dropped before it is
+                    // applied; both paths order by IdMarca.
+                    resultado = objset.Where(sql.Substring(5), listparams.ToArray()).OrderBy(p => p.IdMarca).ToList();
                 }
                 return resultado;
             }
