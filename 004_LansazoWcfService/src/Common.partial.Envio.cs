@@ -61,8 +61,12 @@ namespace Lansazo.WcfService
 
                     itemToUpdateEn.CUFE = response.cufe;
                     // If the returned status has no entry in the provider's state table,
-                    // FirstOrDefault yields null and this line throws, ending the whole batch.
-                    itemToUpdateEn.EstadoFE = tCode.FirstOrDefault(x => x.Estado == response.status).IdEstadoFE;
+                    // the header keeps its current state.
+                    var estadoFE = tCode.FirstOrDefault(x => x.Estado == response.status);
+                    if (estadoFE != null)
+                    {
+                        itemToUpdateEn.EstadoFE = estadoFE.IdEstadoFE;
+                    }
                     itemToUpdateEn.IdProveedorFE = dtx.Item3;
                     itemToUpdateEn.NumFE = dtx.Item4.ToString();
                     // The response date and answered flag are set only when the new state is one
@@ -144,7 +148,11 @@ namespace Lansazo.WcfService
 
                         itemToUpdateEn.CUFE = response.cufe;
                         itemToUpdateEn.IdProveedorFE = dtx.Item3;
-                        itemToUpdateEn.EstadoFE = tCode.FirstOrDefault(x => x.Estado == response.status).IdEstadoFE;
+                        var estadoFE = tCode.FirstOrDefault(x => x.Estado == response.status);
+                        if (estadoFE != null)
+                        {
+                            itemToUpdateEn.EstadoFE = estadoFE.IdEstadoFE;
+                        }
                         itemToUpdateEn.NumFE = dtx.Item4.ToString();
                         if (tCode.Where(x => x.Final).Select(x => x.IdEstadoFE).Contains(Convert.ToInt32(itemToUpdateEn.EstadoFE)))
                         {
