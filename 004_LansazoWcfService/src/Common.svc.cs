@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
                 {
                     if (codigo.Length > 0)
                     {
-                        where += " IdUnidad = @iCodigo AND ";
+                        where += " it.IdUnidad = @iCodigo AND ";
                         // Convert.ToInt32 throws on non-numeric text or values outside Int32, and
                         // that exception escapes to the caller because this method has no catch.
                         iCodigo = Convert.ToInt32(codigo);
@@ -78,13 +78,13 @@ namespace Lansazo.WcfService
 
                 if (!String.IsNullOrEmpty(descripcion))
                 {
-                    where += " NomUnidad like '%' + @sConcepto + '%' AND";
+                    where += " it.NomUnidad like '%' + @sConcepto + '%' AND";
                     objectParameters.Add(new ObjectParameter("sConcepto", descripcion));
                 }
 
                 if (tipoUnidad.HasValue)
                 {
-                    where += " IdTipoUnidad = @iTipoUnidad AND";
+                    where += " it.IdTipoUnidad = @iTipoUnidad AND";
                     objectParameters.Add(new ObjectParameter("iTipoUnidad", tipoUnidad));
                 }
             }
@@ -102,9 +102,11 @@ namespace Lansazo.WcfService
                 {
                     ObjectSet<Inventarios_Unidades> contexto = this.CreateNoTrackingSet<Inventarios_Unidades>(context);
                     contexto.MergeOption = MergeOption.NoTracking;
-                    // The where string ends with "AND"; the call relies on
-                    // CreateNoTrackingSet/Where to handle that trailing keyword, so keep each
-                    // clause ending in "AND" and the parameter names matching the @ placeholders.
+                    // The where string ends with "AND"; that trailing keyword is removed before
+                    // the call, so keep each clause ending in "AND" and the parameter names
+                    // matching the @ placeholders.
+                    where = where.Trim();
+                    where = where.Substring(0, where.Length - 3);
                     var rst = contexto.Where(where, objectParameters.ToArray());
 
                     return rst.OrderBy(u => u.NomUnidad).ToList();
