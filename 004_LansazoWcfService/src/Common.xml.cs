@@ -82,16 +82,16 @@ namespace Lansazo.WcfService
                 }
                 TimeSpan FaltaMinimo = new TimeSpan(0, 0, 0);
                 TimeSpan SobraMaximo = new TimeSpan(0, 0, 0);
-                // This loop goes over every shift of the staff member, not just those on the
-                // requested weekday. If any shift's full Del–AlD range contains the whole slot,
+                // This loop goes over the shifts on the requested weekday only. If any shift's
+                // full Del–AlD range contains the whole slot,
                 // the method returns an empty string at once, and the task check below never runs.
-                for (int i = 0; i < lstTurnos.Count; i++)
+                for (int i = 0; i < lstCal.Count; i++)
                 {
                     if (caso == "SAME_DAY")
                     {
-                        if (fechaini >= lstTurnos[i].Del)
+                        if (fechaini >= lstCal[i].Del)
                         {
-                            if (fechafin <= lstTurnos[i].AlD)
+                            if (fechafin <= lstCal[i].AlD)
                             {
                                 encontrado = true;
                             }
@@ -101,9 +101,9 @@ namespace Lansazo.WcfService
                     {
                         if (caso == "PROT_DAY")
                         {
-                            if (fechaini >= lstTurnos[i].Del)
+                            if (fechaini >= lstCal[i].Del)
                             {
-                                if (fechafin <= lstTurnos[i].AlD)
+                                if (fechafin <= lstCal[i].AlD)
                                 {
                                     encontrado = true;
                                 }
@@ -117,8 +117,12 @@ namespace Lansazo.WcfService
                     return res;
                 }
                 // This only runs when no shift contains the slot exactly. If lstCal is empty, res
-                // stays empty. Otherwise the message is set for each shift that fails, and a shift
+                // is set to the message. Otherwise the message is set for each shift that fails, and a shift
                 // whose dates cover the slot clears it and stops the loop.
+                if (lstCal.Count == 0)
+                {
+                    res = "No puede realizar Cita, Ej.Horario no disponible";
+                }
                 for (int j = 0; j < lstCal.Count; j++)
                 {
                     NoDisponible = fechaini.Date - lstCal[j].Del.Value.Date;
