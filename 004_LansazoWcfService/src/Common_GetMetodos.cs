@@ -17,13 +17,13 @@ namespace Lansazo.WcfService
             {
                 if (idCiudad.Length > 0)
                 {
-                    where += " and C.Id = @Id";
+                    where += " and it.IdCiudad = @Id";
                     Id = int.Parse(idCiudad);
                     parameters.Add(new ObjectParameter("Id", Id));
                 }
                 if (descripcion.Length > 0)
                 {
-                    where += " and C.NomCiudad = @Nombre";
+                    where += " and it.NomCiudad = @Nombre";
                     parameters.Add(new ObjectParameter("Nombre", descripcion));
                 }
             }
@@ -44,7 +44,7 @@ namespace Lansazo.WcfService
                     ciudadesSet.MergeOption = MergeOption.OverwriteChanges;
                     // The where text starts with " and ", and both conditions must hold when both
                     // filters are given.
-                    var result = ciudadesSet.Where(where, parameters.ToArray()).OrderBy(x => x.NomCiudad).ToList();
+                    var result = ciudadesSet.Where(where.Substring(" and ".Length), parameters.ToArray()).OrderBy(x => x.NomCiudad).ToList();
                     return result;
                 }
             }
