@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
                 string connStr = doc.DocumentElement.SelectSingleNode("//connectionStrings").ChildNodes[1]
                     .Attributes.GetNamedItem("connectionString").Value;
 
-                var builder = connStr.Split(',').First(x => !string.IsNullOrEmpty(x)).Trim();
+                var builder = connStr.Split(new[] { ';', ',' }).First(x => !string.IsNullOrEmpty(x)).Trim();
                 if (builder.Length > 1)
                 {
                     builder = builder.Split(new string[] { "=" }, StringSplitOptions.None)[1];
