@@ -43,12 +43,12 @@ namespace Lansazo.WcfService
                 {
                     // Each filter starts with " and ", so the built text begins with it before
                     // reaching Where.
-                    text += " and  Codigo like @paramCodigo";
+                    text += " and  it.CodLote like @paramCodigo";
                     objectParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("paramCodigo", codigo));
                 }
                 if ((descripcion.Length > 0))
                 {
-                    text += " and Nombre like @paramNombre";
+                    text += " and it.NomLote like @paramNombre";
                     objectParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("paramNombre", descripcion));
                 }
                 if ((cliente.Length > 0))
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
                     // cliente must hold an integer; other text makes Convert.ToInt32 throw before
                     // any query runs.
                     int IdCliente = Convert.ToInt32(cliente);
-                    text += " and Cliente = @paramCliente";
+                    text += " and it.IdCliente = @paramCliente";
                     objectParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("paramCliente", IdCliente));
                 }
                 break;
@@ -70,7 +70,7 @@ namespace Lansazo.WcfService
                     // Results are detached from the context, which is disposed before the list is
                     // returned.
                     ctx.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
-                    var cup = ctx.Where(text, objectParameters.ToArray());
+                    var cup = ctx.Where(text.Substring(" and ".Length), objectParameters.ToArray());
                     Lotes = cup.OrderBy<Inventarios_Lotes, String>(det => det.NomLote).ToList<Inventarios_Lotes>();
                 }
                 else
