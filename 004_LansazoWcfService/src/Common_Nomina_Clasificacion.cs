@@ -113,9 +113,9 @@ namespace Lansazo.WcfService
 
             if (clasf.EstadoRegistro == EstadoRegistroEnum.Editado)
             {
-                // Code 104 is set when ExisteNominaClasif returns true, and the record then comes
+                // Code 104 is set when ExisteNominaClasif returns false, and the record then comes
                 // back unsaved.
-                if (this.ExisteNominaClasif(clasf.IdClasif))
+                if (!this.ExisteNominaClasif(clasf.IdClasif))
                 {
                     eliminarCrear.Success = 104;
                     eliminarCrear.MsgValidacion = "Error edición.La nomina de clasificación no existe en el sistema";
