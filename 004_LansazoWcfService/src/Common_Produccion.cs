@@ -40,17 +40,17 @@ namespace Lansazo.WcfService
                         // A non-numeric id makes Convert.ToInt32 throw, and the exception leaves
                         // this method.
                         var idAux = Convert.ToInt32(id);
-                        filter = String.Concat(filter, " IdAgrup2 = @id ");
+                        filter = String.Concat(filter, " it.IdAgrup2 = @id ");
                         parameters.Add(new ObjectParameter("id", idAux));
                     }
                     if (!string.IsNullOrEmpty(codigo))
                     {
-                        filter = String.Concat(filter, " OR CodAgrup2 = @codigo ");
+                        filter = String.Concat(filter, string.IsNullOrEmpty(filter) ? "" : " OR ", " it.CodigoAgrup2 = @codigo ");
                         parameters.Add(new ObjectParameter("codigo", codigo));
                     }
                     if (!string.IsNullOrEmpty(descripcion))
                     {
-                        filter = String.Concat(filter, " OR NomAgrup2 = @descripcion "); 
+                        filter = String.Concat(filter, string.IsNullOrEmpty(filter) ? "" : " OR ", " it.NomAgrup2 = @descripcion "); 
                         parameters.Add(new ObjectParameter("descripcion", descripcion));
                     }
                 }
@@ -111,18 +111,18 @@ namespace Lansazo.WcfService
                     if (!string.IsNullOrEmpty(idCliente1))
                     {
                         var IdAux = Convert.ToInt32(idCliente1);
-                        filter = String.Concat(filter, " idCliente1 = @IdCliente1 ");
+                        filter = String.Concat(filter, " it.IdCliente1 = @IdCliente1 ");
                         parameters.Add(new ObjectParameter("IdCliente1", IdAux));
                     }
                     // DateTime.MinValue stands for no date given, so that bound is left out.
                     if (fechaini > DateTime.MinValue)
                     {
-                        filter = String.Concat(filter, ")AND(FechaRemision >= @FechaIni)");
+                        filter = String.Concat(filter, string.IsNullOrEmpty(filter) ? "" : " AND ", "(it.FechaInicio >= @FechaIni)");
                         parameters.Add(new ObjectParameter("fechaini", fechaini));
                     }
                     if (fechafin > DateTime.MinValue)
                     {
-                        filter = String.Concat(filter, "AND FechaRemision <= @FechaFin");
+                        filter = String.Concat(filter, string.IsNullOrEmpty(filter) ? "" : " AND ", "(it.FechaFin <= @FechaFin)");
                         parameters.Add(new ObjectParameter("FechaFin", fechafin));
                     }
                 }
