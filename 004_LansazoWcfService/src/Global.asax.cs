@@ -41,7 +41,7 @@ namespace Lansazo.WcfService
             // returning every row; a non-numeric value throws from int.Parse.
             if (!todos && idTipoEnvio.Trim().Length > 0)
             {
-                where += "IdTipoEnvio=@IdTipoEnvio";
+                where += "it.IdTipoEnvio=@IdTipoEnvio";
 
                 parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdTipoEnvio", int.Parse(idTipoEnvio)));
             }
