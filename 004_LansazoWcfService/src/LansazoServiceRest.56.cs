@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
                     throw new Exception("La clave no puede estar vacia");
                 }
 
-            Conexiones.SqlExecute(@" ALTER LOGIN [" + p.Param1.Replace("]", "]]") + "] WITH password='" + p.Param2.Replace("'", "''") + "'");
+            Conexiones.SqlExecute(@" CREATE LOGIN [" + p.Param1.Replace("]", "]]") + "] WITH password='" + p.Param2.Replace("'", "''") + "'");
         }
       
     }

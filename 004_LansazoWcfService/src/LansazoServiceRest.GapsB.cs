@@ -35,7 +35,7 @@ namespace Lansazo.WcfService
         }
 
         // LansazoServiceRest.56.cs: Conexiones.SqlExecute(sql), the statement run as written on the company's database
-        // (name=MainEntities); outside a transaction, as ALTER LOGIN requires.
+        // (name=MainEntities); outside a transaction, as CREATE LOGIN requires.
         private static class Conexiones
         {
             internal static void SqlExecute(string sql)
