@@ -103,14 +103,14 @@ namespace Lansazo.Utilidades
 
         public static string EncodeTo64(string toEncode)
         {
-            byte[] toEncodeAsBytes = System.Text.ASCIIEncoding.ASCII.GetBytes(toEncode);
+            byte[] toEncodeAsBytes = System.Text.Encoding.UTF8.GetBytes(toEncode);
             return Convert.ToBase64String(toEncodeAsBytes);
         }
 
         public static string DecodeFrom64(string encodedData)
         {
             byte[] encodedDataAsBytes = Convert.FromBase64String(encodedData);
-            return System.Text.ASCIIEncoding.ASCII.GetString(encodedDataAsBytes);
+            return System.Text.Encoding.UTF8.GetString(encodedDataAsBytes);
         }
 
         public static string NewCompressGZip(FileInfo fileToCompress)
@@ -246,6 +246,9 @@ namespace Lansazo.Utilidades
                 CSharpCodeProvider c = new CSharpCodeProvider();
                 System.CodeDom.Compiler.CompilerParameters cp = new System.CodeDom.Compiler.CompilerParameters();
                 cp.ReferencedAssemblies.Add("System.Drawing.dll");
+                cp.ReferencedAssemblies.Add("System.dll");
+                cp.ReferencedAssemblies.Add("System.Windows.Forms.dll");
+                cp.ReferencedAssemblies.Add("System.Data.dll");
                 cp.GenerateExecutable = false;
                 string ss = "using System;" +
                              "using System.Drawing;" +
@@ -302,6 +305,9 @@ namespace Lansazo.Utilidades
                 CSharpCodeProvider c = new CSharpCodeProvider();
                 CompilerParameters cp = new CompilerParameters();
                 cp.ReferencedAssemblies.Add("System.Drawing.dll");
+                cp.ReferencedAssemblies.Add("System.dll");
+                cp.ReferencedAssemblies.Add("System.Windows.Forms.dll");
+                cp.ReferencedAssemblies.Add("System.Data.dll");
                 cp.GenerateExecutable = false;
 
                 string ss = "using System;" +
