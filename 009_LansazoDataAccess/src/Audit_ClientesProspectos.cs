@@ -825,10 +825,10 @@ namespace Lansazo.DataAccess
         /// </summary>
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Only records in neither the Added nor the Detached state are switched to Modified.
-            // An Added record keeps Added, and a Detached one stays Detached. Any other state,
+            // Only records in none of the Added, Detached or Deleted states are switched to Modified.
+            // An Added record keeps Added, a Detached one stays Detached, and a Deleted one stays Deleted. Any other state,
             // including one already Modified, ends up Modified after any real change.
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Detached)
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Detached && ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 // This runs for every accepted setter call, so assigning a different value and
                 // then the old one back still leaves the record Modified.
