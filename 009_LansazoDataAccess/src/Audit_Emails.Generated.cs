@@ -147,13 +147,14 @@ namespace Lansazo.DataAccess {
         private bool _isDeserializing;
 
         /// <summary>
-        /// Any real property change marks the entity Modified unless it is Added or already
+        /// Any real property change marks the entity Modified unless it is Added, Deleted or already
         /// Modified. Added stays Added so that a new row is still inserted rather than updated.
         /// </summary>
         protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null) {
             // Reading ChangeTracker creates a tracker if none exists, so this never meets a null
             // tracker.
             if (((this.ChangeTracker.State != EntityStateLocal.Added) 
+                        && (this.ChangeTracker.State != EntityStateLocal.Deleted)
                         && (this.ChangeTracker.State != EntityStateLocal.Modified))) {
                 this.ChangeTracker.State = EntityStateLocal.Modified;
             }
