@@ -248,12 +248,12 @@ namespace Lansazo.DataAccess.Balances {
         }
         public int GetRecordCount()
         {
-            return saldoscc.Count();
+            return saldoscc == null ? 0 : saldoscc.Count();
         }
 
         public double GetTotalValue()
         {
-            return saldoscc.Sum(x => x.sal);
+            return saldoscc == null ? 0 : saldoscc.Sum(x => x.sal);
         }
     }
 }
