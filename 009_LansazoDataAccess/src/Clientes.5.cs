@@ -52,7 +52,7 @@ namespace Lansazo.DataAccess
                         // when editing either path.
                         this.secondaryRipsHeaders.CollectionChanged += this.OnRipsEncabezadosQuaternaryChanged;
                     }
-                    this.OnNavigationPropertyChanged("Rips_Encabezados");
+                    this.OnNavigationPropertyChanged("Rips_Encabezados3");
                 }
             }
         }
