@@ -91,7 +91,7 @@ namespace Lansazo.DataAccess
                     this.codTipoSecondary = value;
                     // The event name passed here is what subscribers receive as PropertyName for
                     // this property.
-                    this.OnPropertyChanged("CodTipo_1007");
+                    this.OnPropertyChanged("CodTipoSecondary");
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace Lansazo.DataAccess
                 if ((this.codTipoTertiary != value))
                 {
                     this.codTipoTertiary = value;
-                    this.OnPropertyChanged("CodTipo_052");
+                    this.OnPropertyChanged("CodTipoTertiary");
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace Lansazo.DataAccess
                 if ((this.codTipoQuaternary != value))
                 {
                     this.codTipoQuaternary = value;
-                    this.OnPropertyChanged("CodTipo_023");
+                    this.OnPropertyChanged("CodTipoQuaternary");
                 }
             }
         }

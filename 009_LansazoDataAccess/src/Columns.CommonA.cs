@@ -9,8 +9,7 @@ namespace Lansazo.DataAccess
 
     /// <summary>
     /// Common.16.cs reads the bank codes of a product type under their column names; the generated
-    /// part holds them as CodTipoSecondary/Tertiary/Quaternary (whose setters already raise
-    /// CodTipo_1007, CodTipo_052, CodTipo_023).
+    /// part holds them as CodTipoSecondary/Tertiary/Quaternary.
     /// </summary>
     public partial class Clientes_Bancos_Tipos_Productos
     {
