@@ -125,10 +125,10 @@ namespace Lansazo.DataAccess
                 if ((this._Special01 != value))
                 {
                     this._Special01 = value;
-                    // The name raised here is the text passed explicitly, not the property name,
-                    // and it is what PropertyChanged subscribers receive for Special01. The other
+                    // The name raised here is the property name, passed explicitly, and it is
+                    // what PropertyChanged subscribers receive for Special01. The other
                     // Special setters follow the same pattern with their own numbers.
-                    this.OnPropertyChanged("Especial_01");
+                    this.OnPropertyChanged("Special01");
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special02 != value))
                 {
                     this._Special02 = value;
-                    this.OnPropertyChanged("Especial_02");
+                    this.OnPropertyChanged("Special02");
                 }
             }
         }
@@ -162,7 +162,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special03 != value))
                 {
                     this._Special03 = value;
-                    this.OnPropertyChanged("Especial_03");
+                    this.OnPropertyChanged("Special03");
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special04 != value))
                 {
                     this._Special04 = value;
-                    this.OnPropertyChanged("Especial_04");
+                    this.OnPropertyChanged("Special04");
                 }
             }
         }
@@ -196,7 +196,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special05 != value))
                 {
                     this._Special05 = value;
-                    this.OnPropertyChanged("Especial_05");
+                    this.OnPropertyChanged("Special05");
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special06 != value))
                 {
                     this._Special06 = value;
-                    this.OnPropertyChanged("Especial_06");
+                    this.OnPropertyChanged("Special06");
                 }
             }
         }
@@ -230,7 +230,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special07 != value))
                 {
                     this._Special07 = value;
-                    this.OnPropertyChanged("Especial_07");
+                    this.OnPropertyChanged("Special07");
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special08 != value))
                 {
                     this._Special08 = value;
-                    this.OnPropertyChanged("Especial_08");
+                    this.OnPropertyChanged("Special08");
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special09 != value))
                 {
                     this._Special09 = value;
-                    this.OnPropertyChanged("Especial_09");
+                    this.OnPropertyChanged("Special09");
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special10 != value))
                 {
                     this._Special10 = value;
-                    this.OnPropertyChanged("Especial_10");
+                    this.OnPropertyChanged("Special10");
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special11 != value))
                 {
                     this._Special11 = value;
-                    this.OnPropertyChanged("Especial_11");
+                    this.OnPropertyChanged("Special11");
                 }
             }
         }
@@ -315,7 +315,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special12 != value))
                 {
                     this._Special12 = value;
-                    this.OnPropertyChanged("Especial_12");
+                    this.OnPropertyChanged("Special12");
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special13 != value))
                 {
                     this._Special13 = value;
-                    this.OnPropertyChanged("Especial_13");
+                    this.OnPropertyChanged("Special13");
                 }
             }
         }
@@ -349,7 +349,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special14 != value))
                 {
                     this._Special14 = value;
-                    this.OnPropertyChanged("Especial_14");
+                    this.OnPropertyChanged("Special14");
                 }
             }
         }
@@ -366,7 +366,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special15 != value))
                 {
                     this._Special15 = value;
-                    this.OnPropertyChanged("Especial_15");
+                    this.OnPropertyChanged("Special15");
                 }
             }
         }
@@ -383,7 +383,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special16 != value))
                 {
                     this._Special16 = value;
-                    this.OnPropertyChanged("Especial_16");
+                    this.OnPropertyChanged("Special16");
                 }
             }
         }
@@ -400,7 +400,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special17 != value))
                 {
                     this._Special17 = value;
-                    this.OnPropertyChanged("Especial_17");
+                    this.OnPropertyChanged("Special17");
                 }
             }
         }
@@ -417,7 +417,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special18 != value))
                 {
                     this._Special18 = value;
-                    this.OnPropertyChanged("Especial_18");
+                    this.OnPropertyChanged("Special18");
                 }
             }
         }
@@ -434,7 +434,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special19 != value))
                 {
                     this._Special19 = value;
-                    this.OnPropertyChanged("Especial_19");
+                    this.OnPropertyChanged("Special19");
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special20 != value))
                 {
                     this._Special20 = value;
-                    this.OnPropertyChanged("Especial_20");
+                    this.OnPropertyChanged("Special20");
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special21 != value))
                 {
                     this._Special21 = value;
-                    this.OnPropertyChanged("Especial_21");
+                    this.OnPropertyChanged("Special21");
                 }
             }
         }
@@ -485,7 +485,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special22 != value))
                 {
                     this._Special22 = value;
-                    this.OnPropertyChanged("Especial_22");
+                    this.OnPropertyChanged("Special22");
                 }
             }
         }
@@ -502,7 +502,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special23 != value))
                 {
                     this._Special23 = value;
-                    this.OnPropertyChanged("Especial_23");
+                    this.OnPropertyChanged("Special23");
                 }
             }
         }
@@ -519,7 +519,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special24 != value))
                 {
                     this._Special24 = value;
-                    this.OnPropertyChanged("Especial_24");
+                    this.OnPropertyChanged("Special24");
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special25 != value))
                 {
                     this._Special25 = value;
-                    this.OnPropertyChanged("Especial_25");
+                    this.OnPropertyChanged("Special25");
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special26 != value))
                 {
                     this._Special26 = value;
-                    this.OnPropertyChanged("Especial_26");
+                    this.OnPropertyChanged("Special26");
                 }
             }
         }
@@ -570,7 +570,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special27 != value))
                 {
                     this._Special27 = value;
-                    this.OnPropertyChanged("Especial_27");
+                    this.OnPropertyChanged("Special27");
                 }
             }
         }
@@ -587,7 +587,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special28 != value))
                 {
                     this._Special28 = value;
-                    this.OnPropertyChanged("Especial_28");
+                    this.OnPropertyChanged("Special28");
                 }
             }
         }
@@ -604,7 +604,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special29 != value))
                 {
                     this._Special29 = value;
-                    this.OnPropertyChanged("Especial_29");
+                    this.OnPropertyChanged("Special29");
                 }
             }
         }
@@ -621,7 +621,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special30 != value))
                 {
                     this._Special30 = value;
-                    this.OnPropertyChanged("Especial_30");
+                    this.OnPropertyChanged("Special30");
                 }
             }
         }
@@ -638,7 +638,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special31 != value))
                 {
                     this._Special31 = value;
-                    this.OnPropertyChanged("Especial_31");
+                    this.OnPropertyChanged("Special31");
                 }
             }
         }
@@ -655,7 +655,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special32 != value))
                 {
                     this._Special32 = value;
-                    this.OnPropertyChanged("Especial_32");
+                    this.OnPropertyChanged("Special32");
                 }
             }
         }
@@ -672,7 +672,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special33 != value))
                 {
                     this._Special33 = value;
-                    this.OnPropertyChanged("Especial_33");
+                    this.OnPropertyChanged("Special33");
                 }
             }
         }
@@ -689,7 +689,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special34 != value))
                 {
                     this._Special34 = value;
-                    this.OnPropertyChanged("Especial_34");
+                    this.OnPropertyChanged("Special34");
                 }
             }
         }
@@ -706,7 +706,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special35 != value))
                 {
                     this._Special35 = value;
-                    this.OnPropertyChanged("Especial_35");
+                    this.OnPropertyChanged("Special35");
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special36 != value))
                 {
                     this._Special36 = value;
-                    this.OnPropertyChanged("Especial_36");
+                    this.OnPropertyChanged("Special36");
                 }
             }
         }
@@ -740,7 +740,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special37 != value))
                 {
                     this._Special37 = value;
-                    this.OnPropertyChanged("Especial_37");
+                    this.OnPropertyChanged("Special37");
                 }
             }
         }
@@ -757,7 +757,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special38 != value))
                 {
                     this._Special38 = value;
-                    this.OnPropertyChanged("Especial_38");
+                    this.OnPropertyChanged("Special38");
                 }
             }
         }
@@ -774,7 +774,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special39 != value))
                 {
                     this._Special39 = value;
-                    this.OnPropertyChanged("Especial_39");
+                    this.OnPropertyChanged("Special39");
                 }
             }
         }
@@ -791,7 +791,7 @@ namespace Lansazo.DataAccess
                 if ((this._Special40 != value))
                 {
                     this._Special40 = value;
-                    this.OnPropertyChanged("Especial_40");
+                    this.OnPropertyChanged("Special40");
                 }
             }
         }
