@@ -150,7 +150,7 @@ namespace Lansazo.DataAccess
                 {
                     // Only clear the back-reference if it still points here; an item already moved
                     // to another record keeps its new parent.
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
@@ -180,7 +180,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica_Contactos item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
@@ -210,7 +210,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica_Odontologia_Periodontograma item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
@@ -240,7 +240,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica_Odontologia item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
@@ -270,7 +270,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica_Odontologia_DienteDet item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
@@ -300,7 +300,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Clientes_Historia_Clinica_Evolucion item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
@@ -330,7 +330,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados item in e.OldItems)
                 {
-                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this))
+                    if (ReferenceEquals(item.Clientes_Historia_Clinica, this) && (e.NewItems == null || !e.NewItems.Contains(item)))
                     {
                         item.Clientes_Historia_Clinica = null;
                     }
