@@ -58,7 +58,7 @@ namespace Lansazo.DataAccess
                 if (_especial_01 != value)
                 {
                     _especial_01 = value;
-                    OnPropertyChanged("Especial_01");
+                    OnPropertyChanged("SpecialField01");
                 }
             }
         }
@@ -73,7 +73,7 @@ namespace Lansazo.DataAccess
                 if (_especial_02 != value)
                 {
                     _especial_02 = value;
-                    OnPropertyChanged("Especial_02");
+                    OnPropertyChanged("SpecialField02");
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace Lansazo.DataAccess
                 if (_especial_03 != value)
                 {
                     _especial_03 = value;
-                    OnPropertyChanged("Especial_03");
+                    OnPropertyChanged("SpecialField03");
                 }
             }
         }
@@ -103,7 +103,7 @@ namespace Lansazo.DataAccess
                 if (_especial_04 != value)
                 {
                     _especial_04 = value;
-                    OnPropertyChanged("Especial_04");
+                    OnPropertyChanged("SpecialField04");
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace Lansazo.DataAccess
                 if (_especial_05 != value)
                 {
                     _especial_05 = value;
-                    OnPropertyChanged("Especial_05");
+                    OnPropertyChanged("SpecialField05");
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace Lansazo.DataAccess
                 if (_especial_06 != value)
                 {
                     _especial_06 = value;
-                    OnPropertyChanged("Especial_06");
+                    OnPropertyChanged("SpecialField06");
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace Lansazo.DataAccess
                 if (_especial_07 != value)
                 {
                     _especial_07 = value;
-                    OnPropertyChanged("Especial_07");
+                    OnPropertyChanged("SpecialField07");
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace Lansazo.DataAccess
                 if (_especial_08 != value)
                 {
                     _especial_08 = value;
-                    OnPropertyChanged("Especial_08");
+                    OnPropertyChanged("SpecialField08");
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace Lansazo.DataAccess
                 if (_especial_09 != value)
                 {
                     _especial_09 = value;
-                    OnPropertyChanged("Especial_09");
+                    OnPropertyChanged("SpecialField09");
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace Lansazo.DataAccess
                 if (_especial_10 != value)
                 {
                     _especial_10 = value;
-                    OnPropertyChanged("Especial_10");
+                    OnPropertyChanged("SpecialField10");
                 }
             }
         }
@@ -208,7 +208,7 @@ namespace Lansazo.DataAccess
                 if (_especial_11 != value)
                 {
                     _especial_11 = value;
-                    OnPropertyChanged("Especial_11");
+                    OnPropertyChanged("SpecialField11");
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace Lansazo.DataAccess
                 if (_especial_12 != value)
                 {
                     _especial_12 = value;
-                    OnPropertyChanged("Especial_12");
+                    OnPropertyChanged("SpecialField12");
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace Lansazo.DataAccess
                 if (_especial_13 != value)
                 {
                     _especial_13 = value;
-                    OnPropertyChanged("Especial_13");
+                    OnPropertyChanged("SpecialField13");
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace Lansazo.DataAccess
                 if (_especial_14 != value)
                 {
                     _especial_14 = value;
-                    OnPropertyChanged("Especial_14");
+                    OnPropertyChanged("SpecialField14");
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace Lansazo.DataAccess
                 if (_especial_15 != value)
                 {
                     _especial_15 = value;
-                    OnPropertyChanged("Especial_15");
+                    OnPropertyChanged("SpecialField15");
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace Lansazo.DataAccess
                 if (_especial_16 != value)
                 {
                     _especial_16 = value;
-                    OnPropertyChanged("Especial_16");
+                    OnPropertyChanged("SpecialField16");
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace Lansazo.DataAccess
                 if (_especial_17 != value)
                 {
                     _especial_17 = value;
-                    OnPropertyChanged("Especial_17");
+                    OnPropertyChanged("SpecialField17");
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace Lansazo.DataAccess
                 if (_especial_18 != value)
                 {
                     _especial_18 = value;
-                    OnPropertyChanged("Especial_18");
+                    OnPropertyChanged("SpecialField18");
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace Lansazo.DataAccess
                 if (_especial_19 != value)
                 {
                     _especial_19 = value;
-                    OnPropertyChanged("Especial_19");
+                    OnPropertyChanged("SpecialField19");
                 }
             }
         }
@@ -343,7 +343,7 @@ namespace Lansazo.DataAccess
                 if (_especial_20 != value)
                 {
                     _especial_20 = value;
-                    OnPropertyChanged("Especial_20");
+                    OnPropertyChanged("SpecialField20");
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace Lansazo.DataAccess
                 if (_especial_21 != value)
                 {
                     _especial_21 = value;
-                    OnPropertyChanged("Especial_21");
+                    OnPropertyChanged("SpecialField21");
                 }
             }
         }
@@ -373,7 +373,7 @@ namespace Lansazo.DataAccess
                 if (_especial_22 != value)
                 {
                     _especial_22 = value;
-                    OnPropertyChanged("Especial_22");
+                    OnPropertyChanged("SpecialField22");
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace Lansazo.DataAccess
                 if (_especial_23 != value)
                 {
                     _especial_23 = value;
-                    OnPropertyChanged("Especial_23");
+                    OnPropertyChanged("SpecialField23");
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace Lansazo.DataAccess
                 if (_especial_24 != value)
                 {
                     _especial_24 = value;
-                    OnPropertyChanged("Especial_24");
+                    OnPropertyChanged("SpecialField24");
                 }
             }
         }
@@ -418,7 +418,7 @@ namespace Lansazo.DataAccess
                 if (_especial_25 != value)
                 {
                     _especial_25 = value;
-                    OnPropertyChanged("Especial_25");
+                    OnPropertyChanged("SpecialField25");
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace Lansazo.DataAccess
                 if (_especial_26 != value)
                 {
                     _especial_26 = value;
-                    OnPropertyChanged("Especial_26");
+                    OnPropertyChanged("SpecialField26");
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace Lansazo.DataAccess
                 if (_especial_27 != value)
                 {
                     _especial_27 = value;
-                    OnPropertyChanged("Especial_27");
+                    OnPropertyChanged("SpecialField27");
                 }
             }
         }
@@ -463,7 +463,7 @@ namespace Lansazo.DataAccess
                 if (_especial_28 != value)
                 {
                     _especial_28 = value;
-                    OnPropertyChanged("Especial_28");
+                    OnPropertyChanged("SpecialField28");
                 }
             }
         }
@@ -478,7 +478,7 @@ namespace Lansazo.DataAccess
                 if (_especial_29 != value)
                 {
                     _especial_29 = value;
-                    OnPropertyChanged("Especial_29");
+                    OnPropertyChanged("SpecialField29");
                 }
             }
         }
@@ -493,7 +493,7 @@ namespace Lansazo.DataAccess
                 if (_especial_30 != value)
                 {
                     _especial_30 = value;
-                    OnPropertyChanged("Especial_30");
+                    OnPropertyChanged("SpecialField30");
                 }
             }
         }
@@ -508,7 +508,7 @@ namespace Lansazo.DataAccess
                 if (_especial_31 != value)
                 {
                     _especial_31 = value;
-                    OnPropertyChanged("Especial_31");
+                    OnPropertyChanged("SpecialField31");
                 }
             }
         }
@@ -523,7 +523,7 @@ namespace Lansazo.DataAccess
                 if (_especial_32 != value)
                 {
                     _especial_32 = value;
-                    OnPropertyChanged("Especial_32");
+                    OnPropertyChanged("SpecialField32");
                 }
             }
         }
@@ -538,7 +538,7 @@ namespace Lansazo.DataAccess
                 if (_especial_33 != value)
                 {
                     _especial_33 = value;
-                    OnPropertyChanged("Especial_33");
+                    OnPropertyChanged("SpecialField33");
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace Lansazo.DataAccess
                 if (_especial_34 != value)
                 {
                     _especial_34 = value;
-                    OnPropertyChanged("Especial_34");
+                    OnPropertyChanged("SpecialField34");
                 }
             }
         }
@@ -568,7 +568,7 @@ namespace Lansazo.DataAccess
                 if (_especial_35 != value)
                 {
                     _especial_35 = value;
-                    OnPropertyChanged("Especial_35");
+                    OnPropertyChanged("SpecialField35");
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace Lansazo.DataAccess
                 if (_especial_36 != value)
                 {
                     _especial_36 = value;
-                    OnPropertyChanged("Especial_36");
+                    OnPropertyChanged("SpecialField36");
                 }
             }
         }
@@ -598,7 +598,7 @@ namespace Lansazo.DataAccess
                 if (_especial_37 != value)
                 {
                     _especial_37 = value;
-                    OnPropertyChanged("Especial_37");
+                    OnPropertyChanged("SpecialField37");
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace Lansazo.DataAccess
                 if (_especial_38 != value)
                 {
                     _especial_38 = value;
-                    OnPropertyChanged("Especial_38");
+                    OnPropertyChanged("SpecialField38");
                 }
             }
         }
@@ -628,7 +628,7 @@ namespace Lansazo.DataAccess
                 if (_especial_39 != value)
                 {
                     _especial_39 = value;
-                    OnPropertyChanged("Especial_39");
+                    OnPropertyChanged("SpecialField39");
                 }
             }
         }
@@ -643,7 +643,7 @@ namespace Lansazo.DataAccess
                 if (_especial_40 != value)
                 {
                     _especial_40 = value;
-                    OnPropertyChanged("Especial_40");
+                    OnPropertyChanged("SpecialField40");
                 }
             }
         }
