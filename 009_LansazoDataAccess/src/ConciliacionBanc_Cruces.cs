@@ -55,7 +55,7 @@ namespace Lansazo.DataAccess
                         }
                     }
                     this._statementMovementId = value;
-                    this.OnPropertyChanged("IdMovExt");
+                    this.OnPropertyChanged("StatementMovementId");
                 }
             }
         }
