@@ -472,12 +472,12 @@ namespace Lansazo.DataAccess
 		/// </summary>
 		protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
 		{
-			// Any property change marks the tracker Modified, except when the state is Detached or
-			// Deleted: a detached row does not start being tracked, and a deleted row is not
-			// brought back as a modification. OnPropertyChanged also runs during deserialization,
+			// Any property change marks the tracker Modified, except when the state is Detached,
+			// Added or Deleted: a detached row does not start being tracked, an added row stays an
+			// insert, and a deleted row is not brought back as a modification. OnPropertyChanged also runs during deserialization,
 			// so setting members on the wire leaves the state Modified until OnDeserializedMethod
 			// resets it.
-			if (this.ChangeTracker.State != EntityStateLocal.Detached && this.ChangeTracker.State != EntityStateLocal.Deleted)
+			if (this.ChangeTracker.State != EntityStateLocal.Detached && this.ChangeTracker.State != EntityStateLocal.Added && this.ChangeTracker.State != EntityStateLocal.Deleted)
 			{
 				this.ChangeTracker.State = EntityStateLocal.Modified;    
 			}
