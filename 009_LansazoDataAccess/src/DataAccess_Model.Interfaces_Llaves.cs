@@ -255,10 +255,10 @@ namespace Lansazo.DataAccess
             IsDeserializing = false;
             ChangeTracker.ChangeTrackingEnabled = true;
 
-            // During loading the fixup was skipped; running it once now with the current value as
-            // the previous one re-adds this key to the interface's list and copies its Id into
+            // During loading the fixup was skipped; running it once now with no previous value
+            // adds this key to the interface's list if missing and copies its Id into
             // IdInterface.
-            FixupPermisos_Interfaces(Permisos_Interfaces);
+            FixupPermisos_Interfaces(null);
         }
 
         #endregion
