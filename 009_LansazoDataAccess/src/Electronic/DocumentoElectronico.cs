@@ -243,15 +243,16 @@ namespace Lansazo.DataAccess.Electronic
 
 
     /// <summary>
-    /// Novelty carries [DataContract] but neither property has [DataMember], so
-    /// DataContractSerializer and DataContractJsonSerializer skip both: "novelty" and NoveltyUuid
-    /// never reach the output, whatever values are set.
+    /// Both properties carry [DataMember] without a Name, so they serialize under their property
+    /// names: "novelty" and "NoveltyUuid".
     /// </summary>
     [DataContract]
     public class Novelty
 
     {
+        [DataMember]
         public bool novelty { get; set; }
+        [DataMember]
         public string NoveltyUuid { get; set; }
     }
 
