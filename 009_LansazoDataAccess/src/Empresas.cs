@@ -1833,8 +1833,9 @@ namespace Lansazo.DataAccess
 
         /// <summary>
         /// Every property setter calls this with its own name through CallerMemberName. A record
-        /// that is Added stays Added, so a new company is still inserted rather than updated. Any
-        /// other state other than Modified becomes Modified on the first real change. It runs
+        /// that is Added stays Added, so a new company is still inserted rather than updated, and a
+        /// record that is Deleted stays Deleted. Any other state other than Modified becomes
+        /// Modified on the first real change. It runs
         /// during deserialization too, because the setters call it without checking
         /// IsDeserializing.
         /// </summary>
@@ -1842,7 +1843,7 @@ namespace Lansazo.DataAccess
         {
             // Added is excluded on purpose: turning a pending insert into Modified would make the
             // record be treated as already stored.
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 ChangeTracker.State = EntityStateLocal.Modified;
             }
