@@ -100,7 +100,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_01 != value))
                 {
                     this._especial_01 = value;
-                    this.OnPropertyChanged("Especial_01");
+                    this.OnPropertyChanged("SpecialText01");
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_02 != value))
                 {
                     this._especial_02 = value;
-                    this.OnPropertyChanged("Especial_02");
+                    this.OnPropertyChanged("SpecialText02");
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_03 != value))
                 {
                     this._especial_03 = value;
-                    this.OnPropertyChanged("Especial_03");
+                    this.OnPropertyChanged("SpecialText03");
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_04 != value))
                 {
                     this._especial_04 = value;
-                    this.OnPropertyChanged("Especial_04");
+                    this.OnPropertyChanged("SpecialText04");
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_05 != value))
                 {
                     this._especial_05 = value;
-                    this.OnPropertyChanged("Especial_05");
+                    this.OnPropertyChanged("SpecialText05");
                 }
             }
         }
@@ -185,7 +185,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_06 != value))
                 {
                     this._especial_06 = value;
-                    this.OnPropertyChanged("Especial_06");
+                    this.OnPropertyChanged("SpecialText06");
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_07 != value))
                 {
                     this._especial_07 = value;
-                    this.OnPropertyChanged("Especial_07");
+                    this.OnPropertyChanged("SpecialText07");
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_08 != value))
                 {
                     this._especial_08 = value;
-                    this.OnPropertyChanged("Especial_08");
+                    this.OnPropertyChanged("SpecialText08");
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_09 != value))
                 {
                     this._especial_09 = value;
-                    this.OnPropertyChanged("Especial_09");
+                    this.OnPropertyChanged("SpecialText09");
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_10 != value))
                 {
                     this._especial_10 = value;
-                    this.OnPropertyChanged("Especial_10");
+                    this.OnPropertyChanged("SpecialText10");
                 }
             }
         }
@@ -270,7 +270,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_11 != value))
                 {
                     this._especial_11 = value;
-                    this.OnPropertyChanged("Especial_11");
+                    this.OnPropertyChanged("SpecialText11");
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_12 != value))
                 {
                     this._especial_12 = value;
-                    this.OnPropertyChanged("Especial_12");
+                    this.OnPropertyChanged("SpecialText12");
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_13 != value))
                 {
                     this._especial_13 = value;
-                    this.OnPropertyChanged("Especial_13");
+                    this.OnPropertyChanged("SpecialText13");
                 }
             }
         }
@@ -321,7 +321,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_14 != value))
                 {
                     this._especial_14 = value;
-                    this.OnPropertyChanged("Especial_14");
+                    this.OnPropertyChanged("SpecialText14");
                 }
             }
         }
@@ -338,7 +338,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_15 != value))
                 {
                     this._especial_15 = value;
-                    this.OnPropertyChanged("Especial_15");
+                    this.OnPropertyChanged("SpecialText15");
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_16 != value))
                 {
                     this._especial_16 = value;
-                    this.OnPropertyChanged("Especial_16");
+                    this.OnPropertyChanged("SpecialText16");
                 }
             }
         }
@@ -372,7 +372,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_17 != value))
                 {
                     this._especial_17 = value;
-                    this.OnPropertyChanged("Especial_17");
+                    this.OnPropertyChanged("SpecialText17");
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_18 != value))
                 {
                     this._especial_18 = value;
-                    this.OnPropertyChanged("Especial_18");
+                    this.OnPropertyChanged("SpecialText18");
                 }
             }
         }
@@ -406,7 +406,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_19 != value))
                 {
                     this._especial_19 = value;
-                    this.OnPropertyChanged("Especial_19");
+                    this.OnPropertyChanged("SpecialText19");
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace Lansazo.DataAccess
                 if ((this._especial_20 != value))
                 {
                     this._especial_20 = value;
-                    this.OnPropertyChanged("Especial_20");
+                    this.OnPropertyChanged("SpecialText20");
                 }
             }
         }
