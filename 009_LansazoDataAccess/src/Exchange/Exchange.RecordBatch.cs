@@ -38,13 +38,13 @@ return this.rentraField;
 }
 	public int GetRecordCount()
 	{
-		return	(rentra).Count();
+		return	(rentra)?.Count() ?? 0;
 	}
 
 	public double GetTotalValue()
 	{
 		var x = rentra;
-		return	x.Sum(r => r.BaseImponible );
+		return	x?.Sum(r => r.BaseImponible ) ?? 0;
 	}
 }
 }
