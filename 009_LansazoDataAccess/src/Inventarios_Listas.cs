@@ -320,12 +320,13 @@ namespace Lansazo.DataAccess
         #region ChangeTracking
         
         /// <summary>
-        /// Any property change on an entity that is not already Added or Modified marks it
+        /// Any property change on an entity that is not already Added, Modified or Deleted marks it
         /// Modified. An Added entity stays Added, so it is still inserted rather than updated.
         /// </summary>
         protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
         {
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified
+                && ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 ChangeTracker.State = EntityStateLocal.Modified;
             }
