@@ -192,9 +192,9 @@ public partial class Inventarios_Precios_Personalizados : IObjectWithEstate, INo
 
     protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
     {
-        // Added stays Added. Every other state becomes Modified on any property change, including
-        // changes made by the link fixups.
-        if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+        // Added and Deleted stay as they are. Every other state becomes Modified on any property
+        // change, including changes made by the link fixups.
+        if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted)
         {
             ChangeTracker.State = EntityStateLocal.Modified;
         }
