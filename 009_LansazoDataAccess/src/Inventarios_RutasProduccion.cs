@@ -317,9 +317,9 @@ namespace Lansazo.DataAccess
 		/// <param name="propertyName">nombre de la variable que cambio</param>
 		protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
 		{
-			// Any notified change marks the entity as Modified unless it is already Added or
-			// Modified. A new entity therefore stays Added after its fields are filled.
-			if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+			// Any notified change marks the entity as Modified unless it is already Added,
+			// Modified or Deleted. A new entity therefore stays Added after its fields are filled.
+			if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted)
 			{
 				ChangeTracker.State = EntityStateLocal.Modified;
 			}
