@@ -90,7 +90,6 @@ namespace Lansazo.WcfService
             // Only the name changes; the empty temp file created by GetTempFileName under the old
             // name is not removed.
             fileOut = Path.ChangeExtension(fileOut, ".gz");
-            bool failed = false;
 
             try
             {
@@ -104,7 +103,8 @@ namespace Lansazo.WcfService
             }
             catch (Exception)
             {
-                failed = true;
+                // Any failure while compressing goes to the caller, with nothing sent.
+                throw;
             }
             finally
             {
@@ -116,13 +116,6 @@ namespace Lansazo.WcfService
                 {
                     outStream.Close();
                 }
-            }
-
-            // Any failure while compressing ends the upload silently, with nothing sent and no
-            // exception to the caller.
-            if (failed)
-            {
-                return;
             }
 
             FileInfo fileInfoGZ = new FileInfo(fileOut);
@@ -208,12 +201,19 @@ namespace Lansazo.WcfService
                 if (fileName.ToLowerInvariant().Contains(".zip"))
                 {
                     string xmlPath = filePath.Replace(".zip", ".xml");
+                    string zipPath = outputStream.Name;
+                    if (xmlPath == filePath)
+                    {
+                        zipPath = filePath + ".gz";
+                        File.Delete(zipPath);
+                        File.Move(filePath, zipPath);
+                    }
                     FileStream source = null;
                     FileStream target = null;
 
                     try
                     {
-                        source = File.OpenRead(outputStream.Name);
+                        source = File.OpenRead(zipPath);
                         target = File.Create(xmlPath);
 
                         GZipStream decompress = new GZipStream(source, CompressionMode.Decompress);
@@ -222,6 +222,7 @@ namespace Lansazo.WcfService
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     finally
                     {
@@ -233,11 +234,10 @@ namespace Lansazo.WcfService
                         {
                             target.Close();
                         }
-                        // Runs even when unpacking failed, and errors while unpacking are
-                        // swallowed above, so a bad archive leaves neither the compressed nor a
-                        // complete unpacked file.
-                        File.Delete(filePath);  //Delete compress file. 
                     }
+                    // Reached only when unpacking succeeded; on error the compressed file is kept
+                    // and the exception goes to the caller.
+                    File.Delete(zipPath);  //Delete compress file. 
                 }
             }
             catch
