@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
         /// it as a single POST endpoint whose body carries the first six parameters, while callback
         /// and asyncStatus are supplied by the runtime and never appear in the request.
         /// </summary>
-        [OperationContract]
+        [OperationContract(AsyncPattern = true)]
         [WebInvoke(Method = "POST",
             UriTemplate = "BeginExistenciasPorInventariosFind_Async",
             ResponseFormat = WebMessageFormat.Json,
