@@ -122,9 +122,9 @@ namespace Lansazo.DataAccess
     
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Added stays Added; any other state becomes Modified on any change, including changes
-            // made by fixup.
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+            // Added stays Added and Deleted stays Deleted; any other state becomes Modified on any
+            // change, including changes made by fixup.
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 ChangeTracker.State = EntityStateLocal.Modified;
             }    
