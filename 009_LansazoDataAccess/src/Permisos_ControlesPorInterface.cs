@@ -124,11 +124,11 @@ namespace Lansazo.DataAccess {
         #endregion
         #region ChangeTracking
         /// <summary>
-        /// Any change moves the entity to Modified unless it is already Added, so a new row stays
-        /// an insert instead of becoming an update.
+        /// Any change moves the entity to Modified unless it is already Added or Deleted, so a new
+        /// row stays an insert and a deleted row stays a delete instead of becoming an update.
         /// </summary>
         protected void OnPropertyChanged([CallerMemberName] String propertyName = null) {
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified) {
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted) {
                 ChangeTracker.State = EntityStateLocal.Modified;
             }
 
