@@ -171,16 +171,16 @@ namespace Lansazo.DataAccess
         [OnDeserializing]
         public void OnDeserializingMethod(StreamingContext context)
         {
-            IsDeserializing = false;
+            IsDeserializing = true;
         }
     
         [OnDeserialized]
         public void OnDeserializedMethod(StreamingContext context)
         {
             // для информации: http://msdn.microsoft.com/en-us/library/ms733734.aspx
-            IsDeserializing = true;
-            // Change tracking is switched off on every freshly deserialized instance.
-            ChangeTracker.ChangeTrackingEnabled = false;
+            IsDeserializing = false;
+            // Change tracking is switched on for every freshly deserialized instance.
+            ChangeTracker.ChangeTrackingEnabled = true;
         }
         #endregion
         #endregion
