@@ -35,12 +35,12 @@ namespace Lansazo.DataAccess.PurchasesV8 {
         }
         public int GetRecordCount()
         {
-            return impventas.Count();
+            return impventas?.Count() ?? 0;
         }
 
         public double GetTotalValue()
         {
-            return impventas.Sum(x => x.vimp);
+            return impventas?.Sum(x => x.vimp) ?? 0;
         }
     }
 
