@@ -188,12 +188,12 @@ namespace Lansazo.DataAccess.SalesTaxV8 {
         }
         public int GetRecordCount()
         {
-            return impoventas.Count();
+            return impoventas == null ? 0 : impoventas.Count();
         }
 
         public double GetTotalValue()
         {
-            return impoventas.Sum(x => x.imp);
+            return impoventas == null ? 0 : impoventas.Sum(x => x.imp);
         }
     }
 }
