@@ -155,11 +155,13 @@ namespace Lansazo.DataAccess
     
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Detached objects stay detached and Modified stays Modified; any other state becomes
-            // Modified on the first change.
+            // Detached, Added and Deleted objects keep their state and Modified stays Modified; any
+            // other state becomes Modified on the first change.
             switch (ChangeTracker.State)
             {
                 case EntityStateLocal.Detached:
+                case EntityStateLocal.Added:
+                case EntityStateLocal.Deleted:
                 case EntityStateLocal.Modified:
                     break;
                 default:
