@@ -1329,10 +1329,10 @@ namespace Lansazo.DataAccess
 				if (this._specialField01 != value)
 				{
 					_specialField01 = value;
-					// Raises the contract name Especial_01, so a handler filtering on
-					// "SpecialField01" will not match. SpecialField02 through SpecialField40
+					// Raises the property name SpecialField01, not the contract name
+					// Especial_01. SpecialField02 through SpecialField40
 					// follow the same pattern with their own number.
-					this.OnPropertyChanged("Especial_01");
+					this.OnPropertyChanged("SpecialField01");
 				}
 			}
 		}
@@ -1351,7 +1351,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField02 != value)
 				{
 					_specialField02 = value;
-					this.OnPropertyChanged("Especial_02");
+					this.OnPropertyChanged("SpecialField02");
 				}
 			}
 		}
@@ -1370,7 +1370,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField03 != value)
 				{
 					_specialField03 = value;
-					this.OnPropertyChanged("Especial_03");
+					this.OnPropertyChanged("SpecialField03");
 				}
 			}
 		}
@@ -1389,7 +1389,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField04 != value)
 				{
 					_specialField04 = value;
-					this.OnPropertyChanged("Especial_04");
+					this.OnPropertyChanged("SpecialField04");
 				}
 			}
 		}
@@ -1408,7 +1408,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField05 != value)
 				{
 					_specialField05 = value;
-					this.OnPropertyChanged("Especial_05");
+					this.OnPropertyChanged("SpecialField05");
 				}
 			}
 		}
@@ -1427,7 +1427,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField06 != value)
 				{
 					_specialField06 = value;
-					this.OnPropertyChanged("Especial_06");
+					this.OnPropertyChanged("SpecialField06");
 				}
 			}
 		}
@@ -1446,7 +1446,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField07 != value)
 				{
 					_specialField07 = value;
-					this.OnPropertyChanged("Especial_07");
+					this.OnPropertyChanged("SpecialField07");
 				}
 			}
 		}
@@ -1465,7 +1465,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField08 != value)
 				{
 					_specialField08 = value;
-					this.OnPropertyChanged("Especial_08");
+					this.OnPropertyChanged("SpecialField08");
 				}
 			}
 		}
@@ -1484,7 +1484,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField09 != value)
 				{
 					_specialField09 = value;
-					this.OnPropertyChanged("Especial_09");
+					this.OnPropertyChanged("SpecialField09");
 				}
 			}
 		}
@@ -1503,7 +1503,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField10 != value)
 				{
 					_specialField10 = value;
-					this.OnPropertyChanged("Especial_10");
+					this.OnPropertyChanged("SpecialField10");
 				}
 			}
 		}
@@ -1522,7 +1522,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField11 != value)
 				{
 					_specialField11 = value;
-					this.OnPropertyChanged("Especial_11");
+					this.OnPropertyChanged("SpecialField11");
 				}
 			}
 		}
@@ -1541,7 +1541,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField12 != value)
 				{
 					_specialField12 = value;
-					this.OnPropertyChanged("Especial_12");
+					this.OnPropertyChanged("SpecialField12");
 				}
 			}
 		}
@@ -1560,7 +1560,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField13 != value)
 				{
 					_specialField13 = value;
-					this.OnPropertyChanged("Especial_13");
+					this.OnPropertyChanged("SpecialField13");
 				}
 			}
 		}
@@ -1579,7 +1579,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField14 != value)
 				{
 					_specialField14 = value;
-					this.OnPropertyChanged("Especial_14");
+					this.OnPropertyChanged("SpecialField14");
 				}
 			}
 		}
@@ -1598,7 +1598,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField15 != value)
 				{
 					_specialField15 = value;
-					this.OnPropertyChanged("Especial_15");
+					this.OnPropertyChanged("SpecialField15");
 				}
 			}
 		}
@@ -1617,7 +1617,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField16 != value)
 				{
 					_specialField16 = value;
-					this.OnPropertyChanged("Especial_16");
+					this.OnPropertyChanged("SpecialField16");
 				}
 			}
 		}
@@ -1636,7 +1636,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField17 != value)
 				{
 					_specialField17 = value;
-					this.OnPropertyChanged("Especial_17");
+					this.OnPropertyChanged("SpecialField17");
 				}
 			}
 		}
@@ -1655,7 +1655,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField18 != value)
 				{
 					_specialField18 = value;
-					this.OnPropertyChanged("Especial_18");
+					this.OnPropertyChanged("SpecialField18");
 				}
 			}
 		}
@@ -1674,7 +1674,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField19 != value)
 				{
 					_specialField19 = value;
-					this.OnPropertyChanged("Especial_19");
+					this.OnPropertyChanged("SpecialField19");
 				}
 			}
 		}
@@ -1693,7 +1693,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField20 != value)
 				{
 					_specialField20 = value;
-					this.OnPropertyChanged("Especial_20");
+					this.OnPropertyChanged("SpecialField20");
 				}
 			}
 		}
@@ -1712,7 +1712,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField21 != value)
 				{
 					_specialField21 = value;
-					this.OnPropertyChanged("Especial_21");
+					this.OnPropertyChanged("SpecialField21");
 				}
 			}
 		}
@@ -1731,7 +1731,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField22 != value)
 				{
 					_specialField22 = value;
-					this.OnPropertyChanged("Especial_22");
+					this.OnPropertyChanged("SpecialField22");
 				}
 			}
 		}
@@ -1750,7 +1750,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField23 != value)
 				{
 					_specialField23 = value;
-					this.OnPropertyChanged("Especial_23");
+					this.OnPropertyChanged("SpecialField23");
 				}
 			}
 		}
@@ -1769,7 +1769,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField24 != value)
 				{
 					_specialField24 = value;
-					this.OnPropertyChanged("Especial_24");
+					this.OnPropertyChanged("SpecialField24");
 				}
 			}
 		}
@@ -1788,7 +1788,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField25 != value)
 				{
 					_specialField25 = value;
-					this.OnPropertyChanged("Especial_25");
+					this.OnPropertyChanged("SpecialField25");
 				}
 			}
 		}
@@ -1807,7 +1807,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField26 != value)
 				{
 					_specialField26 = value;
-					this.OnPropertyChanged("Especial_26");
+					this.OnPropertyChanged("SpecialField26");
 				}
 			}
 		}
@@ -1826,7 +1826,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField27 != value)
 				{
 					_specialField27 = value;
-					this.OnPropertyChanged("Especial_27");
+					this.OnPropertyChanged("SpecialField27");
 				}
 			}
 		}
@@ -1845,7 +1845,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField28 != value)
 				{
 					_specialField28 = value;
-					this.OnPropertyChanged("Especial_28");
+					this.OnPropertyChanged("SpecialField28");
 				}
 			}
 		}
@@ -1864,7 +1864,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField29 != value)
 				{
 					_specialField29 = value;
-					this.OnPropertyChanged("Especial_29");
+					this.OnPropertyChanged("SpecialField29");
 				}
 			}
 		}
@@ -1883,7 +1883,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField30 != value)
 				{
 					_specialField30 = value;
-					this.OnPropertyChanged("Especial_30");
+					this.OnPropertyChanged("SpecialField30");
 				}
 			}
 		}
@@ -1902,7 +1902,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField31 != value)
 				{
 					_specialField31 = value;
-					this.OnPropertyChanged("Especial_31");
+					this.OnPropertyChanged("SpecialField31");
 				}
 			}
 		}
@@ -1921,7 +1921,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField32 != value)
 				{
 					_specialField32 = value;
-					this.OnPropertyChanged("Especial_32");
+					this.OnPropertyChanged("SpecialField32");
 				}
 			}
 		}
@@ -1940,7 +1940,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField33 != value)
 				{
 					_specialField33 = value;
-					this.OnPropertyChanged("Especial_33");
+					this.OnPropertyChanged("SpecialField33");
 				}
 			}
 		}
@@ -1959,7 +1959,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField34 != value)
 				{
 					_specialField34 = value;
-					this.OnPropertyChanged("Especial_34");
+					this.OnPropertyChanged("SpecialField34");
 				}
 			}
 		}
@@ -1978,7 +1978,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField35 != value)
 				{
 					_specialField35 = value;
-					this.OnPropertyChanged("Especial_35");
+					this.OnPropertyChanged("SpecialField35");
 				}
 			}
 		}
@@ -1997,7 +1997,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField36 != value)
 				{
 					_specialField36 = value;
-					this.OnPropertyChanged("Especial_36");
+					this.OnPropertyChanged("SpecialField36");
 				}
 			}
 		}
@@ -2016,7 +2016,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField37 != value)
 				{
 					_specialField37 = value;
-					this.OnPropertyChanged("Especial_37");
+					this.OnPropertyChanged("SpecialField37");
 				}
 			}
 		}
@@ -2035,7 +2035,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField38 != value)
 				{
 					_specialField38 = value;
-					this.OnPropertyChanged("Especial_38");
+					this.OnPropertyChanged("SpecialField38");
 				}
 			}
 		}
@@ -2054,7 +2054,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField39 != value)
 				{
 					_specialField39 = value;
-					this.OnPropertyChanged("Especial_39");
+					this.OnPropertyChanged("SpecialField39");
 				}
 			}
 		}
@@ -2073,7 +2073,7 @@ namespace Lansazo.DataAccess
 				if (this._specialField40 != value)
 				{
 					_specialField40 = value;
-					this.OnPropertyChanged("Especial_40");
+					this.OnPropertyChanged("SpecialField40");
 				}
 			}
 		}
@@ -2353,7 +2353,7 @@ namespace Lansazo.DataAccess
 			if (_propertyChanged != null)
 			{
 				// The name passed in is the one raised. For the Especial_NN fields that is the
-				// contract name, not the C# property name.
+				// C# property name, not the contract name.
 				_propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
 			}
 		}
