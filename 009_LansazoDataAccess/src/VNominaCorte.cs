@@ -101,7 +101,7 @@ namespace Lansazo.DataAccess
                 if ((this.primaOfDate != value))
                 {
                     this.primaOfDate = value;
-                    this.OnPropertyChanged("prima");
+                    this.OnPropertyChanged("fechaIniPrim");
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace Lansazo.DataAccess
                 if ((this.cesanOfDate != value))
                 {
                     this.cesanOfDate = value;
-                    this.OnPropertyChanged("cesan");
+                    this.OnPropertyChanged("fechaIniCesan");
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace Lansazo.DataAccess
                 if ((this.cesanIntOfDate != value))
                 {
                     this.cesanIntOfDate = value;
-                    this.OnPropertyChanged("cesanInt");
+                    this.OnPropertyChanged("fechaIniIntCesan");
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace Lansazo.DataAccess
                 if ((this.vacacionInOfDate != value))
                 {
                     this.vacacionInOfDate = value;
-                    this.OnPropertyChanged("vacacionIn");
+                    this.OnPropertyChanged("fechaIniVaca");
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace Lansazo.DataAccess
                 if ((this.puedeCortar != value))
                 {
                     this.puedeCortar = value;
-                    this.OnPropertyChanged("puedeCortar");
+                    this.OnPropertyChanged("EsActivo");
                 }
             }
         }
