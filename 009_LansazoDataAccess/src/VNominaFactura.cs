@@ -60,7 +60,7 @@ namespace Lansazo.DataAccess
                 if ((this.flagProcess != value))
                 {
                     this.flagProcess = value;
-                    this.OnPropertyChanged("flagProcess");
+                    this.OnPropertyChanged("Selected");
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Lansazo.DataAccess
                 if ((this.porcentaje != value))
                 {
                     this.porcentaje = value;
-                    this.OnPropertyChanged("porcentaje");
+                    this.OnPropertyChanged("PorcItem");
                 }
             }
         }
