@@ -34,8 +34,8 @@ namespace Lansazo.DataAccess.z1001V10 {
                 this.pagosField = value;
             }
         }
-        public int GetRecordCount() => this.pagos.Count();
+        public int GetRecordCount() => this.pagos?.Count() ?? 0;
 
-        public double GetTotalValue() => pagos.Sum(x => (int)x.NonDomiciledAmount);
+        public double GetTotalValue() => pagos?.Sum(x => (double)x.NonDomiciledAmount) ?? 0;
     }
 }
