@@ -89,11 +89,11 @@ namespace Lansazo.DataAccess.z1011
 
         public int GetRecordCount()
         {
-            return this.Declarations.Count();
+            return this.Declarations == null ? 0 : this.Declarations.Count();
         }
         public double GetTotalValue()
         {
-            return this.Declarations.Sum(x => x.Salary);
+            return this.Declarations == null ? 0 : this.Declarations.Sum(x => x.Salary);
         }
     }
 
