@@ -248,11 +248,11 @@ namespace Lansazo.DataAccess.z1012
 
         public int GetRecordCount()
         {
-            return this.dectri.Count();
+            return this.dectri == null ? 0 : this.dectri.Count();
         }
         public double GetTotalValue()
         {
-            return this.dectri.Sum(x => x.Value);
+            return this.dectri == null ? 0 : this.dectri.Sum(x => x.Value);
         }
     }
 
