@@ -26,8 +26,8 @@ namespace Lansazo.Disenador
 
             if (!puedeMoverControles) return;
 
-            // The anchor is captured only once per drag and is kept for as long as grouppanapp
-            // stays true.
+            // The anchor is captured when a drag starts and is then moved to the pointer cell
+            // after each applied move.
             if (!grouppanapp)
             {
                 grouppanapp = true;
@@ -50,7 +50,7 @@ namespace Lansazo.Disenador
             foreach (Control item in selectedControls)
             {
                 // The new position is the pointer cell plus the control's offset from the anchor
-                // cell recorded when the drag started. For example, with an anchor of (10,5), a
+                // cell recorded at the previous move. For example, with an anchor of (10,5), a
                 // pointer at (14,5) and a control at X=30, the new X is 14+30-10=34.
                 locx = columa + item.Location.X - columnainicial;
                 locy = fila + item.Location.Y - filainicial;
@@ -62,6 +62,9 @@ namespace Lansazo.Disenador
                 item.Location = new System.Drawing.Point(locx, locy);
                 controlDesigner(item);
             }
+
+            columnainicial = columa;
+            filainicial = fila;
         }
 
         /// <summary>
