@@ -79,7 +79,7 @@ namespace Lansazo.Disenador
                 var iCboDataRow = ((IEnumerable<UltraGridRow>) cboControles.Rows)
                     .Where(IsRowInSelectedGroup).FirstOrDefault();
 
-                if (cboControles != null)
+                if (iCboDataRow != null)
                     this.cboControles.Value = iCboDataRow.Cells["Descripcion"].Value;
             }
 
@@ -301,6 +301,7 @@ namespace Lansazo.Disenador
                 ColumnsPanel.Controls.Remove(label8);
                 PnlEncabezados.Controls.Remove(label8);
                 ContractPanel.Controls.Remove(label8);
+                label8.Dispose();
             }
             this.VisibleControls.Clear();
 
@@ -320,6 +321,7 @@ namespace Lansazo.Disenador
             if ((c - this.dragStartX) >= 0)
             {
                 MainPanel.Width = Math.Abs(c - this.dragStartX);
+                MainPanel.Left = this.dragStartX;
             }
             else
             {
@@ -334,6 +336,7 @@ namespace Lansazo.Disenador
             else
             {
                 MainPanel.Height = Math.Abs(e - this.dragStartY);
+                MainPanel.Top = this.dragStartY;
             }
         }
         /// <summary>
