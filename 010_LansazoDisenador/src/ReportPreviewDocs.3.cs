@@ -278,12 +278,12 @@ namespace Lansazo.Disenador
         {
             ReparentLabels();
             int maximoAncho = 0;
-            // maximoAncho ends as the width of the last field wider than the first, not
-            // necessarily the widest one. If no field is wider, every field takes the first
+            // maximoAncho ends as the width of the widest field that is wider than the first.
+            // If no field is wider, every field takes the first
             // field's width.
             foreach (Control control in selectedControls)
             {
-                if (control.Width > selectedControls[0].Width)
+                if (control.Width > selectedControls[0].Width && control.Width > maximoAncho)
                 {
                     maximoAncho = control.Width;
                 }
