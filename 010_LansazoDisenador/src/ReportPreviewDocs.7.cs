@@ -83,8 +83,8 @@ namespace Lansazo.Disenador
             bottomMargin = IntConstants.cvw(129);
 
             // Nothing to print when the source is empty or every row was already consumed on
-            // earlier pages.
-            if (bsReporteDetalleMov.Count == 0 || bsReporteDetalleMov.Count == MovementCount)
+            // earlier pages with no subtotals left pending.
+            if (bsReporteDetalleMov.Count == 0 || (bsReporteDetalleMov.Count == MovementCount && ControlCaptions.Count == 0))
                 return result;
 
             int limitePie = StaticHolder056.eco(BottomMargin);
@@ -531,6 +531,7 @@ namespace Lansazo.Disenador
                                         // The image is re-encoded into a stream because XImage
                                         // needs stream input here.
                                         imagen.Save(flujo, StaticHolder240.eqs());
+                                        flujo.Position = 0;
                                         try
                                         {
                                             e.Graphics.DrawImage(imagen, area);
@@ -576,6 +577,7 @@ namespace Lansazo.Disenador
                                     using (MemoryStream flujo = new MemoryStream())
                                     {
                                         imagenCodigo.Save(flujo, StaticHolder240.eqs());
+                                        flujo.Position = 0;
                                         x.DrawImage(XImage.FromStream(flujo), areaPdf);
                                         flujo.Close();
                                     }
@@ -737,6 +739,10 @@ namespace Lansazo.Disenador
 
                 if (detenerPagina)
                     result = false;
+                // A drawn row whose subtotals wait for the next page is consumed; one that left
+                // group text pending still starts the next page.
+                if (!result && !detenerPagina)
+                    MovementCount = indice + 1;
             }
 
             // Runs on every normal exit after the loop, whether or not the page filled.
