@@ -53,8 +53,7 @@ namespace Lansazo.WcfService
                 // the connection per command, so the setting is not guaranteed to reach the query
                 // below.
                 var query = (oficinaPrestamoEntities.VClientes.Where(s => TipoCliente.Contains(s.IdTipo))
-                                .OrderBy(a => a.Nombres + " " + a.Apellidos)
-                                .Select(b => new EmpleadosIU
+                                .Select(b => new { Orden = b.Nombres + " " + b.Apellidos, Item = new EmpleadosIU
                                 {
                                     IdCliente = b.IdCliente,
                                     Nombres = b.Identificacion + this.pnk + (b.Nombres + " " + b.Apellidos).Trim(),
@@ -69,7 +68,7 @@ namespace Lansazo.WcfService
                                     TarifaARP = b.ARPTarifa,
                                     IdTipoExt = b.IdTipoExt,
                                     VActiva = disable ? false : b.EsActivo
-                                })).Distinct().ToList();
+                                } })).Distinct().OrderBy(m => m.Orden).Select(m => m.Item).ToList();
 
                 return query;
 
