@@ -37,5 +37,18 @@ namespace Lansazo.Tests
             using (var log = new FileStream(LansazoLog.FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 Assert.Contains("No se recibieron archivos del directorio CD3.", new StreamReader(log).ReadToEnd());
         }
+
+        [Fact]
+        public void AFileThatIsNoAssemblyIsComparedAndTheRestOfTheListIsStillAnswered()
+        {
+            // A file with a version that is no .NET assembly (a native library, say) is compared by its file version (Common.105).
+            string bin = AppDomain.CurrentDomain.BaseDirectory + "Bin";
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "nativo.dll"), "no assembly");
+            var pedidos = new[] { @"Bin\CashDraw\a.dll", @"Bin\Scripts\b.dll", @"Bin\LansazoDatabaseEdition\c.dll", @"CD3\d.dll", @"Reportes3\e.dll", @"Bin\nativo.dll" }
+                .Select(p => new FileVersion { path = p, version = "1.0.0.0" }).ToList();
+
+            Assert.Equal(pedidos.Select(p => p.path), new Common().GetModifiedFilesToUpdate(pedidos).Select(f => f.path));
+        }
     }
 }
