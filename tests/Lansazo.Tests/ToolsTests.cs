@@ -29,5 +29,18 @@ namespace Lansazo.Tests
             Assert.True(packed.Length < data.Length);
             Assert.Equal(data, Tools.DecompressGZStreamBytes(packed));
         }
+
+        [Fact]
+        public void Base64KeepsAccentedText()
+        {
+            Assert.Equal("Nómina año", Tools.DecodeFrom64(Tools.EncodeTo64("Nómina año")));
+        }
+
+        [Fact]
+        public void ExpressionsAreCompiledAndEvaluated()
+        {
+            Assert.Equal(21m, Tools.EvaluateDecimalResultExpression("7 * 3", true, "Total"));
+            Assert.True(Tools.EvaluateBoolResultExpression("3 > 2", true));
+        }
     }
 }
