@@ -35,9 +35,9 @@ namespace Lansazo.DataAccess.z1001V8 {
             }
         }
 
-        public int GetRecordCount() => this.pagos.Count();
+        public int GetRecordCount() => this.pagos?.Count() ?? 0;
 
-        public double GetTotalValue() => pagos.Sum(x => (int)x.NonDomiciledAmount);
+        public double GetTotalValue() => pagos?.Sum(x => x.NonDomiciledAmount) ?? 0;
 
     }
 }
