@@ -260,12 +260,12 @@ namespace Lansazo.DataAccess.Income {
         }
         public int GetRecordCount()
         {
-            return ingresos.Count();
+            return ingresos == null ? 0 : ingresos.Count();
         }
 
         public double GetTotalValue()
         {
-            return ingresos.Sum(x => x.ipro);
+            return ingresos == null ? 0 : ingresos.Sum(x => x.ipro);
         }
     }
 }
