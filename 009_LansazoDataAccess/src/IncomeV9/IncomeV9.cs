@@ -176,12 +176,12 @@ namespace Lansazo.DataAccess.IncomeV9 {
         }
         public int GetRecordCount()
         {
-            return ingresos.Count();
+            return ingresos == null ? 0 : ingresos.Count();
         }
 
         public double GetTotalValue()
         {
-            return ingresos.Sum(x => x.ibru);
+            return ingresos == null ? 0 : ingresos.Sum(x => x.ibru);
         }
     }
 }
