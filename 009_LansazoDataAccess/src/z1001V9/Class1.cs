@@ -490,11 +490,11 @@ namespace Lansazo.DataAccess.z1001V9
 
         public int GetRecordCount()
         {
-            return this.pagos.Count();
+            return this.pagos == null ? 0 : this.pagos.Count();
         }
         public double GetTotalValue()
         {
-            return this.pagos.Sum(x => (long)(x.PaidAmount));
+            return this.pagos == null ? 0 : this.pagos.Sum(x => (long)(x.PaidAmount));
         }
     }
 }
