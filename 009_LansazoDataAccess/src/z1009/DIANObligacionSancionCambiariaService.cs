@@ -330,11 +330,11 @@ namespace Lansazo.DataAccess.z1009
 
         public int GetRecordCount()
         {
-            return this.saldoscp.Count();
+            return this.saldoscp == null ? 0 : this.saldoscp.Count();
         }
         public double GetTotalValue()
         {
-            return this.saldoscp.Sum(x => x.Balance);
+            return this.saldoscp == null ? 0 : this.saldoscp.Sum(x => x.Balance);
         }
 
     }
