@@ -345,11 +345,11 @@ namespace Lansazo.DataAccess.z1010
 
         public int GetRecordCount()
         {
-            return this.socios.Count();
+            return this.socios == null ? 0 : this.socios.Count();
         }
         public double GetTotalValue()
         {
-            return this.socios.Sum(x => x.Value);
+            return this.socios == null ? 0 : this.socios.Sum(x => x.Value);
         }
 
     }
