@@ -47,11 +47,11 @@ namespace Lansazo.DataAccess.z1010V9
 
         public int GetRecordCount()
         {
-            return this.socios.Count();
+            return this.socios == null ? 0 : this.socios.Count();
         }
         public double GetTotalValue()
         {
-            return this.socios.Sum(x => x.valnom + x.valprm);
+            return this.socios == null ? 0 : this.socios.Sum(x => x.valnom + x.valprm);
         }
     }
 
