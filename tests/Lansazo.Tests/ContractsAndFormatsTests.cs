@@ -48,5 +48,36 @@ namespace Lansazo.Tests
             Assert.Contains("<Cab", xml);
             Assert.Contains("nid=\"901\"", xml);
         }
+
+        [Fact]
+        public void TaxFormatsReadWithoutRecordsCountAndTotalZero()
+        {
+            var types = new[] { typeof(BalanceReport), typeof(Lansazo.DataAccess.SalesTax.SalesTaxReport),
+                typeof(Lansazo.DataAccess.SalesTaxV8.SalesTaxReportV8), typeof(Lansazo.DataAccess.PurchasesV8.PurchaseReportV8),
+                typeof(Lansazo.DataAccess.z1011.DeclarationBatch), typeof(Lansazo.DataAccess.z1012.DeductionBatch),
+                typeof(Lansazo.DataAccess.Income.IncomeReport), typeof(Lansazo.DataAccess.IncomeV9.IncomeReportV9),
+                typeof(Lansazo.DataAccess.z1001V8.PaymentBatch), typeof(Lansazo.DataAccess.z1001V9.PaymentBatch),
+                typeof(Lansazo.DataAccess.z1001V10.PaymentBatchV10), typeof(Lansazo.DataAccess.z1009.AccountBalanceBatch),
+                typeof(Lansazo.DataAccess.z1010.PartnerBatch), typeof(Lansazo.DataAccess.z1010V9.PartnerBatchV9) };
+            foreach (var type in types)
+            {
+                var format = (IMediosFormato)new XmlSerializer(type).Deserialize(new StringReader("<mas><Cab /></mas>"));
+                Assert.Equal(0, format.GetRecordCount());
+                Assert.Equal(0, format.GetTotalValue());
+            }
+        }
+
+        [Fact]
+        public void PaymentBatchesTotalAmountsPastTheIntRange()
+        {
+            var v10 = new Lansazo.DataAccess.z1001V10.PaymentBatchV10 { pagos = new[] {
+                new Lansazo.DataAccess.z1001V10.pagos { NonDomiciledAmount = 2000000000 },
+                new Lansazo.DataAccess.z1001V10.pagos { NonDomiciledAmount = 2000000000 } } };
+            var v8 = new Lansazo.DataAccess.z1001V8.PaymentBatch { pagos = new[] {
+                new Lansazo.DataAccess.z1001V8.pagos { NonDomiciledAmount = 2000000000.5 },
+                new Lansazo.DataAccess.z1001V8.pagos { NonDomiciledAmount = 2000000000.5 } } };
+            Assert.Equal(4000000000d, v10.GetTotalValue());
+            Assert.Equal(4000000001d, v8.GetTotalValue());
+        }
     }
 }

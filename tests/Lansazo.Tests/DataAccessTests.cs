@@ -1,5 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Serialization;
+using System.Threading;
 using Lansazo.DataAccess;
 using Xunit;
 
@@ -39,6 +47,84 @@ namespace Lansazo.Tests
 
             Assert.Equal(3, copy.IdCliente);
             Assert.Equal(EntityStateLocal.Modified, copy.ChangeTracker.State);
+        }
+
+        [Fact]
+        public void SettersNotifyUnderTheirPropertyNames()
+        {
+            var cases = new (INotifyPropertyChanged, string, object)[]
+            {
+                (new Clientes(), "Rips_Encabezados3", new TrackableCollection<Rips_Encabezados>()),
+                (new Clientes_Bancos_Tipos_Productos(), "CodTipoSecondary", "1"),
+                (new Clientes_Bancos_Tipos_Productos(), "CodTipoTertiary", "1"),
+                (new Clientes_Bancos_Tipos_Productos(), "CodTipoQuaternary", "1"),
+                (new Clientes_Especial(), "Special01", "x"),
+                (new Clientes_Prospectos_Especial(), "SpecialField01", "x"),
+                (new ConciliacionBanc_Cruces(), "StatementMovementId", 4),
+                (new Encabezados_ContEspecial(), "SpecialText01", "x"),
+                (new VEncabezadosCont_Det(), "SpecialField01", "x"),
+                (new VNominaCorte(), "fechaIniPrim", DateTime.Today),
+                (new VNominaCorte(), "fechaIniCesan", DateTime.Today),
+                (new VNominaCorte(), "fechaIniIntCesan", DateTime.Today),
+                (new VNominaCorte(), "fechaIniVaca", DateTime.Today),
+                (new VNominaCorte(), "EsActivo", true),
+                (new VNominaFactura(), "Selected", true),
+                (new VNominaFactura(), "PorcItem", 5m),
+            };
+            foreach (var (entity, name, value) in cases)
+            {
+                var raised = new List<string>();
+                entity.PropertyChanged += (s, e) => raised.Add(e.PropertyName);
+                entity.GetType().GetProperty(name).SetValue(entity, value);
+                Assert.Contains(name, raised);
+            }
+        }
+
+        [Fact]
+        public void FtpUploadOfALockedFileThrows()
+        {
+            var file = Path.GetTempFileName();
+            using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.ThrowsAny<IOException>(() => new Lansazo.WcfService.Ftp("lansazo", "secret", "127.0.0.1:1").Upload(file));
+        }
+
+        [Fact]
+        public void FtpDownloadOfAnArchiveUnpacksItOrKeepsIt()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "lansazo-dl-" + Guid.NewGuid().ToString("N"));
+            var local = Path.Combine(root, "local");
+            Directory.CreateDirectory(local);
+            using (var gz = new GZipStream(File.Create(Path.Combine(root, "bk.zip")), CompressionMode.Compress))
+                gz.Write(new byte[] { 98, 97, 99, 107, 117, 112 }, 0, 6);   // "backup"
+            File.WriteAllText(Path.Combine(root, "bad.zip"), "no archive");
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + " -u lansazo -P secret")
+                { UseShellExecute = false, RedirectStandardError = true });
+            try
+            {
+                for (var i = 0; i < 50 && !Listening(port); i++) Thread.Sleep(100);
+                var ftp = new Lansazo.WcfService.Ftp("lansazo", "secret", "127.0.0.1:" + port);
+
+                ftp.Download(Path.Combine(local, "bk.dat"), "bk.zip");
+                Assert.Equal("backup", File.ReadAllText(Path.Combine(local, "bk.dat")));
+
+                Assert.ThrowsAny<Exception>(() => ftp.Download(Path.Combine(local, "bad.zip"), "bad.zip"));
+                Assert.True(File.Exists(Path.Combine(local, "bad.zip")));
+            }
+            finally
+            {
+                server.Kill();
+            }
+        }
+
+        static bool Listening(int port)
+        {
+            try { using (new TcpClient("127.0.0.1", port)) return true; }
+            catch (SocketException) { return false; }
         }
     }
 }
