@@ -224,9 +224,9 @@ namespace Lansazo.DataAccess
         }
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Any property change marks an unchanged or deleted entity as Modified, but an Added
-            // entity stays Added so it is still inserted rather than updated.
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+            // Any property change marks an unchanged entity as Modified, but an Added entity stays
+            // Added so it is still inserted rather than updated, and a Deleted one stays Deleted.
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 ChangeTracker.State = EntityStateLocal.Modified;
             }
