@@ -293,10 +293,10 @@ namespace Lansazo.DataAccess
 
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Any property change marks an unchanged or deleted record as Modified. Added stays
-            // Added, so a new record is still inserted rather than updated. This runs even when
-            // nobody listens to PropertyChanged.
-            if(ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified) ChangeTracker.State = EntityStateLocal.Modified;
+            // Any property change marks an unchanged record as Modified. Added stays Added, so a
+            // new record is still inserted rather than updated, and Deleted stays Deleted. This
+            // runs even when nobody listens to PropertyChanged.
+            if(ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted) ChangeTracker.State = EntityStateLocal.Modified;
             if (_propertyChanged != null)
             {
                 _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
