@@ -337,14 +337,14 @@ namespace Lansazo.DataAccess
     
         /// <summary>
         /// Every setter and collection swap comes here, so even setting a property once on a new
-        /// object marks it as changed unless the tracker already says Added.
+        /// object marks it as changed unless the tracker already says Added or Deleted.
         /// </summary>
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             // An Added entity must stay Added, since turning it into Modified would make the store
-            // try to update a row that does not exist yet. Every change to any other state,
-            // including Unchanged or Deleted, becomes Modified.
-            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified)
+            // try to update a row that does not exist yet; a Deleted one stays Deleted. Every
+            // change to any other state, including Unchanged, becomes Modified.
+            if (ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Modified && ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 ChangeTracker.State = EntityStateLocal.Modified;
             }
