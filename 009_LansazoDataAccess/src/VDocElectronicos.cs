@@ -398,9 +398,9 @@ namespace Lansazo.DataAccess
         /// </summary>
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
-            // Any other state, including Unchanged and Deleted, becomes Modified on the first real
-            // edit.
-            if (this.ChangeTracker.State != EntityStateLocal.Added && this.ChangeTracker.State != EntityStateLocal.Modified)
+            // Deleted stays Deleted; any other state, including Unchanged, becomes Modified on the
+            // first real edit.
+            if (this.ChangeTracker.State != EntityStateLocal.Added && this.ChangeTracker.State != EntityStateLocal.Modified && this.ChangeTracker.State != EntityStateLocal.Deleted)
             {
                 this.ChangeTracker.State = EntityStateLocal.Modified;
             }
