@@ -154,5 +154,96 @@ namespace Lansazo.Tests
                 Assert.Equal("4*31", field.Tag);
             }
         }
+            static void Call(ReportPreviewDocs form, string method, params object[] args)
+        {
+            typeof(ReportPreviewDocs).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        [Fact]
+        public void PressingAFieldThePickerDoesNotListSelectsItAlone()
+        {
+            var rows = new List<VPlantillasDet> { new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true } };
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)new SaveService(rows).GetTransparentProxy()))
+            {
+                form.Show();
+                form.loadReport();
+                Field<UltraCombo>(form, "PlantillasDocs").Value = 5;
+                var nuevo = new ultraLabelDiseño { Name = "lblNuevo", Location = new System.Drawing.Point(20, 20), Size = new System.Drawing.Size(60, 20) };
+                Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls.Add(nuevo);     // placed after the picker was filled
+
+                Handle(form, "ultraButton_MouseDown", nuevo, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+
+                Assert.Equal(new Control[] { nuevo }, Field<List<Control>>(form, "selectedControls"));
+            }
+        }
+
+        [Fact]
+        public void ReleasingAFieldDisposesTheHandlesItTakesOff()
+        {
+            var rows = new List<VPlantillasDet> { new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true } };
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)new SaveService(rows).GetTransparentProxy()))
+            {
+                form.Show();
+                form.loadReport();
+                Field<UltraCombo>(form, "PlantillasDocs").Value = 5;
+                var field = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls["diaFecha"];
+
+                Handle(form, "ultraButton_MouseDown", field, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                var handles = Field<List<Control>>(form, "VisibleControls").ToArray();
+                Handle(form, "ultraButton_MouseUp", field, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+
+                Assert.NotEmpty(handles);
+                Assert.All(handles, h => Assert.True(h.IsDisposed));
+            }
+        }
+
+        [Fact]
+        public void TheSelectionRectangleSpansFromTheStartPointToThePointer()
+        {
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService))
+            {
+                var area = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados");
+                var rectangle = Field<Control>(form, "MainPanel");
+
+                Handle(form, "BeginSelectionDrag", area, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
+                Handle(form, "HandleMouseHover", area, new MouseEventArgs(MouseButtons.Left, 0, 40, 20, 0));    // up and left of the start
+                Handle(form, "HandleMouseHover", area, new MouseEventArgs(MouseButtons.Left, 0, 160, 90, 0));   // then down and right of it
+
+                Assert.Equal(new System.Drawing.Rectangle(100, 50, 60, 40), rectangle.Bounds);
+            }
+        }
+
+        [Fact]
+        public void DraggingOnTheGridKeepsTheSelectionUnderThePointer()
+        {
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService))
+            {
+                var field = Field<ultraLabelDiseño>(form, "diaFecha");
+                field.Location = new System.Drawing.Point(30, 40);
+                field.Size = new System.Drawing.Size(50, 20);
+                Field<List<Control>>(form, "selectedControls").Add(field);
+                typeof(ReportPreviewDocs).GetField("puedeMoverControles", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+
+                Call(form, "ArrangeGroupPanels", 10, 5);      // the drag starts at cell (10,5)
+                Call(form, "ArrangeGroupPanels", 14, 5);
+                Call(form, "ArrangeGroupPanels", 18, 7);
+
+                Assert.Equal(new System.Drawing.Point(38, 42), field.Location);   // moved by (8,2), as the pointer
+            }
+        }
+
+        [Fact]
+        public void WideningGivesEveryFieldTheWidestWidth()
+        {
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService))
+            {
+                var fields = new[] { new Label { Width = 100 }, new Label { Width = 200 }, new Label { Width = 120 } };
+                Field<List<Control>>(form, "selectedControls").AddRange(fields);
+
+                form.MasAncho();
+
+                Assert.All(fields, f => Assert.Equal(200, f.Width));
+            }
+        }
     }
 }
