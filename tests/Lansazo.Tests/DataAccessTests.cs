@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
-using System.Net;
-using System.Net.Sockets;
 using System.Runtime.Serialization;
-using System.Threading;
 using Lansazo.DataAccess;
 using Xunit;
 
@@ -97,16 +93,9 @@ namespace Lansazo.Tests
             using (var gz = new GZipStream(File.Create(Path.Combine(root, "bk.zip")), CompressionMode.Compress))
                 gz.Write(new byte[] { 98, 97, 99, 107, 117, 112 }, 0, 6);   // "backup"
             File.WriteAllText(Path.Combine(root, "bad.zip"), "no archive");
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + " -u lansazo -P secret")
-                { UseShellExecute = false, RedirectStandardError = true });
+            var server = FtpTestServer.Start(root, out var port);
             try
             {
-                for (var i = 0; i < 50 && !Listening(port); i++) Thread.Sleep(100);
                 var ftp = new Lansazo.WcfService.Ftp("lansazo", "secret", "127.0.0.1:" + port);
 
                 ftp.Download(Path.Combine(local, "bk.dat"), "bk.zip");
@@ -119,12 +108,6 @@ namespace Lansazo.Tests
             {
                 server.Kill();
             }
-        }
-
-        static bool Listening(int port)
-        {
-            try { using (new TcpClient("127.0.0.1", port)) return true; }
-            catch (SocketException) { return false; }
         }
     }
 }

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Linq;
 using Lansazo.WinService;
 using Xunit;
@@ -63,19 +60,12 @@ namespace Lansazo.Tests
         {
             var root = Path.Combine(Path.GetTempPath(), "lansazo-ftp-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "bk"));
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + " -u lansazo -P secret")
-                { UseShellExecute = false, RedirectStandardError = true });
+            var server = FtpTestServer.Start(root, out var port);
             try
             {
                 var file = Path.Combine(Path.GetTempPath(), "BK_Test.bak");
                 File.WriteAllText(file, "backup");
                 var ftp = new Ftp("lansazo", "secret") { FtpServerIP = "127.0.0.1:" + port, FtpFolder = "/bk" };
-                for (var i = 0; i < 50 && !Listening(port); i++) Thread.Sleep(100);
 
                 ftp.Upload(file, new EventLog("LansazoEventLog") { Source = "LansazoSource" });
 
@@ -85,12 +75,6 @@ namespace Lansazo.Tests
             {
                 server.Kill();
             }
-        }
-
-        static bool Listening(int port)
-        {
-            try { using (new TcpClient("127.0.0.1", port)) return true; }
-            catch (SocketException) { return false; }
         }
     }
 
