@@ -128,16 +128,9 @@ namespace Lansazo.Tests
         [Fact]
         public void SaveSendsAMovedFieldAsItsSavedRowAtItsNewPlace()
         {
-            var rows = new List<VPlantillasDet>
+            var service = new SaveService(DiaFechaRows());
+            using (var form = LaidOutForm(service))
             {
-                new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true },
-            };
-            var service = new SaveService(rows);
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)service.GetTransparentProxy()))
-            {
-                form.Show();                                                       // a hidden field takes no mouse
-                form.loadReport();
-                Field<UltraCombo>(form, "PlantillasDocs").Value = 5;              // picking the template lays it out
                 var field = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls["diaFecha"];
 
                 // dragged 20 px right and 10 down, then saved
@@ -154,7 +147,26 @@ namespace Lansazo.Tests
                 Assert.Equal("4*31", field.Tag);
             }
         }
-            static void Call(ReportPreviewDocs form, string method, params object[] args)
+        /// <summary>One saved row: the date field "diaFecha" of template 5's header.</summary>
+        static List<VPlantillasDet> DiaFechaRows()
+        {
+            return new List<VPlantillasDet>
+            {
+                new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true },
+            };
+        }
+
+        /// <summary>The form shown with template 5 laid out from the service's rows.</summary>
+        static ReportPreviewDocs LaidOutForm(SaveService service)
+        {
+            var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)service.GetTransparentProxy());
+            form.Show();                                                       // a hidden field takes no mouse
+            form.loadReport();
+            Field<UltraCombo>(form, "PlantillasDocs").Value = 5;              // picking the template lays it out
+            return form;
+        }
+
+        static void Call(ReportPreviewDocs form, string method, params object[] args)
         {
             typeof(ReportPreviewDocs).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
         }
@@ -162,12 +174,8 @@ namespace Lansazo.Tests
         [Fact]
         public void PressingAFieldThePickerDoesNotListSelectsItAlone()
         {
-            var rows = new List<VPlantillasDet> { new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true } };
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)new SaveService(rows).GetTransparentProxy()))
+            using (var form = LaidOutForm(new SaveService(DiaFechaRows())))
             {
-                form.Show();
-                form.loadReport();
-                Field<UltraCombo>(form, "PlantillasDocs").Value = 5;
                 var nuevo = new ultraLabelDiseño { Name = "lblNuevo", Location = new System.Drawing.Point(20, 20), Size = new System.Drawing.Size(60, 20) };
                 Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls.Add(nuevo);     // placed after the picker was filled
 
@@ -180,12 +188,8 @@ namespace Lansazo.Tests
         [Fact]
         public void ReleasingAFieldDisposesTheHandlesItTakesOff()
         {
-            var rows = new List<VPlantillasDet> { new VPlantillasDet { IdPlantillaDet = 31, IdControl = 4, NomControl = "diaFecha", TipoSeccion = 0, PosIzquierda = 300, PosSuperior = 40, PosAncho = 50, PosAlto = 20, EsVisible = true } };
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", (ILansazoService)new SaveService(rows).GetTransparentProxy()))
+            using (var form = LaidOutForm(new SaveService(DiaFechaRows())))
             {
-                form.Show();
-                form.loadReport();
-                Field<UltraCombo>(form, "PlantillasDocs").Value = 5;
                 var field = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls["diaFecha"];
 
                 Handle(form, "ultraButton_MouseDown", field, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
