@@ -120,9 +120,6 @@ namespace Lansazo.WcfService
             }
         }
 
-        /// <summary>Whether the current request names its user.</summary>
-        public bool UsuarioIniciado() => UsuarioDeLaPeticion() != null;
-
         /// <summary><see cref="UsuarioActual"/> under the name Common.74 uses (and Common.193 names the SOAP header after).</summary>
         public string Usuario => UsuarioActual;
 
