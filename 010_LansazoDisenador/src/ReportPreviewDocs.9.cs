@@ -21,9 +21,9 @@ namespace Lansazo.Disenador
             // Raise isLoading so the check-state handler only updates the list while the Visible
             // cells are set here, and leaves the layout controls unchanged.
             isLoading = true;
-            // Hide every row first. Each row's Visible cell is then set to true only for a layout
+            // Clear every row's Visible cell first. Each row's Visible cell is then set to true only for a layout
             // control that is currently shown.
-            cboControles.Rows.Cast<UltraGridRow>().ToList().ForEach(row => row.Hidden = true);
+            cboControles.Rows.Cast<UltraGridRow>().ToList().ForEach(row => row.Cells["Visible"].Value = false);
             foreach (UltraGridRow row in cboControles.Rows)
             {
                 control = controls.Where((a => a.Name.ToString() == Convert.ToString(row.Cells[0].Value))).FirstOrDefault();
