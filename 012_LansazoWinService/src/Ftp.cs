@@ -120,13 +120,15 @@ namespace Lansazo.WinService
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
                     if (fileToOpen != null) { fileToOpen.Close(); }
                     if (fileToCreate != null) { fileToCreate.Close(); }
-                    File.Delete(filePath + "\\" + fileName);
                 }
+                // Reached only when unpacking succeeded; on error the downloaded file is kept.
+                File.Delete(filePath + "\\" + fileName);
             }
             catch
             {
