@@ -70,6 +70,12 @@ namespace Lansazo.Tests
                 ftp.Upload(file, new EventLog("LansazoEventLog") { Source = "LansazoSource" });
 
                 Assert.Equal("backup", File.ReadAllText(Path.Combine(root, "bk", "bk_test.bak")));
+
+                // A download that is no archive fails to the caller and keeps what came down.
+                File.WriteAllText(Path.Combine(root, "bad.gz"), "no archive");
+                var local = Directory.CreateDirectory(Path.Combine(root, "local")).FullName;
+                Assert.ThrowsAny<Exception>(() => ftp.Download(local, "bad.gz"));
+                Assert.True(File.Exists(Path.Combine(local, "bad.gz")));
             }
             finally
             {
