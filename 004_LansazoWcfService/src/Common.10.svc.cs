@@ -5,6 +5,7 @@ using System.Web;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -67,7 +68,7 @@ namespace Lansazo.WcfService
             if (!(IdEncab == null))
             {
                 int @IdEncab_v = Convert.ToInt32(@IdEncab);
-                strWhereFinal = strWhereFinal + (strWhereFinal.Length > 0 ? " AND " : "") + "it.IdEncab = @IdEncab";
+                strWhereFinal = strWhereFinal.AndWhere("it.IdEncab = @IdEncab");
                 lst.Add(new System.Data.Entity.Core.Objects.ObjectParameter("IdEncab", @IdEncab_v));
             }
 

@@ -8,6 +8,7 @@ using System.Linq;
 using System.ServiceModel.Channels;
 using System.Web.Script.Serialization;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -76,7 +77,7 @@ namespace Lansazo.WcfService
 
                 if (descripcion.Length > 0)
                 {
-                    sql = string.Concat(sql, sql.Length > 0 ? " AND " : "", "( it.NomTipoPlantilla LIKE @NomTipoPlantilla )");
+                    sql = sql.AndWhere("( it.NomTipoPlantilla LIKE @NomTipoPlantilla )");
                     // The value is passed as given, so it matches by pattern only if the caller
                     // includes % or _ wildcards.
                     pms.Add(new ObjectParameter("NomTipoPlantilla", descripcion));

@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
                 }
                 if (descripcion.Length > 0)
                 {
-                    str += (str.Length > 0 ? " AND " : "") + "it.NomItem = @descripcion";
+                    str = str.AndWhere("it.NomItem = @descripcion");
                     list.Add(new ObjectParameter("descripcion", descripcion));
                 }
             }

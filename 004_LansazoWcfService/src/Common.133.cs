@@ -52,7 +52,7 @@ namespace Lansazo.WcfService
 
                 if (descripcion.Length > 0)
                 {
-                    call += (call.Length > 0 ? " AND " : string.Empty) + "it.[NomMovRetiro] like '%' + @Descripcion + '%'";
+                    call = call.AndWhere("it.[NomMovRetiro] like '%' + @Descripcion + '%'");
                     p.Add(new ObjectParameter("Descripcion", descripcion));
                 }
             }

@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
                 {
                     // descripcion is bound unchanged, so any wildcards in the like pattern must
                     // come from the caller.
-                    likeFilter += (likeFilter.Length > 0 ? " and" : String.Empty) + " it.NomTipo like @NomTipo";
+                    likeFilter = likeFilter.AndWhere("it.NomTipo like @NomTipo");
                     parameters.Add(new ObjectParameter("NomTipo", descripcion));
                 }
             }
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
 
                 if (IdAgrup.Length > 0)
                 {
-                    likeFilter += (likeFilter.Length > 0 ? " and" : String.Empty) + " it.IdAgrup = @IdAgrup";
+                    likeFilter = likeFilter.AndWhere("it.IdAgrup = @IdAgrup");
                     var IdAgrupInt = IdAgrup.ToInt();
                     parameters.Add(new ObjectParameter("IdAgrup", IdAgrupInt));
                 }

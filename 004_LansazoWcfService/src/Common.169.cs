@@ -5,6 +5,7 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Reflection;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -50,18 +51,18 @@ namespace Lansazo.WcfService
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(info.GetValue(obj, null))))
                             {
-                                query = query + (query.Length > 0 ? " AND " : "") + "it." + info.Name + " = @" + info.Name;
+                                query = query.AndWhere("it." + info.Name + " = @" + info.Name);
                                 param.Add(new System.Data.Entity.Core.Objects.ObjectParameter(info.Name, info.GetValue(obj, null)));
                             }
                             else
                             {
                                 if (string.Equals(info.PropertyType.Name, "String"))
                                 {
-                                    query = query + (query.Length > 0 ? " AND " : "") + "(it." + info.Name + " IS NULL OR it." + info.Name + " = '')";
+                                    query = query.AndWhere("(it." + info.Name + " IS NULL OR it." + info.Name + " = '')");
                                 }
                                 else
                                 {
-                                    query = query + (query.Length > 0 ? " AND " : "") + "it." + info.Name + " IS NULL";
+                                    query = query.AndWhere("it." + info.Name + " IS NULL");
                                 }
                                 param.Add(new System.Data.Entity.Core.Objects.ObjectParameter(info.Name, ""));
                             }
@@ -75,7 +76,7 @@ namespace Lansazo.WcfService
                                 // joins the filter.
                                 if (nombres.Contains(valor))
                                 {
-                                    query = query + (query.Length > 0 ? " AND " : "") + "it." + info.Name + " = @" + info.Name;
+                                    query = query.AndWhere("it." + info.Name + " = @" + info.Name);
                                     param.Add(new System.Data.Entity.Core.Objects.ObjectParameter(info.Name, info.GetValue(obj, null)));
                                     continue;
                                 }

@@ -60,29 +60,27 @@ namespace Lansazo.WcfService
                 {
                     // ConvertToInt's handling of non-numeric text decides which code is searched.
                     var Cod = CommonFunctions.ConvertToInt(codigo);
-                    // Not preceded by " and" because it can only be the first clause; cliente
-                    // below adds its own separator when a code clause precedes it.
-                    strMascara += "it.CodTicket = @Cod";
+                    // Every clause is added with AndWhere, which puts " and " only between
+                    // clauses, so any combination of filters gives one well-formed predicate.
+                    strMascara = strMascara.AndWhere("it.CodTicket = @Cod");
                     pars.Add(new ObjectParameter("Cod", Cod));
                 }
                 if (cliente.Length > 0)
                 {
                     var idCliente = CommonFunctions.ConvertToInt(cliente);
-                    strMascara += (strMascara.Length > 0 ? " and " : "") + "it.idCliente = @idCliente";
+                    strMascara = strMascara.AndWhere("it.idCliente = @idCliente");
                     pars.Add(new ObjectParameter("idCliente", idCliente));
                 }
                 if (idEstado.Length > 0)
                 {
                     var Est = CommonFunctions.ConvertToInt(idEstado);
-                    // Starts with " and"; a leading one is removed below when no earlier clause
-                    // was added.
-                    strMascara += " and it.idEstado = @Est";
+                    strMascara = strMascara.AndWhere("it.idEstado = @Est");
                     pars.Add(new ObjectParameter("Est", Est));
                 }
                 if (responsable.Length > 0)
                 {
                     var Resp = CommonFunctions.ConvertToInt(responsable);
-                    strMascara += " and it.idResponsable = @Resp";
+                    strMascara = strMascara.AndWhere("it.idResponsable = @Resp");
                     pars.Add(new ObjectParameter("Resp", Resp));
                 }
                 if (FechaIniTick.Length > 0)
@@ -90,7 +88,7 @@ namespace Lansazo.WcfService
                     // Parsed with the server's current culture; a string in another day/month
                     // order may parse to a different date or throw.
                     DateTime Fec = Convert.ToDateTime(FechaIniTick);
-                    strMascara += " and it.FechaApert >= @Fec";
+                    strMascara = strMascara.AndWhere("it.FechaApert >= @Fec");
                     pars.Add(new ObjectParameter("Fec", Fec));
                 }
                 if (FechaFinTick.Length > 0)
@@ -100,12 +98,10 @@ namespace Lansazo.WcfService
                     // Widens the end date to the last second of that day, e.g. "2020-03-05"
                     // becomes 05/03 23:59:59, so tickets from that whole day are included.
                     Fec2 = Fec.AddHours(23).AddMinutes(59).AddSeconds(59);
-                    strMascara += " and it.FechaApert <= @Fec2";
+                    strMascara = strMascara.AndWhere("it.FechaApert <= @Fec2");
                     pars.Add(new ObjectParameter("Fec2", Fec2));
                 }
             }
-            if (strMascara.StartsWith(" and "))
-                strMascara = strMascara.Substring(5);
             using (var context = new MainEntities())
             {
                 // With no filter text the whole Tickets table is returned, tracked and unordered,

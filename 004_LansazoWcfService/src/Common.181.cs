@@ -34,13 +34,13 @@ namespace Lansazo.WcfService
                 {
                     // Values go into LIKE unchanged, so callers must supply their own wildcards
                     // for a partial match.
-                    query += (string.IsNullOrEmpty(query) ? "" : " AND") + " it.NomInventario LIKE @descripcion ";
+                    query = query.AndWhere("it.NomInventario LIKE @descripcion");
                     pars.Add(new ObjectParameter("descripcion", descripcion));
                 }
 
                 if (contabilidad.Length > 0)
                 {
-                    query += (string.IsNullOrEmpty(query) ? "" : " AND") + " it.IdContab = @contabilidad ";
+                    query = query.AndWhere("it.IdContab = @contabilidad");
                     // The accounting filter must be numeric; int.Parse throws on any other text
                     // before a context is created.
                     parInt = int.Parse(contabilidad);

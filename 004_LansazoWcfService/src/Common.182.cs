@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 using System.Transactions;
 using System.Data.Entity;
 using Lansazo.General;
@@ -125,18 +126,20 @@ namespace Lansazo.WcfService
 
             if (!todos)
             {
+                string filtro = "";
                 // The code must parse as an integer. Convert.ToInt32 throws on text that is not
                 // numeric.
                 if (codigo.Length > 0)
                 {
-                    sql += "where IdTipo = @cod" + (descripcion.Length > 0 ? " and NomTipo = @desc" : "") + " order by NomTipo";
+                    filtro = filtro.AndWhere("IdTipo = @cod");
                     parametros.Add(new ObjectParameter("cod", Convert.ToInt32(codigo)));
                 }
                 if (descripcion.Length > 0)
                 {
-                    if (codigo.Length == 0) sql += "where NomTipo = @desc order by NomTipo";
+                    filtro = filtro.AndWhere("NomTipo = @desc");
                     parametros.Add(new ObjectParameter("desc", descripcion));
                 }
+                if (filtro.Length > 0) sql += "where " + filtro + " order by NomTipo";
             }
             using (var db = new MainEntities())
             {

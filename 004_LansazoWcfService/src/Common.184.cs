@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -167,14 +168,14 @@ namespace Lansazo.WcfService
                 }
                 if (codigo.Length > 0)
                 {
-                    filtro += (filtro.Length > 0 ? " and" : "") + " CAST(it.IdAgrup1 as System.String)=@DataBaseCodigo";
+                    filtro = filtro.AndWhere("CAST(it.IdAgrup1 as System.String)=@DataBaseCodigo");
                     parameters.Add(new ObjectParameter("DataBaseCodigo", codigo));
                 }
                 if (descripcion.Length > 0)
                 {
                     // The description goes to LIKE exactly as given, so the caller must add any
                     // wildcards.
-                    filtro += (filtro.Length > 0 ? " and" : "") + " it.NomAgrup1 like @DataBaseNombre";
+                    filtro = filtro.AndWhere("it.NomAgrup1 like @DataBaseNombre");
                     parameters.Add(new ObjectParameter("DataBaseNombre", descripcion));
                 }
             }

@@ -32,7 +32,7 @@ namespace Lansazo.WcfService
             if (!todos && !string.IsNullOrEmpty(IdServidor))
             {
                 //Recibo un Codigo para una busqueda especifica
-                where = where + (where.Length > 0 ? " AND " : "") + "it.IdServidor = @IdServidor";
+                where = "it.IdServidor = @IdServidor";
                 // int.Parse throws FormatException on a non-numeric IdServidor. Nothing here
                 // catches it, so it reaches the caller.
                 lParameters.Add(new ObjectParameter("IdServidor", int.Parse(IdServidor)));
@@ -41,7 +41,7 @@ namespace Lansazo.WcfService
             if (!todos && !string.IsNullOrEmpty(Servidor_Nombre))
             {
                 //Recibo una busqueda por nombre unica
-                where = where + (where.Length > 0 ? " AND " : "") + "it.ServidorExterno = @pServidor_Nombre";
+                where = where.AndWhere("it.ServidorExterno = @pServidor_Nombre");
                 lParameters.Add(new ObjectParameter("pServidor_Nombre", Servidor_Nombre));
             }
 

@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using Lansazo.DataAccess;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -34,9 +35,7 @@ namespace Lansazo.WcfService
 
                 if (descripcion.Length > 0)
                 {
-                    if (where.Length > 0)
-                        where += " and";
-                    where += " trim(it.NomZona1) like @descripcion";
+                    where = where.AndWhere("trim(it.NomZona1) like @descripcion");
                     lstParameters.Add(new ObjectParameter("descripcion", descripcion));
 
                 }

@@ -81,12 +81,12 @@ namespace Lansazo.WcfService
                 }
                 if ((descripcion.Length > 0))
                 {
-                    query = (query + (query.Length > 0 ? " AND" : "") + " it.NomAgrup1 LIKE @NomAgrup1");
+                    query = query.AndWhere("it.NomAgrup1 LIKE @NomAgrup1");
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("NomAgrup1", (descripcion + "%")));
                 }
                 if ((IdMetMora.Length > 0))
                 {
-                    query = (query + (query.Length > 0 ? " AND" : "") + " it.IdMetodoMora = @metMora");
+                    query = query.AndWhere("it.IdMetodoMora = @metMora");
                     int metMora = int.Parse(IdMetMora);
                     parametros.Add(new System.Data.Entity.Core.Objects.ObjectParameter("metMora", metMora));
                 }

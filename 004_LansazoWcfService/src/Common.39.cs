@@ -4,6 +4,7 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -38,7 +39,7 @@ namespace Lansazo.WcfService
                     {
                         // The description is matched as a substring of NomActividad, passed by
                         // parameter.
-                        queryExt = string.Concat(queryExt, queryExt.Length > 0 ? " AND" : "", " Contains(it.NomActividad, @NomActividad)");
+                        queryExt = queryExt.AndWhere("Contains(it.NomActividad, @NomActividad)");
                         parameters.Add(new ObjectParameter("NomActividad", descripcion));
                     }
                     break;

@@ -9,6 +9,7 @@ using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using Lansazo.DataAccess;
 using Lansazo.General;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -73,7 +74,7 @@ namespace Lansazo.WcfService
                     else
                         esEspecialBool = false;
 
-                    where = where + (where.Length > 0 ? " AND" : "") + " it.[EsEspecial] = @EsEspecial";
+                    where = where.AndWhere("it.[EsEspecial] = @EsEspecial");
                     parameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("EsEspecial", esEspecialBool));
                 }
             }

@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
                 }
                 if (esActivo)
                 {
-                    filter += (filter.Length > 0 ? " and " : "") + "it.EsActivo = @esActivo";
+                    filter = filter.AndWhere("it.EsActivo = @esActivo");
                     TallasParametros.Add(new ObjectParameter("esActivo", esActivo));
                 }
             }

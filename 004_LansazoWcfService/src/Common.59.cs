@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using System.Data.Entity.Core.Objects;
 using Lansazo.DataAccess;
 using Lansazo.General;
+using Lansazo.Utilidades;
 namespace Lansazo.WcfService
 {
     public partial class Common
@@ -32,15 +33,15 @@ namespace Lansazo.WcfService
 
                 if (descripcion.Length > 0)
                 {
-                    // Each optional filter is appended with a leading AND when an earlier filter exists. When a code is given as
-                    // well, the result is "it.IdMoneda = @IdMoneda AND it.NomMoneda1 = @NomMoneda1".
-                    str = String.Format("{0}{1}", str, (str.Length > 0 ? " AND" : "") + " it.NomMoneda1 = @NomMoneda1");
+                    // Each optional filter is joined through AndWhere, with " and " when an earlier filter exists. When a code is
+                    // given as well, the result is " it.IdMoneda = @IdMoneda and it.NomMoneda1 = @NomMoneda1".
+                    str = str.AndWhere("it.NomMoneda1 = @NomMoneda1");
                     parameters.Add(new ObjectParameter("NomMoneda1", descripcion));
                 }
 
                 if (abrev.Length > 0)
                 {
-                    str = String.Format("{0}{1}", str, (str.Length > 0 ? " AND" : "") + " it.Abrev = @Alias");
+                    str = str.AndWhere("it.Abrev = @Alias");
                     parameters.Add(new ObjectParameter("Alias", abrev));
                 }
             }

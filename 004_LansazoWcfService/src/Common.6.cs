@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
+using Lansazo.Utilidades;
 
 
 namespace Lansazo.WcfService
@@ -129,7 +130,7 @@ namespace Lansazo.WcfService
 				}
 				if (descripcion.Length > 0)
 				{
-					empresaNombre = string.Concat(empresaNombre, (empresaNombre.Length > 0) ? " AND " : "", "it.EmpresaNombre = @empresaNombre");
+					empresaNombre = empresaNombre.AndWhere("it.EmpresaNombre = @empresaNombre");
 					ObjectParameter parameter = new ObjectParameter("empresaNombre", descripcion);
 					parameters.Add(parameter);
 				}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
 using Lansazo.DataAccess;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -31,7 +32,7 @@ namespace Lansazo.WcfService
                 {
                     // The search text goes in as a parameter, and the wildcards are joined around
                     // it in the query, so descripcion is never spliced into the text.
-                    sql += (sql.Length > 0 ? " AND" : "") + " it.NomEstado LIKE '%' + @NomEstado + '%' ";
+                    sql = sql.AndWhere("it.NomEstado LIKE '%' + @NomEstado + '%' ");
                     parametros.Add(new ObjectParameter("NomEstado", descripcion));
                 }
             }

@@ -6,6 +6,7 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using System;
+using Lansazo.Utilidades;
 
 namespace Lansazo.WcfService
 {
@@ -117,12 +118,12 @@ namespace Lansazo.WcfService
                     // DateTime.MinValue stands for no date given, so that bound is left out.
                     if (fechaini > DateTime.MinValue)
                     {
-                        filter = String.Concat(filter, string.IsNullOrEmpty(filter) ? "" : " AND ", "(it.FechaInicio >= @FechaIni)");
+                        filter = filter.AndWhere("(it.FechaInicio >= @FechaIni)");
                         parameters.Add(new ObjectParameter("fechaini", fechaini));
                     }
                     if (fechafin > DateTime.MinValue)
                     {
-                        filter = String.Concat(filter, string.IsNullOrEmpty(filter) ? "" : " AND ", "(it.FechaFin <= @FechaFin)");
+                        filter = filter.AndWhere("(it.FechaFin <= @FechaFin)");
                         parameters.Add(new ObjectParameter("FechaFin", fechafin));
                     }
                 }
