@@ -99,16 +99,14 @@ namespace Lansazo.WcfService
                 // When activo is true, only rows whose FechaFin equals the 1-1-1900 marker are
                 // kept; otherwise only rows with another FechaFin. The p2 parameter is added even
                 // though the text has no @p2.
-                {
-                    innerQuery = String.Concat(innerQuery, String.Concat(" AND ", activo ? "FechaFin = '1-1-1900'" : "FechaFin <> '1-1-1900'"));
-                    sqlParams.Add(new ObjectParameter("p2", true));
-                }
+                innerQuery = String.Concat(innerQuery, String.Concat(" AND ", activo ? "FechaFin = '1-1-1900'" : "FechaFin <> '1-1-1900'"));
+                sqlParams.Add(new ObjectParameter("p2", true));
             }
 
             using (MainEntitiesViews context = ContextManager.GetViewContext())
             {
                 ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand(Messages.ViewSessionCommand);
-                if (todos || (innerQuery.Length == 0))
+                if (todos)
                 {
                     return context.VNominaContratos.OrderBy(a => a.FechaIni).ToList();
                 }

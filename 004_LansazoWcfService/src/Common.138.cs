@@ -144,19 +144,18 @@ namespace Lansazo.WcfService
 
                 foreach (var precio in liInvPre)
                 {
+                    i++;
                     // Looks for an existing price with the same IdInventario and IdLista, so that
                     // this item is updated instead of added to the context.
                     if (dc.Inventarios_Precios.AsNoTracking().Where(r => r.IdInventario == precio.IdInventario && r.IdLista == precio.IdLista).FirstOrDefault() != null)
                     {
                         MarkObjectTracker.MarkAsModified(precio);
                         dc.Entry(precio).State = EntityState.Modified;
-                        i++;
-                        continue;
                     }
-
-                    i++;
-                    dc = AddAndSave(dc, precio, i);
-
+                    else
+                    {
+                        dc = AddAndSave(dc, precio, i);
+                    }
                 }
                 dc.SaveChanges();
             }

@@ -14,7 +14,7 @@ namespace Lansazo.WcfService
 		/// </summary>
 		private string ReplaceTags(string template, dynamic records, List<Usuarios_CorreosPlantillasTags> tags, bool singleRecord = false)
 		{
-			int start = -1;
+			int start;
 			int end;
 			string prefix = string.Empty;
 			string suffix = string.Empty;
@@ -34,13 +34,12 @@ namespace Lansazo.WcfService
 				body = body.Replace(ResourceStrings.xmy(60286), "").Replace(ResourceStrings.xmy(60175), "");
 				suffix = template.Substring(end, template.Length - end);
 			}
-			string result = string.Empty;
-			// With no start marker, the whole template is treated as the repeated
-			// body.
-			if (start < 0)
+			else
 			{
+				// With no start marker, the whole template is treated as the repeated body.
 				body = template;
 			}
+			string result = string.Empty;
 			foreach (var item in records)
 			{
 				double number;

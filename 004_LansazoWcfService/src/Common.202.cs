@@ -103,9 +103,8 @@ namespace Lansazo.WcfService
 
             if (idDocumento.Length > 0)
             {
-               var id_operacion = idDocumento;
                predicado += "it.NomOperacion = @NomOperacion AND ";
-               parametrosEjecucion.Add(new ObjectParameter("NomOperacion", id_operacion));
+               parametrosEjecucion.Add(new ObjectParameter("NomOperacion", idDocumento));
             }
 
             // A false esActivo adds no condition, so both active and inactive rows come back, not

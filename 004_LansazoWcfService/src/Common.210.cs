@@ -79,17 +79,18 @@ namespace Lansazo.WcfService
                 // jpg, jpeg and png records whose stored bytes are not a recognised image each
                 // get a fixed placeholder image; all other records reach the image check below.
                 var extension = Utilidades.Helpers.GetExtension(recurso.NombreRec).ToLower();
+                bool esImagen = Utilidades.Helpers.IsImage(recurso.ArchivoRec);
 
-                if (extension == "jpg" && !Utilidades.Helpers.IsImage(recurso.ArchivoRec))
+                if (extension == "jpg" && !esImagen)
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagenText));
 
-                if (extension == "jpeg" && !Utilidades.Helpers.IsImage(recurso.ArchivoRec))
+                if (extension == "jpeg" && !esImagen)
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagenImg));
 
-                if (extension == "png" && !Utilidades.Helpers.IsImage(recurso.ArchivoRec))
+                if (extension == "png" && !esImagen)
                     return new MemoryStream(Utilidades.Helpers.ImageToByteArray(Properties.Resources.noImagenArchivo));
 
-                if (Utilidades.Helpers.IsImage(recurso.ArchivoRec))
+                if (esImagen)
                 {
                     MemoryStream image = new MemoryStream(recurso.ArchivoRec);
                     // Rewinding ensures the returned stream is read from its first byte.

@@ -124,10 +124,7 @@ namespace Lansazo.WcfService
                 ctx.ApplyChanges(forPag);
                 try
                 {
-                    if (ctx.SaveChanges() > 0)
-                    {
-                        retVal.Error = 0 != 0;
-                    }
+                    ctx.SaveChanges();
                 }
                 catch (Exception ex)
                 {

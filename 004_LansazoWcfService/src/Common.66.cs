@@ -48,9 +48,8 @@ namespace Lansazo.WcfService
 
                 if (string.IsNullOrWhiteSpace(ccostos) != true)
                 {
-                    string ccosto = ccostos;
                     where = where + " or it.NomCentroCostoCont like @c201 ";
-                    con.Add(new ObjectParameter("c201", ccosto));
+                    con.Add(new ObjectParameter("c201", ccostos));
                 }
 
                 if (deducible)

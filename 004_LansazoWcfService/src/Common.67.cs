@@ -158,7 +158,7 @@ namespace Lansazo.WcfService
                         InitRedData[i] = Task.Factory.StartNew<object>(() => ConsultaDocumentoUI.ObtenerProductosDiferenciar(res10));
                         break;
                     default:
-                        InitRedData[i] = Task.Factory.StartNew<object>(() => null);
+                        InitRedData[i] = Task.FromResult<object>(null);
                         break;
                 }
                 // i advances for every kept key, including keys that have no matching case, so the

@@ -226,8 +226,7 @@ namespace Lansazo.WcfService
             try
             {
                 Clientes_Prospectos_Especial objClase = ProspectosEspecialGetQuery.Prospectos_EspecialGet(ConnectionFactory.ConexionPrincipal(true), idprop);
-                Clientes_Prospectos_Especial_NoRef objNoRef = new Clientes_Prospectos_Especial_NoRef();
-                objNoRef = new Clientes_Prospectos_Especial_NoRef(objClase);
+                Clientes_Prospectos_Especial_NoRef objNoRef = new Clientes_Prospectos_Especial_NoRef(objClase);
                 return objNoRef;
             }
             catch (Exception ex) { ErrorLogger.OutPutErrorToFile(ResourceStrings.GetString(23269) + ExceptionMessageReader.GetMessage(ExceptionInfoReader.GetInfo(ex)) + ResourceStrings.GetString(23274) + ex.StackTrace); return null; }
