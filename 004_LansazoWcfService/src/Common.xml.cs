@@ -117,8 +117,8 @@ namespace Lansazo.WcfService
                     return res;
                 }
                 // This only runs when no shift contains the slot exactly. If lstCal is empty, res
-                // is set to the message. Otherwise the message is set for each shift that fails, and a shift
-                // whose dates cover the slot clears it and stops the loop.
+                // is set to the message. Otherwise every shift in lstCal covers the dates, so the
+                // loop below clears res on its first pass and stops.
                 if (lstCal.Count == 0)
                 {
                     res = "No puede realizar Cita, Ej.Horario no disponible";

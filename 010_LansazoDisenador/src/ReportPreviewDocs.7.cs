@@ -739,8 +739,9 @@ namespace Lansazo.Disenador
 
                 if (detenerPagina)
                     result = false;
-                // A drawn row whose subtotals wait for the next page is consumed; one that left
-                // group text pending still starts the next page.
+                // Only the last row needs this: for any other row the next pass sets MovementCount
+                // to indice + 1 before it breaks. On the last row, a drawn row whose subtotals wait
+                // for the next page is consumed; one that left group text pending stays current.
                 if (!result && !detenerPagina)
                     MovementCount = indice + 1;
             }
