@@ -10,6 +10,9 @@ namespace Lansazo.Tests
 {
     public class ActualizacionTests
     {
+        /// <summary>A file in each of the five folders: the list is answered only when every folder is named (Common.105).</summary>
+        static readonly string[] EveryFolder = { @"Bin\CashDraw\a.dll", @"Bin\Scripts\b.dll", @"Bin\LansazoDatabaseEdition\c.dll", @"CD3\d.dll", @"Reportes3\e.dll" };
+
         [Fact]
         public void TheFileListAnswersTheFilesThatDifferAndIsEmptyWhenAFolderIsMissing()
         {
@@ -20,7 +23,7 @@ namespace Lansazo.Tests
             var distinto = typeof(FileVersion).Assembly;
             File.Copy(igual.Location, Path.Combine(bin, Path.GetFileName(igual.Location)), true);
             File.Copy(distinto.Location, Path.Combine(bin, Path.GetFileName(distinto.Location)), true);
-            var pedidos = new[] { @"Bin\CashDraw\a.dll", @"Bin\Scripts\b.dll", @"Bin\LansazoDatabaseEdition\c.dll", @"CD3\d.dll", @"Reportes3\e.dll" }
+            var pedidos = EveryFolder
                 .Select(p => new FileVersion { path = p, version = "1.0.0.0" })
                 .Concat(new[]
                 {
@@ -45,7 +48,7 @@ namespace Lansazo.Tests
             string bin = AppDomain.CurrentDomain.BaseDirectory + "Bin";
             Directory.CreateDirectory(bin);
             File.WriteAllText(Path.Combine(bin, "nativo.dll"), "no assembly");
-            var pedidos = new[] { @"Bin\CashDraw\a.dll", @"Bin\Scripts\b.dll", @"Bin\LansazoDatabaseEdition\c.dll", @"CD3\d.dll", @"Reportes3\e.dll", @"Bin\nativo.dll" }
+            var pedidos = EveryFolder.Concat(new[] { @"Bin\nativo.dll" })
                 .Select(p => new FileVersion { path = p, version = "1.0.0.0" }).ToList();
 
             Assert.Equal(pedidos.Select(p => p.path), new Common().GetModifiedFilesToUpdate(pedidos).Select(f => f.path));

@@ -120,9 +120,9 @@ namespace Lansazo.Tests
             }
         }
 
-        static void Handle(ReportPreviewDocs form, string handler, object sender, System.EventArgs e)
+        static void Handle(ReportPreviewDocs form, string handler, params object[] args)
         {
-            typeof(ReportPreviewDocs).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new[] { sender, e });
+            typeof(ReportPreviewDocs).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
         }
 
         [Fact]
@@ -166,9 +166,10 @@ namespace Lansazo.Tests
             return form;
         }
 
-        static void Call(ReportPreviewDocs form, string method, params object[] args)
+        /// <summary>The form as built, with no template laid out; the service answers nothing.</summary>
+        static ReportPreviewDocs BareForm()
         {
-            typeof(ReportPreviewDocs).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+            return new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService);
         }
 
         [Fact]
@@ -204,7 +205,7 @@ namespace Lansazo.Tests
         [Fact]
         public void TheSelectionRectangleSpansFromTheStartPointToThePointer()
         {
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService))
+            using (var form = BareForm())
             {
                 var area = Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados");
                 var rectangle = Field<Control>(form, "MainPanel");
@@ -220,7 +221,7 @@ namespace Lansazo.Tests
         [Fact]
         public void DraggingOnTheGridKeepsTheSelectionUnderThePointer()
         {
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService))
+            using (var form = BareForm())
             {
                 var field = Field<ultraLabelDiseño>(form, "diaFecha");
                 field.Location = new System.Drawing.Point(30, 40);
@@ -228,9 +229,9 @@ namespace Lansazo.Tests
                 Field<List<Control>>(form, "selectedControls").Add(field);
                 typeof(ReportPreviewDocs).GetField("puedeMoverControles", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
 
-                Call(form, "ArrangeGroupPanels", 10, 5);      // the drag starts at cell (10,5)
-                Call(form, "ArrangeGroupPanels", 14, 5);
-                Call(form, "ArrangeGroupPanels", 18, 7);
+                Handle(form, "ArrangeGroupPanels", 10, 5);      // the drag starts at cell (10,5)
+                Handle(form, "ArrangeGroupPanels", 14, 5);
+                Handle(form, "ArrangeGroupPanels", 18, 7);
 
                 Assert.Equal(new System.Drawing.Point(38, 42), field.Location);   // moved by (8,2), as the pointer
             }
@@ -239,7 +240,7 @@ namespace Lansazo.Tests
         [Fact]
         public void WideningGivesEveryFieldTheWidestWidth()
         {
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", new TemplatesService(new List<PlantillasUI>()).GetTransparentProxy() as ILansazoService))
+            using (var form = BareForm())
             {
                 var fields = new[] { new Label { Width = 100 }, new Label { Width = 200 }, new Label { Width = 120 } };
                 Field<List<Control>>(form, "selectedControls").AddRange(fields);
