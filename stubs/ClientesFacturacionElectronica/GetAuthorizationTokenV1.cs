@@ -1,5 +1,5 @@
 // Stand-in for GetAuthorizationTokenV1, the e-invoicing provider's token client (outside code: not here), with the one
-// member the service calls (Common.203.ValidateTokenFactElectronica.cs): ValidarToken. It sends its arguments, as JSON
+// member the service calls (Common.ValidateTokenFactElectronica.cs): ValidarToken. It sends its arguments, as JSON
 // under their own names, to the provider stand-in (stubs/ProveedorFacturacionElectronica) at POST /token/validar, at
 // the address of the setting FacturacionElectronica_UrlProveedor (it is handed no sending type).
 using Lansazo.FacturacionElectronica.Proveedores;

@@ -1,5 +1,5 @@
 // Stand-in for ConfiguracionImpuestos, the outside tax configuration client that REST CodigoPostalGet
-// (LansazoServiceRest.6.CodigoPostalGet.cs) asks for the postal codes of an address: new
+// (LansazoServiceRest.CodigoPostalGet.cs) asks for the postal codes of an address: new
 // ConfiguracionImpuestos(ConfiguracionImpuestosUI).GetCodigoPostal(dir, city, country), answering XML that the caller
 // reads as PostalCode (<PostalCode><Codigo>...</Codigo>...</PostalCode>). The service behind it is not here, so this
 // stand-in reads its postal-code records from the JSON file that the setting ConfiguracionImpuestos_Archivo names (a

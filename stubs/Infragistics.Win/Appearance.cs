@@ -1,5 +1,5 @@
 // Stands in for Infragistics.Win (Infragistics' UI library, not served): Appearance, UIElementBorderStyle,
-// HAlign and VAlign, the look of the stand-in controls. Only the members that 010_LansazoDisenador uses.
+// HAlign and VAlign, the look of the stand-in controls. Only the members that Lansazo.Disenador uses.
 using System;
 using System.Drawing;
 

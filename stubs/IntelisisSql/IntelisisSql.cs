@@ -1,4 +1,4 @@
-// Stand-in for IntelisisSql, the outside chat store that Common.144's chat parts ask (ValidateUsuario,
+// Stand-in for IntelisisSql, the outside chat store that Common.AuditEmails.PasswordReset's chat parts ask (ValidateUsuario,
 // GetConversacionPreguntasByFecha, GetConversacionesByIdConversacion, ConversacionSaveChanges): its users, and the
 // questions of its conversations with their answers. The store itself is not here, so this stand-in keeps them in the
 // JSON file that the setting IntelisisSql_Archivo names (a relative path is read from the program's folder):
@@ -6,7 +6,7 @@
 //     "Preguntas": [ { "IdChatConversacion": 1, "IdChatPregunta": 1, "Mensaje": "...", "Fecha": "2024-05-06 09:15:00",
 //                      "Respuesta": null, "FechaRespuesta": null } ] }
 // A question is open until it has its answer (Respuesta); the rows it gives are ChatType rows (a question, or an answer
-// under its question's ids). Only the members that Common.144 calls. Compiled into Lansazo.WcfService.
+// under its question's ids). Only the members that Common.AuditEmails.PasswordReset calls. Compiled into Lansazo.WcfService.
 using System;
 using System.Collections.Generic;
 using System.Configuration;

@@ -10,13 +10,13 @@ namespace Lansazo.Tests
 {
     public class ActualizacionTests
     {
-        /// <summary>A file in each of the five folders: the list is answered only when every folder is named (Common.105).</summary>
+        /// <summary>A file in each of the five folders: the list is answered only when every folder is named (Common.UploadFiles.DeleteDB).</summary>
         static readonly string[] EveryFolder = { @"Bin\CashDraw\a.dll", @"Bin\Scripts\b.dll", @"Bin\LansazoDatabaseEdition\c.dll", @"CD3\d.dll", @"Reportes3\e.dll" };
 
         [Fact]
         public void TheFileListAnswersTheFilesThatDifferAndIsEmptyWhenAFolderIsMissing()
         {
-            // The service looks for its own files at its base folder's text followed by the file's path (Common.105).
+            // The service looks for its own files at its base folder's text followed by the file's path (Common.UploadFiles.DeleteDB).
             string bin = AppDomain.CurrentDomain.BaseDirectory + "Bin";
             Directory.CreateDirectory(bin);
             var igual = typeof(Assert).Assembly;
@@ -44,7 +44,7 @@ namespace Lansazo.Tests
         [Fact]
         public void AFileThatIsNoAssemblyIsComparedAndTheRestOfTheListIsStillAnswered()
         {
-            // A file with a version that is no .NET assembly (a native library, say) is compared by its file version (Common.105).
+            // A file with a version that is no .NET assembly (a native library, say) is compared by its file version (Common.UploadFiles.DeleteDB).
             string bin = AppDomain.CurrentDomain.BaseDirectory + "Bin";
             Directory.CreateDirectory(bin);
             File.WriteAllText(Path.Combine(bin, "nativo.dll"), "no assembly");

@@ -10,7 +10,7 @@ namespace Lansazo.Tests
 {
     public class ChatCodigoPostalTests
     {
-        // The chat as LansazoService's IZS_Chat wrappers call Common.144's parts, on the chat store's stand-in (its file,
+        // The chat as LansazoService's IZS_Chat wrappers call Common.AuditEmails.PasswordReset's parts, on the chat store's stand-in (its file,
         // the setting IntelisisSql_Archivo, written afresh from the test's data): a user is found by name and serial,
         // an open question of the day, once answered, leaves the open ones and its answer follows it in its conversation.
         [Fact]
@@ -31,7 +31,7 @@ namespace Lansazo.Tests
             Assert.Equal("No, se hace desde Notas.", conversacion.Last().Mensaje);
         }
 
-        // REST CodigoPostalGet (LansazoServiceRest.6.CodigoPostalGet.cs) asks the tax configuration client's stand-in (its
+        // REST CodigoPostalGet (LansazoServiceRest.CodigoPostalGet.cs) asks the tax configuration client's stand-in (its
         // file, the setting ConfiguracionImpuestos_Archivo) and answers the codes of the address in that city and country
         // as JSON. The service admits only a request of a licensed connection (its constructor), so the wrapper is called
         // on an instance made without one, as no request comes in here.

@@ -6,7 +6,7 @@ namespace Lansazo.Tests
 {
     public class CommonSearchesATests
     {
-        // Common.15.cs: an unchanged client may hold up to two active addresses; the check answers 16 ("ya tiene 2").
+        // Common.Clientes.DireccionesCupos.cs: an unchanged client may hold up to two active addresses; the check answers 16 ("ya tiene 2").
         private static ModificacionUI_V2 ValidarDireccion(int otrasActivas, bool? estado)
         {
             var cliente = new Clientes { IdCliente = 7 }.MarkAsUnchanged();

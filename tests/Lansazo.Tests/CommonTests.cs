@@ -62,7 +62,7 @@ namespace Lansazo.Tests
         [Fact]
         public void AScheduledPayrollItemMarkedDeletedMeetsTheDeletionChecks()
         {
-            // The checks are for deletions (Common.130): a deleted item with no contract is refused before the database.
+            // The checks are for deletions (Common.Nomina.ItemsProgramados): a deleted item with no contract is refused before the database.
             var item = new Nomina_ItemsProgramados { IdContrato = 0 };
             item.MarkAsDeleted();
             Assert.Equal(102, new Common().NominaItemsProgramadosSaveChanges(item).error);
@@ -71,7 +71,7 @@ namespace Lansazo.Tests
         [Fact]
         public void APriceOrSpecialItemImportThatCannotSaveAnswersTheFailure()
         {
-            // No database runs here, so the import's save fails (Common.138); the service answers null, its failure signal.
+            // No database runs here, so the import's save fails (Common.Importar.Inventarios); the service answers null, its failure signal.
             var servicio = new LansazoService();
             Assert.Null(servicio.ImportarInventariosPrecios(new List<Inventarios_Precios> { new Inventarios_Precios { IdLista = 1, IdInventario = 1 } }));
             Assert.Null(servicio.ImportarInventariosEspeciales(new List<Inventarios_Especial> { new Inventarios_Especial() }, new List<Inventarios> { new Inventarios { IdInventario = 1 } }));

@@ -5,7 +5,7 @@ namespace Lansazo.Tests
 {
     public class FacturacionElectronicaConsultasTests
     {
-        // Common.195's GetXmlByCUFE: a query by CUFE that fails before the provider is asked (here: no database to read
+        // Common.Radian.EnvioConsulta's GetXmlByCUFE: a query by CUFE that fails before the provider is asked (here: no database to read
         // the company's sending type from) comes back as a reply, not a fault: unsuccessful, with the failure's message
         // in the place of the document's content.
         [Fact]

@@ -5,7 +5,7 @@ namespace Lansazo.Tests
 {
     public class FacturacionElectronicaEnvioTests
     {
-        // Common_1.SendDocElectronico_V2 (SOAP and REST SendDocElectronico_V2): a document the sender could not send (here
+        // Common.SendDocElectronico_V2 (SOAP and REST SendDocElectronico_V2): a document the sender could not send (here
         // its header can't be read: no database answers) comes back unprocessed, for its header, with the sender's error
         // code and text, and the stored document is not marked sent (UpdateDocElectronico runs only after a send).
         [Fact]

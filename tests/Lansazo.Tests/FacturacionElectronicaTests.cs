@@ -5,7 +5,7 @@ namespace Lansazo.Tests
 {
     public class FacturacionElectronicaTests
     {
-        // Common.205's GetCaducityCertificate, as GetCaducityCertificate(Date) of the services call it: only the document
+        // Common.FacturacionElectronica.ReenvioEmailCertificado's GetCaducityCertificate, as GetCaducityCertificate(Date) of the services call it: only the document
         // kinds 1 to 4 (invoice, support document, credit note, withholding) have a reception API whose certificate is
         // asked of the provider; for any other kind no company is looked up and no request is sent, and both the
         // warnings and the provider's answer come back empty.

@@ -1,8 +1,0 @@
-namespace DtoLib
-{
-    /// <summary>The user of a request, as Common.9.svc.HistoricoConexionesInsert.cs records it with a connection.</summary>
-    public class Users
-    {
-        public string UserName { get; set; }
-    }
-}

@@ -1,8 +1,0 @@
-namespace Lansazo.WcfService
-{
-    public static partial class Context
-    {
-        /// <summary>What the trace line of a failed save starts with (Common.15.cs), before the exception's type and message.</summary>
-        public const string ErrorContext = "Error al guardar en la base de datos: ";
-    }
-}

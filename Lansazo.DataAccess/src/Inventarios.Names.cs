@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Names under which Common reads or sets columns of Inventarios that the generated part does not hold.
+    /// </summary>
+    public partial class Inventarios
+    {
+        /// <summary>Common.ClientesAgrup3.Servicios.cs: the product or service code (checked for duplicates).</summary>
+        [NotMapped] public string Codigo { get { return CodInventario; } set { CodInventario = value; } }
+
+        /// <summary>Common.Auditoria.MaestrosGet.cs: the first product grouping.</summary>
+        [NotMapped] public Nullable<int> Idagrup1 { get { return IdAgrup1; } set { IdAgrup1 = value; } }
+
+        /// <summary>Common.Auditoria.MaestrosGet.cs: the second product grouping.</summary>
+        [NotMapped] public Nullable<int> Idagrup2 { get { return IdAgrup2; } set { IdAgrup2 = value; } }
+
+        /// <summary>Common.Auditoria.MaestrosGet.cs: the product remarks.</summary>
+        [NotMapped] public string Observaciones { get { return Observacion; } set { Observacion = value; } }
+    }
+}

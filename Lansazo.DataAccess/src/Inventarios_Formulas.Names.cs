@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace Lansazo.DataAccess
+{
+    /// <summary>
+    /// Names under which Common reads or sets columns of Inventarios_Formulas that the generated part does not hold.
+    /// </summary>
+    public partial class Inventarios_Formulas
+    {
+        /// <summary>Common.InventariosFormulasFind.cs: the tracker's state.</summary>
+        public EntityStateLocal ObterEstadoLocal() => ChangeTracker.State;
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>Common members that the files of helper X2 call and no file held.</summary>
+    public partial class Common
+    {
+        /// <summary>
+        /// The reply text of a save that an exception stopped (Common.EncabezadosSaveChangesByCampo): the same text the other
+        /// saves give then, <see cref="SQLMensajeError"/>.
+        /// </summary>
+        private string responseMessageUnhandledException(Exception ex)
+        {
+            return SQLMensajeError(ex);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.IO;
+
+namespace Lansazo.WcfService
+{
+    /// <summary>The files service (ILansazoFilesService): the resources as raw bytes, moved from LansazoServiceRest.DocElectronicos.SaveChanges.cs.</summary>
+    public partial class LansazoServiceRest : ILansazoFilesService
+    {
+        public Stream GetResourceById(string idRecurso)
+        {
+            try
+            {
+                return new Common().GetResourceById(idRecurso);
+            }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
+        }
+        public Stream GetResourceByIdInventario(string idInventario)
+        {
+            try
+            {
+                return new Common().GetResourceByIdInventario(idInventario);
+            }
+            catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }
+        }
+    }
+}
