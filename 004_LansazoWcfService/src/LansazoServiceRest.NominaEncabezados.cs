@@ -172,20 +172,20 @@ namespace Lansazo.WcfService
                 int? idEmpresa2 = (idEmpresa.HasValue() ? new int?(idEmpresa.GetInt()) : null);
                 int? idCliente2 = (idCliente1.HasValue() ? new int?(idCliente1.GetInt()) : null);
                 int? idEncab = (IdEncab.HasValue() ? new int?(IdEncab.GetInt()) : null);
-                decimal val;
+                decimal valorBaseLeido;
                 // A value that does not parse, or a null, becomes null rather than zero.
                 // decimal.TryParse uses the server's current culture, so the decimal separator
                 // depends on that culture.
-                decimal? ValorBase2 = decimal.TryParse(ValorBase, out val) ? new decimal?(val) : null;
-                decimal val2;
-                decimal? AuxTransporte2 = decimal.TryParse(AuxTransporte, out val2) ? new decimal?(val2) : null;
+                decimal? ValorBase2 = decimal.TryParse(ValorBase, out valorBaseLeido) ? new decimal?(valorBaseLeido) : null;
+                decimal auxTransporteLeido;
+                decimal? AuxTransporte2 = decimal.TryParse(AuxTransporte, out auxTransporteLeido) ? new decimal?(auxTransporteLeido) : null;
                 // An empty flag is passed as null, so the calculation gets "not given" rather than
                 // false. Only a non-empty string is converted with ToBool.
-                bool? flag = esAnulado.HasValue() ? new bool?(esAnulado.ToBool()) : default(bool?);
-                bool? flag2 = esBloqueado.HasValue() ? new bool?(esBloqueado.ToBool()) : default(bool?);
-                bool? flag3 = esRevisado.HasValue() ? new bool?(esRevisado.ToBool()) : default(bool?);
-                bool? flag4 = esImpreso.HasValue() ? new bool?(esImpreso.ToBool()) : default(bool?);
-                return InstanceDB.GetLiquidarNomina(idEmpresa2, idCliente2, flag, flag2, flag3, flag4, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
+                bool? anulado = esAnulado.HasValue() ? new bool?(esAnulado.ToBool()) : default(bool?);
+                bool? bloqueado = esBloqueado.HasValue() ? new bool?(esBloqueado.ToBool()) : default(bool?);
+                bool? revisado = esRevisado.HasValue() ? new bool?(esRevisado.ToBool()) : default(bool?);
+                bool? impreso = esImpreso.HasValue() ? new bool?(esImpreso.ToBool()) : default(bool?);
+                return InstanceDB.GetLiquidarNomina(idEmpresa2, idCliente2, anulado, bloqueado, revisado, impreso, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt);
             }
             catch (Exception ex)
             {
@@ -206,15 +206,15 @@ namespace Lansazo.WcfService
                 int? idEmpresa2 = (idEmpresa.HasValue() ? new int?(idEmpresa.GetInt()) : null);
                 int? idCliente2 = (idCliente1.HasValue() ? new int?(idCliente1.GetInt()) : null);
                 int? idEncab = (IdEncab.HasValue() ? new int?(IdEncab.GetInt()) : null);
-                decimal val;
-                decimal? ValorBase2 = decimal.TryParse(ValorBase, out val) ? new decimal?(val) : null;
-                decimal val2;
-                decimal? AuxTransporte2 = decimal.TryParse(AuxTransporte, out val2) ? new decimal?(val2) : null;
-                bool? flag = esAnulado.HasValue() ? new bool?(esAnulado.ToBool()) : default(bool?);
-                bool? flag2 = esBloqueado.HasValue() ? new bool?(esBloqueado.ToBool()) : default(bool?);
-                bool? flag3 = esRevisado.HasValue() ? new bool?(esRevisado.ToBool()) : default(bool?);
-                bool? flag4 = esImpreso.HasValue() ? new bool?(esImpreso.ToBool()) : default(bool?);
-                return InstanceDB.GetLiquidarNominaAndUpdatePlantilla(idEmpresa2, idCliente2, flag, flag2, flag3, flag4, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos, esIdPlantillaQuincenal);
+                decimal valorBaseLeido;
+                decimal? ValorBase2 = decimal.TryParse(ValorBase, out valorBaseLeido) ? new decimal?(valorBaseLeido) : null;
+                decimal auxTransporteLeido;
+                decimal? AuxTransporte2 = decimal.TryParse(AuxTransporte, out auxTransporteLeido) ? new decimal?(auxTransporteLeido) : null;
+                bool? anulado = esAnulado.HasValue() ? new bool?(esAnulado.ToBool()) : default(bool?);
+                bool? bloqueado = esBloqueado.HasValue() ? new bool?(esBloqueado.ToBool()) : default(bool?);
+                bool? revisado = esRevisado.HasValue() ? new bool?(esRevisado.ToBool()) : default(bool?);
+                bool? impreso = esImpreso.HasValue() ? new bool?(esImpreso.ToBool()) : default(bool?);
+                return InstanceDB.GetLiquidarNominaAndUpdatePlantilla(idEmpresa2, idCliente2, anulado, bloqueado, revisado, impreso, fecha, fechaIni, fechFin, idMoneda, Cantidad, idEncab, IdEmpleado, ValorBase2, AuxTransporte2, diasLiquidar, esNew, esFondoSolid, esAuxDed, EsHorasExt, idContratos, esIdPlantillaQuincenal);
             }
             catch (Exception ex)
             {
