@@ -89,12 +89,12 @@ namespace Lansazo.WcfService
 				// too, and after MarkAsDeleted both are deleted. Without this they would stay in
 				// whatever state the conversion left them and the save would ignore or mishandle
 				// them.
-				if ((object)clientes.Clientes_Especial != null)
+				if (clientes.Clientes_Especial != null)
 				{
 					clientes.Clientes_Especial.ChangeTracker.ChangeTrackingEnabled = true;
 					clientes.Clientes_Especial.ChangeTracker.State = clientes.ChangeTracker.State;
 				}
-				if ((object)clientes.Clientes_Adicional != null)
+				if (clientes.Clientes_Adicional != null)
 				{
 					clientes.Clientes_Adicional.ChangeTracker.ChangeTrackingEnabled = true;
 					clientes.Clientes_Adicional.ChangeTracker.State = clientes.ChangeTracker.State;

@@ -147,8 +147,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var _tipo = !tipo.EsVacio() ? (int?)tipo.ToInt() : (int?)null;
-                var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : (int?)idAgrup.ToInt();
+                var _tipo = !tipo.EsVacio() ? tipo.ToInt() : (int?)null;
+                var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : idAgrup.ToInt();
                 return new Common().InterfazPosItemsGet(idUsuario, _tipo, _idAgrup).Select(c => new VItemsPos_NoRef(c));
             }
             catch (Exception ex)
@@ -162,8 +162,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                var _tipo = (tipo.EsVacio()) ? (int?)null : (int?)tipo.ToInt();
-                var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : (int?)idAgrup.ToInt();
+                var _tipo = (tipo.EsVacio()) ? (int?)null : tipo.ToInt();
+                var _idAgrup = (idAgrup.EsVacio()) ? (int?)null : idAgrup.ToInt();
                 return new Common().InterfazPosItemsGetImagen(idUsuario, _tipo, _idAgrup).Select(c => new VItemsPosImagen_NoRef(c));
             }
             catch (Exception ex)
