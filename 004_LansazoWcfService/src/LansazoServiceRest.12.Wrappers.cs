@@ -200,8 +200,7 @@ namespace Lansazo.WcfService
                 var tmp_result = MyConnec.PrefijosGet(tmp_ids_alt);
                 // The result is copied into Prefijos_NoRef objects before returning, so the
                 // service hands out the copies and not the entities.
-                var tmp_result_alt = tmp_result.Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
-                return tmp_result_alt;
+                return tmp_result.Select(p => p.ACopyPrefijos_NoRef(p)).ToList();
             }
             catch (Exception ex)
             {

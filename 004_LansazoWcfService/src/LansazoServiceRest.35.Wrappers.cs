@@ -16,9 +16,7 @@ namespace Lansazo.WcfService
 
                 int[] arrids = string.IsNullOrEmpty(ids) ? null : (from o in ids.Split('~') select int.Parse(o)).ToArray();
 
-                var lizt = new Common().Usuarios_correosGetEmail(arrids);
-
-                return lizt;
+                return new Common().Usuarios_correosGetEmail(arrids);
             }
             catch (Exception ex)
             {

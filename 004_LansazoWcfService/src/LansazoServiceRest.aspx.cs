@@ -92,8 +92,7 @@ namespace Lansazo.WcfService
                 var item = new SyncParametros();
                 par.CloneIntoEntity(item);
                 MarkObjectTracker.MarkAsAdded(item);
-                var i = new Common().SynParametrosSaveIndividualChange(item);
-                return i;
+                return new Common().SynParametrosSaveIndividualChange(item);
             }
             catch (Exception ex)
             {

@@ -179,8 +179,7 @@ namespace Lansazo.WcfService
             {
 
                 var Datos = new BL_Lansazo_ActividadesEcon(Conectar(true));
-                var Res = Datos.EmpresasActivDuplicada(idActiv);
-                return Res;
+                return Datos.EmpresasActivDuplicada(idActiv);
             }
             catch (Exception ex)
             {
@@ -198,8 +197,7 @@ namespace Lansazo.WcfService
             {
 
                 var Datos = new BL_Lansazo_ActividadesEcon(Conectar(true));
-                var Res = Datos.EmpresasActivMaxima();
-                return Res;
+                return Datos.EmpresasActivMaxima();
             }
             catch (Exception ex)
             {

@@ -449,10 +449,9 @@ namespace Lansazo.Utilidades
 
             foreach (string tmpEmail in emails)
             {
-                var variable = tmpEmail;
-                if (!objetoRegex.IsMatch(variable))
+                if (!objetoRegex.IsMatch(tmpEmail))
                 {
-                    resp.Add(variable);
+                    resp.Add(tmpEmail);
                 }
             }
 
