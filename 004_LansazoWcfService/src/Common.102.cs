@@ -38,7 +38,7 @@ namespace Lansazo.WcfService
             oModificacionUI.ErrorMessage = "";
             // Deleted vehicles skip every check, so a delete needs neither a plate nor a payer and
             // is never stopped by the duplicate-plate rule.
-            if ((EntityStateLocal)Automotor.EntityState == EntityStateLocal.Deleted)
+            if (Automotor.EntityState == EntityStateLocal.Deleted)
                 return oModificacionUI;
             if (string.IsNullOrEmpty(Automotor.IdAutomotor))
             {
@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
             }
             // The duplicate-plate check runs only for new vehicles. A modified row already exists
             // under its own plate and would always count as a duplicate.
-            if ((EntityStateLocal)Automotor.EntityState == EntityStateLocal.Added)
+            if (Automotor.EntityState == EntityStateLocal.Added)
             { 
                 if (this.AutomotorDuplicada(Automotor.IdAutomotor))
                 {

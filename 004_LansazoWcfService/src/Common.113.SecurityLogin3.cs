@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
             if (Login.Status == LoginStatus.Success)
             {
                 string msgResult = ZeINiciaSesionNuevoReg(
-                                                    (int)Login.Usuario.UsuarioID,
+                                                    Login.Usuario.UsuarioID,
                                                     Login.Usuario.UserName,
                                                     nomEquipo,
                                                     Login.SessionId.ToString(),

@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
 				decimal result = default(decimal);
 				// An empty Cantidad on service type 9 returns 0 before anything is applied, so
 				// nothing of nomMov is saved.
-				if (HelperM.IsNullDecimal(nomMov.Cantidad) && (int)HelperM.GetServicioTipo(nomMov.IdServ) == 9)
+				if (HelperM.IsNullDecimal(nomMov.Cantidad) && HelperM.GetServicioTipo(nomMov.IdServ) == 9)
 					return 0;
 
 				// Any other empty Cantidad deletes the line instead of saving a zero amount.

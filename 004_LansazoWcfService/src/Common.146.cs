@@ -27,11 +27,10 @@ namespace Lansazo.WcfService
                     idsExcluded = new int[] { };
 
                 // With no idencab, every header except those with IdEncabMov -1 is returned; with
-                // one, only headers linked to that movement. The (int) cast assumes IdRip is never
-                // null.
+                // one, only headers linked to that movement.
                 retorno = (from r in row.VRips_Encabezados.AsNoTracking()
                            where (idencab == null ? r.IdEncabMov != -1 : r.IdEncabMov == idencab)
-                           && !idsExcluded.Contains((int)r.IdRip)
+                           && !idsExcluded.Contains(r.IdRip)
                            select r).ToList();
             }
 

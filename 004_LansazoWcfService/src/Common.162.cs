@@ -18,13 +18,12 @@ namespace Lansazo.WcfService
             MainEntities me = new MainEntities();
             try
             {
-                // ToList materialises the rows while the context is still open. The cast of
-                // IdEfecto throws if that column is null.
+                // ToList materialises the rows while the context is still open.
                 return me.ConciliacionBanc_Tipos.Select(c => new CombosUI {
                                                                         Codigo= c.IdTipo,
                                                                         Descripcion=c.NomTipo,
                                                                         VActiva=c.EsEspecial,
-                                                                        IdTipo=(int)c.IdEfecto}).ToList(); 
+                                                                        IdTipo=c.IdEfecto}).ToList(); 
             }
             finally
             {
@@ -105,7 +104,7 @@ namespace Lansazo.WcfService
             try
             {
                 IQueryable<ConciliacionBanc_Tipos> conciliaciones = me.ConciliacionBanc_Tipos;
-                conciliaciones = conciliaciones.Where(n => ids.Contains((int)n.IdTipo));
+                conciliaciones = conciliaciones.Where(n => ids.Contains(n.IdTipo));
 
                 return conciliaciones.ToList();
             }

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
             output.Mensaje = "";
 
             // A deleted alert needs no name or query, so it passes validation with code 0.
-            if ((EntityStateLocal)cc.ChangeTracker.State == EntityStateLocal.Deleted)
+            if (cc.ChangeTracker.State == EntityStateLocal.Deleted)
             {
                 return output;
             }

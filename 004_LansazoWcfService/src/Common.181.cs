@@ -139,7 +139,7 @@ namespace Lansazo.WcfService
                 blEnt = new MainEntities();
                 IQueryable<Inventarios_ActivosFijos_Proyeccion> data = blEnt.Inventarios_ActivosFijos_Proyeccion.Include("INCLUDE_PATH_PLACEHOLDER");
                 var cons = from name in data.Cast<Inventarios_ActivosFijos_Proyeccion>()
-                           where name.IdInventario.Equals(parInt.idInventario) && (int)name.IdTipo == parInt.idTipo
+                           where name.IdInventario.Equals(parInt.idInventario) && name.IdTipo == parInt.idTipo
                            select name;
                 result = cons.ToList();
             }

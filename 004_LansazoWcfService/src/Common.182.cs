@@ -181,7 +181,7 @@ namespace Lansazo.WcfService
             {
                 // Same rule without the negative clamp: an empty table gives 1, and a maximum of
                 // 12 gives 13.
-                return (int)db.Produccion_Procesos.Select(p => p.IdProceso).DefaultIfEmpty().Max() + 1;
+                return db.Produccion_Procesos.Select(p => p.IdProceso).DefaultIfEmpty().Max() + 1;
             }
         }
         #endregion

@@ -193,7 +193,7 @@ namespace Lansazo.WcfService
                 {
                     // This path reads through a no-tracking set, while the unfiltered path above
                     // uses the tracked set.
-                    return ((ObjectQuery<Produccion_Agrup1>)this.CreateNoTrackingSet<Produccion_Agrup1>(mev).Where(filtro, parameters.ToArray())).OrderBy(ProdAgr1 => ProdAgr1.NomAgrup1).ToList();
+                    return this.CreateNoTrackingSet<Produccion_Agrup1>(mev).Where(filtro, parameters.ToArray()).OrderBy(ProdAgr1 => ProdAgr1.NomAgrup1).ToList();
                 }
             }
             finally
@@ -213,7 +213,7 @@ namespace Lansazo.WcfService
             try
             {
                 mev = new MainEntities();
-                return (int)(from Prod1 in mev.Produccion_Agrup1
+                return (from Prod1 in mev.Produccion_Agrup1
                 select Prod1.IdAgrup1).DefaultIfEmpty().Max() + 1;
             }
             finally

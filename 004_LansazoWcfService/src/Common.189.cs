@@ -241,7 +241,7 @@ namespace Lansazo.WcfService
                 var allData = MB.SyncTablas
                                 .Select(Sync => Sync.IdTabla).DefaultIfEmpty()
                                 .Max();
-                return (int)allData + 1;
+                return allData + 1;
             }
         }
         #endregion

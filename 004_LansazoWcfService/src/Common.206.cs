@@ -205,19 +205,19 @@ namespace Lansazo.WcfService
                     {
                         case 1: // Factura
                             token = empresa.TokenFactura;
-                            tipoEnvio = Convert.ToString((object)empresa.IdTipoEnvioFactura);
+                            tipoEnvio = Convert.ToString(empresa.IdTipoEnvioFactura);
                             break;
                         case 2: // Credito
                             token = empresa.TokenNotaCredito;
-                            tipoEnvio = Convert.ToString((object)empresa.IdTipoEnvioNotaCredito);
+                            tipoEnvio = Convert.ToString(empresa.IdTipoEnvioNotaCredito);
                             break;
                         case 3: // Nomina
                             token = empresa.TokenNomina;
-                            tipoEnvio = Convert.ToString((object)empresa.IdTipoEnvioNomina);
+                            tipoEnvio = Convert.ToString(empresa.IdTipoEnvioNomina);
                             break;
                         case 4: // ND
                             token = empresa.TokenNotaDebito;
-                            tipoEnvio = Convert.ToString((object)empresa.IdTipoEnvioNotaDebito);
+                            tipoEnvio = Convert.ToString(empresa.IdTipoEnvioNotaDebito);
                             break;
                     }
 

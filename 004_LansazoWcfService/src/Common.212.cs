@@ -18,7 +18,7 @@ namespace Lansazo.WcfService
             {
                 // The nullable projection lets DefaultIfEmpty(0) apply, so an empty table yields 0
                 // + 1 = 1; with highest IdDoc 41 the result is 42.
-                return (int?)entities.DocElectronicos.Select(art => (int?)art.IdDoc).DefaultIfEmpty(0).Max() + 1 ?? 0;
+                return entities.DocElectronicos.Select(art => (int?)art.IdDoc).DefaultIfEmpty(0).Max() + 1 ?? 0;
             }
             finally
             {

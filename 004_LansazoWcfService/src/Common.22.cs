@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
             Resul.Mensaje = "";
 
             // Verificamos los permisos
-            if (((Inventarios)this.Inventarios(new int[] { idInv }).First()).ModificaInv != Convert.ToByte(Enumeraciones.ObjetoModificacion.Modifica) )
+            if (this.Inventarios(new int[] { idInv }).First().ModificaInv != Convert.ToByte(Enumeraciones.ObjetoModificacion.Modifica) )
             {
                 // Any nonzero Estado tells the caller to stop.
                 Resul.Estado = (int)Mensaje.TipoMensaje.Advertencia;

@@ -74,7 +74,7 @@ namespace Lansazo.WcfService
                     // The filter is Entity SQL text, not LINQ; "it" is the default alias for the
                     // set, and the product code is bound as @codigo so it is never spliced into
                     // the query text.
-                    var entities = ((ObjectQuery<Inventarios_Formulas>)set).Where(filtro, lstParams.ToArray())
+                    var entities = set.Where(filtro, lstParams.ToArray())
                         .OrderBy(x => x.IdInventario1)
                         .ToList();
                     return entities;

@@ -47,7 +47,7 @@ namespace Lansazo.WcfService
             resultado.Codigo = 0;
             resultado.Mens = "";
             var nuevoReg = resultado;
-            if ((EntityStateLocal)targetEntry.EntityState == EntityStateLocal.Deleted)
+            if (targetEntry.EntityState == EntityStateLocal.Deleted)
                 return nuevoReg;
             if (targetEntry.IdZona1 == 0)
             {
@@ -61,7 +61,7 @@ namespace Lansazo.WcfService
                 nuevoReg.Mens = "LA DESCRIPCION DEL REGISTRO ES OBLIGATORIA";
                 return nuevoReg;
             }
-            if ((EntityStateLocal)targetEntry.EntityState == EntityStateLocal.Added)
+            if (targetEntry.EntityState == EntityStateLocal.Added)
             {
                 if (ClientesZona1Duplicada(targetEntry.IdZona1))
                 {
@@ -123,8 +123,7 @@ namespace Lansazo.WcfService
         {
             using (MainEntities db = new MainEntities())
             {
-                int resultado = (int)(db.Clientes_Zona1.Select(o => o.IdZona1).DefaultIfEmpty().Max() + 1);
-                return resultado;
+                return db.Clientes_Zona1.Select(o => o.IdZona1).DefaultIfEmpty().Max() + 1;
             }
         }
 

@@ -109,7 +109,7 @@ namespace Lansazo.WcfService
 
             // Deleted records skip every field check, so a deletion is never blocked by an empty
             // name or a zero code.
-            var estado = (EntityStateLocal)clienteZona3.State();
+            var estado = clienteZona3.State();
 
             if (estado == EntityStateLocal.Deleted)
             {

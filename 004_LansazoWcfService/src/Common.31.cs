@@ -141,7 +141,7 @@ namespace Lansazo.WcfService
             {
                 // DefaultIfEmpty gives 0 on an empty table, so the first suggested code is 1; with
                 // codes 3 and 7 it returns 8.
-                return (int)ctx.Inventarios_Listas.Select(e => e.IdLista).DefaultIfEmpty().Max() + 1;
+                return ctx.Inventarios_Listas.Select(e => e.IdLista).DefaultIfEmpty().Max() + 1;
             }
             finally
             {

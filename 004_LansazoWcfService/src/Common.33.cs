@@ -153,7 +153,7 @@ namespace Lansazo.WcfService
 
             // The discount is accepted in the inclusive range 0 to 100; a null discount passes
             // both comparisons.
-            if ((decimal?)agrupacion.PorDescuento < 0)
+            if (agrupacion.PorDescuento < 0)
             {
                 resultado.Codigo = 7;
                 resultado.MsgError = "El campo descuento no puede ser negativo";
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
                 return resultado;
             }
 
-            if ((decimal?)agrupacion.PorDescuento > 100)
+            if (agrupacion.PorDescuento > 100)
             {
                 resultado.Codigo = 8;
                 resultado.MsgError = "El campo descuento no puede ser mayor a 100";

@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
 
             // The self-tracking state is read once here. Deleted entities skip every field check
             // below, so a delete with empty code or name still reaches ApplyChanges.
-            EntityStateLocal estado = (EntityStateLocal)invenAgr2.ChangeTracker.State;
+            EntityStateLocal estado = invenAgr2.ChangeTracker.State;
             if (estado == EntityStateLocal.Deleted) return result;
 
             // An IdAgrup2 of zero means no id was assigned, so the row is rejected before any

@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
             ModificacionUI_V2 result = modificacionUI_V;
 
             // A branch being deleted skips all field checks.
-            if ((EntityStateLocal)plEntity.EntityState == EntityStateLocal.Deleted)
+            if (plEntity.EntityState == EntityStateLocal.Deleted)
             {
                 return result;
             }
@@ -219,7 +219,7 @@ namespace Lansazo.WcfService
 
             // The duplicate-code lookup runs only for new branches, after the required fields are
             // known to be present.
-            if ((EntityStateLocal)plEntity.EntityState == EntityStateLocal.Added)
+            if (plEntity.EntityState == EntityStateLocal.Added)
             {
                 if (this.SucursalesDuplicada(plEntity.IdSucursal))
                 {

@@ -107,7 +107,7 @@ namespace Lansazo.WcfService
             int result;
             using (MainEntities mainEntities = new MainEntities())
             {
-                result = (int)(from t in mainEntities.Ciudades
+                result = (from t in mainEntities.Ciudades
                                select t.IdCiudad).DefaultIfEmpty(0).Max() + 1;
             }
             return result;

@@ -18,11 +18,11 @@ namespace Lansazo.WcfService
            // ToList runs the query before the finally block disposes the context; a deferred query
            // would fail when enumerated later.
            return service.Cuentas.Where(t => t.EsActivo == true && t.IdTipoPuc == tipoPuc && t.EsNotGAAP == false ).OrderBy(x => x.CodCuenta).Select(t => new CuentasUI() {
-                    Codigo = (int)t.IdCuenta,
+                    Codigo = t.IdCuenta,
                     CodCuenta = t.CodCuenta,
                     Descripcion = t.CodCuenta + this.pnk + t.NomCuenta.Trim() ,
                     IdCuentaTipo = t.IdCuentaTipo,
-                    IdGrupoCuenta = (int?)t.IdGrupoCuenta,
+                    IdGrupoCuenta = t.IdGrupoCuenta,
                     ValorBase = t.ValorBase,
                     ValorPorc = t.ValorPorcentaje,
                     VActiva = ( (disable == true) ? false : t.EsActivo),

@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
                 // otherwise the next code is the highest plus one, e.g. 7 becomes 8. Two callers
                 // reading at once can get the same value, and the save check is what rejects the
                 // second.
-                return (int)(db.Inventarios_Unidades_Tipos.Select(d=>d.IdTipoUnidad).DefaultIfEmpty(0).Max()) + 1; 
+                return db.Inventarios_Unidades_Tipos.Select(d=>d.IdTipoUnidad).DefaultIfEmpty(0).Max() + 1; 
             } //Fim using db
         }
         public bool UnidadesTiposDuplicada(int idTipoUni)

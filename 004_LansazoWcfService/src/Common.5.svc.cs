@@ -254,7 +254,7 @@ namespace Lansazo.WcfService
             {
                 // DefaultIfEmpty(0) keeps Max from failing on an empty table, so the first id
                 // offered is 1; with ids 1, 2 and 7 it returns 8, not the first gap.
-                return (int)(db.Clientes_TiposDireccion.Select(h => h.IdTipoDir).DefaultIfEmpty(0).Max() + 1);
+                return db.Clientes_TiposDireccion.Select(h => h.IdTipoDir).DefaultIfEmpty(0).Max() + 1;
             }
         }
         /// <summary>

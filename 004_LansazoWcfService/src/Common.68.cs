@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
             {
                 // ToList runs the query before the context is disposed at the end of the using
                 // block.
-                return ctx.Encabezados_Tipos.Where(w => idsTipos.Contains((int)w.IdTipo)).Select(s => new EntidadBaseUI { Codigo = s.IdTipo, Descripcion = s.NomTipo }).ToList();
+                return ctx.Encabezados_Tipos.Where(w => idsTipos.Contains(w.IdTipo)).Select(s => new EntidadBaseUI { Codigo = s.IdTipo, Descripcion = s.NomTipo }).ToList();
             }
         }
 

@@ -54,7 +54,7 @@ namespace Lansazo.WcfService
                 var ctx = new MainEntities();
                 try
                 {
-                    Col = ctx.Documentos.Where(dat => ids.Contains((int)dat.IdDocumento)).ToList();
+                    Col = ctx.Documentos.Where(dat => ids.Contains(dat.IdDocumento)).ToList();
                 }
                 catch (Exception)
                 {

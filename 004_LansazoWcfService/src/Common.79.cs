@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
             MainEntitiesViews m = new MainEntitiesViews();
             try
             {
-                ((DbContext)m).Database.ExecuteSqlCommand("Set Transaction Isolation Level Read Uncommitted", new object[0]);
+                m.Database.ExecuteSqlCommand("Set Transaction Isolation Level Read Uncommitted", new object[0]);
                 return m.VEncabezadosCont.Where(e => idsEncabCont.Contains(e.IdEncabCont)).Select(c => new EntidadBaseUI()
                 {
                     Codigo = c.IdEncabCont,
@@ -40,7 +40,7 @@ namespace Lansazo.WcfService
             finally
             {
                 if (m != null)
-                    ((DbContext)m).Dispose();
+                    m.Dispose();
             }
         }
         public List<VIdAbonaCruces> AbonaDocCrucesGet(int idencabcont)
@@ -48,7 +48,7 @@ namespace Lansazo.WcfService
             MainEntitiesViews m = new MainEntitiesViews();
             try
             {
-                ((DbContext)m).Database.ExecuteSqlCommand("Set Transaction Isolation Level Read Uncommitted", new object[0]);
+                m.Database.ExecuteSqlCommand("Set Transaction Isolation Level Read Uncommitted", new object[0]);
                 // A cross-reference matches when the voucher line is either the source or the one
                 // being paid.
                 return m.VIdAbonaCruces.Where(doc => doc.IdEncabCont == idencabcont || doc.IdEncabContAbona == idencabcont).ToList<VIdAbonaCruces>();
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
             finally
             {
                 if (m != null)
-                    ((DbContext)m).Dispose();
+                    m.Dispose();
             }
         }
         #endregion 

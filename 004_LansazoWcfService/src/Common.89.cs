@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
 
                 if (codigo.Length > 0)
                 {
-                    int idConcepto = (int)(Convert.ToInt32(codigo));
+                    int idConcepto = Convert.ToInt32(codigo);
                     // Each fragment's placeholder must match the name of the ObjectParameter added
                     // with it, here P for the code and D for the name.
                     filtro = filtro.AgregarFragmentoSQL("IdAgrup = @P", "AND ");
@@ -128,7 +128,7 @@ namespace Lansazo.WcfService
             {
                 // DefaultIfEmpty makes an empty table yield 0, so the first code handed out is 1.
                 // Otherwise it is max plus one, e.g. existing codes 3, 7 and 17 give 18.
-                return (int)MainDB.MediosMag_Agrupaciones.Select(_ => _.IdAgrup).DefaultIfEmpty().Max() + 1;
+                return MainDB.MediosMag_Agrupaciones.Select(_ => _.IdAgrup).DefaultIfEmpty().Max() + 1;
             }
         }
 

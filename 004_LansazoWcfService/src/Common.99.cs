@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
             using (var MainEntities = new MainEntities())
             {
                 return MainEntities.PlantillasImpresionesDocs
-                    .Where(p => idDocumentos.Contains((int)p.IdDocumento) || traerdelSistema == true && p.EsSistema == true)
+                    .Where(p => idDocumentos.Contains(p.IdDocumento) || traerdelSistema == true && p.EsSistema == true)
                     .Select(p => new CombosUI()
                     {
                         Codigo = p.IdPlantilla,

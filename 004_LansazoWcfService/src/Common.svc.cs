@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
             {
                 // DefaultIfEmpty makes Max return 0 on an empty table, so the first number is 1;
                 // with ids 1, 2 and 7 it returns 8, not the first gap.
-                return (int)context.Inventarios_Unidades.Select(item => item.IdUnidad).DefaultIfEmpty().Max() + 1;
+                return context.Inventarios_Unidades.Select(item => item.IdUnidad).DefaultIfEmpty().Max() + 1;
             }
 
         }

@@ -72,8 +72,7 @@ namespace Lansazo.WcfService
                 // are ordered by currency instead.
                 if (todos || where.Length == 0)
                 {
-                    var ds = db.Monedas_TRM.OrderBy(x => x.Fecha).ToList();
-                    return ds;
+                    return db.Monedas_TRM.OrderBy(x => x.Fecha).ToList();
                 }
                 else
                 {
@@ -81,8 +80,7 @@ namespace Lansazo.WcfService
                     os.MergeOption = MergeOption.NoTracking;
                     // The where text only names parameters; the values travel in the
                     // ObjectParameter list, whose names must match the @ names above.
-                    var ds = ((ObjectQuery<Monedas_TRM>)os).Where(where, values.ToArray()).OrderBy(x => x.IdMoneda).ToList();
-                    return ds;
+                    return os.Where(where, values.ToArray()).OrderBy(x => x.IdMoneda).ToList();
                 }
             }
         }
