@@ -22,7 +22,7 @@ namespace Lansazo.WcfService
         {
             Dictionary<int, int> dictionary = new Dictionary<int, int>();
             List<Parametros_Recursos> list = new List<Parametros_Recursos>();
-            List<int> list2 = new List<int>();
+            List<int> acceptedIds = new List<int>();
             DataRow[] array = default(DataRow[]);
             int IdPlantillaDoc = default(int);
             int idParametro = default(int);
@@ -47,11 +47,10 @@ namespace Lansazo.WcfService
                         DataTable current = enumerator.Current;
                         DataRow[] rows = current.Rows.Cast<DataRow>().ToArray();
                         string[] strActualCols = System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataColumn>(current.Columns), (DataColumn x) => x.ColumnName).ToArray();
-                        DataRow[] array2 = rows;
 
-                        for (int i = 0; i < array2.Length; i++)
+                        for (int i = 0; i < rows.Length; i++)
                         {
-                            DataRow drRow = array2[i];
+                            DataRow drRow = rows[i];
                             Parametros_Recursos parametros_Recursos = this.MapRowToEntity<Parametros_Recursos>(drRow, strActualCols);
                             // The dictionary maps each imported IdParametro to its new id, so rows
                             // repeating an id share one new value instead of consuming another
@@ -137,22 +136,20 @@ namespace Lansazo.WcfService
                         {
                             PlantillasImpresionesDocs_Det bparam = this.MapRowToEntity<PlantillasImpresionesDocs_Det>(array[k], strActualCols2);
                             bparam.IdPlantilla = IdPlantillaDoc;
-                            int? num3 = bparam.Registro_Id;
-                            if (num3.HasValue)
+                            int? registroId = bparam.Registro_Id;
+                            if (registroId.HasValue)
                             {
                                 int valID;
                                 // A Registro_Id found among the renumbered parameters is switched
                                 // to its new id. Otherwise the imported value is kept.
-                                if (dictionary.TryGetValue(num3.GetValueOrDefault(), out valID))
+                                if (dictionary.TryGetValue(registroId.GetValueOrDefault(), out valID))
                                 {
                                     bparam.Registro_Id = valID;
                                 }
-                                List<int> lstIdRes2 = list2;
-                                num3 = bparam.Registro_Id;
-                                // list2 records ids already accepted, so each parameter is checked
+                                // acceptedIds records ids already accepted, so each parameter is checked
                                 // by EsParametroPlantilla once. Rejected ids are cleared to null
                                 // on the detail and are checked again the next time they appear.
-                                if (!lstIdRes2.Contains(num3.GetValueOrDefault()))
+                                if (!acceptedIds.Contains(bparam.Registro_Id.GetValueOrDefault()))
                                 {
                                     // pamRes is null when no imported parameter has this id.
                                     Parametros_Recursos pamRes = list.FirstOrDefault((Parametros_Recursos x) => x.IdParametro == bparam.Registro_Id.Value);
@@ -162,9 +159,7 @@ namespace Lansazo.WcfService
                                     }
                                     else
                                     {
-                                        List<int> lstIdRes3 = list2;
-                                        num3 = bparam.Registro_Id;
-                                        lstIdRes3.Add(num3.GetValueOrDefault());
+                                        acceptedIds.Add(bparam.Registro_Id.GetValueOrDefault());
                                     }
                                 }
                             }

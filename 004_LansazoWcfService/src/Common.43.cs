@@ -16,30 +16,25 @@ namespace Lansazo.WcfService
             {
                 return result2;
             }
-            bool flag = GeneralStrings.FindEntityState(ciudad) == EntityStateLocal.Deleted;
-            if (flag)
+            if (GeneralStrings.FindEntityState(ciudad) == EntityStateLocal.Deleted)
             {
                 return result;
             }
-            bool flag2 = ciudad.IdCiudad == 0;
-            if (flag2)
+            if (ciudad.IdCiudad == 0)
             {
                 result.result = 102;
                 result.msumessage = "Buenas prácticas. No debe estar en cero el campo Código.";
                 return result;
             }
-            bool flag3 = string.IsNullOrEmpty(ciudad.NomCiudad);
-            if (flag3)
+            if (string.IsNullOrEmpty(ciudad.NomCiudad))
             {
                 result.result = 103;
                 result.msumessage = "Buenas prácticas. No debe estar en vacío el campo Descripción.";
                 return result;
             }
-            bool flag4 = GeneralStrings.FindEntityState(ciudad) == EntityStateLocal.Added;
-            if (flag4)
+            if (GeneralStrings.FindEntityState(ciudad) == EntityStateLocal.Added)
             {
-                bool flag5 = CiudadesDuplicado(ciudad.IdCiudad);
-                if (flag5)
+                if (CiudadesDuplicado(ciudad.IdCiudad))
                 {
                     result.result = 104;
                     result.msumessage = "Valor duplicado de acuerdo a buenas prácticas. Ya existe un registro con el mismo código.";
@@ -55,12 +50,10 @@ namespace Lansazo.WcfService
             try
             {
                 ModificacionUI_V2 res = new ModificacionUI_V2() { result = 0, msumessage = "" };
-                bool flag = Login.Tokenvalid(this);
-                if (flag)
+                if (Login.Tokenvalid(this))
                 {
                     res = ValidateCiudad(ciud);
-                    bool flag2 = res.result != 0;
-                    if (flag2)
+                    if (res.result != 0)
                     {
                         return res;
                     }
@@ -68,8 +61,7 @@ namespace Lansazo.WcfService
                 using (MainEntities mainEntities = new MainEntities())
                 {
                     mainEntities.ApplyChanges<Ciudades>(ciud);
-                    bool flag3 = mainEntities.SaveChanges() > 0;
-                    if (!flag3)
+                    if (mainEntities.SaveChanges() <= 0)
                     {
                         return new ModificacionUI_V2() { result = 105, msumessage = "El registro solicitado modificar o eliminar ya no existe." };
                     }
@@ -80,8 +72,7 @@ namespace Lansazo.WcfService
             {
                 Log.Error("Message: " + Log.GetAllMessages(ex) + "\r\nStack: " + ex.StackTrace);
                 string text = ExceptionMessage(ex);
-                int result4 = 106;
-                result = new ModificacionUI_V2() { result = result4, msumessage = string.IsNullOrEmpty(text) ? ex.StackTrace : text };
+                result = new ModificacionUI_V2() { result = 106, msumessage = string.IsNullOrEmpty(text) ? ex.StackTrace : text };
             }
             return result;
         }
