@@ -32,20 +32,20 @@ namespace Lansazo.WcfService
                 // matches exist.
                 if (!esTodos)
                 {
-                    List<VMenuUserSelect> list2 = list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesName)).ToList<VMenuUserSelect>();
-                    if (list2.Count<VMenuUserSelect>() < 15)
+                    List<VMenuUserSelect> matches = list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesName)).ToList<VMenuUserSelect>();
+                    if (matches.Count<VMenuUserSelect>() < 15)
                     {
                         // Take gets 15 minus the current count, e.g. 9 exact matches leave room
                         // for at most 6 case-insensitive ones.
-                        list2.AddRange(list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesNameIgnoreCase)).Take<VMenuUserSelect>(15 - list2.Count<VMenuUserSelect>()).ToList<VMenuUserSelect>());
+                        matches.AddRange(list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesNameIgnoreCase)).Take<VMenuUserSelect>(15 - matches.Count<VMenuUserSelect>()).ToList<VMenuUserSelect>());
                     }
-                    if (list2.Count<VMenuUserSelect>() < 15)
+                    if (matches.Count<VMenuUserSelect>() < 15)
                     {
-                        list2.AddRange(list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesNameLoose)).Take<VMenuUserSelect>(15 - list2.Count<VMenuUserSelect>()));
+                        matches.AddRange(list.Where<VMenuUserSelect>(new Func<VMenuUserSelect, bool>(filter.MatchesNameLoose)).Take<VMenuUserSelect>(15 - matches.Count<VMenuUserSelect>()));
                     }
                     // Distinct keeps the first occurrence, so entries found by an earlier,
                     // stricter pass keep their place ahead of looser ones.
-                    return list2.Distinct<VMenuUserSelect>().ToList<VMenuUserSelect>();
+                    return matches.Distinct<VMenuUserSelect>().ToList<VMenuUserSelect>();
                 }
                 return list.Distinct<VMenuUserSelect>().ToList<VMenuUserSelect>();
             }

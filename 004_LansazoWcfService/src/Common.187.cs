@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<EntidadBaseUI> SyncServidorDatabasesFillsCombos(int IdServ)
         {
-            List<EntidadBaseUI> list2 = new List<EntidadBaseUI>();
+            List<EntidadBaseUI> databases = new List<EntidadBaseUI>();
             string sql = "SELECT [name] FROM sys.databases ORDER BY [name];";
             // This lookup runs before the try block, so an exception raised here is not turned
             // into null.
@@ -185,7 +185,7 @@ namespace Lansazo.WcfService
                             {
                                 string v_BaseDatos = reader["name"].ToString();
 
-                                list2.Add(new EntidadBaseUI
+                                databases.Add(new EntidadBaseUI
                                 {
                                     Codigo = i++,
                                     Descripcion = v_BaseDatos,
@@ -196,7 +196,7 @@ namespace Lansazo.WcfService
                         connection.Close();
                     }
                 }
-                return list2;
+                return databases;
             }
             catch (Exception)
             {

@@ -111,13 +111,13 @@ namespace Lansazo.WcfService
 
     public bool CentroCDuplicado(int ccd)
     {
-      bool flag1 = false;
+      bool duplicado = false;
       using (MainEntities mainEntities = new MainEntities())
       {
         if (mainEntities.CentroCostos.Where<CentroCostos>(c_c => c_c.IdCentroCosto == ccd).Count<CentroCostos>() > 0)
-          flag1 = true;
+          duplicado = true;
       }
-      return flag1;
+      return duplicado;
     }
   }
 }

@@ -21,7 +21,7 @@ namespace Lansazo.WcfService
                 DateTime value;
                 // A missing parameter becomes "" through DefaultIfEmpty, so TryParse fails rather
                 // than throwing.
-                bool num = DateTime.TryParse(context.Parametros.AsNoTracking()
+                bool lowerParsed = DateTime.TryParse(context.Parametros.AsNoTracking()
                     .Where<Parametros>(par => par.CodParametro == 120)
                     .Select(per => per.ValParametro)
                     .DefaultIfEmpty<string>("")
@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
                 // On a failed parse value is DateTime.MinValue here; the flag check below replaces
                 // it with 1900-01-01.
                 value = value.Date;
-                if (!num)
+                if (!lowerParsed)
                 {
                     value = new DateTime(1900, 1, 1);
                 }
@@ -42,7 +42,7 @@ namespace Lansazo.WcfService
                     Procesar = true
                 });
                 DateTime value2;
-                bool num2 = DateTime.TryParse(context.Parametros.AsNoTracking()
+                bool upperParsed = DateTime.TryParse(context.Parametros.AsNoTracking()
                     .Where<Parametros>(par => par.CodParametro == 121)
                     .Select(per => per.ValParametro)
                     .DefaultIfEmpty<string>("")
@@ -51,7 +51,7 @@ namespace Lansazo.WcfService
                 // the stored day itself stays inside the open range. A failed parse would leave
                 // MinValue plus one day, which is overwritten below.
                 value2 = value2.AddDays(1.0);
-                if (!num2)
+                if (!upperParsed)
                 {
                     value2 = new DateTime(2050, 1, 1);
                 }
@@ -118,8 +118,8 @@ namespace Lansazo.WcfService
                 }
                 else
                 {
-                    List<Documentos_Bloqueos> list2 = this.DocumentosBloqueosGet(false, idDocumento).ToList<Documentos_Bloqueos>();
-                    list2.ForEach(delegate (Documentos_Bloqueos par)
+                    List<Documentos_Bloqueos> storedLocks = this.DocumentosBloqueosGet(false, idDocumento).ToList<Documentos_Bloqueos>();
+                    storedLocks.ForEach(delegate (Documentos_Bloqueos par)
                     {
                         // Stored locks are returned with Procesar false, unlike the default locks
                         // built here, which are always true.
@@ -127,9 +127,9 @@ namespace Lansazo.WcfService
                     });
                     // The special period is used only when the document has no stored locks of its
                     // own.
-                    if (list2.Count > 0)
+                    if (storedLocks.Count > 0)
                     {
-                        list.AddRange(list2);
+                        list.AddRange(storedLocks);
                     }
                     else if (bloqueo != null)
                     {
