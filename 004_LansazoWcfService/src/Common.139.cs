@@ -75,8 +75,7 @@ namespace Lansazo.WcfService
                 audit.MergeOption = MergeOption.OverwriteChanges;
                 // ToList runs inside the try so the rows are read before the finally block
                 // disposes the context.
-                var customer = audit.ExecuteStoreQuery<Audit_Encabezados_Mov>(filtros, listParametros.ToArray()).ToList();
-                return customer;
+                return audit.ExecuteStoreQuery<Audit_Encabezados_Mov>(filtros, listParametros.ToArray()).ToList();
             }
             finally
             {

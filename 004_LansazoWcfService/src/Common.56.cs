@@ -31,8 +31,7 @@ namespace Lansazo.WcfService
                 {
                     // An unknown id yields an empty string, while a failure yields null, so
                     // callers can tell the two apart.
-                    var lambda = bbd.Permisos_Interfaces.Where(z => z.IdInterface == id).Select(w => w.NomClase).DefaultIfEmpty("").FirstOrDefault();
-                    return lambda;
+                    return bbd.Permisos_Interfaces.Where(z => z.IdInterface == id).Select(w => w.NomClase).DefaultIfEmpty("").FirstOrDefault();
                 }
             }
             catch (Exception e)

@@ -21,8 +21,7 @@ namespace Lansazo.WcfService {
                 // An empty or null prefix matches only rows whose IdPrefijo is null, not rows with
                 // an empty-string prefix. IdEncab excludes the header being edited, so it does not
                 // collide with its own number.
-                var Encabezados = DBLansazo.Encabezados.AsNoTracking().Where(x => ((x.IdEmpresa == empresa) && ((x.NumDocumento == numDocumento) && ((x.IdDocumento == tipDocumento) && ((string.IsNullOrEmpty(prefijo) == true?(x.IdPrefijo == null):(x.IdPrefijo == prefijo)) && ((ExcluirAnulados?(x.EsAnulado == false):true) && x.IdEncab != IdEncab)))))).Any();
-                return Encabezados;
+                return DBLansazo.Encabezados.AsNoTracking().Where(x => ((x.IdEmpresa == empresa) && ((x.NumDocumento == numDocumento) && ((x.IdDocumento == tipDocumento) && ((string.IsNullOrEmpty(prefijo) == true?(x.IdPrefijo == null):(x.IdPrefijo == prefijo)) && ((ExcluirAnulados?(x.EsAnulado == false):true) && x.IdEncab != IdEncab)))))).Any();
             }
             finally {
                 if ((DBLansazo != null)) {

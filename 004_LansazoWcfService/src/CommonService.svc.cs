@@ -130,8 +130,7 @@ namespace Lansazo.WcfService
                 // DefaultIfEmpty makes an empty table give 0, so the first id offered is 1; with
                 // ids 5 and 9 stored it gives 10. The result is not reserved, so two callers can
                 // get the same id.
-                var PH_Tipos = (from ph in dbContext.PH_Tipos select ph.IdTipo).DefaultIfEmpty().Max() + 1;
-                return PH_Tipos;
+                return (from ph in dbContext.PH_Tipos select ph.IdTipo).DefaultIfEmpty().Max() + 1;
             }
         }
 
