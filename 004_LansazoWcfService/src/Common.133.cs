@@ -100,9 +100,8 @@ namespace Lansazo.WcfService
             int contador = 0;
             using (MainEntities bd = new MainEntities())
             {
-                var LineNumber = IdComi;
                 // Only the count matters; any row with this IdNomComision marks the id as taken.
-                contador = (bd.Nomina_Comisiones_Configuracion).Where(x => x.IdNomComision == LineNumber).Count();
+                contador = (bd.Nomina_Comisiones_Configuracion).Where(x => x.IdNomComision == IdComi).Count();
             }
             if (contador > 0) findbool = true;
             return findbool;
@@ -196,11 +195,10 @@ namespace Lansazo.WcfService
         {
             using (MainEntities bd = new MainEntities())
             {
-                var RowCount = IdNomComision;
                 // Each matching configuration yields its Clientes collection; the nested loops
                 // below flatten them into one list.
                 var accEp = (from a in bd.Nomina_Comisiones_Configuracion
-                             where (a.IdNomComision == RowCount)
+                             where (a.IdNomComision == IdNomComision)
                              select a.Clientes).ToList();
                 var wcfr = new List<EntidadBaseUI>();
 

@@ -223,15 +223,14 @@ namespace Lansazo.WcfService
         public IEnumerable<ConciliacionBanc_Encabezados> ConciliacionEncGet(int[] ids)
         {
             var resultado = default(IEnumerable<ConciliacionBanc_Encabezados>);
-            // The array is copied into a local so EF can translate Contains into an IN list. An
-            // empty array gives an empty result, and a null array fails when the query runs.
-            var filtros = ids;
+            // Contains on ids becomes an IN list in SQL; an empty array gives an empty result, and a
+            // null array fails when the query runs.
 
             Lansazo.DataAccess.MainEntities db = new Lansazo.DataAccess.MainEntities();
             try
             {
                 var query = from c in db.ConciliacionBanc_Encabezados.AsNoTracking()
-                            where filtros.Contains(c.IdConcil)
+                            where ids.Contains(c.IdConcil)
                             select c;
 
                 resultado = query.ToList();

@@ -17,11 +17,10 @@ namespace Lansazo.WcfService
         /// </summary>
         public IEnumerable<Tickets_Seguim> TicketsSeguimGet(int[] ids)
         {
-            var unit = ids;
             using (var db = new MainEntities())
             {
                 var Tickets_Seguims = db.Tickets_Seguim
-                    .Where(p => unit.Contains(p.IdTicket));
+                    .Where(p => ids.Contains(p.IdTicket));
 
                 // Materialised before the context is disposed so callers never enumerate against a
                 // closed connection.
@@ -36,12 +35,11 @@ namespace Lansazo.WcfService
         /// </summary>
         public bool TicketCodigoDuplicado(int CodTick)
         {
-            var CodTicket = CodTick;
             bool CodDup = false;
             using (var context = new MainEntities())
             {
 
-                var ctx = context.Tickets.Where(m => m.CodTicket == CodTicket);
+                var ctx = context.Tickets.Where(m => m.CodTicket == CodTick);
 
                 if (ctx.Count() > 0)
                     CodDup = true;
@@ -124,11 +122,10 @@ namespace Lansazo.WcfService
         #region Tickets_Agrup1
         public IEnumerable<Tickets_Agrup1> TicketsAgrup1Get(int[] ids)
         {
-            var unit = ids;
             using (var db = new MainEntities())
             {
                 var Tickets_Agrups1 = db.Tickets_Agrup1
-                    .Where(p => unit.Contains(p.IdAgrup1));
+                    .Where(p => ids.Contains(p.IdAgrup1));
 
                 return Tickets_Agrups1.ToList();
             }

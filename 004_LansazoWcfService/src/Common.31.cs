@@ -89,13 +89,12 @@ namespace Lansazo.WcfService
         /// <returns></returns>
         public IEnumerable<Inventarios_Listas> InventariosListasGet(int[] ids)
         {
-            var rep = ids;
             MainEntities _Cccodb = GetMainEntities();
             try
             {
                 // Contains on the local array becomes an IN list in SQL; an empty array yields an
                 // empty result.
-                return _Cccodb.Inventarios_Listas.Where(e => rep.Contains(e.IdLista)).ToList();
+                return _Cccodb.Inventarios_Listas.Where(e => ids.Contains(e.IdLista)).ToList();
             }
             finally
             {
@@ -112,11 +111,10 @@ namespace Lansazo.WcfService
         public bool InventariosListasDuplicada(int InvList)
         {
             bool Exist = false;
-            var req = InvList;
             MainEntities ctx = GetMainEntities();
             try
             {
-                if (ctx.Inventarios_Listas.Where(e => e.IdLista == req).Count() > 0)
+                if (ctx.Inventarios_Listas.Where(e => e.IdLista == InvList).Count() > 0)
                 {
                     Exist = true;
                 }

@@ -16,15 +16,12 @@ namespace Lansazo.WcfService
     {
         IEnumerable<DataAccess.VIdAbonaComisiones> FilterByAbonaDocIds(int?[] ids)
         {
-            // The array is copied into a local so the query captures this variable in its Contains
-            // filter.
-            var idsarr = ids;
             using (var context = new MainEntitiesViews())
             {
                 Helpers.SqlLog(context);
                 // Results are materialized inside the using block because the context is disposed
                 // on return; AsNoTracking skips change tracking for this read-only report.
-                return context.VIdAbonaComisiones.AsNoTracking().Where(x => idsarr.Contains(x.IdAbonaDoc)).ToList();
+                return context.VIdAbonaComisiones.AsNoTracking().Where(x => ids.Contains(x.IdAbonaDoc)).ToList();
             }
         }
 
