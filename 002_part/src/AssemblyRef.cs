@@ -25,13 +25,13 @@ using System.Runtime.CompilerServices;
 		/// AssemblyName and AssemblyProduct are built from this prefix at compile time, so changing
 		/// it renames both.
 		/// </summary>
-		internal const string AssemblyPrefix = "Fensarix";
-		internal const string DesignAssemblyPrefix = "Fensarix";
+		internal const string AssemblyPrefix = "Infragistics";
+		internal const string DesignAssemblyPrefix = "Infragistics";
 		/// <summary>
 		/// Full strong name of the design-time assembly; the version, culture and public key token
 		/// must match that assembly exactly or binding to it fails.
 		/// </summary>
-		public const string Design = "Fensarix.Win.v21.2.Design, Version=21.2.20212.46, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+		public const string Design = "Infragistics.Win.v21.2.Design, Version=21.2.20212.46, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
 		/// <summary>
 		/// The version suffix is part of the assembly name, so it has to change together with the

@@ -17,7 +17,7 @@ namespace Infragistics.UltraChart.Data.Series
         /// exact name, version and key or the designer finds no editor.
         /// </summary>
         private const string SeriesNumericDataColumnEditorTypeName =
-            "Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Fensarix.Win.UltraChart.v22.1.Design, Version=22.1.20221.33, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+            "Infragistics.UltraChart.Resources.Editor.SeriesNumericDataColumnEditor, Infragistics.Win.UltraChart.v22.1.Design, Version=22.1.20221.33, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
         /// <summary>
         /// Each field holds a column name and stays null until set; the setters do not check that

@@ -13,29 +13,29 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 		/// <summary>
 		/// The absolute Assembly prefix: "Infragistics" + Control Complete Version Number.
 		/// </summary>
-		internal const string AssemblyPrefix = @"Fensarix";
+		internal const string AssemblyPrefix = @"Infragistics";
 		/// <summary>
 		/// Design-time counterpart of AssemblyPrefix, kept separate from it. Both values are const,
 		/// so they are compiled into any assembly that references them, and a change only reaches
 		/// those assemblies when they are rebuilt. The Design reference below must match the design
 		/// assembly's full strong name exactly, or it will not resolve.
 		/// </summary>
-		internal const string DesignAssemblyPrefix = @"Fensarix";
+		internal const string DesignAssemblyPrefix = @"Infragistics";
 
 			/// <summary>
 			/// The design-time assembly name.
 			/// </summary>
-			public const string Design = @"Fensarix.Win.v21.2.Design, Version=21.2.20212.46, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+			public const string Design = @"Infragistics.Win.v21.2.Design, Version=21.2.20212.46, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 
 		/// <summary>
 		/// The assembly name: "Infragistics" + Control Name + "." + "v" + Major Version Number + "." + Minor Version Number.
 		/// </summary>		
-		internal const string AssemblyName = @"Fensarix.Win.UltraWinGrid.ExcelExport.v21.2";
+		internal const string AssemblyName = @"Infragistics.Win.UltraWinGrid.ExcelExport.v21.2";
 
 		/// <summary>
 		/// The assembly product name: "Infragistics" + Control Name.
 		/// </summary>
-		internal const string AssemblyProduct = @"Fensarix.Win.UltraWinGrid.ExcelExport";
+		internal const string AssemblyProduct = @"Infragistics.Win.UltraWinGrid.ExcelExport";
 
 		/// <summary>
 		/// The assembly description base.
