@@ -89,7 +89,7 @@ namespace Lansazo.WcfService
 namespace Lansazo.WcfService
 {
     /// <summary>Helpers that Common.60.cs calls on strings and on its context and that no file held.</summary>
-    public static class CommonGapsAExtensions
+    public static class TextAndContextExtensions
     {
         /// <summary>The text as a whole number, the same reading as <see cref="CommonTextExtensions.aInt"/> (0 when it is no number).</summary>
         public static int ToIntX(this string text)

@@ -105,7 +105,7 @@ namespace Lansazo.WcfService
 namespace Lansazo.WcfService
 {
     /// <summary>Conversions that Common's files of group A call on values and that no file held.</summary>
-    public static class CommonGapsA1Extensions
+    public static class ValueExtensions
     {
         /// <summary>The number, or 0 when there is none (Common.16.cs: the most days past due of no document is 0).</summary>
         public static int ToI(this int? value)

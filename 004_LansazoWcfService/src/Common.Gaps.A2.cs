@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>Common.34.cs: the service log, as that file writes to it.</summary>
-        private static readonly CommonA2Logger logger = new CommonA2Logger();
+        private static readonly ServiceLogger logger = new ServiceLogger();
 
         /// <summary>Same as SQLMensajeError (Common.Gaps.B): the client's error text, under the name Common.34 uses.</summary>
         internal string GetServiceErrorMessage(Exception ex)
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>The log of Common.34.cs (logger) and Common.180.cs (_logService): forwards to the service log (LansazoLog).</summary>
-    public sealed class CommonA2Logger
+    public sealed class ServiceLogger
     {
         public void Error(string mensaje) => LansazoLog.EscribirError(mensaje);
 
@@ -222,7 +222,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
-    public static class CommonGapsA2Extensions
+    public static class ResultCodeExtensions
     {
         /// <summary>Common.36.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>
         public static ModificacionUI_V2 ModificarMsg(this int codigo, string mensaje)

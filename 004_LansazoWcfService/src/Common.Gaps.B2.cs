@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>What Common B2's files ask of the views context as if it were its own member.</summary>
-    public static class CommonB2ContextExtensions
+    public static class ViewsContextExtensions
     {
         /// <summary>
         /// Common.127: an information entry of the context's log channel (the operation and its

@@ -89,7 +89,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
-    public static class CommonC1EntityExtensions
+    public static class EntityMergeExtensions
     {
         /// <summary>
         /// Common.157: copies the incoming values onto the row read from the database

@@ -96,7 +96,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>What Common's files ask of a text as if it were its own member.</summary>
-    public static class CommonC2StringExtensions
+    public static class StringValueExtensions
     {
         /// <summary>True when both texts are the same, character for character (Common.189).</summary>
         public static bool EqualsTo(this string texto, string otro)
@@ -115,7 +115,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>What Common's files ask of a procedure's output parameter as if it were its own member.</summary>
-    public static class CommonC2ParameterExtensions
+    public static class ObjectParameterExtensions
     {
         /// <summary>True while the procedure has not set the output parameter (null or DBNull), Common.185.</summary>
         public static bool IsNull(this ObjectParameter parametro)

@@ -268,7 +268,7 @@ namespace Lansazo.WcfService
 namespace Lansazo.WcfService
 {
     /// <summary>Extensions that Common.8.cs calls and that no file held.</summary>
-    public static class SoapAExtensions
+    public static class ArrayAndAuditExtensions
     {
         /// <summary>Common.8.cs: whether both lists hold the same values (in any order).</summary>
         public static bool IsExis<T>(this T[] lista, T[] otra)

@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
         internal ModificacionUI_V2 NominaCargosValidar(Nomina_Cargos cargo) => ValidateCargo(cargo);
 
         /// <summary>Common.180.cs: the service log, as that file writes to it.</summary>
-        private static readonly CommonA2Logger _logService = new CommonA2Logger();
+        private static readonly ServiceLogger _logService = new ServiceLogger();
     }
 
     /// <summary>Common.170.cs: the service log (LansazoLog), under the name that file writes to.</summary>

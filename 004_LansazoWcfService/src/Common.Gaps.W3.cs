@@ -63,7 +63,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>What Common.6.cs asks of an exception.</summary>
-    public static class CommonW3ExceptionExtensions
+    public static class ExceptionTextExtensions
     {
         /// <summary>The messages of the exception and its inner ones.</summary>
         public static string ConvertToCustomException(this Exception ex) => LansazoLog.ChainMessages(ex);

@@ -258,7 +258,7 @@ namespace Lansazo.WcfService
 
     // The exception (and list) helpers that the LansazoServiceRest and LansazoService files call on an
     // exception under the names of their versions, joined to the logging facility.
-    internal static class LansazoServiceGapsExceptionExtensions
+    internal static class LansazoServiceExceptionExtensions
     {
         // LansazoServiceRest.4.svc.cs: Mensajes.ErrorExcepcion(texto, e.CrearExcepcion()).
         internal static string CrearExcepcion(this Exception ex) => LansazoLog.DescribeException(ex);

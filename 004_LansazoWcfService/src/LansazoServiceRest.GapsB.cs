@@ -320,7 +320,7 @@ namespace Lansazo.WcfService
     }
 
     // Text helpers under the names the REST files of issue 18 call them by.
-    internal static class LansazoServiceRestBTextExtensions
+    internal static class DecimalTextExtensions
     {
         // LansazoServiceRest.44.cs: cantAcum.EsNumDec(out valor), true when the text is a decimal number.
         internal static bool EsNumDec(this string texto, out decimal valor) => decimal.TryParse(texto, out valor);

@@ -155,7 +155,7 @@ namespace Lansazo.DataAccess
     }
 
     /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
-    public static class CommonBQueryExtensions
+    public static class ObjectSetSqlExtensions
     {
         /// <summary>
         /// Common.91.cs: runs the stored procedure it names with the named parameters (each bound

@@ -82,7 +82,7 @@ namespace Lansazo.DataAccess
     }
 
     /// <summary>What Common B2's files ask of an entity set as if it were its own member.</summary>
-    public static class CommonB2ObjectSetExtensions
+    public static class ObjectSetFilterExtensions
     {
         /// <summary>
         /// Common.139 (AuditoriaEncabezadosMovGet): the set's rows that the filters select. Each

@@ -317,7 +317,7 @@ namespace Lansazo.DataAccess
     }
 
     /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
-    public static class CommonCEntityExtensions
+    public static class EntityStateExtensions
     {
         /// <summary>Common.159: the entity's tracked state.</summary>
         public static EntityStateLocal GetEntityState(this IObjectWithEstate entity)

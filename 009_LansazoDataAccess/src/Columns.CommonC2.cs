@@ -51,7 +51,7 @@ namespace Lansazo.DataAccess
     }
 
     /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
-    public static class CommonC2ObjectSetExtensions
+    public static class ObjectSetQueryExtensions
     {
         /// <summary>
         /// The set's table read with the given SQL conditions appended to its base query

@@ -54,7 +54,7 @@ namespace Lansazo.DataAccess
     }
 
     /// <summary>What Common X3's files ask of an entity set as if it were its own member.</summary>
-    public static class CommonX3ObjectSetExtensions
+    public static class ObjectSetAndEntityExtensions
     {
         /// <summary>
         /// Common.118.cs (Nomina_BasesItemsFind, NominaContratosFind): the set's rows that the

@@ -2,7 +2,7 @@ namespace Lansazo.DataAccess
 {
     // The client copies (_NoRef) that the REST files of issue 18 call and NoRefCopy.Copies.cs doesn't hold: the
     // columns of the row (NoRefCopy).
-    public static class NoRefCopiesRestB
+    public static class NoRefCopyExtensions
     {
         // LansazoServiceRest.33.cs: the audited rows cast to the rows they record (Common.AuditoriaEncabezados*GetCast),
         // then rows.Select(a => a.ToNoRef()).
