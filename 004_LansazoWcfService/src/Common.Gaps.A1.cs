@@ -7,7 +7,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that Common's files of group A (Common.2 to Common.31) call and that no file held.
+    /// Members that Common.2 to Common.31 call.
     /// The error texts forward to the ones the other Common helpers wrote (SQLMensajeError, Log);
     /// the switches forward to ValidarDatos (Common.Saving.cs).
     /// </summary>
@@ -104,7 +104,7 @@ namespace Lansazo.WcfService
 
 namespace Lansazo.WcfService
 {
-    /// <summary>Conversions that Common's files of group A call on values and that no file held.</summary>
+    /// <summary>Conversions that Common's files call on values.</summary>
     public static class ValueExtensions
     {
         /// <summary>The number, or 0 when there is none (Common.16.cs: the most days past due of no document is 0).</summary>

@@ -8,8 +8,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common A2 (Common.32 to Common.70) call on Common and that no file
-    /// held. Error texts forward to SQLMensajeError (Common.Gaps.B), logging to the one facility
+    /// Members that Common.32 to Common.70 call on Common. Error texts forward to SQLMensajeError
+    /// (Common.Gaps.B), logging to the one facility
     /// (Lansazo.General.LansazoLog through Log).
     /// </summary>
     public partial class Common
@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
+    /// <summary>Helpers that Common's files call on values.</summary>
     public static class ResultCodeExtensions
     {
         /// <summary>Common.36.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>

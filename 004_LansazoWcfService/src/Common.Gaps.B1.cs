@@ -4,7 +4,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common B (Common.71 to Common.101) call on Common under names no file held,
+    /// Members that Common.71 to Common.101 call on Common under names of their own,
     /// joined to what the service already has.
     /// </summary>
     public partial class Common

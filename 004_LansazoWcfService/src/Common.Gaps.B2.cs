@@ -10,8 +10,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common B2 (Common.102 to Common.139) call on Common and no
-    /// compiled file holds.
+    /// Members that Common.102 to Common.139 call on Common.
     /// </summary>
     public partial class Common
     {
@@ -32,7 +31,7 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>What Common B2's files ask of the views context as if it were its own member.</summary>
+    /// <summary>What Common's files ask of the views context as if it were its own member.</summary>
     public static class ViewsContextExtensions
     {
         /// <summary>

@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
+    /// <summary>What Common's files ask of an entity as if it were its own member.</summary>
     public static class EntityMergeExtensions
     {
         /// <summary>

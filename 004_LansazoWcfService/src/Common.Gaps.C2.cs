@@ -9,7 +9,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members of Common that the Common C2 files (Common.184 to Common.211) call and no file holds.
+    /// Members of Common that Common.184 to Common.211 call.
     /// </summary>
     public partial class Common
     {

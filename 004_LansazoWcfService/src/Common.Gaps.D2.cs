@@ -4,7 +4,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the Common D files call and no file held (session 2): another name of the
+    /// Members that Common's files call: another name of the
     /// validation switch, and the lookups their validations make.
     /// </summary>
     public partial class Common

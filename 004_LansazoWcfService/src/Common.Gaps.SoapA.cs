@@ -7,8 +7,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the Common parts and SOAP wrappers of issue 16 (first half) call and that no
-    /// file held, written from their callers.
+    /// Members that the Common parts and SOAP wrappers call, written from their callers.
     /// </summary>
     public partial class Common
     {

@@ -5,8 +5,8 @@ using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
-    // Members that the Common W1 files (Common.5, Common.22, Common.75, Common.81, Common.94, Common.102,
-    // Common.svc, Common.3) call on Common and no other file held.
+    // Members that Common.5, Common.22, Common.75, Common.81, Common.94, Common.102, Common.svc and
+    // Common.3 call on Common.
     public partial class Common
     {
         /// <summary>Whether a save's reply reports a failure (a code other than 0), Common.5.cs.</summary>

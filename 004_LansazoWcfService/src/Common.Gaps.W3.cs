@@ -5,9 +5,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common W3 (Common.17, Common.18, Common.8, Common.13, Common.6,
-    /// Common.90, Common.95, Common.137) call on Common and that no file held. Error texts forward
-    /// to SQLMensajeError (Common.Gaps.B).
+    /// Members that Common.17, Common.18, Common.8, Common.13, Common.6, Common.90, Common.95 and
+    /// Common.137 call on Common. Error texts forward to SQLMensajeError (Common.Gaps.B).
     /// </summary>
     public partial class Common
     {

@@ -5,8 +5,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common X1 (Common.8, 9.svc, 12, 12.svc, 16.svc, 24, 25, 27, 30, 31, 42,
-    /// 52, 54, 55, 56) call on Common and that no file held. Error texts forward to SQLMensajeError
+    /// Members that Common.8, 9.svc, 12, 12.svc, 16.svc, 24, 25, 27, 30, 31, 42, 52, 54, 55 and 56
+    /// call on Common. Error texts forward to SQLMensajeError
     /// (Common.Gaps.B).
     /// </summary>
     public partial class Common

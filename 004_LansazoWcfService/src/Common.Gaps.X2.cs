@@ -2,7 +2,7 @@ using System;
 
 namespace Lansazo.WcfService
 {
-    /// <summary>Common members that the files of helper X2 call and no file held.</summary>
+    /// <summary>Common members that Common's files call.</summary>
     public partial class Common
     {
         /// <summary>

@@ -5,7 +5,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common X3 call on Common and that no file held.
+    /// Members that Common's files call on Common.
     /// </summary>
     public partial class Common
     {

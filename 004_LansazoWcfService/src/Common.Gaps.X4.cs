@@ -5,8 +5,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common X4 (Common.141 to Common.218) call on Common and that no
-    /// file held. Error texts forward to SQLMensajeError (Common.Gaps.B).
+    /// Members that Common.141 to Common.218 call on Common. Error texts forward to SQLMensajeError
+    /// (Common.Gaps.B).
     /// </summary>
     public partial class Common
     {

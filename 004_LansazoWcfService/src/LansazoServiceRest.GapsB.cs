@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The names that the REST files of issue 18 (LansazoServiceRest.20 to .57 and the named files) call under
+    // The names that the REST files (LansazoServiceRest.20 to .57 and the named files) call under
     // their versions' names, joined to what the project already holds (as LansazoServiceRest.Gaps.cs does for
     // the others).
     public partial class LansazoServiceRest
@@ -319,7 +319,7 @@ namespace Lansazo.WcfService
         // [end of LansazoServiceRest part]
     }
 
-    // Text helpers under the names the REST files of issue 18 call them by.
+    // Text helpers under the names the REST files call them by.
     internal static class DecimalTextExtensions
     {
         // LansazoServiceRest.44.cs: cantAcum.EsNumDec(out valor), true when the text is a decimal number.

@@ -4,7 +4,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Names that the REST wrappers of issue 17 (LansazoServiceRest.cs to .9.svc.cs) call and no file holds,
+    // Names that the REST wrappers (LansazoServiceRest.cs to .9.svc.cs) call,
     // joined to what the project has for them.
     public partial class LansazoServiceRest
     {

@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the Common files of group A (Common.2 to Common.31 in 004) read and
-    // that no DataAccess class held.
+    // Columns and names that Common.2 to Common.31 (in 004) read.
 
     /// <summary>
     /// Common.16.cs reads the bank codes of a product type under their column names; the generated

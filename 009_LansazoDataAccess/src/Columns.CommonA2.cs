@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common A2 (Common.32 to Common.70) read and
-    // that no DataAccess class held.
+    // Columns, aliases and small types that Common.32 to Common.70 read.
 
     public partial class Inventarios_Listas
     {

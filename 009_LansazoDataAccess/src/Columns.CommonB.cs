@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the files of Common B (Common.71 to Common.101) read or set and that no entity held:
+    // Members that Common.71 to Common.101 read or set:
     // aliases of a column the class holds under another name, and columns of another version of a view or procedure.
 
     public partial class PlantillasImpresionesDocs_Tipos
@@ -154,7 +154,7 @@ namespace Lansazo.DataAccess
         [DataMember] public int? NumDocAbono { get; set; }
     }
 
-    /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
+    /// <summary>Query helpers that Common's files call on EF6 sets under the names of another EF version.</summary>
     public static class ObjectSetSqlExtensions
     {
         /// <summary>

@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the files of Common B2 (004_LansazoWcfService/src/Common.102 to
-    // Common.139) read and no entity or result class held.
+    // Columns and names that 004_LansazoWcfService/src/Common.102 to Common.139 read.
 
     public partial class GetDesprendibleNomina_Result
     {
@@ -81,7 +80,7 @@ namespace Lansazo.DataAccess
         public System.Data.Entity.DbContext Context { get; private set; }
     }
 
-    /// <summary>What Common B2's files ask of an entity set as if it were its own member.</summary>
+    /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
     public static class ObjectSetFilterExtensions
     {
         /// <summary>

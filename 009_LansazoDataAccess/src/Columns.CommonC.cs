@@ -4,9 +4,9 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the files of Common C (Common.141 to Common.183) read on DataAccess classes and
-    // that no class held: other names of existing columns ([NotMapped] aliases), and the columns
-    // and fields of the version those files were written against.
+    // Members that Common.141 to Common.183 read on DataAccess classes: other names of existing
+    // columns ([NotMapped] aliases), and the columns and fields of the version those files were
+    // written against.
 
     /// <summary>Common.157, 162, 168, 174, 176: the fields those versions of the results use.</summary>
     public partial class EntidadBaseUI
@@ -316,7 +316,7 @@ namespace Lansazo.DataAccess
         private bool _TieneAsit;
     }
 
-    /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
+    /// <summary>What Common's files ask of an entity as if it were its own member.</summary>
     public static class EntityStateExtensions
     {
         /// <summary>Common.159: the entity's tracked state.</summary>

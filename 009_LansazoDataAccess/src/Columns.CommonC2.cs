@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the Common C2 files (Common.184 ... Common.211) read and no DataAccess class held.
+    // Members that Common.184 ... Common.211 read.
 
     public partial class EntidadBaseUI
     {

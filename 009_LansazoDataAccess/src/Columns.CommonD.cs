@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the Common D files (Common.svc.cs, Common.svc.cs.cs, CommonConfiguration.cs,
+    // Members that Common's files (Common.svc.cs, Common.svc.cs.cs, CommonConfiguration.cs,
     // Common_CuentasMetodos.cs, Common_F.cs, Common_Nomina_Clasificacion.cs, Common_Produccion.cs,
     // Common1.cs) read and no entity held: other names of columns that exist, columns of the version
     // those files come from, and the two replies Common.svc.cs builds.

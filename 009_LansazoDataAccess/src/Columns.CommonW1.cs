@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the Common W1 files (Common.5, Common.22, Common.75, Common.81, Common.94, Common.102,
-    // Common.svc, Common.3) read and no DataAccess class held.
+    // Members that Common.5, Common.22, Common.75, Common.81, Common.94, Common.102, Common.svc and
+    // Common.3 read.
 
     public partial class Inventarios_Unidades_Tipos
     {

@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the files of Common W2 (Common.119, 121, 123, 128, 134, 136, 170, 179,
-    // 180) read and no entity or result class held.
+    // Columns and names that Common.119, 121, 123, 128, 134, 136, 170, 179 and 180 read.
 
     public partial class ModificacionUI
     {

@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common W3 (Common.17, Common.18, Common.8,
-    // Common.13, Common.6, Common.90, Common.95, Common.137) read and that no DataAccess class held.
+    // Columns, aliases and small types that Common.17, Common.18, Common.8, Common.13, Common.6,
+    // Common.90, Common.95 and Common.137 read.
 
     public partial class ModificacionUI_V2
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 
-// DataAccess members that the Common files of helper X2 read and no entity holds (columns of another version).
+// DataAccess members that Common's files read (columns of another version).
 namespace Lansazo.DataAccess
 {
     public partial class Encabezados

@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common X3 read and that no DataAccess class held.
+    // Columns, aliases and small types that Common's files read.
 
     public partial class MovimientosLiqUI
     {
@@ -53,7 +53,7 @@ namespace Lansazo.DataAccess
         }
     }
 
-    /// <summary>What Common X3's files ask of an entity set as if it were its own member.</summary>
+    /// <summary>What Common's files ask of an entity set, and of an entity, as if it were its own member.</summary>
     public static class ObjectSetAndEntityExtensions
     {
         /// <summary>

@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common X4 (Common.141 to Common.218, the
-    // second session's rest of groups C and C2) read and that no DataAccess class held.
+    // Columns, aliases and small types that Common.141 to Common.218 read.
 
     public partial class Audit_Emails
     {

@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common X5 (Common.Business_2.cs, ...) read
-    // and that no DataAccess class held.
+    // Columns, aliases and small types that Common's files (Common.Business_2.cs, ...) read.
 
     public partial class GetEstadoResultadosPorCentroCosto_Result
     {

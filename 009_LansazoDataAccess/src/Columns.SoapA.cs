@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the Common parts and SOAP wrappers of issue 16 (first half) read and
-    // that no DataAccess class held.
+    // Columns and names that the Common parts and SOAP wrappers read.
 
     public partial class Inventarios_Unidades
     {

@@ -1,6 +1,6 @@
 namespace Lansazo.DataAccess
 {
-    // The self-tracking marks under the names the REST files of issue 18 call them by and MarkObjectTracker's other
+    // The self-tracking marks under the names the REST files call them by and MarkObjectTracker's other
     // parts don't hold: LansazoServiceRest.44.cs's saves mark the row with Create(), Update() or Delete(),
     // LansazoServiceRest_Produccion.cs's with SetCreatedModified() (added) and SetUpdatedModified() (modified).
     public static class EntityMarkExtensions

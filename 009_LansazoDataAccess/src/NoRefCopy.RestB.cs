@@ -1,6 +1,6 @@
 namespace Lansazo.DataAccess
 {
-    // The client copies (_NoRef) that the REST files of issue 18 call and NoRefCopy.Copies.cs doesn't hold: the
+    // The client copies (_NoRef) that the REST files call and NoRefCopy.Copies.cs doesn't hold: the
     // columns of the row (NoRefCopy).
     public static class NoRefCopyExtensions
     {

@@ -1,6 +1,6 @@
 using Lansazo.General;
 
-// Names of the logging facility (LansazoLog) that the Common parts of issue 16 (first half) call.
+// Names of the logging facility (LansazoLog) that the Common parts call.
 
 /// <summary>Common.42.SucursalesSaveChanges.cs: ApplicationLog.OutputLog.Error.</summary>
 public class ApplicationLog : LansazoLog

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: their wrappers (issue 18's REST parts named on their Remove lines) or the Common back ends they call need a member that nothing tells (no caller shows its result, no entity, table or neighbour bears it), or another version's columns that no model row holds; the WcfService csproj names each.
+    // Out of the build: their wrappers (the REST parts named on their Remove lines) or the Common back ends they call need a member that nothing tells (no caller shows its result, no entity, table or neighbour bears it), or another version's columns that no model row holds; the WcfService csproj names each.
     public partial interface IZSR_FacturacionElectronica
     {
         /// <summary>
