@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class CommonRulesBTests
+    public class CommonRulesTests
     {
         [Fact]
         public void APaymentGroupSaveThatFailsReportsTheError()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class CommonSearchesATests
+    public class ClientAddressCheckTests
     {
         // Common.15.cs: an unchanged client may hold up to two active addresses; the check answers 16 ("ya tiene 2").
         private static ModificacionUI_V2 ValidarDireccion(int otrasActivas, bool? estado)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class CommonSearchesBTests
+    public class CommonSearchesTests
     {
         // No database runs here: a search whose filter and parameters are built right gets as far as opening the
         // connection and fails there; a bad parameter name or a parse of plain text fails before that.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class RestPartATests
+    public class RestRequestCheckTests
     {
         [Fact]
         public void ARequestWhoseTokenIsNotFiveFieldsIsRefusedBeforeTheLicensedConnectionsAreRead()

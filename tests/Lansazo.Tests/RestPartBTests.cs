@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class RestPartBTests
+    public class RestUnitTypeSaveTests
     {
         // LansazoServiceRest.Inventarios_Unidades_Tipos.cs's create hands the unit type, marked added, to Common's save
         // (the service itself admits only a licensed connection, so the call goes to Common as the wrapper makes it):

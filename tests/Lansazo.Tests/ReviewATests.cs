@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class ReviewATests
+    public class MovementSaveTests
     {
         [Fact]
         public void AMovementSaveSetsAMissingConsModelDefTo1BeforeTheDatabase()

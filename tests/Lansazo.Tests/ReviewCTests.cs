@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Lansazo.Tests
 {
-    public class ReviewCTests
+    public class KeyCheckTests
     {
         [Fact]
         public void AKeyCheckBuildsTheRecordByItsEntityNameAndLetsARecordOfNoSetPass()
