@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the Common files of group A (Common.Inventarios.Bodegas to Common.InventariosListas in 004) read and
-    // that no DataAccess class held.
+    // Columns and names that Common.Inventarios.Bodegas to Common.InventariosListas (in 004) read.
 
     /// <summary>
     /// Common.Clientes.EmpleadosBancos.cs reads the bank codes of a product type under their column names; the generated

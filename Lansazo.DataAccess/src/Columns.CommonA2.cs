@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common A2 (Common.InventariosListaFind to Common.CopiarDocFillsCombos) read and
-    // that no DataAccess class held.
+    // Columns, aliases and small types that Common.InventariosListaFind to Common.CopiarDocFillsCombos read.
 
     public partial class Inventarios_Listas
     {

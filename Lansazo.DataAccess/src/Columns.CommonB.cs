@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the files of Common B (Common.DocumentosBloqueosGet2 to Common.PlantillasImpresionesDocsTipos) read or set and that no entity held:
+    // Members that Common.DocumentosBloqueosGet2 to Common.PlantillasImpresionesDocsTipos read or set:
     // aliases of a column the class holds under another name, and columns of another version of a view or procedure.
 
     public partial class PlantillasImpresionesDocs_Tipos
@@ -154,8 +154,8 @@ namespace Lansazo.DataAccess
         [DataMember] public int? NumDocAbono { get; set; }
     }
 
-    /// <summary>Query helpers that Common B's files call on EF6 sets under the names of another EF version.</summary>
-    public static class CommonBQueryExtensions
+    /// <summary>Query helpers that Common's files call on EF6 sets under the names of another EF version.</summary>
+    public static class ObjectSetSqlExtensions
     {
         /// <summary>
         /// Common.MediosMag_CuentasEspeciales.cs: runs the stored procedure it names with the named parameters (each bound

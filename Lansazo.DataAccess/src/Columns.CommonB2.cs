@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the files of Common B2 (Lansazo.WcfService/src/Common.Automotores.SaveChanges to
-    // Common.AuditoriaEncabezadosMov) read and no entity or result class held.
+    // Columns and names that 004_LansazoWcfService/src/Common.Automotores.SaveChanges to Common.AuditoriaEncabezadosMov read.
 
     public partial class GetDesprendibleNomina_Result
     {
@@ -81,8 +80,8 @@ namespace Lansazo.DataAccess
         public System.Data.Entity.DbContext Context { get; private set; }
     }
 
-    /// <summary>What Common B2's files ask of an entity set as if it were its own member.</summary>
-    public static class CommonB2ObjectSetExtensions
+    /// <summary>What Common's files ask of an entity set as if it were its own member.</summary>
+    public static class ObjectSetFilterExtensions
     {
         /// <summary>
         /// Common.AuditoriaEncabezadosMov (AuditoriaEncabezadosMovGet): the set's rows that the filters select. Each

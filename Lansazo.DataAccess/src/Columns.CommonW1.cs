@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the Common W1 files (Common.Inventarios.UnidadesTipos, Common.ProductosFind.Imagenes, Common.IdEncabMov2FillsCombos, Common.Contabilizaciones.Detalle, Common.Paises, Common.Automotores.SaveChanges,
-    // Common.svc, Common.Inventarios.BalanzasTramas) read and no DataAccess class held.
+    // Members that Common.Inventarios.UnidadesTipos, Common.ProductosFind.Imagenes, Common.IdEncabMov2FillsCombos, Common.Contabilizaciones.Detalle, Common.Paises, Common.Automotores.SaveChanges, Common.svc and
+    // Common.Inventarios.BalanzasTramas read.
 
     public partial class Inventarios_Unidades_Tipos
     {

@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common W3 (Common.CuentasBancos.CodigoPostal, Common.ProductosSaveChanges, Common.ClientesSaveChanges,
-    // Common.Clientes.TiposResFiscalSelect, Common.Empresas, Common.MediosMag_CuentasFormato.Conceptos, Common.InsertarCruce, Common.Importar.RutasYContactos) read and that no DataAccess class held.
+    // Columns, aliases and small types that Common.CuentasBancos.CodigoPostal, Common.ProductosSaveChanges, Common.ClientesSaveChanges, Common.Clientes.TiposResFiscalSelect, Common.Empresas,
+    // Common.MediosMag_CuentasFormato.Conceptos, Common.InsertarCruce and Common.Importar.RutasYContactos read.
 
     public partial class ModificacionUI_V2
     {

@@ -5,8 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that the files of Common X4 (Common.Auditoria.MaestrosGet to Common.EnviarDocumentoElectronico, the
-    // second session's rest of groups C and C2) read and that no DataAccess class held.
+    // Columns, aliases and small types that Common.Auditoria.MaestrosGet to Common.EnviarDocumentoElectronico read.
 
     public partial class Audit_Emails
     {

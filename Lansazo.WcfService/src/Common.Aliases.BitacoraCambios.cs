@@ -8,8 +8,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common A2 (Common.InventariosListaFind to Common.CopiarDocFillsCombos) call on Common and that no file
-    /// held. Error texts forward to SQLMensajeError (Common.SQLMensajeError.TextExtensions), logging to the one facility
+    /// Members that Common.InventariosListaFind to Common.CopiarDocFillsCombos call on Common. Error texts forward to SQLMensajeError
+    /// (Common.SQLMensajeError.TextExtensions), logging to the one facility
     /// (Lansazo.General.LansazoLog through Log).
     /// </summary>
     public partial class Common
@@ -91,7 +91,7 @@ namespace Lansazo.WcfService
         }
 
         /// <summary>Common.ClientesAgrup1.cs: the service log, as that file writes to it.</summary>
-        private static readonly CommonA2Logger logger = new CommonA2Logger();
+        private static readonly ServiceLogger logger = new ServiceLogger();
 
         /// <summary>Same as SQLMensajeError (Common.SQLMensajeError.TextExtensions): the client's error text, under the name Common.ClientesAgrup1 uses.</summary>
         internal string GetServiceErrorMessage(Exception ex)
@@ -167,7 +167,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>The log of Common.ClientesAgrup1.cs (logger) and Common.Tickets.Estados.cs (_logService): forwards to the service log (LansazoLog).</summary>
-    public sealed class CommonA2Logger
+    public sealed class ServiceLogger
     {
         public void Error(string mensaje) => LansazoLog.EscribirError(mensaje);
 
@@ -221,8 +221,8 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>Helpers that the files of Common A2 call on values and that no file held.</summary>
-    public static class CommonGapsA2Extensions
+    /// <summary>Helpers that Common's files call on values.</summary>
+    public static class ResultCodeExtensions
     {
         /// <summary>Common.InventariosAgrup1.cs: <c>105.ModificarMsg("...")</c>, the result of a save with this code and text.</summary>
         public static ModificacionUI_V2 ModificarMsg(this int codigo, string mensaje)

@@ -7,7 +7,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that Common's files of group A (Common.Inventarios.Bodegas to Common.InventariosListas) call and that no file held.
+    /// Members that Common.Inventarios.Bodegas to Common.InventariosListas call.
     /// The error texts forward to the ones the other Common helpers wrote (SQLMensajeError, Log);
     /// the switches forward to ValidarDatos (Common.Saving.cs).
     /// </summary>
@@ -104,8 +104,8 @@ namespace Lansazo.WcfService
 
 namespace Lansazo.WcfService
 {
-    /// <summary>Conversions that Common's files of group A call on values and that no file held.</summary>
-    public static class CommonGapsA1Extensions
+    /// <summary>Conversions that Common's files call on values.</summary>
+    public static class ValueExtensions
     {
         /// <summary>The number, or 0 when there is none (Common.Clientes.EmpleadosBancos.cs: the most days past due of no document is 0).</summary>
         public static int ToI(this int? value)

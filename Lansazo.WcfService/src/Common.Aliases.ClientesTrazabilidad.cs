@@ -7,8 +7,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the Common parts and SOAP wrappers of issue 16 (first half) call and that no
-    /// file held, written from their callers.
+    /// Members that the Common parts and SOAP wrappers call, written from their callers.
     /// </summary>
     public partial class Common
     {
@@ -268,7 +267,7 @@ namespace Lansazo.WcfService
 namespace Lansazo.WcfService
 {
     /// <summary>Extensions that Common.ClientesSaveChanges.cs calls and that no file held.</summary>
-    public static class SoapAExtensions
+    public static class ArrayAndAuditExtensions
     {
         /// <summary>Common.ClientesSaveChanges.cs: whether both lists hold the same values (in any order).</summary>
         public static bool IsExis<T>(this T[] lista, T[] otra)

@@ -88,8 +88,8 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>What Common C's files ask of an entity as if it were its own member.</summary>
-    public static class CommonC1EntityExtensions
+    /// <summary>What Common's files ask of an entity as if it were its own member.</summary>
+    public static class EntityMergeExtensions
     {
         /// <summary>
         /// Common.PH.InquilinosPropietarios: copies the incoming values onto the row read from the database

@@ -4,7 +4,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common B (Common.DocumentosBloqueosGet2 to Common.PlantillasImpresionesDocsTipos) call on Common under names no file held,
+    /// Members that Common.DocumentosBloqueosGet2 to Common.PlantillasImpresionesDocsTipos call on Common under names of their own,
     /// joined to what the service already has.
     /// </summary>
     public partial class Common

@@ -5,9 +5,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common W3 (Common.CuentasBancos.CodigoPostal, Common.ProductosSaveChanges, Common.ClientesSaveChanges, Common.Clientes.TiposResFiscalSelect, Common.Empresas,
-    /// Common.MediosMag_CuentasFormato.Conceptos, Common.InsertarCruce, Common.Importar.RutasYContactos) call on Common and that no file held. Error texts forward
-    /// to SQLMensajeError (Common.SQLMensajeError.TextExtensions).
+    /// Members that Common.CuentasBancos.CodigoPostal, Common.ProductosSaveChanges, Common.ClientesSaveChanges, Common.Clientes.TiposResFiscalSelect, Common.Empresas, Common.MediosMag_CuentasFormato.Conceptos, Common.InsertarCruce and
+    /// Common.Importar.RutasYContactos call on Common. Error texts forward to SQLMensajeError (Common.SQLMensajeError.TextExtensions).
     /// </summary>
     public partial class Common
     {
@@ -63,7 +62,7 @@ namespace Lansazo.WcfService
     }
 
     /// <summary>What Common.Empresas.cs asks of an exception.</summary>
-    public static class CommonW3ExceptionExtensions
+    public static class ExceptionTextExtensions
     {
         /// <summary>The messages of the exception and its inner ones.</summary>
         public static string ConvertToCustomException(this Exception ex) => LansazoLog.ChainMessages(ex);

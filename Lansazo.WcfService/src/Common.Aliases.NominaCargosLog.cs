@@ -5,8 +5,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common W2 (Common.Nomina.Cargos, 121, 123, 128, 134, 136, 170, 179, 180) call
-    /// on Common and that no file held: further names of the validation switch (Common.Saving.cs),
+    /// Members that Common.Nomina.Cargos, 121, 123, 128, 134, 136, 170, 179 and 180 call on Common: further
+    /// names of the validation switch (Common.Saving.cs),
     /// of the error text (SQLMensajeError) and of the log (LansazoLog).
     /// </summary>
     public partial class Common
@@ -15,7 +15,7 @@ namespace Lansazo.WcfService
         internal ModificacionUI_V2 NominaCargosValidar(Nomina_Cargos cargo) => ValidateCargo(cargo);
 
         /// <summary>Common.Tickets.Estados.cs: the service log, as that file writes to it.</summary>
-        private static readonly CommonA2Logger _logService = new CommonA2Logger();
+        private static readonly ServiceLogger _logService = new ServiceLogger();
     }
 
     /// <summary>Common.PermisosAlertas.cs: the service log (LansazoLog), under the name that file writes to.</summary>

@@ -5,8 +5,8 @@ using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
-    // Members that the Common W1 files (Common.Inventarios.UnidadesTipos, Common.ProductosFind.Imagenes, Common.IdEncabMov2FillsCombos, Common.Contabilizaciones.Detalle, Common.Paises, Common.Automotores.SaveChanges,
-    // Common.svc, Common.Inventarios.BalanzasTramas) call on Common and no other file held.
+    // Members that Common.Inventarios.UnidadesTipos, Common.ProductosFind.Imagenes, Common.IdEncabMov2FillsCombos, Common.Contabilizaciones.Detalle, Common.Paises, Common.Automotores.SaveChanges, Common.svc and
+    // Common.Inventarios.BalanzasTramas call on Common.
     public partial class Common
     {
         /// <summary>Whether a save's reply reports a failure (a code other than 0), Common.Inventarios.UnidadesTipos.cs.</summary>

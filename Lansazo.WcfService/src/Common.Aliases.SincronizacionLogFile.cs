@@ -5,8 +5,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common X4 (Common.Auditoria.MaestrosGet to Common.EnviarDocumentoElectronico) call on Common and that no
-    /// file held. Error texts forward to SQLMensajeError (Common.SQLMensajeError.TextExtensions).
+    /// Members that Common.Auditoria.MaestrosGet to Common.EnviarDocumentoElectronico call on Common. Error texts forward to SQLMensajeError
+    /// (Common.SQLMensajeError.TextExtensions).
     /// </summary>
     public partial class Common
     {

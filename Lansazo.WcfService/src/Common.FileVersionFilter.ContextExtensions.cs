@@ -10,8 +10,7 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the files of Common B2 (Common.Automotores.SaveChanges to Common.AuditoriaEncabezadosMov) call on Common and no
-    /// compiled file holds.
+    /// Members that Common.Automotores.SaveChanges to Common.AuditoriaEncabezadosMov call on Common.
     /// </summary>
     public partial class Common
     {
@@ -32,8 +31,8 @@ namespace Lansazo.WcfService
         }
     }
 
-    /// <summary>What Common B2's files ask of the views context as if it were its own member.</summary>
-    public static class CommonB2ContextExtensions
+    /// <summary>What Common's files ask of the views context as if it were its own member.</summary>
+    public static class ViewsContextExtensions
     {
         /// <summary>
         /// Common.NominaContratosFillsCombos: an information entry of the context's log channel (the operation and its

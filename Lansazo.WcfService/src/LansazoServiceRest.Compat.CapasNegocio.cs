@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The names that the REST files of issue 18 (LansazoServiceRest.Generales.HistClinConsecutivos to .57 and the named files) call under
+    // The names that the REST files (LansazoServiceRest.Generales.HistClinConsecutivos to .57 and the named files) call under
     // their versions' names, joined to what the project already holds (as LansazoServiceRest.Compat.Errores.cs does for
     // the others).
     public partial class LansazoServiceRest
@@ -319,8 +319,8 @@ namespace Lansazo.WcfService
         // [end of LansazoServiceRest part]
     }
 
-    // Text helpers under the names the REST files of issue 18 call them by.
-    internal static class LansazoServiceRestBTextExtensions
+    // Text helpers under the names the REST files call them by.
+    internal static class DecimalTextExtensions
     {
         // LansazoServiceRest.HistoriaClinica.Odontologia.cs: cantAcum.EsNumDec(out valor), true when the text is a decimal number.
         internal static bool EsNumDec(this string texto, out decimal valor) => decimal.TryParse(texto, out valor);
