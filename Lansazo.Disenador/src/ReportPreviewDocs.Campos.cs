@@ -73,7 +73,7 @@ namespace Lansazo.Disenador
         private int InicioArrastreX;
         private int InicioArrastreY;
 
-        // The picker of elements (.9, .10): its rows are being refreshed; the elements to save, in the
+        // The picker of elements: its rows are being refreshed; the elements to save, in the
         // order they changed; the order ("z" position) given to each element's id; moving the selection
         // on a grid (anchor cell, whether moving is on).
         private bool isLoading;
@@ -86,7 +86,7 @@ namespace Lansazo.Disenador
         private bool controlsInitialized;
         private bool backgroundVisible;
 
-        // The document shown (.15, .17): the template and the document (header) it is filled with, the
+        // The document shown: the template and the document (header) it is filled with, the
         // property and period of an extraction document, the flags read from DescriptionsById, and the
         // rows of the document (movement and accounting lines, and copies the filters start from).
         protected internal int _idplantilla;
@@ -106,7 +106,7 @@ namespace Lansazo.Disenador
         private List<VEncabezadosCont> ContableHeadersCopy = new List<VEncabezadosCont>();
         private List<GenerarRetenciones_Result> RetentionResults = new List<GenerarRetenciones_Result>();
 
-        // Printing and the PDF (.14, .18, .20): the titles read from DescriptionsById, the page and its
+        // Printing and the PDF: the titles read from DescriptionsById, the page and its
         // margins, the offsets the sections are drawn at, the borders to draw, the counters that carry a
         // document over several pages, and the state of the run (first page, last page, to the printer).
         private string MovementTitle;

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 namespace Lansazo.Disenador
 {
-    /// <summary>The members that the preview and printing parts (.10, .14) call and that no file held.</summary>
+    /// <summary>The members that showing the preview (OnPreviewLoad2, OnPreviewReset) and printing it (ExportarPdfAvanzado, DrawLabelOnPage) call.</summary>
     public partial class ReportPreviewDocs
     {
         /// <summary>A preview can be built when there is a document (a header record) to fill the template with.</summary>

@@ -8,8 +8,8 @@ using Lansazo.Utilidades.Datos;
 namespace Lansazo.Disenador
 {
     /// <summary>
-    /// The members that moving and restyling the selected elements call (.10, .18) and that no file held.
-    /// They follow the alignment tools of .3: the handles come off first, each element is changed, and
+    /// The members that moving and restyling the selected elements call (ArrangeGroupPanels, PositionControls, FormatLabels).
+    /// They follow the alignment tools (AlinearIzquierda and the like): the handles come off first, each element is changed, and
     /// its handles are drawn again in its area.
     /// </summary>
     public partial class ReportPreviewDocs

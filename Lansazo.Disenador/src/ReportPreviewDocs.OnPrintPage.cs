@@ -19,8 +19,8 @@ namespace Lansazo.Disenador
 
 	// Moved out of ReportPreviewDocs.DrawLabelValue.cs unchanged: it prints through printEntireHeader, printDetaitPanelEncabezado,
 	// printAgrupationPanels, printEntirePanels, validateEntire and printSubHeader, the print routines that only the
-	// obfuscated parts hold (RenderHeaderLabels of .8, RenderDetailPage of .7, DrawPageContent of .6 ...), and
-	// MatchesPageSizeName of .24.
+	// obfuscated parts hold (ReportPreviewDocs.RenderHeaderLabels, .RenderDetailPage, .DrawPageContent ...), and
+	// MatchesPageSizeName of ReportPreviewDocs.IsTemplateMatch.DelegateCache.
 	public partial class ReportPreviewDocs : Form
 	{
 		private void OnPrintPage(object sender, PrintPageEventArgs e)

@@ -13,7 +13,7 @@ using System.Windows.Forms;
 namespace Lansazo.Disenador
 {
     // Moved out of ReportPreviewDocs.RefreshComboRows.cs unchanged: the design's save, through ILansazoService.PlantillaUpdate
-    // (the row's other names are joined in 009's Columns.Disenador.cs; db is the form's, ReportPreviewDocs.Diseno.cs).
+    // (the row's other names are joined in Lansazo.DataAccess's Columns.Disenador.cs; db is the form's, ReportPreviewDocs.Diseno.cs).
     public partial class ReportPreviewDocs : System.Windows.Forms.Form
     {
         private void SaveTemplateDetails()

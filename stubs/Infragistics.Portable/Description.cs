@@ -1,5 +1,5 @@
 // Stands in for the Description base class of the Infragistics description runtime (not served).
-// It stands in namespace Infragistics.Win.Description because 008's descriptions live there and name
+// It stands in namespace Infragistics.Win.Description because UIFragments' descriptions live there and name
 // their base plainly as `Description`: declared here, the name finds this class before the namespace
 // Infragistics.Win.Description itself (which otherwise gives CS0118).
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for Infragistics.Shared.ResourceCustomizer of the Infragistics UI library (not served).
-// Each library assembly holds one instance in ResourceCustomizerLocator.Customizer (002, 007); no file
+// Each library assembly holds one instance in ResourceCustomizerLocator.Customizer (both in UIFragments); no file
 // calls a member of it, so it holds none.
 namespace Infragistics.Shared
 {

@@ -1,5 +1,5 @@
 // Stands in for Infragistics.Portable.Runtime.ClientNameAttribute of the Infragistics description runtime (not served):
-// names the property as the client-side layer sees it (008's descriptions, e.g. [ClientName("displayType")]).
+// names the property as the client-side layer sees it (the descriptions of UIFragments, e.g. [ClientName("displayType")]).
 using System;
 
 namespace Infragistics.Portable.Runtime

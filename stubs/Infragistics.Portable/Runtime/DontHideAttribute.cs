@@ -1,5 +1,5 @@
 // Stands in for Infragistics.Portable.Runtime.DontHideAttribute of the Infragistics description runtime (not served):
-// marks a description class that stays visible to the client-side layer (008's descriptions).
+// marks a description class that stays visible to the client-side layer (the descriptions of UIFragments).
 using System;
 
 namespace Infragistics.Portable.Runtime

@@ -1,5 +1,5 @@
 // Stands in for Infragistics.Portable.Runtime.TypeDescriptionContext of the Infragistics description runtime (not served):
-// the registry that 008's ...DescriptionMetadata.Register methods fill. It remembers which metadata
+// the registry that the ...DescriptionMetadata.Register methods of UIFragments fill. It remembers which metadata
 // dictionaries it has seen (by instance), and holds per type key the description factory and the metadata.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for Infragistics.UltraChart.Resources.SeriesDataAppearance of the Infragistics UltraChart (not served):
-// the base of the series data mappings (003's XYZSeriesDataAppearance), which keeps the chart it belongs to.
+// the base of the series data mappings (XYZSeriesDataAppearance of UIFragments), which keeps the chart it belongs to.
 namespace Infragistics.UltraChart.Resources
 {
     /// <summary>
