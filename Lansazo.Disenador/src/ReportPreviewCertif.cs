@@ -131,8 +131,7 @@ namespace Lansazo.Disenador
         {
             // Templates are asked for with kind 1 and cached in _plant so the combo and later
             // lookups share the same list.
-            IEnumerable<PlantillasUI> _plantillas = Context.GetPlantillaUIs(1);
-            _plant = _plantillas.ToList();
+            _plant = Context.GetPlantillaUIs(EntityTypes.PlantillaCertifLaboral).ToList();
             this.ReportHelper.FillCombo<PlantillasUI>(PlantillasDocs, _plant);
         }
         protected internal override void LoadRecords()

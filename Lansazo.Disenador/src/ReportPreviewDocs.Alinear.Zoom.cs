@@ -358,8 +358,7 @@ namespace Lansazo.Disenador
         public virtual void FillCombos()
         {
             // The list of templates is kept in _plant as well as being loaded into PlantillasDocs.
-            IEnumerable<PlantillasUI> xPlan = Filtros.GetPlantillasDocumentos(LansazoService, _idDocumento, 1);
-            _plant = xPlan.ToList();
+            _plant = Filtros.GetPlantillasDocumentos(LansazoService, _idDocumento, 1).ToList();
             PlantillasDocs.CargarDatos(_plant);
         }
     }

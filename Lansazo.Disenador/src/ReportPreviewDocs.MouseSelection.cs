@@ -125,7 +125,6 @@ namespace Lansazo.Disenador
         /// </summary>
         private void BeginSelectionDrag(object c, MouseEventArgs e)
         {
-            UltraCombo cboControles = this.cboControles;
             // A drag selection can cover many elements, so the single-element picker is cleared.
             cboControles.Value = null;
             UltraExpandableGroupBoxPanel area = (UltraExpandableGroupBoxPanel)c;
@@ -160,9 +159,7 @@ namespace Lansazo.Disenador
             // The offsets x and y are given relative to the form's desktop position. A result is
             // false if the element would cross the right or bottom edge of the area, or come
             // within 3 px of its left or top edge.
-            var c1 = c.Left + x - this.DesktopBounds.X + c.Width;
-            var c2 = area.Width;
-            if (c1 > c2) return false;
+            if (c.Left + x - this.DesktopBounds.X + c.Width > area.Width) return false;
             if (c.Left + x - this.DesktopBounds.X < 3) return false;
             if (c.Top + y - this.DesktopBounds.Y + c.Height > area.Height) return false;
             if (c.Top + y - this.DesktopBounds.Y < 3) return false;

@@ -89,18 +89,18 @@ namespace Lansazo.Disenador
                 // true in any template wins over false in the others.
                 this.esQuitarEsp = _plant.Where(v => v.EsEspacios == true).Select(v => v.EsEspacios == true).DefaultIfEmpty(false).FirstOrDefault();
                 this.ultiPag = _plant.Where(v => v.UltPagina == true).Select(v => v.UltPagina == true).DefaultIfEmpty(false).FirstOrDefault();
-                this.paperSource = _plant.Where(v => v.PaperSource != null).Select(v => (string)v.PaperSource).DefaultIfEmpty(null).FirstOrDefault();
-                this.widthPaper = _plant.Where(v => v.widthPaper != null).Select(v => (decimal?)v.widthPaper).DefaultIfEmpty(null).FirstOrDefault();
-                this.heightPaper = _plant.Where(v => v.heightPaper != null).Select(v => (decimal?)v.heightPaper).DefaultIfEmpty(null).FirstOrDefault();
+                this.paperSource = _plant.Where(v => v.PaperSource != null).Select(v => v.PaperSource).DefaultIfEmpty(null).FirstOrDefault();
+                this.widthPaper = _plant.Where(v => v.widthPaper != null).Select(v => v.widthPaper).DefaultIfEmpty(null).FirstOrDefault();
+                this.heightPaper = _plant.Where(v => v.heightPaper != null).Select(v => v.heightPaper).DefaultIfEmpty(null).FirstOrDefault();
                 this.EncPrimPag = _plant.Where(v => v.EncPrimPag == true).Select(v => v.EncPrimPag == true).DefaultIfEmpty(false).FirstOrDefault();
                 // Margins fall back to 0 rather than null, so later code always gets a number for
                 // each side.
-                MargLeft = _plant.Where(v => v.MargenLeft != null).Select(v => (decimal?)v.MargenLeft).DefaultIfEmpty(0).FirstOrDefault();
-                MargRight = _plant.Where(v => v.MargenRight != null).Select(v => (decimal?)v.MargenRight).DefaultIfEmpty(0).FirstOrDefault();
-                MargTop = _plant.Where(v => v.MargenTop != null).Select(v => (decimal?)v.MargenTop).DefaultIfEmpty(0).FirstOrDefault();
-                MargBottom = _plant.Where(v => v.MargenBottom != null).Select(v => (decimal?)v.MargenBottom).DefaultIfEmpty(0).FirstOrDefault();
+                MargLeft = _plant.Where(v => v.MargenLeft != null).Select(v => v.MargenLeft).DefaultIfEmpty(0).FirstOrDefault();
+                MargRight = _plant.Where(v => v.MargenRight != null).Select(v => v.MargenRight).DefaultIfEmpty(0).FirstOrDefault();
+                MargTop = _plant.Where(v => v.MargenTop != null).Select(v => v.MargenTop).DefaultIfEmpty(0).FirstOrDefault();
+                MargBottom = _plant.Where(v => v.MargenBottom != null).Select(v => v.MargenBottom).DefaultIfEmpty(0).FirstOrDefault();
                 this.Orient = _plant.Where(v => v.Orientation == true).Select(v => v.Orientation == true).DefaultIfEmpty(false).FirstOrDefault();
-                this.interlineado = _plant.Where(v => v.Interlineado != null).Select(v => (int?)v.Interlineado).DefaultIfEmpty(null).FirstOrDefault();
+                this.interlineado = _plant.Where(v => v.Interlineado != null).Select(v => v.Interlineado).DefaultIfEmpty(null).FirstOrDefault();
                 // This setting defaults to true, unlike the other flags, so when no template sets
                 // it the value is still true.
                 this.esEspacioFijoMovs = _plant.Where(v => v.EsEspacioFijoMov == true).Select(v => v.EsEspacioFijoMov == true).DefaultIfEmpty(true).FirstOrDefault();

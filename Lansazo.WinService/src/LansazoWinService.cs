@@ -606,15 +606,13 @@ namespace Lansazo.WinService
                     // defaults are 168:00:00 (7 days) for the interval and 22:00:00 for the hour.
                     if (!VerifyIntervals(ConfigurationManager.AppSettings["Intervalo"], 1))
                         ComponentesHoras = IntervalDefault.Split(':');
-                    TimeSpan tsInterval = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
-                    Intervalo = tsInterval;
+                    Intervalo = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
                 }
                 else
                 {
                     if (!VerifyIntervals(ConfigurationManager.AppSettings["bkHora"], 2))
                         ComponentesHoras = IntervalDefault.Split(':');
-                    TimeSpan Hour = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
-                    Hora = Hour;
+                    Hora = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
                 }
 
                 // Read once at start. SetBackDate updates it after each successful backup.
@@ -628,9 +626,7 @@ namespace Lansazo.WinService
                     if (VerifyIntervals(ConfigurationManager.AppSettings["intervaloCostoProm"], 3))
                     {
 
-                        TimeSpan intervaloCostoProm = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
-
-                        IntervaloCostoProm = intervaloCostoProm;
+                        IntervaloCostoProm = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
                         EsCostoPromedio = true;
                     }
                     else
@@ -643,9 +639,7 @@ namespace Lansazo.WinService
                     if (VerifyIntervals(ConfigurationManager.AppSettings["IntervaloAudit"], 3))
                     {
 
-                        TimeSpan intervaloAudit = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
-
-                        IntervaloAudit = intervaloAudit;
+                        IntervaloAudit = new TimeSpan(System.Convert.ToInt32(ComponentesHoras[0]), System.Convert.ToInt32(ComponentesHoras[1]), System.Convert.ToInt32(ComponentesHoras[2]));
                         EsAuditoria = true;
                     }
                     else
