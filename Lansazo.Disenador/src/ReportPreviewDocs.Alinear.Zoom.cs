@@ -305,21 +305,21 @@ namespace Lansazo.Disenador
         public void MasCorto()
         {
             ReparentLabels();
-            int maximoAlto = 0;
+            int anchoMenor = 0;
             foreach (Control control in selectedControls)
             {
                 // This compares widths. The value kept is the width of the last field narrower
                 // than the first, and that width is applied to all fields.
                 if (control.Width < selectedControls[0].Width)
                 {
-                    maximoAlto = control.Width;
+                    anchoMenor = control.Width;
                 }
             }
-            if (maximoAlto != 0)
+            if (anchoMenor != 0)
             {
                 foreach (Control control in selectedControls)
                 {
-                    control.Width = maximoAlto;
+                    control.Width = anchoMenor;
                 }
                 return;
             }

@@ -21,7 +21,7 @@ namespace Lansazo.Disenador
             // Format tokens "#/#/#", "#,#" and "#.#" are removed before splitting, so their inner
             // '#' do not create extra segments; only the remaining '#' separators decide the
             // parts.
-            string[] array2 = c.Replace("#/#/#", "").Replace("#,#", "").Replace("#.#", "").Split(new char[]
+            string[] partes = c.Replace("#/#/#", "").Replace("#,#", "").Replace("#.#", "").Split(new char[]
             {
                 '#'
             });
@@ -29,12 +29,12 @@ namespace Lansazo.Disenador
             string sufijo = "";
             // A field and suffix are read only when the split yields exactly five parts; any other
             // count leaves both empty and only the first part is used.
-            if (array2.Length == 5)
+            if (partes.Length == 5)
             {
-                campo = array2[1];
-                sufijo = array2[4];
+                campo = partes[1];
+                sufijo = partes[4];
             }
-            string tooltip = array2[0];
+            string tooltip = partes[0];
             object formato = null;
             Control control = null;
 
@@ -106,17 +106,17 @@ namespace Lansazo.Disenador
             // matching branch runs on the text left by the one before.
             if (label.Text.Contains("${debitoc}"))
             {
-                array2[0] = array2[0].Replace(tooltip, ReadMovementValue(label.Text, MovementHeaders));
+                partes[0] = partes[0].Replace(tooltip, ReadMovementValue(label.Text, MovementHeaders));
             }
             if (label.Text.Contains("${creditoc}"))
             {
-                array2[0] = array2[0].Replace(tooltip, ReadContValue(label.Text, ContractHeaders));
+                partes[0] = partes[0].Replace(tooltip, ReadContValue(label.Text, ContractHeaders));
             }
             if (label.Text.Contains("${debito}")
                 || label.Text.Contains("${debitoacc}")
                 || label.Text.Contains("${monto}"))
             {
-                array2[0] = array2[0].Replace(tooltip, ReadHeaderValue(label.Text));
+                partes[0] = partes[0].Replace(tooltip, ReadHeaderValue(label.Text));
             }
             if (label.Text.Contains("${creditoinm}")
                 || label.Text.Contains("${creditogas}")
@@ -125,22 +125,22 @@ namespace Lansazo.Disenador
                 || label.Text.Contains("${creditodif}")
                 || label.Text.Contains("${otroscreditos}"))
             {
-                array2[0] = array2[0].Replace(tooltip, ReadCreditValue(label.Text));
+                partes[0] = partes[0].Replace(tooltip, ReadCreditValue(label.Text));
             }
             if (tooltip.Contains("${saldofinal}"))
             {
-                array2[0] = array2[0].Replace(tooltip, ReadControlValue(label.Text, control.Name));
+                partes[0] = partes[0].Replace(tooltip, ReadControlValue(label.Text, control.Name));
             }
             // Any text still equal to the match key becomes the label's own text, so a label with
             // no placeholder contributes its literal text.
-            array2[0] = array2[0].Replace(tooltip, label.Text);
+            partes[0] = partes[0].Replace(tooltip, label.Text);
 
             // Text that does not parse as a decimal leaves the amount at zero, so it prints as a
             // formatted zero rather than failing.
             decimal num = default(decimal);
-            if (decimal.TryParse(array2[0], out num))
+            if (decimal.TryParse(partes[0], out num))
             {
-                num = Convert.ToDecimal(array2[0]);
+                num = Convert.ToDecimal(partes[0]);
             }
             string texto = num.ToString(GetNumberFormat(formato));
             return ComposeAmountText(texto, campo, sufijo);

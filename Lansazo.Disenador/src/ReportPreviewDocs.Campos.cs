@@ -57,8 +57,8 @@ namespace Lansazo.Disenador
         private bool _primerResize;
         private int _LastLocationX;
         private int _LastLocationY;
-        private int _LastSizeHeigth;
-        private int _LastSizeWidth;
+        private int _StartLocationX;
+        private int _StartLocationY;
         private readonly List<Control> selectedControls = new List<Control>();
         /// <summary>The edge handles drawn around the selected elements.</summary>
         private readonly List<Control> VisibleControls = new List<Control>();

@@ -54,10 +54,10 @@ namespace Lansazo.Disenador
         {
             // Key 1 holds the template name; when it is missing the result is empty and no
             // template is loaded.
-            string sressult = DescriptionsById.Where(x => x.Key == 1).Select(x => x.Value).DefaultIfEmpty("").FirstOrDefault();
-            if (!string.IsNullOrEmpty(sressult))
+            string nombrePlantilla = DescriptionsById.Where(x => x.Key == 1).Select(x => x.Value).DefaultIfEmpty("").FirstOrDefault();
+            if (!string.IsNullOrEmpty(nombrePlantilla))
             {
-                ClientImprimirDocumento.ConfigurarPlantilla(sressult);
+                ClientImprimirDocumento.ConfigurarPlantilla(nombrePlantilla);
             }
         }
 

@@ -294,11 +294,11 @@ namespace Lansazo.Disenador
             // any of them.
             foreach (Control controlEncabezado in this.VisibleControls)
             {
-                UltraLabel label8 = (UltraLabel) controlEncabezado;
-                ColumnsPanel.Controls.Remove(label8);
-                PnlEncabezados.Controls.Remove(label8);
-                ContractPanel.Controls.Remove(label8);
-                label8.Dispose();
+                UltraLabel marca = (UltraLabel) controlEncabezado;
+                ColumnsPanel.Controls.Remove(marca);
+                PnlEncabezados.Controls.Remove(marca);
+                ContractPanel.Controls.Remove(marca);
+                marca.Dispose();
             }
             this.VisibleControls.Clear();
 

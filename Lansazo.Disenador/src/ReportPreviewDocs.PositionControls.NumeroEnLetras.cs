@@ -131,7 +131,7 @@ namespace Lansazo.Disenador
         public string Numeroenletras(string num, string moneda, string corriente)
         {
             string strEntero = "";
-            string strletras = "";
+            string strCentavos = "";
             double intnumero;
             try
             {
@@ -156,11 +156,11 @@ namespace Lansazo.Disenador
                 {
                     // The cents are spelled out by a recursive call that passes an empty currency
                     // and an empty suffix.
-                    strletras = "centavos " + Numeroenletras(intPartDecimal.ToString(), "", "") + ContractTitle;
+                    strCentavos = "centavos " + Numeroenletras(intPartDecimal.ToString(), "", "") + ContractTitle;
                 }
                 else
                 {
-                    strletras = "" + Numeroenletras(intPartDecimal.ToString(), "", "");
+                    strCentavos = "" + Numeroenletras(intPartDecimal.ToString(), "", "");
                 }
             }
 
@@ -181,11 +181,11 @@ namespace Lansazo.Disenador
             var strLetras = "";
             if (MovementTitle == "unidad")
             {
-                strLetras = strEntero + " " + moneda + " " + strletras + " " + corriente;
+                strLetras = strEntero + " " + moneda + " " + strCentavos + " " + corriente;
             }
             else
             {
-                strLetras = strEntero + strletras + " " + moneda + " " + corriente;
+                strLetras = strEntero + strCentavos + " " + moneda + " " + corriente;
             }
             return strLetras;
         }

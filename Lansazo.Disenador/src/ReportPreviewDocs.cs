@@ -48,15 +48,13 @@ namespace Lansazo.Disenador
         }
         private int StartMouseX
         {
-            // StartMouseX reads and writes _LastSizeHeigth, and StartMouseY uses _LastSizeWidth;
-            // the backing fields are named for sizes but hold start positions.
-            get { return _LastSizeHeigth; }
-            set { _LastSizeHeigth = value; }
+            get { return _StartLocationX; }
+            set { _StartLocationX = value; }
         }
         private int StartMouseY
         {
-            get { return _LastSizeWidth; }
-            set { _LastSizeWidth = value; }
+            get { return _StartLocationY; }
+            set { _StartLocationY = value; }
         }
         #endregion
 

@@ -686,12 +686,12 @@ namespace Lansazo.WinService
                 {
                     if (esIntervalo)
                     {
-                        TimeSpan elapsedTime = DateTime.Now - Convert.ToDateTime(UltimoBackUp);
+                        TimeSpan sinceLastBackup = DateTime.Now - Convert.ToDateTime(UltimoBackUp);
                         // Seeds the tick counter with the hours since the last backup modulo the
                         // interval, rounded to whole hours, so the schedule keeps its phase across
                         // restarts. Example: interval 168 h, last backup 30.6 h ago, so 30.6 % 168
                         // = 30.6, rounded to 31 h, and the counter needs another 137 h of ticks.
-                        double restByInterval = elapsedTime.TotalHours % Intervalo.TotalHours;
+                        double restByInterval = sinceLastBackup.TotalHours % Intervalo.TotalHours;
                         this.elapsedTime += new TimeSpan(Convert.ToInt32(restByInterval), 0, 0);
                     }
 
