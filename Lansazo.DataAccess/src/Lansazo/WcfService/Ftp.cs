@@ -171,8 +171,7 @@ namespace Lansazo.WcfService
                 // root.
                 if (!string.IsNullOrEmpty(_FtpFolder))
                 {
-                    var ftpeURL = string.Concat("ftp://", this._FtpServerIP, "/", _FtpFolder, "/", fileName);      // 2) Ruta del Archivo en FTP en "fileName".
-                    ftpURL = ftpeURL;
+                    ftpURL = string.Concat("ftp://", this._FtpServerIP, "/", _FtpFolder, "/", fileName);      // 2) Ruta del Archivo en FTP en "fileName".
                 }
 
                 var request = (FtpWebRequest)WebRequest.Create(new Uri(ftpURL)); // 3) Se crea la peticion ftp.
@@ -415,22 +414,20 @@ namespace Lansazo.WcfService
                 string[] usersList = FTPUsers.Split(new string[] { @"," }, StringSplitOptions.RemoveEmptyEntries);
                 string password = "";
                 string[] hostList = FTPSites.Split(new string[] { @"," }, StringSplitOptions.RemoveEmptyEntries);
-                string host = "";
+                string user = "";
                 string[] passwordsList = FTPPasswords.Split(new string[] { @"," }, StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < hostList.Length; i++)
                 {
 
-                    var host2 = hostList[i];
+                    var host = hostList[i];
                     if (usersList.Length > i)
-                        host = usersList[i];
+                        user = usersList[i];
 
                     if (passwordsList.Length > i)
                         password = passwordsList[i];
 
-                    // The variable named host carries the user from the users list; the argument
-                    // order passed here is site, user, password.
-                    FtpData ftpItem = new FtpData(host2, host, password);
+                    FtpData ftpItem = new FtpData(host, user, password);
                     ftpDataList.Add(ftpItem);
 
                 }
