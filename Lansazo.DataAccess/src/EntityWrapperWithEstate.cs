@@ -44,7 +44,7 @@ namespace Lansazo.DataAccess
         /// </summary>
         public EntityState EntityState
         {
-            get { return (EntityState)(int)_tracker.EstateInternal; }
+            get { return (EntityState)_tracker.EstateInternal; }
         }
     }
 
