@@ -1,6 +1,6 @@
 namespace Lansazo.DataAccess
 {
-    // The REST files (LansazoServiceRest.Inventarios_Unidades.cs, .Inventarios_Unidades_Tipos.cs, .49.cs and others):
+    // The REST files (LansazoServiceRest.Inventarios_Unidades.cs, .Inventarios_Unidades_Tipos.cs, .PlantillasCodeBar.MaximosYMinimos.cs and others):
     // (X_NoRef)entity, the client's copy of a row the wrapper read (its columns, NoRefCopy).
     public partial class Inventarios_Unidades_Tipos_NoRef
     {

@@ -11,12 +11,12 @@ namespace Lansazo.DataAccess
     /// the build, so its columns and navigations are written here in the form of the other parts.
     /// The navigation fixups follow those of the other parts: leave the old record's list, join
     /// the new one, then copy its key (the unit keys as Clientes_Historia_Clinica.ExamenFisico.Desencadenantes.cs pairs them).
-    /// Also the helpers the other parts call and no file holds (setKey, SendPropertyChanging,
+    /// Also the helpers the other parts call (setKey, SendPropertyChanging,
     /// OnNavigationPropertyChanged, FixupInventarios_Unidades21-23).
     /// </summary>
     public partial class Clientes_Historia_Clinica : IObjectWithEstate, INotifyPropertyChanged
     {
-        #region Primitive Properties (part .3)
+        #region Primitive Properties
 
         [DataMember]
         public string EcoOtroDormitorio
@@ -365,7 +365,7 @@ namespace Lansazo.DataAccess
 
         #endregion
 
-        #region Navigation Properties (part .3)
+        #region Navigation Properties
 
         [DataMember]
         public Clientes_Contactos Clientes_Contactos

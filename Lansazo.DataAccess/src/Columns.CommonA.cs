@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that Common.Inventarios.Bodegas to Common.InventariosListas (in 004) read.
+    // Columns and names that Common's files read.
 
     /// <summary>
     /// Common.Clientes.EmpleadosBancos.cs reads the bank codes of a product type under their column names; the generated

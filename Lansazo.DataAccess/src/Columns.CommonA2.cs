@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that Common.InventariosListaFind to Common.CopiarDocFillsCombos read.
+    // Columns, aliases and small types that Common's files read.
 
     public partial class Inventarios_Listas
     {

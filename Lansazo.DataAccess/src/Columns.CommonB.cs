@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that Common.DocumentosBloqueosGet2 to Common.PlantillasImpresionesDocsTipos read or set:
+    // Members that Common's files read or set:
     // aliases of a column the class holds under another name, and columns of another version of a view or procedure.
 
     public partial class PlantillasImpresionesDocs_Tipos

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that 004_LansazoWcfService/src/Common.Automotores.SaveChanges to Common.AuditoriaEncabezadosMov read.
+    // Columns and names that Common's payroll files and Common.AuditoriaEncabezadosMov read.
 
     public partial class GetDesprendibleNomina_Result
     {
@@ -67,7 +67,7 @@ namespace Lansazo.DataAccess
         /// <summary>
         /// Common.NominaContratosFillsCombos (NominaContratosFillsCombos ...): the channel through which a method that
         /// opens the views context writes what it does. Its entries go to the service's log
-        /// (Info is written in 004, Common.FileVersionFilter.ContextExtensions.cs, where the log facility is).
+        /// (Info is written in Common.FileVersionFilter.ContextExtensions.cs, where the log facility is).
         /// </summary>
         public ContextLogChannel LogChannel { get { return new ContextLogChannel(this); } }
     }

@@ -4,11 +4,11 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that Common.Auditoria.MaestrosGet to Common.Produccion.ProcesosRutas read on DataAccess classes: other names of existing
+    // Members that Common's files read on DataAccess classes: other names of existing
     // columns ([NotMapped] aliases), and the columns and fields of the version those files were
     // written against.
 
-    /// <summary>Common.PH.InquilinosPropietarios, 162, 168, 174, 176: the fields those versions of the results use.</summary>
+    /// <summary>Common.PH.InquilinosPropietarios, Common.Conciliacion.Tipos, Common.Citas.EstadosClientes, Common.HistoriaClinica.GetSaveChanges and .Odontologia: the fields those versions of the results use.</summary>
     public partial class EntidadBaseUI
     {
         public EntidadBaseUI()

@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that Common.Produccion.Agrupaciones ... Common.DocElectronicosGet read.
+    // Members that Common's files read.
 
     public partial class EntidadBaseUI
     {

@@ -6,7 +6,7 @@ namespace Lansazo.DataAccess
 {
     // Members that Common's files (Common.svc.cs, Common.svc.cs.cs, CommonConfiguration.cs,
     // Common_CuentasMetodos.cs, Common_F.cs, Common_Nomina_Clasificacion.cs, Common_Produccion.cs,
-    // Common1.cs) read and no entity held: other names of columns that exist, columns of the version
+    // Common1.cs) read: other names of columns that exist, columns of the version
     // those files come from, and the two replies Common.svc.cs builds.
 
     /// <summary>

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 namespace Lansazo.DataAccess
 {
     // Columns and names that Common.Recursos.ExistenciasChatGpt.cs (the files service, the web listings, the ChatGPT answer)
-    // reads and no entity or result class held.
+    // reads.
 
     public partial class Parametros_Recursos
     {

@@ -2,8 +2,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the methods moved out of blocked Common files (Common.BodegasValidate.cs ...) read
-    // and no entity held: other names of columns that exist.
+    // Members that Common.BodegasValidate.cs and Common.BodegasFind.cs read: other names of columns that exist.
 
     public partial class Inventarios_Bodegas
     {

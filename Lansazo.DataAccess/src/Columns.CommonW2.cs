@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that Common.Nomina.Cargos, 121, 123, 128, 134, 136, 170, 179 and 180 read.
+    // Columns and names that Common's files read.
 
     public partial class ModificacionUI
     {

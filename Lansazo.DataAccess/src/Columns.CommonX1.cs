@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that Common.ClientesSaveChanges, 9.svc, 12, 12.svc, 16.svc, 24, 25, 27, 30, 31, 42, 52, 54, 55 and 56
-    // read: columns of the version those files come from.
+    // Members that Common's files read: columns of the version those files come from.
 
     public partial class Usuarios
     {

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns, aliases and small types that Common.Auditoria.MaestrosGet to Common.EnviarDocumentoElectronico read.
+    // Columns, aliases and small types that Common's files read.
 
     public partial class Audit_Emails
     {

@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the report preview forms of Lansazo.Disenador read and that no DataAccess
-    // class held: other names of the views' columns, and the columns of another version.
+    // Columns and names that the report preview forms of Lansazo.Disenador read:
+    // other names of the views' columns, and the columns of another version.
 
     public partial class VEncabezados
     {

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the REST wrappers (LansazoServiceRest.cs to .9.svc.cs in 004) read on an entity under
+    // Members that the REST wrappers (LansazoServiceRest*) read on an entity under
     // the names of another version, each joined to the member of this version that holds it.
 
     public partial class Clientes_Inventarios_Cupos

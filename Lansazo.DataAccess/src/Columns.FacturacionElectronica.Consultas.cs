@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
     // Columns and names that the RADIAN sends and queries (Common.Radian.EnvioConsulta.cs) and the provider's document query
-    // (Common.ConsultDocFactElectronicaLansazoOne.cs) read or set and that no DataAccess class held. The columns
+    // (Common.ConsultDocFactElectronicaLansazoOne.cs) read or set. The columns
     // are of another version: the model holds none of them, so EF maps none.
 
     public partial class Radian_Encabezados

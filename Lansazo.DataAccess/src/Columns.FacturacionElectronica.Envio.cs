@@ -7,7 +7,7 @@ namespace Lansazo.DataAccess
 {
     // Columns, names and reply members that the e-invoicing senders (Common.SendDocElectronico*.cs,
     // Common.GetFirstProviderStatusCode.cs, Common.SendDocsFactElectronicaByBloque.cs, Common.partial.Envio.cs)
-    // read or set and that no DataAccess class held.
+    // read or set.
 
     public partial class FacturacionElectronica_TipoEnvio
     {

@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Columns and names that the e-invoicing parts of Common (Common.FacturacionElectronica.ReenvioEmailCertificado.cs, Common.AnnexesGet.cs) read and that
-    // no DataAccess class held.
+    // Columns and names that the e-invoicing parts of Common (Common.FacturacionElectronica.ReenvioEmailCertificado.cs, Common.AnnexesGet.cs) read.
 
     public partial class Empresas
     {

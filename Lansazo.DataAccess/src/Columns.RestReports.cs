@@ -3,8 +3,8 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // The report columns that the REST wrappers of LansazoServiceRest.Generales.EstadoResultados.cs and .19.cs copy from each row
-    // (x.Column) into its _NoRef copy and no class held: columns of the version those wrappers come from,
+    // The report columns that the REST wrappers of LansazoServiceRest.Generales.EstadoResultados.cs and .MayorYBalances.cs copy from each row
+    // (x.Column) into its _NoRef copy: columns of the version those wrappers come from,
     // added on both sides in the form of the other added columns (Columns.CommonX2.cs). Where this
     // version's row has the same column under its own name, the wrapper reads that one instead.
 

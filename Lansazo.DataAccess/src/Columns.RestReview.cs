@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace Lansazo.DataAccess
 {
     // The fixed-asset report columns that the REST wrappers of LansazoServiceRest_ActivosConta.Informes.cs copy from
-    // each row (x.Column) into its _NoRef copy and no class held: columns of the version those wrappers come from,
+    // each row (x.Column) into its _NoRef copy: columns of the version those wrappers come from,
     // added on both sides in the form of the other added report columns (Columns.RestReports.cs). They are no
     // columns of this version's procedures (the model's GetActivosFijosAgrup_Result and GetActivosFijosDet_Result),
     // so EF does not map them. Where this version's row has the same column under its own name (Fecha, Inventario),
@@ -329,7 +329,7 @@ namespace Lansazo.DataAccess
         public Nullable<decimal> b_balance_Diciembre { get; set; }
     }
 
-    // LansazoServiceRest.27.ParametrosRecursosDisenadorGet.cs: each resource's TrmAncho and TrmAlto, decimals as its
+    // LansazoServiceRest.ParametrosRecursos.DocRecursos.cs (ParametrosRecursosDisenadorGet): each resource's TrmAncho and TrmAlto, decimals as its
     // documented answer shows them ("TrmAncho":0.00000,"TrmAlto":0.00000): columns of another version's resources
     // table that this version's doesn't hold, so EF doesn't map them. Its Id, Nom and Dsc are this version's
     // IdRecurso, NomRecurso and Descripcion, which the wrapper reads instead.
@@ -347,7 +347,7 @@ namespace Lansazo.DataAccess
 
     // LansazoServiceRest.Sync.ServidorTallasCierres.cs: the columns its wrappers copy from the rows of the cash closings (their payment forms
     // and the documents and accounting lines they close), the sizes and the synchronization servers into their client
-    // copies, and no class held: columns of the version those wrappers come from, added on both sides in the form of
+    // copies: columns of the version those wrappers come from, added on both sides in the form of
     // the other added columns. They are no columns of this version's tables and views, so EF doesn't map them. Where
     // this version's row holds the same column under its own name (IdPago, IdEncabCierre, ValorPago, IdEncab, IdTalla,
     // CodTalla, NomTalla, ServidorExterno, Servidor_BasedeDatos, Autenticacion_UsuarioNombre, Autenticacion_Contraseña),

@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that the sign-in (Common.LansazoWinService.cs parts) reads and sets and no entity held.
+    // Members that the sign-in (Common.LansazoWinService.cs parts) reads and sets.
 
     public partial class Usuarios
     {

@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {
-    // Members that the service wrappers (LansazoService*, LansazoServiceRest* in 004) call on
-    // DataAccess classes and that no DataAccess class held: a new row to fill (X.New()), and the
+    // Members that the service wrappers (LansazoService*, LansazoServiceRest*) call on
+    // DataAccess classes: a new row to fill (X.New()), and the
     // copies between an entity and its _NoRef form (through NoRefCopy, as NoRefCopy.Names.cs does).
 
     // LansazoServiceRest.Sync.Estado.cs: var syncEstadoToSave = SyncEstado.New(); then the DTO is copied into it.

@@ -1,11 +1,11 @@
 namespace Lansazo.DataAccess
 {
-    // The self-tracking marks that the service wrappers (LansazoServiceRest* in 004) set on the entity
+    // The self-tracking marks that the service wrappers (LansazoServiceRest*) set on the entity
     // they build from the client's copy before Common saves it, under the names of each version's files:
     // each is one of MarkObjectTracker's marks.
     public static partial class MarkObjectTracker
     {
-        // LansazoServiceRest.ClientesTiposDirecciones.cs, .3.2.cs, .10.cs: nvo => nvo.setStateAdded() / setStateModified() / setStateDeleted().
+        // LansazoServiceRest.ClientesTiposDirecciones.cs, .UsuariosSaveChanges.cs, .CuentasTiposPuc.cs: nvo => nvo.setStateAdded() / setStateModified() / setStateDeleted().
         public static T setStateAdded<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsAdded(trackingItem);
         public static T setStateModified<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
         public static T setStateDeleted<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsDeleted(trackingItem);
@@ -30,7 +30,7 @@ namespace Lansazo.DataAccess
         public static T utCreatedDefaultValues<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsAdded(trackingItem);
         public static T utUpdatedDefaultValues<T>(this T trackingItem) where T : IObjectWithEstate => MarkAsModified(trackingItem);
 
-        // LansazoServiceRest.ClientesTiposDirecciones.cs and .10.cs: nvo => { nvo.Resetdiscr_TipoDireccion(); nvo.setStateAdded(); }, the
+        // LansazoServiceRest.ClientesTiposDirecciones.cs and .CuentasTiposPuc.cs: nvo => { nvo.Resetdiscr_TipoDireccion(); nvo.setStateAdded(); }, the
         // create of a catalogue row whose key the client chose: the row's tracking starts afresh before it is
         // marked Added, so that mark is the only one it carries.
         public static Clientes_TiposDireccion Resetdiscr_TipoDireccion(this Clientes_TiposDireccion trackingItem) => ResetTracker(trackingItem);

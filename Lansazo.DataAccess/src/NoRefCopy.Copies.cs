@@ -1,7 +1,7 @@
 namespace Lansazo.DataAccess
 {
     // The client copies (X_NoRef) of the entities and their way back, under the names the service
-    // wrappers (LansazoServiceRest* in 004) call them by: each is the one copy of the columns in NoRefCopy.
+    // wrappers (LansazoServiceRest*) call them by: each is the one copy of the columns in NoRefCopy.
     public static class NoRefCopies
     {
         // LansazoServiceRest.ClientesTiposDirecciones.cs: ClientesTiposDireccionesGet(iDs).Select(b => b.NoRef()); TipoDireccion.YoSoy(nvo).

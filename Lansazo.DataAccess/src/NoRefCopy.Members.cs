@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Lansazo.DataAccess
 {
-    // The client copies that the service wrappers (LansazoServiceRest* in 004) read as a property of the row
+    // The client copies that the service wrappers (LansazoServiceRest*) read as a property of the row
     // or call on the class itself (a projection, a new row to fill), each the one copy of the columns in
     // NoRefCopy (or the copy's own constructor where it has one).
 
@@ -157,7 +157,7 @@ namespace Lansazo.DataAccess
         public static Clientes_Prospectos CreateClientes(int idProspecto) => new Clientes_Prospectos { IdProspecto = idProspecto };
     }
 
-    // LansazoServiceRest.ProspectosBodegasBalanzas.cs, .24.cs: X x = X.Create(), a new row to fill from the client's copy.
+    // LansazoServiceRest.ProspectosBodegasBalanzas.cs, .Automotores.ReparacionMarcas.cs: X x = X.Create(), a new row to fill from the client's copy.
     public partial class Inventarios_Balanzas
     {
         public static Inventarios_Balanzas Create() => new Inventarios_Balanzas();
