@@ -11,13 +11,13 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.idRelacionado;
+				return this.idUnidad1;
 			}
 			set
 			{
 				// object.Equals treats two nulls as equal, so setting null over null raises no
 				// PropertyChanged. Going from a value to null does raise it.
-				if (object.Equals(value, this.idRelacionado))
+				if (object.Equals(value, this.idUnidad1))
 				{
 					return;
 				}
@@ -34,7 +34,7 @@ namespace Lansazo.DataAccess
 						this.Inventarios_Unidades = null;
 					}
 				}
-				this.idRelacionado = value;
+				this.idUnidad1 = value;
 				this.OnPropertyChanged("IdUnidad1");
 			}
 		}
@@ -44,15 +44,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.esAprobado;
+				return this.esKitConSerial;
 			}
 			set
 			{
-				if (object.Equals(value, this.esAprobado))
+				if (object.Equals(value, this.esKitConSerial))
 				{
 					return;
 				}
-				this.esAprobado = value;
+				this.esKitConSerial = value;
 				this.OnPropertyChanged("EsKitConSerial");
 			}
 		}
@@ -80,15 +80,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.fechaModificacion;
+				return this.fechaUltModificacion;
 			}
 			set
 			{
-				if (object.Equals(value, this.fechaModificacion))
+				if (object.Equals(value, this.fechaUltModificacion))
 				{
 					return;
 				}
-				this.fechaModificacion = value;
+				this.fechaUltModificacion = value;
 				this.OnPropertyChanged("FechaUltModificacion");
 			}
 		}
@@ -98,15 +98,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.costoPromedio;
+				return this.factorEscala;
 			}
 			set
 			{
-				if (object.Equals(value, this.costoPromedio))
+				if (object.Equals(value, this.factorEscala))
 				{
 					return;
 				}
-				this.costoPromedio = value;
+				this.factorEscala = value;
 				this.OnPropertyChanged("FactorEscala");
 			}
 		}
@@ -116,15 +116,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.costoUltimo;
+				return this.factorEscala1;
 			}
 			set
 			{
-				if (object.Equals(value, this.costoUltimo))
+				if (object.Equals(value, this.factorEscala1))
 				{
 					return;
 				}
-				this.costoUltimo = value;
+				this.factorEscala1 = value;
 				this.OnPropertyChanged("FactorEscala1");
 			}
 		}
@@ -134,11 +134,11 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.idBodega;
+				return this.idProdAgrup1;
 			}
 			set
 			{
-				if (object.Equals(value, this.idBodega))
+				if (object.Equals(value, this.idProdAgrup1))
 				{
 					return;
 				}
@@ -151,7 +151,7 @@ namespace Lansazo.DataAccess
 						this.Produccion_Agrup1 = null;
 					}
 				}
-				this.idBodega = value;
+				this.idProdAgrup1 = value;
 				this.OnPropertyChanged("IdProdAgrup1");
 			}
 		}
@@ -188,17 +188,17 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.esGravado;
+				return this.esNoBalanza;
 			}
 			set
 			{
 				// Plain bool equality lets repeated assignments of the same flag end here without
 				// notifying.
-				if (this.esGravado == value)
+				if (this.esNoBalanza == value)
 				{
 					return;
 				}
-				this.esGravado = value;
+				this.esNoBalanza = value;
 				this.OnPropertyChanged("EsNoBalanza");
 			}
 		}
@@ -226,11 +226,11 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.idMarca;
+				return this.idUnidadCupo;
 			}
 			set
 			{
-				if (object.Equals(value, this.idMarca))
+				if (object.Equals(value, this.idUnidadCupo))
 				{
 					return;
 				}
@@ -243,7 +243,7 @@ namespace Lansazo.DataAccess
 						this.Inventarios_Unidades2 = null;
 					}
 				}
-				this.idMarca = value;
+				this.idUnidadCupo = value;
 				this.OnPropertyChanged("IdUnidadCupo");
 			}
 		}
@@ -325,15 +325,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.esPesable;
+				return this.esPuntosAcumulados;
 			}
 			set
 			{
-				if (this.esPesable == value)
+				if (this.esPuntosAcumulados == value)
 				{
 					return;
 				}
-				this.esPesable = value;
+				this.esPuntosAcumulados = value;
 				this.OnPropertyChanged("EsPuntosAcumulados");
 			}
 		}
@@ -343,15 +343,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.descuentoMaximo;
+				return this.puntosAcumuladosValor;
 			}
 			set
 			{
-				if (object.Equals(value, this.descuentoMaximo))
+				if (object.Equals(value, this.puntosAcumuladosValor))
 				{
 					return;
 				}
-				this.descuentoMaximo = value;
+				this.puntosAcumuladosValor = value;
 				this.OnPropertyChanged("PuntosAcumuladosValor");
 			}
 		}
@@ -361,15 +361,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.margenMinimo;
+				return this.puntosAcumuladosPuntos;
 			}
 			set
 			{
-				if (object.Equals(value, this.margenMinimo))
+				if (object.Equals(value, this.puntosAcumuladosPuntos))
 				{
 					return;
 				}
-				this.margenMinimo = value;
+				this.puntosAcumuladosPuntos = value;
 				this.OnPropertyChanged("PuntosAcumuladosPuntos");
 			}
 		}
@@ -379,15 +379,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.esLote;
+				return this.esPuntosRedimir;
 			}
 			set
 			{
-				if (this.esLote == value)
+				if (this.esPuntosRedimir == value)
 				{
 					return;
 				}
-				this.esLote = value;
+				this.esPuntosRedimir = value;
 				this.OnPropertyChanged("EsPuntosRedimir");
 			}
 		}
@@ -397,15 +397,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.pesoBruto;
+				return this.puntosRedimir;
 			}
 			set
 			{
-				if (object.Equals(value, this.pesoBruto))
+				if (object.Equals(value, this.puntosRedimir))
 				{
 					return;
 				}
-				this.pesoBruto = value;
+				this.puntosRedimir = value;
 				this.OnPropertyChanged("PuntosRedimir");
 			}
 		}
@@ -487,15 +487,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.cantidadInicial;
+				return this.imptoSaludableValor;
 			}
 			set
 			{
-				if (this.cantidadInicial == value)
+				if (this.imptoSaludableValor == value)
 				{
 					return;
 				}
-				this.cantidadInicial = value;
+				this.imptoSaludableValor = value;
 				this.OnPropertyChanged("ImptoSaludableValor");
 			}
 		}
@@ -526,15 +526,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.esServicio;
+				return this.imptoSaludableEs;
 			}
 			set
 			{
-				if (this.esServicio == value)
+				if (this.imptoSaludableEs == value)
 				{
 					return;
 				}
-				this.esServicio = value;
+				this.imptoSaludableEs = value;
 				this.OnPropertyChanged("ImptoSaludableEs");
 			}
 		}
@@ -598,15 +598,15 @@ namespace Lansazo.DataAccess
 		{
 			get
 			{
-				return this.esCompuesto;
+				return this.esImptoSaludIncluido;
 			}
 			set
 			{
-				if (this.esCompuesto == value)
+				if (this.esImptoSaludIncluido == value)
 				{
 					return;
 				}
-				this.esCompuesto = value;
+				this.esImptoSaludIncluido = value;
 				this.OnPropertyChanged("EsImptoSaludIncluido");
 			}
 		}
