@@ -71,28 +71,28 @@ namespace Lansazo.DataAccess
         [DataMember]
         public System.DateTime? FinanFechaIni
         {
-            get {return this.fechaAnulacion;}
+            get {return this.finanFechaIni;}
             set
             {
-                if (value == fechaAnulacion)
+                if (value == finanFechaIni)
                     return;
  
-                this.fechaAnulacion = value;
+                this.finanFechaIni = value;
                 OnPropertyChanged("FinanFechaIni");
              }
         }
         [DataMember]
         public bool FinanDebe
         {
-            get {return this.esCerrado;}
+            get {return this.finanDebe;}
             set
             {
                 // For a non-nullable bool the guard means only a true/false flip raises the event.
                 // A repeated assignment of the same value is silent.
-                if (value == esCerrado)
+                if (value == finanDebe)
                     return;
  
-                this.esCerrado = value;
+                this.finanDebe = value;
                 OnPropertyChanged("FinanDebe");
              }
         }
@@ -143,10 +143,10 @@ namespace Lansazo.DataAccess
         [DataMember]
         public int? IdInmueble
         {
-            get {return this.idCentroCosto;}
+            get {return this.idInmueble;}
             set
             {
-                if (value == idCentroCosto)
+                if (value == idInmueble)
                     return;
  
                 // Same rule as the other keys: a loaded property record is dropped only outside
@@ -156,7 +156,7 @@ namespace Lansazo.DataAccess
                 {
                     PH_Inmuebles = null;
                  }
-                this.idCentroCosto = value;
+                this.idInmueble = value;
                 OnPropertyChanged("IdInmueble");
             }
         }
@@ -201,28 +201,28 @@ namespace Lansazo.DataAccess
         [DataMember]
         public decimal ValorTRM
         {
-            get {return this.valorTotal;}
+            get {return this.valorTRM;}
             set
             {
                 // decimal equality compares numeric value, not scale, so setting 1.00 over 1.0
                 // counts as no change. The stored scale stays the old one and no event is raised.
-                if (value == valorTotal)
+                if (value == valorTRM)
                     return;
  
-                this.valorTotal = value;
+                this.valorTRM = value;
                 OnPropertyChanged("ValorTRM");
              }
         }
         [DataMember]
         public decimal? ValorNegoc
         {
-            get {return this.valorDescuento;}
+            get {return this.valorNegoc;}
             set
             {
-                if (value == valorDescuento)
+                if (value == valorNegoc)
                     return;
  
-                this.valorDescuento = value;
+                this.valorNegoc = value;
                 OnPropertyChanged("ValorNegoc");
              }
         }
@@ -255,26 +255,26 @@ namespace Lansazo.DataAccess
         [DataMember]
         public System.DateTime? FechaCreacion
         {
-            get {return this.fechaContable;}
+            get {return this.fechaCreacion;}
             set
             {
-                if (value == fechaContable)
+                if (value == fechaCreacion)
                     return;
  
-                this.fechaContable = value;
+                this.fechaCreacion = value;
                 OnPropertyChanged("FechaCreacion");
              }
         }
         [DataMember]
         public System.DateTime? FechaUltModificacion
         {
-            get {return this.fechaEntrega;}
+            get {return this.fechaUltModificacion;}
             set
             {
-                if (value == fechaEntrega)
+                if (value == fechaUltModificacion)
                     return;
  
-                this.fechaEntrega = value;
+                this.fechaUltModificacion = value;
                 OnPropertyChanged("FechaUltModificacion");
              }
         }
@@ -315,10 +315,10 @@ namespace Lansazo.DataAccess
         [DataMember]
         public int? IdHistoriaClinica
         {
-            get {return this.idCuenta;}
+            get {return this.idHistoriaClinica;}
             set
             {
-                if (value == idCuenta)
+                if (value == idHistoriaClinica)
                     return;
  
                 // Dropping the linked record here only happens at runtime edits. During
@@ -327,7 +327,7 @@ namespace Lansazo.DataAccess
                 {
                     Clientes_Historia_Clinica = null;
                  }
-                this.idCuenta = value;
+                this.idHistoriaClinica = value;
                 OnPropertyChanged("IdHistoriaClinica");
             }
         }
@@ -482,13 +482,13 @@ namespace Lansazo.DataAccess
         [DataMember]
         public string FeCufeND
         {
-            get {return this.codigoExterno;}
+            get {return this.feCufeNd;}
             set
             {
-                if (value == codigoExterno)
+                if (value == feCufeNd)
                     return;
  
-                this.codigoExterno = value;
+                this.feCufeNd = value;
                 OnPropertyChanged("FeCufeND");
              }
         }

@@ -51,14 +51,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.anioPeriodo;
+                return this.feIdVersion;
             }
             set
             {
                 // A notification is raised only when the stored number actually differs.
-                if ((this.anioPeriodo != value))
+                if ((this.feIdVersion != value))
                 {
-                    this.anioPeriodo = value;
+                    this.feIdVersion = value;
                     this.OnPropertyChanged("FeIdVersion");
                 }
             }
@@ -69,13 +69,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.descripcionCorta;
+                return this.feOrdenComp;
             }
             set
             {
-                if ((this.descripcionCorta != value))
+                if ((this.feOrdenComp != value))
                 {
-                    this.descripcionCorta = value;
+                    this.feOrdenComp = value;
                     this.OnPropertyChanged("FeOrdenComp");
                 }
             }
@@ -86,13 +86,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.direccionEnvio;
+                return this.feDocDesp;
             }
             set
             {
-                if ((this.direccionEnvio != value))
+                if ((this.feDocDesp != value))
                 {
-                    this.direccionEnvio = value;
+                    this.feDocDesp = value;
                     this.OnPropertyChanged("FeDocDesp");
                 }
             }
@@ -141,14 +141,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.esEnviado;
+                return this.feEnvioAnticipo;
             }
             set
             {
                 // Assigning the current flag again leaves tracking untouched.
-                if ((this.esEnviado != value))
+                if ((this.feEnvioAnticipo != value))
                 {
-                    this.esEnviado = value;
+                    this.feEnvioAnticipo = value;
                     this.OnPropertyChanged("FeEnvioAnticipo");
                 }
             }
@@ -159,11 +159,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.idCanal;
+                return this.idDocReferido;
             }
             set
             {
-                if ((this.idCanal != value))
+                if ((this.idDocReferido != value))
                 {
                     // Same rule as for the income type: during deserialization the referenced
                     // document is left alone whatever order the members arrive in.
@@ -182,7 +182,7 @@ namespace Lansazo.DataAccess
                     }
                     // The new key is kept even when it matches no loaded document, so the link can
                     // be resolved later from the key alone.
-                    this.idCanal = value;
+                    this.idDocReferido = value;
                     this.OnPropertyChanged("IdDocReferido");
                 }
             }
@@ -230,14 +230,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.idAprobador;
+                return this.idCaja;
             }
             set
             {
                 // Only the key is stored; no register link is checked or cleared when it changes.
-                if ((this.idAprobador != value))
+                if ((this.idCaja != value))
                 {
-                    this.idAprobador = value;
+                    this.idCaja = value;
                     this.OnPropertyChanged("IdCaja");
                 }
             }

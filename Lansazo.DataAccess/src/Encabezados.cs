@@ -60,37 +60,37 @@ namespace Lansazo.DataAccess
         
         private System.Nullable<decimal> finanInteres;
         
-        private System.Nullable<System.DateTime> fechaAnulacion;
+        private System.Nullable<System.DateTime> finanFechaIni;
         
-        private bool esCerrado;
+        private bool finanDebe;
         
         private System.Nullable<int> idEstado;
         
         private System.Nullable<int> idClienteProp;
         
-        private System.Nullable<int> idCentroCosto;
+        private System.Nullable<int> idInmueble;
         
         private System.Nullable<int> idSucursal;
         
         private System.Nullable<int> idMesa;
         
-        private decimal valorTotal;
+        private decimal valorTRM;
         
-        private System.Nullable<decimal> valorDescuento;
+        private System.Nullable<decimal> valorNegoc;
         
         private System.Nullable<decimal> cantMin;
         
         private System.Nullable<decimal> valorPago;
         
-        private System.Nullable<System.DateTime> fechaContable;
+        private System.Nullable<System.DateTime> fechaCreacion;
         
-        private System.Nullable<System.DateTime> fechaEntrega;
+        private System.Nullable<System.DateTime> fechaUltModificacion;
         
         private System.Nullable<int> idClienteVend2;
         
         private System.Nullable<int> idEstadoMesa;
         
-        private System.Nullable<int> idCuenta;
+        private System.Nullable<int> idHistoriaClinica;
         
         private System.Nullable<int> feIdProveedor;
         
@@ -110,7 +110,7 @@ namespace Lansazo.DataAccess
         
         private System.Nullable<int> feIdMedPago;
         
-        private string codigoExterno;
+        private string feCufeNd;
         
         private string fePrefijoNd;
         
@@ -118,23 +118,23 @@ namespace Lansazo.DataAccess
         
         private System.Nullable<System.DateTime> feFechaEmisionNd;
         
-        private short anioPeriodo;
+        private short feIdVersion;
         
-        private string descripcionCorta;
+        private string feOrdenComp;
         
-        private string direccionEnvio;
+        private string feDocDesp;
         
         private System.Nullable<int> feIdTipoIngreso;
         
-        private bool esEnviado;
+        private bool feEnvioAnticipo;
         
-        private System.Nullable<int> idCanal;
+        private System.Nullable<int> idDocReferido;
         
         private System.Nullable<System.DateTime> feNotasFechaIni;
         
         private System.Nullable<System.DateTime> feNotasFechaFin;
         
-        private System.Nullable<int> idAprobador;
+        private System.Nullable<int> idCaja;
         
         private Clientes clientePrincipal;
         
