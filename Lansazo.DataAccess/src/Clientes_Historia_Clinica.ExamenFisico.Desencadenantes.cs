@@ -16,14 +16,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadTalla;
+                return idUnidadPesoIdeal;
             }
             set
             {
                 // Nullable comparison treats two nulls as equal and null as different from any
                 // number, so assigning the same unit again, or null over null, does nothing and
                 // raises no notice.
-                if ((idUnidadTalla != value))
+                if ((idUnidadPesoIdeal != value))
                 {
                     // While the record is being deserialized the key and the linked units can
                     // arrive in any order, so links are left alone here; otherwise a unit set
@@ -59,7 +59,7 @@ namespace Lansazo.DataAccess
                     }
                     // Stale links are cleared before the key is stored, so code run from those
                     // navigation setters still sees the old key.
-                    idUnidadTalla = value;
+                    idUnidadPesoIdeal = value;
                     // The notice is raised only after both the links and the stored value are
                     // updated, so a listener reads the new key.
                     this.SendPropertyChanging("IdUnidadPesoIdeal");
@@ -75,13 +75,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadTemperatura;
+                return idUnidadBajarPeso;
             }
             set
             {
                 // Same rule as the other unit keys: equal values, including null over null, change
                 // nothing and raise no notice.
-                if ((idUnidadTemperatura != value))
+                if ((idUnidadBajarPeso != value))
                 {
                     // Links are not touched during deserialization, so key and links can be
                     // restored in either order.
@@ -113,7 +113,7 @@ namespace Lansazo.DataAccess
                     }
                     // The key is stored only after stale links are cleared, and the notice follows
                     // the store.
-                    idUnidadTemperatura = value;
+                    idUnidadBajarPeso = value;
                     this.SendPropertyChanging("IdUnidadBajarPeso");
                 }
             }
@@ -127,13 +127,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadPerimetro;
+                return idUnidadBusto;
             }
             set
             {
                 // Setting the value already held is ignored, so no notice is raised for a repeated
                 // assignment.
-                if ((idUnidadPerimetro != value))
+                if ((idUnidadBusto != value))
                 {
                     // Links are kept during deserialization because the order in which members
                     // arrive is not fixed.
@@ -163,7 +163,7 @@ namespace Lansazo.DataAccess
                             }
                         }
                     }
-                    idUnidadPerimetro = value;
+                    idUnidadBusto = value;
                     this.SendPropertyChanging("IdUnidadBusto");
                 }
             }
@@ -177,12 +177,12 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadFrecuencia;
+                return idUnidadAbdomen;
             }
             set
             {
                 // Unchanged values, including null over null, raise no notice.
-                if ((idUnidadFrecuencia != value))
+                if ((idUnidadAbdomen != value))
                 {
                     // While deserializing, only the key is stored; links are not checked against
                     // it.
@@ -212,7 +212,7 @@ namespace Lansazo.DataAccess
                             }
                         }
                     }
-                    idUnidadFrecuencia = value;
+                    idUnidadAbdomen = value;
                     this.SendPropertyChanging("IdUnidadAdbdomen");
                 }
             }
@@ -226,12 +226,12 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadVolumen;
+                return idUnidadCintura;
             }
             set
             {
                 // Repeated assignment of the same value is ignored.
-                if ((idUnidadVolumen != value))
+                if ((idUnidadCintura != value))
                 {
                     // Links are left as they are during deserialization so that restore order does
                     // not matter.
@@ -261,7 +261,7 @@ namespace Lansazo.DataAccess
                             }
                         }
                     }
-                    idUnidadVolumen = value;
+                    idUnidadCintura = value;
                     this.SendPropertyChanging("IdUnidadCintura");
                 }
             }
@@ -275,12 +275,12 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadPresion;
+                return idUnidadEstomago;
             }
             set
             {
                 // Equal values, including both null, make no change and raise no notice.
-                if ((idUnidadPresion != value))
+                if ((idUnidadEstomago != value))
                 {
                     // No link clearing happens while the record is being deserialized.
                     if (!this.IsDeserializing)
@@ -310,7 +310,7 @@ namespace Lansazo.DataAccess
                             }
                         }
                     }
-                    idUnidadPresion = value;
+                    idUnidadEstomago = value;
                     this.SendPropertyChanging("IdUnidadEstomago");
                 }
             }
@@ -324,12 +324,12 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idUnidadCantidad;
+                return idUnidadCadera;
             }
             set
             {
                 // Assigning the value already held is ignored.
-                if ((idUnidadCantidad != value))
+                if ((idUnidadCadera != value))
                 {
                     // During deserialization links are not compared with the key, because the unit
                     // objects may not be restored yet.
@@ -359,7 +359,7 @@ namespace Lansazo.DataAccess
                             }
                         }
                     }
-                    idUnidadCantidad = value;
+                    idUnidadCadera = value;
                     this.SendPropertyChanging("IdUnidadCadera");
                 }
             }
@@ -521,14 +521,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return indicadorSeccion2;
+                return desEstres;
             }
             set
             {
                 // A notice is raised only when the flag actually changes.
-                if ((indicadorSeccion2 != value))
+                if ((desEstres != value))
                 {
-                    indicadorSeccion2 = value;
+                    desEstres = value;
                     this.SendPropertyChanging("DesEstres");
                 }
             }
@@ -602,13 +602,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return indicadorSeccion6;
+                return desAltasResp;
             }
             set
             {
-                if ((indicadorSeccion6 != value))
+                if ((desAltasResp != value))
                 {
-                    indicadorSeccion6 = value;
+                    desAltasResp = value;
                     this.SendPropertyChanging("DesAltasResp");
                 }
             }
@@ -622,13 +622,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return mod;
+                return desFrio;
             }
             set
             {
-                if ((mod != value))
+                if ((desFrio != value))
                 {
-                    mod = value;
+                    desFrio = value;
                     this.SendPropertyChanging("DesFrio");
                 }
             }
@@ -642,15 +642,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return detalleSeccion7;
+                return otrosDesencadenantes;
             }
             set
             {
                 // Ordinal text comparison applies: a change in case or whitespace alone still
                 // raises a notice.
-                if ((detalleSeccion7 != value))
+                if ((otrosDesencadenantes != value))
                 {
-                    detalleSeccion7 = value;
+                    otrosDesencadenantes = value;
                     this.SendPropertyChanging("OtrosDesencadenantes");
                 }
             }
@@ -684,13 +684,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return ecoSuitable;
+                return ecoApto;
             }
             set
             {
-                if ((ecoSuitable != value))
+                if ((ecoApto != value))
                 {
-                    ecoSuitable = value;
+                    ecoApto = value;
                     this.SendPropertyChanging("EcoApto");
                 }
             }
@@ -704,15 +704,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return detalleSeccion9;
+                return ecoOtroVivienda;
             }
             set
             {
                 // Null and an empty string are treated as different, so switching between them
                 // raises a notice.
-                if ((detalleSeccion9 != value))
+                if ((ecoOtroVivienda != value))
                 {
-                    detalleSeccion9 = value;
+                    ecoOtroVivienda = value;
                     this.SendPropertyChanging("EcoOtroVivienda");
                 }
             }

@@ -800,7 +800,7 @@ namespace Lansazo.DataAccess
         /// <summary>
         /// The field behind DesFrio (Clientes_Historia_Clinica.ExamenFisico.Desencadenantes.cs).
         /// </summary>
-        private bool mod;
+        private bool desFrio;
 
         #endregion
     }

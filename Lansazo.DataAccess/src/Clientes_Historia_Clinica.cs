@@ -655,29 +655,29 @@ namespace Lansazo.DataAccess
         /// The fields from here down have no DataMember, so this data contract does not serialize
         /// them.
         /// </summary>
-        private Nullable<int> idUnidadTalla;
-        private Nullable<int> idUnidadTemperatura;
-        private Nullable<int> idUnidadPerimetro;
-        private Nullable<int> idUnidadFrecuencia;
-        private Nullable<int> idUnidadVolumen;
-        private Nullable<int> idUnidadPresion;
-        private Nullable<int> idUnidadCantidad;
+        private Nullable<int> idUnidadPesoIdeal;
+        private Nullable<int> idUnidadBajarPeso;
+        private Nullable<int> idUnidadBusto;
+        private Nullable<int> idUnidadAbdomen;
+        private Nullable<int> idUnidadCintura;
+        private Nullable<int> idUnidadEstomago;
+        private Nullable<int> idUnidadCadera;
         private string measureAbdomen;
         private string examLimbs;
         private string examGenital;
         private Nullable<int> idClient2;
         private string examBodyMassIndex;
         private bool dustHome;
-        private bool indicadorSeccion2;
+        private bool desEstres;
         private bool drugs;
         private bool exercise;
         private bool humidity;
-        private bool indicadorSeccion6;
+        private bool desAltasResp;
         private bool indicadorSeccion7;
-        private string detalleSeccion7;
+        private string otrosDesencadenantes;
         private bool ecoHouse;
-        private bool ecoSuitable;
-        private string detalleSeccion9;
+        private bool ecoApto;
+        private string ecoOtroVivienda;
         private bool ecoShared;
         private bool ecoMattress;
         private bool ecoPillows;
