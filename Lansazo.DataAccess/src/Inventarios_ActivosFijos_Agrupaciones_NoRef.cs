@@ -9,11 +9,11 @@ namespace Lansazo.DataAccess
     /// </summary>
     public class Inventarios_ActivosFijos_Agrupaciones_NoRef
     {
-        private int zmu;
-        private string zmv;
-        private System.Nullable<short> zmw;
-        private System.Nullable<short> zmx;
-        private System.Collections.Generic.ICollection<Inventarios_ActivosFijos_NoRef> zmy;
+        private int idAgrupAF;
+        private string nomAgrupAF;
+        private System.Nullable<short> vidaUtilGAAP;
+        private System.Nullable<short> vidaUtilIFRS;
+        private System.Collections.Generic.ICollection<Inventarios_ActivosFijos_NoRef> inventariosActivosFijos;
     
         public Inventarios_ActivosFijos_Agrupaciones_NoRef()
         {
@@ -23,11 +23,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return zmu;
+                return idAgrupAF;
             }
             set
             {
-                zmu = value;
+                idAgrupAF = value;
             }
         }
         
@@ -35,11 +35,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return zmv;
+                return nomAgrupAF;
             }
             set
             {
-                zmv = value;
+                nomAgrupAF = value;
             }
         }
         
@@ -47,11 +47,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return zmw;
+                return vidaUtilGAAP;
             }
             set
             {
-                zmw = value;
+                vidaUtilGAAP = value;
             }
         }
         
@@ -59,11 +59,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return zmx;
+                return vidaUtilIFRS;
             }
             set
             {
-                zmx = value;
+                vidaUtilIFRS = value;
             }
         }
         
@@ -75,11 +75,11 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return zmy;
+                return inventariosActivosFijos;
             }
             set
             {
-                zmy = value;
+                inventariosActivosFijos = value;
             }
         }
     }
