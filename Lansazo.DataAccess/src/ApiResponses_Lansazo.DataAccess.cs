@@ -15,419 +15,419 @@ namespace Lansazo.DataAccess {
         /// This is a non-nullable key. A record that is never assigned one, or arrives without this
         /// member, holds 0.
         /// </summary>
-        private int ammn;
+        private int idHistoriaClinicaField;
         
         /// <summary>
         /// Nullable ints compare with lifted equality: null against null counts as unchanged, and
         /// null against any number counts as a change.
         /// </summary>
-        private System.Nullable<int> ammo;
+        private System.Nullable<int> idAntMedicosField;
         
-        private System.Nullable<int> ammp;
+        private System.Nullable<int> idClienteField;
         
         /// <summary>
         /// String fields compare by value with an ordinal, case-sensitive comparison. Changing only
         /// the case counts as a change, while an equal but separate string instance does not.
         /// </summary>
-        private string ammq;
+        private string idTipoIdentField;
         
-        private string ammr;
+        private string identificacionField;
         
-        private string amms;
+        private string nombre1Field;
         
-        private string ammt;
+        private string nombre2Field;
         
-        private string ammu;
+        private string apellido1Field;
         
-        private string ammv;
+        private string apellido2Field;
         
         /// <summary>
         /// Nullable DateTime compares both ticks and presence. Two values differing only in Kind
         /// compare equal, so changing only the Kind raises no notification.
         /// </summary>
-        private System.Nullable<System.DateTime> ammw;
+        private System.Nullable<System.DateTime> medFechaCreaHistClinField;
         
-        private string ammx;
+        private string idPaisField;
         
-        private System.Nullable<System.DateTime> ammy;
+        private System.Nullable<System.DateTime> fechaNacimientoField;
         
-        private System.Nullable<int> ammz;
+        private System.Nullable<int> edadField;
         
-        private string amna;
+        private string lugarNacimientoField;
         
-        private string amnb;
+        private string procedenteDeField;
         
-        private string amnc;
+        private string estadoCivilField;
         
-        private string amnd;
+        private string idContactoField;
         
-        private string amne;
+        private string idResponsableField;
         
-        private string amnf;
+        private string generoField;
         
-        private string amng;
+        private string idCli_EpsField;
         
-        private string amnh;
+        private string medPrepIdClienteField;
         
-        private string amni;
+        private string idProfesionField;
         
-        private string amnj;
+        private string idArpField;
         
-        private string amnk;
+        private string identificacionCliente2Field;
         
-        private string amnl;
+        private string idCliente2Field;
         
-        private string amnm;
+        private string idCliente1Field;
         
-        private string amnn;
+        private string remiteDeField;
         
-        private string amno;
+        private string idTipoDireccionField;
         
-        private string amnp;
+        private string dirIdCiudadField;
         
-        private string amnq;
+        private string direccionField;
         
-        private string amnr;
+        private string telefonosField;
         
-        private string amns;
+        private string celularField;
         
-        private string amnt;
+        private string eMailField;
         
-        private string amnu;
+        private string dirNotaField;
         
-        private string amnv;
+        private string esDirPrincipalField;
         
-        private System.Nullable<int> amnw;
+        private System.Nullable<int> idClienteDirField;
         
-        private System.Nullable<System.DateTime> amnx;
+        private System.Nullable<System.DateTime> fechaField;
         
-        private string amny;
+        private string motivoConsultaField;
         
-        private string amnz;
+        private string enfermedadActualField;
         
-        private string amoa;
+        private string antPersonalesField;
         
-        private string amob;
+        private string antMedicoField;
         
-        private string amoc;
+        private string antCardiovascularesField;
         
-        private string amod;
+        private string antDiabetesField;
         
-        private string amoe;
+        private string antQuirurgicosField;
         
-        private string amof;
+        private string antTipoCicatrizacionField;
         
-        private string amog;
+        private string antAlergiasField;
         
-        private string amoh;
+        private string antFumadorField;
         
-        private string amoi;
+        private string antLicorField;
         
-        private string amoj;
+        private string antTrastCoagulacionField;
         
-        private string amok;
+        private string antFarmacologicosField;
         
-        private string amol;
+        private string antAlteracionTiroideaField;
         
-        private string amom;
+        private string antMenarquiaField;
         
-        private System.Nullable<System.DateTime> amon;
+        private System.Nullable<System.DateTime> antFechaUltimaReglaField;
         
-        private System.Nullable<System.DateTime> amoo;
+        private System.Nullable<System.DateTime> antFechaUltimoPartoField;
         
-        private string amop;
+        private string antGestacionField;
         
         /// <summary>
         /// These counts are Nullable short, so values are limited to -32768 through 32767. Nothing
         /// in the setter rejects negative values.
         /// </summary>
-        private System.Nullable<short> amoq;
+        private System.Nullable<short> antPartoField;
         
-        private System.Nullable<short> amor;
+        private System.Nullable<short> antAbortoField;
         
-        private string amos;
+        private string antCiclosField;
         
-        private string amot;
+        private string antPlanificacionField;
         
-        private System.Nullable<short> amou;
+        private System.Nullable<short> antCesariasField;
         
         /// <summary>
         /// These flags are Nullable bool and can record "not answered" as null, unlike the plain
         /// bool flags further down.
         /// </summary>
-        private System.Nullable<bool> amov;
+        private System.Nullable<bool> antCostraLacteaField;
         
-        private System.Nullable<bool> amow;
+        private System.Nullable<bool> antBronquiolitisField;
         
-        private System.Nullable<bool> amox;
+        private System.Nullable<bool> antEczemaField;
         
-        private System.Nullable<bool> amoy;
+        private System.Nullable<bool> antAsmaField;
         
-        private System.Nullable<bool> amoz;
+        private System.Nullable<bool> antAtopiaField;
         
-        private System.Nullable<bool> ampa;
+        private System.Nullable<bool> antPrurigoField;
         
-        private string ampb;
+        private string antFamiliaresField;
         
-        private string ampc;
+        private string antOtrosAlergicosField;
         
-        private string ampd;
+        private string revNeurologicosField;
         
-        private string ampe;
+        private string revOrlSentField;
         
-        private string ampf;
+        private string revOsteoMuscularField;
         
-        private string ampg;
+        private string revCRField;
         
-        private string amph;
+        private string revGIField;
         
-        private string ampi;
+        private string revGUField;
         
-        private string ampj;
+        private string revEndocrinoField;
         
-        private string ampk;
+        private string revInmunologicoField;
         
-        private string ampl;
+        private string revPielAnexosField;
         
-        private string ampm;
+        private string exFTensionArterialField;
         
-        private string ampn;
+        private string exFFrecuenciaCardiacaField;
         
-        private string ampo;
+        private string exFFrecuenciaRespiratoriaField;
         
-        private string ampp;
+        private string exFTemperaturaField;
         
-        private string ampq;
+        private string medTallaField;
         
-        private string ampr;
+        private string medPesoField;
         
-        private string amps;
+        private string exFPesoIdealField;
         
-        private string ampt;
+        private string exFBajarPesoField;
         
-        private string ampu;
+        private string exFBustoField;
         
-        private string ampv;
+        private string exFAbdomenField;
         
-        private string ampw;
+        private string exFCinturaField;
         
-        private string ampx;
+        private string exFEstomagoField;
         
-        private string ampy;
+        private string exFCaderaField;
         
-        private string ampz;
+        private string cabezaField;
         
-        private string amqa;
+        private string cuelloField;
         
-        private string amqb;
+        private string cardioPulmonarField;
         
-        private string amqc;
+        private string idUnidadPesoField;
         
-        private string amqd;
+        private string idUnidadPesoIdealField;
         
-        private string amqe;
+        private string idUnidadBajarPesoField;
         
-        private string amqf;
+        private string idUnidadBustoField;
         
-        private string amqg;
+        private string idUnidadAdbdomenField;
         
-        private string amqh;
+        private string idUnidadCinturaField;
         
-        private string amqi;
+        private string idUnidadEstomagoField;
         
-        private string amqj;
+        private string idUnidadCaderaField;
         
-        private string amqk;
+        private string medAbdomenField;
         
-        private string amql;
+        private string exFExtremidadesField;
         
-        private string amqm;
+        private string exFIndiceMasaField;
         
-        private string amqn;
+        private string exFGenitalField;
         
-        private string amqo;
+        private string examenLaboratorioField;
         
-        private string amqp;
+        private string tratamientoField;
         
-        private System.Nullable<int> amqq;
+        private System.Nullable<int> idHistoriaClinicaOdontologicaField;
         
-        private string amqr;
+        private string exELabioSuperiorField;
         
-        private string amqs;
+        private string exELabioInferiorField;
         
-        private string amqt;
+        private string exEComisurasField;
         
-        private string amqu;
+        private string exEMucosaOralField;
         
-        private string amqv;
+        private string exEFrenilloField;
         
-        private string amqw;
+        private string exEPaladarField;
         
-        private string amqx;
+        private string exEOrofaringeField;
         
-        private string amqy;
+        private string exELenguaField;
         
-        private string amqz;
+        private string exEPisoDeBocaField;
         
-        private string amra;
+        private string exERebordesField;
         
-        private string amrb;
+        private string exEGSalivaresField;
         
-        private string amrc;
+        private string exEOtrosHallazgosTBField;
         
-        private string amrd;
+        private string exEDolorMuscularField;
         
-        private string amre;
+        private string exEDolorArticularField;
         
-        private string amrf;
+        private string exERuidoArticularField;
         
-        private string amrg;
+        private string exEMalOclusionField;
         
-        private string amrh;
+        private string exEDesviacionField;
         
-        private string amri;
+        private string exEOtrosHallazgosAOField;
         
-        private string amrj;
+        private string exECambioDeFormaField;
         
-        private string amrk;
+        private string exECambioDeTamañoField;
         
-        private string amrl;
+        private string exECambioDeNumeroField;
         
-        private string amrm;
+        private string exECambioDeColorField;
         
-        private string amrn;
+        private string exECambioDePosicionField;
         
-        private string amro;
+        private string exEImpactadosField;
         
-        private string amrp;
+        private string exEOtrosHallazgosTDField;
         
-        private string amrq;
+        private string exEAlteracionVitalidadField;
         
-        private string amrr;
+        private string exEDolorPercusionField;
         
-        private string amrs;
+        private string exEMovilidadDentalField;
         
-        private string amrt;
+        private string exESensibilidadField;
         
-        private string amru;
+        private string exEFistulaField;
         
-        private string amrv;
+        private string exEDienteTratadoField;
         
-        private string amrw;
+        private string exEOtrosHallazgosEPField;
         
-        private string amrx;
+        private string exERespBucalField;
         
-        private string amry;
+        private string exESuccionDigitalField;
         
-        private string amrz;
+        private string exEEmpujeLingualField;
         
-        private string amsa;
+        private string exEQueilofagiaField;
         
-        private string amsb;
+        private string exEOtrosField;
         
-        private string amsc;
+        private string exESangradoField;
         
-        private string amsd;
+        private string exEExudadoField;
         
-        private string amse;
+        private string exERetraccionesField;
         
-        private string amsf;
+        private string exEBolsasPeriodontalesField;
         
-        private string amsg;
+        private string exECalculosField;
         
-        private string amsh;
+        private string exEAbscesoField;
         
-        private string amsi;
+        private string exEOtrosHallazgosEPTField;
         
-        private string amsj;
+        private string exEHigieneOralField;
         
-        private string amsk;
+        private string exESedaDentalField;
         
-        private string amsl;
+        private string exEEnjuagueBucalField;
         
-        private System.Nullable<short> amsm;
+        private System.Nullable<short> exEFrecuenciaDeCepilladoField;
         
-        private string amsn;
+        private string exEOtrosCualField;
         
-        private string amso;
+        private string exEObservacionesField;
         
         /// <summary>
         /// This and the other plain bool flags default to false. A missing or unanswered item
         /// therefore cannot be told apart from an explicit "no".
         /// </summary>
-        private bool amsp;
+        private bool desPolvoCaseroField;
 
-        private bool amsq;
+        private bool desEstresField;
 
-        private bool amsr;
+        private bool desDrogasField;
 
-        private bool amss;
+        private bool desEjercicioField;
 
-        private bool amst;
+        private bool desHumedadField;
 
-        private bool amsu;
+        private bool desAltasRespField;
 
-        private bool amsv;
+        private bool desFrioField;
 
-        private string amsw;
+        private string otrosDesencadenantesField;
 
-        private bool amsx;
+        private bool ecoCasaField;
 
-        private bool amsy;
+        private bool ecoAptoField;
 
-        private string amsz;
+        private string ecoOtroViviendaField;
 
-        private bool amta;
+        private bool ecoCompartidoField;
 
-        private bool amtb;
+        private bool ecoColchonField;
 
-        private bool amtc;
+        private bool ecoAlmohadasField;
 
-        private string amtd;
+        private string ecoOtroDormitorioField;
 
-        private bool amte;
+        private bool ecoPerroField;
 
-        private bool amtf;
+        private bool ecoGatoField;
 
-        private bool amtg;
+        private bool ecoPalomaField;
 
-        private string amth;
+        private string ecoOtrosAnimalesField;
 
-        private bool amti;
+        private bool ecoTapetesField;
 
-        private bool amtj;
+        private bool ecoCobijasField;
 
-        private bool amtk;
+        private bool ecoCortinasField;
 
-        private bool amtl;
+        private bool ecoHumoTabacoField;
 
-        private bool amtm;
+        private bool ecoDesodAmbField;
 
-        private bool amtn;
+        private bool ecoPolvoApreField;
 
-        private bool amto;
+        private bool ecoHabHumedoField;
 
-        private string amtp;
+        private string ecoOtrosInhalantesField;
 
-        private string amtq;
+        private string ecoOtrosContFrecField;
 
-        private bool amtr;
+        private bool croSenoMaternoField;
 
-        private bool amts;
+        private bool croCitricosField;
 
-        private bool amtt;
+        private bool croCerealesField;
 
-        private bool amtu;
+        private bool croHuevoField;
 
-        private bool amtv;
+        private bool croCarneField;
 
-        private bool amtw;
+        private bool croAversAlimentariaField;
 
-        private bool amtx;
+        private bool croPrefAlimentariaField;
 
-        private string amty;
+        private string croOtrasLechesField;
 
-        private string amtz;
+        private string croOtrosAblactacionField;
 
         /// <summary>
         /// This is the primary identifier of the clinical history, with the same equality guard as
@@ -436,11 +436,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdHistoriaClinica {
             get {
-                return this.ammn;
+                return this.idHistoriaClinicaField;
             }
             set {
-                if ((this.ammn != value)) {
-                    this.ammn = value;
+                if ((this.idHistoriaClinicaField != value)) {
+                    this.idHistoriaClinicaField = value;
                     this.OnPropertyChanged("IdHistoriaClinica");
                 }
             }
@@ -449,11 +449,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> IdAntMedicos {
             get {
-                return this.ammo;
+                return this.idAntMedicosField;
             }
             set {
-                if ((this.ammo != value)) {
-                    this.ammo = value;
+                if ((this.idAntMedicosField != value)) {
+                    this.idAntMedicosField = value;
                     this.OnPropertyChanged("IdAntMedicos");
                 }
             }
@@ -462,11 +462,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> IdCliente {
             get {
-                return this.ammp;
+                return this.idClienteField;
             }
             set {
-                if ((this.ammp != value)) {
-                    this.ammp = value;
+                if ((this.idClienteField != value)) {
+                    this.idClienteField = value;
                     this.OnPropertyChanged("IdCliente");
                 }
             }
@@ -475,11 +475,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdTipoIdent {
             get {
-                return this.ammq;
+                return this.idTipoIdentField;
             }
             set {
-                if ((this.ammq != value)) {
-                    this.ammq = value;
+                if ((this.idTipoIdentField != value)) {
+                    this.idTipoIdentField = value;
                     this.OnPropertyChanged("IdTipoIdent");
                 }
             }
@@ -488,11 +488,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Identificacion {
             get {
-                return this.ammr;
+                return this.identificacionField;
             }
             set {
-                if ((this.ammr != value)) {
-                    this.ammr = value;
+                if ((this.identificacionField != value)) {
+                    this.identificacionField = value;
                     this.OnPropertyChanged("Identificacion");
                 }
             }
@@ -501,11 +501,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre1 {
             get {
-                return this.amms;
+                return this.nombre1Field;
             }
             set {
-                if ((this.amms != value)) {
-                    this.amms = value;
+                if ((this.nombre1Field != value)) {
+                    this.nombre1Field = value;
                     this.OnPropertyChanged("Nombre1");
                 }
             }
@@ -514,11 +514,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre2 {
             get {
-                return this.ammt;
+                return this.nombre2Field;
             }
             set {
-                if ((this.ammt != value)) {
-                    this.ammt = value;
+                if ((this.nombre2Field != value)) {
+                    this.nombre2Field = value;
                     this.OnPropertyChanged("Nombre2");
                 }
             }
@@ -527,11 +527,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Apellido1 {
             get {
-                return this.ammu;
+                return this.apellido1Field;
             }
             set {
-                if ((this.ammu != value)) {
-                    this.ammu = value;
+                if ((this.apellido1Field != value)) {
+                    this.apellido1Field = value;
                     this.OnPropertyChanged("Apellido1");
                 }
             }
@@ -540,11 +540,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Apellido2 {
             get {
-                return this.ammv;
+                return this.apellido2Field;
             }
             set {
-                if ((this.ammv != value)) {
-                    this.ammv = value;
+                if ((this.apellido2Field != value)) {
+                    this.apellido2Field = value;
                     this.OnPropertyChanged("Apellido2");
                 }
             }
@@ -553,11 +553,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> MedFechaCreaHistClin {
             get {
-                return this.ammw;
+                return this.medFechaCreaHistClinField;
             }
             set {
-                if ((this.ammw != value)) {
-                    this.ammw = value;
+                if ((this.medFechaCreaHistClinField != value)) {
+                    this.medFechaCreaHistClinField = value;
                     this.OnPropertyChanged("MedFechaCreaHistClin");
                 }
             }
@@ -566,11 +566,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdPais {
             get {
-                return this.ammx;
+                return this.idPaisField;
             }
             set {
-                if ((this.ammx != value)) {
-                    this.ammx = value;
+                if ((this.idPaisField != value)) {
+                    this.idPaisField = value;
                     this.OnPropertyChanged("IdPais");
                 }
             }
@@ -583,11 +583,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> FechaNacimiento {
             get {
-                return this.ammy;
+                return this.fechaNacimientoField;
             }
             set {
-                if ((this.ammy != value)) {
-                    this.ammy = value;
+                if ((this.fechaNacimientoField != value)) {
+                    this.fechaNacimientoField = value;
                     this.OnPropertyChanged("FechaNacimiento");
                 }
             }
@@ -600,11 +600,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> Edad {
             get {
-                return this.ammz;
+                return this.edadField;
             }
             set {
-                if ((this.ammz != value)) {
-                    this.ammz = value;
+                if ((this.edadField != value)) {
+                    this.edadField = value;
                     this.OnPropertyChanged("Edad");
                 }
             }
@@ -613,11 +613,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LugarNacimiento {
             get {
-                return this.amna;
+                return this.lugarNacimientoField;
             }
             set {
-                if ((this.amna != value)) {
-                    this.amna = value;
+                if ((this.lugarNacimientoField != value)) {
+                    this.lugarNacimientoField = value;
                     this.OnPropertyChanged("LugarNacimiento");
                 }
             }
@@ -626,11 +626,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ProcedenteDe {
             get {
-                return this.amnb;
+                return this.procedenteDeField;
             }
             set {
-                if ((this.amnb != value)) {
-                    this.amnb = value;
+                if ((this.procedenteDeField != value)) {
+                    this.procedenteDeField = value;
                     this.OnPropertyChanged("ProcedenteDe");
                 }
             }
@@ -639,11 +639,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EstadoCivil {
             get {
-                return this.amnc;
+                return this.estadoCivilField;
             }
             set {
-                if ((this.amnc != value)) {
-                    this.amnc = value;
+                if ((this.estadoCivilField != value)) {
+                    this.estadoCivilField = value;
                     this.OnPropertyChanged("EstadoCivil");
                 }
             }
@@ -652,11 +652,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdContacto {
             get {
-                return this.amnd;
+                return this.idContactoField;
             }
             set {
-                if ((this.amnd != value)) {
-                    this.amnd = value;
+                if ((this.idContactoField != value)) {
+                    this.idContactoField = value;
                     this.OnPropertyChanged("IdContacto");
                 }
             }
@@ -665,11 +665,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdResponsable {
             get {
-                return this.amne;
+                return this.idResponsableField;
             }
             set {
-                if ((this.amne != value)) {
-                    this.amne = value;
+                if ((this.idResponsableField != value)) {
+                    this.idResponsableField = value;
                     this.OnPropertyChanged("IdResponsable");
                 }
             }
@@ -678,11 +678,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Genero {
             get {
-                return this.amnf;
+                return this.generoField;
             }
             set {
-                if ((this.amnf != value)) {
-                    this.amnf = value;
+                if ((this.generoField != value)) {
+                    this.generoField = value;
                     this.OnPropertyChanged("Genero");
                 }
             }
@@ -691,11 +691,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdCli_Eps {
             get {
-                return this.amng;
+                return this.idCli_EpsField;
             }
             set {
-                if ((this.amng != value)) {
-                    this.amng = value;
+                if ((this.idCli_EpsField != value)) {
+                    this.idCli_EpsField = value;
                     this.OnPropertyChanged("IdCli_Eps");
                 }
             }
@@ -704,11 +704,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MedPrepIdCliente {
             get {
-                return this.amnh;
+                return this.medPrepIdClienteField;
             }
             set {
-                if ((this.amnh != value)) {
-                    this.amnh = value;
+                if ((this.medPrepIdClienteField != value)) {
+                    this.medPrepIdClienteField = value;
                     this.OnPropertyChanged("MedPrepIdCliente");
                 }
             }
@@ -717,11 +717,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdProfesion {
             get {
-                return this.amni;
+                return this.idProfesionField;
             }
             set {
-                if ((this.amni != value)) {
-                    this.amni = value;
+                if ((this.idProfesionField != value)) {
+                    this.idProfesionField = value;
                     this.OnPropertyChanged("IdProfesion");
                 }
             }
@@ -730,11 +730,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdArp {
             get {
-                return this.amnj;
+                return this.idArpField;
             }
             set {
-                if ((this.amnj != value)) {
-                    this.amnj = value;
+                if ((this.idArpField != value)) {
+                    this.idArpField = value;
                     this.OnPropertyChanged("IdArp");
                 }
             }
@@ -743,11 +743,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdentificacionCliente2 {
             get {
-                return this.amnk;
+                return this.identificacionCliente2Field;
             }
             set {
-                if ((this.amnk != value)) {
-                    this.amnk = value;
+                if ((this.identificacionCliente2Field != value)) {
+                    this.identificacionCliente2Field = value;
                     this.OnPropertyChanged("IdentificacionCliente2");
                 }
             }
@@ -756,11 +756,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdCliente2 {
             get {
-                return this.amnl;
+                return this.idCliente2Field;
             }
             set {
-                if ((this.amnl != value)) {
-                    this.amnl = value;
+                if ((this.idCliente2Field != value)) {
+                    this.idCliente2Field = value;
                     this.OnPropertyChanged("IdCliente2");
                 }
             }
@@ -769,11 +769,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdCliente1 {
             get {
-                return this.amnm;
+                return this.idCliente1Field;
             }
             set {
-                if ((this.amnm != value)) {
-                    this.amnm = value;
+                if ((this.idCliente1Field != value)) {
+                    this.idCliente1Field = value;
                     this.OnPropertyChanged("IdCliente1");
                 }
             }
@@ -782,11 +782,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RemiteDe {
             get {
-                return this.amnn;
+                return this.remiteDeField;
             }
             set {
-                if ((this.amnn != value)) {
-                    this.amnn = value;
+                if ((this.remiteDeField != value)) {
+                    this.remiteDeField = value;
                     this.OnPropertyChanged("RemiteDe");
                 }
             }
@@ -795,11 +795,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdTipoDireccion {
             get {
-                return this.amno;
+                return this.idTipoDireccionField;
             }
             set {
-                if ((this.amno != value)) {
-                    this.amno = value;
+                if ((this.idTipoDireccionField != value)) {
+                    this.idTipoDireccionField = value;
                     this.OnPropertyChanged("IdTipoDireccion");
                 }
             }
@@ -808,11 +808,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DirIdCiudad {
             get {
-                return this.amnp;
+                return this.dirIdCiudadField;
             }
             set {
-                if ((this.amnp != value)) {
-                    this.amnp = value;
+                if ((this.dirIdCiudadField != value)) {
+                    this.dirIdCiudadField = value;
                     this.OnPropertyChanged("DirIdCiudad");
                 }
             }
@@ -821,11 +821,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Direccion {
             get {
-                return this.amnq;
+                return this.direccionField;
             }
             set {
-                if ((this.amnq != value)) {
-                    this.amnq = value;
+                if ((this.direccionField != value)) {
+                    this.direccionField = value;
                     this.OnPropertyChanged("Direccion");
                 }
             }
@@ -834,11 +834,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Telefonos {
             get {
-                return this.amnr;
+                return this.telefonosField;
             }
             set {
-                if ((this.amnr != value)) {
-                    this.amnr = value;
+                if ((this.telefonosField != value)) {
+                    this.telefonosField = value;
                     this.OnPropertyChanged("Telefonos");
                 }
             }
@@ -847,11 +847,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Celular {
             get {
-                return this.amns;
+                return this.celularField;
             }
             set {
-                if ((this.amns != value)) {
-                    this.amns = value;
+                if ((this.celularField != value)) {
+                    this.celularField = value;
                     this.OnPropertyChanged("Celular");
                 }
             }
@@ -864,11 +864,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EMail {
             get {
-                return this.amnt;
+                return this.eMailField;
             }
             set {
-                if ((this.amnt != value)) {
-                    this.amnt = value;
+                if ((this.eMailField != value)) {
+                    this.eMailField = value;
                     this.OnPropertyChanged("EMail");
                 }
             }
@@ -877,11 +877,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DirNota {
             get {
-                return this.amnu;
+                return this.dirNotaField;
             }
             set {
-                if ((this.amnu != value)) {
-                    this.amnu = value;
+                if ((this.dirNotaField != value)) {
+                    this.dirNotaField = value;
                     this.OnPropertyChanged("DirNota");
                 }
             }
@@ -890,11 +890,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EsDirPrincipal {
             get {
-                return this.amnv;
+                return this.esDirPrincipalField;
             }
             set {
-                if ((this.amnv != value)) {
-                    this.amnv = value;
+                if ((this.esDirPrincipalField != value)) {
+                    this.esDirPrincipalField = value;
                     this.OnPropertyChanged("EsDirPrincipal");
                 }
             }
@@ -903,11 +903,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> IdClienteDir {
             get {
-                return this.amnw;
+                return this.idClienteDirField;
             }
             set {
-                if ((this.amnw != value)) {
-                    this.amnw = value;
+                if ((this.idClienteDirField != value)) {
+                    this.idClienteDirField = value;
                     this.OnPropertyChanged("IdClienteDir");
                 }
             }
@@ -916,11 +916,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> Fecha {
             get {
-                return this.amnx;
+                return this.fechaField;
             }
             set {
-                if ((this.amnx != value)) {
-                    this.amnx = value;
+                if ((this.fechaField != value)) {
+                    this.fechaField = value;
                     this.OnPropertyChanged("Fecha");
                 }
             }
@@ -929,11 +929,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MotivoConsulta {
             get {
-                return this.amny;
+                return this.motivoConsultaField;
             }
             set {
-                if ((this.amny != value)) {
-                    this.amny = value;
+                if ((this.motivoConsultaField != value)) {
+                    this.motivoConsultaField = value;
                     this.OnPropertyChanged("MotivoConsulta");
                 }
             }
@@ -942,11 +942,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EnfermedadActual {
             get {
-                return this.amnz;
+                return this.enfermedadActualField;
             }
             set {
-                if ((this.amnz != value)) {
-                    this.amnz = value;
+                if ((this.enfermedadActualField != value)) {
+                    this.enfermedadActualField = value;
                     this.OnPropertyChanged("EnfermedadActual");
                 }
             }
@@ -955,11 +955,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntPersonales {
             get {
-                return this.amoa;
+                return this.antPersonalesField;
             }
             set {
-                if ((this.amoa != value)) {
-                    this.amoa = value;
+                if ((this.antPersonalesField != value)) {
+                    this.antPersonalesField = value;
                     this.OnPropertyChanged("AntPersonales");
                 }
             }
@@ -968,11 +968,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntMedico {
             get {
-                return this.amob;
+                return this.antMedicoField;
             }
             set {
-                if ((this.amob != value)) {
-                    this.amob = value;
+                if ((this.antMedicoField != value)) {
+                    this.antMedicoField = value;
                     this.OnPropertyChanged("AntMedico");
                 }
             }
@@ -981,11 +981,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntCardiovasculares {
             get {
-                return this.amoc;
+                return this.antCardiovascularesField;
             }
             set {
-                if ((this.amoc != value)) {
-                    this.amoc = value;
+                if ((this.antCardiovascularesField != value)) {
+                    this.antCardiovascularesField = value;
                     this.OnPropertyChanged("AntCardiovasculares");
                 }
             }
@@ -994,11 +994,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntDiabetes {
             get {
-                return this.amod;
+                return this.antDiabetesField;
             }
             set {
-                if ((this.amod != value)) {
-                    this.amod = value;
+                if ((this.antDiabetesField != value)) {
+                    this.antDiabetesField = value;
                     this.OnPropertyChanged("AntDiabetes");
                 }
             }
@@ -1007,11 +1007,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntQuirurgicos {
             get {
-                return this.amoe;
+                return this.antQuirurgicosField;
             }
             set {
-                if ((this.amoe != value)) {
-                    this.amoe = value;
+                if ((this.antQuirurgicosField != value)) {
+                    this.antQuirurgicosField = value;
                     this.OnPropertyChanged("AntQuirurgicos");
                 }
             }
@@ -1020,11 +1020,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntTipoCicatrizacion {
             get {
-                return this.amof;
+                return this.antTipoCicatrizacionField;
             }
             set {
-                if ((this.amof != value)) {
-                    this.amof = value;
+                if ((this.antTipoCicatrizacionField != value)) {
+                    this.antTipoCicatrizacionField = value;
                     this.OnPropertyChanged("AntTipoCicatrizacion");
                 }
             }
@@ -1033,11 +1033,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntAlergias {
             get {
-                return this.amog;
+                return this.antAlergiasField;
             }
             set {
-                if ((this.amog != value)) {
-                    this.amog = value;
+                if ((this.antAlergiasField != value)) {
+                    this.antAlergiasField = value;
                     this.OnPropertyChanged("AntAlergias");
                 }
             }
@@ -1046,11 +1046,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntFumador {
             get {
-                return this.amoh;
+                return this.antFumadorField;
             }
             set {
-                if ((this.amoh != value)) {
-                    this.amoh = value;
+                if ((this.antFumadorField != value)) {
+                    this.antFumadorField = value;
                     this.OnPropertyChanged("AntFumador");
                 }
             }
@@ -1059,11 +1059,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntLicor {
             get {
-                return this.amoi;
+                return this.antLicorField;
             }
             set {
-                if ((this.amoi != value)) {
-                    this.amoi = value;
+                if ((this.antLicorField != value)) {
+                    this.antLicorField = value;
                     this.OnPropertyChanged("AntLicor");
                 }
             }
@@ -1072,11 +1072,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntTrastCoagulacion {
             get {
-                return this.amoj;
+                return this.antTrastCoagulacionField;
             }
             set {
-                if ((this.amoj != value)) {
-                    this.amoj = value;
+                if ((this.antTrastCoagulacionField != value)) {
+                    this.antTrastCoagulacionField = value;
                     this.OnPropertyChanged("AntTrastCoagulacion");
                 }
             }
@@ -1085,11 +1085,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntFarmacologicos {
             get {
-                return this.amok;
+                return this.antFarmacologicosField;
             }
             set {
-                if ((this.amok != value)) {
-                    this.amok = value;
+                if ((this.antFarmacologicosField != value)) {
+                    this.antFarmacologicosField = value;
                     this.OnPropertyChanged("AntFarmacologicos");
                 }
             }
@@ -1098,11 +1098,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntAlteracionTiroidea {
             get {
-                return this.amol;
+                return this.antAlteracionTiroideaField;
             }
             set {
-                if ((this.amol != value)) {
-                    this.amol = value;
+                if ((this.antAlteracionTiroideaField != value)) {
+                    this.antAlteracionTiroideaField = value;
                     this.OnPropertyChanged("AntAlteracionTiroidea");
                 }
             }
@@ -1111,11 +1111,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntMenarquia {
             get {
-                return this.amom;
+                return this.antMenarquiaField;
             }
             set {
-                if ((this.amom != value)) {
-                    this.amom = value;
+                if ((this.antMenarquiaField != value)) {
+                    this.antMenarquiaField = value;
                     this.OnPropertyChanged("AntMenarquia");
                 }
             }
@@ -1127,11 +1127,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> AntFechaUltimaRegla {
             get {
-                return this.amon;
+                return this.antFechaUltimaReglaField;
             }
             set {
-                if ((this.amon != value)) {
-                    this.amon = value;
+                if ((this.antFechaUltimaReglaField != value)) {
+                    this.antFechaUltimaReglaField = value;
                     this.OnPropertyChanged("AntFechaUltimaRegla");
                 }
             }
@@ -1140,11 +1140,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> AntFechaUltimoParto {
             get {
-                return this.amoo;
+                return this.antFechaUltimoPartoField;
             }
             set {
-                if ((this.amoo != value)) {
-                    this.amoo = value;
+                if ((this.antFechaUltimoPartoField != value)) {
+                    this.antFechaUltimoPartoField = value;
                     this.OnPropertyChanged("AntFechaUltimoParto");
                 }
             }
@@ -1153,11 +1153,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntGestacion {
             get {
-                return this.amop;
+                return this.antGestacionField;
             }
             set {
-                if ((this.amop != value)) {
-                    this.amop = value;
+                if ((this.antGestacionField != value)) {
+                    this.antGestacionField = value;
                     this.OnPropertyChanged("AntGestacion");
                 }
             }
@@ -1170,11 +1170,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<short> AntParto {
             get {
-                return this.amoq;
+                return this.antPartoField;
             }
             set {
-                if ((this.amoq != value)) {
-                    this.amoq = value;
+                if ((this.antPartoField != value)) {
+                    this.antPartoField = value;
                     this.OnPropertyChanged("AntParto");
                 }
             }
@@ -1183,11 +1183,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<short> AntAborto {
             get {
-                return this.amor;
+                return this.antAbortoField;
             }
             set {
-                if ((this.amor != value)) {
-                    this.amor = value;
+                if ((this.antAbortoField != value)) {
+                    this.antAbortoField = value;
                     this.OnPropertyChanged("AntAborto");
                 }
             }
@@ -1196,11 +1196,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntCiclos {
             get {
-                return this.amos;
+                return this.antCiclosField;
             }
             set {
-                if ((this.amos != value)) {
-                    this.amos = value;
+                if ((this.antCiclosField != value)) {
+                    this.antCiclosField = value;
                     this.OnPropertyChanged("AntCiclos");
                 }
             }
@@ -1209,11 +1209,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntPlanificacion {
             get {
-                return this.amot;
+                return this.antPlanificacionField;
             }
             set {
-                if ((this.amot != value)) {
-                    this.amot = value;
+                if ((this.antPlanificacionField != value)) {
+                    this.antPlanificacionField = value;
                     this.OnPropertyChanged("AntPlanificacion");
                 }
             }
@@ -1222,11 +1222,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<short> AntCesarias {
             get {
-                return this.amou;
+                return this.antCesariasField;
             }
             set {
-                if ((this.amou != value)) {
-                    this.amou = value;
+                if ((this.antCesariasField != value)) {
+                    this.antCesariasField = value;
                     this.OnPropertyChanged("AntCesarias");
                 }
             }
@@ -1235,11 +1235,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> AntCostraLactea {
             get {
-                return this.amov;
+                return this.antCostraLacteaField;
             }
             set {
-                if ((this.amov != value)) {
-                    this.amov = value;
+                if ((this.antCostraLacteaField != value)) {
+                    this.antCostraLacteaField = value;
                     this.OnPropertyChanged("AntCostraLactea");
                 }
             }
@@ -1248,11 +1248,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> AntBronquiolitis {
             get {
-                return this.amow;
+                return this.antBronquiolitisField;
             }
             set {
-                if ((this.amow != value)) {
-                    this.amow = value;
+                if ((this.antBronquiolitisField != value)) {
+                    this.antBronquiolitisField = value;
                     this.OnPropertyChanged("AntBronquiolitis");
                 }
             }
@@ -1261,11 +1261,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> AntEczema {
             get {
-                return this.amox;
+                return this.antEczemaField;
             }
             set {
-                if ((this.amox != value)) {
-                    this.amox = value;
+                if ((this.antEczemaField != value)) {
+                    this.antEczemaField = value;
                     this.OnPropertyChanged("AntEczema");
                 }
             }
@@ -1274,11 +1274,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> AntAsma {
             get {
-                return this.amoy;
+                return this.antAsmaField;
             }
             set {
-                if ((this.amoy != value)) {
-                    this.amoy = value;
+                if ((this.antAsmaField != value)) {
+                    this.antAsmaField = value;
                     this.OnPropertyChanged("AntAsma");
                 }
             }
@@ -1287,11 +1287,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> AntAtopia {
             get {
-                return this.amoz;
+                return this.antAtopiaField;
             }
             set {
-                if ((this.amoz != value)) {
-                    this.amoz = value;
+                if ((this.antAtopiaField != value)) {
+                    this.antAtopiaField = value;
                     this.OnPropertyChanged("AntAtopia");
                 }
             }
@@ -1300,11 +1300,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> AntPrurigo {
             get {
-                return this.ampa;
+                return this.antPrurigoField;
             }
             set {
-                if ((this.ampa != value)) {
-                    this.ampa = value;
+                if ((this.antPrurigoField != value)) {
+                    this.antPrurigoField = value;
                     this.OnPropertyChanged("AntPrurigo");
                 }
             }
@@ -1313,11 +1313,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntFamiliares {
             get {
-                return this.ampb;
+                return this.antFamiliaresField;
             }
             set {
-                if ((this.ampb != value)) {
-                    this.ampb = value;
+                if ((this.antFamiliaresField != value)) {
+                    this.antFamiliaresField = value;
                     this.OnPropertyChanged("AntFamiliares");
                 }
             }
@@ -1326,11 +1326,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AntOtrosAlergicos {
             get {
-                return this.ampc;
+                return this.antOtrosAlergicosField;
             }
             set {
-                if ((this.ampc != value)) {
-                    this.ampc = value;
+                if ((this.antOtrosAlergicosField != value)) {
+                    this.antOtrosAlergicosField = value;
                     this.OnPropertyChanged("AntOtrosAlergicos");
                 }
             }
@@ -1339,11 +1339,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevNeurologicos {
             get {
-                return this.ampd;
+                return this.revNeurologicosField;
             }
             set {
-                if ((this.ampd != value)) {
-                    this.ampd = value;
+                if ((this.revNeurologicosField != value)) {
+                    this.revNeurologicosField = value;
                     this.OnPropertyChanged("RevNeurologicos");
                 }
             }
@@ -1352,11 +1352,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevOrlSent {
             get {
-                return this.ampe;
+                return this.revOrlSentField;
             }
             set {
-                if ((this.ampe != value)) {
-                    this.ampe = value;
+                if ((this.revOrlSentField != value)) {
+                    this.revOrlSentField = value;
                     this.OnPropertyChanged("RevOrlSent");
                 }
             }
@@ -1365,11 +1365,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevOsteoMuscular {
             get {
-                return this.ampf;
+                return this.revOsteoMuscularField;
             }
             set {
-                if ((this.ampf != value)) {
-                    this.ampf = value;
+                if ((this.revOsteoMuscularField != value)) {
+                    this.revOsteoMuscularField = value;
                     this.OnPropertyChanged("RevOsteoMuscular");
                 }
             }
@@ -1378,11 +1378,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevCR {
             get {
-                return this.ampg;
+                return this.revCRField;
             }
             set {
-                if ((this.ampg != value)) {
-                    this.ampg = value;
+                if ((this.revCRField != value)) {
+                    this.revCRField = value;
                     this.OnPropertyChanged("RevCR");
                 }
             }
@@ -1391,11 +1391,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevGI {
             get {
-                return this.amph;
+                return this.revGIField;
             }
             set {
-                if ((this.amph != value)) {
-                    this.amph = value;
+                if ((this.revGIField != value)) {
+                    this.revGIField = value;
                     this.OnPropertyChanged("RevGI");
                 }
             }
@@ -1404,11 +1404,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevGU {
             get {
-                return this.ampi;
+                return this.revGUField;
             }
             set {
-                if ((this.ampi != value)) {
-                    this.ampi = value;
+                if ((this.revGUField != value)) {
+                    this.revGUField = value;
                     this.OnPropertyChanged("RevGU");
                 }
             }
@@ -1417,11 +1417,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevEndocrino {
             get {
-                return this.ampj;
+                return this.revEndocrinoField;
             }
             set {
-                if ((this.ampj != value)) {
-                    this.ampj = value;
+                if ((this.revEndocrinoField != value)) {
+                    this.revEndocrinoField = value;
                     this.OnPropertyChanged("RevEndocrino");
                 }
             }
@@ -1430,11 +1430,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevInmunologico {
             get {
-                return this.ampk;
+                return this.revInmunologicoField;
             }
             set {
-                if ((this.ampk != value)) {
-                    this.ampk = value;
+                if ((this.revInmunologicoField != value)) {
+                    this.revInmunologicoField = value;
                     this.OnPropertyChanged("RevInmunologico");
                 }
             }
@@ -1443,11 +1443,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RevPielAnexos {
             get {
-                return this.ampl;
+                return this.revPielAnexosField;
             }
             set {
-                if ((this.ampl != value)) {
-                    this.ampl = value;
+                if ((this.revPielAnexosField != value)) {
+                    this.revPielAnexosField = value;
                     this.OnPropertyChanged("RevPielAnexos");
                 }
             }
@@ -1456,11 +1456,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFTensionArterial {
             get {
-                return this.ampm;
+                return this.exFTensionArterialField;
             }
             set {
-                if ((this.ampm != value)) {
-                    this.ampm = value;
+                if ((this.exFTensionArterialField != value)) {
+                    this.exFTensionArterialField = value;
                     this.OnPropertyChanged("ExFTensionArterial");
                 }
             }
@@ -1469,11 +1469,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFFrecuenciaCardiaca {
             get {
-                return this.ampn;
+                return this.exFFrecuenciaCardiacaField;
             }
             set {
-                if ((this.ampn != value)) {
-                    this.ampn = value;
+                if ((this.exFFrecuenciaCardiacaField != value)) {
+                    this.exFFrecuenciaCardiacaField = value;
                     this.OnPropertyChanged("ExFFrecuenciaCardiaca");
                 }
             }
@@ -1482,11 +1482,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFFrecuenciaRespiratoria {
             get {
-                return this.ampo;
+                return this.exFFrecuenciaRespiratoriaField;
             }
             set {
-                if ((this.ampo != value)) {
-                    this.ampo = value;
+                if ((this.exFFrecuenciaRespiratoriaField != value)) {
+                    this.exFFrecuenciaRespiratoriaField = value;
                     this.OnPropertyChanged("ExFFrecuenciaRespiratoria");
                 }
             }
@@ -1495,11 +1495,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFTemperatura {
             get {
-                return this.ampp;
+                return this.exFTemperaturaField;
             }
             set {
-                if ((this.ampp != value)) {
-                    this.ampp = value;
+                if ((this.exFTemperaturaField != value)) {
+                    this.exFTemperaturaField = value;
                     this.OnPropertyChanged("ExFTemperatura");
                 }
             }
@@ -1512,11 +1512,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MedTalla {
             get {
-                return this.ampq;
+                return this.medTallaField;
             }
             set {
-                if ((this.ampq != value)) {
-                    this.ampq = value;
+                if ((this.medTallaField != value)) {
+                    this.medTallaField = value;
                     this.OnPropertyChanged("MedTalla");
                 }
             }
@@ -1525,11 +1525,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MedPeso {
             get {
-                return this.ampr;
+                return this.medPesoField;
             }
             set {
-                if ((this.ampr != value)) {
-                    this.ampr = value;
+                if ((this.medPesoField != value)) {
+                    this.medPesoField = value;
                     this.OnPropertyChanged("MedPeso");
                 }
             }
@@ -1538,11 +1538,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFPesoIdeal {
             get {
-                return this.amps;
+                return this.exFPesoIdealField;
             }
             set {
-                if ((this.amps != value)) {
-                    this.amps = value;
+                if ((this.exFPesoIdealField != value)) {
+                    this.exFPesoIdealField = value;
                     this.OnPropertyChanged("ExFPesoIdeal");
                 }
             }
@@ -1551,11 +1551,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFBajarPeso {
             get {
-                return this.ampt;
+                return this.exFBajarPesoField;
             }
             set {
-                if ((this.ampt != value)) {
-                    this.ampt = value;
+                if ((this.exFBajarPesoField != value)) {
+                    this.exFBajarPesoField = value;
                     this.OnPropertyChanged("ExFBajarPeso");
                 }
             }
@@ -1564,11 +1564,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFBusto {
             get {
-                return this.ampu;
+                return this.exFBustoField;
             }
             set {
-                if ((this.ampu != value)) {
-                    this.ampu = value;
+                if ((this.exFBustoField != value)) {
+                    this.exFBustoField = value;
                     this.OnPropertyChanged("ExFBusto");
                 }
             }
@@ -1577,11 +1577,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFAbdomen {
             get {
-                return this.ampv;
+                return this.exFAbdomenField;
             }
             set {
-                if ((this.ampv != value)) {
-                    this.ampv = value;
+                if ((this.exFAbdomenField != value)) {
+                    this.exFAbdomenField = value;
                     this.OnPropertyChanged("ExFAbdomen");
                 }
             }
@@ -1590,11 +1590,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFCintura {
             get {
-                return this.ampw;
+                return this.exFCinturaField;
             }
             set {
-                if ((this.ampw != value)) {
-                    this.ampw = value;
+                if ((this.exFCinturaField != value)) {
+                    this.exFCinturaField = value;
                     this.OnPropertyChanged("ExFCintura");
                 }
             }
@@ -1603,11 +1603,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFEstomago {
             get {
-                return this.ampx;
+                return this.exFEstomagoField;
             }
             set {
-                if ((this.ampx != value)) {
-                    this.ampx = value;
+                if ((this.exFEstomagoField != value)) {
+                    this.exFEstomagoField = value;
                     this.OnPropertyChanged("ExFEstomago");
                 }
             }
@@ -1616,11 +1616,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFCadera {
             get {
-                return this.ampy;
+                return this.exFCaderaField;
             }
             set {
-                if ((this.ampy != value)) {
-                    this.ampy = value;
+                if ((this.exFCaderaField != value)) {
+                    this.exFCaderaField = value;
                     this.OnPropertyChanged("ExFCadera");
                 }
             }
@@ -1629,11 +1629,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Cabeza {
             get {
-                return this.ampz;
+                return this.cabezaField;
             }
             set {
-                if ((this.ampz != value)) {
-                    this.ampz = value;
+                if ((this.cabezaField != value)) {
+                    this.cabezaField = value;
                     this.OnPropertyChanged("Cabeza");
                 }
             }
@@ -1642,11 +1642,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Cuello {
             get {
-                return this.amqa;
+                return this.cuelloField;
             }
             set {
-                if ((this.amqa != value)) {
-                    this.amqa = value;
+                if ((this.cuelloField != value)) {
+                    this.cuelloField = value;
                     this.OnPropertyChanged("Cuello");
                 }
             }
@@ -1655,11 +1655,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CardioPulmonar {
             get {
-                return this.amqb;
+                return this.cardioPulmonarField;
             }
             set {
-                if ((this.amqb != value)) {
-                    this.amqb = value;
+                if ((this.cardioPulmonarField != value)) {
+                    this.cardioPulmonarField = value;
                     this.OnPropertyChanged("CardioPulmonar");
                 }
             }
@@ -1672,11 +1672,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadPeso {
             get {
-                return this.amqc;
+                return this.idUnidadPesoField;
             }
             set {
-                if ((this.amqc != value)) {
-                    this.amqc = value;
+                if ((this.idUnidadPesoField != value)) {
+                    this.idUnidadPesoField = value;
                     this.OnPropertyChanged("IdUnidadPeso");
                 }
             }
@@ -1685,11 +1685,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadPesoIdeal {
             get {
-                return this.amqd;
+                return this.idUnidadPesoIdealField;
             }
             set {
-                if ((this.amqd != value)) {
-                    this.amqd = value;
+                if ((this.idUnidadPesoIdealField != value)) {
+                    this.idUnidadPesoIdealField = value;
                     this.OnPropertyChanged("IdUnidadPesoIdeal");
                 }
             }
@@ -1698,11 +1698,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadBajarPeso {
             get {
-                return this.amqe;
+                return this.idUnidadBajarPesoField;
             }
             set {
-                if ((this.amqe != value)) {
-                    this.amqe = value;
+                if ((this.idUnidadBajarPesoField != value)) {
+                    this.idUnidadBajarPesoField = value;
                     this.OnPropertyChanged("IdUnidadBajarPeso");
                 }
             }
@@ -1711,11 +1711,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadBusto {
             get {
-                return this.amqf;
+                return this.idUnidadBustoField;
             }
             set {
-                if ((this.amqf != value)) {
-                    this.amqf = value;
+                if ((this.idUnidadBustoField != value)) {
+                    this.idUnidadBustoField = value;
                     this.OnPropertyChanged("IdUnidadBusto");
                 }
             }
@@ -1727,11 +1727,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadAdbdomen {
             get {
-                return this.amqg;
+                return this.idUnidadAdbdomenField;
             }
             set {
-                if ((this.amqg != value)) {
-                    this.amqg = value;
+                if ((this.idUnidadAdbdomenField != value)) {
+                    this.idUnidadAdbdomenField = value;
                     this.OnPropertyChanged("IdUnidadAdbdomen");
                 }
             }
@@ -1740,11 +1740,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadCintura {
             get {
-                return this.amqh;
+                return this.idUnidadCinturaField;
             }
             set {
-                if ((this.amqh != value)) {
-                    this.amqh = value;
+                if ((this.idUnidadCinturaField != value)) {
+                    this.idUnidadCinturaField = value;
                     this.OnPropertyChanged("IdUnidadCintura");
                 }
             }
@@ -1753,11 +1753,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadEstomago {
             get {
-                return this.amqi;
+                return this.idUnidadEstomagoField;
             }
             set {
-                if ((this.amqi != value)) {
-                    this.amqi = value;
+                if ((this.idUnidadEstomagoField != value)) {
+                    this.idUnidadEstomagoField = value;
                     this.OnPropertyChanged("IdUnidadEstomago");
                 }
             }
@@ -1766,11 +1766,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdUnidadCadera {
             get {
-                return this.amqj;
+                return this.idUnidadCaderaField;
             }
             set {
-                if ((this.amqj != value)) {
-                    this.amqj = value;
+                if ((this.idUnidadCaderaField != value)) {
+                    this.idUnidadCaderaField = value;
                     this.OnPropertyChanged("IdUnidadCadera");
                 }
             }
@@ -1779,11 +1779,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MedAbdomen {
             get {
-                return this.amqk;
+                return this.medAbdomenField;
             }
             set {
-                if ((this.amqk != value)) {
-                    this.amqk = value;
+                if ((this.medAbdomenField != value)) {
+                    this.medAbdomenField = value;
                     this.OnPropertyChanged("MedAbdomen");
                 }
             }
@@ -1792,11 +1792,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFExtremidades {
             get {
-                return this.amql;
+                return this.exFExtremidadesField;
             }
             set {
-                if ((this.amql != value)) {
-                    this.amql = value;
+                if ((this.exFExtremidadesField != value)) {
+                    this.exFExtremidadesField = value;
                     this.OnPropertyChanged("ExFExtremidades");
                 }
             }
@@ -1809,11 +1809,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFIndiceMasa {
             get {
-                return this.amqm;
+                return this.exFIndiceMasaField;
             }
             set {
-                if ((this.amqm != value)) {
-                    this.amqm = value;
+                if ((this.exFIndiceMasaField != value)) {
+                    this.exFIndiceMasaField = value;
                     this.OnPropertyChanged("ExFIndiceMasa");
                 }
             }
@@ -1822,11 +1822,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExFGenital {
             get {
-                return this.amqn;
+                return this.exFGenitalField;
             }
             set {
-                if ((this.amqn != value)) {
-                    this.amqn = value;
+                if ((this.exFGenitalField != value)) {
+                    this.exFGenitalField = value;
                     this.OnPropertyChanged("ExFGenital");
                 }
             }
@@ -1835,11 +1835,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExamenLaboratorio {
             get {
-                return this.amqo;
+                return this.examenLaboratorioField;
             }
             set {
-                if ((this.amqo != value)) {
-                    this.amqo = value;
+                if ((this.examenLaboratorioField != value)) {
+                    this.examenLaboratorioField = value;
                     this.OnPropertyChanged("ExamenLaboratorio");
                 }
             }
@@ -1848,11 +1848,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Tratamiento {
             get {
-                return this.amqp;
+                return this.tratamientoField;
             }
             set {
-                if ((this.amqp != value)) {
-                    this.amqp = value;
+                if ((this.tratamientoField != value)) {
+                    this.tratamientoField = value;
                     this.OnPropertyChanged("Tratamiento");
                 }
             }
@@ -1865,11 +1865,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> IdHistoriaClinicaOdontologica {
             get {
-                return this.amqq;
+                return this.idHistoriaClinicaOdontologicaField;
             }
             set {
-                if ((this.amqq != value)) {
-                    this.amqq = value;
+                if ((this.idHistoriaClinicaOdontologicaField != value)) {
+                    this.idHistoriaClinicaOdontologicaField = value;
                     this.OnPropertyChanged("IdHistoriaClinicaOdontologica");
                 }
             }
@@ -1878,11 +1878,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExELabioSuperior {
             get {
-                return this.amqr;
+                return this.exELabioSuperiorField;
             }
             set {
-                if ((this.amqr != value)) {
-                    this.amqr = value;
+                if ((this.exELabioSuperiorField != value)) {
+                    this.exELabioSuperiorField = value;
                     this.OnPropertyChanged("ExELabioSuperior");
                 }
             }
@@ -1891,11 +1891,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExELabioInferior {
             get {
-                return this.amqs;
+                return this.exELabioInferiorField;
             }
             set {
-                if ((this.amqs != value)) {
-                    this.amqs = value;
+                if ((this.exELabioInferiorField != value)) {
+                    this.exELabioInferiorField = value;
                     this.OnPropertyChanged("ExELabioInferior");
                 }
             }
@@ -1904,11 +1904,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEComisuras {
             get {
-                return this.amqt;
+                return this.exEComisurasField;
             }
             set {
-                if ((this.amqt != value)) {
-                    this.amqt = value;
+                if ((this.exEComisurasField != value)) {
+                    this.exEComisurasField = value;
                     this.OnPropertyChanged("ExEComisuras");
                 }
             }
@@ -1917,11 +1917,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEMucosaOral {
             get {
-                return this.amqu;
+                return this.exEMucosaOralField;
             }
             set {
-                if ((this.amqu != value)) {
-                    this.amqu = value;
+                if ((this.exEMucosaOralField != value)) {
+                    this.exEMucosaOralField = value;
                     this.OnPropertyChanged("ExEMucosaOral");
                 }
             }
@@ -1930,11 +1930,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEFrenillo {
             get {
-                return this.amqv;
+                return this.exEFrenilloField;
             }
             set {
-                if ((this.amqv != value)) {
-                    this.amqv = value;
+                if ((this.exEFrenilloField != value)) {
+                    this.exEFrenilloField = value;
                     this.OnPropertyChanged("ExEFrenillo");
                 }
             }
@@ -1943,11 +1943,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEPaladar {
             get {
-                return this.amqw;
+                return this.exEPaladarField;
             }
             set {
-                if ((this.amqw != value)) {
-                    this.amqw = value;
+                if ((this.exEPaladarField != value)) {
+                    this.exEPaladarField = value;
                     this.OnPropertyChanged("ExEPaladar");
                 }
             }
@@ -1956,11 +1956,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOrofaringe {
             get {
-                return this.amqx;
+                return this.exEOrofaringeField;
             }
             set {
-                if ((this.amqx != value)) {
-                    this.amqx = value;
+                if ((this.exEOrofaringeField != value)) {
+                    this.exEOrofaringeField = value;
                     this.OnPropertyChanged("ExEOrofaringe");
                 }
             }
@@ -1969,11 +1969,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExELengua {
             get {
-                return this.amqy;
+                return this.exELenguaField;
             }
             set {
-                if ((this.amqy != value)) {
-                    this.amqy = value;
+                if ((this.exELenguaField != value)) {
+                    this.exELenguaField = value;
                     this.OnPropertyChanged("ExELengua");
                 }
             }
@@ -1982,11 +1982,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEPisoDeBoca {
             get {
-                return this.amqz;
+                return this.exEPisoDeBocaField;
             }
             set {
-                if ((this.amqz != value)) {
-                    this.amqz = value;
+                if ((this.exEPisoDeBocaField != value)) {
+                    this.exEPisoDeBocaField = value;
                     this.OnPropertyChanged("ExEPisoDeBoca");
                 }
             }
@@ -1995,11 +1995,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExERebordes {
             get {
-                return this.amra;
+                return this.exERebordesField;
             }
             set {
-                if ((this.amra != value)) {
-                    this.amra = value;
+                if ((this.exERebordesField != value)) {
+                    this.exERebordesField = value;
                     this.OnPropertyChanged("ExERebordes");
                 }
             }
@@ -2008,11 +2008,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEGSalivares {
             get {
-                return this.amrb;
+                return this.exEGSalivaresField;
             }
             set {
-                if ((this.amrb != value)) {
-                    this.amrb = value;
+                if ((this.exEGSalivaresField != value)) {
+                    this.exEGSalivaresField = value;
                     this.OnPropertyChanged("ExEGSalivares");
                 }
             }
@@ -2021,11 +2021,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtrosHallazgosTB {
             get {
-                return this.amrc;
+                return this.exEOtrosHallazgosTBField;
             }
             set {
-                if ((this.amrc != value)) {
-                    this.amrc = value;
+                if ((this.exEOtrosHallazgosTBField != value)) {
+                    this.exEOtrosHallazgosTBField = value;
                     this.OnPropertyChanged("ExEOtrosHallazgosTB");
                 }
             }
@@ -2034,11 +2034,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEDolorMuscular {
             get {
-                return this.amrd;
+                return this.exEDolorMuscularField;
             }
             set {
-                if ((this.amrd != value)) {
-                    this.amrd = value;
+                if ((this.exEDolorMuscularField != value)) {
+                    this.exEDolorMuscularField = value;
                     this.OnPropertyChanged("ExEDolorMuscular");
                 }
             }
@@ -2047,11 +2047,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEDolorArticular {
             get {
-                return this.amre;
+                return this.exEDolorArticularField;
             }
             set {
-                if ((this.amre != value)) {
-                    this.amre = value;
+                if ((this.exEDolorArticularField != value)) {
+                    this.exEDolorArticularField = value;
                     this.OnPropertyChanged("ExEDolorArticular");
                 }
             }
@@ -2060,11 +2060,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExERuidoArticular {
             get {
-                return this.amrf;
+                return this.exERuidoArticularField;
             }
             set {
-                if ((this.amrf != value)) {
-                    this.amrf = value;
+                if ((this.exERuidoArticularField != value)) {
+                    this.exERuidoArticularField = value;
                     this.OnPropertyChanged("ExERuidoArticular");
                 }
             }
@@ -2073,11 +2073,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEMalOclusion {
             get {
-                return this.amrg;
+                return this.exEMalOclusionField;
             }
             set {
-                if ((this.amrg != value)) {
-                    this.amrg = value;
+                if ((this.exEMalOclusionField != value)) {
+                    this.exEMalOclusionField = value;
                     this.OnPropertyChanged("ExEMalOclusion");
                 }
             }
@@ -2086,11 +2086,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEDesviacion {
             get {
-                return this.amrh;
+                return this.exEDesviacionField;
             }
             set {
-                if ((this.amrh != value)) {
-                    this.amrh = value;
+                if ((this.exEDesviacionField != value)) {
+                    this.exEDesviacionField = value;
                     this.OnPropertyChanged("ExEDesviacion");
                 }
             }
@@ -2099,11 +2099,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtrosHallazgosAO {
             get {
-                return this.amri;
+                return this.exEOtrosHallazgosAOField;
             }
             set {
-                if ((this.amri != value)) {
-                    this.amri = value;
+                if ((this.exEOtrosHallazgosAOField != value)) {
+                    this.exEOtrosHallazgosAOField = value;
                     this.OnPropertyChanged("ExEOtrosHallazgosAO");
                 }
             }
@@ -2112,11 +2112,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExECambioDeForma {
             get {
-                return this.amrj;
+                return this.exECambioDeFormaField;
             }
             set {
-                if ((this.amrj != value)) {
-                    this.amrj = value;
+                if ((this.exECambioDeFormaField != value)) {
+                    this.exECambioDeFormaField = value;
                     this.OnPropertyChanged("ExECambioDeForma");
                 }
             }
@@ -2129,11 +2129,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExECambioDeTamaño {
             get {
-                return this.amrk;
+                return this.exECambioDeTamañoField;
             }
             set {
-                if ((this.amrk != value)) {
-                    this.amrk = value;
+                if ((this.exECambioDeTamañoField != value)) {
+                    this.exECambioDeTamañoField = value;
                     this.OnPropertyChanged("ExECambioDeTamaño");
                 }
             }
@@ -2142,11 +2142,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExECambioDeNumero {
             get {
-                return this.amrl;
+                return this.exECambioDeNumeroField;
             }
             set {
-                if ((this.amrl != value)) {
-                    this.amrl = value;
+                if ((this.exECambioDeNumeroField != value)) {
+                    this.exECambioDeNumeroField = value;
                     this.OnPropertyChanged("ExECambioDeNumero");
                 }
             }
@@ -2155,11 +2155,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExECambioDeColor {
             get {
-                return this.amrm;
+                return this.exECambioDeColorField;
             }
             set {
-                if ((this.amrm != value)) {
-                    this.amrm = value;
+                if ((this.exECambioDeColorField != value)) {
+                    this.exECambioDeColorField = value;
                     this.OnPropertyChanged("ExECambioDeColor");
                 }
             }
@@ -2168,11 +2168,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExECambioDePosicion {
             get {
-                return this.amrn;
+                return this.exECambioDePosicionField;
             }
             set {
-                if ((this.amrn != value)) {
-                    this.amrn = value;
+                if ((this.exECambioDePosicionField != value)) {
+                    this.exECambioDePosicionField = value;
                     this.OnPropertyChanged("ExECambioDePosicion");
                 }
             }
@@ -2181,11 +2181,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEImpactados {
             get {
-                return this.amro;
+                return this.exEImpactadosField;
             }
             set {
-                if ((this.amro != value)) {
-                    this.amro = value;
+                if ((this.exEImpactadosField != value)) {
+                    this.exEImpactadosField = value;
                     this.OnPropertyChanged("ExEImpactados");
                 }
             }
@@ -2194,11 +2194,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtrosHallazgosTD {
             get {
-                return this.amrp;
+                return this.exEOtrosHallazgosTDField;
             }
             set {
-                if ((this.amrp != value)) {
-                    this.amrp = value;
+                if ((this.exEOtrosHallazgosTDField != value)) {
+                    this.exEOtrosHallazgosTDField = value;
                     this.OnPropertyChanged("ExEOtrosHallazgosTD");
                 }
             }
@@ -2207,11 +2207,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEAlteracionVitalidad {
             get {
-                return this.amrq;
+                return this.exEAlteracionVitalidadField;
             }
             set {
-                if ((this.amrq != value)) {
-                    this.amrq = value;
+                if ((this.exEAlteracionVitalidadField != value)) {
+                    this.exEAlteracionVitalidadField = value;
                     this.OnPropertyChanged("ExEAlteracionVitalidad");
                 }
             }
@@ -2220,11 +2220,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEDolorPercusion {
             get {
-                return this.amrr;
+                return this.exEDolorPercusionField;
             }
             set {
-                if ((this.amrr != value)) {
-                    this.amrr = value;
+                if ((this.exEDolorPercusionField != value)) {
+                    this.exEDolorPercusionField = value;
                     this.OnPropertyChanged("ExEDolorPercusion");
                 }
             }
@@ -2233,11 +2233,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEMovilidadDental {
             get {
-                return this.amrs;
+                return this.exEMovilidadDentalField;
             }
             set {
-                if ((this.amrs != value)) {
-                    this.amrs = value;
+                if ((this.exEMovilidadDentalField != value)) {
+                    this.exEMovilidadDentalField = value;
                     this.OnPropertyChanged("ExEMovilidadDental");
                 }
             }
@@ -2246,11 +2246,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExESensibilidad {
             get {
-                return this.amrt;
+                return this.exESensibilidadField;
             }
             set {
-                if ((this.amrt != value)) {
-                    this.amrt = value;
+                if ((this.exESensibilidadField != value)) {
+                    this.exESensibilidadField = value;
                     this.OnPropertyChanged("ExESensibilidad");
                 }
             }
@@ -2259,11 +2259,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEFistula {
             get {
-                return this.amru;
+                return this.exEFistulaField;
             }
             set {
-                if ((this.amru != value)) {
-                    this.amru = value;
+                if ((this.exEFistulaField != value)) {
+                    this.exEFistulaField = value;
                     this.OnPropertyChanged("ExEFistula");
                 }
             }
@@ -2272,11 +2272,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEDienteTratado {
             get {
-                return this.amrv;
+                return this.exEDienteTratadoField;
             }
             set {
-                if ((this.amrv != value)) {
-                    this.amrv = value;
+                if ((this.exEDienteTratadoField != value)) {
+                    this.exEDienteTratadoField = value;
                     this.OnPropertyChanged("ExEDienteTratado");
                 }
             }
@@ -2285,11 +2285,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtrosHallazgosEP {
             get {
-                return this.amrw;
+                return this.exEOtrosHallazgosEPField;
             }
             set {
-                if ((this.amrw != value)) {
-                    this.amrw = value;
+                if ((this.exEOtrosHallazgosEPField != value)) {
+                    this.exEOtrosHallazgosEPField = value;
                     this.OnPropertyChanged("ExEOtrosHallazgosEP");
                 }
             }
@@ -2298,11 +2298,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExERespBucal {
             get {
-                return this.amrx;
+                return this.exERespBucalField;
             }
             set {
-                if ((this.amrx != value)) {
-                    this.amrx = value;
+                if ((this.exERespBucalField != value)) {
+                    this.exERespBucalField = value;
                     this.OnPropertyChanged("ExERespBucal");
                 }
             }
@@ -2311,11 +2311,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExESuccionDigital {
             get {
-                return this.amry;
+                return this.exESuccionDigitalField;
             }
             set {
-                if ((this.amry != value)) {
-                    this.amry = value;
+                if ((this.exESuccionDigitalField != value)) {
+                    this.exESuccionDigitalField = value;
                     this.OnPropertyChanged("ExESuccionDigital");
                 }
             }
@@ -2324,11 +2324,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEEmpujeLingual {
             get {
-                return this.amrz;
+                return this.exEEmpujeLingualField;
             }
             set {
-                if ((this.amrz != value)) {
-                    this.amrz = value;
+                if ((this.exEEmpujeLingualField != value)) {
+                    this.exEEmpujeLingualField = value;
                     this.OnPropertyChanged("ExEEmpujeLingual");
                 }
             }
@@ -2337,11 +2337,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEQueilofagia {
             get {
-                return this.amsa;
+                return this.exEQueilofagiaField;
             }
             set {
-                if ((this.amsa != value)) {
-                    this.amsa = value;
+                if ((this.exEQueilofagiaField != value)) {
+                    this.exEQueilofagiaField = value;
                     this.OnPropertyChanged("ExEQueilofagia");
                 }
             }
@@ -2350,11 +2350,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtros {
             get {
-                return this.amsb;
+                return this.exEOtrosField;
             }
             set {
-                if ((this.amsb != value)) {
-                    this.amsb = value;
+                if ((this.exEOtrosField != value)) {
+                    this.exEOtrosField = value;
                     this.OnPropertyChanged("ExEOtros");
                 }
             }
@@ -2363,11 +2363,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExESangrado {
             get {
-                return this.amsc;
+                return this.exESangradoField;
             }
             set {
-                if ((this.amsc != value)) {
-                    this.amsc = value;
+                if ((this.exESangradoField != value)) {
+                    this.exESangradoField = value;
                     this.OnPropertyChanged("ExESangrado");
                 }
             }
@@ -2376,11 +2376,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEExudado {
             get {
-                return this.amsd;
+                return this.exEExudadoField;
             }
             set {
-                if ((this.amsd != value)) {
-                    this.amsd = value;
+                if ((this.exEExudadoField != value)) {
+                    this.exEExudadoField = value;
                     this.OnPropertyChanged("ExEExudado");
                 }
             }
@@ -2389,11 +2389,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExERetracciones {
             get {
-                return this.amse;
+                return this.exERetraccionesField;
             }
             set {
-                if ((this.amse != value)) {
-                    this.amse = value;
+                if ((this.exERetraccionesField != value)) {
+                    this.exERetraccionesField = value;
                     this.OnPropertyChanged("ExERetracciones");
                 }
             }
@@ -2402,11 +2402,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEBolsasPeriodontales {
             get {
-                return this.amsf;
+                return this.exEBolsasPeriodontalesField;
             }
             set {
-                if ((this.amsf != value)) {
-                    this.amsf = value;
+                if ((this.exEBolsasPeriodontalesField != value)) {
+                    this.exEBolsasPeriodontalesField = value;
                     this.OnPropertyChanged("ExEBolsasPeriodontales");
                 }
             }
@@ -2415,11 +2415,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExECalculos {
             get {
-                return this.amsg;
+                return this.exECalculosField;
             }
             set {
-                if ((this.amsg != value)) {
-                    this.amsg = value;
+                if ((this.exECalculosField != value)) {
+                    this.exECalculosField = value;
                     this.OnPropertyChanged("ExECalculos");
                 }
             }
@@ -2428,11 +2428,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEAbsceso {
             get {
-                return this.amsh;
+                return this.exEAbscesoField;
             }
             set {
-                if ((this.amsh != value)) {
-                    this.amsh = value;
+                if ((this.exEAbscesoField != value)) {
+                    this.exEAbscesoField = value;
                     this.OnPropertyChanged("ExEAbsceso");
                 }
             }
@@ -2441,11 +2441,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtrosHallazgosEPT {
             get {
-                return this.amsi;
+                return this.exEOtrosHallazgosEPTField;
             }
             set {
-                if ((this.amsi != value)) {
-                    this.amsi = value;
+                if ((this.exEOtrosHallazgosEPTField != value)) {
+                    this.exEOtrosHallazgosEPTField = value;
                     this.OnPropertyChanged("ExEOtrosHallazgosEPT");
                 }
             }
@@ -2454,11 +2454,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEHigieneOral {
             get {
-                return this.amsj;
+                return this.exEHigieneOralField;
             }
             set {
-                if ((this.amsj != value)) {
-                    this.amsj = value;
+                if ((this.exEHigieneOralField != value)) {
+                    this.exEHigieneOralField = value;
                     this.OnPropertyChanged("ExEHigieneOral");
                 }
             }
@@ -2467,11 +2467,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExESedaDental {
             get {
-                return this.amsk;
+                return this.exESedaDentalField;
             }
             set {
-                if ((this.amsk != value)) {
-                    this.amsk = value;
+                if ((this.exESedaDentalField != value)) {
+                    this.exESedaDentalField = value;
                     this.OnPropertyChanged("ExESedaDental");
                 }
             }
@@ -2480,11 +2480,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEEnjuagueBucal {
             get {
-                return this.amsl;
+                return this.exEEnjuagueBucalField;
             }
             set {
-                if ((this.amsl != value)) {
-                    this.amsl = value;
+                if ((this.exEEnjuagueBucalField != value)) {
+                    this.exEEnjuagueBucalField = value;
                     this.OnPropertyChanged("ExEEnjuagueBucal");
                 }
             }
@@ -2497,11 +2497,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<short> ExEFrecuenciaDeCepillado {
             get {
-                return this.amsm;
+                return this.exEFrecuenciaDeCepilladoField;
             }
             set {
-                if ((this.amsm != value)) {
-                    this.amsm = value;
+                if ((this.exEFrecuenciaDeCepilladoField != value)) {
+                    this.exEFrecuenciaDeCepilladoField = value;
                     this.OnPropertyChanged("ExEFrecuenciaDeCepillado");
                 }
             }
@@ -2510,11 +2510,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEOtrosCual {
             get {
-                return this.amsn;
+                return this.exEOtrosCualField;
             }
             set {
-                if ((this.amsn != value)) {
-                    this.amsn = value;
+                if ((this.exEOtrosCualField != value)) {
+                    this.exEOtrosCualField = value;
                     this.OnPropertyChanged("ExEOtrosCual");
                 }
             }
@@ -2523,11 +2523,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExEObservaciones {
             get {
-                return this.amso;
+                return this.exEObservacionesField;
             }
             set {
-                if ((this.amso != value)) {
-                    this.amso = value;
+                if ((this.exEObservacionesField != value)) {
+                    this.exEObservacionesField = value;
                     this.OnPropertyChanged("ExEObservaciones");
                 }
             }
@@ -2540,11 +2540,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesPolvoCasero {
             get {
-                return this.amsp;
+                return this.desPolvoCaseroField;
             }
             set {
-                if ((this.amsp != value)) {
-                    this.amsp = value;
+                if ((this.desPolvoCaseroField != value)) {
+                    this.desPolvoCaseroField = value;
                     this.OnPropertyChanged("DesPolvoCasero");
                 }
             }
@@ -2553,11 +2553,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesEstres {
             get {
-                return this.amsq;
+                return this.desEstresField;
             }
             set {
-                if ((this.amsq != value)) {
-                    this.amsq = value;
+                if ((this.desEstresField != value)) {
+                    this.desEstresField = value;
                     this.OnPropertyChanged("DesEstres");
                 }
             }
@@ -2566,11 +2566,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesDrogas {
             get {
-                return this.amsr;
+                return this.desDrogasField;
             }
             set {
-                if ((this.amsr != value)) {
-                    this.amsr = value;
+                if ((this.desDrogasField != value)) {
+                    this.desDrogasField = value;
                     this.OnPropertyChanged("DesDrogas");
                 }
             }
@@ -2579,11 +2579,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesEjercicio {
             get {
-                return this.amss;
+                return this.desEjercicioField;
             }
             set {
-                if ((this.amss != value)) {
-                    this.amss = value;
+                if ((this.desEjercicioField != value)) {
+                    this.desEjercicioField = value;
                     this.OnPropertyChanged("DesEjercicio");
                 }
             }
@@ -2592,11 +2592,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesHumedad {
             get {
-                return this.amst;
+                return this.desHumedadField;
             }
             set {
-                if ((this.amst != value)) {
-                    this.amst = value;
+                if ((this.desHumedadField != value)) {
+                    this.desHumedadField = value;
                     this.OnPropertyChanged("DesHumedad");
                 }
             }
@@ -2605,11 +2605,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesAltasResp {
             get {
-                return this.amsu;
+                return this.desAltasRespField;
             }
             set {
-                if ((this.amsu != value)) {
-                    this.amsu = value;
+                if ((this.desAltasRespField != value)) {
+                    this.desAltasRespField = value;
                     this.OnPropertyChanged("DesAltasResp");
                 }
             }
@@ -2618,11 +2618,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool DesFrio {
             get {
-                return this.amsv;
+                return this.desFrioField;
             }
             set {
-                if ((this.amsv != value)) {
-                    this.amsv = value;
+                if ((this.desFrioField != value)) {
+                    this.desFrioField = value;
                     this.OnPropertyChanged("DesFrio");
                 }
             }
@@ -2631,11 +2631,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OtrosDesencadenantes {
             get {
-                return this.amsw;
+                return this.otrosDesencadenantesField;
             }
             set {
-                if ((this.amsw != value)) {
-                    this.amsw = value;
+                if ((this.otrosDesencadenantesField != value)) {
+                    this.otrosDesencadenantesField = value;
                     this.OnPropertyChanged("OtrosDesencadenantes");
                 }
             }
@@ -2648,11 +2648,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoCasa {
             get {
-                return this.amsx;
+                return this.ecoCasaField;
             }
             set {
-                if ((this.amsx != value)) {
-                    this.amsx = value;
+                if ((this.ecoCasaField != value)) {
+                    this.ecoCasaField = value;
                     this.OnPropertyChanged("EcoCasa");
                 }
             }
@@ -2661,11 +2661,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoApto {
             get {
-                return this.amsy;
+                return this.ecoAptoField;
             }
             set {
-                if ((this.amsy != value)) {
-                    this.amsy = value;
+                if ((this.ecoAptoField != value)) {
+                    this.ecoAptoField = value;
                     this.OnPropertyChanged("EcoApto");
                 }
             }
@@ -2674,11 +2674,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EcoOtroVivienda {
             get {
-                return this.amsz;
+                return this.ecoOtroViviendaField;
             }
             set {
-                if ((this.amsz != value)) {
-                    this.amsz = value;
+                if ((this.ecoOtroViviendaField != value)) {
+                    this.ecoOtroViviendaField = value;
                     this.OnPropertyChanged("EcoOtroVivienda");
                 }
             }
@@ -2687,11 +2687,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoCompartido {
             get {
-                return this.amta;
+                return this.ecoCompartidoField;
             }
             set {
-                if ((this.amta != value)) {
-                    this.amta = value;
+                if ((this.ecoCompartidoField != value)) {
+                    this.ecoCompartidoField = value;
                     this.OnPropertyChanged("EcoCompartido");
                 }
             }
@@ -2700,11 +2700,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoColchon {
             get {
-                return this.amtb;
+                return this.ecoColchonField;
             }
             set {
-                if ((this.amtb != value)) {
-                    this.amtb = value;
+                if ((this.ecoColchonField != value)) {
+                    this.ecoColchonField = value;
                     this.OnPropertyChanged("EcoColchon");
                 }
             }
@@ -2713,11 +2713,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoAlmohadas {
             get {
-                return this.amtc;
+                return this.ecoAlmohadasField;
             }
             set {
-                if ((this.amtc != value)) {
-                    this.amtc = value;
+                if ((this.ecoAlmohadasField != value)) {
+                    this.ecoAlmohadasField = value;
                     this.OnPropertyChanged("EcoAlmohadas");
                 }
             }
@@ -2726,11 +2726,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EcoOtroDormitorio {
             get {
-                return this.amtd;
+                return this.ecoOtroDormitorioField;
             }
             set {
-                if ((this.amtd != value)) {
-                    this.amtd = value;
+                if ((this.ecoOtroDormitorioField != value)) {
+                    this.ecoOtroDormitorioField = value;
                     this.OnPropertyChanged("EcoOtroDormitorio");
                 }
             }
@@ -2739,11 +2739,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoPerro {
             get {
-                return this.amte;
+                return this.ecoPerroField;
             }
             set {
-                if ((this.amte != value)) {
-                    this.amte = value;
+                if ((this.ecoPerroField != value)) {
+                    this.ecoPerroField = value;
                     this.OnPropertyChanged("EcoPerro");
                 }
             }
@@ -2752,11 +2752,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoGato {
             get {
-                return this.amtf;
+                return this.ecoGatoField;
             }
             set {
-                if ((this.amtf != value)) {
-                    this.amtf = value;
+                if ((this.ecoGatoField != value)) {
+                    this.ecoGatoField = value;
                     this.OnPropertyChanged("EcoGato");
                 }
             }
@@ -2765,11 +2765,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoPaloma {
             get {
-                return this.amtg;
+                return this.ecoPalomaField;
             }
             set {
-                if ((this.amtg != value)) {
-                    this.amtg = value;
+                if ((this.ecoPalomaField != value)) {
+                    this.ecoPalomaField = value;
                     this.OnPropertyChanged("EcoPaloma");
                 }
             }
@@ -2778,11 +2778,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EcoOtrosAnimales {
             get {
-                return this.amth;
+                return this.ecoOtrosAnimalesField;
             }
             set {
-                if ((this.amth != value)) {
-                    this.amth = value;
+                if ((this.ecoOtrosAnimalesField != value)) {
+                    this.ecoOtrosAnimalesField = value;
                     this.OnPropertyChanged("EcoOtrosAnimales");
                 }
             }
@@ -2791,11 +2791,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoTapetes {
             get {
-                return this.amti;
+                return this.ecoTapetesField;
             }
             set {
-                if ((this.amti != value)) {
-                    this.amti = value;
+                if ((this.ecoTapetesField != value)) {
+                    this.ecoTapetesField = value;
                     this.OnPropertyChanged("EcoTapetes");
                 }
             }
@@ -2804,11 +2804,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoCobijas {
             get {
-                return this.amtj;
+                return this.ecoCobijasField;
             }
             set {
-                if ((this.amtj != value)) {
-                    this.amtj = value;
+                if ((this.ecoCobijasField != value)) {
+                    this.ecoCobijasField = value;
                     this.OnPropertyChanged("EcoCobijas");
                 }
             }
@@ -2817,11 +2817,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoCortinas {
             get {
-                return this.amtk;
+                return this.ecoCortinasField;
             }
             set {
-                if ((this.amtk != value)) {
-                    this.amtk = value;
+                if ((this.ecoCortinasField != value)) {
+                    this.ecoCortinasField = value;
                     this.OnPropertyChanged("EcoCortinas");
                 }
             }
@@ -2830,11 +2830,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoHumoTabaco {
             get {
-                return this.amtl;
+                return this.ecoHumoTabacoField;
             }
             set {
-                if ((this.amtl != value)) {
-                    this.amtl = value;
+                if ((this.ecoHumoTabacoField != value)) {
+                    this.ecoHumoTabacoField = value;
                     this.OnPropertyChanged("EcoHumoTabaco");
                 }
             }
@@ -2843,11 +2843,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoDesodAmb {
             get {
-                return this.amtm;
+                return this.ecoDesodAmbField;
             }
             set {
-                if ((this.amtm != value)) {
-                    this.amtm = value;
+                if ((this.ecoDesodAmbField != value)) {
+                    this.ecoDesodAmbField = value;
                     this.OnPropertyChanged("EcoDesodAmb");
                 }
             }
@@ -2856,11 +2856,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoPolvoApre {
             get {
-                return this.amtn;
+                return this.ecoPolvoApreField;
             }
             set {
-                if ((this.amtn != value)) {
-                    this.amtn = value;
+                if ((this.ecoPolvoApreField != value)) {
+                    this.ecoPolvoApreField = value;
                     this.OnPropertyChanged("EcoPolvoApre");
                 }
             }
@@ -2869,11 +2869,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool EcoHabHumedo {
             get {
-                return this.amto;
+                return this.ecoHabHumedoField;
             }
             set {
-                if ((this.amto != value)) {
-                    this.amto = value;
+                if ((this.ecoHabHumedoField != value)) {
+                    this.ecoHabHumedoField = value;
                     this.OnPropertyChanged("EcoHabHumedo");
                 }
             }
@@ -2882,11 +2882,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EcoOtrosInhalantes {
             get {
-                return this.amtp;
+                return this.ecoOtrosInhalantesField;
             }
             set {
-                if ((this.amtp != value)) {
-                    this.amtp = value;
+                if ((this.ecoOtrosInhalantesField != value)) {
+                    this.ecoOtrosInhalantesField = value;
                     this.OnPropertyChanged("EcoOtrosInhalantes");
                 }
             }
@@ -2895,11 +2895,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EcoOtrosContFrec {
             get {
-                return this.amtq;
+                return this.ecoOtrosContFrecField;
             }
             set {
-                if ((this.amtq != value)) {
-                    this.amtq = value;
+                if ((this.ecoOtrosContFrecField != value)) {
+                    this.ecoOtrosContFrecField = value;
                     this.OnPropertyChanged("EcoOtrosContFrec");
                 }
             }
@@ -2912,11 +2912,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroSenoMaterno {
             get {
-                return this.amtr;
+                return this.croSenoMaternoField;
             }
             set {
-                if ((this.amtr != value)) {
-                    this.amtr = value;
+                if ((this.croSenoMaternoField != value)) {
+                    this.croSenoMaternoField = value;
                     this.OnPropertyChanged("CroSenoMaterno");
                 }
             }
@@ -2925,11 +2925,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroCitricos {
             get {
-                return this.amts;
+                return this.croCitricosField;
             }
             set {
-                if ((this.amts != value)) {
-                    this.amts = value;
+                if ((this.croCitricosField != value)) {
+                    this.croCitricosField = value;
                     this.OnPropertyChanged("CroCitricos");
                 }
             }
@@ -2938,11 +2938,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroCereales {
             get {
-                return this.amtt;
+                return this.croCerealesField;
             }
             set {
-                if ((this.amtt != value)) {
-                    this.amtt = value;
+                if ((this.croCerealesField != value)) {
+                    this.croCerealesField = value;
                     this.OnPropertyChanged("CroCereales");
                 }
             }
@@ -2951,11 +2951,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroHuevo {
             get {
-                return this.amtu;
+                return this.croHuevoField;
             }
             set {
-                if ((this.amtu != value)) {
-                    this.amtu = value;
+                if ((this.croHuevoField != value)) {
+                    this.croHuevoField = value;
                     this.OnPropertyChanged("CroHuevo");
                 }
             }
@@ -2964,11 +2964,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroCarne {
             get {
-                return this.amtv;
+                return this.croCarneField;
             }
             set {
-                if ((this.amtv != value)) {
-                    this.amtv = value;
+                if ((this.croCarneField != value)) {
+                    this.croCarneField = value;
                     this.OnPropertyChanged("CroCarne");
                 }
             }
@@ -2977,11 +2977,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroAversAlimentaria {
             get {
-                return this.amtw;
+                return this.croAversAlimentariaField;
             }
             set {
-                if ((this.amtw != value)) {
-                    this.amtw = value;
+                if ((this.croAversAlimentariaField != value)) {
+                    this.croAversAlimentariaField = value;
                     this.OnPropertyChanged("CroAversAlimentaria");
                 }
             }
@@ -2990,11 +2990,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool CroPrefAlimentaria {
             get {
-                return this.amtx;
+                return this.croPrefAlimentariaField;
             }
             set {
-                if ((this.amtx != value)) {
-                    this.amtx = value;
+                if ((this.croPrefAlimentariaField != value)) {
+                    this.croPrefAlimentariaField = value;
                     this.OnPropertyChanged("CroPrefAlimentaria");
                 }
             }
@@ -3003,11 +3003,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CroOtrasLeches {
             get {
-                return this.amty;
+                return this.croOtrasLechesField;
             }
             set {
-                if ((this.amty != value)) {
-                    this.amty = value;
+                if ((this.croOtrasLechesField != value)) {
+                    this.croOtrasLechesField = value;
                     this.OnPropertyChanged("CroOtrasLeches");
                 }
             }
@@ -3016,11 +3016,11 @@ namespace Lansazo.DataAccess {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CroOtrosAblactacion {
             get {
-                return this.amtz;
+                return this.croOtrosAblactacionField;
             }
             set {
-                if ((this.amtz != value)) {
-                    this.amtz = value;
+                if ((this.croOtrosAblactacionField != value)) {
+                    this.croOtrosAblactacionField = value;
                     this.OnPropertyChanged("CroOtrosAblactacion");
                 }
             }
@@ -3075,13 +3075,13 @@ namespace Lansazo.DataAccess {
         /// This is the backing field for ChangeTracker. It stays null until first read or
         /// assignment.
         /// </summary>
-        private ObjectChangeTracker amub;
+        private ObjectChangeTracker changeTrackerField;
         
         /// <summary>
         /// This is the backing field for IsDeserializing. The private setter means only the
         /// serialization callbacks change it.
         /// </summary>
-        private bool amuc;
+        private bool isDeserializingField;
 
         /// <summary>
         /// The tracker is a data member, so its state travels with the record and the receiving
@@ -3093,15 +3093,15 @@ namespace Lansazo.DataAccess {
                 // The tracker is created lazily, so a record built with new or deserialized
                 // without a tracker still has one on first access. The first read of ChangeTracker
                 // therefore never returns null.
-                if ((this.amub == null)) {
-                    this.amub = new ObjectChangeTracker();
+                if ((this.changeTrackerField == null)) {
+                    this.changeTrackerField = new ObjectChangeTracker();
                 }
-                return this.amub;
+                return this.changeTrackerField;
             }
             set {
                 // Assigning null is accepted. The next read then creates a fresh tracker, and the
                 // earlier state is lost.
-                this.amub = value;
+                this.changeTrackerField = value;
             }
         }
         
@@ -3111,10 +3111,10 @@ namespace Lansazo.DataAccess {
         /// </summary>
         protected bool IsDeserializing {
             get {
-                return this.amuc;
+                return this.isDeserializingField;
             }
             private set {
-                this.amuc = value;
+                this.isDeserializingField = value;
             }
         }
         

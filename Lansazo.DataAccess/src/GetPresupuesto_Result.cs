@@ -26,119 +26,119 @@ namespace Lansazo.DataAccess
         /// in serialization. Renaming a field does not change the contract; renaming a property
         /// does.
         /// </summary>
-        private string yek;
+        private string codCuentaField;
         
-        private string yel;
+        private string cuenta_TerceroField;
         
-        private string yem;
+        private string cuenta_NitField;
         
-        private System.Nullable<int> yen;
+        private System.Nullable<int> idTipoIdentField;
         
-        private string yeo;
+        private string nomTipoIdentField;
         
-        private string yep;
+        private string identificacionField;
         
-        private string yeq;
+        private string dVClienteField;
         
-        private string yer;
+        private string direccionField;
         
-        private string yes;
+        private string direccionFormato1Field;
         
-        private string yet;
+        private string direccionFormato2Field;
         
-        private System.Nullable<int> yeu;
+        private System.Nullable<int> idCiudadField;
         
-        private string yev;
+        private string nomCiudadField;
         
         /// <summary>
         /// A plain bool, unlike the nullable numeric fields. A row that never sets it, or a message
         /// without the element, leaves it false. It can never be null.
         /// </summary>
-        private bool yew;
+        private bool detallarClienteField;
         
         /// <summary>
         /// The decimals are nullable, so null stays distinct from zero. Consumers must handle
         /// HasValue == false and must not read it as 0.
         /// </summary>
-        private System.Nullable<decimal> yex;
+        private System.Nullable<decimal> saldoFinField;
         
-        private System.Nullable<decimal> yey;
+        private System.Nullable<decimal> saldoFinGAAPField;
         
-        private System.Nullable<decimal> yez;
+        private System.Nullable<decimal> saldoFinIFRSField;
         
-        private System.Nullable<decimal> yfa;
+        private System.Nullable<decimal> saldoFinPresupuestoField;
         
-        private System.Nullable<decimal> yfb;
+        private System.Nullable<decimal> saldoFinGAAPPresupuestoField;
         
-        private System.Nullable<decimal> yfc;
+        private System.Nullable<decimal> saldoFinIFRSPresupuestoField;
         
-        private System.Nullable<decimal> yfd;
+        private System.Nullable<decimal> diferenciaField;
         
-        private System.Nullable<decimal> yfe;
+        private System.Nullable<decimal> diferenciaGAAPField;
         
-        private System.Nullable<decimal> yff;
+        private System.Nullable<decimal> diferenciaIFRSField;
         
-        private System.Nullable<decimal> yfg;
+        private System.Nullable<decimal> porcEjecucionField;
         
-        private System.Nullable<decimal> yfh;
+        private System.Nullable<decimal> porcEjecucionGAAPField;
         
-        private System.Nullable<decimal> yfi;
+        private System.Nullable<decimal> porcEjecucionIFRSField;
         
-        private string yfj;
+        private string codNiv1Field;
         
-        private string yfk;
+        private string codNiv2Field;
         
-        private string yfl;
+        private string codNiv3Field;
         
-        private string yfm;
+        private string codNiv4Field;
         
-        private string yfn;
+        private string codNiv5Field;
         
-        private string yfo;
+        private string codNiv6Field;
         
-        private string yfp;
+        private string codNiv7Field;
         
-        private string yfq;
+        private string nomCta1Field;
         
-        private string yfr;
+        private string nomCta2Field;
         
-        private string yfs;
+        private string nomCta3Field;
         
-        private string yft;
+        private string nomCta4Field;
         
-        private string yfu;
+        private string nomCta5Field;
         
-        private string yfv;
+        private string nomCta6Field;
         
-        private string yfw;
+        private string nomCta7Field;
         
-        private string yfx;
+        private string nomCuenta1Field;
         
-        private string yfy;
+        private string nomCuenta2Field;
         
-        private string yfz;
+        private string nomCuenta3Field;
         
-        private string yga;
+        private string nomCuenta4Field;
         
-        private string ygb;
+        private string nomCuenta5Field;
         
-        private string ygc;
+        private string nomCuenta6Field;
         
-        private string ygd;
+        private string nomCuenta7Field;
         
-        private string yge;
+        private string nomCuentaEsp1Field;
         
-        private string ygf;
+        private string nomCuentaEsp2Field;
         
-        private string ygg;
+        private string nomCuentaEsp3Field;
         
-        private string ygh;
+        private string nomCuentaEsp4Field;
         
-        private string ygi;
+        private string nomCuentaEsp5Field;
         
-        private string ygj;
+        private string nomCuentaEsp6Field;
         
-        private string ygk;
+        private string nomCuentaEsp7Field;
         
         /// <summary>
         /// DataContractSerializer does not run this constructor or field initializers when it
@@ -159,20 +159,20 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yek;
+                return this.codCuentaField;
             }
             set
             {
                 // The deserializer assigns through this setter, so this comparison also runs for
                 // every incoming value. Any side effect added after the early return would fire
                 // during deserialization too.
-                if (ValueComparer.aroj(value, yek))
+                if (ValueComparer.aroj(value, codCuentaField))
                 {
                     // When the comparer reports a match, the field keeps its current reference and
                     // nothing else happens.
                     return;
                 }
-                this.yek = value;
+                this.codCuentaField = value;
             }
         }
         
@@ -181,15 +181,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yel;
+                return this.cuenta_TerceroField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yel))
+                if (ValueComparer.aroj(value, cuenta_TerceroField))
                 {
                     return;
                 }
-                this.yel = value;
+                this.cuenta_TerceroField = value;
             }
         }
         
@@ -198,15 +198,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yem;
+                return this.cuenta_NitField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yem))
+                if (ValueComparer.aroj(value, cuenta_NitField))
                 {
                     return;
                 }
-                this.yem = value;
+                this.cuenta_NitField = value;
             }
         }
         
@@ -218,17 +218,17 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yen;
+                return this.idTipoIdentField;
             }
             // The same guard as the string setters, applied to a Nullable<int>. Here the comparer
             // receives boxed nullables, and a null value boxes to a null reference.
             set
             {
-                if (ValueComparer.aroj(value, yen))
+                if (ValueComparer.aroj(value, idTipoIdentField))
                 {
                     return;
                 }
-                this.yen = value;
+                this.idTipoIdentField = value;
             }
         }
         
@@ -237,15 +237,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yeo;
+                return this.nomTipoIdentField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yeo))
+                if (ValueComparer.aroj(value, nomTipoIdentField))
                 {
                     return;
                 }
-                this.yeo = value;
+                this.nomTipoIdentField = value;
             }
         }
         
@@ -254,15 +254,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yep;
+                return this.identificacionField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yep))
+                if (ValueComparer.aroj(value, identificacionField))
                 {
                     return;
                 }
-                this.yep = value;
+                this.identificacionField = value;
             }
         }
         
@@ -271,15 +271,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yeq;
+                return this.dVClienteField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yeq))
+                if (ValueComparer.aroj(value, dVClienteField))
                 {
                     return;
                 }
-                this.yeq = value;
+                this.dVClienteField = value;
             }
         }
         
@@ -288,15 +288,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yer;
+                return this.direccionField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yer))
+                if (ValueComparer.aroj(value, direccionField))
                 {
                     return;
                 }
-                this.yer = value;
+                this.direccionField = value;
             }
         }
         
@@ -305,15 +305,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yes;
+                return this.direccionFormato1Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yes))
+                if (ValueComparer.aroj(value, direccionFormato1Field))
                 {
                     return;
                 }
-                this.yes = value;
+                this.direccionFormato1Field = value;
             }
         }
         
@@ -322,15 +322,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yet;
+                return this.direccionFormato2Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yet))
+                if (ValueComparer.aroj(value, direccionFormato2Field))
                 {
                     return;
                 }
-                this.yet = value;
+                this.direccionFormato2Field = value;
             }
         }
         
@@ -339,15 +339,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yeu;
+                return this.idCiudadField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yeu))
+                if (ValueComparer.aroj(value, idCiudadField))
                 {
                     return;
                 }
-                this.yeu = value;
+                this.idCiudadField = value;
             }
         }
         
@@ -356,15 +356,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yev;
+                return this.nomCiudadField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yev))
+                if (ValueComparer.aroj(value, nomCiudadField))
                 {
                     return;
                 }
-                this.yev = value;
+                this.nomCiudadField = value;
             }
         }
         
@@ -377,17 +377,17 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yew;
+                return this.detallarClienteField;
             }
             // Because the field can only be true or false, the guard skips the store only when the
             // incoming flag equals the current one.
             set
             {
-                if (ValueComparer.aroj(value, yew))
+                if (ValueComparer.aroj(value, detallarClienteField))
                 {
                     return;
                 }
-                this.yew = value;
+                this.detallarClienteField = value;
             }
         }
         
@@ -402,15 +402,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yex;
+                return this.saldoFinField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yex))
+                if (ValueComparer.aroj(value, saldoFinField))
                 {
                     return;
                 }
-                this.yex = value;
+                this.saldoFinField = value;
             }
         }
         
@@ -419,15 +419,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yey;
+                return this.saldoFinGAAPField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yey))
+                if (ValueComparer.aroj(value, saldoFinGAAPField))
                 {
                     return;
                 }
-                this.yey = value;
+                this.saldoFinGAAPField = value;
             }
         }
         
@@ -436,15 +436,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yez;
+                return this.saldoFinIFRSField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yez))
+                if (ValueComparer.aroj(value, saldoFinIFRSField))
                 {
                     return;
                 }
-                this.yez = value;
+                this.saldoFinIFRSField = value;
             }
         }
         
@@ -457,15 +457,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfa;
+                return this.saldoFinPresupuestoField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfa))
+                if (ValueComparer.aroj(value, saldoFinPresupuestoField))
                 {
                     return;
                 }
-                this.yfa = value;
+                this.saldoFinPresupuestoField = value;
             }
         }
         
@@ -474,15 +474,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfb;
+                return this.saldoFinGAAPPresupuestoField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfb))
+                if (ValueComparer.aroj(value, saldoFinGAAPPresupuestoField))
                 {
                     return;
                 }
-                this.yfb = value;
+                this.saldoFinGAAPPresupuestoField = value;
             }
         }
         
@@ -491,15 +491,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfc;
+                return this.saldoFinIFRSPresupuestoField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfc))
+                if (ValueComparer.aroj(value, saldoFinIFRSPresupuestoField))
                 {
                     return;
                 }
-                this.yfc = value;
+                this.saldoFinIFRSPresupuestoField = value;
             }
         }
         
@@ -512,15 +512,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfd;
+                return this.diferenciaField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfd))
+                if (ValueComparer.aroj(value, diferenciaField))
                 {
                     return;
                 }
-                this.yfd = value;
+                this.diferenciaField = value;
             }
         }
         
@@ -529,15 +529,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfe;
+                return this.diferenciaGAAPField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfe))
+                if (ValueComparer.aroj(value, diferenciaGAAPField))
                 {
                     return;
                 }
-                this.yfe = value;
+                this.diferenciaGAAPField = value;
             }
         }
         
@@ -546,15 +546,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yff;
+                return this.diferenciaIFRSField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yff))
+                if (ValueComparer.aroj(value, diferenciaIFRSField))
                 {
                     return;
                 }
-                this.yff = value;
+                this.diferenciaIFRSField = value;
             }
         }
         
@@ -567,15 +567,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfg;
+                return this.porcEjecucionField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfg))
+                if (ValueComparer.aroj(value, porcEjecucionField))
                 {
                     return;
                 }
-                this.yfg = value;
+                this.porcEjecucionField = value;
             }
         }
         
@@ -584,15 +584,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfh;
+                return this.porcEjecucionGAAPField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfh))
+                if (ValueComparer.aroj(value, porcEjecucionGAAPField))
                 {
                     return;
                 }
-                this.yfh = value;
+                this.porcEjecucionGAAPField = value;
             }
         }
         
@@ -601,15 +601,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfi;
+                return this.porcEjecucionIFRSField;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfi))
+                if (ValueComparer.aroj(value, porcEjecucionIFRSField))
                 {
                     return;
                 }
-                this.yfi = value;
+                this.porcEjecucionIFRSField = value;
             }
         }
         
@@ -622,15 +622,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfj;
+                return this.codNiv1Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfj))
+                if (ValueComparer.aroj(value, codNiv1Field))
                 {
                     return;
                 }
-                this.yfj = value;
+                this.codNiv1Field = value;
             }
         }
         
@@ -639,15 +639,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfk;
+                return this.codNiv2Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfk))
+                if (ValueComparer.aroj(value, codNiv2Field))
                 {
                     return;
                 }
-                this.yfk = value;
+                this.codNiv2Field = value;
             }
         }
         
@@ -656,15 +656,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfl;
+                return this.codNiv3Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfl))
+                if (ValueComparer.aroj(value, codNiv3Field))
                 {
                     return;
                 }
-                this.yfl = value;
+                this.codNiv3Field = value;
             }
         }
         
@@ -673,15 +673,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfm;
+                return this.codNiv4Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfm))
+                if (ValueComparer.aroj(value, codNiv4Field))
                 {
                     return;
                 }
-                this.yfm = value;
+                this.codNiv4Field = value;
             }
         }
         
@@ -690,15 +690,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfn;
+                return this.codNiv5Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfn))
+                if (ValueComparer.aroj(value, codNiv5Field))
                 {
                     return;
                 }
-                this.yfn = value;
+                this.codNiv5Field = value;
             }
         }
         
@@ -707,15 +707,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfo;
+                return this.codNiv6Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfo))
+                if (ValueComparer.aroj(value, codNiv6Field))
                 {
                     return;
                 }
-                this.yfo = value;
+                this.codNiv6Field = value;
             }
         }
         
@@ -724,15 +724,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfp;
+                return this.codNiv7Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfp))
+                if (ValueComparer.aroj(value, codNiv7Field))
                 {
                     return;
                 }
-                this.yfp = value;
+                this.codNiv7Field = value;
             }
         }
         
@@ -745,15 +745,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfq;
+                return this.nomCta1Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfq))
+                if (ValueComparer.aroj(value, nomCta1Field))
                 {
                     return;
                 }
-                this.yfq = value;
+                this.nomCta1Field = value;
             }
         }
         
@@ -762,15 +762,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfr;
+                return this.nomCta2Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfr))
+                if (ValueComparer.aroj(value, nomCta2Field))
                 {
                     return;
                 }
-                this.yfr = value;
+                this.nomCta2Field = value;
             }
         }
         
@@ -779,15 +779,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfs;
+                return this.nomCta3Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfs))
+                if (ValueComparer.aroj(value, nomCta3Field))
                 {
                     return;
                 }
-                this.yfs = value;
+                this.nomCta3Field = value;
             }
         }
         
@@ -796,15 +796,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yft;
+                return this.nomCta4Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yft))
+                if (ValueComparer.aroj(value, nomCta4Field))
                 {
                     return;
                 }
-                this.yft = value;
+                this.nomCta4Field = value;
             }
         }
         
@@ -813,15 +813,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfu;
+                return this.nomCta5Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfu))
+                if (ValueComparer.aroj(value, nomCta5Field))
                 {
                     return;
                 }
-                this.yfu = value;
+                this.nomCta5Field = value;
             }
         }
         
@@ -830,15 +830,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfv;
+                return this.nomCta6Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfv))
+                if (ValueComparer.aroj(value, nomCta6Field))
                 {
                     return;
                 }
-                this.yfv = value;
+                this.nomCta6Field = value;
             }
         }
         
@@ -847,15 +847,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfw;
+                return this.nomCta7Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfw))
+                if (ValueComparer.aroj(value, nomCta7Field))
                 {
                     return;
                 }
-                this.yfw = value;
+                this.nomCta7Field = value;
             }
         }
         
@@ -864,15 +864,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfx;
+                return this.nomCuenta1Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfx))
+                if (ValueComparer.aroj(value, nomCuenta1Field))
                 {
                     return;
                 }
-                this.yfx = value;
+                this.nomCuenta1Field = value;
             }
         }
         
@@ -881,15 +881,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfy;
+                return this.nomCuenta2Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfy))
+                if (ValueComparer.aroj(value, nomCuenta2Field))
                 {
                     return;
                 }
-                this.yfy = value;
+                this.nomCuenta2Field = value;
             }
         }
         
@@ -898,15 +898,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yfz;
+                return this.nomCuenta3Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yfz))
+                if (ValueComparer.aroj(value, nomCuenta3Field))
                 {
                     return;
                 }
-                this.yfz = value;
+                this.nomCuenta3Field = value;
             }
         }
         
@@ -915,15 +915,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yga;
+                return this.nomCuenta4Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yga))
+                if (ValueComparer.aroj(value, nomCuenta4Field))
                 {
                     return;
                 }
-                this.yga = value;
+                this.nomCuenta4Field = value;
             }
         }
         
@@ -932,15 +932,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygb;
+                return this.nomCuenta5Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygb))
+                if (ValueComparer.aroj(value, nomCuenta5Field))
                 {
                     return;
                 }
-                this.ygb = value;
+                this.nomCuenta5Field = value;
             }
         }
         
@@ -949,15 +949,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygc;
+                return this.nomCuenta6Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygc))
+                if (ValueComparer.aroj(value, nomCuenta6Field))
                 {
                     return;
                 }
-                this.ygc = value;
+                this.nomCuenta6Field = value;
             }
         }
         
@@ -966,15 +966,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygd;
+                return this.nomCuenta7Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygd))
+                if (ValueComparer.aroj(value, nomCuenta7Field))
                 {
                     return;
                 }
-                this.ygd = value;
+                this.nomCuenta7Field = value;
             }
         }
         
@@ -987,15 +987,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.yge;
+                return this.nomCuentaEsp1Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, yge))
+                if (ValueComparer.aroj(value, nomCuentaEsp1Field))
                 {
                     return;
                 }
-                this.yge = value;
+                this.nomCuentaEsp1Field = value;
             }
         }
         
@@ -1004,15 +1004,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygf;
+                return this.nomCuentaEsp2Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygf))
+                if (ValueComparer.aroj(value, nomCuentaEsp2Field))
                 {
                     return;
                 }
-                this.ygf = value;
+                this.nomCuentaEsp2Field = value;
             }
         }
         
@@ -1021,15 +1021,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygg;
+                return this.nomCuentaEsp3Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygg))
+                if (ValueComparer.aroj(value, nomCuentaEsp3Field))
                 {
                     return;
                 }
-                this.ygg = value;
+                this.nomCuentaEsp3Field = value;
             }
         }
         
@@ -1038,15 +1038,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygh;
+                return this.nomCuentaEsp4Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygh))
+                if (ValueComparer.aroj(value, nomCuentaEsp4Field))
                 {
                     return;
                 }
-                this.ygh = value;
+                this.nomCuentaEsp4Field = value;
             }
         }
         
@@ -1055,15 +1055,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygi;
+                return this.nomCuentaEsp5Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygi))
+                if (ValueComparer.aroj(value, nomCuentaEsp5Field))
                 {
                     return;
                 }
-                this.ygi = value;
+                this.nomCuentaEsp5Field = value;
             }
         }
         
@@ -1072,15 +1072,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygj;
+                return this.nomCuentaEsp6Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygj))
+                if (ValueComparer.aroj(value, nomCuentaEsp6Field))
                 {
                     return;
                 }
-                this.ygj = value;
+                this.nomCuentaEsp6Field = value;
             }
         }
         
@@ -1093,15 +1093,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return this.ygk;
+                return this.nomCuentaEsp7Field;
             }
             set
             {
-                if (ValueComparer.aroj(value, ygk))
+                if (ValueComparer.aroj(value, nomCuentaEsp7Field))
                 {
                     return;
                 }
-                this.ygk = value;
+                this.nomCuentaEsp7Field = value;
             }
         }
     }
