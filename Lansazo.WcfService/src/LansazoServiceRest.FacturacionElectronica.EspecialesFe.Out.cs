@@ -4,7 +4,6 @@ using System.Linq;
 using Lansazo.DataAccess;
 using System.Data.Entity;
 using Newtonsoft.Json.Linq;
-using DANNUS = System.Data;
 using static Lansazo.WcfService.LansazoServiceRest;
 
 namespace Lansazo.WcfService

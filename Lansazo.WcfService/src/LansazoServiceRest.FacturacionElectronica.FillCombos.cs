@@ -5,7 +5,6 @@ using Lansazo.DataAccess;
 using System.Data.Entity;
 using Newtonsoft.Json.Linq;
 
-using DANNUS = System.Data;
 using static Lansazo.WcfService.LansazoServiceRest;
 
 namespace Lansazo.WcfService

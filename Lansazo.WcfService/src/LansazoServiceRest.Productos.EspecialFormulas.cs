@@ -4,8 +4,6 @@ using System.Linq;
 using System.Data.Entity;
 using Lansazo.DataAccess;
 
-using DAZ = Lansazo.DataAccess;
-using GEN = Lansazo.General;
 using Newtonsoft.Json.Converters;
 using System.Web.Security;
 using Microsoft;
