@@ -21,7 +21,7 @@ namespace Lansazo.DataAccess
 
     public partial class SyncServidoresRangos
     {
-        /// <summary>Common.cs.cs: the date a new server range was registered (set on insert only).</summary>
+        /// <summary>Common.SyncServidoresRangos.cs: the date a new server range was registered (set on insert only).</summary>
         [DataMember] public Nullable<DateTime> FechaRegistro { get { return _FechaRegistro; } set { if (!Equals(_FechaRegistro, value)) { _FechaRegistro = value; OnPropertyChanged("FechaRegistro"); } } }
         private Nullable<DateTime> _FechaRegistro;
     }

@@ -4,9 +4,9 @@ using System.Runtime.Serialization;
 
 namespace Lansazo.DataAccess
 {
-    // Members that Common's files (Common.svc.cs, Common.svc.cs.cs, CommonConfiguration.cs,
+    // Members that Common's files (Common.svc.cs, Common.Monedas.cs, CommonConfiguration.cs,
     // Common_CuentasMetodos.cs, Common_F.cs, Common_Nomina_Clasificacion.cs, Common_Produccion.cs,
-    // Common1.cs) read: other names of columns that exist, columns of the version
+    // Common.Nomina.BasesValores.cs) read: other names of columns that exist, columns of the version
     // those files come from, and the two replies Common.svc.cs builds.
 
     /// <summary>
@@ -35,7 +35,7 @@ namespace Lansazo.DataAccess
 
     public partial class Monedas
     {
-        /// <summary>Common.svc.cs.cs: the currency's cross code (required on save).</summary>
+        /// <summary>Common.Monedas.cs: the currency's cross code (required on save).</summary>
         [DataMember]
         public string CruceCodigo { get { return _cruceCodigo; } set { if (!Equals(_cruceCodigo, value)) { _cruceCodigo = value; OnPropertyChanged("CruceCodigo"); } } }
         private string _cruceCodigo;
@@ -116,17 +116,17 @@ namespace Lansazo.DataAccess
 
     public partial class Nomina_Bases_Personalizadas
     {
-        /// <summary>Common1.cs: the base's percentage.</summary>
+        /// <summary>Common.Nomina.BasesValores.cs: the base's percentage.</summary>
         [DataMember]
         public Nullable<decimal> Porcentaje { get { return _porcentaje; } set { if (!Equals(_porcentaje, value)) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private Nullable<decimal> _porcentaje;
 
-        /// <summary>Common1.cs: the base's value.</summary>
+        /// <summary>Common.Nomina.BasesValores.cs: the base's value.</summary>
         [DataMember]
         public Nullable<decimal> Valor { get { return _valor; } set { if (!Equals(_valor, value)) { _valor = value; OnPropertyChanged("Valor"); } } }
         private Nullable<decimal> _valor;
 
-        /// <summary>Common1.cs: the base is active.</summary>
+        /// <summary>Common.Nomina.BasesValores.cs: the base is active.</summary>
         [DataMember]
         public bool EsActivo { get { return _esActivo; } set { if (!Equals(_esActivo, value)) { _esActivo = value; OnPropertyChanged("EsActivo"); } } }
         private bool _esActivo;
@@ -134,17 +134,17 @@ namespace Lansazo.DataAccess
 
     public partial class Nomina_Bases_PorContrato
     {
-        /// <summary>Common1.cs: the base's percentage.</summary>
+        /// <summary>Common.Nomina.BasesValores.cs: the base's percentage.</summary>
         [DataMember]
         public Nullable<decimal> Porcentaje { get { return _porcentaje; } set { if (!Equals(_porcentaje, value)) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private Nullable<decimal> _porcentaje;
 
-        /// <summary>Common1.cs: the base's value.</summary>
+        /// <summary>Common.Nomina.BasesValores.cs: the base's value.</summary>
         [DataMember]
         public Nullable<decimal> Valor { get { return _valor; } set { if (!Equals(_valor, value)) { _valor = value; OnPropertyChanged("Valor"); } } }
         private Nullable<decimal> _valor;
 
-        /// <summary>Common1.cs: the base is active.</summary>
+        /// <summary>Common.Nomina.BasesValores.cs: the base is active.</summary>
         [DataMember]
         public bool EsActivo { get { return _esActivo; } set { if (!Equals(_esActivo, value)) { _esActivo = value; OnPropertyChanged("EsActivo"); } } }
         private bool _esActivo;

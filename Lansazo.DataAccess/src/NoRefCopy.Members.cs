@@ -119,7 +119,7 @@ namespace Lansazo.DataAccess
         public static VRips_Encabezados_NoRef New(VRips_Encabezados origen) => NoRefCopy.CopyProperties(origen, new VRips_Encabezados_NoRef());
     }
 
-    // LansazoServiceRest2.cs: LoginResponse_NoRef.FillFromEntity(res, nr), the first onto the second;
+    // LansazoServiceRest.GestionBaseDeDatos.Security.cs: LoginResponse_NoRef.FillFromEntity(res, nr), the first onto the second;
     // Parametros_Recursos_NoRef.FillFromEntity(para, ns), the client's copy onto the new entity.
     public partial class LoginResponse_NoRef
     {

@@ -29,7 +29,7 @@ namespace Lansazo.DataAccess
         public static Produccion_Procesos_NoRef ConvertirANoRef(this Produccion_Procesos origen) => NoRefCopy.CopyProperties(origen, new Produccion_Procesos_NoRef());
     }
 
-    // LansazoServiceRest2.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's
+    // LansazoServiceRest.GestionBaseDeDatos.Security.cs: Parametros_Recursos_NoRef.FillFromEntity(p_, e_) in its reads, the row onto the new client's
     // copy (the other direction of NoRefCopy.Members.cs's overload).
     public partial class Parametros_Recursos_NoRef
     {

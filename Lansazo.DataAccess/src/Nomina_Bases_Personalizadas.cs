@@ -123,7 +123,7 @@ namespace Lansazo.DataAccess
         #region Other names
 
         /// <summary>
-        /// Common1.cs reads and sets the state of the change tracker under this name.
+        /// Common.Nomina.BasesValores.cs reads and sets the state of the change tracker under this name.
         /// </summary>
         [NotMapped]
         public EntityStateLocal EntityState

@@ -145,7 +145,7 @@ namespace Lansazo.DataAccess
         #region Other names
 
         /// <summary>
-        /// Common1.cs reads and sets the state of the change tracker under this name.
+        /// Common.Nomina.BasesValores.cs reads and sets the state of the change tracker under this name.
         /// </summary>
         [NotMapped]
         public EntityStateLocal EntityState
@@ -155,7 +155,7 @@ namespace Lansazo.DataAccess
         }
 
         /// <summary>
-        /// Common1.cs reads IdConfigCont under this name; it is no column or data member of its own.
+        /// Common.Nomina.BasesValores.cs reads IdConfigCont under this name; it is no column or data member of its own.
         /// </summary>
         [NotMapped]
         public int IdConfigBase

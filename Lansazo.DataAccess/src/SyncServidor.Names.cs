@@ -70,7 +70,7 @@ namespace Lansazo.DataAccess
         }
         private Nullable<System.DateTime> _FechaSync;
 
-        /// <summary>Common.cs.cs: the database name.</summary>
+        /// <summary>Common.SyncServidoresRangos.cs: the database name.</summary>
         [NotMapped] public string BD { get { return Servidor_BasedeDatos; } set { Servidor_BasedeDatos = value; } }
     }
 }

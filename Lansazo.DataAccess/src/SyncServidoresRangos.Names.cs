@@ -9,7 +9,7 @@ namespace Lansazo.DataAccess
     /// </summary>
     public partial class SyncServidoresRangos
     {
-        /// <summary>Common.cs.cs: the range-applied flag.</summary>
+        /// <summary>Common.SyncServidoresRangos.cs: the range-applied flag.</summary>
         [NotMapped] public bool EstadoAplicado { get { return EsRangoAplicado; } set { EsRangoAplicado = value; } }
     }
 }

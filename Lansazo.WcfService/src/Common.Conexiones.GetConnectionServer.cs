@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
         /// <summary>Endpoints that LansazoServiceRest.svc.cs lets through unchecked; set by the static constructor in Lansazo.WcfService.cs.</summary>
         public static string[] EndPointsByPass;
 
-        /// <summary>The server's current date and time under the name Common.cs.cs uses: <see cref="GetFechaNow"/>.</summary>
+        /// <summary>The server's current date and time under the name Common.SyncServidoresRangos.cs uses: <see cref="GetFechaNow"/>.</summary>
         public DateTime DateTimeNow() => GetFechaNow();
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.Sync.Tablas.cs, LansazoServiceRest.Sync.Parametros.cs, LansazoServiceRest.Sync.Estado.cs
         private Common _selectedDatabase => new Common();
 
-        // LansazoServiceRest2.cs
+        // LansazoServiceRest.GestionBaseDeDatos.Security.cs
         private Common siigo => new Common();
 
         // LansazoServiceRest.NomElectronica.Encabezados.cs

@@ -122,7 +122,7 @@ namespace Lansazo.WcfService
                 internal static IEnumerable<Lansazo.DataAccess.Parametros_Recursos> FindByKeys(bool proxy, bool todos, string idDoc, string idTipo) => new Common().DocElectronicosRecursoFind(todos, idDoc, idTipo);
             }
         }
-        // LansazoServiceRest2.cs: S_Seg.SecurityLogin(common, usuario, clave, equipo, ...), the sign-in of its version's
+        // LansazoServiceRest.GestionBaseDeDatos.Security.cs: S_Seg.SecurityLogin(common, usuario, clave, equipo, ...), the sign-in of its version's
         // security layer: Common's SecurityLogin3 (with the process id) and SecurityLogin2 (with the token).
         private static class S_Seg
         {
