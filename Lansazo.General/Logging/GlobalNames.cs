@@ -78,7 +78,7 @@ public class ErrorLogger : LansazoLog
     public static void Write(string message) => WriteEntry("ERROR", message);
     public static void OutPutErrorToFile(string message) => WriteEntry("ERROR", message);
     public static void Insertar(string message) => WriteEntry("ERROR", message);
-    public static void xte(string message) => WriteEntry("ERROR", message);
+    public static void Error(string message) => WriteEntry("ERROR", message);
 }
 
 public class ErrorLog : LansazoLog
@@ -143,7 +143,6 @@ public static class ExceptionHandler
 public static class ExceptionFormatter
 {
     public static string Format(Exception ex) => LansazoLog.DescribeException(ex);
-    public static string aaty(Exception ex) => Format(ex);
 }
 
 /// <summary>The exception whose message is logged: the innermost one.</summary>
@@ -152,28 +151,24 @@ public static class ExceptionInfoReader
     public static Exception Read(Exception ex) => ex.GetBaseException();
     public static Exception GetBaseException(Exception ex) => Read(ex);
     public static Exception GetInfo(Exception ex) => Read(ex);
-    public static Exception xsw(Exception ex) => Read(ex);
 }
 
 public static class ExceptionMessageReader
 {
     public static string Read(Exception ex) => ex.Message;
     public static string GetMessage(Exception ex) => Read(ex);
-    public static string xsy(Exception ex) => Read(ex);
 }
 
 public static class StackTraceReader
 {
     public static string Read(Exception ex) => ex.StackTrace;
     public static string GetStackTrace(Exception ex) => Read(ex);
-    public static string xta(Exception ex) => Read(ex);
 }
 
 public static class LogMessageBuilder
 {
     public static string Build(params string[] parts) => string.Concat(parts);
     public static string Concat(params string[] parts) => Build(parts);
-    public static string xtc(params string[] parts) => Build(parts);
 }
 
 /// <summary>Separators that the REST wrappers put between the parts of a name or of an id list.</summary>
