@@ -21,7 +21,7 @@ namespace Lansazo.DataAccess
         /// <summary>
         /// These backing fields are what DataContractSerializer fills through the public properties
         /// marked DataMember. On deserialization each value therefore passes through the setter and
-        /// its aroj check.
+        /// its AreEqual check.
         /// </summary>
         private string CodCentroCostoField;
         private string CodCuentaField;
@@ -85,11 +85,11 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                // The field is written only when ValueComparer.aroj does not return true for the
-                // incoming and current values. Setting a value that aroj reports as matching
+                // The field is written only when ValueComparer.AreEqual does not return true for the
+                // incoming and current values. Setting a value that AreEqual reports as matching
                 // leaves the stored field as it is. Every setter in this class follows the same
-                // rule, so a change to aroj changes all of them together.
-                if ((ValueComparer.aroj(value, this.CodCentroCostoField) != true))
+                // rule, so a change to AreEqual changes all of them together.
+                if ((ValueComparer.AreEqual(value, this.CodCentroCostoField) != true))
                 {
                     this.CodCentroCostoField = value;
                 }
@@ -105,7 +105,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCuentaField) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCuentaField) != true))
                 {
                     this.CodCuentaField = value;
                 }
@@ -121,7 +121,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta_NomClienteField) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta_NomClienteField) != true))
                 {
                     this.NomCuenta_NomClienteField = value;
                 }
@@ -137,10 +137,10 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                // Both nullable decimals are boxed to object before the comparison, so aroj
+                // Both nullable decimals are boxed to object before the comparison, so AreEqual
                 // receives either null or a boxed decimal. A null HasValue=false value boxes to a
                 // null reference, not to an empty Nullable.
-                if ((ValueComparer.aroj((object)value, (object)this.SaldoFin_NormalField) != true))
+                if ((ValueComparer.AreEqual((object)value, (object)this.SaldoFin_NormalField) != true))
                 {
                     this.SaldoFin_NormalField = value;
                 }
@@ -156,10 +156,10 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                // Boxing works as in SaldoFin_Normal. A null closing balance reaches aroj as a
+                // Boxing works as in SaldoFin_Normal. A null closing balance reaches AreEqual as a
                 // null reference, and a zero balance reaches it as a boxed 0m, so the two are
                 // distinct arguments.
-                if ((ValueComparer.aroj((object)value, (object)this.SaldoFinField) != true))
+                if ((ValueComparer.AreEqual((object)value, (object)this.SaldoFinField) != true))
                 {
                     this.SaldoFinField = value;
                 }
@@ -176,8 +176,8 @@ namespace Lansazo.DataAccess
             set
             {
                 // The tri-state flag boxes to null, true or false. A setter that moves it from
-                // null to false therefore passes a null and a boxed false to aroj.
-                if ((ValueComparer.aroj((object)value, (object)this.DetallarClienteField) != true))
+                // null to false therefore passes a null and a boxed false to AreEqual.
+                if ((ValueComparer.AreEqual((object)value, (object)this.DetallarClienteField) != true))
                 {
                     this.DetallarClienteField = value;
                 }
@@ -198,7 +198,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta1Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta1Field) != true))
                 {
                     this.CodCta1Field = value;
                 }
@@ -214,7 +214,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta2Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta2Field) != true))
                 {
                     this.CodCta2Field = value;
                 }
@@ -230,7 +230,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta3Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta3Field) != true))
                 {
                     this.CodCta3Field = value;
                 }
@@ -246,7 +246,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta4Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta4Field) != true))
                 {
                     this.CodCta4Field = value;
                 }
@@ -262,7 +262,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta5Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta5Field) != true))
                 {
                     this.CodCta5Field = value;
                 }
@@ -278,7 +278,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta6Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta6Field) != true))
                 {
                     this.CodCta6Field = value;
                 }
@@ -294,7 +294,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodCta7Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodCta7Field) != true))
                 {
                     this.CodCta7Field = value;
                 }
@@ -315,7 +315,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv1Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv1Field) != true))
                 {
                     this.CodNiv1Field = value;
                 }
@@ -331,7 +331,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv2Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv2Field) != true))
                 {
                     this.CodNiv2Field = value;
                 }
@@ -347,7 +347,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv3Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv3Field) != true))
                 {
                     this.CodNiv3Field = value;
                 }
@@ -363,7 +363,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv4Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv4Field) != true))
                 {
                     this.CodNiv4Field = value;
                 }
@@ -379,7 +379,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv5Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv5Field) != true))
                 {
                     this.CodNiv5Field = value;
                 }
@@ -395,7 +395,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv6Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv6Field) != true))
                 {
                     this.CodNiv6Field = value;
                 }
@@ -411,7 +411,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.CodNiv7Field) != true))
+                if ((ValueComparer.AreEqual(value, this.CodNiv7Field) != true))
                 {
                     this.CodNiv7Field = value;
                 }
@@ -431,7 +431,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta1Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta1Field) != true))
                 {
                     this.NomCta1Field = value;
                 }
@@ -447,7 +447,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta2Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta2Field) != true))
                 {
                     this.NomCta2Field = value;
                 }
@@ -463,7 +463,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta3Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta3Field) != true))
                 {
                     this.NomCta3Field = value;
                 }
@@ -479,7 +479,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta4Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta4Field) != true))
                 {
                     this.NomCta4Field = value;
                 }
@@ -495,7 +495,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta5Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta5Field) != true))
                 {
                     this.NomCta5Field = value;
                 }
@@ -511,7 +511,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta6Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta6Field) != true))
                 {
                     this.NomCta6Field = value;
                 }
@@ -527,7 +527,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCta7Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCta7Field) != true))
                 {
                     this.NomCta7Field = value;
                 }
@@ -547,7 +547,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta1Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta1Field) != true))
                 {
                     this.NomCuenta1Field = value;
                 }
@@ -563,7 +563,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta2Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta2Field) != true))
                 {
                     this.NomCuenta2Field = value;
                 }
@@ -579,7 +579,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta3Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta3Field) != true))
                 {
                     this.NomCuenta3Field = value;
                 }
@@ -595,7 +595,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta4Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta4Field) != true))
                 {
                     this.NomCuenta4Field = value;
                 }
@@ -611,7 +611,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta5Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta5Field) != true))
                 {
                     this.NomCuenta5Field = value;
                 }
@@ -627,7 +627,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta6Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta6Field) != true))
                 {
                     this.NomCuenta6Field = value;
                 }
@@ -643,7 +643,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCuenta7Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCuenta7Field) != true))
                 {
                     this.NomCuenta7Field = value;
                 }
@@ -660,8 +660,8 @@ namespace Lansazo.DataAccess
             set
             {
                 // The year is boxed the same way as the other nullable members. A null year and a
-                // year of 0 reach aroj as different arguments.
-                if ((ValueComparer.aroj((object)value, (object)this.AnoField) != true))
+                // year of 0 reach AreEqual as different arguments.
+                if ((ValueComparer.AreEqual((object)value, (object)this.AnoField) != true))
                 {
                     this.AnoField = value;
                 }
@@ -678,7 +678,7 @@ namespace Lansazo.DataAccess
             set
             {
                 // Rango is a nullable decimal boxed before the comparison, like the balances.
-                if ((ValueComparer.aroj((object)value, (object)this.RangoField) != true))
+                if ((ValueComparer.AreEqual((object)value, (object)this.RangoField) != true))
                 {
                     this.RangoField = value;
                 }
@@ -686,7 +686,7 @@ namespace Lansazo.DataAccess
         }
         
         /// <summary>
-        /// Identificacion is a free string, and a null value is passed to aroj like any other.
+        /// Identificacion is a free string, and a null value is passed to AreEqual like any other.
         /// </summary>
         [DataMemberAttribute()]
         public string Identificacion
@@ -697,7 +697,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.IdentificacionField) != true))
+                if ((ValueComparer.AreEqual(value, this.IdentificacionField) != true))
                 {
                     this.IdentificacionField = value;
                 }
@@ -717,7 +717,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCentro1Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCentro1Field) != true))
                 {
                     this.NomCentro1Field = value;
                 }
@@ -733,7 +733,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCentro2Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCentro2Field) != true))
                 {
                     this.NomCentro2Field = value;
                 }
@@ -749,7 +749,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCentro3Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCentro3Field) != true))
                 {
                     this.NomCentro3Field = value;
                 }
@@ -765,7 +765,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCentro4Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCentro4Field) != true))
                 {
                     this.NomCentro4Field = value;
                 }
@@ -781,7 +781,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCentro5Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCentro5Field) != true))
                 {
                     this.NomCentro5Field = value;
                 }
@@ -797,7 +797,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if ((ValueComparer.aroj(value, this.NomCentro6Field) != true))
+                if ((ValueComparer.AreEqual(value, this.NomCentro6Field) != true))
                 {
                     this.NomCentro6Field = value;
                 }
@@ -914,7 +914,7 @@ namespace Lansazo.DataAccess
         private string NomCentro6Field;
         
         /// <summary>
-        /// Setters in this copy assign unconditionally and make no aroj call. Setting a value equal
+        /// Setters in this copy assign unconditionally and make no AreEqual call. Setting a value equal
         /// to the current one still writes the field.
         /// </summary>
         public string CodCentroCosto

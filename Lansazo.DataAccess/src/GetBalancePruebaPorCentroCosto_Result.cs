@@ -14,7 +14,7 @@ namespace Lansazo.DataAccess
     public class GetBalancePruebaPorCentroCosto_Result
     {
         /// <summary>
-        /// Every setter below writes the field only when ValueComparer.aroj reports a difference
+        /// Every setter below writes the field only when ValueComparer.AreEqual reports a difference
         /// from the current value; the stored value after a set is the same either way, so the
         /// check only skips redundant writes.
         /// </summary>
@@ -35,7 +35,7 @@ namespace Lansazo.DataAccess
             {
                 // The incoming value goes first and the stored value second; the same argument
                 // order is used in every setter of this class.
-                if (!ValueComparer.aroj(value, this._CodCentroCosto))
+                if (!ValueComparer.AreEqual(value, this._CodCentroCosto))
                 {
                     this._CodCentroCosto = value;
                 }
@@ -52,7 +52,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodCuenta))
+                if (!ValueComparer.AreEqual(value, this._CodCuenta))
                 {
                     this._CodCuenta = value;
                 }
@@ -73,7 +73,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._Cuenta_Tercero))
+                if (!ValueComparer.AreEqual(value, this._Cuenta_Tercero))
                 {
                     this._Cuenta_Tercero = value;
                 }
@@ -90,7 +90,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._Cuenta_Nit))
+                if (!ValueComparer.AreEqual(value, this._Cuenta_Nit))
                 {
                     this._Cuenta_Nit = value;
                 }
@@ -111,7 +111,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._IdTipoIdent))
+                if (!ValueComparer.AreEqual(value, this._IdTipoIdent))
                 {
                     this._IdTipoIdent = value;
                 }
@@ -128,7 +128,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomTipoIdent))
+                if (!ValueComparer.AreEqual(value, this._NomTipoIdent))
                 {
                     this._NomTipoIdent = value;
                 }
@@ -145,7 +145,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._Identificacion))
+                if (!ValueComparer.AreEqual(value, this._Identificacion))
                 {
                     this._Identificacion = value;
                 }
@@ -166,7 +166,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._DVCliente))
+                if (!ValueComparer.AreEqual(value, this._DVCliente))
                 {
                     this._DVCliente = value;
                 }
@@ -187,7 +187,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._Direccion))
+                if (!ValueComparer.AreEqual(value, this._Direccion))
                 {
                     this._Direccion = value;
                 }
@@ -204,7 +204,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._DireccionFormato1))
+                if (!ValueComparer.AreEqual(value, this._DireccionFormato1))
                 {
                     this._DireccionFormato1 = value;
                 }
@@ -221,7 +221,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._DireccionFormato2))
+                if (!ValueComparer.AreEqual(value, this._DireccionFormato2))
                 {
                     this._DireccionFormato2 = value;
                 }
@@ -241,7 +241,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._IdCiudad))
+                if (!ValueComparer.AreEqual(value, this._IdCiudad))
                 {
                     this._IdCiudad = value;
                 }
@@ -258,7 +258,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCiudad))
+                if (!ValueComparer.AreEqual(value, this._NomCiudad))
                 {
                     this._NomCiudad = value;
                 }
@@ -280,7 +280,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._SaldoIni))
+                if (!ValueComparer.AreEqual(value, this._SaldoIni))
                 {
                     this._SaldoIni = value;
                 }
@@ -297,7 +297,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._TotalDebitos))
+                if (!ValueComparer.AreEqual(value, this._TotalDebitos))
                 {
                     this._TotalDebitos = value;
                 }
@@ -314,7 +314,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._TotalCreditos))
+                if (!ValueComparer.AreEqual(value, this._TotalCreditos))
                 {
                     this._TotalCreditos = value;
                 }
@@ -331,7 +331,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._SaldoFin))
+                if (!ValueComparer.AreEqual(value, this._SaldoFin))
                 {
                     this._SaldoFin = value;
                 }
@@ -352,7 +352,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._DetallarCliente))
+                if (!ValueComparer.AreEqual(value, this._DetallarCliente))
                 {
                     this._DetallarCliente = value;
                 }
@@ -372,7 +372,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv1))
+                if (!ValueComparer.AreEqual(value, this._CodNiv1))
                 {
                     this._CodNiv1 = value;
                 }
@@ -389,7 +389,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv2))
+                if (!ValueComparer.AreEqual(value, this._CodNiv2))
                 {
                     this._CodNiv2 = value;
                 }
@@ -406,7 +406,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv3))
+                if (!ValueComparer.AreEqual(value, this._CodNiv3))
                 {
                     this._CodNiv3 = value;
                 }
@@ -423,7 +423,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv4))
+                if (!ValueComparer.AreEqual(value, this._CodNiv4))
                 {
                     this._CodNiv4 = value;
                 }
@@ -440,7 +440,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv5))
+                if (!ValueComparer.AreEqual(value, this._CodNiv5))
                 {
                     this._CodNiv5 = value;
                 }
@@ -457,7 +457,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv6))
+                if (!ValueComparer.AreEqual(value, this._CodNiv6))
                 {
                     this._CodNiv6 = value;
                 }
@@ -474,7 +474,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._CodNiv7))
+                if (!ValueComparer.AreEqual(value, this._CodNiv7))
                 {
                     this._CodNiv7 = value;
                 }
@@ -495,7 +495,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta1))
+                if (!ValueComparer.AreEqual(value, this._NomCta1))
                 {
                     this._NomCta1 = value;
                 }
@@ -512,7 +512,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta2))
+                if (!ValueComparer.AreEqual(value, this._NomCta2))
                 {
                     this._NomCta2 = value;
                 }
@@ -529,7 +529,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta3))
+                if (!ValueComparer.AreEqual(value, this._NomCta3))
                 {
                     this._NomCta3 = value;
                 }
@@ -546,7 +546,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta4))
+                if (!ValueComparer.AreEqual(value, this._NomCta4))
                 {
                     this._NomCta4 = value;
                 }
@@ -563,7 +563,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta5))
+                if (!ValueComparer.AreEqual(value, this._NomCta5))
                 {
                     this._NomCta5 = value;
                 }
@@ -580,7 +580,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta6))
+                if (!ValueComparer.AreEqual(value, this._NomCta6))
                 {
                     this._NomCta6 = value;
                 }
@@ -597,7 +597,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCta7))
+                if (!ValueComparer.AreEqual(value, this._NomCta7))
                 {
                     this._NomCta7 = value;
                 }
@@ -614,7 +614,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta1))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta1))
                 {
                     this._NomCuenta1 = value;
                 }
@@ -631,7 +631,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta2))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta2))
                 {
                     this._NomCuenta2 = value;
                 }
@@ -648,7 +648,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta3))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta3))
                 {
                     this._NomCuenta3 = value;
                 }
@@ -665,7 +665,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta4))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta4))
                 {
                     this._NomCuenta4 = value;
                 }
@@ -682,7 +682,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta5))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta5))
                 {
                     this._NomCuenta5 = value;
                 }
@@ -699,7 +699,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta6))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta6))
                 {
                     this._NomCuenta6 = value;
                 }
@@ -716,7 +716,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCuenta7))
+                if (!ValueComparer.AreEqual(value, this._NomCuenta7))
                 {
                     this._NomCuenta7 = value;
                 }
@@ -736,7 +736,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCentro1))
+                if (!ValueComparer.AreEqual(value, this._NomCentro1))
                 {
                     this._NomCentro1 = value;
                 }
@@ -753,7 +753,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCentro2))
+                if (!ValueComparer.AreEqual(value, this._NomCentro2))
                 {
                     this._NomCentro2 = value;
                 }
@@ -770,7 +770,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCentro3))
+                if (!ValueComparer.AreEqual(value, this._NomCentro3))
                 {
                     this._NomCentro3 = value;
                 }
@@ -787,7 +787,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCentro4))
+                if (!ValueComparer.AreEqual(value, this._NomCentro4))
                 {
                     this._NomCentro4 = value;
                 }
@@ -804,7 +804,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCentro5))
+                if (!ValueComparer.AreEqual(value, this._NomCentro5))
                 {
                     this._NomCentro5 = value;
                 }
@@ -821,7 +821,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (!ValueComparer.aroj(value, this._NomCentro6))
+                if (!ValueComparer.AreEqual(value, this._NomCentro6))
                 {
                     this._NomCentro6 = value;
                 }

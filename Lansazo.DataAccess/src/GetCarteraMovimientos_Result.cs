@@ -80,9 +80,9 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				// The field is written only when ValueComparer.aroj reports the incoming value as
+				// The field is written only when ValueComparer.AreEqual reports the incoming value as
 				// different, so assigning the same value again leaves the field untouched.
-				if (!ValueComparer.aroj(value, idEncabCont))
+				if (!ValueComparer.AreEqual(value, idEncabCont))
 				{
 					idEncabCont = value;
 				}
@@ -98,7 +98,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, codCuenta))
+				if (!ValueComparer.AreEqual(value, codCuenta))
 				{
 					codCuenta = value;
 				}
@@ -114,7 +114,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nomCuenta))
+				if (!ValueComparer.AreEqual(value, nomCuenta))
 				{
 					nomCuenta = value;
 				}
@@ -130,7 +130,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idCuentaTipo))
+				if (!ValueComparer.AreEqual(value, idCuentaTipo))
 				{
 					idCuentaTipo = value;
 				}
@@ -146,7 +146,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, tipo))
+				if (!ValueComparer.AreEqual(value, tipo))
 				{
 					tipo = value;
 				}
@@ -164,7 +164,7 @@ namespace Lansazo.DataAccess
 			{
 				// Nullable int: null stays a distinct value and is not treated as zero, so it
 				// passes through the comparer like any other value.
-				if (!ValueComparer.aroj(value, idAbonaDoc))
+				if (!ValueComparer.AreEqual(value, idAbonaDoc))
 				{
 					idAbonaDoc = value;
 				}
@@ -180,7 +180,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idCliente))
+				if (!ValueComparer.AreEqual(value, idCliente))
 				{
 					idCliente = value;
 				}
@@ -198,7 +198,7 @@ namespace Lansazo.DataAccess
 			{
 				// Valor, Saldo, ValorExt and SaldoExt are nullable decimals, so a missing amount
 				// arrives as null rather than 0.
-				if (!ValueComparer.aroj(value, valor))
+				if (!ValueComparer.AreEqual(value, valor))
 				{
 					valor = value;
 				}
@@ -214,7 +214,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, vence))
+				if (!ValueComparer.AreEqual(value, vence))
 				{
 					vence = value;
 				}
@@ -230,7 +230,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nombres))
+				if (!ValueComparer.AreEqual(value, nombres))
 				{
 					nombres = value;
 				}
@@ -246,7 +246,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, apellidos))
+				if (!ValueComparer.AreEqual(value, apellidos))
 				{
 					apellidos = value;
 				}
@@ -262,7 +262,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nomCompleto))
+				if (!ValueComparer.AreEqual(value, nomCompleto))
 				{
 					nomCompleto = value;
 				}
@@ -278,7 +278,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, codDocumento))
+				if (!ValueComparer.AreEqual(value, codDocumento))
 				{
 					codDocumento = value;
 				}
@@ -297,7 +297,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, fecha))
+				if (!ValueComparer.AreEqual(value, fecha))
 				{
 					fecha = value;
 				}
@@ -313,7 +313,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idPrefijo))
+				if (!ValueComparer.AreEqual(value, idPrefijo))
 				{
 					idPrefijo = value;
 				}
@@ -329,7 +329,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, numDocumento))
+				if (!ValueComparer.AreEqual(value, numDocumento))
 				{
 					numDocumento = value;
 				}
@@ -345,7 +345,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, numDocumentoExt))
+				if (!ValueComparer.AreEqual(value, numDocumentoExt))
 				{
 					numDocumentoExt = value;
 				}
@@ -361,7 +361,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idEncab))
+				if (!ValueComparer.AreEqual(value, idEncab))
 				{
 					idEncab = value;
 				}
@@ -377,7 +377,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idDocumento))
+				if (!ValueComparer.AreEqual(value, idDocumento))
 				{
 					idDocumento = value;
 				}
@@ -393,7 +393,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, descripNum))
+				if (!ValueComparer.AreEqual(value, descripNum))
 				{
 					descripNum = value;
 				}
@@ -409,7 +409,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, descripNum2))
+				if (!ValueComparer.AreEqual(value, descripNum2))
 				{
 					descripNum2 = value;
 				}
@@ -425,7 +425,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, docAbona))
+				if (!ValueComparer.AreEqual(value, docAbona))
 				{
 					docAbona = value;
 				}
@@ -441,7 +441,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, saldo))
+				if (!ValueComparer.AreEqual(value, saldo))
 				{
 					saldo = value;
 				}
@@ -457,7 +457,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, valorExt))
+				if (!ValueComparer.AreEqual(value, valorExt))
 				{
 					valorExt = value;
 				}
@@ -473,7 +473,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, saldoExt))
+				if (!ValueComparer.AreEqual(value, saldoExt))
 				{
 					saldoExt = value;
 				}
@@ -492,7 +492,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, valorTRM))
+				if (!ValueComparer.AreEqual(value, valorTRM))
 				{
 					valorTRM = value;
 				}
@@ -508,7 +508,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nomMoneda1))
+				if (!ValueComparer.AreEqual(value, nomMoneda1))
 				{
 					nomMoneda1 = value;
 				}
@@ -524,7 +524,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, dirDocCompleta))
+				if (!ValueComparer.AreEqual(value, dirDocCompleta))
 				{
 					dirDocCompleta = value;
 				}

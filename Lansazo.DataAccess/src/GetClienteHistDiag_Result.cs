@@ -22,9 +22,9 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				// The field changes only when ValueComparer.aroj reports a difference, as in the
+				// The field changes only when ValueComparer.AreEqual reports a difference, as in the
 				// other result records.
-				if (!ValueComparer.aroj(value, idRipDiagnostico))
+				if (!ValueComparer.AreEqual(value, idRipDiagnostico))
 				{
 					idRipDiagnostico = value;
 				}
@@ -40,7 +40,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idHistoriaClinica))
+				if (!ValueComparer.AreEqual(value, idHistoriaClinica))
 				{
 					idHistoriaClinica = value;
 				}

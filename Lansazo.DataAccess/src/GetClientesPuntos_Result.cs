@@ -26,7 +26,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idCliente1))
+				if (!ValueComparer.AreEqual(value, idCliente1))
 				{
 					idCliente1 = value;
 				}
@@ -46,7 +46,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, identificacion))
+				if (!ValueComparer.AreEqual(value, identificacion))
 				{
 					identificacion = value;
 				}
@@ -62,7 +62,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nomCompleto))
+				if (!ValueComparer.AreEqual(value, nomCompleto))
 				{
 					nomCompleto = value;
 				}
@@ -80,7 +80,7 @@ namespace Lansazo.DataAccess
 			{
 				// SaldoPuntos is nullable, so a customer with no balance can come back as null
 				// rather than 0.
-				if (!ValueComparer.aroj(value, saldoPuntos))
+				if (!ValueComparer.AreEqual(value, saldoPuntos))
 				{
 					saldoPuntos = value;
 				}

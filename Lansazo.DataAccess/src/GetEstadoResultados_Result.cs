@@ -95,10 +95,10 @@ public string CodCuenta
     }
     set
     {
-        // The field is written only when ValueComparer.aroj does not return true for the new and
+        // The field is written only when ValueComparer.AreEqual does not return true for the new and
         // current values. Every setter in this class follows the same pattern, so any change to
-        // what aroj reports affects all of them at once.
-        if ((ValueComparer.aroj(value, this.codCuenta) != true))
+        // what AreEqual reports affects all of them at once.
+        if ((ValueComparer.AreEqual(value, this.codCuenta) != true))
         {
             this.codCuenta = value;
         }
@@ -118,7 +118,7 @@ public string NomCuenta_NomCliente
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaNomCliente) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaNomCliente) != true))
         {
             this.nomCuentaNomCliente = value;
         }
@@ -137,7 +137,7 @@ public Nullable<decimal> SaldoFin_Normal
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.saldoFinNormal) != true))
+        if ((ValueComparer.AreEqual(value, this.saldoFinNormal) != true))
         {
             this.saldoFinNormal = value;
         }
@@ -153,7 +153,7 @@ public Nullable<decimal> SaldoFin
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.saldoFin) != true))
+        if ((ValueComparer.AreEqual(value, this.saldoFin) != true))
         {
             this.saldoFin = value;
         }
@@ -169,7 +169,7 @@ public Nullable<decimal> SaldoFinGAAP
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.saldoFinGAAP) != true))
+        if ((ValueComparer.AreEqual(value, this.saldoFinGAAP) != true))
         {
             this.saldoFinGAAP = value;
         }
@@ -185,7 +185,7 @@ public Nullable<decimal> SaldoFinIFRS
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.saldoFinIFRS) != true))
+        if ((ValueComparer.AreEqual(value, this.saldoFinIFRS) != true))
         {
             this.saldoFinIFRS = value;
         }
@@ -205,7 +205,7 @@ public Nullable<decimal> Diferencia
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.diferencia) != true))
+        if ((ValueComparer.AreEqual(value, this.diferencia) != true))
         {
             this.diferencia = value;
         }
@@ -221,7 +221,7 @@ public Nullable<bool> DetallarCliente
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.detallarCliente) != true))
+        if ((ValueComparer.AreEqual(value, this.detallarCliente) != true))
         {
             this.detallarCliente = value;
         }
@@ -237,7 +237,7 @@ public string CodCta1
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta1) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta1) != true))
         {
             this.codCta1 = value;
         }
@@ -253,7 +253,7 @@ public string CodCta2
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta2) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta2) != true))
         {
             this.codCta2 = value;
         }
@@ -269,7 +269,7 @@ public string CodCta3
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta3) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta3) != true))
         {
             this.codCta3 = value;
         }
@@ -285,7 +285,7 @@ public string CodCta4
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta4) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta4) != true))
         {
             this.codCta4 = value;
         }
@@ -301,7 +301,7 @@ public string CodCta5
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta5) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta5) != true))
         {
             this.codCta5 = value;
         }
@@ -317,7 +317,7 @@ public string CodCta6
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta6) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta6) != true))
         {
             this.codCta6 = value;
         }
@@ -333,7 +333,7 @@ public string CodCta7
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codCta7) != true))
+        if ((ValueComparer.AreEqual(value, this.codCta7) != true))
         {
             this.codCta7 = value;
         }
@@ -349,7 +349,7 @@ public string CodNiv1
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv1) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv1) != true))
         {
             this.codNiv1 = value;
         }
@@ -365,7 +365,7 @@ public string CodNiv2
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv2) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv2) != true))
         {
             this.codNiv2 = value;
         }
@@ -381,7 +381,7 @@ public string CodNiv3
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv3) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv3) != true))
         {
             this.codNiv3 = value;
         }
@@ -397,7 +397,7 @@ public string CodNiv4
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv4) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv4) != true))
         {
             this.codNiv4 = value;
         }
@@ -413,7 +413,7 @@ public string CodNiv5
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv5) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv5) != true))
         {
             this.codNiv5 = value;
         }
@@ -429,7 +429,7 @@ public string CodNiv6
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv6) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv6) != true))
         {
             this.codNiv6 = value;
         }
@@ -445,7 +445,7 @@ public string CodNiv7
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.codNiv7) != true))
+        if ((ValueComparer.AreEqual(value, this.codNiv7) != true))
         {
             this.codNiv7 = value;
         }
@@ -461,7 +461,7 @@ public string NomCta1
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta1) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta1) != true))
         {
             this.nomCta1 = value;
         }
@@ -477,7 +477,7 @@ public string NomCta2
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta2) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta2) != true))
         {
             this.nomCta2 = value;
         }
@@ -493,7 +493,7 @@ public string NomCta3
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta3) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta3) != true))
         {
             this.nomCta3 = value;
         }
@@ -509,7 +509,7 @@ public string NomCta4
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta4) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta4) != true))
         {
             this.nomCta4 = value;
         }
@@ -525,7 +525,7 @@ public string NomCta5
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta5) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta5) != true))
         {
             this.nomCta5 = value;
         }
@@ -541,7 +541,7 @@ public string NomCta6
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta6) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta6) != true))
         {
             this.nomCta6 = value;
         }
@@ -557,7 +557,7 @@ public string NomCta7
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCta7) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCta7) != true))
         {
             this.nomCta7 = value;
         }
@@ -573,7 +573,7 @@ public string NomCuenta1
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta1) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta1) != true))
         {
             this.nomCuenta1 = value;
         }
@@ -589,7 +589,7 @@ public string NomCuenta2
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta2) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta2) != true))
         {
             this.nomCuenta2 = value;
         }
@@ -605,7 +605,7 @@ public string NomCuenta3
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta3) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta3) != true))
         {
             this.nomCuenta3 = value;
         }
@@ -621,7 +621,7 @@ public string NomCuenta4
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta4) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta4) != true))
         {
             this.nomCuenta4 = value;
         }
@@ -637,7 +637,7 @@ public string NomCuenta5
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta5) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta5) != true))
         {
             this.nomCuenta5 = value;
         }
@@ -653,7 +653,7 @@ public string NomCuenta6
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta6) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta6) != true))
         {
             this.nomCuenta6 = value;
         }
@@ -669,7 +669,7 @@ public string NomCuenta7
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuenta7) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuenta7) != true))
         {
             this.nomCuenta7 = value;
         }
@@ -685,7 +685,7 @@ public string NomCuentaEsp1
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp1) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp1) != true))
         {
             this.nomCuentaEsp1 = value;
         }
@@ -701,7 +701,7 @@ public string NomCuentaEsp2
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp2) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp2) != true))
         {
             this.nomCuentaEsp2 = value;
         }
@@ -717,7 +717,7 @@ public string NomCuentaEsp3
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp3) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp3) != true))
         {
             this.nomCuentaEsp3 = value;
         }
@@ -733,7 +733,7 @@ public string NomCuentaEsp4
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp4) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp4) != true))
         {
             this.nomCuentaEsp4 = value;
         }
@@ -749,7 +749,7 @@ public string NomCuentaEsp5
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp5) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp5) != true))
         {
             this.nomCuentaEsp5 = value;
         }
@@ -765,7 +765,7 @@ public string NomCuentaEsp6
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp6) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp6) != true))
         {
             this.nomCuentaEsp6 = value;
         }
@@ -781,7 +781,7 @@ public string NomCuentaEsp7
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.nomCuentaEsp7) != true))
+        if ((ValueComparer.AreEqual(value, this.nomCuentaEsp7) != true))
         {
             this.nomCuentaEsp7 = value;
         }
@@ -800,7 +800,7 @@ public Nullable<int> Ano
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.ano) != true))
+        if ((ValueComparer.AreEqual(value, this.ano) != true))
         {
             this.ano = value;
         }
@@ -816,7 +816,7 @@ public Nullable<decimal> Rango
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.rango) != true))
+        if ((ValueComparer.AreEqual(value, this.rango) != true))
         {
             this.rango = value;
         }
@@ -832,7 +832,7 @@ public string Identificacion
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.identificacion) != true))
+        if ((ValueComparer.AreEqual(value, this.identificacion) != true))
         {
             this.identificacion = value;
         }
@@ -852,7 +852,7 @@ public Nullable<decimal> SaldoFinExt
     }
     set
     {
-        if ((ValueComparer.aroj(value, this.saldoFinExt) != true))
+        if ((ValueComparer.AreEqual(value, this.saldoFinExt) != true))
         {
             this.saldoFinExt = value;
         }

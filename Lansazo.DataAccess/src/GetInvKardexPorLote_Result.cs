@@ -25,10 +25,10 @@ namespace Lansazo.DataAccess
 			get { return idInventario; }
 			set
 			{
-				// When ValueComparer.aroj returns true for the incoming and stored values, the
+				// When ValueComparer.AreEqual returns true for the incoming and stored values, the
 				// setter returns early and the field keeps its current value. Every setter in this
-				// class follows the same pattern, so a change to aroj changes them all.
-				if (ValueComparer.aroj(value, idInventario)) { return; }
+				// class follows the same pattern, so a change to AreEqual changes them all.
+				if (ValueComparer.AreEqual(value, idInventario)) { return; }
 				idInventario = value;
 			}
 		}
@@ -42,13 +42,13 @@ namespace Lansazo.DataAccess
 			get { return idLote; }
 			set
 			{
-				if (ValueComparer.aroj(value, idLote)) { return; }
+				if (ValueComparer.AreEqual(value, idLote)) { return; }
 				idLote = value;
 			}
 		}
 		/// <summary>
 		/// String members may be null; whether null and an empty string count as equal is up to
-		/// aroj, not this class.
+		/// AreEqual, not this class.
 		/// </summary>
 		private	string	codLote;
 		[System.Runtime.Serialization.DataMemberAttribute()]
@@ -57,7 +57,7 @@ namespace Lansazo.DataAccess
 			get { return codLote; }
 			set
 			{
-				if (ValueComparer.aroj(value, codLote)) { return; }
+				if (ValueComparer.AreEqual(value, codLote)) { return; }
 				codLote = value;
 			}
 		}
@@ -68,7 +68,7 @@ namespace Lansazo.DataAccess
 			get { return nomlote; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomlote)) { return; }
+				if (ValueComparer.AreEqual(value, nomlote)) { return; }
 				nomlote = value;
 			}
 		}
@@ -79,7 +79,7 @@ namespace Lansazo.DataAccess
 			get { return idUnidad; }
 			set
 			{
-				if (ValueComparer.aroj(value, idUnidad)) { return; }
+				if (ValueComparer.AreEqual(value, idUnidad)) { return; }
 				idUnidad = value;
 			}
 		}
@@ -94,7 +94,7 @@ namespace Lansazo.DataAccess
 			get { return existencia; }
 			set
 			{
-				if (ValueComparer.aroj(value, existencia)) { return; }
+				if (ValueComparer.AreEqual(value, existencia)) { return; }
 				existencia = value;
 			}
 		}
@@ -109,7 +109,7 @@ namespace Lansazo.DataAccess
 			get { return existencia1; }
 			set
 			{
-				if (ValueComparer.aroj(value, existencia1)) { return; }
+				if (ValueComparer.AreEqual(value, existencia1)) { return; }
 				existencia1 = value;
 			}
 		}
@@ -120,7 +120,7 @@ namespace Lansazo.DataAccess
 			get { return existenciaTeo; }
 			set
 			{
-				if (ValueComparer.aroj(value, existenciaTeo)) { return; }
+				if (ValueComparer.AreEqual(value, existenciaTeo)) { return; }
 				existenciaTeo = value;
 			}
 		}
@@ -131,7 +131,7 @@ namespace Lansazo.DataAccess
 			get { return codInventario; }
 			set
 			{
-				if (ValueComparer.aroj(value, codInventario)) { return; }
+				if (ValueComparer.AreEqual(value, codInventario)) { return; }
 				codInventario = value;
 			}
 		}
@@ -145,7 +145,7 @@ namespace Lansazo.DataAccess
 			get { return valorTRM; }
 			set
 			{
-				if (ValueComparer.aroj(value, valorTRM)) { return; }
+				if (ValueComparer.AreEqual(value, valorTRM)) { return; }
 				valorTRM = value;
 			}
 		}
@@ -160,7 +160,7 @@ namespace Lansazo.DataAccess
 			get { return fechaVence; }
 			set
 			{
-				if (ValueComparer.aroj(value, fechaVence)) { return; }
+				if (ValueComparer.AreEqual(value, fechaVence)) { return; }
 				fechaVence = value;
 			}
 		}
@@ -171,7 +171,7 @@ namespace Lansazo.DataAccess
 			get { return nomInventario; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomInventario)) { return; }
+				if (ValueComparer.AreEqual(value, nomInventario)) { return; }
 				nomInventario = value;
 			}
 		}
@@ -186,7 +186,7 @@ namespace Lansazo.DataAccess
 			get { return cantMaxima; }
 			set
 			{
-				if (ValueComparer.aroj(value, cantMaxima)) { return; }
+				if (ValueComparer.AreEqual(value, cantMaxima)) { return; }
 				cantMaxima = value;
 			}
 		}
@@ -197,7 +197,7 @@ namespace Lansazo.DataAccess
 			get { return cantMinima; }
 			set
 			{
-				if (ValueComparer.aroj(value, cantMinima)) { return; }
+				if (ValueComparer.AreEqual(value, cantMinima)) { return; }
 				cantMinima = value;
 			}
 		}
@@ -208,7 +208,7 @@ namespace Lansazo.DataAccess
 			get { return nomBodega; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomBodega)) { return; }
+				if (ValueComparer.AreEqual(value, nomBodega)) { return; }
 				nomBodega = value;
 			}
 		}
@@ -219,7 +219,7 @@ namespace Lansazo.DataAccess
 			get { return nomAgrup1; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomAgrup1)) { return; }
+				if (ValueComparer.AreEqual(value, nomAgrup1)) { return; }
 				nomAgrup1 = value;
 			}
 		}
@@ -230,7 +230,7 @@ namespace Lansazo.DataAccess
 			get { return nomAgrup2; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomAgrup2)) { return; }
+				if (ValueComparer.AreEqual(value, nomAgrup2)) { return; }
 				nomAgrup2 = value;
 			}
 		}
@@ -241,7 +241,7 @@ namespace Lansazo.DataAccess
 			get { return nomInvCompleto; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomInvCompleto)) { return; }
+				if (ValueComparer.AreEqual(value, nomInvCompleto)) { return; }
 				nomInvCompleto = value;
 			}
 		}
@@ -252,7 +252,7 @@ namespace Lansazo.DataAccess
 			get { return nomUnidad; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomUnidad)) { return; }
+				if (ValueComparer.AreEqual(value, nomUnidad)) { return; }
 				nomUnidad = value;
 			}
 		}
@@ -263,7 +263,7 @@ namespace Lansazo.DataAccess
 			get { return idTipoUnidad; }
 			set
 			{
-				if (ValueComparer.aroj(value, idTipoUnidad)) { return; }
+				if (ValueComparer.AreEqual(value, idTipoUnidad)) { return; }
 				idTipoUnidad = value;
 			}
 		}
@@ -278,7 +278,7 @@ namespace Lansazo.DataAccess
 			get { return factorEscala; }
 			set
 			{
-				if (ValueComparer.aroj(value, factorEscala)) { return; }
+				if (ValueComparer.AreEqual(value, factorEscala)) { return; }
 				factorEscala = value;
 			}
 		}
@@ -289,7 +289,7 @@ namespace Lansazo.DataAccess
 			get { return factorEscala1; }
 			set
 			{
-				if (ValueComparer.aroj(value, factorEscala1)) { return; }
+				if (ValueComparer.AreEqual(value, factorEscala1)) { return; }
 				factorEscala1 = value;
 			}
 		}
@@ -300,7 +300,7 @@ namespace Lansazo.DataAccess
 			get { return puntoReorden; }
 			set
 			{
-				if (ValueComparer.aroj(value, puntoReorden)) { return; }
+				if (ValueComparer.AreEqual(value, puntoReorden)) { return; }
 				puntoReorden = value;
 			}
 		}
@@ -314,7 +314,7 @@ namespace Lansazo.DataAccess
 			get { return esActivo; }
 			set
 			{
-				if (ValueComparer.aroj(value, esActivo)) { return; }
+				if (ValueComparer.AreEqual(value, esActivo)) { return; }
 				esActivo = value;
 			}
 		}
@@ -325,7 +325,7 @@ namespace Lansazo.DataAccess
 			get { return numSerial; }
 			set
 			{
-				if (ValueComparer.aroj(value, numSerial)) { return; }
+				if (ValueComparer.AreEqual(value, numSerial)) { return; }
 				numSerial = value;
 			}
 		}
@@ -336,7 +336,7 @@ namespace Lansazo.DataAccess
 			get { return nomAutomotor; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomAutomotor)) { return; }
+				if (ValueComparer.AreEqual(value, nomAutomotor)) { return; }
 				nomAutomotor = value;
 			}
 		}
@@ -347,7 +347,7 @@ namespace Lansazo.DataAccess
 			get { return automotor; }
 			set
 			{
-				if (ValueComparer.aroj(value, automotor)) { return; }
+				if (ValueComparer.AreEqual(value, automotor)) { return; }
 				automotor = value;
 			}
 		}
@@ -358,7 +358,7 @@ namespace Lansazo.DataAccess
 			get { return nomTalla; }
 			set
 			{
-				if (ValueComparer.aroj(value, nomTalla)) { return; }
+				if (ValueComparer.AreEqual(value, nomTalla)) { return; }
 				nomTalla = value;
 			}
 		}
@@ -369,7 +369,7 @@ namespace Lansazo.DataAccess
 			get { return agrupTalla1; }
 			set
 			{
-				if (ValueComparer.aroj(value, agrupTalla1)) { return; }
+				if (ValueComparer.AreEqual(value, agrupTalla1)) { return; }
 				agrupTalla1 = value;
 			}
 		}
@@ -380,7 +380,7 @@ namespace Lansazo.DataAccess
 			get { return agrupTalla2; }
 			set
 			{
-				if (ValueComparer.aroj(value, agrupTalla2)) { return; }
+				if (ValueComparer.AreEqual(value, agrupTalla2)) { return; }
 				agrupTalla2 = value;
 			}
 		}
@@ -391,7 +391,7 @@ namespace Lansazo.DataAccess
 			get { return agrupTalla3; }
 			set
 			{
-				if (ValueComparer.aroj(value, agrupTalla3)) { return; }
+				if (ValueComparer.AreEqual(value, agrupTalla3)) { return; }
 				agrupTalla3 = value;
 			}
 		}
@@ -402,7 +402,7 @@ namespace Lansazo.DataAccess
 			get { return totalExistencia; }
 			set
 			{
-				if (ValueComparer.aroj(value, totalExistencia)) { return; }
+				if (ValueComparer.AreEqual(value, totalExistencia)) { return; }
 				totalExistencia = value;
 			}
 		}
@@ -417,7 +417,7 @@ namespace Lansazo.DataAccess
 			get { return esOk; }
 			set
 			{
-				if (ValueComparer.aroj(value, esOk)) { return; }
+				if (ValueComparer.AreEqual(value, esOk)) { return; }
 				esOk = value;
 			}
 		}
@@ -428,7 +428,7 @@ namespace Lansazo.DataAccess
 			get { return esError; }
 			set
 			{
-				if (ValueComparer.aroj(value, esError)) { return; }
+				if (ValueComparer.AreEqual(value, esError)) { return; }
 				esError = value;
 			}
 		}
@@ -439,7 +439,7 @@ namespace Lansazo.DataAccess
 			get { return esWarning; }
 			set
 			{
-				if (ValueComparer.aroj(value, esWarning)) { return; }
+				if (ValueComparer.AreEqual(value, esWarning)) { return; }
 				esWarning = value;
 			}
 		}
@@ -454,7 +454,7 @@ namespace Lansazo.DataAccess
 			get { return timeIni; }
 			set
 			{
-				if (ValueComparer.aroj(value, timeIni)) { return; }
+				if (ValueComparer.AreEqual(value, timeIni)) { return; }
 				timeIni = value;
 			}
 		}
@@ -465,7 +465,7 @@ namespace Lansazo.DataAccess
 			get { return timeFinal; }
 			set
 			{
-				if (ValueComparer.aroj(value, timeFinal)) { return; }
+				if (ValueComparer.AreEqual(value, timeFinal)) { return; }
 				timeFinal = value;
 			}
 		}
@@ -476,7 +476,7 @@ namespace Lansazo.DataAccess
 			get { return timeReminder; }
 			set
 			{
-				if (ValueComparer.aroj(value, timeReminder)) { return; }
+				if (ValueComparer.AreEqual(value, timeReminder)) { return; }
 				timeReminder = value;
 			}
 		}
@@ -487,7 +487,7 @@ namespace Lansazo.DataAccess
 			get { return idMaximo; }
 			set
 			{
-				if (ValueComparer.aroj(value, idMaximo)) { return; }
+				if (ValueComparer.AreEqual(value, idMaximo)) { return; }
 				idMaximo = value;
 			}
 		}
@@ -498,7 +498,7 @@ namespace Lansazo.DataAccess
 			get { return idBodega; }
 			set
 			{
-				if (ValueComparer.aroj(value, idBodega)) { return; }
+				if (ValueComparer.AreEqual(value, idBodega)) { return; }
 				idBodega = value;
 			}
 		}
@@ -512,7 +512,7 @@ namespace Lansazo.DataAccess
 			get { return idUsuarios; }
 			set
 			{
-				if (ValueComparer.aroj(value, idUsuarios)) { return; }
+				if (ValueComparer.AreEqual(value, idUsuarios)) { return; }
 				idUsuarios = value;
 			}
 		}
@@ -523,7 +523,7 @@ namespace Lansazo.DataAccess
 			get { return idRoles; }
 			set
 			{
-				if (ValueComparer.aroj(value, idRoles)) { return; }
+				if (ValueComparer.AreEqual(value, idRoles)) { return; }
 				idRoles = value;
 			}
 		}
@@ -534,7 +534,7 @@ namespace Lansazo.DataAccess
 			get { return existenciaUni1; }
 			set
 			{
-				if (ValueComparer.aroj(value, existenciaUni1)) { return; }
+				if (ValueComparer.AreEqual(value, existenciaUni1)) { return; }
 				existenciaUni1 = value;
 			}
 		}
@@ -549,7 +549,7 @@ namespace Lansazo.DataAccess
 			get { return costoProm; }
 			set
 			{
-				if (ValueComparer.aroj(value, costoProm)) { return; }
+				if (ValueComparer.AreEqual(value, costoProm)) { return; }
 				costoProm = value;
 			}
 		}
@@ -560,7 +560,7 @@ namespace Lansazo.DataAccess
 			get { return costoPromExt; }
 			set
 			{
-				if (ValueComparer.aroj(value, costoPromExt)) { return; }
+				if (ValueComparer.AreEqual(value, costoPromExt)) { return; }
 				costoPromExt = value;
 			}
 		}

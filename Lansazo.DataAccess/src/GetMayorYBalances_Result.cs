@@ -77,10 +77,10 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				// The field is written only when ValueComparer.aroj returns false for the new and
+				// The field is written only when ValueComparer.AreEqual returns false for the new and
 				// current values. Every setter in this class follows the same pattern, so a new
 				// column should copy it to keep behaviour uniform.
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._CodCuenta) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._CodCuenta) == false))
 				{
 					this._CodCuenta = value;
 				}
@@ -96,7 +96,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta) == false))
 				{
 					this._NomCuenta = value;
 				}
@@ -112,7 +112,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._TotalDebitos) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._TotalDebitos) == false))
 				{
 					this._TotalDebitos = value;
 				}
@@ -128,7 +128,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._TotalCreditos) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._TotalCreditos) == false))
 				{
 					this._TotalCreditos = value;
 				}
@@ -144,7 +144,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._SaldoIniDebito) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._SaldoIniDebito) == false))
 				{
 					this._SaldoIniDebito = value;
 				}
@@ -160,7 +160,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._SaldoIniCredito) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._SaldoIniCredito) == false))
 				{
 					this._SaldoIniCredito = value;
 				}
@@ -176,7 +176,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._SaldoFinDebito) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._SaldoFinDebito) == false))
 				{
 					this._SaldoFinDebito = value;
 				}
@@ -192,7 +192,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._SaldoFinCredito) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._SaldoFinCredito) == false))
 				{
 					this._SaldoFinCredito = value;
 				}
@@ -208,7 +208,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta1) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta1) == false))
 				{
 					this._NomCuenta1 = value;
 				}
@@ -224,7 +224,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta2) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta2) == false))
 				{
 					this._NomCuenta2 = value;
 				}
@@ -240,7 +240,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta3) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta3) == false))
 				{
 					this._NomCuenta3 = value;
 				}
@@ -256,7 +256,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta4) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta4) == false))
 				{
 					this._NomCuenta4 = value;
 				}
@@ -272,7 +272,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta5) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta5) == false))
 				{
 					this._NomCuenta5 = value;
 				}
@@ -288,7 +288,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta6) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta6) == false))
 				{
 					this._NomCuenta6 = value;
 				}
@@ -304,7 +304,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if ((global::Lansazo.DataAccess.ValueComparer.aroj(value, this._NomCuenta7) == false))
+				if ((global::Lansazo.DataAccess.ValueComparer.AreEqual(value, this._NomCuenta7) == false))
 				{
 					this._NomCuenta7 = value;
 				}

@@ -280,10 +280,10 @@ namespace Lansazo.DataAccess {
                 return this.idTipoIdent;
             }
             set {
-                // The field is written only when ValueComparer.aroj returns false for the new and
+                // The field is written only when ValueComparer.AreEqual returns false for the new and
                 // current values. Every setter below follows the same pattern, so a setter that
                 // skips this check would not behave like the rest.
-                if ((ValueComparer.aroj(value, this.idTipoIdent) == false)) {
+                if ((ValueComparer.AreEqual(value, this.idTipoIdent) == false)) {
                     this.idTipoIdent = value;
                 }
             }
@@ -295,7 +295,7 @@ namespace Lansazo.DataAccess {
                 return this.identificacion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.identificacion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.identificacion) == false)) {
                     this.identificacion = value;
                 }
             }
@@ -307,7 +307,7 @@ namespace Lansazo.DataAccess {
                 return this.dvCliente;
             }
             set {
-                if ((ValueComparer.aroj(value, this.dvCliente) == false)) {
+                if ((ValueComparer.AreEqual(value, this.dvCliente) == false)) {
                     this.dvCliente = value;
                 }
             }
@@ -319,7 +319,7 @@ namespace Lansazo.DataAccess {
                 return this.apellido1;
             }
             set {
-                if ((ValueComparer.aroj(value, this.apellido1) == false)) {
+                if ((ValueComparer.AreEqual(value, this.apellido1) == false)) {
                     this.apellido1 = value;
                 }
             }
@@ -331,7 +331,7 @@ namespace Lansazo.DataAccess {
                 return this.apellido2;
             }
             set {
-                if ((ValueComparer.aroj(value, this.apellido2) == false)) {
+                if ((ValueComparer.AreEqual(value, this.apellido2) == false)) {
                     this.apellido2 = value;
                 }
             }
@@ -343,7 +343,7 @@ namespace Lansazo.DataAccess {
                 return this.nombre1;
             }
             set {
-                if ((ValueComparer.aroj(value, this.nombre1) == false)) {
+                if ((ValueComparer.AreEqual(value, this.nombre1) == false)) {
                     this.nombre1 = value;
                 }
             }
@@ -355,7 +355,7 @@ namespace Lansazo.DataAccess {
                 return this.nombre2;
             }
             set {
-                if ((ValueComparer.aroj(value, this.nombre2) == false)) {
+                if ((ValueComparer.AreEqual(value, this.nombre2) == false)) {
                     this.nombre2 = value;
                 }
             }
@@ -367,7 +367,7 @@ namespace Lansazo.DataAccess {
                 return this.razonSocial;
             }
             set {
-                if ((ValueComparer.aroj(value, this.razonSocial) == false)) {
+                if ((ValueComparer.AreEqual(value, this.razonSocial) == false)) {
                     this.razonSocial = value;
                 }
             }
@@ -379,7 +379,7 @@ namespace Lansazo.DataAccess {
                 return this.direccion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.direccion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.direccion) == false)) {
                     this.direccion = value;
                 }
             }
@@ -391,7 +391,7 @@ namespace Lansazo.DataAccess {
                 return this.direccionFormato1;
             }
             set {
-                if ((ValueComparer.aroj(value, this.direccionFormato1) == false)) {
+                if ((ValueComparer.AreEqual(value, this.direccionFormato1) == false)) {
                     this.direccionFormato1 = value;
                 }
             }
@@ -403,7 +403,7 @@ namespace Lansazo.DataAccess {
                 return this.direccionFormato2;
             }
             set {
-                if ((ValueComparer.aroj(value, this.direccionFormato2) == false)) {
+                if ((ValueComparer.AreEqual(value, this.direccionFormato2) == false)) {
                     this.direccionFormato2 = value;
                 }
             }
@@ -415,7 +415,7 @@ namespace Lansazo.DataAccess {
                 return this.nomTipoIdent;
             }
             set {
-                if ((ValueComparer.aroj(value, this.nomTipoIdent) == false)) {
+                if ((ValueComparer.AreEqual(value, this.nomTipoIdent) == false)) {
                     this.nomTipoIdent = value;
                 }
             }
@@ -427,7 +427,7 @@ namespace Lansazo.DataAccess {
                 return this.telefonos;
             }
             set {
-                if ((ValueComparer.aroj(value, this.telefonos) == false)) {
+                if ((ValueComparer.AreEqual(value, this.telefonos) == false)) {
                     this.telefonos = value;
                 }
             }
@@ -439,7 +439,7 @@ namespace Lansazo.DataAccess {
                 return this.eMail;
             }
             set {
-                if ((ValueComparer.aroj(value, this.eMail) == false)) {
+                if ((ValueComparer.AreEqual(value, this.eMail) == false)) {
                     this.eMail = value;
                 }
             }
@@ -455,7 +455,7 @@ namespace Lansazo.DataAccess {
                 return this.vigencia;
             }
             set {
-                if ((ValueComparer.aroj(value, this.vigencia) == false)) {
+                if ((ValueComparer.AreEqual(value, this.vigencia) == false)) {
                     this.vigencia = value;
                 }
             }
@@ -471,7 +471,7 @@ namespace Lansazo.DataAccess {
                 return this.tarifaIca;
             }
             set {
-                if ((ValueComparer.aroj(value, this.tarifaIca) == false)) {
+                if ((ValueComparer.AreEqual(value, this.tarifaIca) == false)) {
                     this.tarifaIca = value;
                 }
             }
@@ -483,7 +483,7 @@ namespace Lansazo.DataAccess {
                 return this.tarifaAplicada;
             }
             set {
-                if ((ValueComparer.aroj(value, this.tarifaAplicada) == false)) {
+                if ((ValueComparer.AreEqual(value, this.tarifaAplicada) == false)) {
                     this.tarifaAplicada = value;
                 }
             }
@@ -495,7 +495,7 @@ namespace Lansazo.DataAccess {
                 return this.nombreCompleto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.nombreCompleto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.nombreCompleto) == false)) {
                     this.nombreCompleto = value;
                 }
             }
@@ -507,7 +507,7 @@ namespace Lansazo.DataAccess {
                 return this.codCiudad;
             }
             set {
-                if ((ValueComparer.aroj(value, this.codCiudad) == false)) {
+                if ((ValueComparer.AreEqual(value, this.codCiudad) == false)) {
                     this.codCiudad = value;
                 }
             }
@@ -519,7 +519,7 @@ namespace Lansazo.DataAccess {
                 return this.codDpto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.codDpto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.codDpto) == false)) {
                     this.codDpto = value;
                 }
             }
@@ -531,7 +531,7 @@ namespace Lansazo.DataAccess {
                 return this.codMunicipio;
             }
             set {
-                if ((ValueComparer.aroj(value, this.codMunicipio) == false)) {
+                if ((ValueComparer.AreEqual(value, this.codMunicipio) == false)) {
                     this.codMunicipio = value;
                 }
             }
@@ -543,7 +543,7 @@ namespace Lansazo.DataAccess {
                 return this.codigoPais;
             }
             set {
-                if ((ValueComparer.aroj(value, this.codigoPais) == false)) {
+                if ((ValueComparer.AreEqual(value, this.codigoPais) == false)) {
                     this.codigoPais = value;
                 }
             }
@@ -555,7 +555,7 @@ namespace Lansazo.DataAccess {
                 return this.codConcepto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.codConcepto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.codConcepto) == false)) {
                     this.codConcepto = value;
                 }
             }
@@ -571,7 +571,7 @@ namespace Lansazo.DataAccess {
                 return this.idConcepto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.idConcepto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.idConcepto) == false)) {
                     this.idConcepto = value;
                 }
             }
@@ -583,7 +583,7 @@ namespace Lansazo.DataAccess {
                 return this.idCliente;
             }
             set {
-                if ((ValueComparer.aroj(value, this.idCliente) == false)) {
+                if ((ValueComparer.AreEqual(value, this.idCliente) == false)) {
                     this.idCliente = value;
                 }
             }
@@ -598,7 +598,7 @@ namespace Lansazo.DataAccess {
                 return this.esCuantiaMayor;
             }
             set {
-                if ((ValueComparer.aroj(value, this.esCuantiaMayor) == false)) {
+                if ((ValueComparer.AreEqual(value, this.esCuantiaMayor) == false)) {
                     this.esCuantiaMayor = value;
                 }
             }
@@ -610,7 +610,7 @@ namespace Lansazo.DataAccess {
                 return this.conceptoPagoCuenta;
             }
             set {
-                if ((ValueComparer.aroj(value, this.conceptoPagoCuenta) == false)) {
+                if ((ValueComparer.AreEqual(value, this.conceptoPagoCuenta) == false)) {
                     this.conceptoPagoCuenta = value;
                 }
             }
@@ -625,7 +625,7 @@ namespace Lansazo.DataAccess {
                 return this.valorTotalDevRebDes;
             }
             set {
-                if ((ValueComparer.aroj(value, this.valorTotalDevRebDes) == false)) {
+                if ((ValueComparer.AreEqual(value, this.valorTotalDevRebDes) == false)) {
                     this.valorTotalDevRebDes = value;
                 }
             }
@@ -641,7 +641,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col1PagoDeducible;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col1PagoDeducible) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col1PagoDeducible) == false)) {
                     this.m1Col1PagoDeducible = value;
                 }
             }
@@ -653,7 +653,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col2PagoNoDeducible;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col2PagoNoDeducible) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col2PagoNoDeducible) == false)) {
                     this.m1Col2PagoNoDeducible = value;
                 }
             }
@@ -665,7 +665,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col3IvaDeducible;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col3IvaDeducible) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col3IvaDeducible) == false)) {
                     this.m1Col3IvaDeducible = value;
                 }
             }
@@ -677,7 +677,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col4IvaNoDeducible;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col4IvaNoDeducible) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col4IvaNoDeducible) == false)) {
                     this.m1Col4IvaNoDeducible = value;
                 }
             }
@@ -689,7 +689,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col5ReteFteAplicada;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col5ReteFteAplicada) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col5ReteFteAplicada) == false)) {
                     this.m1Col5ReteFteAplicada = value;
                 }
             }
@@ -701,7 +701,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col6ReteFteAsumida;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col6ReteFteAsumida) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col6ReteFteAsumida) == false)) {
                     this.m1Col6ReteFteAsumida = value;
                 }
             }
@@ -713,7 +713,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col7ReteIvaRegComun;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col7ReteIvaRegComun) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col7ReteIvaRegComun) == false)) {
                     this.m1Col7ReteIvaRegComun = value;
                 }
             }
@@ -725,7 +725,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col8ReteIvaRegSimpC;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col8ReteIvaRegSimpC) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col8ReteIvaRegSimpC) == false)) {
                     this.m1Col8ReteIvaRegSimpC = value;
                 }
             }
@@ -737,7 +737,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col9ReteFteIvaNoDomic;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col9ReteFteIvaNoDomic) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col9ReteFteIvaNoDomic) == false)) {
                     this.m1Col9ReteFteIvaNoDomic = value;
                 }
             }
@@ -752,7 +752,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col10ReteFteCREEAplicada;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col10ReteFteCREEAplicada) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col10ReteFteCREEAplicada) == false)) {
                     this.m1Col10ReteFteCREEAplicada = value;
                 }
             }
@@ -764,7 +764,7 @@ namespace Lansazo.DataAccess {
                 return this.m1Col11ReteFteCREEAsumida;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m1Col11ReteFteCREEAsumida) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m1Col11ReteFteCREEAsumida) == false)) {
                     this.m1Col11ReteFteCREEAsumida = value;
                 }
             }
@@ -776,7 +776,7 @@ namespace Lansazo.DataAccess {
                 return this.m3Col1ValorPagoAbono;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m3Col1ValorPagoAbono) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m3Col1ValorPagoAbono) == false)) {
                     this.m3Col1ValorPagoAbono = value;
                 }
             }
@@ -788,7 +788,7 @@ namespace Lansazo.DataAccess {
                 return this.m3Col2Retencion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m3Col2Retencion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m3Col2Retencion) == false)) {
                     this.m3Col2Retencion = value;
                 }
             }
@@ -800,7 +800,7 @@ namespace Lansazo.DataAccess {
                 return this.m4Col1ValorAcumPago;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m4Col1ValorAcumPago) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m4Col1ValorAcumPago) == false)) {
                     this.m4Col1ValorAcumPago = value;
                 }
             }
@@ -812,7 +812,7 @@ namespace Lansazo.DataAccess {
                 return this.m4Col2ValorDctoTrib;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m4Col2ValorDctoTrib) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m4Col2ValorDctoTrib) == false)) {
                     this.m4Col2ValorDctoTrib = value;
                 }
             }
@@ -824,7 +824,7 @@ namespace Lansazo.DataAccess {
                 return this.m5Col1ValorImptoDesc;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m5Col1ValorImptoDesc) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m5Col1ValorImptoDesc) == false)) {
                     this.m5Col1ValorImptoDesc = value;
                 }
             }
@@ -836,7 +836,7 @@ namespace Lansazo.DataAccess {
                 return this.m5Col2IvaResDev;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m5Col2IvaResDev) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m5Col2IvaResDev) == false)) {
                     this.m5Col2IvaResDev = value;
                 }
             }
@@ -848,7 +848,7 @@ namespace Lansazo.DataAccess {
                 return this.m5Col3IvaMayorVCG;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m5Col3IvaMayorVCG) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m5Col3IvaMayorVCG) == false)) {
                     this.m5Col3IvaMayorVCG = value;
                 }
             }
@@ -860,7 +860,7 @@ namespace Lansazo.DataAccess {
                 return this.m6Col1ImptoGenerado;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m6Col1ImptoGenerado) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m6Col1ImptoGenerado) == false)) {
                     this.m6Col1ImptoGenerado = value;
                 }
             }
@@ -872,7 +872,7 @@ namespace Lansazo.DataAccess {
                 return this.m6Col2IvaRecup;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m6Col2IvaRecup) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m6Col2IvaRecup) == false)) {
                     this.m6Col2IvaRecup = value;
                 }
             }
@@ -884,7 +884,7 @@ namespace Lansazo.DataAccess {
                 return this.m6Col3ImptoConsumo;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m6Col3ImptoConsumo) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m6Col3ImptoConsumo) == false)) {
                     this.m6Col3ImptoConsumo = value;
                 }
             }
@@ -896,7 +896,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col1IngBrutOpPropias;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col1IngBrutOpPropias) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col1IngBrutOpPropias) == false)) {
                     this.m7Col1IngBrutOpPropias = value;
                 }
             }
@@ -908,7 +908,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col2IngBrutConsorcio;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col2IngBrutConsorcio) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col2IngBrutConsorcio) == false)) {
                     this.m7Col2IngBrutConsorcio = value;
                 }
             }
@@ -920,7 +920,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col3IngContMandato;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col3IngContMandato) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col3IngContMandato) == false)) {
                     this.m7Col3IngContMandato = value;
                 }
             }
@@ -932,7 +932,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col4IngExploracion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col4IngExploracion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col4IngExploracion) == false)) {
                     this.m7Col4IngExploracion = value;
                 }
             }
@@ -944,7 +944,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col5IngPorFiducia;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col5IngPorFiducia) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col5IngPorFiducia) == false)) {
                     this.m7Col5IngPorFiducia = value;
                 }
             }
@@ -956,7 +956,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col6IngRecPorTerceros;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col6IngRecPorTerceros) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col6IngRecPorTerceros) == false)) {
                     this.m7Col6IngRecPorTerceros = value;
                 }
             }
@@ -968,7 +968,7 @@ namespace Lansazo.DataAccess {
                 return this.m7Col7IngTercDevRebDctos;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m7Col7IngTercDevRebDctos) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m7Col7IngTercDevRebDctos) == false)) {
                     this.m7Col7IngTercDevRebDctos = value;
                 }
             }
@@ -980,7 +980,7 @@ namespace Lansazo.DataAccess {
                 return this.m8Col1Saldo;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m8Col1Saldo) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m8Col1Saldo) == false)) {
                     this.m8Col1Saldo = value;
                 }
             }
@@ -992,7 +992,7 @@ namespace Lansazo.DataAccess {
                 return this.m9Col1Saldo;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m9Col1Saldo) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m9Col1Saldo) == false)) {
                     this.m9Col1Saldo = value;
                 }
             }
@@ -1004,7 +1004,7 @@ namespace Lansazo.DataAccess {
                 return this.m10Col1ValorNominalAccion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m10Col1ValorNominalAccion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m10Col1ValorNominalAccion) == false)) {
                     this.m10Col1ValorNominalAccion = value;
                 }
             }
@@ -1020,7 +1020,7 @@ namespace Lansazo.DataAccess {
                 return this.m10Col2PorcParti;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m10Col2PorcParti) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m10Col2PorcParti) == false)) {
                     this.m10Col2PorcParti = value;
                 }
             }
@@ -1032,7 +1032,7 @@ namespace Lansazo.DataAccess {
                 return this.m10Col3PorcPartiDec;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m10Col3PorcPartiDec) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m10Col3PorcPartiDec) == false)) {
                     this.m10Col3PorcPartiDec = value;
                 }
             }
@@ -1044,7 +1044,7 @@ namespace Lansazo.DataAccess {
                 return this.m10Col4ValorPrimaAccion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m10Col4ValorPrimaAccion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m10Col4ValorPrimaAccion) == false)) {
                     this.m10Col4ValorPrimaAccion = value;
                 }
             }
@@ -1056,7 +1056,7 @@ namespace Lansazo.DataAccess {
                 return this.m11Col1Saldo;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m11Col1Saldo) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m11Col1Saldo) == false)) {
                     this.m11Col1Saldo = value;
                 }
             }
@@ -1068,7 +1068,7 @@ namespace Lansazo.DataAccess {
                 return this.m12Col1Valor;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m12Col1Valor) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m12Col1Valor) == false)) {
                     this.m12Col1Valor = value;
                 }
             }
@@ -1080,7 +1080,7 @@ namespace Lansazo.DataAccess {
                 return this.m15Col1Valor;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m15Col1Valor) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m15Col1Valor) == false)) {
                     this.m15Col1Valor = value;
                 }
             }
@@ -1092,7 +1092,7 @@ namespace Lansazo.DataAccess {
                 return this.m16Col1ValorBruto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m16Col1ValorBruto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m16Col1ValorBruto) == false)) {
                     this.m16Col1ValorBruto = value;
                 }
             }
@@ -1104,7 +1104,7 @@ namespace Lansazo.DataAccess {
                 return this.m18Col1ValorBase;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m18Col1ValorBase) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m18Col1ValorBase) == false)) {
                     this.m18Col1ValorBase = value;
                 }
             }
@@ -1116,7 +1116,7 @@ namespace Lansazo.DataAccess {
                 return this.m18Col2Retencion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m18Col2Retencion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m18Col2Retencion) == false)) {
                     this.m18Col2Retencion = value;
                 }
             }
@@ -1128,7 +1128,7 @@ namespace Lansazo.DataAccess {
                 return this.m19Col1ValorBase;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m19Col1ValorBase) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m19Col1ValorBase) == false)) {
                     this.m19Col1ValorBase = value;
                 }
             }
@@ -1140,7 +1140,7 @@ namespace Lansazo.DataAccess {
                 return this.m19Col2Retencion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m19Col2Retencion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m19Col2Retencion) == false)) {
                     this.m19Col2Retencion = value;
                 }
             }
@@ -1152,7 +1152,7 @@ namespace Lansazo.DataAccess {
                 return this.m32Col1PagoOAbonoCuenta;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m32Col1PagoOAbonoCuenta) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m32Col1PagoOAbonoCuenta) == false)) {
                     this.m32Col1PagoOAbonoCuenta = value;
                 }
             }
@@ -1164,7 +1164,7 @@ namespace Lansazo.DataAccess {
                 return this.m32Col2IVAMayorValorCosto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m32Col2IVAMayorValorCosto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m32Col2IVAMayorValorCosto) == false)) {
                     this.m32Col2IVAMayorValorCosto = value;
                 }
             }
@@ -1176,7 +1176,7 @@ namespace Lansazo.DataAccess {
                 return this.m32Col3ReteFtePracticadaRenta;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m32Col3ReteFtePracticadaRenta) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m32Col3ReteFtePracticadaRenta) == false)) {
                     this.m32Col3ReteFtePracticadaRenta = value;
                 }
             }
@@ -1188,7 +1188,7 @@ namespace Lansazo.DataAccess {
                 return this.m32Col4ReteFteAsumidaRenta;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m32Col4ReteFteAsumidaRenta) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m32Col4ReteFteAsumidaRenta) == false)) {
                     this.m32Col4ReteFteAsumidaRenta = value;
                 }
             }
@@ -1200,7 +1200,7 @@ namespace Lansazo.DataAccess {
                 return this.m32Col5ReteFtePracticadaRegComun;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m32Col5ReteFtePracticadaRegComun) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m32Col5ReteFtePracticadaRegComun) == false)) {
                     this.m32Col5ReteFtePracticadaRegComun = value;
                 }
             }
@@ -1212,7 +1212,7 @@ namespace Lansazo.DataAccess {
                 return this.m32Col6ReteFtePracticadaNoDomic;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m32Col6ReteFtePracticadaNoDomic) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m32Col6ReteFtePracticadaNoDomic) == false)) {
                     this.m32Col6ReteFtePracticadaNoDomic = value;
                 }
             }
@@ -1224,7 +1224,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col1ValorOperacion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col1ValorOperacion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col1ValorOperacion) == false)) {
                     this.m33Col1ValorOperacion = value;
                 }
             }
@@ -1236,7 +1236,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col2ValorIngresoTercero;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col2ValorIngresoTercero) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col2ValorIngresoTercero) == false)) {
                     this.m33Col2ValorIngresoTercero = value;
                 }
             }
@@ -1248,7 +1248,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col3ValorReteTercero;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col3ValorReteTercero) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col3ValorReteTercero) == false)) {
                     this.m33Col3ValorReteTercero = value;
                 }
             }
@@ -1264,7 +1264,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col4IdTipoIdentIng;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col4IdTipoIdentIng) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col4IdTipoIdentIng) == false)) {
                     this.m33Col4IdTipoIdentIng = value;
                 }
             }
@@ -1276,7 +1276,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col5IdentificacionIng;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col5IdentificacionIng) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col5IdentificacionIng) == false)) {
                     this.m33Col5IdentificacionIng = value;
                 }
             }
@@ -1288,7 +1288,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col6Apellido1Ing;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col6Apellido1Ing) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col6Apellido1Ing) == false)) {
                     this.m33Col6Apellido1Ing = value;
                 }
             }
@@ -1300,7 +1300,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col7Apellido2Ing;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col7Apellido2Ing) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col7Apellido2Ing) == false)) {
                     this.m33Col7Apellido2Ing = value;
                 }
             }
@@ -1312,7 +1312,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col8Nombre1Ing;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col8Nombre1Ing) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col8Nombre1Ing) == false)) {
                     this.m33Col8Nombre1Ing = value;
                 }
             }
@@ -1324,7 +1324,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col9Nombre2Ing;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col9Nombre2Ing) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col9Nombre2Ing) == false)) {
                     this.m33Col9Nombre2Ing = value;
                 }
             }
@@ -1336,7 +1336,7 @@ namespace Lansazo.DataAccess {
                 return this.m33Col10RazonSocialIng;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m33Col10RazonSocialIng) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m33Col10RazonSocialIng) == false)) {
                     this.m33Col10RazonSocialIng = value;
                 }
             }
@@ -1348,7 +1348,7 @@ namespace Lansazo.DataAccess {
                 return this.m34Col1ValorIngresoNoConst;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m34Col1ValorIngresoNoConst) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m34Col1ValorIngresoNoConst) == false)) {
                     this.m34Col1ValorIngresoNoConst = value;
                 }
             }
@@ -1360,7 +1360,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col1PagosSalarios;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col1PagosSalarios) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col1PagosSalarios) == false)) {
                     this.m35Col1PagosSalarios = value;
                 }
             }
@@ -1372,7 +1372,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col2PagosEmolEclesiast;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col2PagosEmolEclesiast) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col2PagosEmolEclesiast) == false)) {
                     this.m35Col2PagosEmolEclesiast = value;
                 }
             }
@@ -1384,7 +1384,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col3PagosBonosEtc;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col3PagosBonosEtc) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col3PagosBonosEtc) == false)) {
                     this.m35Col3PagosBonosEtc = value;
                 }
             }
@@ -1396,7 +1396,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col4ExcesoAlimentacion41U;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col4ExcesoAlimentacion41U) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col4ExcesoAlimentacion41U) == false)) {
                     this.m35Col4ExcesoAlimentacion41U = value;
                 }
             }
@@ -1408,7 +1408,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col5PagosHonorarios;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col5PagosHonorarios) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col5PagosHonorarios) == false)) {
                     this.m35Col5PagosHonorarios = value;
                 }
             }
@@ -1420,7 +1420,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col6PagosServicios;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col6PagosServicios) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col6PagosServicios) == false)) {
                     this.m35Col6PagosServicios = value;
                 }
             }
@@ -1432,7 +1432,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col7PagosComisiones;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col7PagosComisiones) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col7PagosComisiones) == false)) {
                     this.m35Col7PagosComisiones = value;
                 }
             }
@@ -1444,7 +1444,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col8PagosPrestSociales;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col8PagosPrestSociales) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col8PagosPrestSociales) == false)) {
                     this.m35Col8PagosPrestSociales = value;
                 }
             }
@@ -1456,7 +1456,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col9PagosViaticos;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col9PagosViaticos) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col9PagosViaticos) == false)) {
                     this.m35Col9PagosViaticos = value;
                 }
             }
@@ -1468,7 +1468,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col10PagosGastosRepre;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col10PagosGastosRepre) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col10PagosGastosRepre) == false)) {
                     this.m35Col10PagosGastosRepre = value;
                 }
             }
@@ -1480,7 +1480,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col11PagosCompensAsoc;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col11PagosCompensAsoc) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col11PagosCompensAsoc) == false)) {
                     this.m35Col11PagosCompensAsoc = value;
                 }
             }
@@ -1492,7 +1492,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col12ApoyosEducativos;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col12ApoyosEducativos) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col12ApoyosEducativos) == false)) {
                     this.m35Col12ApoyosEducativos = value;
                 }
             }
@@ -1504,7 +1504,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col13OtrosPagos;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col13OtrosPagos) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col13OtrosPagos) == false)) {
                     this.m35Col13OtrosPagos = value;
                 }
             }
@@ -1516,7 +1516,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col14CesantiasPagadas;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col14CesantiasPagadas) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col14CesantiasPagadas) == false)) {
                     this.m35Col14CesantiasPagadas = value;
                 }
             }
@@ -1528,7 +1528,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col15CesantiasConsFondo;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col15CesantiasConsFondo) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col15CesantiasConsFondo) == false)) {
                     this.m35Col15CesantiasConsFondo = value;
                 }
             }
@@ -1540,7 +1540,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col16CesantiasRegTrad;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col16CesantiasRegTrad) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col16CesantiasRegTrad) == false)) {
                     this.m35Col16CesantiasRegTrad = value;
                 }
             }
@@ -1552,7 +1552,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col17PensionesJubilacion;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col17PensionesJubilacion) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col17PensionesJubilacion) == false)) {
                     this.m35Col17PensionesJubilacion = value;
                 }
             }
@@ -1568,7 +1568,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col18TotalIngBrutosRT;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col18TotalIngBrutosRT) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col18TotalIngBrutosRT) == false)) {
                     this.m35Col18TotalIngBrutosRT = value;
                 }
             }
@@ -1580,7 +1580,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col19AporteSaludTrab;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col19AporteSaludTrab) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col19AporteSaludTrab) == false)) {
                     this.m35Col19AporteSaludTrab = value;
                 }
             }
@@ -1592,7 +1592,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col20AportePensTrab;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col20AportePensTrab) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col20AportePensTrab) == false)) {
                     this.m35Col20AportePensTrab = value;
                 }
             }
@@ -1604,7 +1604,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col21AporteVolRAIS;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col21AporteVolRAIS) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col21AporteVolRAIS) == false)) {
                     this.m35Col21AporteVolRAIS = value;
                 }
             }
@@ -1616,7 +1616,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col22AportePensVol;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col22AportePensVol) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col22AportePensVol) == false)) {
                     this.m35Col22AportePensVol = value;
                 }
             }
@@ -1628,7 +1628,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col23AporteCuentaAFC;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col23AporteCuentaAFC) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col23AporteCuentaAFC) == false)) {
                     this.m35Col23AporteCuentaAFC = value;
                 }
             }
@@ -1640,7 +1640,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col24AporteCuentaAVC;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col24AporteCuentaAVC) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col24AporteCuentaAVC) == false)) {
                     this.m35Col24AporteCuentaAVC = value;
                 }
             }
@@ -1652,7 +1652,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col25ReteFteRentaTrabajo;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col25ReteFteRentaTrabajo) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col25ReteFteRentaTrabajo) == false)) {
                     this.m35Col25ReteFteRentaTrabajo = value;
                 }
             }
@@ -1664,7 +1664,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col26IvaMayorCosto;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col26IvaMayorCosto) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col26IvaMayorCosto) == false)) {
                     this.m35Col26IvaMayorCosto = value;
                 }
             }
@@ -1676,7 +1676,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col27ReteIVA;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col27ReteIVA) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col27ReteIVA) == false)) {
                     this.m35Col27ReteIVA = value;
                 }
             }
@@ -1688,7 +1688,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col28AlimentHasta41UVT;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col28AlimentHasta41UVT) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col28AlimentHasta41UVT) == false)) {
                     this.m35Col28AlimentHasta41UVT = value;
                 }
             }
@@ -1700,7 +1700,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col29IngresoProm6Meses;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col29IngresoProm6Meses) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col29IngresoProm6Meses) == false)) {
                     this.m35Col29IngresoProm6Meses = value;
                 }
             }
@@ -1716,7 +1716,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col30IdTipoIdentDep;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col30IdTipoIdentDep) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col30IdTipoIdentDep) == false)) {
                     this.m35Col30IdTipoIdentDep = value;
                 }
             }
@@ -1728,7 +1728,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col31IdentificacionDep;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col31IdentificacionDep) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col31IdentificacionDep) == false)) {
                     this.m35Col31IdentificacionDep = value;
                 }
             }
@@ -1740,7 +1740,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col32IdentificacionFid;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col32IdentificacionFid) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col32IdentificacionFid) == false)) {
                     this.m35Col32IdentificacionFid = value;
                 }
             }
@@ -1752,7 +1752,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col33IdTipoIdentPartic;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col33IdTipoIdentPartic) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col33IdTipoIdentPartic) == false)) {
                     this.m35Col33IdTipoIdentPartic = value;
                 }
             }
@@ -1764,7 +1764,7 @@ namespace Lansazo.DataAccess {
                 return this.m35Col34IdentificacionPartic;
             }
             set {
-                if ((ValueComparer.aroj(value, this.m35Col34IdentificacionPartic) == false)) {
+                if ((ValueComparer.AreEqual(value, this.m35Col34IdentificacionPartic) == false)) {
                     this.m35Col34IdentificacionPartic = value;
                 }
             }

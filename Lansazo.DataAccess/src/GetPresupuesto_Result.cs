@@ -166,7 +166,7 @@ namespace Lansazo.DataAccess
                 // The deserializer assigns through this setter, so this comparison also runs for
                 // every incoming value. Any side effect added after the early return would fire
                 // during deserialization too.
-                if (ValueComparer.aroj(value, codCuentaField))
+                if (ValueComparer.AreEqual(value, codCuentaField))
                 {
                     // When the comparer reports a match, the field keeps its current reference and
                     // nothing else happens.
@@ -185,7 +185,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, cuenta_TerceroField))
+                if (ValueComparer.AreEqual(value, cuenta_TerceroField))
                 {
                     return;
                 }
@@ -202,7 +202,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, cuenta_NitField))
+                if (ValueComparer.AreEqual(value, cuenta_NitField))
                 {
                     return;
                 }
@@ -224,7 +224,7 @@ namespace Lansazo.DataAccess
             // receives boxed nullables, and a null value boxes to a null reference.
             set
             {
-                if (ValueComparer.aroj(value, idTipoIdentField))
+                if (ValueComparer.AreEqual(value, idTipoIdentField))
                 {
                     return;
                 }
@@ -241,7 +241,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomTipoIdentField))
+                if (ValueComparer.AreEqual(value, nomTipoIdentField))
                 {
                     return;
                 }
@@ -258,7 +258,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, identificacionField))
+                if (ValueComparer.AreEqual(value, identificacionField))
                 {
                     return;
                 }
@@ -275,7 +275,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, dVClienteField))
+                if (ValueComparer.AreEqual(value, dVClienteField))
                 {
                     return;
                 }
@@ -292,7 +292,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, direccionField))
+                if (ValueComparer.AreEqual(value, direccionField))
                 {
                     return;
                 }
@@ -309,7 +309,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, direccionFormato1Field))
+                if (ValueComparer.AreEqual(value, direccionFormato1Field))
                 {
                     return;
                 }
@@ -326,7 +326,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, direccionFormato2Field))
+                if (ValueComparer.AreEqual(value, direccionFormato2Field))
                 {
                     return;
                 }
@@ -343,7 +343,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, idCiudadField))
+                if (ValueComparer.AreEqual(value, idCiudadField))
                 {
                     return;
                 }
@@ -360,7 +360,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCiudadField))
+                if (ValueComparer.AreEqual(value, nomCiudadField))
                 {
                     return;
                 }
@@ -383,7 +383,7 @@ namespace Lansazo.DataAccess
             // incoming flag equals the current one.
             set
             {
-                if (ValueComparer.aroj(value, detallarClienteField))
+                if (ValueComparer.AreEqual(value, detallarClienteField))
                 {
                     return;
                 }
@@ -406,7 +406,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, saldoFinField))
+                if (ValueComparer.AreEqual(value, saldoFinField))
                 {
                     return;
                 }
@@ -423,7 +423,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, saldoFinGAAPField))
+                if (ValueComparer.AreEqual(value, saldoFinGAAPField))
                 {
                     return;
                 }
@@ -440,7 +440,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, saldoFinIFRSField))
+                if (ValueComparer.AreEqual(value, saldoFinIFRSField))
                 {
                     return;
                 }
@@ -461,7 +461,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, saldoFinPresupuestoField))
+                if (ValueComparer.AreEqual(value, saldoFinPresupuestoField))
                 {
                     return;
                 }
@@ -478,7 +478,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, saldoFinGAAPPresupuestoField))
+                if (ValueComparer.AreEqual(value, saldoFinGAAPPresupuestoField))
                 {
                     return;
                 }
@@ -495,7 +495,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, saldoFinIFRSPresupuestoField))
+                if (ValueComparer.AreEqual(value, saldoFinIFRSPresupuestoField))
                 {
                     return;
                 }
@@ -516,7 +516,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, diferenciaField))
+                if (ValueComparer.AreEqual(value, diferenciaField))
                 {
                     return;
                 }
@@ -533,7 +533,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, diferenciaGAAPField))
+                if (ValueComparer.AreEqual(value, diferenciaGAAPField))
                 {
                     return;
                 }
@@ -550,7 +550,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, diferenciaIFRSField))
+                if (ValueComparer.AreEqual(value, diferenciaIFRSField))
                 {
                     return;
                 }
@@ -571,7 +571,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, porcEjecucionField))
+                if (ValueComparer.AreEqual(value, porcEjecucionField))
                 {
                     return;
                 }
@@ -588,7 +588,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, porcEjecucionGAAPField))
+                if (ValueComparer.AreEqual(value, porcEjecucionGAAPField))
                 {
                     return;
                 }
@@ -605,7 +605,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, porcEjecucionIFRSField))
+                if (ValueComparer.AreEqual(value, porcEjecucionIFRSField))
                 {
                     return;
                 }
@@ -626,7 +626,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv1Field))
+                if (ValueComparer.AreEqual(value, codNiv1Field))
                 {
                     return;
                 }
@@ -643,7 +643,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv2Field))
+                if (ValueComparer.AreEqual(value, codNiv2Field))
                 {
                     return;
                 }
@@ -660,7 +660,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv3Field))
+                if (ValueComparer.AreEqual(value, codNiv3Field))
                 {
                     return;
                 }
@@ -677,7 +677,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv4Field))
+                if (ValueComparer.AreEqual(value, codNiv4Field))
                 {
                     return;
                 }
@@ -694,7 +694,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv5Field))
+                if (ValueComparer.AreEqual(value, codNiv5Field))
                 {
                     return;
                 }
@@ -711,7 +711,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv6Field))
+                if (ValueComparer.AreEqual(value, codNiv6Field))
                 {
                     return;
                 }
@@ -728,7 +728,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, codNiv7Field))
+                if (ValueComparer.AreEqual(value, codNiv7Field))
                 {
                     return;
                 }
@@ -749,7 +749,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta1Field))
+                if (ValueComparer.AreEqual(value, nomCta1Field))
                 {
                     return;
                 }
@@ -766,7 +766,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta2Field))
+                if (ValueComparer.AreEqual(value, nomCta2Field))
                 {
                     return;
                 }
@@ -783,7 +783,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta3Field))
+                if (ValueComparer.AreEqual(value, nomCta3Field))
                 {
                     return;
                 }
@@ -800,7 +800,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta4Field))
+                if (ValueComparer.AreEqual(value, nomCta4Field))
                 {
                     return;
                 }
@@ -817,7 +817,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta5Field))
+                if (ValueComparer.AreEqual(value, nomCta5Field))
                 {
                     return;
                 }
@@ -834,7 +834,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta6Field))
+                if (ValueComparer.AreEqual(value, nomCta6Field))
                 {
                     return;
                 }
@@ -851,7 +851,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCta7Field))
+                if (ValueComparer.AreEqual(value, nomCta7Field))
                 {
                     return;
                 }
@@ -868,7 +868,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta1Field))
+                if (ValueComparer.AreEqual(value, nomCuenta1Field))
                 {
                     return;
                 }
@@ -885,7 +885,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta2Field))
+                if (ValueComparer.AreEqual(value, nomCuenta2Field))
                 {
                     return;
                 }
@@ -902,7 +902,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta3Field))
+                if (ValueComparer.AreEqual(value, nomCuenta3Field))
                 {
                     return;
                 }
@@ -919,7 +919,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta4Field))
+                if (ValueComparer.AreEqual(value, nomCuenta4Field))
                 {
                     return;
                 }
@@ -936,7 +936,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta5Field))
+                if (ValueComparer.AreEqual(value, nomCuenta5Field))
                 {
                     return;
                 }
@@ -953,7 +953,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta6Field))
+                if (ValueComparer.AreEqual(value, nomCuenta6Field))
                 {
                     return;
                 }
@@ -970,7 +970,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuenta7Field))
+                if (ValueComparer.AreEqual(value, nomCuenta7Field))
                 {
                     return;
                 }
@@ -991,7 +991,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp1Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp1Field))
                 {
                     return;
                 }
@@ -1008,7 +1008,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp2Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp2Field))
                 {
                     return;
                 }
@@ -1025,7 +1025,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp3Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp3Field))
                 {
                     return;
                 }
@@ -1042,7 +1042,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp4Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp4Field))
                 {
                     return;
                 }
@@ -1059,7 +1059,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp5Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp5Field))
                 {
                     return;
                 }
@@ -1076,7 +1076,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp6Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp6Field))
                 {
                     return;
                 }
@@ -1097,7 +1097,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomCuentaEsp7Field))
+                if (ValueComparer.AreEqual(value, nomCuentaEsp7Field))
                 {
                     return;
                 }

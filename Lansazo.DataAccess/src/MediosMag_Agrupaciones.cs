@@ -32,7 +32,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, idAgrup))
+                if (ValueComparer.AreEqual(value, idAgrup))
                 {
                     return;
                 }
@@ -49,7 +49,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, nomAgrup))
+                if (ValueComparer.AreEqual(value, nomAgrup))
                 {
                     return;
                 }
@@ -66,7 +66,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, valorBase))
+                if (ValueComparer.AreEqual(value, valorBase))
                 {
                     return;
                 }
@@ -83,7 +83,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, esSistema))
+                if (ValueComparer.AreEqual(value, esSistema))
                 {
                     return;
                 }
@@ -108,7 +108,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, conceptosAgrupacion))
+                if (ValueComparer.AreEqual(value, conceptosAgrupacion))
                 {
                     return;
                 }
@@ -142,7 +142,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                if (ValueComparer.aroj(value, conceptosAgrupacion1))
+                if (ValueComparer.AreEqual(value, conceptosAgrupacion1))
                 {
                     return;
                 }

@@ -38,45 +38,45 @@ namespace Lansazo.DataAccess
 		/// they differ, so setting an equal value never changes the entity state.
 		/// </summary>
 		[DataMember]
-		public   string IdLicencia{get{return _idLicencia;}set{bool same=ValueComparer.aroj(value,_idLicencia);if(!same){_idLicencia=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44556));}}}
+		public   string IdLicencia{get{return _idLicencia;}set{bool same=ValueComparer.AreEqual(value,_idLicencia);if(!same){_idLicencia=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44556));}}}
 		[DataMember]
-		public   string NomEmpresa{get{return _nomEmpresa;}set{bool same=ValueComparer.aroj(value,_nomEmpresa);if(!same){_nomEmpresa=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10908));}}}
+		public   string NomEmpresa{get{return _nomEmpresa;}set{bool same=ValueComparer.AreEqual(value,_nomEmpresa);if(!same){_nomEmpresa=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10908));}}}
 		[DataMember]
-		public   string NomSede{get{return _nomSede;}set{bool same=ValueComparer.aroj(value,_nomSede);if(!same){_nomSede=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44551));}}}
+		public   string NomSede{get{return _nomSede;}set{bool same=ValueComparer.AreEqual(value,_nomSede);if(!same){_nomSede=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44551));}}}
 		[DataMember]
-		public   int IdTipo{get{return _idTipo;}set{bool same=ValueComparer.aroj(value,_idTipo);if(!same){_idTipo=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10206));}}}
+		public   int IdTipo{get{return _idTipo;}set{bool same=ValueComparer.AreEqual(value,_idTipo);if(!same){_idTipo=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10206));}}}
 		[DataMember]
-		public   int NumLic{get{return _numLic;}set{bool same=ValueComparer.aroj(value,_numLic);if(!same){_numLic=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44607));}}}
+		public   int NumLic{get{return _numLic;}set{bool same=ValueComparer.AreEqual(value,_numLic);if(!same){_numLic=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44607));}}}
 		[DataMember]
-		public   short EsActivo{get{return _esActivo;}set{bool same=ValueComparer.aroj(value,_esActivo);if(!same){_esActivo=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(11946));}}}
+		public   short EsActivo{get{return _esActivo;}set{bool same=ValueComparer.AreEqual(value,_esActivo);if(!same){_esActivo=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(11946));}}}
 		[DataMember]
-		public   DateTime? FechaCompra{get{return _fechaCompra;}set{bool same=ValueComparer.aroj(value,_fechaCompra);if(!same){_fechaCompra=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44598));}}}
+		public   DateTime? FechaCompra{get{return _fechaCompra;}set{bool same=ValueComparer.AreEqual(value,_fechaCompra);if(!same){_fechaCompra=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44598));}}}
 		[DataMember]
-		public   DateTime? FechaSoporteIni{get{return _fechaSoporteIni;}set{bool same=ValueComparer.aroj(value,_fechaSoporteIni);if(!same){_fechaSoporteIni=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44578));}}}
+		public   DateTime? FechaSoporteIni{get{return _fechaSoporteIni;}set{bool same=ValueComparer.AreEqual(value,_fechaSoporteIni);if(!same){_fechaSoporteIni=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44578));}}}
 		[DataMember]
-		public   DateTime? FechaSoporteFin{get{return _fechaSoporteFin;}set{bool same=ValueComparer.aroj(value,_fechaSoporteFin);if(!same){_fechaSoporteFin=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44626));}}}
+		public   DateTime? FechaSoporteFin{get{return _fechaSoporteFin;}set{bool same=ValueComparer.AreEqual(value,_fechaSoporteFin);if(!same){_fechaSoporteFin=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44626));}}}
 		[DataMember]
-		public   DateTime? FechaIngreso{get{return _fechaIngreso;}set{bool same=ValueComparer.aroj(value,_fechaIngreso);if(!same){_fechaIngreso=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10771));}}}
+		public   DateTime? FechaIngreso{get{return _fechaIngreso;}set{bool same=ValueComparer.AreEqual(value,_fechaIngreso);if(!same){_fechaIngreso=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10771));}}}
 		[DataMember]
-		public   bool? EsLicenciado{get{return _esLicenciado;}set{bool same=ValueComparer.aroj(value,_esLicenciado);if(!same){_esLicenciado=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44610));}}}
+		public   bool? EsLicenciado{get{return _esLicenciado;}set{bool same=ValueComparer.AreEqual(value,_esLicenciado);if(!same){_esLicenciado=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44610));}}}
 		[DataMember]
-		public   string AuthProcessorId{get{return _authProcessorId;}set{bool same=ValueComparer.aroj(value,_authProcessorId);if(!same){_authProcessorId=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44671));}}}
+		public   string AuthProcessorId{get{return _authProcessorId;}set{bool same=ValueComparer.AreEqual(value,_authProcessorId);if(!same){_authProcessorId=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44671));}}}
 		[DataMember]
-		public   string AuthSerialHD{get{return _authSerialHD;}set{bool same=ValueComparer.aroj(value,_authSerialHD);if(!same){_authSerialHD=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44655));}}}
+		public   string AuthSerialHD{get{return _authSerialHD;}set{bool same=ValueComparer.AreEqual(value,_authSerialHD);if(!same){_authSerialHD=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44655));}}}
 		[DataMember]
-		public   string AuthMachineName{get{return _authMachineName;}set{bool same=ValueComparer.aroj(value,_authMachineName);if(!same){_authMachineName=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44700));}}}
+		public   string AuthMachineName{get{return _authMachineName;}set{bool same=ValueComparer.AreEqual(value,_authMachineName);if(!same){_authMachineName=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44700));}}}
 		[DataMember]
-		public   bool? EsAprobado{get{return _esAprobado;}set{bool same=ValueComparer.aroj(value,_esAprobado);if(!same){_esAprobado=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44684));}}}
+		public   bool? EsAprobado{get{return _esAprobado;}set{bool same=ValueComparer.AreEqual(value,_esAprobado);if(!same){_esAprobado=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44684));}}}
 		[DataMember]
-		public   DateTime? FechaActivacion{get{return _fechaActivacion;}set{bool same=ValueComparer.aroj(value,_fechaActivacion);if(!same){_fechaActivacion=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44679));}}}
+		public   DateTime? FechaActivacion{get{return _fechaActivacion;}set{bool same=ValueComparer.AreEqual(value,_fechaActivacion);if(!same){_fechaActivacion=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44679));}}}
 		[DataMember]
-		public   string Mensaje{get{return _mensaje;}set{bool same=ValueComparer.aroj(value,_mensaje);if(!same){_mensaje=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44727));}}}
+		public   string Mensaje{get{return _mensaje;}set{bool same=ValueComparer.AreEqual(value,_mensaje);if(!same){_mensaje=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(44727));}}}
 		[DataMember]
-		public   bool EsAnulado{get{return _esAnulado;}set{bool same=ValueComparer.aroj(value,_esAnulado);if(!same){_esAnulado=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10120));}}}
+		public   bool EsAnulado{get{return _esAnulado;}set{bool same=ValueComparer.AreEqual(value,_esAnulado);if(!same){_esAnulado=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(10120));}}}
 		[DataMember]
-		public   int? IdCliente{get{return _idCliente;}set{bool same=ValueComparer.aroj(value,_idCliente);if(!same){_idCliente=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(11907));}}}
+		public   int? IdCliente{get{return _idCliente;}set{bool same=ValueComparer.AreEqual(value,_idCliente);if(!same){_idCliente=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(11907));}}}
 		[DataMember]
-		public   string Nota{get{return _nota;}set{bool same=ValueComparer.aroj(value,_nota);if(!same){_nota=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(11918));}}}
+		public   string Nota{get{return _nota;}set{bool same=ValueComparer.AreEqual(value,_nota);if(!same){_nota=value;SingletonHolder0122.bjnx(this,StringLookup.ardj(11918));}}}
 		protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName]String propertyName = null)
 		{
 			// Reads the tracker's entity state before raising the event, so a change marks the

@@ -28,7 +28,7 @@ namespace Lansazo.DataAccess {
                 // Setters only mark the entity changed and notify when the comparer reports a
                 // different value, so assigning the current value again leaves the tracked state
                 // alone.
-                if ((ValueComparer.aroj(value, this.idMesa) == false)) {
+                if ((ValueComparer.AreEqual(value, this.idMesa) == false)) {
                     this.idMesa = value;
                     this.OnPropertyChanged(StringLookup.ardj(9892));
                 }
@@ -41,7 +41,7 @@ namespace Lansazo.DataAccess {
                 return this.nomMesa;
             }
             set {
-                if ((ValueComparer.aroj(value, this.nomMesa) == false)) {
+                if ((ValueComparer.AreEqual(value, this.nomMesa) == false)) {
                     this.nomMesa = value;
                     this.OnPropertyChanged(StringLookup.ardj(26000));
                 }
@@ -54,7 +54,7 @@ namespace Lansazo.DataAccess {
                 return this.idEstadoMesa;
             }
             set {
-                if ((ValueComparer.aroj(value, this.idEstadoMesa) == false)) {
+                if ((ValueComparer.AreEqual(value, this.idEstadoMesa) == false)) {
                     this.idEstadoMesa = value;
                     this.OnPropertyChanged(StringLookup.ardj(9561));
                 }
@@ -67,7 +67,7 @@ namespace Lansazo.DataAccess {
                 return this.documento;
             }
             set {
-                if ((ValueComparer.aroj(value, this.documento) == false)) {
+                if ((ValueComparer.AreEqual(value, this.documento) == false)) {
                     this.documento = value;
                     this.OnPropertyChanged(StringLookup.ardj(45777));
                 }
@@ -80,7 +80,7 @@ namespace Lansazo.DataAccess {
                 return this.idEncab;
             }
             set {
-                if ((ValueComparer.aroj(value, this.idEncab) == false)) {
+                if ((ValueComparer.AreEqual(value, this.idEncab) == false)) {
                     this.idEncab = value;
                     this.OnPropertyChanged(StringLookup.ardj(10013));
                 }
@@ -93,7 +93,7 @@ namespace Lansazo.DataAccess {
                 return this.esDisp;
             }
             set {
-                if ((ValueComparer.aroj(value, this.esDisp) == false)) {
+                if ((ValueComparer.AreEqual(value, this.esDisp) == false)) {
                     this.esDisp = value;
                     this.OnPropertyChanged(StringLookup.ardj(45530));
                 }

@@ -74,7 +74,7 @@ namespace Lansazo.DataAccess
 			{
 				// Notification fires only when the value actually differs, so assigning the same
 				// value leaves the tracked state and listeners untouched.
-				if (!ValueComparer.aroj(value, idPermiso))
+				if (!ValueComparer.AreEqual(value, idPermiso))
 				{
 					idPermiso = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(23537));
@@ -91,7 +91,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idUsuario))
+				if (!ValueComparer.AreEqual(value, idUsuario))
 				{
 					idUsuario = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(10540));
@@ -108,7 +108,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nomUsuario))
+				if (!ValueComparer.AreEqual(value, nomUsuario))
 				{
 					nomUsuario = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(29355));
@@ -125,7 +125,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, esRol))
+				if (!ValueComparer.AreEqual(value, esRol))
 				{
 					esRol = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(43940));
@@ -142,7 +142,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idInterface))
+				if (!ValueComparer.AreEqual(value, idInterface))
 				{
 					idInterface = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(10489));
@@ -159,7 +159,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, nomInterface))
+				if (!ValueComparer.AreEqual(value, nomInterface))
 				{
 					nomInterface = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(23388));
@@ -176,7 +176,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, consultar))
+				if (!ValueComparer.AreEqual(value, consultar))
 				{
 					consultar = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(35882));
@@ -193,7 +193,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, insertar))
+				if (!ValueComparer.AreEqual(value, insertar))
 				{
 					insertar = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(35876));
@@ -210,7 +210,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, actualizar))
+				if (!ValueComparer.AreEqual(value, actualizar))
 				{
 					actualizar = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(35933));
@@ -227,7 +227,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, eliminar))
+				if (!ValueComparer.AreEqual(value, eliminar))
 				{
 					eliminar = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(35912));
@@ -244,7 +244,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, idInterfaceParent))
+				if (!ValueComparer.AreEqual(value, idInterfaceParent))
 				{
 					idInterfaceParent = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(23362));
@@ -261,7 +261,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, esEspecial))
+				if (!ValueComparer.AreEqual(value, esEspecial))
 				{
 					esEspecial = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(11429));
@@ -278,7 +278,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, usuarioEsRol))
+				if (!ValueComparer.AreEqual(value, usuarioEsRol))
 				{
 					usuarioEsRol = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(35905));
@@ -295,7 +295,7 @@ namespace Lansazo.DataAccess
 			}
 			set
 			{
-				if (!ValueComparer.aroj(value, esPorUsuario))
+				if (!ValueComparer.AreEqual(value, esPorUsuario))
 				{
 					esPorUsuario = value;
 					SingletonHolder0453.blnz(this, StringLookup.ardj(23157));

@@ -17,13 +17,5 @@ namespace Lansazo.DataAccess
         {
             return object.Equals(first, second);
         }
-
-        /// <summary>
-        /// The same comparison, under the name the generated result classes call.
-        /// </summary>
-        public static bool aroj(object first, object second)
-        {
-            return AreEqual(first, second);
-        }
     }
 }
