@@ -68,8 +68,8 @@ namespace Lansazo.WinService
 
 
         System.Timers.Timer _timer;
-        TimeSpan elapsedTime2;
-        TimeSpan elapsedTime1;
+        TimeSpan elapsedTimeCostoProm;
+        TimeSpan elapsedTimeAudit;
         TimeSpan elapsedTime;
         Server server;
         Ftp ftp;
@@ -439,8 +439,8 @@ namespace Lansazo.WinService
             {
 
                 int CompareDates = 0;
-                this.elapsedTime1 += new TimeSpan(0, 0, Convert.ToInt32(_timer.Interval / 1000));
-                CompareDates = TimeSpan.Compare(elapsedTime1, IntervaloAudit);
+                this.elapsedTimeAudit += new TimeSpan(0, 0, Convert.ToInt32(_timer.Interval / 1000));
+                CompareDates = TimeSpan.Compare(elapsedTimeAudit, IntervaloAudit);
                 // Returning here skips the reset below, so the counter resets only when the
                 // interval is reached or an exception occurs.
                 if (CompareDates < 0)
@@ -456,7 +456,7 @@ namespace Lansazo.WinService
                 LogExceptionInLansazoLog("esIntervalo_timeAudit ERROR", ex);
             }
 
-            elapsedTime1 = new TimeSpan(0, 0, 0);
+            elapsedTimeAudit = new TimeSpan(0, 0, 0);
         }
         private void Audit_Enc(Database database)
         {
@@ -497,8 +497,8 @@ namespace Lansazo.WinService
             try
             {
                 int CompareDates = 0;
-                this.elapsedTime2 += new TimeSpan(0, 0, Convert.ToInt32(_timer.Interval / 1000));
-                CompareDates = TimeSpan.Compare(elapsedTime2, IntervaloCostoProm);
+                this.elapsedTimeCostoProm += new TimeSpan(0, 0, Convert.ToInt32(_timer.Interval / 1000));
+                CompareDates = TimeSpan.Compare(elapsedTimeCostoProm, IntervaloCostoProm);
                 // Same pattern as the audit counter: the reset at the end is reached only when the
                 // interval is reached or on an exception.
                 if (CompareDates < 0)
@@ -513,7 +513,7 @@ namespace Lansazo.WinService
             {
                 LogExceptionInLansazoLog("EsIntervalo_CostoPromedio ERROR", ex);
             }
-            elapsedTime2 = new TimeSpan(0, 0, 0);
+            elapsedTimeCostoProm = new TimeSpan(0, 0, 0);
         }
         private void CalcularCostoPromedio_AllBds(List<string> DbsNames)
         {
@@ -654,8 +654,8 @@ namespace Lansazo.WinService
                 }
 
                 this.elapsedTime = new TimeSpan(0, 0, 0);
-                this.elapsedTime1 = new TimeSpan(0, 0, 0);
-                this.elapsedTime2 = new TimeSpan(0, 0, 0);
+                this.elapsedTimeAudit = new TimeSpan(0, 0, 0);
+                this.elapsedTimeCostoProm = new TimeSpan(0, 0, 0);
                 td.Start();
             }
             catch (Exception ex)

@@ -48,11 +48,11 @@ namespace Lansazo.Tests
 
             Call(service, "esIntervalo_timeAudit");
             Call(service, "esIntervalo_timeAudit");
-            Assert.Equal(TimeSpan.FromMinutes(2), Field<TimeSpan>(service, "elapsedTime1"));
+            Assert.Equal(TimeSpan.FromMinutes(2), Field<TimeSpan>(service, "elapsedTimeAudit"));
 
             // The third tick reaches the interval: the audit runs (and fails here without IIS), then the counter restarts.
             Call(service, "esIntervalo_timeAudit");
-            Assert.Equal(TimeSpan.Zero, Field<TimeSpan>(service, "elapsedTime1"));
+            Assert.Equal(TimeSpan.Zero, Field<TimeSpan>(service, "elapsedTimeAudit"));
         }
 
         [Fact]
