@@ -18,13 +18,13 @@ public partial class Clientes_Historia_Clinica: IObjectWithEstate, INotifyProper
 [DataMember]
 public Inventarios_Unidades Inventarios_Unidades21
 {
-get { return this.defaultUnit; }
+get { return this.inventarios_Unidades21; }
 set
 {
-    if (!object.ReferenceEquals(this.defaultUnit, value))
+    if (!object.ReferenceEquals(this.inventarios_Unidades21, value))
     {
-        var previousValue = this.defaultUnit;
-        this.defaultUnit = value;
+        var previousValue = this.inventarios_Unidades21;
+        this.inventarios_Unidades21 = value;
         FixupInventarios_Unidades21(previousValue);
         OnNavigationPropertyChanged("Inventarios_Unidades21");
     }
@@ -33,13 +33,13 @@ set
 [DataMember]
 public Inventarios_Unidades Inventarios_Unidades22
 {
-get { return this.secondaryUnit; }
+get { return this.inventarios_Unidades22; }
 set
 {
-    if (!object.ReferenceEquals(this.secondaryUnit, value))
+    if (!object.ReferenceEquals(this.inventarios_Unidades22, value))
     {
-        var previousValue = this.secondaryUnit;
-        this.secondaryUnit = value;
+        var previousValue = this.inventarios_Unidades22;
+        this.inventarios_Unidades22 = value;
         FixupInventarios_Unidades22(previousValue);
         OnNavigationPropertyChanged("Inventarios_Unidades22");
     }
@@ -48,13 +48,13 @@ set
 [DataMember]
 public Inventarios_Unidades Inventarios_Unidades23
 {
-get { return this.tertiaryUnit; }
+get { return this.inventarios_Unidades23; }
 set
 {
-    if (!object.ReferenceEquals(this.tertiaryUnit, value))
+    if (!object.ReferenceEquals(this.inventarios_Unidades23, value))
     {
-        var previousValue = this.tertiaryUnit;
-        this.tertiaryUnit = value;
+        var previousValue = this.inventarios_Unidades23;
+        this.inventarios_Unidades23 = value;
         FixupInventarios_Unidades23(previousValue);
         OnNavigationPropertyChanged("Inventarios_Unidades23");
     }

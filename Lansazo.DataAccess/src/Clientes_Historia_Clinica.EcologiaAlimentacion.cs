@@ -17,13 +17,13 @@ namespace Lansazo.DataAccess
             {
                 // The free-text fields are stored as they come; null and an empty string are kept
                 // as given and not normalized here.
-                return detalleSeccion12;
+                return ecoOtroDormitorio;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, detalleSeccion12) == false)
+                if (ValueComparer.AreEqual(value, ecoOtroDormitorio) == false)
                 {
-                    detalleSeccion12 = value;
+                    ecoOtroDormitorio = value;
                     // The property name is fetched through StringLookup instead of a literal, so
                     // the number passed in has to match this property's name or listeners will
                     // refresh the wrong field.
@@ -92,13 +92,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return detalleSeccion15;
+                return ecoOtrosAnimales;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, detalleSeccion15) == false)
+                if (ValueComparer.AreEqual(value, ecoOtrosAnimales) == false)
                 {
-                    detalleSeccion15 = value;
+                    ecoOtrosAnimales = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2775));
                 }
             }
@@ -231,13 +231,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return detalleSeccion22;
+                return ecoOtrosInhalantes;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, detalleSeccion22) == false)
+                if (ValueComparer.AreEqual(value, ecoOtrosInhalantes) == false)
                 {
-                    detalleSeccion22 = value;
+                    ecoOtrosInhalantes = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2350));
                 }
             }
@@ -248,13 +248,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return detalleSeccion23;
+                return ecoOtrosContFrec;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, detalleSeccion23) == false)
+                if (ValueComparer.AreEqual(value, ecoOtrosContFrec) == false)
                 {
-                    detalleSeccion23 = value;
+                    ecoOtrosContFrec = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2385));
                 }
             }
@@ -431,17 +431,17 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return clienteContacto;
+                return clientes_Contactos;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, clienteContacto) == false)
+                if (ValueComparer.AreEqual(value, clientes_Contactos) == false)
                 {
                     // The old reference has to be captured before the field is overwritten; after
                     // the assignment nothing else in this setter can reach it, and the fixup needs
                     // it to unlink the previous contact.
-                    Clientes_Contactos previousWas = clienteContacto;
-                    clienteContacto = value;
+                    Clientes_Contactos previousWas = clientes_Contactos;
+                    clientes_Contactos = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(14901));
                     // Raised before the fixup, so listeners see the new reference while the other
                     // side of the link still lists this record; the old value kept in previousWas
@@ -457,14 +457,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return clienteContactoAlterno;
+                return clientes_Contactos1;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, clienteContactoAlterno) == false)
+                if (ValueComparer.AreEqual(value, clientes_Contactos1) == false)
                 {
-                    Clientes_Contactos previousWas = clienteContactoAlterno;
-                    clienteContactoAlterno = value;
+                    Clientes_Contactos previousWas = clientes_Contactos1;
+                    clientes_Contactos1 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2501));
                     // The second contact link goes through its own fixup, separate from the one
                     // for Clientes_Contactos, so both links can point at the same contact without
@@ -479,14 +479,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return clientePrincipal;
+                return clientes;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, clientePrincipal) == false)
+                if (ValueComparer.AreEqual(value, clientes) == false)
                 {
-                    Clientes previousWas = clientePrincipal;
-                    clientePrincipal = value;
+                    Clientes previousWas = clientes;
+                    clientes = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(15632));
                     // Same order as the contact links: store, notify, then fix up using the value
                     // captured before the assignment. Keeping the field write ahead of the fixup
@@ -502,14 +502,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return clienteResponsable;
+                return clientes1;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, clienteResponsable) == false)
+                if (ValueComparer.AreEqual(value, clientes1) == false)
                 {
-                    Clientes previousWas = clienteResponsable;
-                    clienteResponsable = value;
+                    Clientes previousWas = clientes1;
+                    clientes1 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(14690));
                     // Clientes, Clientes1 and Clientes2 each use their own fixup, so setting one
                     // of them never changes the other two, even when all three name the same
@@ -524,14 +524,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return clienteAlterno;
+                return clientes2;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, clienteAlterno) == false)
+                if (ValueComparer.AreEqual(value, clientes2) == false)
                 {
-                    Clientes previousWas = clienteAlterno;
-                    clienteAlterno = value;
+                    Clientes previousWas = clientes2;
+                    clientes2 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(15295));
                     // As with the other client links, the flag passed last is computed from
                     // ConstantProvider on every set and not kept in a field, so each fixup call
@@ -546,14 +546,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return inventariosUnidades;
+                return inventarios_Unidades;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, inventariosUnidades) == false)
+                if (ValueComparer.AreEqual(value, inventarios_Unidades) == false)
                 {
-                    Inventarios_Unidades previousWas = inventariosUnidades;
-                    inventariosUnidades = value;
+                    Inventarios_Unidades previousWas = inventarios_Unidades;
+                    inventarios_Unidades = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2537));
                     // Each of the five inventory unit links has its own fixup and its own old
                     // value, so they can be pointed at the same unit or set to null one at a time.
@@ -567,14 +567,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return inventariosUnidadesAlterna;
+                return inventarios_Unidades1;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, inventariosUnidadesAlterna) == false)
+                if (ValueComparer.AreEqual(value, inventarios_Unidades1) == false)
                 {
-                    Inventarios_Unidades previousWas = inventariosUnidadesAlterna;
-                    inventariosUnidadesAlterna = value;
+                    Inventarios_Unidades previousWas = inventarios_Unidades1;
+                    inventarios_Unidades1 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2078));
                     // The old unit is captured before the assignment and passed on, which lets the
                     // fixup remove this record from that unit's side of the link.
@@ -588,14 +588,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return inventariosUnidadesRespaldo;
+                return inventarios_Unidades2;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, inventariosUnidadesRespaldo) == false)
+                if (ValueComparer.AreEqual(value, inventarios_Unidades2) == false)
                 {
-                    Inventarios_Unidades previousWas = inventariosUnidadesRespaldo;
-                    inventariosUnidadesRespaldo = value;
+                    Inventarios_Unidades previousWas = inventarios_Unidades2;
+                    inventarios_Unidades2 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2052));
                     // Assigning null counts as a change whenever a unit was linked, so clearing
                     // the link still notifies listeners and runs the fixup with the old unit.
@@ -609,14 +609,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return inventariosUnidadesTercera;
+                return inventarios_Unidades3;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, inventariosUnidadesTercera) == false)
+                if (ValueComparer.AreEqual(value, inventarios_Unidades3) == false)
                 {
-                    Inventarios_Unidades previousWas = inventariosUnidadesTercera;
-                    inventariosUnidadesTercera = value;
+                    Inventarios_Unidades previousWas = inventarios_Unidades3;
+                    inventarios_Unidades3 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2090));
                     // Assigning the unit already linked does nothing here: no event and no fixup,
                     // so setting the same value again cannot add or remove anything on the unit's
@@ -631,14 +631,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return inventariosUnidadesCuarta;
+                return inventarios_Unidades4;
             }
             set
             {
-                if (ValueComparer.AreEqual(value, inventariosUnidadesCuarta) == false)
+                if (ValueComparer.AreEqual(value, inventarios_Unidades4) == false)
                 {
-                    Inventarios_Unidades previousWas = inventariosUnidadesCuarta;
-                    inventariosUnidadesCuarta = value;
+                    Inventarios_Unidades previousWas = inventarios_Unidades4;
+                    inventarios_Unidades4 = value;
                     PropertyRaiser.Raise(this, StringLookup.Get(2128));
                     // Follows the same order as every other link setter: compare, store, raise,
                     // fix up. The same order is needed in any new link property for both sides to

@@ -373,15 +373,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return measureAbdomen;
+                return medAbdomen;
             }
             set
             {
                 // String comparison here is ordinal and case sensitive: "A" over "a" raises a
                 // notice, and null and an empty string count as different values.
-                if ((measureAbdomen != value))
+                if ((medAbdomen != value))
                 {
-                    measureAbdomen = value;
+                    medAbdomen = value;
                     this.SendPropertyChanging("MedAbdomen");
                 }
             }
@@ -395,15 +395,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return examLimbs;
+                return exFExtremidades;
             }
             set
             {
                 // Only a real text change raises a notice. Null replacing an empty string still
                 // counts as a change.
-                if ((examLimbs != value))
+                if ((exFExtremidades != value))
                 {
-                    examLimbs = value;
+                    exFExtremidades = value;
                     this.SendPropertyChanging("ExFExtremidades");
                 }
             }
@@ -417,15 +417,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return examGenital;
+                return exFGenital;
             }
             set
             {
                 // A notice is raised only when the text actually differs from the value already
                 // held.
-                if ((examGenital != value))
+                if ((exFGenital != value))
                 {
-                    examGenital = value;
+                    exFGenital = value;
                     this.SendPropertyChanging("ExFGenital");
                 }
             }
@@ -439,12 +439,12 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return idClient2;
+                return idCliente2;
             }
             set
             {
                 // Assigning the same spouse id, or null over null, does nothing.
-                if ((idClient2 != value))
+                if ((idCliente2 != value))
                 {
                     // The linked client is not checked during deserialization, so the id and the
                     // client object can be restored in either order.
@@ -463,7 +463,7 @@ namespace Lansazo.DataAccess
                     }
                     // The id is stored after a stale client link is removed, and the notice is
                     // raised last.
-                    idClient2 = value;
+                    idCliente2 = value;
                     this.SendPropertyChanging("IdCliente2");
                 }
             }
@@ -477,15 +477,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return examBodyMassIndex;
+                return exFIndiceMasa;
             }
             set
             {
                 // The index is kept as text, so a change in its format alone, such as "24.5"
                 // versus "24.50", counts as a change and raises a notice.
-                if ((examBodyMassIndex != value))
+                if ((exFIndiceMasa != value))
                 {
-                    examBodyMassIndex = value;
+                    exFIndiceMasa = value;
                     this.SendPropertyChanging("ExFIndiceMasa");
                 }
             }
@@ -499,15 +499,15 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return dustHome;
+                return desPolvoCasero;
             }
             set
             {
                 // Flags raise a notice only when they flip, so setting true twice raises one
                 // notice.
-                if ((dustHome != value))
+                if ((desPolvoCasero != value))
                 {
-                    dustHome = value;
+                    desPolvoCasero = value;
                     this.SendPropertyChanging("DesPolvoCasero");
                 }
             }
@@ -542,13 +542,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return drugs;
+                return desDrogas;
             }
             set
             {
-                if ((drugs != value))
+                if ((desDrogas != value))
                 {
-                    drugs = value;
+                    desDrogas = value;
                     this.SendPropertyChanging("DesDrogas");
                 }
             }
@@ -562,13 +562,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return exercise;
+                return desEjercicio;
             }
             set
             {
-                if ((exercise != value))
+                if ((desEjercicio != value))
                 {
-                    exercise = value;
+                    desEjercicio = value;
                     this.SendPropertyChanging("DesEjercicio");
                 }
             }
@@ -582,13 +582,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return humidity;
+                return desHumedad;
             }
             set
             {
-                if ((humidity != value))
+                if ((desHumedad != value))
                 {
-                    humidity = value;
+                    desHumedad = value;
                     this.SendPropertyChanging("DesHumedad");
                 }
             }
@@ -664,13 +664,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return ecoHouse;
+                return ecoCasa;
             }
             set
             {
-                if ((ecoHouse != value))
+                if ((ecoCasa != value))
                 {
-                    ecoHouse = value;
+                    ecoCasa = value;
                     this.SendPropertyChanging("EcoCasa");
                 }
             }
@@ -726,14 +726,14 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return ecoShared;
+                return ecoCompartido;
             }
             set
             {
                 // Assigning the value already held raises no notice.
-                if ((ecoShared != value))
+                if ((ecoCompartido != value))
                 {
-                    ecoShared = value;
+                    ecoCompartido = value;
                     this.SendPropertyChanging("EcoCompartido");
                 }
             }
@@ -747,13 +747,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return ecoMattress;
+                return ecoColchon;
             }
             set
             {
-                if ((ecoMattress != value))
+                if ((ecoColchon != value))
                 {
-                    ecoMattress = value;
+                    ecoColchon = value;
                     this.SendPropertyChanging("EcoColchon");
                 }
             }
@@ -767,13 +767,13 @@ namespace Lansazo.DataAccess
         {
             get
             {
-                return ecoPillows;
+                return ecoAlmohadas;
             }
             set
             {
-                if ((ecoPillows != value))
+                if ((ecoAlmohadas != value))
                 {
-                    ecoPillows = value;
+                    ecoAlmohadas = value;
                     this.SendPropertyChanging("EcoAlmohadas");
                 }
             }
