@@ -19,12 +19,12 @@ namespace Lansazo.WcfService
                 // logged by the handler below.
                 return cc.Select(ds => ds.ConvertTo_Nomina_Comisiones_Configuracion_NoRef());
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
                 // Every public operation swallows its exception, logs it and returns a sentinel
                 // (null, false, 0 or a null date) instead of throwing, so callers must check the
                 // sentinel to tell a failure from a real answer.
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 // Null here means the read failed; an empty configuration list is a distinct,
                 // successful result.
                 return null;
@@ -41,9 +41,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder092.atzn(global::ConnectionFactory.aqmk(true), IdComi);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -88,9 +88,9 @@ namespace Lansazo.WcfService
                     Lansazo.DataAccess.MarkObjectTracker.MarkAsAdded(e);                    
                 });
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -106,9 +106,9 @@ namespace Lansazo.WcfService
                     Lansazo.DataAccess.MarkObjectTracker.MarkAsModified(e);
                 });
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -125,9 +125,9 @@ namespace Lansazo.WcfService
                     Lansazo.DataAccess.MarkObjectTracker.MarkAsDeleted(e);                    
                 });
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -142,9 +142,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder094.atzr(global::ConnectionFactory.aqmk(true));                
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return 0;
             }
         }
@@ -159,9 +159,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder095.atzt(global::ConnectionFactory.aqmk(true), IdNomComision, IdClientes);                
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -172,9 +172,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder096.atzv(global::ConnectionFactory.aqmk(true), IdNomComision);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -189,9 +189,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder097.atzx(global::ConnectionFactory.aqmk(true), idcomi);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -206,9 +206,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder098.atzz(global::ConnectionFactory.aqmk(true), idEncab, IdEmpresa, idEmpleado, idNomMov);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -223,9 +223,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder099.auab(global::ConnectionFactory.aqmk(true), idEncab,idNomMov);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -264,9 +264,9 @@ namespace Lansazo.WcfService
                     Lansazo.DataAccess.MarkObjectTracker.MarkAsAdded(e);                    
                 });
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -279,9 +279,9 @@ namespace Lansazo.WcfService
                     Lansazo.DataAccess.MarkObjectTracker.MarkAsModified(e);
                 });
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -294,9 +294,9 @@ namespace Lansazo.WcfService
                     Lansazo.DataAccess.MarkObjectTracker.MarkAsDeleted(e);                    
                 });
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -323,9 +323,9 @@ namespace Lansazo.WcfService
                 // here rather than surfacing while the result is serialized.
                 return enc.Select(ds => ds.ConvertTo_VNomina_NE_Encabezados_NoCount_NoRef()).ToList();
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -339,9 +339,9 @@ namespace Lansazo.WcfService
                 RespuestaDocumentos r = global::StaticHolder102.auah(global::ConnectionFactory.aqmk(false), idDetalle);
                 return r;
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -357,9 +357,9 @@ namespace Lansazo.WcfService
             {
                 return global::StaticHolder103.auaj(global::ConnectionFactory.aqmk(true), IdEmpresa, IdDoc, NumDoc, Prefijo, FechaNew);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return dtnull;
             }
         }
@@ -383,9 +383,9 @@ namespace Lansazo.WcfService
                 // or order; it is converted back for the response.
                 return list_Enc.Select(ds => ds.ConvertTo_Encabezados_NoRef()).ToList();
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -403,9 +403,9 @@ namespace Lansazo.WcfService
                 enc.MarkAsAdded();
                 return global::StaticHolder105.auan(global::ConnectionFactory.aqmk(true), enc);
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -423,9 +423,9 @@ namespace Lansazo.WcfService
 
                 return list_EncCont.Select(ds => ds.ConvertTo_Encabezados_Cont_NoRef()).ToList();
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -444,9 +444,9 @@ namespace Lansazo.WcfService
 
                 return list_EncMov.Select(ds => ds.ConvertTo_Encabezados_Mov_NoRef()).ToList();
             }
-            catch (Exception LOCXCI)
+            catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(LOCXCI)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(LOCXCI)));
+                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
