@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: the only wrappers of these operations (LansazoServiceRest.Documentos.ListasPrecios.cs, .17.cs) write their log texts through the hidden string table ResourceStrings, which is not decoded.
+    // Out of the build: the only wrappers of these operations (LansazoServiceRest.Documentos.ListasPrecios.cs, .EncabezadosMov.cs) write their log texts through the hidden string table ResourceStrings, which is not decoded.
     public partial interface IZSR_Documentos
     {
         [OperationContract]

@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations stay out: their only wrappers (LansazoServiceRest.EncabezadosCont.Especial.cs, moved into LansazoServiceRest.VExtractoCuentaGet.cs and .4.svc.EncabezadosContSaveChanges.cs) call back ends that go through the hidden tables ResourceStrings and Lookup.GetInt: Common.EncabezadosCont.Validaciones.cs's VExtractoCuentaGet, and Common.EncabezadosContSaveChanges.cs, which validates through Common.EncabezadosCont.Validaciones's EncabezadosContValidate (rule: not decoded).
+    // These operations stay out: their only wrappers (LansazoServiceRest.VExtractoCuentaGet.cs and .EncabezadosContSaveChanges.cs) call back ends that go through the hidden tables ResourceStrings and Lookup.GetInt: Common.EncabezadosCont.Validaciones.cs's VExtractoCuentaGet, and Common.EncabezadosContSaveChanges.cs, which validates through Common.EncabezadosCont.Validaciones's EncabezadosContValidate (rule: not decoded).
     public partial interface IZSR_EncabezadosCont
     {
         [OperationContract]

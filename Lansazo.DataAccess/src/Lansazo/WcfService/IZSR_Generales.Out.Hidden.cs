@@ -8,7 +8,7 @@ using System.Collections;
 
 namespace Lansazo.WcfService
 {
-    // Out of the build: the only wrappers of these operations (LansazoServiceRest.Generales.BalancePrueba.cs, .19.Common84.cs) call back ends (Common.GetBalancePrueba.cs, .GetVentasPorCliente.cs, .GetBalanceGeneral.cs, .GetCostoVenta.cs, .CancelarCuentasImptos.cs) that hide their constants behind the table Lookup.GetInt, which is not decoded.
+    // Out of the build: the only wrappers of these operations (LansazoServiceRest.Generales.BalancePrueba.cs, .Generales.CostoVenta.cs) call back ends (Common.GetBalancePrueba.cs, .GetVentasPorCliente.cs, .GetBalanceGeneral.cs, .GetCostoVenta.cs, .CancelarCuentasImptos.cs) that hide their constants behind the table Lookup.GetInt, which is not decoded.
     public partial interface IZSR_Generales
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations stay out: their only wrappers (LansazoServiceRest.ClientesZona2.InventariosListas.cs, moved into LansazoServiceRest.InventariosListasSaveChanges.cs) save through Common.InventariosListasSaveChanges (Common.InventariosListasSaveChanges.cs), whose replies go through the hidden message table Mensajes.obtenerMensaje(n) (Common.InventariosListas.BuildModificacionUI.cs; rule: not decoded).
+    // These operations stay out: their only wrappers (LansazoServiceRest.InventariosListasSaveChanges.cs) save through Common.InventariosListasSaveChanges (Common.InventariosListasSaveChanges.cs), whose replies go through the hidden message table Mensajes.obtenerMensaje(n) (Common.InventariosListas.BuildModificacionUI.cs; rule: not decoded).
     public partial interface IZSR_InventariosListas
     {
         [OperationContract]

@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // This operation stays out: its only wrapper (LansazoServiceRest.MediosMag.CuentasFormato.cs, moved into LansazoServiceRest.GetMediosXML.cs) calls Common.GetMediosXML.cs's GetMediosXML, which builds each format's records through the builders of Common.Closures.ContabilidadReportes.cs from GetMediosMagneticos_Result columns of another layout (FormaCuentaID, InstitucionFinancieraID, Nacionalidad and 109 more) that the model's result does not hold: which of its columns they stand for no file tells.
+    // This operation stays out: its only wrapper (LansazoServiceRest.GetMediosXML.cs) calls Common.GetMediosXML.cs's GetMediosXML, which builds each format's records through the builders of Common.Closures.ContabilidadReportes.cs from GetMediosMagneticos_Result columns of another layout (FormaCuentaID, InstitucionFinancieraID, Nacionalidad and 109 more) that the model's result does not hold: which of its columns they stand for no file tells.
     public partial interface IZSR_MediosMagneticos
     {
         [OperationContract]

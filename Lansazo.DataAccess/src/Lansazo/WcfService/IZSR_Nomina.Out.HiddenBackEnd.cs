@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations stay out: their only wrappers (LansazoServiceRest.Nomina.ItemsProgramadosUgpp.cs, moved into LansazoServiceRest.GetNominaCuentasItems.cs and .7.svc.NominaMotivosRetiroSaveChanges.cs) call back ends that go through the hidden tables ResourceStrings and Lookup.GetInt (Common.GetNominaCuentasItems.cs, Common.NominaMotivosRetiroSaveChanges.cs; rule: not decoded).
+    // These operations stay out: their only wrappers (LansazoServiceRest.GetNominaCuentasItems.cs and .NominaMotivosRetiroSaveChanges.cs) call back ends that go through the hidden tables ResourceStrings and Lookup.GetInt (Common.GetNominaCuentasItems.cs, Common.NominaMotivosRetiroSaveChanges.cs; rule: not decoded).
     public partial interface IZSR_Nomina
     {
         [OperationContract]

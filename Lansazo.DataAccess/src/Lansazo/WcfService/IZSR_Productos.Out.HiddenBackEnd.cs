@@ -7,7 +7,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // These operations stay out: their only wrappers (LansazoServiceRest.InventariosDctos.ClientesZona1.cs, moved into LansazoServiceRest.InventariosDctos.ClientesZona1.<Op>.cs) call back ends that hide their constants behind the table Lookup.GetInt (Common.GetDctoProducto.cs, Common.InventarioDetalladoGet.cs; rule: not decoded).
+    // These operations stay out: their only wrappers (LansazoServiceRest.GetDctoProducto.cs and .InventarioDetalladoGet.cs) call back ends that hide their constants behind the table Lookup.GetInt (Common.GetDctoProducto.cs, Common.InventarioDetalladoGet.cs; rule: not decoded).
     public partial interface IZSR_Productos
     {
         [OperationContract]
