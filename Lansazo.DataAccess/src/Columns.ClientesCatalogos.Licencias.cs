@@ -156,7 +156,7 @@ namespace Lansazo.DataAccess
     public partial class Licencias
     {
         /// <summary>
-        /// Common.9.svc.HistoricoConexiones*: the licensed database's name, encrypted (a column of
+        /// Common.HistoricoConexiones*: the licensed database's name, encrypted (a column of
         /// another version's licence; this version's LicenciasActivacion row holds none, so it stays
         /// null).
         /// </summary>

@@ -6,7 +6,8 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// The cash count's combos and payment lines that IZS_CierreYAperturaArqueoCaja asks and no file held
-    /// (LansazoServiceRest_CierreYAperturaArqueosCaja.cs and .46.cs call them under these and other names).
+    /// (LansazoServiceRest_CierreYAperturaArqueosCaja.cs and LansazoServiceRest.Sync.ServidorTallasCierres.cs call them
+    /// under these and other names).
     /// </summary>
     public partial class Common
     {

@@ -8,10 +8,11 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The vehicle maintenance back end (IZS_Automotores; LansazoServiceRest.Automotores.Mantenimientos.cs and .26.cs reach it as
-    /// MantenimientosTiposLogic, AutomotoresAgrupLogic, MantenimientosLogic, MantenimientosRegLogic and
-    /// ReparacionesAutoDataAccess): maintenance types, vehicle groups, the maintenances of a vehicle and
-    /// their records, in the pattern of Common.Reparaciones.cs and Common.Automotores.Consultas.cs.
+    /// The vehicle maintenance back end (IZS_Automotores; LansazoServiceRest.Automotores.Mantenimientos.cs and
+    /// .GestionBaseDeDatos.VersionesLicencias.cs reach it as MantenimientosTiposLogic, AutomotoresAgrupLogic,
+    /// MantenimientosLogic, MantenimientosRegLogic and ReparacionesAutoDataAccess): maintenance types, vehicle groups,
+    /// the maintenances of a vehicle and their records, in the pattern of Common.Reparaciones.cs and
+    /// Common.Automotores.Consultas.cs.
     /// </summary>
     public partial class Common
     {

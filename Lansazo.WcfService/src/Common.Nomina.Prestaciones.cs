@@ -7,8 +7,8 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// The payroll back end that LansazoService.Nomina.Prestaciones.cs calls and no Common file held
-    /// (LansazoServiceRest.NominaClasifSaveChanges.cs, .31.cs and .7.svc.cs call it under other names), in the pattern of
-    /// Common.Nomina.Movimientos.cs and Common.Nomina.ContabilizarNom.cs.
+    /// (LansazoServiceRest.NominaClasifSaveChanges.cs, .Nomina.Prestaciones.cs and .Nomina.ItemsProgramadosUgpp.cs call
+    /// it under other names), in the pattern of Common.Nomina.Movimientos.cs and Common.Nomina.ContabilizarNom.cs.
     /// </summary>
     public partial class Common
     {

@@ -5,9 +5,9 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The payroll checks and combos that LansazoService.Nomina.SaveChanges.cs and the Common.Nomina.BasesItems/.119 saves call and no
-    /// file held, in the form of the other checks (codes: 101/102 a field missing, 103 a wrong value,
-    /// 104 a repeat).
+    /// The payroll checks and combos that LansazoService.Nomina.SaveChanges.cs and the saves of Common
+    /// (NominaContratosSaveChanges, Nomina_BasesItemsSaveChanges, NominaItemsSaveChanges) call, in the form of the
+    /// other checks (codes: 101/102 a field missing, 103 a wrong value, 104 a repeat).
     /// </summary>
     public partial class Common
     {

@@ -6,9 +6,10 @@ namespace Lansazo.WcfService
     {
         /// <summary>
         /// Saves one row by the mark it carries (added, modified, deleted), as the SaveChanges methods of Common do
-        /// (LansazoServiceRest.ParametrosRecursos.DocRecursos.cs and .28.cs, for the resources of contracts, clients, items, companies, vehicles,
-        /// documents). True when a row was written. validar: the validation switch (ValidarDatos) for this save; the
-        /// callers pass false, and a save of a resource link has no validation of its own.
+        /// (LansazoServiceRest.ParametrosRecursos.DocRecursos.cs and .ParametrosRecursos.DocRecursosEncabezados.cs, for
+        /// the resources of contracts, clients, items, companies, vehicles, documents). True when a row was written.
+        /// validar: the validation switch (ValidarDatos) for this save; the callers pass false, and a save of a
+        /// resource link has no validation of its own.
         /// </summary>
         public bool SaveChange<T>(T entidad, bool validar) where T : class, IObjectWithEstate
         {

@@ -5,10 +5,10 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The vehicle maintenance operations of IZS_Automotores that no SOAP file wrapped (their REST
-    /// wrappers are in LansazoServiceRest.Automotores.Mantenimientos.cs and .26.cs), in the pattern of their neighbours in
-    /// LansazoService.Plantillas.Automotores.cs: each forwards to Common; the older forms without _V2 convert
-    /// the reply as AutomotoresSaveChanges and ReparacionMarcasSaveChanges do.
+    /// The vehicle maintenance operations of IZS_Automotores that no SOAP file wrapped (their REST wrappers are in
+    /// LansazoServiceRest.Automotores.Mantenimientos.cs and .GestionBaseDeDatos.VersionesLicencias.cs), in the pattern
+    /// of their neighbours in LansazoService.Plantillas.Automotores.cs: each forwards to Common; the older forms
+    /// without _V2 convert the reply as AutomotoresSaveChanges and ReparacionMarcasSaveChanges do.
     /// </summary>
     public partial class LansazoService
     {

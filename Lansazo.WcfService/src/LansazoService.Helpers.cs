@@ -7,8 +7,8 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// The names that the catch blocks of LansazoService call unqualified or through a class of
-    /// their own version (LansazoService.PlantillasDocsTiposSaveChanges, .9, .11, .partial, .svc), joined to the service's one
-    /// log facility, Lansazo.General.LansazoLog.
+    /// their own version (LansazoService.PlantillasDocsTiposSaveChanges, .PropiedadHorizontal.MesasImpuestos,
+    /// .ServiceInterfaces, .partial, .svc), joined to the service's one log facility, Lansazo.General.LansazoLog.
     /// </summary>
     public partial class LansazoService
     {

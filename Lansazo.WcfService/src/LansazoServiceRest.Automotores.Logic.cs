@@ -4,10 +4,11 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // LansazoServiceRest.Automotores.Mantenimientos.cs and .26.cs: the Automotores maintenance back ends under their version's names
-    // (MantenimientosTiposLogic, AutomotoresAgrupLogic, MantenimientosLogic, MantenimientosRegLogic), each called with the
-    // back end (ConexionV2, a Common): Common's methods of the same work (Common.Automotores.Mantenimientos.cs);
-    // GetNoRef is the client's copy of a row (NoRefCopy).
+    // LansazoServiceRest.Automotores.Mantenimientos.cs and .GestionBaseDeDatos.VersionesLicencias.cs: the Automotores
+    // maintenance back ends under their version's names (MantenimientosTiposLogic, AutomotoresAgrupLogic,
+    // MantenimientosLogic, MantenimientosRegLogic), each called with the back end (ConexionV2, a Common): Common's
+    // methods of the same work (Common.Automotores.Mantenimientos.cs); GetNoRef is the client's copy of a row
+    // (NoRefCopy).
     public partial class LansazoServiceRest
     {
         private static class MantenimientosTiposLogic

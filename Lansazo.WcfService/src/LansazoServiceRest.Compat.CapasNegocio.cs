@@ -5,9 +5,8 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The names that the REST files (LansazoServiceRest.Generales.HistClinConsecutivos to .57 and the named files) call under
-    // their versions' names, joined to what the project already holds (as LansazoServiceRest.Compat.Errores.cs does for
-    // the others).
+    // Names that REST files call under their versions' names (each member names its caller), joined to what the
+    // project already holds (as LansazoServiceRest.Compat.Errores.cs does for the others).
     public partial class LansazoServiceRest
     {
         // LansazoServiceRest.Inventarios_Unidades.cs: bbno.uStringVacio(texto), "an empty value means no filter".

@@ -4,7 +4,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // Names that the REST wrappers (LansazoServiceRest.cs to .9.svc.cs) call,
+    // Names that REST wrappers call (each member names its caller),
     // joined to what the project has for them.
     public partial class LansazoServiceRest
     {

@@ -210,9 +210,10 @@ namespace Lansazo.WcfService
         // LansazoServiceRest.BackEnd.Wrappers.cs gives under the other versions' names).
         private Common ctx => new Common();
 
-        // The date a client sends as text, under the names of each version's files (LansazoServiceRest.EncabezadosSaveChanges.cs
-        // GetDateFromString, .10.svc.cs toDate, LansazoServiceRest.cs ConvertirFecha, .33.cs ConvertirStringAFecha,
-        // .48.cs ConvertFromStringToDateTime, .Prospectos.cs FechaDevolver). Text that is no date throws, and
+        // The date a client sends as text, under the names of each version's files (LansazoServiceRest.Encabezados.Find.cs
+        // GetDateFromString, .DocElectronicos.SaveChanges.cs toDate, LansazoServiceRest.cs ConvertirFecha,
+        // .Auditoria.Encabezados.cs ConvertirStringAFecha, .NomElectronica.DetallesRadian.cs ConvertFromStringToDateTime,
+        // .Prospectos.cs FechaDevolver). Text that is no date throws, and
         // the callers' catch blocks log it and answer null, as their comments say.
         private static DateTime ConvertirFecha(string fecha) => Convert.ToDateTime(fecha);
         private static DateTime GetDateFromString(string fecha) => ConvertirFecha(fecha);
@@ -226,9 +227,9 @@ namespace Lansazo.WcfService
         private static TResultado ObtenerDatos<TResultado, TRegistro>(TRegistro registro, Func<TRegistro, TResultado> conversion) => conversion(registro);
 
         // The NoRef-to-entity copies each version's files call under their own names (LansazoServiceRest.xaml.cs
-        // CopiarPropiedades, .13.cs EncPagoDetMapToEntidad/PagFormMapToEntidad/FormPagMapToEntidad, .43.cs
-        // CopiarCambios, -Medios_Magneticos.cs NoRefToEntity_*), joined to the project's one copy of the
-        // columns between an entity and its _NoRef form (Lansazo.DataAccess.NoRefCopy).
+        // CopiarPropiedades, .FormasPago.PagosDet.cs EncPagoDetMapToEntidad/PagFormMapToEntidad/FormPagMapToEntidad,
+        // .HistoriaClinica.Evolucion.cs CopiarCambios, -Medios_Magneticos.cs NoRefToEntity_*), joined to the project's
+        // one copy of the columns between an entity and its _NoRef form (Lansazo.DataAccess.NoRefCopy).
         private static void CopiarPropiedades(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
         private static void EncPagoDetMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);
         private static void PagFormMapToEntidad(object origen, object destino) => NoRefCopy.CopyProperties(origen, destino);

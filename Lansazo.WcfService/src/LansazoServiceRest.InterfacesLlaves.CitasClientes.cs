@@ -10,10 +10,11 @@ namespace Lansazo.WcfService
     // reached the rows through data classes of another version (new Sesiones_Saldos(QueryString, true),
     // new Agendas(QueryString).Save_Cita_Cliente/Delete_Cita_Cliente, new Interfaces_LLaves(QueryString).Save_Interface_Llaves...)
     // and chose the operation by the state the client copy reported (FinalizeState(true) into CrudActions); no file holds
-    // them, nor tells how a client copy carries a state. Here they join the back ends SOAP uses (Common.SesionesSaldosFillCombos, .13.svc,
-    // .14.svc), and the operation is the one the endpoint names: the row is copied from its client copy (MapModel) and
-    // marked added, modified or deleted. CalcularSesion stays out in LansazoServiceRest.CalcularSesion.Out.cs,
-    // since its back end does; InterfaceRestringidoPorLLave is in LansazoServiceRest.InterfaceRestringidoPorLLave.cs.
+    // them, nor tells how a client copy carries a state. Here they join the back ends SOAP uses (Common.SesionesSaldosFillCombos,
+    // .CentroCostos.Nodos, .InterfacesLlavesValores), and the operation is the one the endpoint names: the row is copied
+    // from its client copy (MapModel) and marked added, modified or deleted. CalcularSesion stays out in
+    // LansazoServiceRest.CalcularSesion.Out.cs, since its back end does; InterfaceRestringidoPorLLave is in
+    // LansazoServiceRest.InterfaceRestringidoPorLLave.cs.
     public partial class LansazoServiceRest : ILansazoServiceRest
     {
         #region SESIONES SALDOS

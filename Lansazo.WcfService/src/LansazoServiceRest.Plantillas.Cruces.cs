@@ -10,7 +10,8 @@ namespace Lansazo.WcfService
     // The document links (cruces), stock at a date and the print templates of the REST service.
     // The wrappers of this file reached the rows through entity accessors of another version
     // (X.GetEFEntity(Constants.EFConStringAdminDevs, name).Insertar/Actualizar/Borrar/Buscar, Cc.saveChangesCre,
-    // EFEntorno) that no file holds; here they join the back ends SOAP uses (Common.CrucesDocumentos to .99), which do the same
+    // EFEntorno) that no file holds; here they join the back ends SOAP uses (Common.CrucesDocumentos,
+    // .PlantillasDocsFillsCombos, .PlantillasDocsFillsCombosByTipo and .Plantillas.Edicion), which do the same
     // reads and saves on the model: the row is copied from its client copy, marked as the operation says
     // (added, modified, deleted) and saved by Common.
     public partial class LansazoServiceRest : ILansazoServiceRest, IZSR_Synchronization

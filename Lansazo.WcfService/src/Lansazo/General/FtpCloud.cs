@@ -4,7 +4,7 @@ namespace Lansazo.General
 {
     /// <summary>
     /// The licence's cloud FTP under the name Common_New.cs uses: the project's own FTP client
-    /// Lansazo.WcfService.Ftp (009), built from the comma-separated site/user/password lists of the
+    /// Lansazo.WcfService.Ftp (in Lansazo.DataAccess), built from the comma-separated site/user/password lists of the
     /// licence, under the member names that file calls.
     /// </summary>
     public class FtpCloud : Lansazo.WcfService.Ftp
