@@ -18,7 +18,7 @@ namespace Lansazo.Disenador
 {
 
 	// Moved out of ReportPreviewDocs.DrawLabelValue.cs unchanged: nothing tells what ResolverEnlace makes of a label's link
-	// (the obfuscated .8 resolves links through a StaticHolder proxy); nothing built calls it.
+	// (the obfuscated ReportPreviewDocs.RenderHeaderLabels.cs resolves links through a StaticHolder proxy); nothing built calls it.
 	public partial class ReportPreviewDocs : Form
 	{
 		private void PrintControls(PrintPageEventArgs e, UltraExpandableGroupBoxPanel uegbp, XGraphics graph)
