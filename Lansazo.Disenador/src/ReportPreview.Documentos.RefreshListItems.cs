@@ -13,7 +13,7 @@ using Aplicacion = Lansazo.BusinessEntity.Aplicacion;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreview.Documentos.cs unchanged: the resource gallery reads resources with columns of
+    // Out of the build: the resource gallery reads resources with columns of
     // another version (ID_Prametro, Nombre, Imagen) through ObtenerRecursos, and ExisteControl, GetStartCase,
     // TemplateListView and ultraDockPropiedades; nothing built calls it.
     public partial class ReportPreviewDocs : Form

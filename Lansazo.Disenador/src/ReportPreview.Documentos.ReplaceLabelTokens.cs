@@ -13,7 +13,7 @@ using Aplicacion = Lansazo.BusinessEntity.Aplicacion;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreview.Documentos.cs unchanged: nothing tells what CalcularTotales, GetInfoEncabezado,
+    // Out of the build: nothing tells what CalcularTotales, GetInfoEncabezado,
     // GetInfoLineas, GetInfoPie, GetInfoCodigo, GetValorFormula and EvaluarExpresion compute, nor the texts of
     // Aplicacion.APP_CFDI.TIPOS_CAMPOS; nothing built calls it.
     public partial class ReportPreviewDocs : Form

@@ -3,7 +3,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Lansazo.Disenador
 {
-    /// <summary>The helper the certificate preview fills its template picker and loads its template through (no file held it).</summary>
+    /// <summary>The helper the certificate preview fills its template picker and loads its template through.</summary>
     public partial class ReportPreviewCertif
     {
         private AyudanteReporte ReportHelper

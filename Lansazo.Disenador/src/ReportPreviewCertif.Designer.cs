@@ -7,7 +7,7 @@ using Lansazo.Disenador.Classes;
 namespace Lansazo.Disenador
 {
     /// <summary>
-    /// The certificate preview's designer part, which no file held: each field of the contract beside its
+    /// The certificate preview's designer part: each field of the contract beside its
     /// title in the header area, its text bound to its column of the contract (VNominaContratos) that
     /// cargarFuentes puts in bsReporteEncabezado (FechaActual is set by LoadRecords). They stay hidden until
     /// a template places them, and are moved and selected with the mouse as every element is.

@@ -17,7 +17,7 @@ namespace Lansazo.Disenador
     /// <summary>
     /// Página de reporte
     /// </summary>
-    // Moved out of ReportPreviewCertif.cs unchanged: it overrides cargarFuentes of ReportPreviewDocs.LoadRecords, which
+    // Out of the build: it overrides cargarFuentes of ReportPreviewDocs.LoadRecords, which
     // stays out in ReportPreviewDocs.cargarFuentes.cs (its operations' only back end hides its strings).
     public partial class ReportPreviewCertif : ReportPreviewDocs
     {

@@ -10,7 +10,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.ConvertToArray.ResizeDetailGroup.cs unchanged: it picks the paper through DelegateCache.PaperSizeMatch01
+    // Out of the build: it picks the paper through DelegateCache.PaperSizeMatch01
     // of ReportPreviewDocs.IsTemplateMatch.DelegateCache (obfuscated: the size it matches is behind StringConstants and proxies).
     public partial class ReportPreviewDocs : Form
     {

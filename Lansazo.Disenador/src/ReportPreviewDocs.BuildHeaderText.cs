@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.FormatContractTotal.cs unchanged: nothing tells what FillWithComodines puts for the
+    // Out of the build: nothing tells what FillWithComodines puts for the
     // wildcards (Cliente., Lote., Producto., Bodega., Formato) nor what UtilitiesParameters.UltraLabelProcess does to a
     // label; nothing built calls it.
     public partial class ReportPreviewDocs : Form

@@ -11,7 +11,7 @@ using Lansazo.Utilidades;
 namespace Lansazo.Disenador
 {
 
-    // Moved out of ReportPreviewDocs.LoadRecords.cs unchanged: nothing tells how ReadMovementValue, ReadContValue,
+    // Out of the build: nothing tells how ReadMovementValue, ReadContValue,
     // ReadHeaderValue, ReadCreditValue and ReadControlValue compute ${debito}, ${creditoinm}, ${saldofinal} and the
     // other amounts (no column, operation or neighbour bears them); nothing built calls it.
     public partial class ReportPreviewDocs : Form

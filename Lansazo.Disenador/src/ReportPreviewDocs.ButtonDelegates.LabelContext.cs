@@ -8,8 +8,8 @@ using System.Windows.Forms;
 
 namespace Lansazo.Disenador
 {
-	// Moved out of ReportPreviewDocs.NestedFilterClasses.cs (which hides its strings behind StringConstants.Get(n)): the
-	// delegates and the filter classes of that part that use no hidden string and that the built parts call.
+	// The delegates and the filter classes of ReportPreviewDocs.NestedFilterClasses.cs (which hides its strings behind
+	// StringConstants.Get(n)) that use no hidden string and that the built parts call.
 	public partial class ReportPreviewDocs : Form
 	{
 

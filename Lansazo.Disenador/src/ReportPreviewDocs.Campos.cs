@@ -12,8 +12,8 @@ using PdfSharp.Pdf;
 namespace Lansazo.Disenador
 {
     /// <summary>
-    /// The state of the preview that the other parts of the form read and write (no file held it),
-    /// and the few members they call that no file held.
+    /// The state of the preview that the other parts of the form read and write, and the few members
+    /// they call.
     /// </summary>
     public partial class ReportPreviewDocs
     {

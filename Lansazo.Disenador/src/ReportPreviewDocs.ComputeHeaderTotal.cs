@@ -18,7 +18,7 @@ using Infragistics.Win.UltraWinListView;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.SumMovementAmounts.cs unchanged: it asks ReportPreview, another form of the client
+    // Out of the build: it asks ReportPreview, another form of the client
     // program (GetActiveForm, GetTotalByColumn), which is not here; nothing built calls it.
     public partial class ReportPreviewDocs : Form
     {

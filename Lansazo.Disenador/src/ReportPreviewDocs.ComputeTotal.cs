@@ -10,7 +10,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.ConvertToArray.ResizeDetailGroup.cs unchanged: its sums read the movements through the DelegateCache
+    // Out of the build: its sums read the movements through the DelegateCache
     // delegates of ReportPreviewDocs.IsTemplateMatch.DelegateCache (obfuscated: they read the rows through StaticHolder proxies).
     public partial class ReportPreviewDocs : Form
     {

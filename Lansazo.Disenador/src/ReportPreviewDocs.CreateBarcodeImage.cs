@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 
 namespace Lansazo.Disenador
 {     
-	// Moved out of ReportPreviewDocs.RenderLabelImage.cs unchanged: it switches over the barcode names of s and shows
+	// Out of the build: it switches over the barcode names of s and shows
 	// st.PLACEHOLDER324, strings stripped from the file that no file holds.
 	public partial class ReportPreviewDocs: Form
 	{

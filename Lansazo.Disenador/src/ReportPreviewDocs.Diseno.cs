@@ -13,7 +13,7 @@ using Lansazo.Disenador.Classes;
 namespace Lansazo.Disenador
 {
     /// <summary>
-    /// The template's design, which no file held: its elements (controls), the loader that places them
+    /// The template's design: its elements (controls), the loader that places them
     /// in the areas as the template's rows say (LoadReporteDesign, which LoadRecords calls), and the
     /// template picker that loads them.
     /// </summary>

@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.FormatContractTotal.cs unchanged: ConsultaEncabezadosMov and ConsultaEncabezadosCont are
+    // Out of the build: ConsultaEncabezadosMov and ConsultaEncabezadosCont are
     // FilterMovements and FilterContracts of ReportPreviewDocs.SumMovementAmounts (same conditions and operators, null for a
     // malformed filter), which stay out in ReportPreviewDocs.FilterMovementsContracts.cs.
     public partial class ReportPreviewDocs : Form

@@ -18,7 +18,7 @@ using Infragistics.Win.UltraWinListView;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.SumMovementAmounts.cs unchanged: GetConditional and GetFilter fall back to Nm(0), a
+    // Out of the build: GetConditional and GetFilter fall back to Nm(0), a
     // constant behind a table no file holds (the obfuscated parts' IntConstants.Get(0) != 0); FilterMovements and
     // FilterContracts build their filters on them.
     public partial class ReportPreviewDocs : Form

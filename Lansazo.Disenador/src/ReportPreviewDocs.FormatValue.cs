@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 
 namespace Lansazo.Disenador
 {     
-	// Moved out of ReportPreviewDocs.RenderLabelImage.cs unchanged: nothing tells which culture GetCultureConfig picks from
+	// Out of the build: nothing tells which culture GetCultureConfig picks from
 	// the query's entity code (Prc); nothing built calls it.
 	public partial class ReportPreviewDocs: Form
 	{

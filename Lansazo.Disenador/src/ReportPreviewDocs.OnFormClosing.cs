@@ -15,7 +15,7 @@ using Lansazo.BusinessEntity;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.PositionControls.NumeroEnLetras.cs unchanged: ErrorReporter is one of the obfuscated proxy holders
+    // Out of the build: ErrorReporter is one of the obfuscated proxy holders
     // (ReportPreviewDocs.FillCombosInitialInfo calls it as ErrorReporter.Invoke(this)); what it does is hidden.
     public partial class ReportPreviewDocs:Form
     {

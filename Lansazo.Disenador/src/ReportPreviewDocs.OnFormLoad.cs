@@ -9,7 +9,7 @@ using Lansazo.DataAccess;
 using Lansazo.BusinessEntity;
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.FormatLabels.SortRows.cs unchanged: nothing tells what LiquidarContenedor does (no
+    // Out of the build: nothing tells what LiquidarContenedor does (no
     // operation, entity or neighbour bears its name).
     public partial class ReportPreviewDocs : Form
     {

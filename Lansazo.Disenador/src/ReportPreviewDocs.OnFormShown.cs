@@ -15,7 +15,7 @@ using Lansazo.BusinessEntity;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.PositionControls.NumeroEnLetras.cs unchanged: TraducirFormulario translates the form's texts through a
+    // Out of the build: TraducirFormulario translates the form's texts through a
     // table (the StringTraductor kind) that no file holds.
     public partial class ReportPreviewDocs:Form
     {

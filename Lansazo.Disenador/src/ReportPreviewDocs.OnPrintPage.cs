@@ -17,7 +17,7 @@ using Infragistics.Win.UltraWinEditors;
 namespace Lansazo.Disenador
 {
 
-	// Moved out of ReportPreviewDocs.DrawLabelValue.cs unchanged: it prints through printEntireHeader, printDetaitPanelEncabezado,
+	// Out of the build: it prints through printEntireHeader, printDetaitPanelEncabezado,
 	// printAgrupationPanels, printEntirePanels, validateEntire and printSubHeader, the print routines that only the
 	// obfuscated parts hold (ReportPreviewDocs.RenderHeaderLabels, .RenderDetailPage, .DrawPageContent ...), and
 	// MatchesPageSizeName of ReportPreviewDocs.IsTemplateMatch.DelegateCache.

@@ -17,7 +17,7 @@ using Infragistics.Win.UltraWinEditors;
 namespace Lansazo.Disenador
 {
 
-	// Moved out of ReportPreviewDocs.DrawLabelValue.cs unchanged: nothing tells what ResolverEnlace makes of a label's link
+	// Out of the build: nothing tells what ResolverEnlace makes of a label's link
 	// (the obfuscated ReportPreviewDocs.RenderHeaderLabels.cs resolves links through a StaticHolder proxy); nothing built calls it.
 	public partial class ReportPreviewDocs : Form
 	{

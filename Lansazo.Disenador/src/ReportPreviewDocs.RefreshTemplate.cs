@@ -15,7 +15,7 @@ using Lansazo.BusinessEntity;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.PositionControls.NumeroEnLetras.cs unchanged: nothing tells what Contexto.ActualizarPlantilla does to the
+    // Out of the build: nothing tells what Contexto.ActualizarPlantilla does to the
     // chosen template (no operation of the service, no entity and no neighbour bears its name).
     public partial class ReportPreviewDocs:Form
     {

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Lansazo.Disenador
 {
-    // Moved out of ReportPreviewDocs.RefreshComboRows.cs unchanged: the design's save, through ILansazoService.PlantillaUpdate
+    // The design's save, through ILansazoService.PlantillaUpdate
     // (the row's other names are joined in Lansazo.DataAccess's Columns.Disenador.cs; db is the form's, ReportPreviewDocs.Diseno.cs).
     public partial class ReportPreviewDocs : System.Windows.Forms.Form
     {

@@ -13,7 +13,7 @@ namespace Lansazo.Disenador
     using System.Windows.Forms;
     using System.Linq;
 
-    // Moved out of ReportPreviewDocs.ExportarPdfAvanzado.cs unchanged: nothing tells what FuncionesVigenteDispose makes of a
+    // Out of the build: nothing tells what FuncionesVigenteDispose makes of a
     // label's text or link (no caller uses its result beyond passing it on, no neighbour bears its name).
     public partial class ReportPreviewDocs : Form
     {

@@ -12,7 +12,7 @@ using Lansazo.Utilidades.Datos;
 namespace Lansazo.Disenador
 {
     /// <summary>
-    /// The view of the template that no file held: clearing and laying out the areas for the loaded
+    /// The view of the template: clearing and laying out the areas for the loaded
     /// template (clearReport, loadReportNew), the zoom, printing the design, reloading it, and the
     /// spacing and fitting tools for the selected elements.
     /// </summary>

@@ -11,7 +11,7 @@ using Lansazo.Utilidades;
 namespace Lansazo.Disenador
 {
 
-    // Moved out of ReportPreviewDocs.LoadRecords.cs unchanged: it reads the accounting lines through
+    // Out of the build: it reads the accounting lines through
     // ILansazoService.VEncabezadosContGet and VExtractoCuentaGet, which have left the contract for good
     // (IZS_EncabezadosCont.Out.HiddenBackEnd.cs: their only back end, Common.EncabezadosCont.Validaciones.cs, hides its strings).
     public partial class ReportPreviewDocs : Form
