@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
 
 namespace Lansazo.WcfService
 {
-    /// <summary>Extensions that Common.ClientesSaveChanges.cs calls and that no file held.</summary>
+    /// <summary>Extensions that Common.ClientesSaveChanges.cs calls.</summary>
     public static class ArrayAndAuditExtensions
     {
         /// <summary>Common.ClientesSaveChanges.cs: whether both lists hold the same values (in any order).</summary>

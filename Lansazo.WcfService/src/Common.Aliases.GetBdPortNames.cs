@@ -10,7 +10,7 @@ using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
-    /// <summary>Members that the Common.BackUpLocal.CursosProgramacion parts call and that no file held, written from their callers and neighbours.</summary>
+    /// <summary>Members that the Common.BackUpLocal.CursosProgramacion parts call, written from their callers and neighbours.</summary>
     public partial class Common
     {
         /// <summary>Common.HistoricoConexionesInsert.cs: the user of the current request (UsuarioActual).</summary>

@@ -88,7 +88,7 @@ namespace Lansazo.WcfService
 
 namespace Lansazo.WcfService
 {
-    /// <summary>Helpers that Common.EncabezadosPagoDet.Agrupacion.cs calls on strings and on its context and that no file held.</summary>
+    /// <summary>Helpers that Common.EncabezadosPagoDet.Agrupacion.cs calls on strings and on its context.</summary>
     public static class TextAndContextExtensions
     {
         /// <summary>The text as a whole number, the same reading as <see cref="CommonTextExtensions.aInt"/> (0 when it is no number).</summary>

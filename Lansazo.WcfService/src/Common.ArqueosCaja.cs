@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The cash count's combos and payment lines that IZS_CierreYAperturaArqueoCaja asks and no file held
+    /// The cash count's combos and payment lines that IZS_CierreYAperturaArqueoCaja asks
     /// (LansazoServiceRest_CierreYAperturaArqueosCaja.cs and LansazoServiceRest.Sync.ServidorTallasCierres.cs call them
     /// under these and other names).
     /// </summary>

@@ -4,7 +4,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     // The general average-cost run that IZS_CostoPromedio and IZSR_CostoPromedio serve (LansazoService.CostoPromedioRowsDet.cs,
-    // LansazoServiceRest.Tickets.CodigosImpresoras.cs) and no file held, beside Common.CostoPromedio.Historico's CalcularCostoVentaPromedio and CostoPromDeleteALL.
+    // LansazoServiceRest.Tickets.CodigosImpresoras.cs), beside Common.CostoPromedio.Historico's CalcularCostoVentaPromedio and CostoPromDeleteALL.
     public partial class Common
     {
         /// <summary>

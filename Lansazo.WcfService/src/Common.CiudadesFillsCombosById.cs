@@ -4,7 +4,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The city lists that IZSR_Ciudades and IZS_Ciudades serve (LansazoServiceRest.CuentasSaveChanges.cs) and no file held, in
+    // The city lists that IZSR_Ciudades and IZS_Ciudades serve (LansazoServiceRest.CuentasSaveChanges.cs), in
     // the form of Common.CiudadesSaveChanges's CiudadesFillsCombos (the city and its department) and CiudadesFillsCombosdep.
     public partial class Common
     {

@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// <summary>
     /// The clients' selection lists that the SOAP wrappers (LansazoService_Clientes.cs) call and
     /// that the REST wrappers call as ClientsFillsCombos, CB_Clientes1, CB_Empleados,
-    /// CB_ClienteDirecciones, CB_Clientes and CB_ClientesById; no file held them. Written from
+    /// CB_ClienteDirecciones, CB_Clientes and CB_ClientesById. Written from
     /// VClientes as ClientesFillsCombosbyBasic (Common.Clientes.cs) and ClientesEmpleadosFillCombos
     /// (Common.Clientes.ContactosEmpleadosCombos.cs) read it: one entry a client (the view holds one row a client type).
     /// </summary>

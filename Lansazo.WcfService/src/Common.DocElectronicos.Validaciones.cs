@@ -6,7 +6,7 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// What the saves of received electronic documents (Common.DocElectronicosSaveChanges.cs,
-    /// Common.DocElectronicosDeleteALL.cs) call and no file held.
+    /// Common.DocElectronicosDeleteALL.cs) call.
     /// </summary>
     public partial class Common
     {

@@ -12,7 +12,7 @@ namespace Lansazo.WcfService
     /// <summary>
     /// Members that Common's files call (ActivosFijos.svc.cs, Common.Reparaciones.cs, Common.svc.cs,
     /// Common_F.cs, Common.ClientesAgrup2.cs, Common.NomElectronicaDetallesSaveChanges.cs,
-    /// Common.xml.cs, Common_Nomina_Clasificacion.cs) and that no file held. The error reporting
+    /// Common.xml.cs, Common_Nomina_Clasificacion.cs). The error reporting
     /// ones forward to the logging facility (Lansazo.General.LansazoLog) or to the error texts
     /// the other Common helpers wrote (SQLMensajeError, GetMessage).
     /// </summary>

@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     // Members that the e-invoicing parts of Common (Common.FacturacionElectronica.ReenvioEmailCertificado.cs, Common.AnnexesGet.cs) and the operations of
-    // IZS_FacturacionElectronica call and that no file held.
+    // IZS_FacturacionElectronica call.
     public partial class Common
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Lansazo.WcfService
 {
     // Members that the e-invoicing senders (Common.SendDocElectronico*.cs, Common.GetFirstProviderStatusCode.cs,
     // Common.SendDocsFactElectronicaByBloque.cs, Common.partial.Envio.cs) and the operations SendDocFactElectronica(_v3),
-    // SendDocNominaElectronica and REST SendDocElectronico_V1 call and that no file held.
+    // SendDocNominaElectronica and REST SendDocElectronico_V1 call.
     public partial class Common
     {
         /// <summary>

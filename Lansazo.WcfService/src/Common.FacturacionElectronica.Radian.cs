@@ -3,7 +3,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // What the RADIAN sends and queries (Common.Radian.EnvioConsulta.cs) call of the project's own and no file held: the RADIAN client's
+    // What the RADIAN sends and queries (Common.Radian.EnvioConsulta.cs) call of the project's own: the RADIAN client's
     // first state (ConnectionFE.getInitData), the checks before a send or query (validaRespuestaRadian), the save of
     // the RADIAN header after it (CommonFacturacionElectronica.markAsModified, SaveFacturaCriticalInDB), the query by
     // CUFE and the one-argument send and query that the older operations hand on to.

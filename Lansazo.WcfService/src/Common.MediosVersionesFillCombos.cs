@@ -4,8 +4,8 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The magnetic-media readers that IZSR_MediosMagneticos (LansazoServiceRest.MediosMag.CuentasFormato.cs) and IZS_MediosMagneticos serve
-    // and no file held, in the form of Common.MediosMag_CuentasEspeciales's MediosFormatosFillCombos and MediosMag_CuentasFormatosFind.
+    // The magnetic-media readers that IZSR_MediosMagneticos (LansazoServiceRest.MediosMag.CuentasFormato.cs) and IZS_MediosMagneticos serve,
+    // in the form of Common.MediosMag_CuentasEspeciales's MediosFormatosFillCombos and MediosMag_CuentasFormatosFind.
     public partial class Common
     {
         /// <summary>The format versions for the selection lists, as MediosFormatosFillCombos lists the formats.</summary>

@@ -6,7 +6,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The payroll reads that LansazoService.Nomina.ItemsHorasExtra.cs calls and no Common file held
+    /// The payroll reads that LansazoService.Nomina.ItemsHorasExtra.cs calls
     /// (LansazoServiceRest.NominaEncabezados.cs calls them under other names).
     /// </summary>
     public partial class Common

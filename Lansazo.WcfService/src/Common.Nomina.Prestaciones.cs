@@ -6,7 +6,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The payroll back end that LansazoService.Nomina.Prestaciones.cs calls and no Common file held
+    /// The payroll back end that LansazoService.Nomina.Prestaciones.cs calls
     /// (LansazoServiceRest.NominaClasifSaveChanges.cs, .Nomina.Prestaciones.cs and .Nomina.ItemsProgramadosUgpp.cs call
     /// it under other names), in the pattern of Common.Nomina.Movimientos.cs and Common.Nomina.ContabilizarNom.cs.
     /// </summary>

@@ -10,7 +10,7 @@ namespace Lansazo.WcfService
     /// The prospects' back end, which the SOAP wrappers (LansazoService.Prospectos.cs) call as
     /// ProspectosF, ProspectosFC, ProspectosSeg, ProspectosVista, ProspectosEspecial,
     /// ProspectosMedios, ProspectosEstados, ProspectosProductos and ProspectosProductosComp, and the
-    /// REST wrappers (LansazoServiceRest.cs) as Common's ClientesProspectos* methods; no file held it.
+    /// REST wrappers (LansazoServiceRest.cs) as Common's ClientesProspectos* methods.
     /// Written in the form of Common's other catalogues (Common.ClientesZona2.cs, Common.Nomina.TiposContratos.cs).
     /// </summary>
     public partial class Common

@@ -5,7 +5,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The production routes' combos that IZS_Produccion asks and no file held (LansazoServiceRest_Produccion.cs
+    /// The production routes' combos that IZS_Produccion asks (LansazoServiceRest_Produccion.cs
     /// calls them on Common): the route steps of a document line and of a product, with their process.
     /// </summary>
     public partial class Common

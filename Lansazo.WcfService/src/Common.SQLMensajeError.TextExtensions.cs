@@ -6,7 +6,7 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// Text helpers that Common's search and save methods call on strings (filters typed by the user,
-    /// identification numbers) and that no file held.
+    /// identification numbers).
     /// </summary>
     public static class CommonTextExtensions
     {

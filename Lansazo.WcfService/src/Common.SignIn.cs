@@ -9,7 +9,7 @@ namespace Lansazo.WcfService
 {
     /// <summary>
     /// What the sign-in of Common.LansazoWinService.cs (SecurityLogin, SecurityLogin2, SecurityLogin3,
-    /// SecurityChangePassword) reads and writes and no file held: the user from Usuarios, the new
+    /// SecurityChangePassword) reads and writes: the user from Usuarios, the new
     /// password, the salt, and the licence count of the session it opens.
     /// A session takes one licence: an activation of this service (the LicenciasActivacion rows of
     /// master that the Windows service reads, by server and web root) that no active connection

@@ -4,8 +4,7 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// Members that the methods moved out of files that stay out of the build (Common.BodegasValidate.cs ...)
-    /// call and that no file held.
+    /// Members that Common.BodegasValidate.cs calls.
     /// </summary>
     public partial class Common
     {

@@ -4,7 +4,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The names LansazoServiceRest.Sync.ServidorTallasCierres.cs calls and no file held, each joined to the Common method of the same
+    // The names LansazoServiceRest.Sync.ServidorTallasCierres.cs calls, each joined to the Common method of the same
     // work (the one its SOAP twin calls: LansazoService.CierreYAperturaArqueoCaja/InventarioColoresYTallas/
     // Synchronization.Wrappers.cs) or written from its callers.
     public partial class LansazoServiceRest

@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Lansazo.WcfService
 {
-    /// <summary>The files service (ILansazoFilesService): the resources as raw bytes, moved from LansazoServiceRest.DocElectronicos.SaveChanges.cs.</summary>
+    /// <summary>The files service (ILansazoFilesService): the resources as raw bytes.</summary>
     public partial class LansazoServiceRest : ILansazoFilesService
     {
         public Stream GetResourceById(string idRecurso)

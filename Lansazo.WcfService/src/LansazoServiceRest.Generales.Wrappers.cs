@@ -6,7 +6,7 @@ using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
-    // IZSR_Generales operations that no file held, written in the pattern of the Common wrappers
+    // IZSR_Generales operations, written in the pattern of the Common wrappers
     // in LansazoServiceRest.Nomina.CentrosCostos.cs and LansazoServiceRest.Generales.EstadoResultados.cs: the REST parameters arrive as
     // text, an empty text is passed as null, and the Common method of the same name does the work.
     public partial class LansazoServiceRest

@@ -6,7 +6,7 @@ using Lansazo.General;
 
 namespace Lansazo.WcfService
 {
-    // IZSR_Tickets operations that no file held, written in the pattern of their neighbours
+    // IZSR_Tickets operations, written in the pattern of their neighbours
     // (TicketsGet and TicketsSaveChanges_* in LansazoServiceRest.Tickets.CodigosImpresoras.cs, the Common wrappers in
     // LansazoServiceRest.Nomina.CentrosCostos.cs): each one calls the Common method of the same name.
     public partial class LansazoServiceRest
