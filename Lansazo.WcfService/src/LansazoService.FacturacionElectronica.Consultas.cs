@@ -7,9 +7,8 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     // The e-invoicing wrappers whose back ends ask the providers through their clients' stand-ins
-    // (stubs/ClientesFacturacionElectronica): moved unchanged out of LansazoService.SendDocSoporteElectronico.cs
-    // (the RADIAN sends and queries, GetXmlByCUFE) and LansazoService.FacturacionElectronica.Wrappers.BackEndOut.cs
-    // (ConsultDocFactElectronicaLansazoOne, ValidateTokenFactElectronica, SendDocSoporteElectronico_V2).
+    // (stubs/ClientesFacturacionElectronica): the RADIAN sends and queries, GetXmlByCUFE,
+    // ConsultDocFactElectronicaLansazoOne, ValidateTokenFactElectronica and SendDocSoporteElectronico_V2.
     public partial class LansazoService
     {
         [Obsolete("Usar la siguiente versión con el mismo nombre terminado en '_vN'+1 (MIGRADO)")]

@@ -6,8 +6,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The e-invoicing senders' wrappers (moved, unchanged, out of LansazoService.SendDocSoporteElectronico.cs and
-    // LansazoService.FacturacionElectronica.Wrappers.BackEndOut.cs): SendDocFactElectronica(_v3), SendDocNominaElectronica,
+    // The e-invoicing senders' wrappers: SendDocFactElectronica(_v3), SendDocNominaElectronica,
     // SendDocElectronico(_V2, _V3), SendDocsFactElectronicaByBloque(_v3), SendDocSoporteElectronicaByBloque.
     public partial class LansazoService
     {

@@ -3,7 +3,7 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The saves of maintenance types, groups and maintenances (moved out of LansazoServiceRest.Automotores.Mantenimientos.cs). That version
+    // The saves of maintenance types, groups and maintenances. The other version
     // told create, update and delete apart by members of its rows the model's rows don't hold (ID, a surrogate key
     // set to 0 for a new row, and UI_MANT_MODIFICACION, 4 for a delete); here the endpoint names the operation: the
     // row is copied from its client copy (NoRefCopy, the model's columns, keyed by the codes IdTipoMant, IdAgrup,

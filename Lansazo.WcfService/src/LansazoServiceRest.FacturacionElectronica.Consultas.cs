@@ -8,10 +8,8 @@ using Lansazo.General;
 namespace Lansazo.WcfService
 {
     // The e-invoicing wrappers whose back ends ask the providers through their clients' stand-ins
-    // (stubs/ClientesFacturacionElectronica): moved unchanged out of LansazoServiceRest.SendDocSoporteElectronico_V1.cs
-    // (the support-document sends, the RADIAN sends and queries, GetXmlByCUFE) and
-    // LansazoServiceRest.GetDatosFacturacionElectronica.Out.cs (ConsultDocFactElectronicaLansazoOne,
-    // ValidateTokenFactElectronica).
+    // (stubs/ClientesFacturacionElectronica): the support-document sends, the RADIAN sends and queries, GetXmlByCUFE,
+    // ConsultDocFactElectronicaLansazoOne and ValidateTokenFactElectronica.
     public partial class LansazoServiceRest
     {
         /// <summary>

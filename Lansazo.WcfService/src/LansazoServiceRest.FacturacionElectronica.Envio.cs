@@ -9,8 +9,7 @@ using FacturacionElectronicaDAO = Lansazo.WcfService.Common;
 
 namespace Lansazo.WcfService
 {
-    // The e-invoicing senders' REST wrappers (moved, unchanged, out of LansazoServiceRest.SendDocSoporteElectronico_V1.cs
-    // and LansazoServiceRest.FacturacionElectronica.EspecialesFe.Out.cs): SendDocFactElectronica(_v3), SendDocElectronico(_V1, _V2, _V3),
+    // The e-invoicing senders' REST wrappers: SendDocFactElectronica(_v3), SendDocElectronico(_V1, _V2, _V3),
     // SendDocNominaElectronica, SendDocsFactElectronicaByBloque(_v3), SendDocSoporteElectronicaByBloque.
     public partial class LansazoServiceRest
     {

@@ -3,7 +3,7 @@ using System;
 
 namespace Lansazo.WcfService
 {
-    // The saves of maintenance records (moved out of LansazoServiceRest.GestionBaseDeDatos.VersionesLicencias.cs). That version copied 25 columns of its
+    // The saves of maintenance records. The other version copied 25 columns of its
     // record one by one (IdAuto, HoraMant, FinTMant, IdMantTipo, IdSucursal, PluginGuid, IdTarea ...) and set its
     // EntityState; the model's record and its client copy hold other columns, so the copy here is column by column
     // by name (NoRefCopy: the model's columns the client sends), and the state is the endpoint's mark. The record is

@@ -5,8 +5,8 @@ using Lansazo.DataAccess;
 
 namespace Lansazo.WcfService
 {
-    // The create, update and delete of payroll bases, movement items, configurations and their accounts (moved out of
-    // LansazoServiceRest.Nomina.BasesGet.cs). They sent the same unmarked row to another version's SaveChangesNominaBases/
+    // The create, update and delete of payroll bases, movement items, configurations and their accounts. They
+    // sent the same unmarked row to another version's SaveChangesNominaBases/
     // Movimientos/Configuracion/ConfiguracionCuentas, the delete of bases and configurations stamping a FechaBorrado,
     // and the create of bases the service's IdEmpresa, columns the model's tables lack. Here they join the back ends
     // SOAP uses (Common.Nomina.Configuracion.cs): the row is copied from its client copy (NoRefCopy) and marked as the endpoint names
