@@ -17,8 +17,8 @@ using Infragistics.Win.UltraWinEditors;
 namespace Lansazo.Disenador
 {
 
-	// Moved out of ReportPreviewDocs.DrawLabelValue.cs unchanged: nothing tells what ResolverEnlace makes of a label's link
-	// (the obfuscated .8 resolves links through a StaticHolder proxy); nothing built calls it.
+	// Out of the build: nothing tells what ResolverEnlace makes of a label's link
+	// (the obfuscated ReportPreviewDocs.RenderHeaderLabels.cs resolves links through a StaticHolder proxy); nothing built calls it.
 	public partial class ReportPreviewDocs : Form
 	{
 		private void PrintControls(PrintPageEventArgs e, UltraExpandableGroupBoxPanel uegbp, XGraphics graph)

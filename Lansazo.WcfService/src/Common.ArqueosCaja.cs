@@ -5,8 +5,9 @@ using Lansazo.DataAccess;
 namespace Lansazo.WcfService
 {
     /// <summary>
-    /// The cash count's combos and payment lines that IZS_CierreYAperturaArqueoCaja asks and no file held
-    /// (LansazoServiceRest_CierreYAperturaArqueosCaja.cs and .46.cs call them under these and other names).
+    /// The cash count's combos and payment lines that IZS_CierreYAperturaArqueoCaja asks
+    /// (LansazoServiceRest_CierreYAperturaArqueosCaja.cs and LansazoServiceRest.Sync.ServidorTallasCierres.cs call them
+    /// under these and other names).
     /// </summary>
     public partial class Common
     {
