@@ -98,7 +98,7 @@ namespace Lansazo.DataAccess
                 return;
             // Reference comparison: the old employee record is detached only while it still points
             // at this customer, so a record already moved to another customer keeps its new owner.
-            if (previousValue != null && (object)previousValue.Clientes == (object)this)
+            if (previousValue != null && previousValue.Clientes == this)
             {
                 previousValue.Clientes = null;
             }
@@ -133,7 +133,7 @@ namespace Lansazo.DataAccess
         {
             if (IsDeserializing)
                 return;
-            if (previousValue != null && (object)previousValue.Clientes == (object)this)
+            if (previousValue != null && previousValue.Clientes == this)
             {
                 previousValue.Clientes = null;
             }

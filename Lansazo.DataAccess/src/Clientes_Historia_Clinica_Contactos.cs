@@ -141,7 +141,7 @@ namespace Lansazo.DataAccess
             // Raising through the private event lets the interface event have explicit add and
             // remove accessors.
             if (this._propertyChanged == null) return;
-            this._propertyChanged((object)this, new PropertyChangedEventArgs(propertyName));
+            this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
 
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged

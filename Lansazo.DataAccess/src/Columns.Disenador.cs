@@ -28,7 +28,7 @@ namespace Lansazo.DataAccess
         [NotMapped] public string ef
         {
             get { return ValorPago == null ? null : ValorPago.Value.ToString(); }
-            set { ValorPago = string.IsNullOrEmpty(value) ? (Nullable<decimal>)null : Convert.ToDecimal(value); }
+            set { ValorPago = string.IsNullOrEmpty(value) ? null : Convert.ToDecimal(value); }
         }
     }
 

@@ -140,7 +140,7 @@ namespace Lansazo.DataAccess
                 // Both nullable decimals are boxed to object before the comparison, so AreEqual
                 // receives either null or a boxed decimal. A null HasValue=false value boxes to a
                 // null reference, not to an empty Nullable.
-                if ((ValueComparer.AreEqual((object)value, (object)this.SaldoFin_NormalField) != true))
+                if ((ValueComparer.AreEqual(value, this.SaldoFin_NormalField) != true))
                 {
                     this.SaldoFin_NormalField = value;
                 }
@@ -159,7 +159,7 @@ namespace Lansazo.DataAccess
                 // Boxing works as in SaldoFin_Normal. A null closing balance reaches AreEqual as a
                 // null reference, and a zero balance reaches it as a boxed 0m, so the two are
                 // distinct arguments.
-                if ((ValueComparer.AreEqual((object)value, (object)this.SaldoFinField) != true))
+                if ((ValueComparer.AreEqual(value, this.SaldoFinField) != true))
                 {
                     this.SaldoFinField = value;
                 }
@@ -177,7 +177,7 @@ namespace Lansazo.DataAccess
             {
                 // The tri-state flag boxes to null, true or false. A setter that moves it from
                 // null to false therefore passes a null and a boxed false to AreEqual.
-                if ((ValueComparer.AreEqual((object)value, (object)this.DetallarClienteField) != true))
+                if ((ValueComparer.AreEqual(value, this.DetallarClienteField) != true))
                 {
                     this.DetallarClienteField = value;
                 }
@@ -661,7 +661,7 @@ namespace Lansazo.DataAccess
             {
                 // The year is boxed the same way as the other nullable members. A null year and a
                 // year of 0 reach AreEqual as different arguments.
-                if ((ValueComparer.AreEqual((object)value, (object)this.AnoField) != true))
+                if ((ValueComparer.AreEqual(value, this.AnoField) != true))
                 {
                     this.AnoField = value;
                 }
@@ -678,7 +678,7 @@ namespace Lansazo.DataAccess
             set
             {
                 // Rango is a nullable decimal boxed before the comparison, like the balances.
-                if ((ValueComparer.AreEqual((object)value, (object)this.RangoField) != true))
+                if ((ValueComparer.AreEqual(value, this.RangoField) != true))
                 {
                     this.RangoField = value;
                 }

@@ -432,7 +432,7 @@ namespace Lansazo.DataAccess
                     comparand = (PropertyChangedEventHandler)Delegate.Combine(original, value);
                     current = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, comparand, original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
             remove
             {
@@ -447,7 +447,7 @@ namespace Lansazo.DataAccess
                     comparand = (PropertyChangedEventHandler)Delegate.Remove(original, value);
                     current = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, comparand, original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
         }
 		#endregion

@@ -81,7 +81,7 @@ namespace Lansazo.DataAccess
                     {
                         // Changing the key away from the linked country's key drops the link, so
                         // the key and the reference never disagree.
-                        if ((int)this.Paises.IdPais != (int?)value)
+                        if (this.Paises.IdPais != value)
                         {
                             this.Paises = null;
                         }

@@ -2072,7 +2072,7 @@ namespace Lansazo.DataAccess {
     
             // The back-reference on the old object is cleared only if it still points here. If it
             // was already re-pointed to another line, that new link is kept.
-            if (previousValue != null && (object)previousValue.Encabezados_Mov == (object)this)
+            if (previousValue != null && previousValue.Encabezados_Mov == this)
             {
                 previousValue.Encabezados_Mov = null;
             }
@@ -2121,7 +2121,7 @@ namespace Lansazo.DataAccess {
                 return;
             }
     
-            if (previousValue != null && (object)previousValue.Encabezados_Mov == (object)this)
+            if (previousValue != null && previousValue.Encabezados_Mov == this)
             {
                 previousValue.Encabezados_Mov = null;
             }

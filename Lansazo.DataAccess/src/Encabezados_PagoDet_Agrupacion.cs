@@ -218,7 +218,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Encabezados_PagoDet_FormasPago item in e.NewItems)
                 {
-                    ((Encabezados_PagoDet_FormasPago)(item)).Encabezados_PagoDet_Agrupacion = this;
+                    item.Encabezados_PagoDet_Agrupacion = this;
                 }
             }
             if ((e.OldItems != null))
@@ -229,7 +229,7 @@ namespace Lansazo.DataAccess
                     // already moved to another grouping, that link is kept.
                     if ((item.Encabezados_PagoDet_Agrupacion == this))
                     {
-                        ((Encabezados_PagoDet_FormasPago)(item)).Encabezados_PagoDet_Agrupacion = null;
+                        item.Encabezados_PagoDet_Agrupacion = null;
                     }
                 }
             }

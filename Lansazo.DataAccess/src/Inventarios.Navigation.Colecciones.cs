@@ -25,7 +25,7 @@ namespace Lansazo.DataAccess
                     // The handler is attached right after creation so that additions made through
                     // this freshly built collection are tracked like those on an assigned one.
                     itemsPos = new TrackableCollection<InterfazPos_Items>();
-                    ((TrackableCollection<InterfazPos_Items>)itemsPos).CollectionChanged += OnInterfazPosItemsChanged;
+                    itemsPos.CollectionChanged += OnInterfazPosItemsChanged;
                 }
                 // Returning the field, not a copy, means edits made by the caller go straight into
                 // the tracked collection and raise the handler.
@@ -43,7 +43,7 @@ namespace Lansazo.DataAccess
                     // this entity's handler.
                     if ((itemsPos != null))
                     {
-                        ((TrackableCollection<InterfazPos_Items>)itemsPos).CollectionChanged -= OnInterfazPosItemsChanged;
+                        itemsPos.CollectionChanged -= OnInterfazPosItemsChanged;
                     }
                     // Assigning null is allowed; the next read of the property then replaces it
                     // with a new empty collection.
@@ -52,7 +52,7 @@ namespace Lansazo.DataAccess
                     // throw.
                     if ((itemsPos != null))
                     {
-                        ((TrackableCollection<InterfazPos_Items>)itemsPos).CollectionChanged += OnInterfazPosItemsChanged;
+                        itemsPos.CollectionChanged += OnInterfazPosItemsChanged;
                     }
                     // The notice is raised only after the new collection is stored and hooked, so
                     // listeners reading the property see the new, tracked instance.
@@ -73,7 +73,7 @@ namespace Lansazo.DataAccess
                 if ((cruzesActivosFijos == null))
                 {
                     cruzesActivosFijos = new TrackableCollection<Inventarios_ActivosFijos_Cruces>();
-                    ((TrackableCollection<Inventarios_ActivosFijos_Cruces>)cruzesActivosFijos).CollectionChanged += OnActivosFijosCrucesChanged;
+                    cruzesActivosFijos.CollectionChanged += OnActivosFijosCrucesChanged;
                 }
                 return cruzesActivosFijos;
             }
@@ -86,12 +86,12 @@ namespace Lansazo.DataAccess
                     // entity.
                     if ((cruzesActivosFijos != null))
                     {
-                        ((TrackableCollection<Inventarios_ActivosFijos_Cruces>)cruzesActivosFijos).CollectionChanged -= OnActivosFijosCrucesChanged;
+                        cruzesActivosFijos.CollectionChanged -= OnActivosFijosCrucesChanged;
                     }
                     cruzesActivosFijos = value;
                     if ((cruzesActivosFijos != null))
                     {
-                        ((TrackableCollection<Inventarios_ActivosFijos_Cruces>)cruzesActivosFijos).CollectionChanged += OnActivosFijosCrucesChanged;
+                        cruzesActivosFijos.CollectionChanged += OnActivosFijosCrucesChanged;
                     }
                     OnPropertyChanged("Inventarios_ActivosFijos_Cruces");
                 }
@@ -110,7 +110,7 @@ namespace Lansazo.DataAccess
                 if ((fixedAssetAccountingMovements == null))
                 {
                     fixedAssetAccountingMovements = new TrackableCollection<Inventarios_ActivosFijos_MovContable>();
-                    ((TrackableCollection<Inventarios_ActivosFijos_MovContable>)fixedAssetAccountingMovements).CollectionChanged += OnActivosFijosMovContableChanged;
+                    fixedAssetAccountingMovements.CollectionChanged += OnActivosFijosMovContableChanged;
                 }
                 return fixedAssetAccountingMovements;
             }
@@ -121,12 +121,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((fixedAssetAccountingMovements != null))
                     {
-                        ((TrackableCollection<Inventarios_ActivosFijos_MovContable>)fixedAssetAccountingMovements).CollectionChanged -= OnActivosFijosMovContableChanged;
+                        fixedAssetAccountingMovements.CollectionChanged -= OnActivosFijosMovContableChanged;
                     }
                     fixedAssetAccountingMovements = value;
                     if ((fixedAssetAccountingMovements != null))
                     {
-                        ((TrackableCollection<Inventarios_ActivosFijos_MovContable>)fixedAssetAccountingMovements).CollectionChanged += OnActivosFijosMovContableChanged;
+                        fixedAssetAccountingMovements.CollectionChanged += OnActivosFijosMovContableChanged;
                     }
                     OnPropertyChanged("Inventarios_ActivosFijos_MovContable");
                 }
@@ -144,7 +144,7 @@ namespace Lansazo.DataAccess
                 if ((descuentosPorCantidad == null))
                 {
                     descuentosPorCantidad = new TrackableCollection<Inventarios_Dctos_PorCantidades>();
-                    ((TrackableCollection<Inventarios_Dctos_PorCantidades>)descuentosPorCantidad).CollectionChanged += OnDctosPorCantidadesChanged;
+                    descuentosPorCantidad.CollectionChanged += OnDctosPorCantidadesChanged;
                 }
                 return descuentosPorCantidad;
             }
@@ -155,12 +155,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((descuentosPorCantidad != null))
                     {
-                        ((TrackableCollection<Inventarios_Dctos_PorCantidades>)descuentosPorCantidad).CollectionChanged -= OnDctosPorCantidadesChanged;
+                        descuentosPorCantidad.CollectionChanged -= OnDctosPorCantidadesChanged;
                     }
                     descuentosPorCantidad = value;
                     if ((descuentosPorCantidad != null))
                     {
-                        ((TrackableCollection<Inventarios_Dctos_PorCantidades>)descuentosPorCantidad).CollectionChanged += OnDctosPorCantidadesChanged;
+                        descuentosPorCantidad.CollectionChanged += OnDctosPorCantidadesChanged;
                     }
                     OnPropertyChanged("Inventarios_Dctos_PorCantidades");
                 }
@@ -178,7 +178,7 @@ namespace Lansazo.DataAccess
                 if ((docRecursos == null))
                 {
                     docRecursos = new TrackableCollection<Inventarios_DocRecursos>();
-                    ((TrackableCollection<Inventarios_DocRecursos>)docRecursos).CollectionChanged += OnDocRecursosChanged;
+                    docRecursos.CollectionChanged += OnDocRecursosChanged;
                 }
                 return docRecursos;
             }
@@ -189,12 +189,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((docRecursos != null))
                     {
-                        ((TrackableCollection<Inventarios_DocRecursos>)docRecursos).CollectionChanged -= OnDocRecursosChanged;
+                        docRecursos.CollectionChanged -= OnDocRecursosChanged;
                     }
                     docRecursos = value;
                     if ((docRecursos != null))
                     {
-                        ((TrackableCollection<Inventarios_DocRecursos>)docRecursos).CollectionChanged += OnDocRecursosChanged;
+                        docRecursos.CollectionChanged += OnDocRecursosChanged;
                     }
                     OnPropertyChanged("Inventarios_DocRecursos");
                 }
@@ -212,7 +212,7 @@ namespace Lansazo.DataAccess
                 if ((maxMinLevels == null))
                 {
                     maxMinLevels = new TrackableCollection<Inventarios_MaximosYMinimos>();
-                    ((TrackableCollection<Inventarios_MaximosYMinimos>)maxMinLevels).CollectionChanged += OnMaximosYMinimosChanged;
+                    maxMinLevels.CollectionChanged += OnMaximosYMinimosChanged;
                 }
                 return maxMinLevels;
             }
@@ -223,12 +223,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((maxMinLevels != null))
                     {
-                        ((TrackableCollection<Inventarios_MaximosYMinimos>)maxMinLevels).CollectionChanged -= OnMaximosYMinimosChanged;
+                        maxMinLevels.CollectionChanged -= OnMaximosYMinimosChanged;
                     }
                     maxMinLevels = value;
                     if ((maxMinLevels != null))
                     {
-                        ((TrackableCollection<Inventarios_MaximosYMinimos>)maxMinLevels).CollectionChanged += OnMaximosYMinimosChanged;
+                        maxMinLevels.CollectionChanged += OnMaximosYMinimosChanged;
                     }
                     OnPropertyChanged("Inventarios_MaximosYMinimos");
                 }
@@ -247,7 +247,7 @@ namespace Lansazo.DataAccess
                 if ((customPrices == null))
                 {
                     customPrices = new TrackableCollection<Inventarios_Precios_Personalizados>();
-                    ((TrackableCollection<Inventarios_Precios_Personalizados>)customPrices).CollectionChanged += OnPreciosPersonalizadosChanged;
+                    customPrices.CollectionChanged += OnPreciosPersonalizadosChanged;
                 }
                 return customPrices;
             }
@@ -258,12 +258,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((customPrices != null))
                     {
-                        ((TrackableCollection<Inventarios_Precios_Personalizados>)customPrices).CollectionChanged -= OnPreciosPersonalizadosChanged;
+                        customPrices.CollectionChanged -= OnPreciosPersonalizadosChanged;
                     }
                     customPrices = value;
                     if ((customPrices != null))
                     {
-                        ((TrackableCollection<Inventarios_Precios_Personalizados>)customPrices).CollectionChanged += OnPreciosPersonalizadosChanged;
+                        customPrices.CollectionChanged += OnPreciosPersonalizadosChanged;
                     }
                     OnPropertyChanged("Inventarios_Precios_Personalizados");
                 }
@@ -281,7 +281,7 @@ namespace Lansazo.DataAccess
                 if ((productionRoutes == null))
                 {
                     productionRoutes = new TrackableCollection<Inventarios_RutasProduccion>();
-                    ((TrackableCollection<Inventarios_RutasProduccion>)productionRoutes).CollectionChanged += OnRutasProduccionChanged;
+                    productionRoutes.CollectionChanged += OnRutasProduccionChanged;
                 }
                 return productionRoutes;
             }
@@ -292,12 +292,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((productionRoutes != null))
                     {
-                        ((TrackableCollection<Inventarios_RutasProduccion>)productionRoutes).CollectionChanged -= OnRutasProduccionChanged;
+                        productionRoutes.CollectionChanged -= OnRutasProduccionChanged;
                     }
                     productionRoutes = value;
                     if ((productionRoutes != null))
                     {
-                        ((TrackableCollection<Inventarios_RutasProduccion>)productionRoutes).CollectionChanged += OnRutasProduccionChanged;
+                        productionRoutes.CollectionChanged += OnRutasProduccionChanged;
                     }
                     OnPropertyChanged("Inventarios_RutasProduccion");
                 }
@@ -315,7 +315,7 @@ namespace Lansazo.DataAccess
                 if ((precios == null))
                 {
                     precios = new TrackableCollection<Inventarios_Precios>();
-                    ((TrackableCollection<Inventarios_Precios>)precios).CollectionChanged += OnPreciosChanged;
+                    precios.CollectionChanged += OnPreciosChanged;
                 }
                 return precios;
             }
@@ -326,12 +326,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((precios != null))
                     {
-                        ((TrackableCollection<Inventarios_Precios>)precios).CollectionChanged -= OnPreciosChanged;
+                        precios.CollectionChanged -= OnPreciosChanged;
                     }
                     precios = value;
                     if ((precios != null))
                     {
-                        ((TrackableCollection<Inventarios_Precios>)precios).CollectionChanged += OnPreciosChanged;
+                        precios.CollectionChanged += OnPreciosChanged;
                     }
                     OnPropertyChanged("Inventarios_Precios");
                 }
@@ -350,7 +350,7 @@ namespace Lansazo.DataAccess
                 if ((formulas == null))
                 {
                     formulas = new TrackableCollection<Inventarios_Formulas>();
-                    ((TrackableCollection<Inventarios_Formulas>)formulas).CollectionChanged += OnFormulasOwnerChanged;
+                    formulas.CollectionChanged += OnFormulasOwnerChanged;
                 }
                 return formulas;
             }
@@ -361,12 +361,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((formulas != null))
                     {
-                        ((TrackableCollection<Inventarios_Formulas>)formulas).CollectionChanged -= OnFormulasOwnerChanged;
+                        formulas.CollectionChanged -= OnFormulasOwnerChanged;
                     }
                     formulas = value;
                     if ((formulas != null))
                     {
-                        ((TrackableCollection<Inventarios_Formulas>)formulas).CollectionChanged += OnFormulasOwnerChanged;
+                        formulas.CollectionChanged += OnFormulasOwnerChanged;
                     }
                     OnPropertyChanged("Inventarios_Formulas");
                 }
@@ -387,7 +387,7 @@ namespace Lansazo.DataAccess
                 if ((formulasAlternas == null))
                 {
                     formulasAlternas = new TrackableCollection<Inventarios_Formulas>();
-                    ((TrackableCollection<Inventarios_Formulas>)formulasAlternas).CollectionChanged += OnFormulasReverseChanged;
+                    formulasAlternas.CollectionChanged += OnFormulasReverseChanged;
                 }
                 return formulasAlternas;
             }
@@ -398,12 +398,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((formulasAlternas != null))
                     {
-                        ((TrackableCollection<Inventarios_Formulas>)formulasAlternas).CollectionChanged -= OnFormulasReverseChanged;
+                        formulasAlternas.CollectionChanged -= OnFormulasReverseChanged;
                     }
                     formulasAlternas = value;
                     if ((formulasAlternas != null))
                     {
-                        ((TrackableCollection<Inventarios_Formulas>)formulasAlternas).CollectionChanged += OnFormulasReverseChanged;
+                        formulasAlternas.CollectionChanged += OnFormulasReverseChanged;
                     }
                     // The notice carries this property's own name, not the name of the first
                     // formula collection.
@@ -423,7 +423,7 @@ namespace Lansazo.DataAccess
                 if ((reparacionesAutomotores == null))
                 {
                     reparacionesAutomotores = new TrackableCollection<Reparacion_Automotores>();
-                    ((TrackableCollection<Reparacion_Automotores>)reparacionesAutomotores).CollectionChanged += OnReparacionAutomotoresChanged;
+                    reparacionesAutomotores.CollectionChanged += OnReparacionAutomotoresChanged;
                 }
                 return reparacionesAutomotores;
             }
@@ -434,12 +434,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((reparacionesAutomotores != null))
                     {
-                        ((TrackableCollection<Reparacion_Automotores>)reparacionesAutomotores).CollectionChanged -= OnReparacionAutomotoresChanged;
+                        reparacionesAutomotores.CollectionChanged -= OnReparacionAutomotoresChanged;
                     }
                     reparacionesAutomotores = value;
                     if ((reparacionesAutomotores != null))
                     {
-                        ((TrackableCollection<Reparacion_Automotores>)reparacionesAutomotores).CollectionChanged += OnReparacionAutomotoresChanged;
+                        reparacionesAutomotores.CollectionChanged += OnReparacionAutomotoresChanged;
                     }
                     OnPropertyChanged("Reparacion_Automotores");
                 }
@@ -457,7 +457,7 @@ namespace Lansazo.DataAccess
                 if ((encabezadosRips == null))
                 {
                     encabezadosRips = new TrackableCollection<Rips_Encabezados>();
-                    ((TrackableCollection<Rips_Encabezados>)encabezadosRips).CollectionChanged += OnRipsEncabezadosChanged;
+                    encabezadosRips.CollectionChanged += OnRipsEncabezadosChanged;
                 }
                 return encabezadosRips;
             }
@@ -468,12 +468,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((encabezadosRips != null))
                     {
-                        ((TrackableCollection<Rips_Encabezados>)encabezadosRips).CollectionChanged -= OnRipsEncabezadosChanged;
+                        encabezadosRips.CollectionChanged -= OnRipsEncabezadosChanged;
                     }
                     encabezadosRips = value;
                     if ((encabezadosRips != null))
                     {
-                        ((TrackableCollection<Rips_Encabezados>)encabezadosRips).CollectionChanged += OnRipsEncabezadosChanged;
+                        encabezadosRips.CollectionChanged += OnRipsEncabezadosChanged;
                     }
                     OnPropertyChanged("Rips_Encabezados");
                 }
@@ -491,7 +491,7 @@ namespace Lansazo.DataAccess
                 if ((colorSizes == null))
                 {
                     colorSizes = new TrackableCollection<Inventarios_Colores_Tallas>();
-                    ((TrackableCollection<Inventarios_Colores_Tallas>)colorSizes).CollectionChanged += OnColoresTallasChanged;
+                    colorSizes.CollectionChanged += OnColoresTallasChanged;
                 }
                 return colorSizes;
             }
@@ -502,12 +502,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((colorSizes != null))
                     {
-                        ((TrackableCollection<Inventarios_Colores_Tallas>)colorSizes).CollectionChanged -= OnColoresTallasChanged;
+                        colorSizes.CollectionChanged -= OnColoresTallasChanged;
                     }
                     colorSizes = value;
                     if ((colorSizes != null))
                     {
-                        ((TrackableCollection<Inventarios_Colores_Tallas>)colorSizes).CollectionChanged += OnColoresTallasChanged;
+                        colorSizes.CollectionChanged += OnColoresTallasChanged;
                     }
                     OnPropertyChanged("Inventarios_Colores_Tallas");
                 }
@@ -525,7 +525,7 @@ namespace Lansazo.DataAccess
                 if ((batches == null))
                 {
                     batches = new TrackableCollection<Inventarios_Lotes>();
-                    ((TrackableCollection<Inventarios_Lotes>)batches).CollectionChanged += OnLotesChanged;
+                    batches.CollectionChanged += OnLotesChanged;
                 }
                 return batches;
             }
@@ -536,12 +536,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((batches != null))
                     {
-                        ((TrackableCollection<Inventarios_Lotes>)batches).CollectionChanged -= OnLotesChanged;
+                        batches.CollectionChanged -= OnLotesChanged;
                     }
                     batches = value;
                     if ((batches != null))
                     {
-                        ((TrackableCollection<Inventarios_Lotes>)batches).CollectionChanged += OnLotesChanged;
+                        batches.CollectionChanged += OnLotesChanged;
                     }
                     OnPropertyChanged("Inventarios_Lotes");
                 }
@@ -559,7 +559,7 @@ namespace Lansazo.DataAccess
                 if ((itemsNomina == null))
                 {
                     itemsNomina = new TrackableCollection<Nomina_Items>();
-                    ((TrackableCollection<Nomina_Items>)itemsNomina).CollectionChanged += OnNominaItemsChanged;
+                    itemsNomina.CollectionChanged += OnNominaItemsChanged;
                 }
                 return itemsNomina;
             }
@@ -570,12 +570,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((itemsNomina != null))
                     {
-                        ((TrackableCollection<Nomina_Items>)itemsNomina).CollectionChanged -= OnNominaItemsChanged;
+                        itemsNomina.CollectionChanged -= OnNominaItemsChanged;
                     }
                     itemsNomina = value;
                     if ((itemsNomina != null))
                     {
-                        ((TrackableCollection<Nomina_Items>)itemsNomina).CollectionChanged += OnNominaItemsChanged;
+                        itemsNomina.CollectionChanged += OnNominaItemsChanged;
                     }
                     OnPropertyChanged("Nomina_Items");
                 }
@@ -593,7 +593,7 @@ namespace Lansazo.DataAccess
                 if ((equivalenciasElectronicas == null))
                 {
                     equivalenciasElectronicas = new TrackableCollection<DocElectronicos_Equivalencias>();
-                    ((TrackableCollection<DocElectronicos_Equivalencias>)equivalenciasElectronicas).CollectionChanged += OnEquivalenciasChanged;
+                    equivalenciasElectronicas.CollectionChanged += OnEquivalenciasChanged;
                 }
                 return equivalenciasElectronicas;
             }
@@ -604,12 +604,12 @@ namespace Lansazo.DataAccess
                 {
                     if ((equivalenciasElectronicas != null))
                     {
-                        ((TrackableCollection<DocElectronicos_Equivalencias>)equivalenciasElectronicas).CollectionChanged -= OnEquivalenciasChanged;
+                        equivalenciasElectronicas.CollectionChanged -= OnEquivalenciasChanged;
                     }
                     equivalenciasElectronicas = value;
                     if ((equivalenciasElectronicas != null))
                     {
-                        ((TrackableCollection<DocElectronicos_Equivalencias>)equivalenciasElectronicas).CollectionChanged += OnEquivalenciasChanged;
+                        equivalenciasElectronicas.CollectionChanged += OnEquivalenciasChanged;
                     }
                     // The name passed here must match the property name exactly, since listeners
                     // select by that string.

@@ -157,7 +157,7 @@ namespace Lansazo.DataAccess
                     PropertyChangedEventHandler next = (PropertyChangedEventHandler)Delegate.Combine(a: original, b: value);
                     current = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(location1: ref _PropertyChanged, value: next, comparand: original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
             remove
             {
@@ -169,7 +169,7 @@ namespace Lansazo.DataAccess
                     PropertyChangedEventHandler next = (PropertyChangedEventHandler)Delegate.Remove(source: original, value: value);
                     current = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(location1: ref _PropertyChanged, value: next, comparand: original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
         }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged

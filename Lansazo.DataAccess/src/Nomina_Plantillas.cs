@@ -30,7 +30,7 @@ namespace Lansazo.DataAccess
             {
                 // Both sides are boxed, so this compares values; an unchanged id returns early and
                 // neither raises PropertyChanged nor marks the record Modified.
-                if (Equals((object)value, (object)_idPlantilla)) 
+                if (Equals(value, _idPlantilla)) 
                     return;
                 _idPlantilla = value;
                 this.OnPropertyChanged(nameof (IdPlantilla));
@@ -57,7 +57,7 @@ namespace Lansazo.DataAccess
             get { return _esEspecial; }
             set
             {
-                if (Equals((object)value, (object)_esEspecial)) 
+                if (Equals(value, _esEspecial)) 
                     return;
                 _esEspecial = value;
                 this.OnPropertyChanged(nameof (EsEspecial));
@@ -219,7 +219,7 @@ namespace Lansazo.DataAccess
             PropertyChangedEventHandler propertyChanged = this._propertyChanged;
             if (propertyChanged == null)
                 return;
-            propertyChanged((object)this, new PropertyChangedEventArgs(propertyName));
+            propertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
 
         #region INotifyPropertyChanged Members

@@ -142,7 +142,7 @@ namespace Lansazo.DataAccess
                 do
                 {
                     comparand = handler;
-                    handler = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Threading.Interlocked.CompareExchange(ref this.myPropertyChanged, ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(comparand, value))), comparand)));
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.myPropertyChanged, ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(comparand, value))), comparand);
                 }
                 while ((handler != comparand));
             }
@@ -155,7 +155,7 @@ namespace Lansazo.DataAccess
                 do
                 {
                     comparand = handler;
-                    handler = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Threading.Interlocked.CompareExchange(ref this.myPropertyChanged, ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(comparand, value))), comparand)));
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.myPropertyChanged, ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(comparand, value))), comparand);
                 }
                 while ((handler != comparand));
             }

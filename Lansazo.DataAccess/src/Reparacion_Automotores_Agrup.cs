@@ -228,7 +228,7 @@ namespace Lansazo.DataAccess
             {
                 foreach (Reparacion_Automotores item in e.NewItems)
                 {
-                    ((Reparacion_Automotores)item).Reparacion_Automotores_Agrup = this;
+                    item.Reparacion_Automotores_Agrup = this;
                 }
             }
     
@@ -240,7 +240,7 @@ namespace Lansazo.DataAccess
                     // so a repair already moved to another group keeps its new group.
                     if (ReferenceEquals(item.Reparacion_Automotores_Agrup, this))
                     {
-                        ((Reparacion_Automotores)item).Reparacion_Automotores_Agrup = null;
+                        item.Reparacion_Automotores_Agrup = null;
                     }
                 }
             }

@@ -686,7 +686,7 @@ namespace Lansazo.DataAccess
                         // runs the fixup. The new value is stored before the fixup runs, because
                         // the fixup reads the property to find the new record and needs the old
                         // one passed in to detach from it.
-                        if (!object.ReferenceEquals((object) this._Inventarios_Bodegas, (object) value))
+                        if (!object.ReferenceEquals(this._Inventarios_Bodegas, value))
                         {
                             Inventarios_Bodegas inventariosBodegas = this._Inventarios_Bodegas;
                             this._Inventarios_Bodegas = value;
@@ -709,7 +709,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_AreasTipos, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_AreasTipos, value))
                         {
                             Rips_AreasTipos ripsAreasTipos = this._Rips_AreasTipos;
                             this._Rips_AreasTipos = value;
@@ -731,7 +731,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_Diagnosticos, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_Diagnosticos, value))
                         {
                             Rips_Diagnosticos ripsDiagnosticos = this._Rips_Diagnosticos;
                             this._Rips_Diagnosticos = value;
@@ -750,7 +750,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_DiaTipos, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_DiaTipos, value))
                         {
                             Rips_DiaTipos ripsDiaTipos = this._Rips_DiaTipos;
                             this._Rips_DiaTipos = value;
@@ -769,7 +769,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_ServicioClases, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_ServicioClases, value))
                         {
                             Rips_ServicioClases ripsServicioClases = this._Rips_ServicioClases;
                             this._Rips_ServicioClases = value;
@@ -788,7 +788,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_HoraTipos, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_HoraTipos, value))
                         {
                             Rips_HoraTipos ripsHoraTipos = this._Rips_HoraTipos;
                             this._Rips_HoraTipos = value;
@@ -807,7 +807,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_TiposAfiliacion, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_TiposAfiliacion, value))
                         {
                             Rips_TiposAfiliacion ripsTiposAfiliacion = this._Rips_TiposAfiliacion;
                             this._Rips_TiposAfiliacion = value;
@@ -826,7 +826,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Rips_TransporteTipos, (object) value))
+                        if (!object.ReferenceEquals(this._Rips_TransporteTipos, value))
                         {
                             Rips_TransporteTipos ripsTransporteTipos = this._Rips_TransporteTipos;
                             this._Rips_TransporteTipos = value;
@@ -845,7 +845,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Encabezados_Mov, (object) value))
+                        if (!object.ReferenceEquals(this._Encabezados_Mov, value))
                         {
                             Encabezados_Mov encabezadosMov = this._Encabezados_Mov;
                             this._Encabezados_Mov = value;
@@ -864,7 +864,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Clientes, (object) value))
+                        if (!object.ReferenceEquals(this._Clientes, value))
                         {
                             Clientes clientes = this._Clientes;
                             this._Clientes = value;
@@ -883,7 +883,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Clientes1, (object) value))
+                        if (!object.ReferenceEquals(this._Clientes1, value))
                         {
                             Clientes clientes = this._Clientes1;
                             this._Clientes1 = value;
@@ -902,7 +902,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Clientes2, (object) value))
+                        if (!object.ReferenceEquals(this._Clientes2, value))
                         {
                             Clientes clientes = this._Clientes2;
                             this._Clientes2 = value;
@@ -921,7 +921,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Clientes3, (object) value))
+                        if (!object.ReferenceEquals(this._Clientes3, value))
                         {
                             Clientes clientes = this._Clientes3;
                             this._Clientes3 = value;
@@ -940,7 +940,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Clientes4, (object) value))
+                        if (!object.ReferenceEquals(this._Clientes4, value))
                         {
                             Clientes clientes = this._Clientes4;
                             this._Clientes4 = value;
@@ -959,7 +959,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Clientes5, (object) value))
+                        if (!object.ReferenceEquals(this._Clientes5, value))
                         {
                             Clientes clientes = this._Clientes5;
                             this._Clientes5 = value;
@@ -978,7 +978,7 @@ namespace Lansazo.DataAccess
           }
           set
           {
-                        if (!object.ReferenceEquals((object) this._Inventarios, (object) value))
+                        if (!object.ReferenceEquals(this._Inventarios, value))
                         {
                             Inventarios inventarios = this._Inventarios;
                             this._Inventarios = value;
@@ -1004,7 +1004,7 @@ namespace Lansazo.DataAccess
           PropertyChangedEventHandler propertyChanged = this._propertyChanged;
           if (propertyChanged == null)
             return;
-          propertyChanged((object) this, new PropertyChangedEventArgs(propertyName));
+          propertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

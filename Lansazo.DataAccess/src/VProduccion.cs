@@ -118,7 +118,7 @@ namespace Lansazo.DataAccess
             // Assigning the same value therefore never marks a record Modified.
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdEncabMov);
+                bool flag = object.Equals(value, this._IdEncabMov);
                 if (flag)
                     return;
                 this._IdEncabMov = value;
@@ -135,7 +135,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdEncab);
+                bool flag = object.Equals(value, this._IdEncab);
                 if (flag)
                     return;
                 this._IdEncab = value;
@@ -152,7 +152,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdInventario);
+                bool flag = object.Equals(value, this._IdInventario);
                 if (flag)
                     return;
                 this._IdInventario = value;
@@ -169,7 +169,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdBodega);
+                bool flag = object.Equals(value, this._IdBodega);
                 if (flag)
                     return;
                 this._IdBodega = value;
@@ -189,7 +189,7 @@ namespace Lansazo.DataAccess
             // null, counts as a change.
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdLote);
+                bool flag = object.Equals(value, this._IdLote);
                 if (flag)
                     return;
                 this._IdLote = value;
@@ -208,7 +208,7 @@ namespace Lansazo.DataAccess
             // counts as no change. The stored scale is kept and nothing is raised.
             set
             {
-                bool flag = object.Equals((object) value, (object) this._Cantidad);
+                bool flag = object.Equals(value, this._Cantidad);
                 if (flag)
                     return;
                 this._Cantidad = value;
@@ -225,7 +225,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdUnidad);
+                bool flag = object.Equals(value, this._IdUnidad);
                 if (flag)
                     return;
                 this._IdUnidad = value;
@@ -242,7 +242,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorUnitario);
+                bool flag = object.Equals(value, this._ValorUnitario);
                 if (flag)
                     return;
                 this._ValorUnitario = value;
@@ -259,7 +259,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IVAporc);
+                bool flag = object.Equals(value, this._IVAporc);
                 if (flag)
                     return;
                 this._IVAporc = value;
@@ -278,7 +278,7 @@ namespace Lansazo.DataAccess
             // as a change, and null versus "" also counts as a change.
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NotaMov);
+                bool flag = object.Equals(value, this._NotaMov);
                 if (flag)
                     return;
                 this._NotaMov = value;
@@ -295,7 +295,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomInventario);
+                bool flag = object.Equals(value, this._NomInventario);
                 if (flag)
                     return;
                 this._NomInventario = value;
@@ -312,7 +312,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CodInventario);
+                bool flag = object.Equals(value, this._CodInventario);
                 if (flag)
                     return;
                 this._CodInventario = value;
@@ -329,7 +329,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomBodega);
+                bool flag = object.Equals(value, this._NomBodega);
                 if (flag)
                     return;
                 this._NomBodega = value;
@@ -346,7 +346,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomLote);
+                bool flag = object.Equals(value, this._NomLote);
                 if (flag)
                     return;
                 this._NomLote = value;
@@ -363,7 +363,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NombresClienteMov);
+                bool flag = object.Equals(value, this._NombresClienteMov);
                 if (flag)
                     return;
                 this._NombresClienteMov = value;
@@ -380,7 +380,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NombresEmpleadoMov);
+                bool flag = object.Equals(value, this._NombresEmpleadoMov);
                 if (flag)
                     return;
                 this._NombresEmpleadoMov = value;
@@ -397,7 +397,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomCentroCostoMov);
+                bool flag = object.Equals(value, this._NomCentroCostoMov);
                 if (flag)
                     return;
                 this._NomCentroCostoMov = value;
@@ -418,7 +418,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._VenceMov);
+                bool flag = object.Equals(value, this._VenceMov);
                 if (flag)
                     return;
                 this._VenceMov = value;
@@ -435,7 +435,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._TotalMov);
+                bool flag = object.Equals(value, this._TotalMov);
                 if (flag)
                     return;
                 this._TotalMov = value;
@@ -452,7 +452,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorImptoConsumo);
+                bool flag = object.Equals(value, this._ValorImptoConsumo);
                 if (flag)
                     return;
                 this._ValorImptoConsumo = value;
@@ -473,7 +473,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FactorCantidad);
+                bool flag = object.Equals(value, this._FactorCantidad);
                 if (flag)
                     return;
                 this._FactorCantidad = value;
@@ -490,7 +490,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._Dcto);
+                bool flag = object.Equals(value, this._Dcto);
                 if (flag)
                     return;
                 this._Dcto = value;
@@ -507,7 +507,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdCentroCostoMov);
+                bool flag = object.Equals(value, this._IdCentroCostoMov);
                 if (flag)
                     return;
                 this._IdCentroCostoMov = value;
@@ -524,7 +524,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CodLote);
+                bool flag = object.Equals(value, this._CodLote);
                 if (flag)
                     return;
                 this._CodLote = value;
@@ -541,7 +541,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NumSerial);
+                bool flag = object.Equals(value, this._NumSerial);
                 if (flag)
                     return;
                 this._NumSerial = value;
@@ -558,7 +558,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdEncabMov2);
+                bool flag = object.Equals(value, this._IdEncabMov2);
                 if (flag)
                     return;
                 this._IdEncabMov2 = value;
@@ -579,7 +579,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._EsVisible);
+                bool flag = object.Equals(value, this._EsVisible);
                 if (flag)
                     return;
                 this._EsVisible = value;
@@ -596,7 +596,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._TotalMovExt);
+                bool flag = object.Equals(value, this._TotalMovExt);
                 if (flag)
                     return;
                 this._TotalMovExt = value;
@@ -613,7 +613,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorUnitarioExt);
+                bool flag = object.Equals(value, this._ValorUnitarioExt);
                 if (flag)
                     return;
                 this._ValorUnitarioExt = value;
@@ -630,7 +630,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._Abreviatura);
+                bool flag = object.Equals(value, this._Abreviatura);
                 if (flag)
                     return;
                 this._Abreviatura = value;
@@ -647,7 +647,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomUnidad);
+                bool flag = object.Equals(value, this._NomUnidad);
                 if (flag)
                     return;
                 this._NomUnidad = value;
@@ -668,7 +668,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._VenceLote);
+                bool flag = object.Equals(value, this._VenceLote);
                 if (flag)
                     return;
                 this._VenceLote = value;
@@ -685,7 +685,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdClasifImpto);
+                bool flag = object.Equals(value, this._IdClasifImpto);
                 if (flag)
                     return;
                 this._IdClasifImpto = value;
@@ -705,7 +705,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FactorMovim);
+                bool flag = object.Equals(value, this._FactorMovim);
                 if (flag)
                     return;
                 this._FactorMovim = value;
@@ -722,7 +722,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdCliente);
+                bool flag = object.Equals(value, this._IdCliente);
                 if (flag)
                     return;
                 this._IdCliente = value;
@@ -739,7 +739,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdInmueble);
+                bool flag = object.Equals(value, this._IdInmueble);
                 if (flag)
                     return;
                 this._IdInmueble = value;
@@ -756,7 +756,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._PeriodoIni);
+                bool flag = object.Equals(value, this._PeriodoIni);
                 if (flag)
                     return;
                 this._PeriodoIni = value;
@@ -773,7 +773,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CostoPromCosto);
+                bool flag = object.Equals(value, this._CostoPromCosto);
                 if (flag)
                     return;
                 this._CostoPromCosto = value;
@@ -790,7 +790,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CostoPromCant);
+                bool flag = object.Equals(value, this._CostoPromCant);
                 if (flag)
                     return;
                 this._CostoPromCant = value;
@@ -807,7 +807,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CostoPromValor);
+                bool flag = object.Equals(value, this._CostoPromValor);
                 if (flag)
                     return;
                 this._CostoPromValor = value;
@@ -824,7 +824,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FinanNumCuotas);
+                bool flag = object.Equals(value, this._FinanNumCuotas);
                 if (flag)
                     return;
                 this._FinanNumCuotas = value;
@@ -841,7 +841,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FinanInteres);
+                bool flag = object.Equals(value, this._FinanInteres);
                 if (flag)
                     return;
                 this._FinanInteres = value;
@@ -858,7 +858,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FinanAporte);
+                bool flag = object.Equals(value, this._FinanAporte);
                 if (flag)
                     return;
                 this._FinanAporte = value;
@@ -875,7 +875,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._PeriodoFin);
+                bool flag = object.Equals(value, this._PeriodoFin);
                 if (flag)
                     return;
                 this._PeriodoFin = value;
@@ -892,7 +892,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FechaIniActividad);
+                bool flag = object.Equals(value, this._FechaIniActividad);
                 if (flag)
                     return;
                 this._FechaIniActividad = value;
@@ -909,7 +909,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._FechaFinActividad);
+                bool flag = object.Equals(value, this._FechaFinActividad);
                 if (flag)
                     return;
                 this._FechaFinActividad = value;
@@ -926,7 +926,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdEmpleado);
+                bool flag = object.Equals(value, this._IdEmpleado);
                 if (flag)
                     return;
                 this._IdEmpleado = value;
@@ -943,7 +943,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._SubTotalSinDcto);
+                bool flag = object.Equals(value, this._SubTotalSinDcto);
                 if (flag)
                     return;
                 this._SubTotalSinDcto = value;
@@ -960,7 +960,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorDcto);
+                bool flag = object.Equals(value, this._ValorDcto);
                 if (flag)
                     return;
                 this._ValorDcto = value;
@@ -977,7 +977,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorIva);
+                bool flag = object.Equals(value, this._ValorIva);
                 if (flag)
                     return;
                 this._ValorIva = value;
@@ -994,7 +994,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorImptoConsumoMov);
+                bool flag = object.Equals(value, this._ValorImptoConsumoMov);
                 if (flag)
                     return;
                 this._ValorImptoConsumoMov = value;
@@ -1015,7 +1015,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._TipoImptoConsumo);
+                bool flag = object.Equals(value, this._TipoImptoConsumo);
                 if (flag)
                     return;
                 this._TipoImptoConsumo = value;
@@ -1036,7 +1036,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._TotalMovCal);
+                bool flag = object.Equals(value, this._TotalMovCal);
                 if (flag)
                     return;
                 this._TotalMovCal = value;
@@ -1057,7 +1057,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._SubTotalMov);
+                bool flag = object.Equals(value, this._SubTotalMov);
                 if (flag)
                     return;
                 this._SubTotalMov = value;
@@ -1074,7 +1074,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorUnitarioConDcto);
+                bool flag = object.Equals(value, this._ValorUnitarioConDcto);
                 if (flag)
                     return;
                 this._ValorUnitarioConDcto = value;
@@ -1091,7 +1091,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._TotalMovMasIva);
+                bool flag = object.Equals(value, this._TotalMovMasIva);
                 if (flag)
                     return;
                 this._TotalMovMasIva = value;
@@ -1108,7 +1108,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorUnitConIva);
+                bool flag = object.Equals(value, this._ValorUnitConIva);
                 if (flag)
                     return;
                 this._ValorUnitConIva = value;
@@ -1125,7 +1125,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdEncabMov3);
+                bool flag = object.Equals(value, this._IdEncabMov3);
                 if (flag)
                     return;
                 this._IdEncabMov3 = value;
@@ -1142,7 +1142,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CodigoBarras);
+                bool flag = object.Equals(value, this._CodigoBarras);
                 if (flag)
                     return;
                 this._CodigoBarras = value;
@@ -1159,7 +1159,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomAgrup1);
+                bool flag = object.Equals(value, this._NomAgrup1);
                 if (flag)
                     return;
                 this._NomAgrup1 = value;
@@ -1176,7 +1176,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomAgrup2);
+                bool flag = object.Equals(value, this._NomAgrup2);
                 if (flag)
                     return;
                 this._NomAgrup2 = value;
@@ -1197,7 +1197,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorComi);
+                bool flag = object.Equals(value, this._ValorComi);
                 if (flag)
                     return;
                 this._ValorComi = value;
@@ -1218,7 +1218,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._EsRevisado);
+                bool flag = object.Equals(value, this._EsRevisado);
                 if (flag)
                     return;
                 this._EsRevisado = value;
@@ -1235,7 +1235,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CantidadIni);
+                bool flag = object.Equals(value, this._CantidadIni);
                 if (flag)
                     return;
                 this._CantidadIni = value;
@@ -1252,7 +1252,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CantidadFin);
+                bool flag = object.Equals(value, this._CantidadFin);
                 if (flag)
                     return;
                 this._CantidadFin = value;
@@ -1269,7 +1269,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CantidadDcto);
+                bool flag = object.Equals(value, this._CantidadDcto);
                 if (flag)
                     return;
                 this._CantidadDcto = value;
@@ -1286,7 +1286,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NotaDcto);
+                bool flag = object.Equals(value, this._NotaDcto);
                 if (flag)
                     return;
                 this._NotaDcto = value;
@@ -1303,7 +1303,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._IdUnidad1);
+                bool flag = object.Equals(value, this._IdUnidad1);
                 if (flag)
                     return;
                 this._IdUnidad1 = value;
@@ -1320,7 +1320,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._NomUnidad1);
+                bool flag = object.Equals(value, this._NomUnidad1);
                 if (flag)
                     return;
                 this._NomUnidad1 = value;
@@ -1337,7 +1337,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._Cantidad1);
+                bool flag = object.Equals(value, this._Cantidad1);
                 if (flag)
                     return;
                 this._Cantidad1 = value;
@@ -1354,7 +1354,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._TipoInv);
+                bool flag = object.Equals(value, this._TipoInv);
                 if (flag)
                     return;
                 this._TipoInv = value;
@@ -1375,7 +1375,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._EsExcluir);
+                bool flag = object.Equals(value, this._EsExcluir);
                 if (flag)
                     return;
                 this._EsExcluir = value;
@@ -1392,7 +1392,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ValorUnitarioUnidad);
+                bool flag = object.Equals(value, this._ValorUnitarioUnidad);
                 if (flag)
                     return;
                 this._ValorUnitarioUnidad = value;
@@ -1409,7 +1409,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ProdNomAgrup1);
+                bool flag = object.Equals(value, this._ProdNomAgrup1);
                 if (flag)
                     return;
                 this._ProdNomAgrup1 = value;
@@ -1426,7 +1426,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._ProdNomAgrup2);
+                bool flag = object.Equals(value, this._ProdNomAgrup2);
                 if (flag)
                     return;
                 this._ProdNomAgrup2 = value;
@@ -1443,7 +1443,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._MovBase);
+                bool flag = object.Equals(value, this._MovBase);
                 if (flag)
                     return;
                 this._MovBase = value;
@@ -1460,7 +1460,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._CantidadReal);
+                bool flag = object.Equals(value, this._CantidadReal);
                 if (flag)
                     return;
                 this._CantidadReal = value;
@@ -1477,7 +1477,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._SubTotalMovReal);
+                bool flag = object.Equals(value, this._SubTotalMovReal);
                 if (flag)
                     return;
                 this._SubTotalMovReal = value;
@@ -1498,7 +1498,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._DeltaCantidad);
+                bool flag = object.Equals(value, this._DeltaCantidad);
                 if (flag)
                     return;
                 this._DeltaCantidad = value;
@@ -1519,7 +1519,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals((object) value, (object) this._DeltaSubTotal);
+                bool flag = object.Equals(value, this._DeltaSubTotal);
                 if (flag)
                     return;
                 this._DeltaSubTotal = value;
@@ -1548,7 +1548,7 @@ namespace Lansazo.DataAccess
             PropertyChangedEventHandler changedEventHandler = this.__PropertyChanged;
             if (changedEventHandler == null)
                 return;
-            changedEventHandler((object) this, new PropertyChangedEventArgs(propertyName));
+            changedEventHandler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

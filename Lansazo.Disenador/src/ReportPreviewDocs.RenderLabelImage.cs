@@ -66,7 +66,7 @@ namespace Lansazo.Disenador
                     // measured text, so the caption covers the top of the bars rather than sitting
                     // in a separate strip. The bitmap keeps the barcode's own size.
                     G.FillRectangle(new SolidBrush(dsh.Label.BackColor), 0, 0, val.Width, Cs.Height);
-                    G.DrawString(text, dsh.Label.Font, new SolidBrush(dsh.Label.ForeColor), new RectangleF(0, 0, (float)val.Width, Cs.Height), Format);
+                    G.DrawString(text, dsh.Label.Font, new SolidBrush(dsh.Label.ForeColor), new RectangleF(0, 0, val.Width, Cs.Height), Format);
                     G.Flush();
 
                     result = val;

@@ -46,7 +46,7 @@ namespace Lansazo.WcfService
 
             // A deleted position is not validated, so a record with missing data can still be
             // removed.
-            if ((EntityStateLocal)_entity.EntityState == EntityStateLocal.Deleted)
+            if (_entity.EntityState == EntityStateLocal.Deleted)
             {
                 return response;
             }
@@ -68,7 +68,7 @@ namespace Lansazo.WcfService
 
             // The duplicate check applies only to new positions, since a modified one is expected
             // to exist already.
-            if ((EntityStateLocal)_entity.EntityState == EntityStateLocal.Added && NominaCargosGet(new Int32[] { _entity.IdCargo }).Count() > 0)
+            if (_entity.EntityState == EntityStateLocal.Added && NominaCargosGet(new Int32[] { _entity.IdCargo }).Count() > 0)
             {
                 response.EstadoModificacion = (Int32)EEstadosEntradas.StatusErrorData;
                 response.EstadoModificacionMSG = "El cargo ya existe";

@@ -16,7 +16,7 @@ namespace Lansazo.WcfService
             using (MainEntities mainEntities = new MainEntities())
             {
                 return (from t in mainEntities.Ciudades
-                        join y in mainEntities.Departamentos on t.IdDpto equals (int?)y.IdDpto
+                        join y in mainEntities.Departamentos on t.IdDpto equals y.IdDpto
                         where IdCiudades == null || IdCiudades.Contains(t.IdCiudad)
                         select new EntidadBaseUI
                         {
@@ -35,8 +35,8 @@ namespace Lansazo.WcfService
             using (MainEntities mainEntities = new MainEntities())
             {
                 return (from t in mainEntities.Ciudades
-                        join y in mainEntities.Departamentos on t.IdDpto equals (int?)y.IdDpto
-                        where y.IdPais == (int?)idPais
+                        join y in mainEntities.Departamentos on t.IdDpto equals y.IdDpto
+                        where y.IdPais == idPais
                         select new EntidadBaseUI
                         {
                             Codigo = t.IdCiudad,

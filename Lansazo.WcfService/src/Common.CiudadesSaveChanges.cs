@@ -109,7 +109,7 @@ namespace Lansazo.WcfService
             IEnumerable<EntidadBaseUI> result;
             using (MainEntities mainEntities = new MainEntities())
             {
-                result = (from t in mainEntities.Ciudades.Join(mainEntities.Departamentos, (Ciudades t) => t.IdDpto, (Departamentos y) => (int?)y.IdDpto, (Ciudades t, Departamentos y) => new EntidadBaseUI
+                result = (from t in mainEntities.Ciudades.Join(mainEntities.Departamentos, (Ciudades t) => t.IdDpto, (Departamentos y) => y.IdDpto, (Ciudades t, Departamentos y) => new EntidadBaseUI
                 {
                     Codigo = t.IdCiudad,
                     Descripcion = t.NomCiudad + " - " + y.NomDpto + "",
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
             using (MainEntities mainEntities = new MainEntities())
             {
                 result = (from t in mainEntities.Ciudades
-                          where t.IdDpto == (int?)id
+                          where t.IdDpto == id
                           select new EntidadBaseUI
                           {
                               Codigo = t.IdCiudad,

@@ -33,21 +33,21 @@ namespace Lansazo.WcfService
                 // FormatException before any query runs.
                 TipoRegimen = Convert.ToInt32(regimen);
                 where += "it.IdTipoRegimen == @TipoRegimen";
-                parameters.Add(new ObjectParameter("TipoRegimen", (object)TipoRegimen));
+                parameters.Add(new ObjectParameter("TipoRegimen", TipoRegimen));
             }
 
             if (tipoIdentificacion.Length > 0)
             {
                 TipoRegimen = Convert.ToInt32(tipoIdentificacion);
                 where += " and it.IdTipoIdent == @TipoIdentificacion";
-                parameters.Add(new ObjectParameter("TipoIdentificacion", (object)TipoRegimen));
+                parameters.Add(new ObjectParameter("TipoIdentificacion", TipoRegimen));
             }
 
             if (ciudad.Length > 0)
             {
                 int iCiu = Convert.ToInt32(ciudad);
                 where += " and it.IdCiudad == @IdCiu";
-                parameters.Add(new ObjectParameter("IdCiu", (object)iCiu));
+                parameters.Add(new ObjectParameter("IdCiu", iCiu));
             }
 
             if (nombre.Length > 0)

@@ -45,7 +45,7 @@ namespace Lansazo.WcfService
             {
                 // DefaultIfEmpty on a nullable projection makes an empty table give null, and null
                 // + 1 stays null, so the method returns 1. With a highest code of 7 it returns 8.
-                var Maxima = ctx.Clientes_Agrup2.Select<Clientes_Agrup2, Int32?>(x => x.IdAgrup2 as Int32?).DefaultIfEmpty<Int32?>().Max() + 1;                
+                var Maxima = ctx.Clientes_Agrup2.Select<Clientes_Agrup2, Int32?>(x => x.IdAgrup2).DefaultIfEmpty<Int32?>().Max() + 1;                
                 if (Maxima != null)
                     return Convert.ToInt32(Maxima);
                 return 1;

@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
                                  where t.IdDocumento == idDocumento
                                  select t.CopiarDoc).FirstOrDefault();
                 result = (from t in context.Documentos.AsNoTracking()
-                          where ((int?)t.CopiarDoc == copiarDoc)
+                          where (t.CopiarDoc == copiarDoc)
                           select new DocumentosUI{
                               Codigo = t.IdDocumento,
                               Descripcion = t.NomDocumento,

@@ -126,7 +126,7 @@ namespace Lansazo.WcfService
                 ctx.GetExistenciasPorProducto(
                     fechaCorte,
                     idInventario,
-                    (idLote == 0 ? (int?) null : idLote),
+                    (idLote == 0 ? null : idLote),
                     serial,
                     idBodega,
                     idEncabMov,

@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
             using (var Context = new MainEntities()) {
                 // The int is cast to int? so the comparison matches the nullable IdCliente column;
                 // rows with a null IdCliente never match.
-                var GDatos = Context.Clientes_Antecedentes_Medicos.Where(w => w.IdCliente == (int?)dt.IdCliente);
+                var GDatos = Context.Clientes_Antecedentes_Medicos.Where(w => w.IdCliente == dt.IdCliente);
                 return GDatos.ToList();
             }
         }
@@ -56,7 +56,7 @@ namespace Lansazo.WcfService
         /// max IdHistoriaClinica plus one, so an empty table yields 1; two callers running at once
         /// can get the same number.
         /// </summary>
-        public bool HistoriaClinicaDeleteALL(int IdHist) { var ParamRet = new ObjectParameter("ParamRet", typeof(int)); ObjectParameter dt = ParamRet; bool rst = false; using (var Context = new MainEntities()) { Context.HistoriaClinicaDeleteALL((int?)IdHist, dt); if (Convert.ToBoolean(dt.Value)) rst = true; } return rst; } public int HistoriaClinicaObtenerMaximo() { using (var Context = new MainEntities()) { return Context.Clientes_Historia_Clinica.Select(s => s.IdHistoriaClinica).DefaultIfEmpty(0).Max() + 1; } } public bool ContactoHistClinicaSaveChange(Lansazo.DataAccess.Clientes_Historia_Clinica_Contactos cont, bool esDelete) {
+        public bool HistoriaClinicaDeleteALL(int IdHist) { var ParamRet = new ObjectParameter("ParamRet", typeof(int)); ObjectParameter dt = ParamRet; bool rst = false; using (var Context = new MainEntities()) { Context.HistoriaClinicaDeleteALL(IdHist, dt); if (Convert.ToBoolean(dt.Value)) rst = true; } return rst; } public int HistoriaClinicaObtenerMaximo() { using (var Context = new MainEntities()) { return Context.Clientes_Historia_Clinica.Select(s => s.IdHistoriaClinica).DefaultIfEmpty(0).Max() + 1; } } public bool ContactoHistClinicaSaveChange(Lansazo.DataAccess.Clientes_Historia_Clinica_Contactos cont, bool esDelete) {
             var dt = new { cont};
             bool rst = default;
             using (var Context = new MainEntities()) {
@@ -186,7 +186,7 @@ namespace Lansazo.WcfService
             using (var Context = new MainEntities())
             {
                 // A null IdGen never matches here, so it returns no rows.
-                var GDatos = Context.Usuarios_Tareas.Where(q => q.IdGenerico == dt.IdGen && q.IdInterface == (int?)dt.IdInter);
+                var GDatos = Context.Usuarios_Tareas.Where(q => q.IdGenerico == dt.IdGen && q.IdInterface == dt.IdInter);
                 return GDatos.ToList();
             }
         }

@@ -77,7 +77,7 @@ namespace Lansazo.WcfService
                 // EsTerceroPpal is true are kept. With esNe=true, only rows whose EsNE is true are
                 // kept. With both false, every classification is returned.
                 return mainEntities.Nomina_Clasificacion
-                    .Where(x => (esTercero ? x.EsTerceroPpal == (bool?)esTercero : true)
+                    .Where(x => (esTercero ? x.EsTerceroPpal == esTercero : true)
                                 && (x.EsNE == esNe || esNe == false))
                     .Select(x => new EntidadBaseUI()
                     {

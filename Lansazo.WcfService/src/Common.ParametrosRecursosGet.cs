@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
 
                     // With ids null every row matches. Otherwise a row matches when its id is in
                     // ids, or when EmpresasGruposUtilizan is exactly "*".
-                    return entities.Parametros_Recursos.Where(w => idsIsNull || ((IEnumerable<int>)ids).Contains(w.IdRecurso) || (w.EmpresasGruposUtilizan.Contains("#") == false && w.EmpresasGruposUtilizan == "*")).ToList();
+                    return entities.Parametros_Recursos.Where(w => idsIsNull || ids.Contains(w.IdRecurso) || (w.EmpresasGruposUtilizan.Contains("#") == false && w.EmpresasGruposUtilizan == "*")).ToList();
                 }
                 catch (Exception)
                 {
@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
 
                     // With ids null every row matches. Otherwise a row matches when its id is in
                     // ids, or when IdTipo is empty.
-                    return entities.Parametros_Recursos.Where(w => idsIsNull || ((IEnumerable<int>)ids).Contains(w.IdRecurso) || w.IdTipo == "").ToList();
+                    return entities.Parametros_Recursos.Where(w => idsIsNull || ids.Contains(w.IdRecurso) || w.IdTipo == "").ToList();
                 }
                 catch (Exception)
                 {

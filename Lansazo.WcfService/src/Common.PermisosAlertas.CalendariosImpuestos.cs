@@ -64,13 +64,13 @@ namespace Lansazo.WcfService
                                 {
                                     IdPermAlerta = Permiso_Alerta.IdPermAlerta,
                                     Descripcion = string.Concat(Permiso_Alerta.NomPermAlerta, " - ", Empr.First(x => x.IdEmpresa == IdEmpresa).NomEmpresa),
-                                    AlertaTipo = (short)2,
+                                    AlertaTipo = 2,
                                     Habilitado = true,
                                     IdUs = Usuarios[c].IdUs.GetValueOrDefault(),
                                     Fecha = CalendariosAlerta[d].FechaLimitePresentacion,
                                     FechaPorFacturacion = CalendariosAlerta[d].FechaLimitePresentacion,
                                     FechaCopy = CalendariosAlerta[d].FechaLimitePresentacion,
-                                    TipAsig = (short)0,
+                                    TipAsig = 0,
                                     Estado = 1
                                 };
                                 // The task is marked as added before saving so UsuariosTareasSaveChanges

@@ -261,7 +261,7 @@ namespace Lansazo.WcfService
             }
             // Missing warehouse and lot are checked as 0, so they match other rows with no
             // warehouse or lot under the same product.
-            if (this.BuscarProductoSKUEnMaximosYMinimos(producto.IdInventario, producto.IdBodega.GetValueOrDefault(), producto.IdLote.GetValueOrDefault(), (int?)producto.IdUbicacion))
+            if (this.BuscarProductoSKUEnMaximosYMinimos(producto.IdInventario, producto.IdBodega.GetValueOrDefault(), producto.IdLote.GetValueOrDefault(), producto.IdUbicacion))
             {
                 Salida.Retorno = 2;
                 Salida.Mensaje = "Ya existe el Máximo y Mínimo para el Producto relacionado, por favor revisar para que se realice la modificación del registro";

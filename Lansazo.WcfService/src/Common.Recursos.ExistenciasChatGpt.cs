@@ -194,15 +194,15 @@ namespace Lansazo.WcfService
                 // An empty string means "no filter" and becomes null for the procedure; any other
                 // text must parse as an integer or int.Parse throws. A null argument throws on
                 // Length.
-                int? intIdEncDoctoTipo = int.Equals(documentos.Length, 0) ? null : (int?)int.Parse(documentos);
-                int? intIdEnc = (int.Parse(empresa.Length.ToString()) == 0) ? null : (int?)int.Parse(empresa);
-                int? intNum = (int.Parse(numDocumento.Length.ToString()) == 0) ? null : (int?)int.Parse(numDocumento);
-                int? intIdCliente1 = (int.Parse(idCliente1.Length.ToString()) == 0) ? null : (int?)int.Parse(idCliente1);
+                int? intIdEncDoctoTipo = int.Equals(documentos.Length, 0) ? null : int.Parse(documentos);
+                int? intIdEnc = (int.Parse(empresa.Length.ToString()) == 0) ? null : int.Parse(empresa);
+                int? intNum = (int.Parse(numDocumento.Length.ToString()) == 0) ? null : int.Parse(numDocumento);
+                int? intIdCliente1 = (int.Parse(idCliente1.Length.ToString()) == 0) ? null : int.Parse(idCliente1);
                 // DateTime.MinValue stands for an unset date and is passed as null, so the
                 // procedure does not filter on that bound.
-                DateTime? inifechain = (int.Equals(DateTime.Compare(fechaini, DateTime.MinValue), 0)) ? (DateTime?)null : fechaini;
-                DateTime? endfechain = (int.Equals(DateTime.Compare(fechafin, DateTime.MinValue), 0)) ? (DateTime?)null : fechafin;
-                int? intIdSucursal = (int.Parse(sucursal.Length.ToString())) == 0 ? null : (int?)int.Parse(sucursal);
+                DateTime? inifechain = (int.Equals(DateTime.Compare(fechaini, DateTime.MinValue), 0)) ? null : fechaini;
+                DateTime? endfechain = (int.Equals(DateTime.Compare(fechafin, DateTime.MinValue), 0)) ? null : fechafin;
+                int? intIdSucursal = (int.Parse(sucursal.Length.ToString())) == 0 ? null : int.Parse(sucursal);
 
                 var listTodos = context.GetVEncabezados(intIdEnc, intIdEncDoctoTipo, intNum, intIdCliente1, inifechain, endfechain, intIdSucursal)
                     .ToList();

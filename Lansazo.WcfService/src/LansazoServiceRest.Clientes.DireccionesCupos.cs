@@ -233,7 +233,7 @@ namespace Lansazo.WcfService
                 Common _common = GetCommon();
                 // An empty or null idCli is passed on as null, not 0. Non-numeric text makes
                 // int.Parse throw, and the method returns null.
-                int? cli = !string.IsNullOrEmpty(idCli) ? int.Parse(idCli) : (int?)null;
+                int? cli = !string.IsNullOrEmpty(idCli) ? int.Parse(idCli) : null;
                 return _common.ClientesInvCuposFillCombos(cli, disable);
             }
             catch (Exception ex)

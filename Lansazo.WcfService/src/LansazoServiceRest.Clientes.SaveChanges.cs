@@ -249,7 +249,7 @@ namespace Lansazo.WcfService
 				// tipoClientes is split without a null check, so a null value throws here and the
 				// method returns null. idCliente comes in as text, and empty or null becomes a
 				// null int? rather than 0.
-				return new Common().ClientesFillsCombos(tipoClientes.Split('|').Select(int.Parse).ToArray(), disable, esOcul, EsPerso, String.IsNullOrEmpty(idCliente) ? (int?)null : Convert.ToInt32(idCliente));
+				return new Common().ClientesFillsCombos(tipoClientes.Split('|').Select(int.Parse).ToArray(), disable, esOcul, EsPerso, String.IsNullOrEmpty(idCliente) ? null : Convert.ToInt32(idCliente));
 			}
 			catch (Exception ex)
 			{

@@ -66,7 +66,7 @@ namespace Lansazo.WcfService
             // '|'-separated piece must parse as an int: "3|7|12" gives {3, 7, 12}, but "3||7" or a
             // trailing '|' makes int.Parse throw, and the caller then gets null, not a partial
             // list.
-            try { return new Common().ClientesZona3Get(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesZona3Get(!string.IsNullOrEmpty(ids) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select(i => (Clientes_Zona3_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<Clientes_Zona3_NoRef> ClientesZona3Find(bool todos, string codigo, string descripcion)
@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
         {
             // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
             // piece, including an empty one from "1|", throws and makes the method return null.
-            try { return new Common().InventariosListasGet(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().InventariosListasGet(!string.IsNullOrEmpty(ids) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select(i => (Inventarios_Listas_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
             // idSucursal arrives as a string so that empty means no branch: null or "" becomes a
             // null int?, while "5" becomes 5. A non-numeric value throws and the method returns
             // null.
-            try { return new Common().GetListasPropiedadesAll(idInventario, idLista, !string.IsNullOrEmpty(idSucursal) ? int.Parse(idSucursal) : (int?)null, idCliente); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().GetListasPropiedadesAll(idInventario, idLista, !string.IsNullOrEmpty(idSucursal) ? int.Parse(idSucursal) : null, idCliente); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         // Shared path for create, update and delete of Clientes_Agrup1: copy into a new entity,
@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
         {
             // Same id parsing as the other Get methods: "1|4" gives {1, 4}, and any non-numeric
             // piece, including an empty one from "1|", throws and makes the method return null.
-            try { return new Common().ClientesAgrup1Get(!string.IsNullOrEmpty(ids) ? (int[])ids.Split('|').Select(int.Parse).ToArray() : (int[])null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
+            try { return new Common().ClientesAgrup1Get(!string.IsNullOrEmpty(ids) ? ids.Split('|').Select(int.Parse).ToArray() : null).Select(i => (Clientes_Agrup1_NoRef)i).ToList(); } catch (Exception e) { Logger.LogError(e.Message + Environment.NewLine + e.StackTrace); return null; }
         }
 
         public IEnumerable<EntidadBaseUI> ClientesZona2FillsCombos()

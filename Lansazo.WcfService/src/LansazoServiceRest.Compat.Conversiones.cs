@@ -44,9 +44,9 @@ namespace Lansazo.WcfService
     // row to save, the value of the self-tracking state it stands for.
     internal enum MovimientoEnum
     {
-        Create = (int)Lansazo.DataAccess.EntityStateLocal.Added,
-        Update = (int)Lansazo.DataAccess.EntityStateLocal.Modified,
-        Delete = (int)Lansazo.DataAccess.EntityStateLocal.Deleted
+        Create = DataAccess.EntityStateLocal.Added,
+        Update = DataAccess.EntityStateLocal.Modified,
+        Delete = DataAccess.EntityStateLocal.Deleted
     }
 
     // Text conversions that the LansazoServiceRest files call on the ids and flags they receive as text.

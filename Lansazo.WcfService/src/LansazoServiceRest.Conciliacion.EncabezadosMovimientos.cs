@@ -187,7 +187,7 @@ namespace Lansazo.WcfService
                 // An empty or null idcli means no client filter (null). Any other value must parse
                 // as an int or the call logs and returns null. The first ToList runs the query
                 // before any copying starts.
-                return new Common().ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli.IsNull() ? (int?)null : int.Parse(idcli)).ToList().Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).ToList(); 
+                return new Common().ValorImptoDet(txrfechaIni, txtfechaFin, txtEmpresas, funcion, txtIdCliExc, txtCiud, idcli.IsNull() ? null : int.Parse(idcli)).ToList().Select(cli => cli._CopyTo_GenerarImptosDet_Result_NoRef()).ToList(); 
             }
             catch (Exception ex)
             {

@@ -19,8 +19,8 @@ namespace Lansazo.WcfService
             {
                 // For example, idFormaPagoSelec "" becomes null and "15" becomes 15.
                 return dat.DocElectronicos_Documentos.GenerarDocumentoDesdeDoc_UI(true, idDoc, tipoImplementacion, prefijoSelec, 
-                    idFormaPagoSelec.IsNullOrEmpty() ? null : (int?)idFormaPagoSelec.ToIntObject(),
-                    idCentroCostoSelec.IsNullOrEmpty() ? null : (int?)idCentroCostoSelec.ToIntObject());
+                    idFormaPagoSelec.IsNullOrEmpty() ? null : idFormaPagoSelec.ToIntObject(),
+                    idCentroCostoSelec.IsNullOrEmpty() ? null : idCentroCostoSelec.ToIntObject());
             }
             catch (Exception ex)
             {

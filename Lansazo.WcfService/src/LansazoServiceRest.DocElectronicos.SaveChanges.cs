@@ -29,7 +29,7 @@ namespace Lansazo.WcfService
             {
                 // A null or empty idCliente becomes a null id, which is passed on without a
                 // customer filter value. Any other text is converted with A_Int.
-                int? idCli = (idCliente.EsNuloOVacio() ? null as int? : idCliente.A_Int());
+                int? idCli = (idCliente.EsNuloOVacio() ? null : idCliente.A_Int());
                 return new Common().GetClientesPuntos(fechaFin, idCli).Select(c => c.A_GetClientesPuntos_Result_NoRef()).ToList();
             }
             catch (Exception e) { Log.Error(Log.GetMessage(e)); return null; }

@@ -87,7 +87,7 @@ namespace Lansazo.WcfService
                 // a number makes Convert.ToInt32 throw, and the method returns 0. A caller cannot
                 // tell that failure apart from a real count of zero.
                 int? id = !idEncabe.IsNullOrEmpty_IsNullOrWhiteSpace() ?
-                            (int?)Convert.ToInt32(idEncabe)
+                            Convert.ToInt32(idEncabe)
                             : null;
 
                 return new Common().EncabezadosContCantidad(id);

@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
             {
                 // An empty idProveedor means no provider filter; a non-numeric value throws and
                 // the call returns null.
-                var resp = new Common().ConceptosFactElectronicaFillCombos(!string.IsNullOrEmpty(idProveedor) ? (int?)int.Parse(idProveedor) : null, idDocumento);
+                var resp = new Common().ConceptosFactElectronicaFillCombos(!string.IsNullOrEmpty(idProveedor) ? int.Parse(idProveedor) : null, idDocumento);
                 return resp;
             }
             catch (Exception exc)

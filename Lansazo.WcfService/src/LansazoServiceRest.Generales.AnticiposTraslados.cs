@@ -57,7 +57,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? idTer = string.IsNullOrWhiteSpace(IdTerc) ? null : (int?)Convert.ToInt32(IdTerc);
+                int? idTer = string.IsNullOrWhiteSpace(IdTerc) ? null : Convert.ToInt32(IdTerc);
                 return new Common().SalodByTerc(TipoIdent, Identi, idTer);
             }
             catch (Exception ex)
@@ -117,7 +117,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? idInv = string.IsNullOrWhiteSpace(IdIventario) ? null : (int?)Convert.ToInt32(IdIventario);
+                int? idInv = string.IsNullOrWhiteSpace(IdIventario) ? null : Convert.ToInt32(IdIventario);
                 return new Common().ComisionesPorDoc(idEncab, idInv);
             }
             catch (Exception ex)

@@ -88,10 +88,10 @@ namespace Lansazo.WcfService
                 // Customer, cost center, branch and product are optional integer filters.
                 // IdEmpresas and idDocs stay as raw text, which suggests they are lists Sistema
                 // splits itself.
-                int? idCli = (string.IsNullOrEmpty(idCliente)) ? (int?)null : Convert.ToInt32(idCliente);
-                int? idCCosto = (string.IsNullOrEmpty(IdCentroCosto)) ? (int?)null : Convert.ToInt32(IdCentroCosto);
-                int? idSucur = (string.IsNullOrEmpty(idSucursal)) ? (int?)null : Convert.ToInt32(idSucursal);
-                int? prod = (string.IsNullOrEmpty(idProducto)) ? (int?)null : Convert.ToInt32(idProducto);
+                int? idCli = (string.IsNullOrEmpty(idCliente)) ? null : Convert.ToInt32(idCliente);
+                int? idCCosto = (string.IsNullOrEmpty(IdCentroCosto)) ? null : Convert.ToInt32(IdCentroCosto);
+                int? idSucur = (string.IsNullOrEmpty(idSucursal)) ? null : Convert.ToInt32(idSucursal);
+                int? prod = (string.IsNullOrEmpty(idProducto)) ? null : Convert.ToInt32(idProducto);
 
                 // check is always forwarded as a plain bool, with no nullable form.
                 var resul = new Common().GetVentasPorMes(fechaIni, fechaFin, idCli, IdEmpresas, idCCosto, idDocs, idSucur, prod, check);
@@ -147,11 +147,11 @@ namespace Lansazo.WcfService
                 // IdCentroCosto is parsed into idCli, which goes to the Sistema call in the
                 // cost-center slot. The idCliente argument is parsed into encab and passed last.
                 // Keep this pairing if either parameter list changes.
-                int? idCli = (string.IsNullOrEmpty(IdCentroCosto)) ? (int?)null : Convert.ToInt32(IdCentroCosto);
-                int? encab = (string.IsNullOrEmpty(idCliente)) ? (int?)null : Convert.ToInt32(idCliente);
-                bool? esNotIFRS = (string.IsNullOrEmpty(esNotGAAP)) ? (bool?)null : Convert.ToBoolean(esNotGAAP);
-                bool? esIfrs = (string.IsNullOrEmpty(esIFRS)) ? (bool?)null : Convert.ToBoolean(esIFRS);
-                bool? esAgrupado = (string.IsNullOrEmpty(esAgrupIFRS)) ? (bool?)null : Convert.ToBoolean(esAgrupIFRS);
+                int? idCli = (string.IsNullOrEmpty(IdCentroCosto)) ? null : Convert.ToInt32(IdCentroCosto);
+                int? encab = (string.IsNullOrEmpty(idCliente)) ? null : Convert.ToInt32(idCliente);
+                bool? esNotIFRS = (string.IsNullOrEmpty(esNotGAAP)) ? null : Convert.ToBoolean(esNotGAAP);
+                bool? esIfrs = (string.IsNullOrEmpty(esIFRS)) ? null : Convert.ToBoolean(esIFRS);
+                bool? esAgrupado = (string.IsNullOrEmpty(esAgrupIFRS)) ? null : Convert.ToBoolean(esAgrupIFRS);
                 var resul = SessionConn(true).GetEstadoResultados(fechaIni, fechaFin, detallar,
                                                     empresas, docsExc, idCli, esNotIFRS, esIfrs, esAgrupado, encab);
 
@@ -182,8 +182,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? idCli = (string.IsNullOrEmpty(idCliente)) ? (int?)null : Convert.ToInt32(idCliente);
-                int? idEncab = (string.IsNullOrEmpty(IdEncab)) ? (int?)null : Convert.ToInt32(IdEncab);
+                int? idCli = (string.IsNullOrEmpty(idCliente)) ? null : Convert.ToInt32(idCliente);
+                int? idEncab = (string.IsNullOrEmpty(IdEncab)) ? null : Convert.ToInt32(IdEncab);
                 var resul = new Common().GetEstadoCuenta(idCli, idEncab, fecha);
 
                 // Each row splits the balance into an overdue bucket and due-within buckets of 30,

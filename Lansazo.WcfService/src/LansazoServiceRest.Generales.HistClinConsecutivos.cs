@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : (int?)Convert.ToInt32(IdCliente);
+                int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : Convert.ToInt32(IdCliente);
                 // A blank IdCliente becomes null, giving results for all patients in the date
                 // range.
                 return new Common().HistClinControlPaciente(fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : (int?)Convert.ToInt32(IdCliente);
+                int? idcli = string.IsNullOrWhiteSpace(IdCliente) ? null : Convert.ToInt32(IdCliente);
                 return new Common().HistClinEvolucion(fechaIni, fechaFin, idcli).Select(o => o.ConvertToNoRef()).ToList();
             }
             catch (Exception ex)
@@ -88,9 +88,9 @@ namespace Lansazo.WcfService
             {
                 // Only the numeric and boolean parsing below is guarded by the catch for certain.
                 // Invalid text makes this method return null.
-                int? idCCosto = string.IsNullOrWhiteSpace(IdCentroCosto) ? null : (int?)Convert.ToInt32(IdCentroCosto);
-                bool? isnotgaap = string.IsNullOrWhiteSpace(esNotGAAP) ? null : (bool?)Convert.ToBoolean(esNotGAAP);
-                bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : (bool?)Convert.ToBoolean(esIFRS);
+                int? idCCosto = string.IsNullOrWhiteSpace(IdCentroCosto) ? null : Convert.ToInt32(IdCentroCosto);
+                bool? isnotgaap = string.IsNullOrWhiteSpace(esNotGAAP) ? null : Convert.ToBoolean(esNotGAAP);
+                bool? isIFRS = string.IsNullOrWhiteSpace(esIFRS) ? null : Convert.ToBoolean(esIFRS);
                 return new Common().GetEstadoResultadosPorCentroCosto(fechaIni, fechaFin, detallar, empresas, docsExc, idCCosto, isnotgaap, isIFRS)
                     .Select(o=>o.ConvertToNoRef());
             }

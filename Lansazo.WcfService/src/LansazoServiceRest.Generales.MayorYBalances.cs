@@ -33,14 +33,14 @@ namespace Lansazo.WcfService
                 // non-numeric text such as "abc" fails or converts according to those helpers, and
                 // a failure there lands in the catch below. fecha and tipo are passed through
                 // unchanged, so an empty string reaches Access as-is, not as null.
-                int? _idCliente = cliente.IsEmptyOrNull() ? null as int? : cliente.aInt();
-                int? _IdVendedor = IdVendedor.IsEmptyOrNull() ? null as int? : IdVendedor.aInt();
-                int? _IdSucursal = IdSucursal.IsEmptyOrNull() ? null as int? : IdSucursal.aInt();
-                int? _IdCentroCosto = IdCentroCosto.IsEmptyOrNull() ? null as int? : IdCentroCosto.aInt();
-                int? _idDir = idDir.IsEmptyOrNull() ? null as int? : idDir.aInt();
-                bool? _esNotGAAP = esNotGAAP.IsEmptyOrNull() ? null as bool? : esNotGAAP.aBool();
-                bool? _esIFRS = esIFRS.IsEmptyOrNull() ? null as bool? : esIFRS.aBool();
-                bool? _esPagos = esPagos.IsEmptyOrNull() ? null as bool? : esPagos.aBool();
+                int? _idCliente = cliente.IsEmptyOrNull() ? null : cliente.aInt();
+                int? _IdVendedor = IdVendedor.IsEmptyOrNull() ? null : IdVendedor.aInt();
+                int? _IdSucursal = IdSucursal.IsEmptyOrNull() ? null : IdSucursal.aInt();
+                int? _IdCentroCosto = IdCentroCosto.IsEmptyOrNull() ? null : IdCentroCosto.aInt();
+                int? _idDir = idDir.IsEmptyOrNull() ? null : idDir.aInt();
+                bool? _esNotGAAP = esNotGAAP.IsEmptyOrNull() ? null : esNotGAAP.aBool();
+                bool? _esIFRS = esIFRS.IsEmptyOrNull() ? null : esIFRS.aBool();
+                bool? _esPagos = esPagos.IsEmptyOrNull() ? null : esPagos.aBool();
                 // Account codes and the optional range dates stay strings; only empty input is
                 // normalized to null, so "" and a missing value behave the same.
                 string _cuentaIni = cuentaIni.IsEmptyOrNull() ? null : cuentaIni;
@@ -113,8 +113,8 @@ namespace Lansazo.WcfService
             {
                 // Blank idgrucue or idcliente means no group or customer filter. idemps is passed
                 // as text and is not parsed here.
-                int? idgruc =idgrucue.IsEmptyOrNull() ? null as int? : idgrucue.aInt();
-                int? idclie = idcliente.IsEmptyOrNull() ? null as int? : idcliente.aInt();
+                int? idgruc =idgrucue.IsEmptyOrNull() ? null : idgrucue.aInt();
+                int? idclie = idcliente.IsEmptyOrNull() ? null : idcliente.aInt();
                 
                 
                 return new Common().GetImptoRetenciones(fechaini, fechafin, 
@@ -200,10 +200,10 @@ namespace Lansazo.WcfService
             {
                 // tipo and idEncab are parsed to int; blank means unfiltered. The GAAP and IFRS
                 // flags are tri-state: null, true or false.
-                int? _tipo = tipo.IsEmptyOrNull() ? null as int? : tipo.aInt();
-                int? _idEncab = idEncab.IsEmptyOrNull() ? null as int? : idEncab.aInt();
-                bool? _esNotGAAP = esNotGAAP.IsEmptyOrNull() ? null as bool? : esNotGAAP.aBool();
-                bool? _esIFRS = esIFRS.IsEmptyOrNull() ? null as bool? : esIFRS.aBool();
+                int? _tipo = tipo.IsEmptyOrNull() ? null : tipo.aInt();
+                int? _idEncab = idEncab.IsEmptyOrNull() ? null : idEncab.aInt();
+                bool? _esNotGAAP = esNotGAAP.IsEmptyOrNull() ? null : esNotGAAP.aBool();
+                bool? _esIFRS = esIFRS.IsEmptyOrNull() ? null : esIFRS.aBool();
                 return new Common().GetDocsDiferencias(fechaIni, fechaFin, idEmpresas, _tipo, _idEncab, _esNotGAAP,_esIFRS)
                     .Select(t => new GetDocsDiferencias_Result_NoRef
                     {
@@ -261,8 +261,8 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? _idCliente = idCliente.IsEmptyOrNull() ? null as int? : idCliente.aInt();
-                int? _idCentroCosto = idCentroCosto.IsEmptyOrNull() ? null as int? : idCentroCosto.aInt();
+                int? _idCliente = idCliente.IsEmptyOrNull() ? null : idCliente.aInt();
+                int? _idCentroCosto = idCentroCosto.IsEmptyOrNull() ? null : idCentroCosto.aInt();
                 return new Common().GetLibroDiario(fechaIni, fechaFin, codCuentaIni, codCuentaFin, idEmpresas, _idCliente, _idCentroCosto)
                     .Select(t => new GetLibroDiario_Result_NoRef
                     {

@@ -72,7 +72,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                return db.CalcularDiferenciaCambio(string.IsNullOrEmpty(idEncab) ? (int?)null : Convert.ToInt32(idEncab), abonas);
+                return db.CalcularDiferenciaCambio(string.IsNullOrEmpty(idEncab) ? null : Convert.ToInt32(idEncab), abonas);
             }
             catch (Exception e)
             {
@@ -86,8 +86,8 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idCuentaDifGan = string.IsNullOrEmpty(IdCuentaDifGan) ? (int?)null : Convert.ToInt32(IdCuentaDifGan);
-                int? _idCuentaDifPerd = string.IsNullOrEmpty(IdCuentaDifPerd) ? (int?)null : Convert.ToInt32(IdCuentaDifPerd);
+                int? _idCuentaDifGan = string.IsNullOrEmpty(IdCuentaDifGan) ? null : Convert.ToInt32(IdCuentaDifGan);
+                int? _idCuentaDifPerd = string.IsNullOrEmpty(IdCuentaDifPerd) ? null : Convert.ToInt32(IdCuentaDifPerd);
                 return db.CalcularDiferenciaCambioByNota(_idCuentaDifGan, _idCuentaDifPerd, tercero, empresas, documentos, fechaIni, fechaFin);
             }
             catch (Exception e)
@@ -213,13 +213,13 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idCliente = string.IsNullOrEmpty(idCliente) ? (int?)null : Convert.ToInt32(idCliente);
-                int? _idLote = string.IsNullOrEmpty(idLote) ? (int?)null : Convert.ToInt32(idLote);
-                int? _idBodega = string.IsNullOrEmpty(idBodega) ? (int?)null : Convert.ToInt32(idBodega);
-                int? _ajuste = string.IsNullOrEmpty(ajuste) ? (int?)null : Convert.ToInt32(ajuste);
-                int? _idInventario = string.IsNullOrEmpty(idInventario) ? (int?)null : Convert.ToInt32(idInventario);
-                int? _agrup1 = string.IsNullOrEmpty(Agrup1) ? (int?)null : Convert.ToInt32(Agrup1);
-                int? _agrup2 = string.IsNullOrEmpty(Agrup2) ? (int?)null : Convert.ToInt32(Agrup2);
+                int? _idCliente = string.IsNullOrEmpty(idCliente) ? null : Convert.ToInt32(idCliente);
+                int? _idLote = string.IsNullOrEmpty(idLote) ? null : Convert.ToInt32(idLote);
+                int? _idBodega = string.IsNullOrEmpty(idBodega) ? null : Convert.ToInt32(idBodega);
+                int? _ajuste = string.IsNullOrEmpty(ajuste) ? null : Convert.ToInt32(ajuste);
+                int? _idInventario = string.IsNullOrEmpty(idInventario) ? null : Convert.ToInt32(idInventario);
+                int? _agrup1 = string.IsNullOrEmpty(Agrup1) ? null : Convert.ToInt32(Agrup1);
+                int? _agrup2 = string.IsNullOrEmpty(Agrup2) ? null : Convert.ToInt32(Agrup2);
                 return db.GenerarCierreInventario(fechaCort, _idCliente, _idLote, _idBodega, idEmpresas, _ajuste, _idInventario, _agrup1, _agrup2);
             }
             catch (Exception e)
@@ -248,10 +248,10 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _cliente = string.IsNullOrEmpty(cliente) ? (int?)null : Convert.ToInt32(cliente);
-                int? _idSucursal = string.IsNullOrEmpty(IdSucursal) ? (int?)null : Convert.ToInt32(IdSucursal);
-                int? _idCentroCosto = string.IsNullOrEmpty(IdCentroCosto) ? (int?)null : Convert.ToInt32(IdCentroCosto);
-                int? _idDir = string.IsNullOrEmpty(idDir) ? (int?)null : Convert.ToInt32(idDir);
+                int? _cliente = string.IsNullOrEmpty(cliente) ? null : Convert.ToInt32(cliente);
+                int? _idSucursal = string.IsNullOrEmpty(IdSucursal) ? null : Convert.ToInt32(IdSucursal);
+                int? _idCentroCosto = string.IsNullOrEmpty(IdCentroCosto) ? null : Convert.ToInt32(IdCentroCosto);
+                int? _idDir = string.IsNullOrEmpty(idDir) ? null : Convert.ToInt32(idDir);
                 return db.GetCarteraMovimientos(fecha, _cliente, cuentaIni, cuentaFin, tipo, idEmpresa, _idSucursal, _idCentroCosto, _idDir)
                     .Select(x => new GetCarteraMovimientos_Result_NoRef(x)).ToList();
             }
@@ -267,9 +267,9 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idProducto = string.IsNullOrEmpty(idProducto) ? (int?)null : Convert.ToInt32(idProducto);
-                int? _idCliente = string.IsNullOrEmpty(IdCliente) ? (int?)null : Convert.ToInt32(IdCliente);
-                int? _tipoVend = string.IsNullOrEmpty(TipoVend) ? (int?)null : Convert.ToInt32(TipoVend);
+                int? _idProducto = string.IsNullOrEmpty(idProducto) ? null : Convert.ToInt32(idProducto);
+                int? _idCliente = string.IsNullOrEmpty(IdCliente) ? null : Convert.ToInt32(IdCliente);
+                int? _tipoVend = string.IsNullOrEmpty(TipoVend) ? null : Convert.ToInt32(TipoVend);
                 return db.GetComisiones(idEmpresas, fechaIni, fechaFin, idDocs, idEmpleado, _idProducto, _idCliente, Tipo, recCont, esDetail, conDcto, conIva, sinRecaudo, _tipoVend, tipoComiVenta)
                     .Select(x => new GetComisiones_Result_NoRef(x)).ToList();
             }
@@ -285,9 +285,9 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idProducto = string.IsNullOrEmpty(idProducto) ? (int?)null : Convert.ToInt32(idProducto);
-                int? _idCliente = string.IsNullOrEmpty(IdCliente) ? (int?)null : Convert.ToInt32(IdCliente);
-                int? _tipoVend = string.IsNullOrEmpty(TipoVend) ? (int?)null : Convert.ToInt32(TipoVend);
+                int? _idProducto = string.IsNullOrEmpty(idProducto) ? null : Convert.ToInt32(idProducto);
+                int? _idCliente = string.IsNullOrEmpty(IdCliente) ? null : Convert.ToInt32(IdCliente);
+                int? _tipoVend = string.IsNullOrEmpty(TipoVend) ? null : Convert.ToInt32(TipoVend);
                 return db.GetInformeDetallado(idEmpresas, fechaIni, fechaFin, idDocs, idEmpleado, _idProducto, _idCliente, Tipo, recCont, esDetail, conDcto, conIva, sinRecaudo, _tipoVend, tipoComiVenta);
             }
             catch (Exception e)
@@ -302,7 +302,7 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                return db.GetCostoActual(FechaFin, string.IsNullOrEmpty(IdInventario) ? (int?)null : Convert.ToInt32(IdInventario));
+                return db.GetCostoActual(FechaFin, string.IsNullOrEmpty(IdInventario) ? null : Convert.ToInt32(IdInventario));
             }
             catch (Exception e)
             {

@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
 				// catch.
 				int? idhist =
 					string.IsNullOrEmpty(IdHistoria) == false ?
-					(int?)Convert.ToInt32(IdHistoria) : null;
+					Convert.ToInt32(IdHistoria) : null;
 
 				List<GetClienteHistDiag_Result> list = new Common().HistoriaClinicaRipsGet(IdHistoria: idhist);
 

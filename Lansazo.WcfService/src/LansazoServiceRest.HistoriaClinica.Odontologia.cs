@@ -357,7 +357,7 @@ namespace Lansazo.WcfService
                 // Any text that EsNumDec rejects is sent as a null quantity rather than failing
                 // the save. Only the quantity arrives as a string; both costs are already
                 // decimals.
-                decimal? cantAcumLocal = cantAcum.EsNumDec(out temp) ? temp : (decimal?)null;
+                decimal? cantAcumLocal = cantAcum.EsNumDec(out temp) ? temp : null;
 
                 // The bool comes straight from the data layer. The only false this method produces
                 // itself is from the catch below, when a step throws.

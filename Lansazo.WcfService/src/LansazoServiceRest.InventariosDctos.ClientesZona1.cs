@@ -199,7 +199,7 @@ namespace Lansazo.WcfService
 
                 // A blank idAgrup becomes null, meaning no group filter. A non-numeric value
                 // throws and the method returns null.
-                return cnn.InventariosFillsCombosByAgrup(tiposInv, esOcul, string.IsNullOrWhiteSpace(idAgrup) ? (int?)null : int.Parse(idAgrup));
+                return cnn.InventariosFillsCombosByAgrup(tiposInv, esOcul, string.IsNullOrWhiteSpace(idAgrup) ? null : int.Parse(idAgrup));
             } catch (Exception ex) {
                 Log.Error("Error: " + ex.GetBaseException().Message + " | StackTrace: " + ex.StackTrace);
                 return null;

@@ -17,9 +17,9 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idInventario = string.IsNullOrEmpty(idInventario) ? (int?)null : Convert.ToInt32(idInventario);
+                int? _idInventario = string.IsNullOrEmpty(idInventario) ? null : Convert.ToInt32(idInventario);
                 bool _lote = !string.IsNullOrEmpty(Lote) && Convert.ToBoolean(Lote);
-                int? _bodega = string.IsNullOrEmpty(bodega) ? (int?)null : Convert.ToInt32(bodega);
+                int? _bodega = string.IsNullOrEmpty(bodega) ? null : Convert.ToInt32(bodega);
                 int _esLote = string.IsNullOrEmpty(esLote) ? 0 : Convert.ToInt32(esLote);
                 return db.ExistenciasPorInventariosFind(fechaIni, fechaFin, _idInventario, idEmpresa, _lote, _bodega, _esLote)
                     .Select(x => new GetKardexInventario_Result_NoRef(x)).ToList();
@@ -37,8 +37,8 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idInventario = string.IsNullOrEmpty(idInventario) ? (int?)null : Convert.ToInt32(idInventario);
-                int? _idBodega = string.IsNullOrEmpty(IdBodega) ? (int?)null : Convert.ToInt32(IdBodega);
+                int? _idInventario = string.IsNullOrEmpty(idInventario) ? null : Convert.ToInt32(idInventario);
+                int? _idBodega = string.IsNullOrEmpty(IdBodega) ? null : Convert.ToInt32(IdBodega);
                 return db.BeginExistenciasPorInventariosFind_Async(fechaIni, fechaFin, _idInventario, idEmpresa, Lote, _idBodega, callback, asyncStatus);
             }
             catch (Exception e)
@@ -68,9 +68,9 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                int? _idInventario = string.IsNullOrEmpty(idInventario) ? (int?)null : Convert.ToInt32(idInventario);
-                int? _bodega = string.IsNullOrEmpty(bodega) ? (int?)null : Convert.ToInt32(bodega);
-                int? _idAgrup = string.IsNullOrEmpty(IdAgrup) ? (int?)null : Convert.ToInt32(IdAgrup);
+                int? _idInventario = string.IsNullOrEmpty(idInventario) ? null : Convert.ToInt32(idInventario);
+                int? _bodega = string.IsNullOrEmpty(bodega) ? null : Convert.ToInt32(bodega);
+                int? _idAgrup = string.IsNullOrEmpty(IdAgrup) ? null : Convert.ToInt32(IdAgrup);
                 return db.ExistenciasPorInventariosFindAgrupados(fechaIni, fechaFin, _idInventario, idEmpresa, Lote, _bodega, esLote, _idAgrup, sinMovi)
                     .Select(x => new GetKardexInventarioPorAgrupaciones_Result_NoRef(x)).ToList();
             }
@@ -86,8 +86,8 @@ namespace Lansazo.WcfService
             try
             {
                 var db = new Common();
-                DateTime? _fecha = string.IsNullOrEmpty(fecha) ? (DateTime?)null : Convert.ToDateTime(fecha);
-                int? _idInventario = string.IsNullOrEmpty(IdInventario) ? (int?)null : Convert.ToInt32(IdInventario);
+                DateTime? _fecha = string.IsNullOrEmpty(fecha) ? null : Convert.ToDateTime(fecha);
+                int? _idInventario = string.IsNullOrEmpty(IdInventario) ? null : Convert.ToInt32(IdInventario);
                 return db.ExistenciasPorLotesCombo(_fecha, lote, empresas, _idInventario, actLote);
             }
             catch (Exception e)
@@ -103,9 +103,9 @@ namespace Lansazo.WcfService
             {
                 var db = new Common();
                 bool _lote = !string.IsNullOrEmpty(lote) && Convert.ToBoolean(lote);
-                int? _idInventario = string.IsNullOrEmpty(IdInventario) ? (int?)null : Convert.ToInt32(IdInventario);
-                int? _idBodega = string.IsNullOrEmpty(IdBodega) ? (int?)null : Convert.ToInt32(IdBodega);
-                int? _idLote = string.IsNullOrEmpty(IdLote) ? (int?)null : Convert.ToInt32(IdLote);
+                int? _idInventario = string.IsNullOrEmpty(IdInventario) ? null : Convert.ToInt32(IdInventario);
+                int? _idBodega = string.IsNullOrEmpty(IdBodega) ? null : Convert.ToInt32(IdBodega);
+                int? _idLote = string.IsNullOrEmpty(IdLote) ? null : Convert.ToInt32(IdLote);
                 bool _esBodega = !string.IsNullOrEmpty(esBodega) && Convert.ToBoolean(esBodega);
                 bool _esSerial = !string.IsNullOrEmpty(esSerial) && Convert.ToBoolean(esSerial);
                 bool _esSinExist = !string.IsNullOrEmpty(esSinExist) && Convert.ToBoolean(esSinExist);

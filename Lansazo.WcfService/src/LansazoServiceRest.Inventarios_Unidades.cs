@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
                 // with uToInt32.
                 return
                     HelperSingletonLansazo.Invnt_U_GetXCriter(APIUtilidades.ObtnerContextoAdmin(), todos, codigo, descripcion,
-                                                   (bbno.uStringVacio(tipoUnidad)) ? null : (int?)tipoUnidad.uToInt32())
+                                                   (bbno.uStringVacio(tipoUnidad)) ? null : tipoUnidad.uToInt32())
                     .Select(x => (Inventarios_Unidades_NoRef)x)
                     .ToList(); ;
             }
@@ -258,7 +258,7 @@ namespace Lansazo.WcfService
             {
                 // An empty uniTip passes null to the helper. Otherwise the text is converted with
                 // uToInt32.
-                return new Common().UnidadesFillsCombosDocs((bbno.uStringVacio(uniTip)) ? null : (int?)uniTip.uToInt32());
+                return new Common().UnidadesFillsCombosDocs((bbno.uStringVacio(uniTip)) ? null : uniTip.uToInt32());
             }
             catch (Exception ex)
             {

@@ -53,7 +53,7 @@ namespace Lansazo.WcfService
         /// empty passes a null array instead of an empty one. A non-numeric piece makes int.Parse
         /// throw, which is logged and turns the whole call into null.
         /// </summary>
-        public IEnumerable<VersionesMediosUI> MediosConceptosFillCombosById(string idConceptos) { try { { Common p = dbC(); return p.MediosConceptosFillCombosById(String.IsNullOrEmpty(idConceptos) ? (int[])null : idConceptos.Split('|').Select(int.Parse).ToArray()).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
+        public IEnumerable<VersionesMediosUI> MediosConceptosFillCombosById(string idConceptos) { try { { Common p = dbC(); return p.MediosConceptosFillCombosById(String.IsNullOrEmpty(idConceptos) ? null : idConceptos.Split('|').Select(int.Parse).ToArray()).ToList(); } } catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; } }
 
         /// <summary>
         /// A null IdVersion is sent as an empty string; ToList runs the query before the context is
@@ -116,7 +116,7 @@ namespace Lansazo.WcfService
             {
                 // An empty or null tercero is sent as a null third-party id rather than zero; any
                 // other text must parse as an integer or the call logs the error and returns null.
-                { Common p = dbC(); return p.GetMediosMagneticos(IdVersion, fechaIni, fechaFin, empresas, docsExc, String.IsNullOrEmpty(tercero) ? (int?)null : Int32.Parse(tercero), IdCliEx, detallar).Select(a => new GetMediosMagneticos_Result_NoRef(a)).ToList(); }
+                { Common p = dbC(); return p.GetMediosMagneticos(IdVersion, fechaIni, fechaFin, empresas, docsExc, String.IsNullOrEmpty(tercero) ? null : Int32.Parse(tercero), IdCliEx, detallar).Select(a => new GetMediosMagneticos_Result_NoRef(a)).ToList(); }
             }
             catch (Exception ex) { CLogs.LogError(this.GetType().FullName, "N/A", Strings.MSG_ERROR_APP, ex.GetType().FullName + ":" + ex.Message); return null; }
         }

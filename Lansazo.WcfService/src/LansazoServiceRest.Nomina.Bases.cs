@@ -18,7 +18,7 @@ namespace Lansazo.WcfService
                 // An empty or null IdNominaBase is sent as a null int. Any other text must parse
                 // as an integer; "15" becomes 15. Text like "abc" throws FormatException, which is
                 // logged, and the caller gets false.
-                return new Common().NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? (int?)null : int.Parse(IdNominaBase));
+                return new Common().NominaBasesInsert(IdNominaBaseNuevo, NomNominaBaseNuevo, (string.IsNullOrEmpty(IdNominaBase)) ? null : int.Parse(IdNominaBase));
             }
             catch (Exception ex)
             {
@@ -78,7 +78,7 @@ namespace Lansazo.WcfService
                 // anything else goes through int.Parse. A non-numeric value ends in the catch, so
                 // the caller gets null. IdConfig and idPlantilla are already ints and are passed
                 // as given.
-                return new Common().NominaBasesItemsPersonalizadaGet((string.IsNullOrEmpty(IdBase)) ? (int?)null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? (int?)null : int.Parse(operacion));
+                return new Common().NominaBasesItemsPersonalizadaGet((string.IsNullOrEmpty(IdBase)) ? null : int.Parse(IdBase), IdConfig, idPlantilla, (string.IsNullOrEmpty(operacion)) ? null : int.Parse(operacion));
             }
             catch (Exception ex)
             {

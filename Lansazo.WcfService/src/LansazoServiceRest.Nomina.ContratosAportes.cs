@@ -221,7 +221,7 @@ namespace Lansazo.WcfService
             {
                 // An empty idEmpresa is sent as null, letting DAL treat the company filter as
                 // absent. A non-empty value is converted with ToInt2.
-                return DAL.ContratoClienteDuplicado(IdClient, idEmpresa.NoVacio() ? (int?)idEmpresa.ToInt2() : null);
+                return DAL.ContratoClienteDuplicado(IdClient, idEmpresa.NoVacio() ? idEmpresa.ToInt2() : null);
             }
             catch (Exception ex)
             {
@@ -272,7 +272,7 @@ namespace Lansazo.WcfService
             try
             {
                 // An empty idPlantilla becomes null instead of going through ToInt2.
-                return DAL.NominaGenerarARP(idContrato, ParteSup, parteInf, idPlantilla.NoVacio() ? idPlantilla.ToInt2() : (int?)null);
+                return DAL.NominaGenerarARP(idContrato, ParteSup, parteInf, idPlantilla.NoVacio() ? idPlantilla.ToInt2() : null);
             }
             catch (Exception ex)
             {

@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
                 // An empty idEmpresas means no company filter (null), not company zero. A
                 // non-empty value must be a single number; the parameter name suggests a list, but
                 // only one id is ever passed on.
-                int? idEmp = (idEmpresas.IsEmpty()) ? null as int? : idEmpresas.ToInt();
+                int? idEmp = (idEmpresas.IsEmpty()) ? null : idEmpresas.ToInt();
                 var res = new Common().GetArchivoUgpp(fechaIni, fechaFin, idEmp); return res.Select(x => x.G2_To_NoRef()).ToList();
             }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }
@@ -70,7 +70,7 @@ namespace Lansazo.WcfService
             {
                 // Empty idtercero becomes null so the contributor query is not limited to one
                 // third party.
-                int? idterc = (idtercero.IsEmpty()) ? null as int? : idtercero.ToInt();
+                int? idterc = (idtercero.IsEmpty()) ? null : idtercero.ToInt();
                 var res = new Common().GetAportanteUgpp(idterc); return res.Select(x => x.G2_To_NoRef()).ToList();
             }
             catch (Exception ex) { LogService.LogError("LansazoServiceRest" + ex.GetBaseException().Message + "Error" + ex.StackTrace); return null; }

@@ -50,7 +50,7 @@ namespace Lansazo.WcfService
                 // An empty company or employee id is sent as null. Otherwise the string goes
                 // through aIntOrDefault. ToList forces the query to run inside the try block,
                 // unlike VNominaContratosGet.
-                return db.GetLiquidacionPrestaciones(fechaIni, fechaFin, string.IsNullOrEmpty(IdEmpresa) ? (int?)null : IdEmpresa.aIntOrDefault(), IdItems, string.IsNullOrEmpty(IdEmpleado) ? (int?)null : IdEmpleado.aIntOrDefault())
+                return db.GetLiquidacionPrestaciones(fechaIni, fechaFin, string.IsNullOrEmpty(IdEmpresa) ? null : IdEmpresa.aIntOrDefault(), IdItems, string.IsNullOrEmpty(IdEmpleado) ? null : IdEmpleado.aIntOrDefault())
                     .Select(x=> new GetLiquidarPrestaciones_Result_NoRef(x)).ToList();
 
 
@@ -150,7 +150,7 @@ namespace Lansazo.WcfService
                  var db = new Common();
 
                 // An empty company or cost-center id is passed as null instead of being converted.
-                return db.GetArchivoPagoSeguridad(fechaIni, fechaFin, string.IsNullOrEmpty(idEmpresas) ? (int?)null : idEmpresas.aIntOrDefault(), string.IsNullOrEmpty(idCentroCosto) ? (int?)null : idCentroCosto.aIntOrDefault())
+                return db.GetArchivoPagoSeguridad(fechaIni, fechaFin, string.IsNullOrEmpty(idEmpresas) ? null : idEmpresas.aIntOrDefault(), string.IsNullOrEmpty(idCentroCosto) ? null : idCentroCosto.aIntOrDefault())
                     .Select(x=> new GetPagoSeguridadSocial_Result_NoRef(x)).ToList();
 
 
@@ -170,7 +170,7 @@ namespace Lansazo.WcfService
                 var db = new Common();
 
                 // An empty idtercero is passed as null. The date is passed through unchanged.
-                return db.GetAportantePagoSeguridad(fechaIni, string.IsNullOrEmpty(idtercero) ? (int?)null : idtercero.aIntOrDefault()).Select(x => new GetAportantePagoSeguridad_Result_NoRef(x)).ToList();
+                return db.GetAportantePagoSeguridad(fechaIni, string.IsNullOrEmpty(idtercero) ? null : idtercero.aIntOrDefault()).Select(x => new GetAportantePagoSeguridad_Result_NoRef(x)).ToList();
 
 
             }

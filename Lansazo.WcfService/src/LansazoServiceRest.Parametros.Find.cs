@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
 				// allowed, gives true. Anything else, including "1", filters as false.
 				Boolean.TryParse(esActivoaux, out Estado);
 
-				var paraux = new Common().ParametrosFind(todos, descripcion, (Boolean)Estado);
+				var paraux = new Common().ParametrosFind(todos, descripcion, Estado);
 
 				return paraux.Select(x => new Parametros_NoRef(x)).ToList();
 

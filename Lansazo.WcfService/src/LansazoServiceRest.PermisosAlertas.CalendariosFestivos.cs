@@ -23,10 +23,10 @@ namespace Lansazo.WcfService
 				// NoRef contract, not on the incoming Alert object.
 				Permisos_Alertas Data = (Permisos_Alertas)Serializar.Clone(Alert);
 				// A null callback is skipped and Data is saved exactly as cloned.
-				O?.Invoke((Permisos_Alertas)Data);
+				O?.Invoke(Data);
 
 				// Del is passed through unchanged; the endpoint docs list 0 to 3 as its values.
-				return Business.Alertas.saveChanges(new Common(false), (Permisos_Alertas)Data, Del);
+				return Business.Alertas.saveChanges(new Common(false), Data, Del);
 			}
 			catch (Exception ex)
 			{
@@ -272,9 +272,9 @@ namespace Lansazo.WcfService
 				Calendarios_Festivos Data = (Calendarios_Festivos)Serializar.Clone(calFest);
 
 				// A null callback is skipped, leaving Data as cloned.
-				O?.Invoke((Calendarios_Festivos)Data);
+				O?.Invoke(Data);
 
-				return new Common().CalendariosFestivosSaveChanges((Calendarios_Festivos)Data);
+				return new Common().CalendariosFestivosSaveChanges(Data);
 			}
 			catch (Exception ex)
 			{

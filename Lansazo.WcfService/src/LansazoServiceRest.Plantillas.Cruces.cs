@@ -59,7 +59,7 @@ namespace Lansazo.WcfService
                 // any other text must parse as an int, and a non-numeric lot throws, is logged and
                 // answers 0, as the SOAP operation does on failure.
                 return new Common().GetExistenciasPorProducto(fechaCorte, idInventario,
-                    string.IsNullOrWhiteSpace(idLote) ? (int?)null : int.Parse(idLote), serial, idBodega, idEncabMov, tipo);
+                    string.IsNullOrWhiteSpace(idLote) ? null : int.Parse(idLote), serial, idBodega, idEncabMov, tipo);
             }
             catch (Exception ex)
             {
@@ -96,7 +96,7 @@ namespace Lansazo.WcfService
             {
                 // A blank NumDoc means no document-number filter; non-numeric text throws and the
                 // method returns null.
-                return new Common().GetDocsSinCruzar(docs, string.IsNullOrWhiteSpace(NumDoc) ? null : (int?)int.Parse(NumDoc), fechaCorte, esCruzado)
+                return new Common().GetDocsSinCruzar(docs, string.IsNullOrWhiteSpace(NumDoc) ? null : int.Parse(NumDoc), fechaCorte, esCruzado)
                     .Select(c => (GetDocsSinCruzar_Result_NoRef)c).ToList();
             }
             catch (Exception ex)

@@ -155,7 +155,7 @@ namespace Lansazo.WcfService
             {
                 Common Common = new Common();
 
-                int? _idencab = string.IsNullOrWhiteSpace(idencab) ? (int?)null : int.Parse(idencab);
+                int? _idencab = string.IsNullOrWhiteSpace(idencab) ? null : int.Parse(idencab);
                 int[] arrExl = string.IsNullOrWhiteSpace(idsExcluded) ? null : (from o in idsExcluded.Split('~') select int.Parse(o)).ToArray();
                 var listRips_Enc = new Common().Rips_GetVRipsEncabezados(_idencab, arrExl);
 
@@ -179,7 +179,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                return new Common().Rips_SetRipEncabezado(idRip, (idEncabMov is null || idEncabMov == "" ? (int?)null : int.Parse(idEncabMov)));
+                return new Common().Rips_SetRipEncabezado(idRip, (idEncabMov is null || idEncabMov == "" ? null : int.Parse(idEncabMov)));
             }
             catch (Exception ex)
             {
@@ -314,7 +314,7 @@ namespace Lansazo.WcfService
         {
             try
             {
-                int? _idTipoPlantilla = string.IsNullOrWhiteSpace(idTipoPlantilla) ? (int?)null : int.Parse(idTipoPlantilla);
+                int? _idTipoPlantilla = string.IsNullOrWhiteSpace(idTipoPlantilla) ? null : int.Parse(idTipoPlantilla);
 
                 var listUsuT = new Common().UsuariosCorreosGetPlantillaTags(_idTipoPlantilla);
 

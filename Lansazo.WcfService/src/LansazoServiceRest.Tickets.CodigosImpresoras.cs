@@ -105,13 +105,13 @@ namespace Lansazo.WcfService
         // specific item. Any other text goes through Funciones.ValInt. FechaFin is passed on as
         // the caller's string, unparsed.
         public void CalcularCostoPromedioGeneral(string FechaFin, string idInventario, bool esTodos, bool esRecal) => TemporalParaActualizarConexion().CalcularCostoPromActGeneral(FechaFin,
-            !Funciones.EstaVacia(idInventario) ? Funciones.ValInt(idInventario) : (int?)null, esTodos, esRecal);
+            !Funciones.EstaVacia(idInventario) ? Funciones.ValInt(idInventario) : null, esTodos, esRecal);
 
         // The inventory id is handled as in CalcularCostoPromedioGeneral: empty text becomes null,
         // and anything else goes through ValInt. No exception is caught here, so a failure reaches
         // the service caller.
         public void CalcularCostoVentaPromedio(string FechaFin, string IdInventario, bool esTodos) =>
-            TemporalParaActualizarConexion().CalcularCostoVentaPromedio(FechaFin, !Funciones.EstaVacia(IdInventario) ? Funciones.ValInt(IdInventario) : (int?)null, esTodos);
+            TemporalParaActualizarConexion().CalcularCostoVentaPromedio(FechaFin, !Funciones.EstaVacia(IdInventario) ? Funciones.ValInt(IdInventario) : null, esTodos);
 
         // Removes the cost records for the given end date. There is no try/catch, so errors are
         // not logged here.

@@ -43,8 +43,8 @@ namespace Lansazo.WcfService
             {
                 // A missing or empty id means "no filter" and is passed as null. Text that is not
                 // a number throws and the method returns null.
-                int? cliente = (idCliente.IsNotEmpty()) ? ((int?)int.Parse(idCliente)) : (null);
-                int? ejecutor = (idEjecutor.IsNotEmpty()) ? ((int?)int.Parse(idEjecutor)) : (null);
+                int? cliente = (idCliente.IsNotEmpty()) ? int.Parse(idCliente) : (null);
+                int? ejecutor = (idEjecutor.IsNotEmpty()) ? int.Parse(idEjecutor) : (null);
                 // ToList forces the query to run inside the try, so query errors are logged here
                 // instead of surfacing during serialization.
                 return new Common().GetTareasCitas(cliente, ejecutor).Select(t => new GetTareasCitas_Result_NoRef(t)).ToList();

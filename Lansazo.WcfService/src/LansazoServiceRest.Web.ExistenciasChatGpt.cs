@@ -43,8 +43,8 @@ namespace Lansazo.WcfService
             {
                 // An empty bodega or idLista is passed as null rather than 0. Any other text is
                 // converted with A_Int.
-                int? idBod = (bodega.EsNuloOVacio() ? null as int? : bodega.A_Int());
-                int? idLis = (idLista.EsNuloOVacio() ? null as int? : idLista.A_Int());
+                int? idBod = (bodega.EsNuloOVacio() ? null : bodega.A_Int());
+                int? idLis = (idLista.EsNuloOVacio() ? null : idLista.A_Int());
                 res = new Common().GetExistenciasPorInventariosMasRecursos(idBod, idLis, filter, page, pageSize, esSinExist);
             }
             catch (Exception e)

@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
                 // An empty idUsuario becomes a null user. Any other text must parse as an int or
                 // the whole call fails.
                 int? usuario = idUsuario.esVacio() 
-                    ? (int?)null 
+                    ? null
                     : int.Parse(idUsuario);
 
                 resultado = common.FechaMaximaSeguimientoPros(

@@ -60,7 +60,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common entity = GetEntity();
-                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
+                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : null;
                 return entity.ProspectosFillsCombos(ID_Usuario);
             }
             catch (Exception ex)
@@ -148,7 +148,7 @@ namespace Lansazo.WcfService
             try
             {
                 Common entity = GetEntity();
-                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
+                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : null;
                 List<int> estados = String.IsNullOrEmpty(idEstado) ? new List<int>() : idEstado.Split(',').Select(int.Parse).ToList();
 
                 string dia = EsSinseg;
@@ -192,7 +192,7 @@ namespace Lansazo.WcfService
             {
                 Common entity = GetEntity();
                 int[] idss = !string.IsNullOrEmpty(ids) ? ids.Split(',').Select(int.Parse).ToArray() : null;
-                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : (int?)null;
+                int? ID_Usuario = !string.IsNullOrEmpty(idUsuario) ? Convert.ToInt32(idUsuario) : null;
                 return entity.ProspectosGet(idss, ID_Usuario).Select(r => r.MigrarA<Clientes_Prospectos_NoRef>()).ToList();
             }
             catch (Exception ex)

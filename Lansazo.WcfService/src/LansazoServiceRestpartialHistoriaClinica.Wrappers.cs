@@ -17,7 +17,7 @@ namespace Lansazo.WcfService
             var listdiag = Diags.Select(C => new GetClienteHistDiag_Result(C)).ToList();
             // A null or empty IdHistoria is sent as null. Otherwise the text is converted with
             // Tfunc.ValInt.
-            new Common().HistoriaClinicaRipsSaveChanges(listdiag, Vifs.NotNull(IdHistoria) ? (int?)Tfunc.ValInt(IdHistoria) : null);
+            new Common().HistoriaClinicaRipsSaveChanges(listdiag, Vifs.NotNull(IdHistoria) ? Tfunc.ValInt(IdHistoria) : null);
         }
     }
 }
