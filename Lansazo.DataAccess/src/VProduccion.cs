@@ -118,8 +118,7 @@ namespace Lansazo.DataAccess
             // Assigning the same value therefore never marks a record Modified.
             set
             {
-                bool flag = object.Equals(value, this._IdEncabMov);
-                if (flag)
+                if (object.Equals(value, this._IdEncabMov))
                     return;
                 this._IdEncabMov = value;
                 this.OnPropertyChanged("IdEncabMov");
@@ -135,8 +134,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdEncab);
-                if (flag)
+                if (object.Equals(value, this._IdEncab))
                     return;
                 this._IdEncab = value;
                 this.OnPropertyChanged("IdEncab");
@@ -152,8 +150,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdInventario);
-                if (flag)
+                if (object.Equals(value, this._IdInventario))
                     return;
                 this._IdInventario = value;
                 this.OnPropertyChanged("IdInventario");
@@ -169,8 +166,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdBodega);
-                if (flag)
+                if (object.Equals(value, this._IdBodega))
                     return;
                 this._IdBodega = value;
                 this.OnPropertyChanged("IdBodega");
@@ -189,8 +185,7 @@ namespace Lansazo.DataAccess
             // null, counts as a change.
             set
             {
-                bool flag = object.Equals(value, this._IdLote);
-                if (flag)
+                if (object.Equals(value, this._IdLote))
                     return;
                 this._IdLote = value;
                 this.OnPropertyChanged("IdLote");
@@ -208,8 +203,7 @@ namespace Lansazo.DataAccess
             // counts as no change. The stored scale is kept and nothing is raised.
             set
             {
-                bool flag = object.Equals(value, this._Cantidad);
-                if (flag)
+                if (object.Equals(value, this._Cantidad))
                     return;
                 this._Cantidad = value;
                 this.OnPropertyChanged("Cantidad");
@@ -225,8 +219,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdUnidad);
-                if (flag)
+                if (object.Equals(value, this._IdUnidad))
                     return;
                 this._IdUnidad = value;
                 this.OnPropertyChanged("IdUnidad");
@@ -242,8 +235,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorUnitario);
-                if (flag)
+                if (object.Equals(value, this._ValorUnitario))
                     return;
                 this._ValorUnitario = value;
                 this.OnPropertyChanged("ValorUnitario");
@@ -259,8 +251,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IVAporc);
-                if (flag)
+                if (object.Equals(value, this._IVAporc))
                     return;
                 this._IVAporc = value;
                 this.OnPropertyChanged("IVAporc");
@@ -278,8 +269,7 @@ namespace Lansazo.DataAccess
             // as a change, and null versus "" also counts as a change.
             set
             {
-                bool flag = object.Equals(value, this._NotaMov);
-                if (flag)
+                if (object.Equals(value, this._NotaMov))
                     return;
                 this._NotaMov = value;
                 this.OnPropertyChanged("NotaMov");
@@ -295,8 +285,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomInventario);
-                if (flag)
+                if (object.Equals(value, this._NomInventario))
                     return;
                 this._NomInventario = value;
                 this.OnPropertyChanged("NomInventario");
@@ -312,8 +301,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CodInventario);
-                if (flag)
+                if (object.Equals(value, this._CodInventario))
                     return;
                 this._CodInventario = value;
                 this.OnPropertyChanged("CodInventario");
@@ -329,8 +317,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomBodega);
-                if (flag)
+                if (object.Equals(value, this._NomBodega))
                     return;
                 this._NomBodega = value;
                 this.OnPropertyChanged("NomBodega");
@@ -346,8 +333,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomLote);
-                if (flag)
+                if (object.Equals(value, this._NomLote))
                     return;
                 this._NomLote = value;
                 this.OnPropertyChanged("NomLote");
@@ -363,8 +349,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NombresClienteMov);
-                if (flag)
+                if (object.Equals(value, this._NombresClienteMov))
                     return;
                 this._NombresClienteMov = value;
                 this.OnPropertyChanged("NombresClienteMov");
@@ -380,8 +365,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NombresEmpleadoMov);
-                if (flag)
+                if (object.Equals(value, this._NombresEmpleadoMov))
                     return;
                 this._NombresEmpleadoMov = value;
                 this.OnPropertyChanged("NombresEmpleadoMov");
@@ -397,8 +381,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomCentroCostoMov);
-                if (flag)
+                if (object.Equals(value, this._NomCentroCostoMov))
                     return;
                 this._NomCentroCostoMov = value;
                 this.OnPropertyChanged("NomCentroCostoMov");
@@ -418,8 +401,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._VenceMov);
-                if (flag)
+                if (object.Equals(value, this._VenceMov))
                     return;
                 this._VenceMov = value;
                 this.OnPropertyChanged("VenceMov");
@@ -435,8 +417,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._TotalMov);
-                if (flag)
+                if (object.Equals(value, this._TotalMov))
                     return;
                 this._TotalMov = value;
                 this.OnPropertyChanged("TotalMov");
@@ -452,8 +433,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorImptoConsumo);
-                if (flag)
+                if (object.Equals(value, this._ValorImptoConsumo))
                     return;
                 this._ValorImptoConsumo = value;
                 this.OnPropertyChanged("ValorImptoConsumo");
@@ -473,8 +453,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FactorCantidad);
-                if (flag)
+                if (object.Equals(value, this._FactorCantidad))
                     return;
                 this._FactorCantidad = value;
                 this.OnPropertyChanged("FactorCantidad");
@@ -490,8 +469,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._Dcto);
-                if (flag)
+                if (object.Equals(value, this._Dcto))
                     return;
                 this._Dcto = value;
                 this.OnPropertyChanged("Dcto");
@@ -507,8 +485,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdCentroCostoMov);
-                if (flag)
+                if (object.Equals(value, this._IdCentroCostoMov))
                     return;
                 this._IdCentroCostoMov = value;
                 this.OnPropertyChanged("IdCentroCostoMov");
@@ -524,8 +501,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CodLote);
-                if (flag)
+                if (object.Equals(value, this._CodLote))
                     return;
                 this._CodLote = value;
                 this.OnPropertyChanged("CodLote");
@@ -541,8 +517,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NumSerial);
-                if (flag)
+                if (object.Equals(value, this._NumSerial))
                     return;
                 this._NumSerial = value;
                 this.OnPropertyChanged("NumSerial");
@@ -558,8 +533,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdEncabMov2);
-                if (flag)
+                if (object.Equals(value, this._IdEncabMov2))
                     return;
                 this._IdEncabMov2 = value;
                 this.OnPropertyChanged("IdEncabMov2");
@@ -579,8 +553,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._EsVisible);
-                if (flag)
+                if (object.Equals(value, this._EsVisible))
                     return;
                 this._EsVisible = value;
                 this.OnPropertyChanged("EsVisible");
@@ -596,8 +569,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._TotalMovExt);
-                if (flag)
+                if (object.Equals(value, this._TotalMovExt))
                     return;
                 this._TotalMovExt = value;
                 this.OnPropertyChanged("TotalMovExt");
@@ -613,8 +585,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorUnitarioExt);
-                if (flag)
+                if (object.Equals(value, this._ValorUnitarioExt))
                     return;
                 this._ValorUnitarioExt = value;
                 this.OnPropertyChanged("ValorUnitarioExt");
@@ -630,8 +601,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._Abreviatura);
-                if (flag)
+                if (object.Equals(value, this._Abreviatura))
                     return;
                 this._Abreviatura = value;
                 this.OnPropertyChanged("Abreviatura");
@@ -647,8 +617,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomUnidad);
-                if (flag)
+                if (object.Equals(value, this._NomUnidad))
                     return;
                 this._NomUnidad = value;
                 this.OnPropertyChanged("NomUnidad");
@@ -668,8 +637,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._VenceLote);
-                if (flag)
+                if (object.Equals(value, this._VenceLote))
                     return;
                 this._VenceLote = value;
                 this.OnPropertyChanged("VenceLote");
@@ -685,8 +653,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdClasifImpto);
-                if (flag)
+                if (object.Equals(value, this._IdClasifImpto))
                     return;
                 this._IdClasifImpto = value;
                 this.OnPropertyChanged("IdClasifImpto");
@@ -705,8 +672,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FactorMovim);
-                if (flag)
+                if (object.Equals(value, this._FactorMovim))
                     return;
                 this._FactorMovim = value;
                 this.OnPropertyChanged("FactorMovim");
@@ -722,8 +688,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdCliente);
-                if (flag)
+                if (object.Equals(value, this._IdCliente))
                     return;
                 this._IdCliente = value;
                 this.OnPropertyChanged("IdCliente");
@@ -739,8 +704,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdInmueble);
-                if (flag)
+                if (object.Equals(value, this._IdInmueble))
                     return;
                 this._IdInmueble = value;
                 this.OnPropertyChanged("IdInmueble");
@@ -756,8 +720,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._PeriodoIni);
-                if (flag)
+                if (object.Equals(value, this._PeriodoIni))
                     return;
                 this._PeriodoIni = value;
                 this.OnPropertyChanged("PeriodoIni");
@@ -773,8 +736,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CostoPromCosto);
-                if (flag)
+                if (object.Equals(value, this._CostoPromCosto))
                     return;
                 this._CostoPromCosto = value;
                 this.OnPropertyChanged("CostoPromCosto");
@@ -790,8 +752,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CostoPromCant);
-                if (flag)
+                if (object.Equals(value, this._CostoPromCant))
                     return;
                 this._CostoPromCant = value;
                 this.OnPropertyChanged("CostoPromCant");
@@ -807,8 +768,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CostoPromValor);
-                if (flag)
+                if (object.Equals(value, this._CostoPromValor))
                     return;
                 this._CostoPromValor = value;
                 this.OnPropertyChanged("CostoPromValor");
@@ -824,8 +784,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FinanNumCuotas);
-                if (flag)
+                if (object.Equals(value, this._FinanNumCuotas))
                     return;
                 this._FinanNumCuotas = value;
                 this.OnPropertyChanged("FinanNumCuotas");
@@ -841,8 +800,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FinanInteres);
-                if (flag)
+                if (object.Equals(value, this._FinanInteres))
                     return;
                 this._FinanInteres = value;
                 this.OnPropertyChanged("FinanInteres");
@@ -858,8 +816,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FinanAporte);
-                if (flag)
+                if (object.Equals(value, this._FinanAporte))
                     return;
                 this._FinanAporte = value;
                 this.OnPropertyChanged("FinanAporte");
@@ -875,8 +832,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._PeriodoFin);
-                if (flag)
+                if (object.Equals(value, this._PeriodoFin))
                     return;
                 this._PeriodoFin = value;
                 this.OnPropertyChanged("PeriodoFin");
@@ -892,8 +848,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FechaIniActividad);
-                if (flag)
+                if (object.Equals(value, this._FechaIniActividad))
                     return;
                 this._FechaIniActividad = value;
                 this.OnPropertyChanged("FechaIniActividad");
@@ -909,8 +864,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._FechaFinActividad);
-                if (flag)
+                if (object.Equals(value, this._FechaFinActividad))
                     return;
                 this._FechaFinActividad = value;
                 this.OnPropertyChanged("FechaFinActividad");
@@ -926,8 +880,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdEmpleado);
-                if (flag)
+                if (object.Equals(value, this._IdEmpleado))
                     return;
                 this._IdEmpleado = value;
                 this.OnPropertyChanged("IdEmpleado");
@@ -943,8 +896,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._SubTotalSinDcto);
-                if (flag)
+                if (object.Equals(value, this._SubTotalSinDcto))
                     return;
                 this._SubTotalSinDcto = value;
                 this.OnPropertyChanged("SubTotalSinDcto");
@@ -960,8 +912,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorDcto);
-                if (flag)
+                if (object.Equals(value, this._ValorDcto))
                     return;
                 this._ValorDcto = value;
                 this.OnPropertyChanged("ValorDcto");
@@ -977,8 +928,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorIva);
-                if (flag)
+                if (object.Equals(value, this._ValorIva))
                     return;
                 this._ValorIva = value;
                 this.OnPropertyChanged("ValorIva");
@@ -994,8 +944,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorImptoConsumoMov);
-                if (flag)
+                if (object.Equals(value, this._ValorImptoConsumoMov))
                     return;
                 this._ValorImptoConsumoMov = value;
                 this.OnPropertyChanged("ValorImptoConsumoMov");
@@ -1015,8 +964,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._TipoImptoConsumo);
-                if (flag)
+                if (object.Equals(value, this._TipoImptoConsumo))
                     return;
                 this._TipoImptoConsumo = value;
                 this.OnPropertyChanged("TipoImptoConsumo");
@@ -1036,8 +984,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._TotalMovCal);
-                if (flag)
+                if (object.Equals(value, this._TotalMovCal))
                     return;
                 this._TotalMovCal = value;
                 this.OnPropertyChanged("TotalMovCal");
@@ -1057,8 +1004,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._SubTotalMov);
-                if (flag)
+                if (object.Equals(value, this._SubTotalMov))
                     return;
                 this._SubTotalMov = value;
                 this.OnPropertyChanged("SubTotalMov");
@@ -1074,8 +1020,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorUnitarioConDcto);
-                if (flag)
+                if (object.Equals(value, this._ValorUnitarioConDcto))
                     return;
                 this._ValorUnitarioConDcto = value;
                 this.OnPropertyChanged("ValorUnitarioConDcto");
@@ -1091,8 +1036,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._TotalMovMasIva);
-                if (flag)
+                if (object.Equals(value, this._TotalMovMasIva))
                     return;
                 this._TotalMovMasIva = value;
                 this.OnPropertyChanged("TotalMovMasIva");
@@ -1108,8 +1052,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorUnitConIva);
-                if (flag)
+                if (object.Equals(value, this._ValorUnitConIva))
                     return;
                 this._ValorUnitConIva = value;
                 this.OnPropertyChanged("ValorUnitConIva");
@@ -1125,8 +1068,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdEncabMov3);
-                if (flag)
+                if (object.Equals(value, this._IdEncabMov3))
                     return;
                 this._IdEncabMov3 = value;
                 this.OnPropertyChanged("IdEncabMov3");
@@ -1142,8 +1084,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CodigoBarras);
-                if (flag)
+                if (object.Equals(value, this._CodigoBarras))
                     return;
                 this._CodigoBarras = value;
                 this.OnPropertyChanged("CodigoBarras");
@@ -1159,8 +1100,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomAgrup1);
-                if (flag)
+                if (object.Equals(value, this._NomAgrup1))
                     return;
                 this._NomAgrup1 = value;
                 this.OnPropertyChanged("NomAgrup1");
@@ -1176,8 +1116,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomAgrup2);
-                if (flag)
+                if (object.Equals(value, this._NomAgrup2))
                     return;
                 this._NomAgrup2 = value;
                 this.OnPropertyChanged("NomAgrup2");
@@ -1197,8 +1136,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorComi);
-                if (flag)
+                if (object.Equals(value, this._ValorComi))
                     return;
                 this._ValorComi = value;
                 this.OnPropertyChanged("ValorComi");
@@ -1218,8 +1156,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._EsRevisado);
-                if (flag)
+                if (object.Equals(value, this._EsRevisado))
                     return;
                 this._EsRevisado = value;
                 this.OnPropertyChanged("EsRevisado");
@@ -1235,8 +1172,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CantidadIni);
-                if (flag)
+                if (object.Equals(value, this._CantidadIni))
                     return;
                 this._CantidadIni = value;
                 this.OnPropertyChanged("CantidadIni");
@@ -1252,8 +1188,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CantidadFin);
-                if (flag)
+                if (object.Equals(value, this._CantidadFin))
                     return;
                 this._CantidadFin = value;
                 this.OnPropertyChanged("CantidadFin");
@@ -1269,8 +1204,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CantidadDcto);
-                if (flag)
+                if (object.Equals(value, this._CantidadDcto))
                     return;
                 this._CantidadDcto = value;
                 this.OnPropertyChanged("CantidadDcto");
@@ -1286,8 +1220,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NotaDcto);
-                if (flag)
+                if (object.Equals(value, this._NotaDcto))
                     return;
                 this._NotaDcto = value;
                 this.OnPropertyChanged("NotaDcto");
@@ -1303,8 +1236,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._IdUnidad1);
-                if (flag)
+                if (object.Equals(value, this._IdUnidad1))
                     return;
                 this._IdUnidad1 = value;
                 this.OnPropertyChanged("IdUnidad1");
@@ -1320,8 +1252,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._NomUnidad1);
-                if (flag)
+                if (object.Equals(value, this._NomUnidad1))
                     return;
                 this._NomUnidad1 = value;
                 this.OnPropertyChanged("NomUnidad1");
@@ -1337,8 +1268,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._Cantidad1);
-                if (flag)
+                if (object.Equals(value, this._Cantidad1))
                     return;
                 this._Cantidad1 = value;
                 this.OnPropertyChanged("Cantidad1");
@@ -1354,8 +1284,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._TipoInv);
-                if (flag)
+                if (object.Equals(value, this._TipoInv))
                     return;
                 this._TipoInv = value;
                 this.OnPropertyChanged("TipoInv");
@@ -1375,8 +1304,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._EsExcluir);
-                if (flag)
+                if (object.Equals(value, this._EsExcluir))
                     return;
                 this._EsExcluir = value;
                 this.OnPropertyChanged("EsExcluir");
@@ -1392,8 +1320,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ValorUnitarioUnidad);
-                if (flag)
+                if (object.Equals(value, this._ValorUnitarioUnidad))
                     return;
                 this._ValorUnitarioUnidad = value;
                 this.OnPropertyChanged("ValorUnitarioUnidad");
@@ -1409,8 +1336,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ProdNomAgrup1);
-                if (flag)
+                if (object.Equals(value, this._ProdNomAgrup1))
                     return;
                 this._ProdNomAgrup1 = value;
                 this.OnPropertyChanged("ProdNomAgrup1");
@@ -1426,8 +1352,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._ProdNomAgrup2);
-                if (flag)
+                if (object.Equals(value, this._ProdNomAgrup2))
                     return;
                 this._ProdNomAgrup2 = value;
                 this.OnPropertyChanged("ProdNomAgrup2");
@@ -1443,8 +1368,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._MovBase);
-                if (flag)
+                if (object.Equals(value, this._MovBase))
                     return;
                 this._MovBase = value;
                 this.OnPropertyChanged("MovBase");
@@ -1460,8 +1384,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._CantidadReal);
-                if (flag)
+                if (object.Equals(value, this._CantidadReal))
                     return;
                 this._CantidadReal = value;
                 this.OnPropertyChanged("CantidadReal");
@@ -1477,8 +1400,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._SubTotalMovReal);
-                if (flag)
+                if (object.Equals(value, this._SubTotalMovReal))
                     return;
                 this._SubTotalMovReal = value;
                 this.OnPropertyChanged("SubTotalMovReal");
@@ -1498,8 +1420,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._DeltaCantidad);
-                if (flag)
+                if (object.Equals(value, this._DeltaCantidad))
                     return;
                 this._DeltaCantidad = value;
                 this.OnPropertyChanged("DeltaCantidad");
@@ -1519,8 +1440,7 @@ namespace Lansazo.DataAccess
             }
             set
             {
-                bool flag = object.Equals(value, this._DeltaSubTotal);
-                if (flag)
+                if (object.Equals(value, this._DeltaSubTotal))
                     return;
                 this._DeltaSubTotal = value;
                 this.OnPropertyChanged("DeltaSubTotal");
