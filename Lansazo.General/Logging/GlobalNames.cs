@@ -78,7 +78,6 @@ public class ErrorLogger : LansazoLog
     public static void Write(string message) => WriteEntry("ERROR", message);
     public static void OutPutErrorToFile(string message) => WriteEntry("ERROR", message);
     public static void Insertar(string message) => WriteEntry("ERROR", message);
-    public static void Error(string message) => WriteEntry("ERROR", message);
 }
 
 public class ErrorLog : LansazoLog

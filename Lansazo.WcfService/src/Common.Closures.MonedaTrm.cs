@@ -149,7 +149,7 @@ namespace Lansazo.WcfService
 						// Any failure in the lookup, parsing or HTTP calls is logged with its
 						// message and stack trace. The call then returns the stored amount instead
 						// of faulting the task.
-						global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+						global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
 						result = amount;
 					}
 				}

@@ -30,7 +30,7 @@ namespace Lansazo.WcfService
             {
                 dbo = new MainEntities();
                 dbo.Database.CommandTimeout = Variables.timeOutComanzado;
-                ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += LogPendingChanges;
+                ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += oEntityMgr_LogDetallePorAcciones;
                 foreach (var encCont in liEncCont)
                 {
                     registrosProcess = registrosProcess + 1;
@@ -73,7 +73,7 @@ namespace Lansazo.WcfService
                     // is disposed.
                     dbo.Dispose();
                     dbo = new MainEntities();
-                    ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += LogPendingChanges;
+                    ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += oEntityMgr_LogDetallePorAcciones;
                 }
             }
             
@@ -92,7 +92,7 @@ namespace Lansazo.WcfService
             {
                 dbo = new MainEntities();
                 dbo.Database.CommandTimeout = Variables.timeOutComanzado;
-                ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += LogPendingChanges;
+                ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += oEntityMgr_LogDetallePorAcciones;
                 foreach (var encMov in liEncMov)
                 {
                     // A zero Cantidad3 is stored as 1.
@@ -166,7 +166,7 @@ namespace Lansazo.WcfService
                 {
                     dbo.Dispose();
                     dbo = new MainEntities();
-                    ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += LogPendingChanges;
+                    ((IObjectContextAdapter)dbo).ObjectContext.SavingChanges += oEntityMgr_LogDetallePorAcciones;
                 }
             }
             

@@ -28,7 +28,7 @@ namespace Lansazo.WcfService
             DataAccess.MainEntities ent = null;
             ent = new DataAccess.MainEntities();
             ((IObjectContextAdapter)ent).ObjectContext.CommandTimeout = 600;
-            ((IObjectContextAdapter)ent).ObjectContext.SavingChanges += LogPendingChanges;
+            ((IObjectContextAdapter)ent).ObjectContext.SavingChanges += oEntityMgr_LogDetallePorAcciones;
             try
             {
                 arreglo = null;
@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
 
         /// <summary>
         /// Adds the header and, every numC headers (counted by cont), saves. With esLote the
-        /// context is disposed and replaced by a fresh one with the LogPendingChanges handler reattached, so
+        /// context is disposed and replaced by a fresh one with the oEntityMgr_LogDetallePorAcciones handler reattached, so
         /// tracked entities do not pile up. Example: numC 30 saves after headers 30, 60, 90.
         /// </summary>
         private MainEntities RefreshContext(MainEntities ent, DataAccess.Encabezados encabezados, int cont, int numC = 30, bool esLote = true)
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
                 {
                     ent.Dispose();
                     ent = new MainEntities(); //Limpiar memoria
-                    ((IObjectContextAdapter)ent).ObjectContext.SavingChanges += LogPendingChanges;
+                    ((IObjectContextAdapter)ent).ObjectContext.SavingChanges += oEntityMgr_LogDetallePorAcciones;
                 }
             }
             return ent;

@@ -52,8 +52,8 @@ namespace Lansazo.WcfService
         public bool isSp => !ValidarDatos;
 
         /// <summary>
-        /// The handler hooked to SavingChanges. Of its names oEntityMgr_LogDetallePorAcciones
-        /// (Common.Automotores.SaveChanges) and LogPendingChanges say what it does: it logs, for each entity about to be written, the action
+        /// The handler hooked to SavingChanges. Of its names only oEntityMgr_LogDetallePorAcciones
+        /// (Common.Automotores.SaveChanges) says what it does: it logs, for each entity about to be written, the action
         /// (added, modified, deleted), its entity set and its key.
         /// </summary>
         public void oEntityMgr_LogDetallePorAcciones(object sender, EventArgs e)
@@ -77,7 +77,6 @@ namespace Lansazo.WcfService
         public void context_SavingChanges(object sender, EventArgs e) => oEntityMgr_LogDetallePorAcciones(sender, e);
         public void Entities_SavingChanges(object sender, EventArgs e) => oEntityMgr_LogDetallePorAcciones(sender, e);
         public void SavingChanges(object sender, EventArgs e) => oEntityMgr_LogDetallePorAcciones(sender, e);
-        public void LogPendingChanges(object sender, EventArgs e) => oEntityMgr_LogDetallePorAcciones(sender, e);
         public void OnEncabezadosMovSavingChanges(object sender, EventArgs e) => oEntityMgr_LogDetallePorAcciones(sender, e);
     }
 }

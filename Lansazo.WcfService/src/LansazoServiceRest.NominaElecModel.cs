@@ -24,7 +24,7 @@ namespace Lansazo.WcfService
                 // Every public operation swallows its exception, logs it and returns a sentinel
                 // (null, false, 0 or a null date) instead of throwing, so callers must check the
                 // sentinel to tell a failure from a real answer.
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 // Null here means the read failed; an empty configuration list is a distinct,
                 // successful result.
                 return null;
@@ -43,7 +43,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -67,7 +67,7 @@ namespace Lansazo.WcfService
                 LOCXCO = global::StaticHolder093.atzp(global::ConnectionFactory.aqmk(true), cc);
             }                
             catch (Exception ex) {
-                global::ErrorLogger.Error(global::ExceptionFormatter.Format(ex));
+                global::ErrorLogger.Log(global::ExceptionFormatter.Format(ex));
                 // Null tells the caller the save failed; the exception has already been logged
                 // with its formatted details.
                 LOCXCO = null; 
@@ -90,7 +90,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -108,7 +108,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -127,7 +127,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -144,7 +144,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return 0;
             }
         }
@@ -161,7 +161,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -174,7 +174,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -191,7 +191,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -208,7 +208,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -225,7 +225,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -250,7 +250,7 @@ namespace Lansazo.WcfService
                 LOCXCO = global::StaticHolder100.auad(global::ConnectionFactory.aqmk(true), cc);
             }
             catch (Exception ex) {
-                global::ErrorLogger.Error(global::ExceptionFormatter.Format(ex));
+                global::ErrorLogger.Log(global::ExceptionFormatter.Format(ex));
                 LOCXCO = false; 
             }
             return LOCXCO;
@@ -266,7 +266,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -281,7 +281,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -296,7 +296,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -325,7 +325,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -341,7 +341,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -359,7 +359,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return dtnull;
             }
         }
@@ -385,7 +385,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -405,7 +405,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return false;
             }
         }
@@ -425,7 +425,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
@@ -446,7 +446,7 @@ namespace Lansazo.WcfService
             }
             catch (Exception ex)
             {
-                global::ErrorLogger.Error(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
+                global::ErrorLogger.Log(global::LogMessageBuilder.Build(global::ResourceStrings.xmy(23269), global::ExceptionMessageReader.GetMessage(global::ExceptionInfoReader.GetBaseException(ex)), global::ResourceStrings.xmy(23274), global::StackTraceReader.GetStackTrace(ex)));
                 return null;
             }
         }
