@@ -129,7 +129,7 @@ namespace Lansazo.Disenador
 
         public override void FillCombos()
         {
-            // Templates are asked for with kind 1 and cached in _plant so the combo and later
+            // Templates of the certificate kind are asked for and cached in _plant so the combo and later
             // lookups share the same list.
             _plant = Context.GetPlantillaUIs(EntityTypes.PlantillaCertifLaboral).ToList();
             this.ReportHelper.FillCombo<PlantillasUI>(PlantillasDocs, _plant);
