@@ -53,11 +53,9 @@ namespace Lansazo.WcfService
                 LansazoEmpresa.ParametrosValoresUpdate(LansazoContexto.IdEmpresa, EntityNames.Parametros_Recursos.ToString() + "_" + para.Archivo.ComputeHash().ToHexadecimal(), "");
             }
             // Logo branch: image links in PlantillasImpresionesDocs_Det that point to this
-            // resource are cleared first, and the method returns right after if that save
-            // succeeds, so the resource row itself is not saved in that case.
+            // resource are cleared first; the resource row itself is then saved below.
             if (para.TipoArchivo.ToEnum(EnumTipoArchivo.Ninguno) == EnumTipoArchivo.LogoImpresion)
             {
-                bool soloEste = false;
                 using (var entities = new MainEntities())
                 {
                     var sels = entities.PlantillasImpresionesDocs_Det.Where(f => f.IdImagen == para.IdRecurso).ToList();
@@ -65,11 +63,8 @@ namespace Lansazo.WcfService
                     {
                         f.IdImagen = null;
                     });
-                    soloEste = SaveChanges(sels);
+                    SaveChanges(sels);
                 }
-                // A false result from SaveChanges(sels) falls through, and the resource is saved
-                // below.
-                if (soloEste) return true;
             }
             using (var entities = new MainEntities())
             {
