@@ -42,17 +42,16 @@ namespace Lansazo.WcfService
                     Nomina_Notas DT_RESP = db.Nomina_Notas.Where(x => x.IdEncab == NomNot.IdEncab && x.IdCliente == NomNot.IdCliente).FirstOrDefault();
                     if (DT_RESP != null)
                     {
-                        // When a note already exists for this header and client, the stored row
-                        // replaces the incoming object, so the incoming field values are not
-                        // applied; only IdCliente is reassigned before marking it modified.
-                        NomNot = DT_RESP;
+                        // When a note already exists for this header and client, the incoming
+                        // note takes the stored row's key and is saved over it as modified.
+                        NomNot.IdNomNota = DT_RESP.IdNomNota;
                         NomNot.IdCliente = RIdCliente;
 
                         NomNot.MarkAsModified();
                     }
 
-                    // A second context applies and saves the entity, so the row loaded by db is
-                    // never saved through db itself.
+                    // A second context applies and saves the entity; db only looks up the stored
+                    // row.
                     using (MainEntities ctx = new MainEntities())
                     {
                         ctx.ApplyChanges(NomNot);
