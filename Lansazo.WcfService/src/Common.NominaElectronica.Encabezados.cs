@@ -43,11 +43,13 @@ namespace Lansazo.WcfService
                     if (DT_RESP != null)
                     {
                         // When a note already exists for this header and client, the incoming
-                        // note takes the stored row's key and is saved over it as modified.
+                        // note takes the stored row's key and is saved over it as modified, or
+                        // deletes it when it comes marked deleted.
                         NomNot.IdNomNota = DT_RESP.IdNomNota;
                         NomNot.IdCliente = RIdCliente;
 
-                        NomNot.MarkAsModified();
+                        if (NomNot.ChangeTracker.State != EntityStateLocal.Deleted)
+                            NomNot.MarkAsModified();
                     }
 
                     // A second context applies and saves the entity; db only looks up the stored
