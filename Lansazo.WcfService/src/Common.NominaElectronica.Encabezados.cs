@@ -82,24 +82,24 @@ namespace Lansazo.WcfService
                 if (numDocumento.Length > 0)
                 {
                     idDocumento = Convert.ToInt32(numDocumento);
-                    sqlw = sqlw + " AND NumDocumento = @NUMDOCUMENTO";
+                    sqlw = sqlw + " AND it.NumDocumento = @NUMDOCUMENTO";
                     parametros.Add(new ObjectParameter("NUMDOCUMENTO", idDocumento));
                 }
                 // DateTime.MinValue on either date means that bound is not applied.
                 if (fechaini.Date > DateTime.MinValue.Date)
                 {
-                    sqlw = sqlw + " AND Fec >= @FECINI";
+                    sqlw = sqlw + " AND it.Fecha >= @FECINI";
                     parametros.Add(new ObjectParameter("FECINI", fechaini));
                 }
                 if (fechafin.Date > DateTime.MinValue.Date)
                 {
-                    sqlw = sqlw + " AND Fec <= @FECFIN";
+                    sqlw = sqlw + " AND it.Fecha <= @FECFIN";
                     parametros.Add(new ObjectParameter("FECFIN", fechafin));
                 }
                 if (empresa.Length > 0)
                 {
                     int idEmpresa = Convert.ToInt32(empresa);
-                    sqlw = sqlw + " AND IdEmpresa = @IDEMPRESA";
+                    sqlw = sqlw + " AND it.IdEmpresa = @IDEMPRESA";
                     parametros.Add(new ObjectParameter("IDEMPRESA", idEmpresa));
 
                 }
@@ -118,9 +118,9 @@ namespace Lansazo.WcfService
                 }
                 else
                 {
-                    // sqlw starts with " AND", and each clause is paired with the parameter added
-                    // beside it, so the names in the string and in parametros must stay in step.
-                    var ctx = CreateNoTrackingSet<VNomina_NE_Encabezados>(ctxv).Where(sqlw, parametros.ToArray());
+                    // sqlw starts with " AND", which is cut off, and each clause is paired with the parameter
+                    // added beside it, so the names in the string and in parametros must stay in step.
+                    var ctx = CreateNoTrackingSet<VNomina_NE_Encabezados>(ctxv).Where(sqlw.Substring(" AND ".Length), parametros.ToArray());
 
                     var res = from vne in ctx
                               orderby vne.IdNomina ascending
