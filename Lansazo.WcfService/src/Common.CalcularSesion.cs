@@ -53,6 +53,7 @@ namespace Lansazo.WcfService
                         }
                     }
                 }
+                ctx.SaveChanges();
                 apply_update = true;
             }
             finally
