@@ -58,7 +58,7 @@ namespace Lansazo.WcfService
                 {
                     retVal = (int)nuevoId.Value;
                 }
-                if (Convert.ToInt32(ReferenceNumeroDocPlantilla.Value) == 1)
+                if (Convert.ToInt32(ReferenceNumeroDoc.Value) == 1)
                 {
                     cx.UpdateNomina_ContratosIdPlantilla(idContratos, esIdPlantillaQuincenal, ReferenceNumeroDocPlantilla);
                 }
