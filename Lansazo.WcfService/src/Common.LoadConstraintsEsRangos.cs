@@ -37,7 +37,7 @@ namespace Lansazo.WcfService
                         // new statement.
                         script = "ALTER TABLE " + nombreTabla + " NOCHECK CONSTRAINT ALL" + Environment.NewLine
                             + " UPDATE " + nombreTabla + " SET rango = rango -- " + (tabla.Message ?? string.Empty).Replace("\r", " ").Replace("\n", " ") + Environment.NewLine
-                            + " ALTER TABLE " + nombreTabla + " NOCHECK CONSTRAINT ALL" + Environment.NewLine
+                            + " ALTER TABLE " + nombreTabla + " CHECK CONSTRAINT ALL" + Environment.NewLine
                             + " UPDATE " + nombreTabla
                             + " set inicializado = '" + setRangos + "'"
                             + " where Nombre = @Nombre";
