@@ -72,17 +72,17 @@ namespace Lansazo.WcfService
                 try
                 {
                     db.ApplyChanges(CodeBar_Det);
-                    // Error is set to true on a successful save and to false when an exception is
-                    // caught, so callers must read the flag with that meaning.
+                    // Error stays false on a successful save and is set to true when an exception
+                    // is caught.
                     if (db.SaveChanges() > 0)
                     {
-                        Salida.Error = true;
+                        Salida.Error = false;
                         Salida.ClaveRetorno = CodeBar_Det.IdPlantilla;
                     }
                 }
                 catch (Exception ex)
                 {
-                    Salida.Error = false;
+                    Salida.Error = true;
                     Salida.MensajeRetorno = ex.Message;
                 }
             }
