@@ -76,5 +76,19 @@ namespace Lansazo.Tests
             Assert.Null(servicio.ImportarInventariosPrecios(new List<Inventarios_Precios> { new Inventarios_Precios { IdLista = 1, IdInventario = 1 } }));
             Assert.Null(servicio.ImportarInventariosEspeciales(new List<Inventarios_Especial> { new Inventarios_Especial() }, new List<Inventarios> { new Inventarios { IdInventario = 1 } }));
         }
+
+        [Fact]
+        public void ABarcodeTemplateDetailThatCannotSaveIsReportedAsAnError()
+        {
+            // No database runs here, so the detail's save throws inside Common.PlantillasCodeBar_DetSaveChanges's try.
+            var detalle = new PlantillasImpresionesCodigosDeBarras_Det { IdPlantilla = 1 };
+            detalle.MarkAsAdded();
+
+            var salida = new Common().PlantillasCodeBar_DetSaveChanges(detalle);
+
+            Assert.True(salida.Error);
+            Assert.Equal(0, salida.ClaveRetorno);
+            Assert.False(string.IsNullOrEmpty(salida.MensajeRetorno));
+        }
     }
 }
