@@ -30,46 +30,46 @@ contabilidad, int tipoident)
                     // whole search.
                     ValorOperador = Convert.ToInt32(opera);
                     // Every clause starts with " AND ", so the built string begins with "AND"
-                    // whenever any filter is set; Trim only strips outer spaces and does not
-                    // remove that leading keyword.
-                    consulta = consulta.Trim() + " AND Operador =@pf_Operador";
+                    // whenever any filter is set; that leading keyword is removed where the
+                    // predicate is used.
+                    consulta = consulta.Trim() + " AND it.Operador =@pf_Operador";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_Operador", ValorOperador));
                 }
 
                 if (IdInventario != "")
                 {
                     int IdInv = Convert.ToInt32(IdInventario);
-                    consulta = consulta.Trim() + " AND IdInventario=@pf_IdInventario";
+                    consulta = consulta.Trim() + " AND it.IdInventario=@pf_IdInventario";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_IdInventario", IdInv));
                 }
 
                 // Zero or a negative tipoident means no product-type filter.
                 if (tipoident > 0)
                 {
-                    consulta = consulta.Trim() + " AND TipoProducto=@pf_TipoProducto";
+                    consulta = consulta.Trim() + " AND it.TipoProducto=@pf_TipoProducto";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_TipoProducto", tipoident));
                 }
                 if (NomInventario != "")
                 {
-                    consulta = consulta.Trim() + " AND Nom_Inventario = @pf_Nom_Inventario";
+                    consulta = consulta.Trim() + " AND it.Nom_Inventario = @pf_Nom_Inventario";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_Nom_Inventario", NomInventario));
                 }
                 if (CodInventario != "")
                 {
-                    consulta = consulta.Trim() + " AND CodInventario=@pf_CodInventario";
+                    consulta = consulta.Trim() + " AND it.CodInventario=@pf_CodInventario";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_CodInventario", CodInventario));
                 }
                 if (IdAgrup1 != "")
                 {
                     int IdAgr1 = Convert.ToInt32(IdAgrup1);
-                    consulta = consulta.Trim() + " AND Idagrup1=@pf_IdAgrup1";
+                    consulta = consulta.Trim() + " AND it.Idagrup1=@pf_IdAgrup1";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_IdAgrup1", IdAgr1));
                 }
 
                 if (IdAgrup2 != "")
                 {
                     int IdAgr2 = Convert.ToInt32(IdAgrup2);
-                    consulta = consulta.Trim() + " AND idagrup2=@pf_IdAgrup2";
+                    consulta = consulta.Trim() + " AND it.idagrup2=@pf_IdAgrup2";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_IdAgrup2", IdAgr2));
                 }
                 // The contabilidad argument is compared against IdProveedor1, under the parameter
@@ -77,7 +77,7 @@ contabilidad, int tipoident)
                 if (contabilidad != "")
                 {
                     int IdProv1 = Convert.ToInt32(contabilidad);
-                    consulta = consulta.Trim() + " AND IdProveedor1=@pf_IdProveedor";
+                    consulta = consulta.Trim() + " AND it.IdProveedor1=@pf_IdProveedor";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_IdProveedor", IdProv1));
                 }
             }
@@ -90,8 +90,8 @@ contabilidad, int tipoident)
                 conjunto.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
                 // The filter is Entity SQL text with named parameters, not LINQ; each "@pf_" name
                 // in consulta must match an ObjectParameter name added above, or the query fails
-                // at execution.
-                ObjectQuery<Audit_Inventarios> ConsultasCliQuery = conjunto.Where(consulta, objParameters.ToArray());
+                // at execution. With no filter (todos, or every criterion empty) all rows are read.
+                ObjectQuery<Audit_Inventarios> ConsultasCliQuery = consulta.Length == 0 ? conjunto : conjunto.Where(consulta.Trim().Substring(4), objParameters.ToArray());
 
                 // Rows are ordered by Sist_Fecha before projection, but the later OrderBy on
                 // IdInventario is a stable sort, so several history rows of the same product keep
