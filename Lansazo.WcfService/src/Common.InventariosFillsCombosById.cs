@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
             using (var bdDatosEntity = new MainEntitiesViews())
             {
                 bdDatosEntity.Database.CommandTimeout = 120;
-                bdDatosEntity.Database.ExecuteSqlCommand("EXEC sp_set_session_context 'usuario', @p0");
+                bdDatosEntity.Database.ExecuteSqlCommand("EXEC sp_set_session_context 'usuario', @p0", UsuarioActual);
                 // With no field list, the whole projection runs in the database and the name stays
                 // as stored.
                 if (campo == "")
