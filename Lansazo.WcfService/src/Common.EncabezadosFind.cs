@@ -42,7 +42,7 @@ namespace Lansazo.WcfService
 
             using (MainEntitiesViews context = new MainEntitiesViews())
             {
-                ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand("");
+                ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand(SessionSetupCommand);
                 // ToList runs the query while the context is still open. A lazy sequence returned
                 // here would fail after the context is disposed.
                 return context.GetVEncabezados(idempresa, idDoc, numDoc, idCliente, fechaIni1, fechaFin1, idSuc).ToList();
@@ -113,7 +113,7 @@ namespace Lansazo.WcfService
             }
             using (MainEntitiesViews context = new MainEntitiesViews())
             {
-                ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand("");
+                ((IObjectContextAdapter)context).ObjectContext.ExecuteStoreCommand(SessionSetupCommand);
                 // 600 seconds. Unfiltered runs can return the whole view.
                 context.Database.CommandTimeout = 600;
                 if (!string.IsNullOrEmpty(query))
