@@ -65,7 +65,7 @@ namespace Lansazo.WcfService
                                         {
                                             if (!String.IsNullOrEmpty(Convert.ToString(pinf.GetValue(enc, null))))
                                             {
-                                                info = info + " AND " + pinf.Name + " = @" + pinf.Name;
+                                                info = info + " AND it." + pinf.Name + " = @" + pinf.Name;
                                                 outc.Add(new System.Data.Entity.Core.Objects.ObjectParameter(pinf.Name, pinf.GetValue(enc, null)));
                                             }
                                         }
@@ -81,7 +81,7 @@ namespace Lansazo.WcfService
                                             }
                                             if (!String.IsNullOrEmpty(Convert.ToString(pinf.GetValue(enc, null))))
                                             {
-                                                info = info + " AND " + pinf.Name + " = @" + pinf.Name;
+                                                info = info + " AND it." + pinf.Name + " = @" + pinf.Name;
                                                 outc.Add(new System.Data.Entity.Core.Objects.ObjectParameter(pinf.Name, pinf.GetValue(enc, null)));
                                             }
                                         }
@@ -97,7 +97,7 @@ namespace Lansazo.WcfService
                                         }
                                         else
                                         {
-                                            info = info + " AND " + pinf.Name + " = @" + pinf.Name;
+                                            info = info + " AND it." + pinf.Name + " = @" + pinf.Name;
                                             outc.Add(new System.Data.Entity.Core.Objects.ObjectParameter(pinf.Name, pinf.GetValue(enc, null)));
                                         }
                                     }
@@ -111,10 +111,10 @@ namespace Lansazo.WcfService
                     {
                         System.Data.Entity.Core.Objects.ObjectSet<Encabezados> mtb = this.CreateNoTrackingSet<Encabezados>(ctx);
                         mtb.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
-                        // info starts with " AND ", which the Entity SQL predicate is given as is.
-                        // Parameter names match the property names, so the @ references line up
-                        // with outc.
-                        System.Data.Entity.Core.Objects.ObjectQuery<Encabezados> qry = mtb.Where(info, outc.ToArray());
+                        // info starts with " AND ", which is cut off before the Entity SQL
+                        // predicate is given. Parameter names match the property names, so the @
+                        // references line up with outc.
+                        System.Data.Entity.Core.Objects.ObjectQuery<Encabezados> qry = mtb.Where(info.Substring(5), outc.ToArray());
                         // The header itself is excluded so that it does not clash with its own
                         // stored row, and voided headers never count as clashes.
                         if (qry.Where(a => a.IdEncab != enc.IdEncab && !a.EsAnulado).Count() > 0)
