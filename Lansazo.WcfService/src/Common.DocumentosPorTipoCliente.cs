@@ -32,18 +32,19 @@ namespace Lansazo.WcfService
                 int index = 0;
                 // Duplicates are removed before pairing, and the trailing comma leaves an empty
                 // last entry that the "- 1" keeps out. With an odd number of distinct values the
-                // last real one is never added; for "3,5,7," only 3 and 5 are used.
+                // last pass pairs the last real one with that empty entry, so its second clause is
+                // left out; for "3,5,7," the pairs are 3 and 5, then 7 alone.
                 while (index < filterText.Split(',').Distinct().ToList<string>().Count<string>() - 1)
                 {
-                    // Each step appends two "and t.CopiarDoc != value" clauses, so the result
-                    // starts with " and" and is meant to be joined onto an existing condition. An
-                    // empty array gives an empty string.
+                    // Each step appends two "and t.CopiarDoc != value" clauses (the last step of an
+                    // odd count one), so the result starts with " and" and is meant to be joined
+                    // onto an existing condition. An empty array gives an empty string.
                     condition = string.Concat(new string[]
                     {
                         condition,
                         " and t.CopiarDoc != ",
                         filterText.Split(',').Distinct().ToList<string>()[index],
-                        " and t.CopiarDoc != ",
+                        index + 2 < filterText.Split(',').Distinct().ToList<string>().Count<string>() ? " and t.CopiarDoc != " : "",
                         filterText.Split(',').Distinct().ToList<string>()[index + 1],
                         ""
                     });
