@@ -19,7 +19,7 @@ namespace Lansazo.WcfService
             {
                 if (IdVersion > 0)
                 {
-                    whereLambda += @" IdVersion == @P_0 ";
+                    whereLambda += @" it.IdVersion == @P_0 ";
                     parameters.Add(new ObjectParameter("P_0", IdVersion));
                 }
             }
@@ -119,33 +119,33 @@ namespace Lansazo.WcfService
             {
                 if (idPais.Length > 0)
                 {
-                    whereLambda += @" IdPais == @P_0 ";
+                    whereLambda += @" it.IdPais == @P_0 ";
                     parameters.Add(new ObjectParameter("P_0", idPais.ValorEntero()));
                 }
                 //otros campos
                 if (codPais.Length > 0)
                 {
-                    whereLambda += whereLambda.AgregaAnd() + @" IdPais == @P_2 ";
+                    whereLambda += whereLambda.AgregaAnd() + @" it.CodPais == @P_2 ";
                     parameters.Add(new ObjectParameter("P_2", codPais));
                 }
                 if (nomPais.Length > 0)
                 {
-                    whereLambda += whereLambda.AgregaAnd() + @" nomPais1.StartsWith(@P_3) ";
+                    whereLambda += whereLambda.AgregaAnd() + @" StartsWith(it.nomPais1, @P_3) ";
                     parameters.Add(new ObjectParameter("P_3", nomPais));
                 }
                 if (codInt.Length > 0)
                 {
-                    whereLambda += whereLambda.AgregaAnd() + @" CodigoInterno == @P_4 ";
+                    whereLambda += whereLambda.AgregaAnd() + @" it.CodigoInterno == @P_4 ";
                     parameters.Add(new ObjectParameter("P_4", codInt.ValorEntero()));
                 }
                 if (codDian.Length > 0)
                 {
-                    whereLambda += whereLambda.AgregaAnd() + @" PaisCodigoDIAN.StartsWith(@P_6) ";
+                    whereLambda += whereLambda.AgregaAnd() + @" StartsWith(it.CodigoDian, @P_6) ";
                     parameters.Add(new ObjectParameter("P_6", codDian));
                 }
                 if (ISO3.Length > 0)
                 {
-                    whereLambda += whereLambda.AgregaAnd() + @" PaisCodigoIsoNum.StartsWith(@P_8) ";
+                    whereLambda += whereLambda.AgregaAnd() + @" StartsWith(it.ISO3, @P_8) ";
                     parameters.Add(new ObjectParameter("P_8", ISO3));
                 }
             }
