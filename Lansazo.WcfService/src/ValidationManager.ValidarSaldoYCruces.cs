@@ -98,18 +98,16 @@ namespace Lansazo.WcfService
                     if (iddocumento != 0)
                         if (ValidarSaldoEncabezado(ab, saldoCruces) && ValidarCrucesCumpla(ab, saldoCruces))
                         {
-                            // Both branches drop rows referencing the document; only the failing
-                            // branch adds a marker row with CrucesFactElec "1".
+                            // Both branches drop rows referencing the document and add one marker
+                            // row: CrucesFactElec "0" when both checks pass, "1" when one fails.
                             task2.Result.RemoveAll(p => p.IdDocumentoReferencia == iddocumento);
+                            task2.Result.Add(new VEncabezadosCont { IdDocumento = iddocumento, CrucesFactElec = "0" });
                         }
                         else
                         {
                             task2.Result.RemoveAll(p => p.IdDocumentoReferencia == iddocumento);
                             task2.Result.Add(new VEncabezadosCont { IdDocumento = iddocumento, CrucesFactElec = "1" });
                         }
-                    // Runs for every fiscally responsible subscriber, even when iddocumento is 0,
-                    // so a "0" row is added after any "1" row for the same document.
-                    task2.Result.Add(new VEncabezadosCont { IdDocumento = iddocumento, CrucesFactElec = "0" });
                 }
                 else
                 {
