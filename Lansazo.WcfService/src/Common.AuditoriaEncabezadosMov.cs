@@ -39,7 +39,7 @@ namespace Lansazo.WcfService
                        NombresClienteMov = s.AdNomCliente,
                        NomLote = s.AdNomLote,                          
                        IdEncabMov2 = s.IdEncabMov2,                    
-                       CodInventario = s.AdNomBodega
+                       CodInventario = db.Inventarios.Where(i => i.IdInventario == s.IdInventario).Select(i => i.CodInventario).FirstOrDefault()
                    });                
                 // The list is built here, while the context is still open; returning the lazy
                 // query would run it after the using block has disposed the context.
