@@ -86,12 +86,13 @@ namespace Lansazo.WcfService
                     }
                 }
 
+                // No image after the polls (the task failed or never finished) is answered as a failure.
                 return new ResponseGPTImage
                 {
                     Resultado = result,
                     MensajeValidacion = new ErrorMessage
                     {
-                        TipoMensaje = 0,
+                        TipoMensaje = string.IsNullOrEmpty(result) ? -1 : 0,
                         MessageValidacion = ""
                     }
                 };
