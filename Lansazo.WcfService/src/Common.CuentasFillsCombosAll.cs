@@ -125,15 +125,15 @@ namespace Lansazo.WcfService
             {
                 // If the query logs an error and returns null, ToList throws here; the catch logs
                 // it and an empty list is returned.
-                var locations = CuentasFillsCombosAll(tipoPuc, disable).ToList();
+                var locations = CuentasFillsCombosAll(tipoPuc).ToList();
                 // Groups rows by Codigo. Every copy of a repeated id is removed, not just the
                 // extras, so ids 5,5,7 leave only 7.
                 var duplicates = (from p in locations group p by p.Codigo into g where g.Count() > 1 select new { Id = g.Key, Cantidad = g.Count() }).ToList();
                 // Eliminamos todos los registros que tienen ids, cuyos valores se encuentran repetidos.
                 locations.RemoveAll(item => duplicates.Where(ds => ds.Id == item.Codigo).Any());
-                // Appends every account of the plan (esOcul false) after the filtered rows. With
-                // disable true, inactive accounts therefore appear once in each part.
-                locations.AddRange(CuentasFillsCombosAll(tipoPuc));
+                // Every account of the plan is listed once; with disable true, only the active ones
+                // (the rows whose EsActivo, read into VActiva, is true) stay.
+                if (disable) locations.RemoveAll(item => item.VActiva != true);
                 result = locations.ToList();
             }
             catch (Exception exception)
