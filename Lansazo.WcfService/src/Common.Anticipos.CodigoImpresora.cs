@@ -26,8 +26,9 @@ namespace Lansazo.WcfService
             string Codigo = "";
             using (MainEntities context = new MainEntities())
             {
-                // A row must match the printer name exactly and the driver name ignoring case.
-                var clientes = context.Codigos_Impresoras.Where(f => (f.NomImpresora == NomImpresora) && (f.NomDriver.ToLower() == Driver.ToLower()) && (Driver.ToLower().Contains(f.NomDriver.ToLower())));
+                // A row must match the printer name exactly or the driver name ignoring case: the
+                // printer's own row is taken first, then its driver's.
+                var clientes = context.Codigos_Impresoras.Where(f => (f.NomImpresora == NomImpresora) || ((f.NomDriver.ToLower() == Driver.ToLower()) && (Driver.ToLower().Contains(f.NomDriver.ToLower()))));
 
                 // Yields "" when nothing matches, or null when the stored code is null. The check
                 // below treats both as empty.
