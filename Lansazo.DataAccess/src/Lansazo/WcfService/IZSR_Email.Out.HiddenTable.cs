@@ -19,16 +19,16 @@ namespace Lansazo.WcfService
         string[] sendEmailMessage(List<EntidadBaseUI> To, int IdEmpresa, int mailPriority);
 
         [OperationContract]
-        [WebInvoke(UriTemplate = "sendEmailPasswordReset?to={to}&toDescription={toDescription}&password={password}&customMessage={customMessage}",
-            Method = "GET",
+        [WebInvoke(UriTemplate = "sendEmailPasswordReset",
+            Method = "POST",
             RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
         ErrorMessage sendEmailPasswordReset(string to, string toDescription, string password, string customMessage);
 
         [OperationContract]
-        [WebInvoke(UriTemplate = "v1/sendEmailPasswordReset?to={to}&toDescription={toDescription}&password={password}&customMessage={customMessage}",
-            Method = "GET",
+        [WebInvoke(UriTemplate = "v1/sendEmailPasswordReset",
+            Method = "POST",
             RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
@@ -36,8 +36,8 @@ namespace Lansazo.WcfService
         ErrorMessage sendEmailPasswordReset_V1(string to, string toDescription, string password, string customMessage);
 
         [OperationContract]
-        [WebInvoke(UriTemplate = "v2/sendEmailPasswordReset?to={to}&toDescription={toDescription}&password={password}&customMessage={customMessage}",
-            Method = "GET",
+        [WebInvoke(UriTemplate = "v2/sendEmailPasswordReset",
+            Method = "POST",
             RequestFormat = WebMessageFormat.Json,
             ResponseFormat = WebMessageFormat.Json,
             BodyStyle = WebMessageBodyStyle.WrappedRequest)]
