@@ -100,19 +100,14 @@ namespace Lansazo.WcfService
             }
         }
 
-        // Runs exactly the same helper and lambda as the CREATE variant. The creation date and
-        // user are overwritten here too, and nothing in this method separates an update from a
-        // create.
+        // Runs the same helper as the CREATE variant, but keeps the creation date and user that
+        // the caller's copy of the stored header holds; nothing in this method separates an update
+        // from a create.
         public int ComisionesConfigSaveChanges_UPDATE(Comisiones_Configuracion comi)
         {
             try
             {
-                return ComisionesConfigSave(comi,
-                    r =>
-                    {
-                        r.FechaCrea = DateTime.Now;
-                        r.UsuarioCrea = login;
-                    });
+                return ComisionesConfigSave(comi, r => { });
             }
             catch (Exception ex)
             {
@@ -173,17 +168,13 @@ namespace Lansazo.WcfService
                 return Lookup.GetInt(0);
             }
         }
-        // Same body as the detail CREATE method. The creation stamp is overwritten on every call.
+        // Same save helper as the detail CREATE method, keeping the creation stamp the caller's
+        // copy holds.
         public int ComisionesConfigDetSaveChanges_UPDATE(Comisiones_ConfiguracionDet comi)
         {
             try
             {
-                return ComisionesConfigDetSave(comi,
-                    r =>
-                    {
-                        r.FechaCrea = DateTime.Now;
-                        r.UsuarioCrea = login;
-                    });
+                return ComisionesConfigDetSave(comi, r => { });
             }
             catch (Exception ex)
             {
