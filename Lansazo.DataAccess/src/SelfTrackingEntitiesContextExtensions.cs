@@ -10,9 +10,10 @@ namespace Lansazo.DataAccess
     public static class SelfTrackingEntitiesContextExtensions
     {
         /// <summary>
-        /// This set is shared by every caller, because it is static and reset on each call, so
-        /// concurrent ApplyChanges calls would overwrite each other's set.
+        /// Each thread has its own set, reset on each call, so ApplyChanges calls running at once
+        /// on different threads do not overwrite each other's set.
         /// </summary>
+        [ThreadStatic]
         private static HashSet<IObjectWithEstate> AddedEntities;
 
         public static void ApplyChanges<TEntity>(this DbContext objectDb, TEntity entity)
@@ -28,8 +29,8 @@ namespace Lansazo.DataAccess
 
             // hookup CollectionChanged event to track added items
             objectContext.ObjectStateManager.ObjectStateManagerChanged += AddObjectContext_CollectionChanged;
-            // The set is replaced on every call, so only entities attached during this call are
-            // collected.
+            // This thread's set is replaced on every call, so only entities attached during this
+            // call are collected.
             AddedEntities                    = new HashSet<IObjectWithEstate>();
 
             // The entity set's name as the model gives it (each set is named as its type).

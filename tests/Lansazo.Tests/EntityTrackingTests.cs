@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
+using System.Linq;
 using System.Runtime.Serialization;
+using System.Threading;
 using Lansazo.DataAccess;
 using Xunit;
 
@@ -80,6 +84,34 @@ namespace Lansazo.Tests
             Assert.NotNull(copia.Permisos_Interfaces);
             Assert.Same(copia, Assert.Single(copia.Permisos_Interfaces.Interfaces_Llaves));
             Assert.Equal(EntityStateLocal.Unchanged, copia.ChangeTracker.State);
+        }
+
+        [Fact]
+        public void TwoContextsApplyingChangesAtOnceEachKeepOnlyTheirOwnRecord()
+        {
+            using (var first = new MainEntities())
+            using (var second = new MainEntities())
+            {
+                var peso = new Monedas { IdMoneda = 1 }.MarkAsModified();
+                var dolar = new Monedas { IdMoneda = 2 }.MarkAsModified();
+                // The second save runs on another thread while the first one is attaching its record.
+                var started = false;
+                ((IObjectContextAdapter)first).ObjectContext.ObjectStateManager.ObjectStateManagerChanged += (sender, e) =>
+                {
+                    if (started) return;
+                    started = true;
+                    var other = new Thread(() => second.ApplyChanges(dolar));
+                    other.Start();
+                    other.Join();
+                };
+
+                first.ApplyChanges(peso);
+
+                Assert.Same(peso, Assert.Single(first.ChangeTracker.Entries()).Entity);
+                Assert.Equal(EntityState.Modified, first.Entry(peso).State);
+                Assert.Same(dolar, Assert.Single(second.ChangeTracker.Entries()).Entity);
+                Assert.Equal(EntityState.Modified, second.Entry(dolar).State);
+            }
         }
     }
 }
