@@ -262,10 +262,9 @@ namespace Lansazo.DataAccess
 		/// <param name="propertyName">Name of the property.</param>
 		protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
 		{
-			// Only entities already Modified or Deleted stay or become Modified here; Unchanged
-			// and Added are left as they are, so a property write never moves Unchanged to
-			// Modified.
-			if( ChangeTracker.State != EntityStateLocal.Unchanged && ChangeTracker.State != EntityStateLocal.Added)
+			// Added and Deleted are left as they are; any other state, including Unchanged,
+			// becomes Modified on a property write.
+			if( ChangeTracker.State != EntityStateLocal.Added && ChangeTracker.State != EntityStateLocal.Deleted)
 			{
 				ChangeTracker.State = EntityStateLocal.Modified;
 			}

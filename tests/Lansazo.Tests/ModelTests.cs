@@ -24,5 +24,17 @@ namespace Lansazo.Tests
                 Assert.Contains("[NomMoneda1]", sql);
             }
         }
+
+        [Fact]
+        public void EditingAnUnchangedControlVersionPermissionMarksItModified()
+        {
+            var permiso = new VPermisosControlPorVersion();
+            permiso.ChangeTracker.ChangeTrackingEnabled = true;
+            permiso.ChangeTracker.State = EntityStateLocal.Unchanged;
+
+            permiso.Titulo = "Nuevo";
+
+            Assert.Equal(EntityStateLocal.Modified, permiso.ChangeTracker.State);
+        }
     }
 }
