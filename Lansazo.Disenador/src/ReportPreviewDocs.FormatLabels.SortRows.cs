@@ -25,9 +25,9 @@ namespace Lansazo.Disenador
                     // Every selected control is compared with selectedControls[0], including the
                     // first one itself, which copies its own values back and is harmless.
                     control.Font = selectedControls[0].Font;
-                    // This cast throws when the first selected control is not an UltraLabel, so
-                    // the null check below never sees a failed cast.
-                    Infragistics.Win.Misc.UltraLabel labelOrigen = (Infragistics.Win.Misc.UltraLabel)selectedControls[0];
+                    // When the first selected control is not an UltraLabel there is no label to copy
+                    // from, so the labels keep their own appearance.
+                    Infragistics.Win.Misc.UltraLabel labelOrigen = selectedControls[0] as Infragistics.Win.Misc.UltraLabel;
                     if (labelOrigen != null)
                     {
                         Infragistics.Win.Misc.UltraLabel label = (Infragistics.Win.Misc.UltraLabel)control;

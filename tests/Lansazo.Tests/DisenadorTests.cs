@@ -250,5 +250,22 @@ namespace Lansazo.Tests
                 Assert.All(fields, f => Assert.Equal(200, f.Width));
             }
         }
+
+        [Fact]
+        public void FormattingWithAPictureFirstLeavesTheLabelsTheirColours()
+        {
+            using (var form = BareForm())
+            {
+                var picture = new ultraPictureBoxDiseño();
+                var label = new ultraLabelDiseño();
+                label.Appearance.ForeColor = System.Drawing.Color.Red;
+                Field<UltraExpandableGroupBoxPanel>(form, "PnlEncabezados").Controls.AddRange(new Control[] { picture, label });
+                Field<List<Control>>(form, "selectedControls").AddRange(new Control[] { picture, label });     // the picture picked first
+
+                Handle(form, "FormatLabels");
+
+                Assert.Equal(System.Drawing.Color.Red, label.Appearance.ForeColor);
+            }
+        }
     }
 }
