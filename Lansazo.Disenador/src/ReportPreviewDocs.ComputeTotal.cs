@@ -16,14 +16,14 @@ namespace Lansazo.Disenador
     {
         /// <summary>
         /// The template text must hold at least five '|' fields once line breaks and tabs are
-        /// removed. Field 1 set to 1 turns on the divisor sum, and field 4 set to 1 adds the
-        /// minutos sum. These fields are read with Int32.Parse, so text that is not a number
-        /// throws.
+        /// removed. Field 1 set to 1 turns on the divisor sum (otherwise the divisor is 1), and
+        /// field 4 set to 1 adds the minutos sum. These fields are read with Int32.Parse, so text
+        /// that is not a number throws.
         /// </summary>
         private string ComputeTotal(string c, List<VEncabezadosMov> e)
         {
             decimal x;
-            decimal y = 0;
+            decimal y = 1;
 
             decimal minutos = 0;
             decimal total;
