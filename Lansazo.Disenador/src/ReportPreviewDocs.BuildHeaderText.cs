@@ -106,9 +106,9 @@ namespace Lansazo.Disenador
                 }
             }
 
-            // The "&&" markers are removed only after every substitution, because the replacements
-            // rely on them to delimit values.
-            var result = Header.Replace("&&", "");
+            // The "&&" markers stay until the text goes to the service, because the total and
+            // last-field replacements below rely on them to delimit values.
+            var result = Header;
 
             result = result.Replace("\n", "\r\n");
 
@@ -149,7 +149,7 @@ namespace Lansazo.Disenador
             }
 
             var Parametros = new Dictionary<int, string>();
-            Parametros.Add(1, result);
+            Parametros.Add(1, result.Replace("&&", ""));
 
             var Consulta = App.LansazoServices.ConsultaDatos("", "", "", Parametros, "", "", "", "", null, null, 1);
 
