@@ -31,11 +31,12 @@ namespace Lansazo.Disenador
                 "*",
                 "/",
                 "(",
+                ")",
                 "×",
                 "÷"
             };
-            // Splits the formula on operator signs to get the operands. For example,
-            // "Subtotal+Iva×2" gives "Subtotal", "Iva" and "2".
+            // Splits the formula on operator signs and parentheses to get the operands. For
+            // example, "(Subtotal+Iva)×2" gives "Subtotal", "Iva" and "2".
             var _cGrupos = _expresion.Split(_delimitador, StringSplitOptions.RemoveEmptyEntries);
             // Totals are recalculated before any label is read, so on the last page the footer
             // fields hold final values.
