@@ -125,8 +125,9 @@ namespace Lansazo.WcfService
         {
             for (int i = 0; i < liEncMovEsp.Count; i++)
             {
-                // Each record runs in its own context, so one failing record does not stop the
-                // rest; failures leave no flag on the record.
+                // Each record runs in its own context, so the records saved before a failing one
+                // stay saved; the failure stops the import and reaches the caller (the service
+                // answers null), and re-importing the list adds no duplicates.
                 try
                 {
                     using (MainEntities dbo = new MainEntities())
@@ -149,7 +150,7 @@ namespace Lansazo.WcfService
                 }
                 catch
                 {
-
+                    throw;
                 }
 
             }

@@ -78,6 +78,13 @@ namespace Lansazo.Tests
         }
 
         [Fact]
+        public void ASpecialMovementImportThatCannotSaveAnswersTheFailure()
+        {
+            // No database runs here, so the record's lookup fails (Common.Importar.EncabezadosContMov); the service answers null, its failure signal.
+            Assert.Null(new LansazoService().ImportarEncMovEspeciales(new List<Encabezados_MovEspecial> { new Encabezados_MovEspecial() }, new List<Encabezados_Mov> { new Encabezados_Mov { IdEncabMov = 1 } }));
+        }
+
+        [Fact]
         public void ABarcodeTemplateDetailThatCannotSaveIsReportedAsAnError()
         {
             // No database runs here, so the detail's save throws inside Common.PlantillasCodeBar_DetSaveChanges's try.
