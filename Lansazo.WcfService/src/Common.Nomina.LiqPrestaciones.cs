@@ -73,21 +73,21 @@ namespace Lansazo.WcfService
             {
                 foreach (MovimientosLiqUI control in movs)
                 {
-                    // A control is processed only when SaveChanges on the context reports at least
-                    // one written row; otherwise the result is false and the remaining controls
-                    // are skipped.
+                    if (control.control != null)
+                    {
+                        // The header and its movements take the control's Id as their
+                        // IdEncabezado so they stay linked to that document.
+                        control.control.IdEncabezado = control.Id;
+
+                        _db.ApplyChanges(control.control);
+                        MarkObjectTracker.MarkAsUnchanged(control.control);
+                    }
+
+                    // The control's movements are saved only when the save of its header movement
+                    // writes at least one row; otherwise the result is false and the remaining
+                    // controls are skipped.
                     if (_db.SaveChanges() > 0)
                     {
-                        if (control.control != null)
-                        {
-                            // The header and its movements take the control's Id as their
-                            // IdEncabezado so they stay linked to that document.
-                            control.control.IdEncabezado = control.Id;
-
-                            _db.ApplyChanges(control.control);
-                            MarkObjectTracker.MarkAsUnchanged(control.control);
-                        }
-
                         if (control.Movimientos != null)
                         {
                             foreach (Nomina_Movimientos item in control.Movimientos)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Lansazo.DataAccess;
 using Lansazo.WcfService;
@@ -16,6 +17,17 @@ namespace Lansazo.Tests
 
             // No database runs here: the save throws opening the connection.
             Assert.True(new Common().Encabezados_PagosDet_AgrupacionSaveChanges(grupo).Error);
+        }
+
+        [Fact]
+        public void APayrollLiquidationSaveReachesTheDatabaseWithItsHeaderMovement()
+        {
+            var cabecera = new Nomina_Movimientos();
+            cabecera.MarkAsAdded();
+
+            // The header movement is saved first (Common.Nomina.LiqPrestaciones); no database runs here, so that save throws
+            // opening the connection instead of answering false untried.
+            Assert.ThrowsAny<Exception>(() => new Common().NominaSaveChangesArray(new List<MovimientosLiqUI> { new MovimientosLiqUI { Id = 1, control = cabecera } }));
         }
 
         [Fact]
