@@ -12,8 +12,8 @@ namespace Lansazo.WcfService
             // lookup result and not from the caller's request.
             Ent = Lansazo.DataAccess.DBConsultasCatalogos.Sync_MostrarSyncServidoresRangosAuto(Ent);
             // Error_Id 0 is the only success value. Any other value makes the method return a
-            // blank SyncServidoresRangos with every field at its default, and the lookup's error
-            // details are not passed on.
+            // blank SyncServidoresRangos that carries the lookup's error fields, so the caller
+            // sees the failure and its message.
             if (Ent.Error_Id == 0)
             {
                 rta = new Lansazo.DataAccess.SyncServidoresRangos();
@@ -69,7 +69,7 @@ namespace Lansazo.WcfService
 
             }
             else
-                return new Lansazo.DataAccess.SyncServidoresRangos();
+                return new Lansazo.DataAccess.SyncServidoresRangos { Error_Id = Ent.Error_Id, Error_Nombre = Ent.Error_Nombre, Error_Nombre2 = Ent.Error_Nombre2, Error_Adicional = Ent.Error_Adicional };
             // On success the result holds the lookup's range values plus any child error; its
             // permissions are always null.
             return rta;
