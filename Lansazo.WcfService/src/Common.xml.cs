@@ -156,9 +156,10 @@ namespace Lansazo.WcfService
                     }
                 }
 
-                // Any existing task for this staff member rejects the request, whatever its time.
-                // This step is reached only when the earlier loop found no containing shift.
-                List<Usuarios_Tareas> lstTareasUsuario = context.Usuarios_Tareas.Where(cc => cc.IdCliente1 == idejecutor).ToList();
+                // A task of this staff member whose time overlaps the slot rejects the request; the
+                // appointment being checked (IdCita) is not counted against itself. This step is
+                // reached only when the earlier loop found no containing shift.
+                List<Usuarios_Tareas> lstTareasUsuario = context.Usuarios_Tareas.Where(cc => cc.IdCliente1 == idejecutor && cc.IdTarea != IdCita && cc.FechaInicio < fechafin && cc.FechaVence > fechaini).ToList();
                 if (lstTareasUsuario.Count > 0)
                 {
                     return "No puede realizar Cita, Ej.Horario no disponible";
