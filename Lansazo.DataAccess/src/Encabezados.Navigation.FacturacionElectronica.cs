@@ -284,8 +284,6 @@ namespace Lansazo.DataAccess
                 {
                     var previousValue = documentoAlterno;
                     documentoAlterno = value;
-                    // This setter calls FixupDocumentos, not a method named after Documentos1.
-                    // Keep that in mind when matching setters to fixups.
                     FixupDocumentos1(previousValue);
                     OnPropertyChanged("Documentos1");
                 }
