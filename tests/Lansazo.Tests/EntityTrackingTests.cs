@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading;
 using Lansazo.DataAccess;
