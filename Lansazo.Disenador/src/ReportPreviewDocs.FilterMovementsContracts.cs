@@ -49,9 +49,9 @@ namespace Lansazo.Disenador
 		    // condition k onto everything before it, so "a && b || c" means (a && b) || c.
 		    // operators needs one entry fewer than conditions.
 		    Func<VEncabezadosMov, bool> all = null;
-		    foreach (var some in filterAll)
+		    for (int k = 0; k < filterAll.Count; k++)
 		    {
-		        all = all == null ? some : GetConditional(all, some, operators[filterAll.IndexOf(some) - 1]);
+		        all = all == null ? filterAll[k] : GetConditional(all, filterAll[k], operators[k - 1]);
 		    }
 		    // With no conditions, all stays null when Where is called.
 		    return MovementHeadersCopy.Where(all).ToList();
@@ -76,9 +76,9 @@ namespace Lansazo.Disenador
 		            temp.Replace(pairDirection[0], "").Replace(pairDirection[1], "")));
 		    }
 		    Func<VEncabezadosCont, bool> tol = null;
-		    foreach (var eq in il)
+		    for (int k = 0; k < il.Count; k++)
 		    {
-		        tol = tol == null ? eq : GetConditional(tol, eq, operators[il.IndexOf(eq) - 1]);
+		        tol = tol == null ? il[k] : GetConditional(tol, il[k], operators[k - 1]);
 		    }
 		    return ContableHeadersCopy.Where(tol).ToList();
 		}
