@@ -133,12 +133,13 @@ namespace Lansazo.Disenador
 		    double decimalp;
 		    switch (condition)
 		    {
-		        // ==, != and # compare the value's ToString() text, so formatting decides a match.
-		        // A null value never passes == or #, and always passes !=.
+		        // ==, !=, ≠ and # compare the value's ToString() text, so formatting decides a match.
+		        // A null value never passes == or #, and always passes != or ≠.
 		        case "==":
 		            return t => t.GetType().GetProperty(property).GetValue(t, null) != null &&
 		                        t.GetType().GetProperty(property).GetValue(t, null).ToString() == value;
 		        case "!=":
+		        case "≠":
 		            return t => t.GetType().GetProperty(property).GetValue(t, null) == null ||
 		                        t.GetType().GetProperty(property).GetValue(t, null).ToString() != value;
 		        case "#":
