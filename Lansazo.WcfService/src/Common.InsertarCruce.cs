@@ -128,6 +128,11 @@ namespace Lansazo.WcfService
                         InfoEncab.idDocEncab = Cruces.First().idDocEncab;
                         InfoEncab.SaldoPendiente = Cruces.Sum(s => s.SaldoPendiente);
                         InfoEncab.Porc_RetICA = Cruces.First().Porc_RetICA;
+                        InfoEncab.Seccion = Cruces.First().Seccion;
+                        InfoEncab.idSeccion = Cruces.First().idSeccion;
+                        InfoEncab.SubSeccion = Cruces.First().SubSeccion;
+                        InfoEncab.idLinea = Cruces.First().idLinea;
+                        InfoEncab.vrImpConsumo = Cruces.First().vrImpConsumo;
 
 
                         if (idEncab == "") { idEncab = DocNuevo.Value.ToStr(); }
