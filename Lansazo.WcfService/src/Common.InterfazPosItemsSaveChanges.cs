@@ -62,6 +62,7 @@ namespace Lansazo.WcfService
                     item2 = new InterfazPos_Items
                     {
 
+                        IdUsuario = item.IdUsuario,
                         IdInventario = item.IdInventario,
                         IdSociedad = item.IdSociedad,
                         IdAgrup = item.IdAgrup,
