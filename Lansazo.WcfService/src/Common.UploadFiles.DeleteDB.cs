@@ -18,8 +18,9 @@ namespace Lansazo.WcfService
             Microsoft.SqlServer.Management.Smo.Server server = null;
             try
             {
-                if (CreateBackUp)
-                    using (MainEntities context = new MainEntities())
+                if (CreateBackUp && !EndBackUpLocal(BeginBackUpLocal(DBNames, callback, asyncState)))
+                    return new CompletedAsyncResult<bool?>(result);
+                using (MainEntities context = new MainEntities())
                         using (var conStr = new Microsoft.Data.SqlClient.SqlConnection(context.Database.Connection.ConnectionString))
                         {
                             server = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(conStr));
