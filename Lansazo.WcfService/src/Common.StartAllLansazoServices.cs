@@ -23,9 +23,9 @@ namespace Lansazo.WcfService
             try
             {
                 string ServiceName = Utilidad.ValoresIniciales.Servicios;
-                // The argument goes to the GetServices overload that takes a machine name, and
-                // only services not Running are kept, so paused and pending ones are included too.
-                ServiceController[] crtlarray = System.ServiceProcess.ServiceController.GetServices(ServiceName).Where(s => s.Status != ServiceControllerStatus.Running).ToArray();
+                // The argument goes to the GetServices overload that takes a machine name, and only
+                // Lansazo's own services not Running are kept, so paused and pending ones are included too.
+                ServiceController[] crtlarray = System.ServiceProcess.ServiceController.GetServices(ServiceName).Where(s => s.ServiceName.StartsWith("Lansazo", StringComparison.OrdinalIgnoreCase) && s.Status != ServiceControllerStatus.Running).ToArray();
                 // The report is seeded with ServiceName so the check below can tell whether any
                 // entry was appended.
                 result = ServiceName;
