@@ -156,7 +156,7 @@ namespace Lansazo.WcfService
                         serverLocal.ConnectionContext.Disconnect();
                 }
 
-                return new CompletedAsyncResult<List<EntidadBaseUI2>>(backUpFiles);
+                return new CompletedAsyncResult<List<EntidadBaseUI2>>(null);
             }
         }
 

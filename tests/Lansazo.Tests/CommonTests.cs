@@ -97,5 +97,13 @@ namespace Lansazo.Tests
             Assert.Equal(0, salida.ClaveRetorno);
             Assert.False(string.IsNullOrEmpty(salida.MensajeRetorno));
         }
+
+        [Fact]
+        public void ACloudBackupThatFailsAnswersNullNotAList()
+        {
+            // No database or FTP server runs here, so the backup fails inside Common_New's BeginBackUpNube try.
+            var common = new Common();
+            Assert.Null(common.EndBackUpNube(common.BeginBackUpNube("LIC", new[] { "Empresa" }, "127.0.0.1:1", "usuario", "clave", null, null)));
+        }
     }
 }
