@@ -54,7 +54,7 @@ namespace Lansazo.Utilidades
         public static class ValoresIniciales
         {
             /// <summary>
-            /// The machine whose stopped services StartAllLansazoServices starts: appSettings key
+            /// The machine whose stopped Lansazo services StartAllLansazoServices starts: appSettings key
             /// "Servicios", the local machine (".") when not set.
             /// </summary>
             public static string Servicios

@@ -48,7 +48,7 @@ namespace Lansazo.WcfService
 
         public bool? EndDeleteDB(IAsyncResult result)
         {
-            return true;
+            return (result as CompletedAsyncResult<bool?>).Data;
         }
 
 

@@ -105,5 +105,13 @@ namespace Lansazo.Tests
             var common = new Common();
             Assert.Null(common.EndBackUpNube(common.BeginBackUpNube("LIC", new[] { "Empresa" }, "127.0.0.1:1", "usuario", "clave", null, null)));
         }
+
+        [Fact]
+        public void ADatabaseDeleteThatFailsAnswersNullNotTrue()
+        {
+            // No SQL Server runs here, so the delete fails at the connection.
+            var common = new Common();
+            Assert.Null(common.EndDeleteDB(common.BeginDeleteDB(new[] { "Empresa" }, false, "LIC", null, null)));
+        }
     }
 }
