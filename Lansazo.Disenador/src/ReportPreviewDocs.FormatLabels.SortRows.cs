@@ -79,17 +79,16 @@ namespace Lansazo.Disenador
 
             if (!string.IsNullOrEmpty(OrdernPorMov))
             {
-                string[] campos = OrdernPorMov.Split(new Char[] { ',' });
-                // Fields in OrdernPorMov are not checked here: a name with no matching property
-                // makes GetProperty return null and the sort throws, and spaces after commas are
-                // kept in the name.
-                qryMovimientos = this.MovementHeaders.OrderBy(o => o.GetType().GetProperty(campos[0]).GetValue(o, null));
+                string[] campos = OrdernPorMov.Split(new Char[] { ',' }).Select(x => x.Trim()).ToArray();
+                // Spaces after commas are trimmed from the names; a name with no matching property
+                // gives every row the same null key, so that field is ignored.
+                qryMovimientos = this.MovementHeaders.OrderBy(o => o.GetType().GetProperty(campos[0])?.GetValue(o, null));
                 for (int i = 1; i < campos.Length; i++)
                 {
                     // Copy the loop index so each ThenBy closure keeps its own field; the query
                     // runs later in ToArray, when i would already equal campos.Length.
                     int indice = i;
-                    qryMovimientos = qryMovimientos.ThenBy(o => o.GetType().GetProperty(campos[indice]).GetValue(o, null));
+                    qryMovimientos = qryMovimientos.ThenBy(o => o.GetType().GetProperty(campos[indice])?.GetValue(o, null));
                 }
                 this.bsReporteDetalleMov.DataSource = qryMovimientos.ToArray();
             }

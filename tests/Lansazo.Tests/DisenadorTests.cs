@@ -53,6 +53,20 @@ namespace Lansazo.Tests
             }
         }
 
+        [Fact]
+        public void MovementsSortByTheNamedFieldsPastAnUnknownNameAndASpaceAfterAComma()
+        {
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", null))
+            {
+                typeof(ReportPreviewDocs).GetField("OrdernPorMov", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "Nada, idMovimiento");
+                Field<List<VEncabezadosMov>>(form, "MovementHeaders").AddRange(new[] { new VEncabezadosMov { idMovimiento = 3 }, new VEncabezadosMov { idMovimiento = 1 }, new VEncabezadosMov { idMovimiento = 2 } });
+                Handle(form, "SortMovementRows");
+
+                var rows = (VEncabezadosMov[])Field<BindingSource>(form, "bsReporteDetalleMov").DataSource;
+                Assert.Equal(new[] { 1, 2, 3 }, System.Array.ConvertAll(rows, m => m.idMovimiento));
+            }
+        }
+
         /// <summary>A service client whose template (VPlantillasGet) has the given rows.</summary>
         class DesignService : RealProxy
         {
