@@ -107,9 +107,9 @@ namespace Lansazo.Disenador
                 string[] campos = OrdernPorCont.Split(new Char[] { ',' });
                 for (int i = 0; i < campos.Length; i = i + 1)
                 {
-                    // Names are checked against the first row's type only, so an empty
-                    // ContractHeaders throws here before any check runs.
-                    if (this.ContractHeaders[0].GetType().GetProperty(campos[i]) == null)
+                    // Names are checked against the row type, so they are checked even when
+                    // ContractHeaders is empty.
+                    if (typeof(VEncabezadosCont).GetProperty(campos[i]) == null)
                         ServiciosDisenadorReportes.DesplegarMensaje("El tipo de clasificación " + campos[i] + " no existe, se ignorará la clasificación ");
                     else
                         nuevosCampos.Add(campos[i]);

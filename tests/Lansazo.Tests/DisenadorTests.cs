@@ -67,6 +67,18 @@ namespace Lansazo.Tests
             }
         }
 
+        [Fact]
+        public void ContractSortFieldsWithNoContractRowsGiveAnEmptyList()
+        {
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", null))
+            {
+                typeof(ReportPreviewDocs).GetField("OrdernPorCont", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "idMovContable");
+                Handle(form, "SortContractRows");
+
+                Assert.Empty((VEncabezadosCont[])Field<BindingSource>(form, "bsReporteDetalleCont").DataSource);
+            }
+        }
+
         /// <summary>A service client whose template (VPlantillasGet) has the given rows.</summary>
         class DesignService : RealProxy
         {
