@@ -54,9 +54,10 @@ namespace Lansazo.Disenador
                         {
                             //SE PINTA LA IMAGEN EN PDF
                             e.Graphics.DrawImage(image, 0, 0, PageWidth, PageHeight);
-                            // The stream was already consumed by Image.FromStream, so XImage reads
-                            // it from its current position; the PDF copy is drawn over the whole
-                            // page at the converted size.
+                            // The stream was already consumed by Image.FromStream and XImage reads
+                            // it from its current position, so it is rewound first; the PDF copy is
+                            // drawn over the whole page at the converted size.
+                            memoryStream.Position = 0;
                             g.DrawImage(XImage.FromStream(memoryStream),
                             0, 0,
                             ToPoints(PageWidth), ToPointsAlternate(PageHeight));
@@ -64,6 +65,7 @@ namespace Lansazo.Disenador
                         else
                         {
                             e.Graphics.DrawImage(image, pb.Location.X + ColumnOffsetX, pb.Location.Y + posicionVertical + margenVertical, pb.Size.Width, pb.Size.Height);
+                            memoryStream.Position = 0;
                             g.DrawImage(XImage.FromStream(memoryStream),
                                 ToPoints(pb.Location.X + ColumnOffsetX), ToPointsAlternate(pb.Location.Y + posicionVertical + margenVertical),
                                 ToPoints(pb.Size.Width), ToPointsAlternate(pb.Size.Height));

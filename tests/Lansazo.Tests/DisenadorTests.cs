@@ -79,6 +79,29 @@ namespace Lansazo.Tests
             }
         }
 
+        [Fact]
+        public void APictureStoredAsBytesIsDrawnIntoThePdf()
+        {
+            byte[] png;
+            using (var bitmap = new System.Drawing.Bitmap(7, 5))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            var page = new PdfSharp.Pdf.PdfDocument().AddPage();
+            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", null))
+            using (var printed = new System.Drawing.Bitmap(50, 50))
+            using (var graphics = System.Drawing.Graphics.FromImage(printed))
+            using (var pdf = PdfSharp.Drawing.XGraphics.FromPdfPage(page))
+            {
+                var picture = new ultraPictureBoxDiseño { Image = png, Size = new System.Drawing.Size(7, 5) };
+                var e = new System.Drawing.Printing.PrintPageEventArgs(graphics, System.Drawing.Rectangle.Empty, System.Drawing.Rectangle.Empty, null);
+                Handle(form, "DrawPictureBox", e, pdf, picture, "Filtro", false);
+            }
+            Assert.Single(page.Resources.Elements.GetDictionary("/XObject").Elements);
+        }
+
         /// <summary>A service client whose template (VPlantillasGet) has the given rows.</summary>
         class DesignService : RealProxy
         {
