@@ -97,7 +97,7 @@ namespace Lansazo.Disenador
 					else
 						mensaje = dateTime.ToString();
 				}
-				else if (ultraLbl.Text != "" && new string[] { "EditAutoComplete", "ComboBox", "UltraComboEditor", "UltraComboEditor" }.Contains(ultraLbl.AccessibleName))
+				else if (ultraLbl.Text != "" && new string[] { "EditAutoComplete", "ComboBox", "UltraComboEditor", "UltraComboEditor" }.Contains(ultraLbl.AccessibleName) && double.TryParse(ultraLbl.Text, out dSize))
 				{
 					double number = Convert.ToDouble(ultraLbl.Text);
 					mensaje = number.ToString(ObtenerFormato(ultraLbl.Appearance.Tag));
