@@ -51,7 +51,7 @@ contabilidad, int tipoident)
                 }
                 if (NomInventario != "")
                 {
-                    consulta = consulta.Trim() + " AND it.Nom_Inventario = @pf_Nom_Inventario";
+                    consulta = consulta.Trim() + " AND it.NomInventario = @pf_Nom_Inventario";
                     objParameters.Add(new System.Data.Entity.Core.Objects.ObjectParameter("pf_Nom_Inventario", NomInventario));
                 }
                 if (CodInventario != "")
