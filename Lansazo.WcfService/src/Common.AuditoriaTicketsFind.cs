@@ -64,7 +64,7 @@ namespace Lansazo.WcfService
             {
                 var remoteQuery = this.CreateNoTrackingSet<Audit_Tickets>(dbContext);
                 remoteQuery.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
-                ObjectQuery<Audit_Tickets> automotoresQuery = remoteQuery.Where(sql, parameters.ToArray());
+                ObjectQuery<Audit_Tickets> automotoresQuery = sql.Length == 0 ? remoteQuery : remoteQuery.Where(sql.Substring(5), parameters.ToArray());
 
                 // Results are materialised and time-ordered before projecting to Tickets, since
                 // entity types cannot be constructed inside the store query.
