@@ -176,7 +176,7 @@ namespace Lansazo.WcfService
         public Usuarios_Tareas RecordatorioTareasUsuario(int idU)
         {
             using (MainEntities mainEntities = new MainEntities())
-                return mainEntities.Usuarios_Tareas.Where(e => e.Completado == 0 && e.IdTipo == 3 && e.IdUsuario == idU).Single();
+                return mainEntities.Usuarios_Tareas.Where(e => e.Completado == 0 && e.IdTipo == 3 && e.IdUsuario == idU).FirstOrDefault();
         }
     }
 }
