@@ -94,7 +94,7 @@ namespace Lansazo.WcfService
 
             using (MainEntitiesViews dbview = new MainEntitiesViews())
             {
-                ((IObjectContextAdapter)dbview).ObjectContext.ExecuteStoreCommand("");
+                ((IObjectContextAdapter)dbview).ObjectContext.ExecuteStoreCommand(SessionSetupCommand);
 
                 ObjectSet<VEncabezadosCont> Cont = CreateNoTrackingSet<VEncabezadosCont>(dbview);
                 ObjectSet<VEncabezados> Head = CreateNoTrackingSet<VEncabezados>(dbview);
