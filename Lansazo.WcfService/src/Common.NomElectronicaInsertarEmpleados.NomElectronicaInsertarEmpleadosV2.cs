@@ -33,7 +33,7 @@ namespace Lansazo.WcfService
 
             using (var ctx = new MainEntitiesViews())
             {
-                ((IObjectContextAdapter)ctx).ObjectContext.ExecuteStoreCommand("");
+                ((IObjectContextAdapter)ctx).ObjectContext.ExecuteStoreCommand(SessionSetupCommand);
 
                 encabezado = ctx.VNomina_NE_Detalles.Where(
                                     d =>
