@@ -428,7 +428,7 @@ namespace Lansazo.WcfService
             {
                 Common oData = new Common();
                 // The result is returned as the entity type, not as a NoRef copy, and null means
-                // an error was logged.
+                // no pending reminder or an error was logged.
                 return oData.RecordatorioTareasUsuario(idU);
             }
             catch (Exception ex)
