@@ -1106,7 +1106,7 @@ namespace Lansazo.WinService
                 {
                     LogExceptionInLansazoLog("Error en BackUps Por Instancia: ", ex);
 
-                    if (server.ConnectionContext.IsOpen)
+                    if (server != null && server.ConnectionContext.IsOpen)
                         server.ConnectionContext.Disconnect();
                 }
             }

@@ -56,6 +56,35 @@ namespace Lansazo.Tests
         }
 
         [Fact]
+        public void InstanceBackupsGoOnToTheNextInstanceWhenTheFtpSetupFails()
+        {
+            // Two instances, one database each, in the config of a domain of their own (the tests' config holds none).
+            var config = Path.Combine(Path.GetTempPath(), "lansazo-instances-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, "<configuration><appSettings><add key='Server' value='127.0.0.1(S)127.0.0.2' />"
+                + "<add key='User' value='sa(U)sa' /><add key='DataBase' value='demo(DB)demo' /></appSettings></configuration>");
+            var domain = AppDomain.CreateDomain("instances", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                domain.DoCallBack(BackUpInstancesWithoutFtpClient);
+
+                Assert.Equal("127.0.0.2", domain.GetData("server"));   // the second instance was reached
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
+        static void BackUpInstancesWithoutFtpClient()
+        {
+            // ToFTP with the service's FTP client not made: the FTP setup throws before the first connection.
+            var service = new LansazoWinService { ToFTP = true, PasswordInstanceDecrip = "secreto(P)secreto" };
+            Call(service, "BackUpsByInstances");
+            AppDomain.CurrentDomain.SetData("server", Field<Microsoft.SqlServer.Management.Smo.Server>(service, "server").ConnectionContext.ServerInstance);
+        }
+
+        [Fact]
         public void FtpUploadPutsTheBackupOnTheServer()
         {
             var root = Path.Combine(Path.GetTempPath(), "lansazo-ftp-" + Guid.NewGuid().ToString("N"));
