@@ -330,18 +330,19 @@ namespace Lansazo.WinService
                         catch (Exception err)
                         {
                             this.LogExceptionInLansazoLog("CompressFail File", err);
+                            throw;
                         }
                         finally
                         {
-                            // Runs whether or not compression succeeded, so the uncompressed .bak
-                            // never survives this step.
+                            // Runs whether or not compression succeeded. A failure goes on to the
+                            // backup's catch, so the uncompressed .bak is kept.
                             originalFileStream.Close();
                             compressedFileStream.Close();
-                            System.IO.File.Delete(fileName);
                         }
+                        System.IO.File.Delete(fileName);
 
 
-                        // Set as soon as the .gz exists, whatever the upload outcome.
+                        // Set once the .gz is complete, whatever the upload outcome.
                         WriteDateBackup = true; //Variable bolean q indica q se realizo al menos un backup, para escribir la fecha en el App.config
 
                         //Correr FTP para subir BackUp y Eliminar archivo local, si esta chequeado en: App.config: // LansazoWinService.exe.config	
