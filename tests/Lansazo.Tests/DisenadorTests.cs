@@ -56,7 +56,7 @@ namespace Lansazo.Tests
         [Fact]
         public void MovementsSortByTheNamedFieldsPastAnUnknownNameAndASpaceAfterAComma()
         {
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", null))
+            using (var form = BareForm())
             {
                 typeof(ReportPreviewDocs).GetField("OrdernPorMov", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "Nada, idMovimiento");
                 Field<List<VEncabezadosMov>>(form, "MovementHeaders").AddRange(new[] { new VEncabezadosMov { idMovimiento = 3 }, new VEncabezadosMov { idMovimiento = 1 }, new VEncabezadosMov { idMovimiento = 2 } });
@@ -70,7 +70,7 @@ namespace Lansazo.Tests
         [Fact]
         public void ContractSortFieldsWithNoContractRowsGiveAnEmptyList()
         {
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", null))
+            using (var form = BareForm())
             {
                 typeof(ReportPreviewDocs).GetField("OrdernPorCont", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "idMovContable");
                 Handle(form, "SortContractRows");
@@ -90,7 +90,7 @@ namespace Lansazo.Tests
                 png = stream.ToArray();
             }
             var page = new PdfSharp.Pdf.PdfDocument().AddPage();
-            using (var form = new ReportPreviewDocs(0, new Dictionary<int, string>(), new LicenceInfoUI(), "N2", null))
+            using (var form = BareForm())
             using (var printed = new System.Drawing.Bitmap(50, 50))
             using (var graphics = System.Drawing.Graphics.FromImage(printed))
             using (var pdf = PdfSharp.Drawing.XGraphics.FromPdfPage(page))
