@@ -21,15 +21,15 @@ namespace Lansazo.WcfService
                 if (CreateBackUp && !EndBackUpLocal(BeginBackUpLocal(DBNames, callback, asyncState)))
                     return new CompletedAsyncResult<bool?>(result);
                 using (MainEntities context = new MainEntities())
-                        using (var conStr = new Microsoft.Data.SqlClient.SqlConnection(context.Database.Connection.ConnectionString))
-                        {
-                            server = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(conStr));
+                    using (var conStr = new Microsoft.Data.SqlClient.SqlConnection(context.Database.Connection.ConnectionString))
+                    {
+                        server = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(conStr));
 
-                            foreach (var item in DBNames)
-                                server.KillDatabase(item);
+                        foreach (var item in DBNames)
+                            server.KillDatabase(item);
 
-                            result = true;
-                        }
+                        result = true;
+                    }
                 return new CompletedAsyncResult<bool?>(result);
             }
             catch (Exception ex)
