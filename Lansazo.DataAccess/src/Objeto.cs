@@ -61,7 +61,7 @@ namespace Lansazo.DataAccess
                 if (_IdFormaPago != value)
                 {
                     // The same rule holds for the payment type: a new IdFormaPago that differs
-                    // from the attached object's IdTipo detaches it. Setting it to the value it
+                    // from the attached object's IdFormaPago detaches it. Setting it to the value it
                     // already has keeps the link.
                     if (!IsDeserializing && _Encabezados_PagoDet_FormasPago != null && _Encabezados_PagoDet_FormasPago.IdFormaPago != value)
                     {
@@ -302,7 +302,7 @@ namespace Lansazo.DataAccess
             {
                 Encabezados_PagoDet_FormasPago.Encabezados_Cierres_FormasPago.Add(this);
                 // Copying the key after the Add keeps IdFormaPago equal to the new object's
-                // IdTipo. The IdFormaPago setter then sees equal values and does not clear the
+                // IdFormaPago. The IdFormaPago setter then sees equal values and does not clear the
                 // reference it was just given.
                 IdFormaPago = Encabezados_PagoDet_FormasPago.IdFormaPago;
             }
